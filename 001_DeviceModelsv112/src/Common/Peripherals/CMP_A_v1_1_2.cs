@@ -1,0 +1,18 @@
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.Collections;
+using PropertyTools.Wpf;
+using System.Xml.Serialization;
+
+namespace DeviceModels.v1_1_2.Common.Peripherals
+{
+	public abstract class CMP_A_v1_1_2 : CMP_A_v1_1_2_Base
+	{
+		/// <summary>
+		/// Adds no checks of its own and defers entirely to the base validation.
+		/// </summary>
+		public override void Validate()
+		{
+			base.Validate();
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_1_2.Common.Peripherals
+{
+    /// <summary>
+    /// Stored record of the requested UART_B_v1_1_2 baud rates. It has the same shape as UART_A's
+    /// but carries a distinct Name.
+    /// </summary>
+    [DataContract]
+    public class UART_B_v1_1_2_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public String Name
+        {
+            get
+            {
+                return "UART_B_v1_1_2";
+            }
+            // The setter is empty, so the loaded name is ignored.
+            set
+            {
+            }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            // The setter is empty, so the stored version is discarded.
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// This is a signed 64-bit value, and the record does not check its range.
+        /// </summary>
+        [DataMember]
+        public Int64 Receiver_Settings_Target_Baud_Rate { get; set; }
+        [DataMember]
+        public Int64 Transmitter_Settings_Target_Baud_Rate { get; set; }
+    }
+}

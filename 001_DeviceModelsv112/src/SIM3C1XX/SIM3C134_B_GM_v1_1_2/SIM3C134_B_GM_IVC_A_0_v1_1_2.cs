@@ -1,0 +1,83 @@
+#region Using directives
+
+using System.ComponentModel.Design;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Threading;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Infrastructure.EditorHelpers;
+using SiLabsComponents.PackageDescriptionInfrastructure;
+using SiLabsComponents.Infrastructure.ControlsHelpers;
+using SiLabsComponents.Infrastructure.EventsHelpers;
+using SiLabsComponents.Infrastructure.CommandsHelpers;
+using SiLabsComponents.Infrastructure.AppStudioExecution;
+using SiLabsComponents.ViewBaseInfrastructure;
+using ApplicationBuilder.AppContainer;
+using ApplicationBuilder.AppContainer.EditorHelpers;
+using ApplicationBuilder.APIManagement;
+using ApplicationBuilder.APIManagement.EditorHelpers;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.NonPersistentInfrastructure;
+using ApplicationBuilder.AppBuilderViewPort;
+
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Infrastructure.EditorHelpers;
+using SiLabsComponents.PackageDescriptionInfrastructure;
+using SiLabsComponents.Infrastructure.ControlsHelpers;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.FirmwareGeneration;
+using PropertyTools.Wpf;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+#endregion
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Exported for MEF discovery; NonShared gives each use an independent instance.
+    /// </summary>
+    [Export(typeof(IAppBuilderObject))]
+	[PartCreationPolicy(CreationPolicy.NonShared)]         
+    public class SIM3C134_B_GM_IVC_A_0_v1_1_2 : SIM3C134_B_GM_IVC_A_0_v1_1_2_Base
+    {
+		#region Instance properties.
+		/// <summary>
+		/// Shared descriptor naming this instance "IVC0" under the Analog category.
+		/// </summary>
+		private static PeripheralInfo infoStatic = new 
+		PeripheralInfo(
+                    instanceName: "IVC0",      
+                    peripheralName: "IVC", 
+                    category: "Analog",
+                    className: typeof(SIM3C134_B_GM_IVC_A_0_v1_1_2));
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        #endregion
+
+
+        #region Bootstrapping tool support.
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        #endregion
+         
+        #region Constructors.
+        /// <summary>
+        /// PeripheralTypeInfo must be set before ExpandBaseSignals, after the base constructors
+        /// have run.
+        /// </summary>
+        public SIM3C134_B_GM_IVC_A_0_v1_1_2() : base() 
+        {    	
+        	this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();	
+        }
+        #endregion
+    }
+}

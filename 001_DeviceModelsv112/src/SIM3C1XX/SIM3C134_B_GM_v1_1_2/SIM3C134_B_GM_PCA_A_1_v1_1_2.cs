@@ -1,0 +1,37 @@
+using ApplicationBuilder.Model;
+using System.Xml.Serialization;
+using System.Windows;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
+{
+    public class SIM3C134_B_GM_PCA_A_1_v1_1_2 : SIM3C134_B_GM_PCA_A_1_v1_1_2_Base
+    {
+
+        /// <summary>
+        /// One PeripheralInfo is shared by every instance, so all PCA1 models report the same name,
+        /// group and category.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("PCA1", "PCA", "Timers", typeof(SIM3C134_B_GM_PCA_A_1_v1_1_2));
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        /// <summary>
+        /// The PCA1 model lives as this concrete class because the base class holds the settings
+        /// while this class supplies the identity.
+        /// </summary>
+        public SIM3C134_B_GM_PCA_A_1_v1_1_2()
+        {
+            // The type info is set before ExpandBaseSignals, so the expansion can see which
+            // peripheral this is.
+            this.PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
+{
+    public class SIM3C136_B_GM_PCA_A_1_v1_1_2 : SIM3C136_B_GM_PCA_A_1_v1_1_2_Base
+    {
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        /// <summary>
+        /// Built once per type and shared by every instance through Info, so all PCA1 models carry
+        /// the same peripheral type info.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo(
+             "PCA1",
+             "PCA",
+             "Timers",
+             typeof(SIM3C136_B_GM_PCA_A_1_v1_1_2));
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C136_B_GM_PCA_A_1_v1_1_2()
+        {
+            // Set the peripheral type info
+            PeripheralTypeInfo = Info;
+
+            // Runs after PeripheralTypeInfo is set, so the signal expansion sees this peripheral's
+            // type info.
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using ApplicationBuilder.Model;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Saved-state record for the PMU settings; the Name and Version getters are fixed and their
+    /// setters discard input, so a loaded file cannot change them.
+    /// </summary>
+    [DataContract]
+    public class SIM3C136_B_GM_PMU_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name { get { return "SIM3C136_B_GM_PMU_A_0_v1_1_2_Base"; } set { } }
+        [DataMember]
+        public int Version { get { return 1; } set { } }
+        
+        [DataMember]
+        public bool PMU_Settings_Pin_Wake_Match_Enable { get; set; }
+        [DataMember]
+        public bool PMU_Settings_PMU_Asleep_Pin_Enable { get; set; }
+        [DataMember]
+        public bool RTC0_LPTIMER0_Module_Reset_Source_Enable_RTC0_Fail { get; set; }
+        [DataMember]
+        public bool RTC0_LPTIMER0_Module_Reset_Source_Enable_RTC0_Alarm { get; set; }
+        [DataMember]
+        public bool RTC0_LPTIMER0_Module_Reset_Source_Enable_Comparator { get; set; }
+        [DataMember]
+        public bool RTC0_LPTIMER0_Module_Reset_Source_Enable_Pin_Wake { get; set; }
+        [DataMember]
+        public bool RTC0_LPTIMER0_Module_Reset_Source_Enable_LPTIMER0 { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_RTC0_Fail { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_RTC0_Alarm { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_Comparator_0 { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_Pin_Wake { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_LPTIMER0 { get; set; }
+        [DataMember]
+        public bool Wake_Event_Enable_Reset_Pin { get; set; }
+        /// <summary>
+        /// Holds pin bits as a long rather than a bool, so one value covers several wake pins; a
+        /// missing member deserializes as 0.
+        /// </summary>
+        [DataMember]
+        public long Wake_Event_Enable_Pin_Wake_Pin_Enable { get; set; }
+        [DataMember]
+        public long Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select { get; set; }
+    }
+}

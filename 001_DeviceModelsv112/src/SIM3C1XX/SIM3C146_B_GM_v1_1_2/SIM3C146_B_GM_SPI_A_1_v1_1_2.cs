@@ -1,0 +1,134 @@
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
+{
+    using ApplicationBuilder;
+    using ApplicationBuilder.Model;
+    using ApplicationBuilder.Helpers.SchemaVersioning;
+    using SiLabsComponents.Infrastructure;
+    using System;
+    using System.Runtime.Serialization;
+    using System.Windows;
+
+    using DeviceModels.v1_1_2.Common.Peripherals;
+
+    using PropertyTools.Wpf;
+
+    /// <summary>
+    /// A concrete SPI class to model input and output for the SIM3C146_SPI_A_1 peripheral.
+    /// </summary>
+    /// <remarks>
+    /// The base abstract class handles all of the data storage and some of the initialization.
+    /// </remarks>
+    public class SIM3C146_B_GM_SPI_A_1_v1_1_2 : SIM3C146_B_GM_SPI_A_1_v1_1_2_Base
+    {
+        /// <summary>
+        /// Gets the peripheral type information.
+        /// </summary>
+        public static new PeripheralInfo Info { get { return infoStatic; } }
+        /// <summary>
+        /// Built once per type and shared by all instances; the name matches the SPI1 used for
+        /// signals and interrupts.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("SPI1", "SPI", "Communications", typeof(SIM3C146_B_GM_SPI_A_1_v1_1_2));
+
+        /// <summary>
+        /// Overrides the base method to check for proper configuration.
+        /// </summary>
+        public override void Validate()
+        {
+            // Adds no checks of its own; all validation comes from the base classes.
+            base.Validate();
+        }
+
+        /// <summary>
+        /// SIM3C146_SPI_A_1 class constructor.
+        /// </summary>
+        public SIM3C146_B_GM_SPI_A_1_v1_1_2() : base()
+        {
+            // Must be set before ExpandBaseSignals, which runs after the base constructor has
+            // added the four SPI1 signals.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+
+    /// <summary>
+    /// A persitent object used to store an SIM3C146_SPI_A_1 instance properties.
+    /// </summary>
+    /// <remarks>
+    /// This class should never explicitly be used. It is used by the SIM3C146_SPI_A_1 class.
+    /// </remarks>
+    [DataContract]
+    public class SIM3C146_B_GM_SPI_A_1_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Gets or sets the revision tag to the object name.
+        /// </summary>
+        [DataMember]
+        public string Name
+        {
+            get
+            {
+                // Must match the base class file's expectations; the setter ignores stored values
+                // so the name stays fixed.
+                return "SIM3C146_B_GM_SPI_A_1_v1_1_2_Base";
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the schema version number of this object.
+        /// </summary>
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                // Schema version 1 of this layout; changing the data members below means a new
+                // version.
+                return 1;
+            }
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// One member per interrupt property of the base class, copied field by field in SaveState
+        /// and LoadState; adding a source needs an entry in all three places.
+        /// </summary>
+        [DataMember]
+        public bool Rx_FIFO_Read_Request_Enable { get; set; }
+        [DataMember]
+        public string Rx_FIFO_Read_Request_Handler { get; set; }
+        [DataMember]
+        public bool Rx_FIFO_Overrun_Enable { get; set; }
+        [DataMember]
+        public string Rx_FIFO_Overrun_Handler { get; set; }
+        [DataMember]
+        public bool Tx_FIFO_Write_Request_Enable { get; set; }
+        [DataMember]
+        public string Tx_FIFO_Write_Request_Handler { get; set; }
+        [DataMember]
+        public bool Tx_FIFO_Overrun_Enable { get; set; }
+        [DataMember]
+        public string Tx_FIFO_Overrun_Handler { get; set; }
+        [DataMember]
+        public bool Slave_Selected_Enable { get; set; }
+        [DataMember]
+        public string Slave_Selected_Handler { get; set; }
+        [DataMember]
+        public bool Mode_Fault_Enable { get; set; }
+        [DataMember]
+        public string Mode_Fault_Handler { get; set; }
+        [DataMember]
+        public bool Underrun_Enable { get; set; }
+        [DataMember]
+        public string Underrun_Handler { get; set; }
+        [DataMember]
+        public bool Shift_Register_Enable { get; set; }
+        [DataMember]
+        public string Shift_Register_Handler { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
+{
+    using System.Collections.Specialized;
+    using ApplicationBuilder.Model;
+    using PropertyTools.DataAnnotations;
+    using PropertyTools.Wpf;
+    using System.ComponentModel.Composition;
+
+    using Notification = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
+    using ValmeRixComponents.Infrastructure;
+    using System.ComponentModel.DataAnnotations;
+
+
+    /// <summary>
+    /// Concrete TIMER1 model. Its constructor body runs after the base constructor has added the
+    /// signals and interrupt handlers.
+    /// </summary>
+    public class SIM3C146_B_GQ_TIMER_A_1_v1_1_2 : SIM3C146_B_GQ_TIMER_A_1_v1_1_2_Base
+    {
+        /// <summary>
+        /// Static, so every instance shares one PeripheralInfo naming this type.
+        /// </summary>
+        static private PeripheralInfo infoStatic = new PeripheralInfo("TIMER1", "TIMER", "Timers", typeof(SIM3C146_B_GQ_TIMER_A_1_v1_1_2));
+        static public PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C146_B_GQ_TIMER_A_1_v1_1_2()
+        {
+            PeripheralTypeInfo = Info;
+
+            ExpandBaseSignals();
+        }
+
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Linq;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using System.ComponentModel;
+using SiLabsComponents.Peripherals;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using SiLabsComponents.Devices;
+using PropertyTools.Wpf;
+using SiLabsComponents.Coverage;
+using SiLabsComponents.SoftwareBlock;
+using DeviceModels.v1_1_2.Base;
+using DeviceModels.v1_1_2.Common;
+using DeviceModels.v1_1_2.Common.Blocks;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
+	public abstract class SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base : WDTIMER_A_v1_1_2 {
+		
+		
+		/// <summary>
+		/// These constants must match the property names exactly, since they are the names reported
+		/// through RaisePropertyChanged.
+		/// </summary>
+		public const string Early_Warning_Enable_Name = "Early_Warning_Enable";
+		public const string Early_Warning_Handler_Name = "Early_Warning_Handler";
+		
+		private bool _Early_Warning_Enable;
+		
+		[Category("Interrupts|Early Warning")]
+		[SortOrder(1000)]
+		[DisplayName("Enable")]
+		[AppBuilderInterruptHandlerEnable("WDTIMER0", "Early Warning")]
+		public virtual bool Early_Warning_Enable {
+			get {
+				return _Early_Warning_Enable;
+			}
+			set {
+				// A setter only notifies when the value differs, so a redundant assignment is
+				// silent.
+				if ((_Early_Warning_Enable != value)) {
+					_Early_Warning_Enable = value;
+					RaisePropertyChanged(Early_Warning_Enable_Name);
+				}
+			}
+		}
+
+		
+		private string _Early_Warning_Handler;
+		
+		[SortOrder(1000)]
+		[DisplayName("Handler")]
+		[AppBuilderInterruptHandlerFunction("WDTIMER0", "Early Warning")]
+		[Category("Interrupts|Early Warning")]
+		public virtual string Early_Warning_Handler {
+			get {
+				return _Early_Warning_Handler;
+			}
+			set {
+				if ((_Early_Warning_Handler != value)) {
+					_Early_Warning_Handler = value;
+					RaisePropertyChanged(Early_Warning_Handler_Name);
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The state key is the full name of this base type, so renaming the type loses stored
+		/// settings for existing projects.
+		/// </summary>
+		protected override void SaveState() {
+			base.SaveState();
+			SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1 state = new SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1();
+			// This reads the backing fields rather than the virtual properties, so derived
+			// overrides of the getters are not what gets saved.
+			state.Early_Warning_Enable = this._Early_Warning_Enable;
+			state.Early_Warning_Handler = this._Early_Warning_Handler;
+			this.AddStateObject(typeof(SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base).FullName, state);
+		}
+		
+		protected override void LoadState() {
+			base.LoadState();
+			SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1 state = this.GetStateObject(typeof(SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base).FullName) as SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1;
+			// With no saved state the early warning interrupt stays disabled and its handler name
+			// stays null.
+			if ((state == null)) {
+				return;
+			}
+			// Loading uses the virtual setters, so overrides and property change notifications
+			// take part.
+			this.Early_Warning_Enable = state.Early_Warning_Enable;
+			this.Early_Warning_Handler = state.Early_Warning_Handler;
+		}
+		public SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base() {
+			// Set Initialization Priority
+			this.InitializationPriority = 0;
+			
+			this.Revision = "A";
+
+			this.BasePtrAddress = "SI32_WDTIMER_0";
+			
+			{
+				FirstLevelInterruptHandler fh = new FirstLevelInterruptHandler(this);
+				// This id is shared with the attribute arguments on the Early Warning properties;
+				// changing one without the other unlinks them.
+				fh.Name = "WDTIMER0";
+				fh.Function = "WDTIMER0_IRQHandler";
+				
+				{
+					// This handler passes false as the third constructor argument, where the VREG
+					// VBUS handler passes true.
+					InterruptHandler h = new InterruptHandler("Early Warning", "WDTIMER0_early_warning_handler", false);
+					
+					h.AddPendingCheckFunction("SI32_WDTIMER_A_is_early_warning_interrupt_pending", "", -1);
+					
+					h.AddEnabledCheckFunction("SI32_WDTIMER_A_is_early_warning_interrupt_enabled", "", -1);
+					h.DisabledFunctionName = "SI32_WDTIMER_A_disable_early_warning_interrupt";
+					h.EnabledFunctionName = "SI32_WDTIMER_A_enable_early_warning_interrupt";
+					fh.AddSecondLevelHandlers(h);
+				}
+				
+				this.AddFirstLevelInterruptHandler(fh);
+			}
+		}
+	}
+	
+	// Begin Class Derived from Base 
+	// This class overrides properties defined in the Base class if needed. 
+	public class SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2 : SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base {
+
+		private static PeripheralInfo infoStatic = new PeripheralInfo("WDTIMER0", "WDTIMER", "Timers", typeof(SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2));
+		public static new PeripheralInfo Info {
+			get { return infoStatic; }
+		}
+		
+		public SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2() {
+			this.PeripheralTypeInfo = Info;
+			// ExpandBaseSignals is called only after PeripheralTypeInfo has been assigned.
+			this.ExpandBaseSignals();
+		}
+		
+		/* The validate method is overridden ONLY if derived class needs to do more validation than
+		 * what is performed by the base class.
+		 */
+		public override void Validate() {
+			base.Validate();
+		}
+
+	}
+	// End Class Derived from Base
+	[DataContract]
+	public class SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject {
+		[DataMember()]
+		public string Name {
+			// Both getters return constants and the setters discard input, so a saved file always
+			// reads back as version 1 of this name.
+			get { return "SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base"; }
+			set {}
+		}
+		[DataMember()]
+		public int Version {
+			get { return 1; }
+			set {}
+		}
+		[DataMember()]
+		public bool Early_Warning_Enable {
+			get;
+			set;
+		}
+		[DataMember()]
+		public string Early_Warning_Handler {
+			get;
+			set;
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
+{
+    /// <summary>
+    /// SIM3C154_B_GM_PCA_A_1 Peripheral Model
+    /// </summary>
+    public class SIM3C154_B_GM_PCA_A_1_v1_1_2 : SIM3C154_B_GM_PCA_A_1_v1_1_2_Base
+    {
+        // Static peripheral information
+        private static PeripheralInfo _info = new PeripheralInfo("PCA1", "PCA", "Timers", typeof(SIM3C154_B_GM_PCA_A_1_v1_1_2));
+        /// <summary> Static peripheral information </summary>
+        public static PeripheralInfo Info
+        { 
+            get { return _info; }
+        }
+
+        /// <summary>Validates the current configuration</summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        /// <summary>Class contructor</summary>
+        public SIM3C154_B_GM_PCA_A_1_v1_1_2()
+        {
+            // Type information must be assigned before ExpandBaseSignals, which runs in the
+            // derived constructor after the base constructor has finished.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

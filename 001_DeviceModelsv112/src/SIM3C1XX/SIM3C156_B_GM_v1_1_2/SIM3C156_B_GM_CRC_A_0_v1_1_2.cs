@@ -1,0 +1,26 @@
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
+{
+	/// <summary>
+	/// Concrete CRC0 model listed under the "Other" group.
+	/// </summary>
+	public class SIM3C156_B_GM_CRC_A_0_v1_1_2 : SIM3C156_B_GM_CRC_A_0_v1_1_2_Base
+	{
+		public static PeripheralInfo Info
+		{ get { return infoStatic; } }
+		static PeripheralInfo infoStatic = new PeripheralInfo("CRC0", "CRC", "Other", typeof(SIM3C156_B_GM_CRC_A_0_v1_1_2));
+
+		public override void Validate()
+		{
+			base.Validate();
+
+		}
+		public SIM3C156_B_GM_CRC_A_0_v1_1_2() : base()
+		{
+			// Assign the type info before expanding base signals.
+			this.PeripheralTypeInfo = Info;
+			this.ExpandBaseSignals();
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.Validation;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using System.Windows.Controls;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
+{
+    public class SIM3C156_B_GM_PCA_A_1_v1_1_2 : SIM3C156_B_GM_PCA_A_1_v1_1_2_Base
+    {
+        /// <summary>
+        /// One shared descriptor per class; it carries the display name, the peripheral group and a
+        /// category that groups the peripheral under Timers.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("PCA1",
+                                                                      "PCA",
+                                                                      "Timers",
+                                                                      typeof(SIM3C156_B_GM_PCA_A_1_v1_1_2));
+
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C156_B_GM_PCA_A_1_v1_1_2()
+        {
+            // Set before ExpandBaseSignals so that the expansion can see which peripheral type
+            // this instance describes.
+            this.PeripheralTypeInfo = Info;
+
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using PropertyTools.Wpf;
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using SiLabsComponents.Infrastructure;
+
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
+{
+    /// <summary>
+    /// Configuration model for the SSG0 instance. It adds no settings of its own beyond
+    /// SSG_A_v1_1_2, but it still stores an empty version 1 snapshot under its own key.
+    /// </summary>
+    public abstract class SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base : SSG_A_v1_1_2
+    {
+
+
+
+
+
+        protected override void SaveState()
+        {
+            base.SaveState();
+
+            SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 stateObject =
+                new SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1();
+
+
+            AddStateObject(typeof(SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base).FullName, stateObject);
+        }
+
+
+        /// <summary>
+        /// The stored object is checked for presence only, because there are no fields to restore.
+        /// </summary>
+        protected override void LoadState()
+        {
+            base.LoadState();
+
+            SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 stateObject =
+                GetStateObject(typeof(SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base).FullName) as SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1;
+
+            if (stateObject == null) { return; }
+
+        }
+
+
+
+
+        /// <summary>
+        /// All four SSG0 output signals require analog pin mode, so the pin planner can only place
+        /// them on analog-capable pins.
+        /// </summary>
+        public SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base()
+            : base()
+        {
+            InitializationPriority = 0;
+            Revision = "A";
+            BasePtrAddress = "SI32_SSG_0";
+
+
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Analog });
+        }
+    }
+
+    /// <summary>
+    /// This is the concrete SSG0 model. Its shared static Info gives the peripheral name SSG0, the
+    /// type SSG and the group Analog.
+    /// </summary>
+    public class SIM3C156_B_GQ_SSG_A_0_v1_1_2 : SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("SSG0", "SSG", "Analog", typeof(SIM3C156_B_GQ_SSG_A_0_v1_1_2));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C156_B_GQ_SSG_A_0_v1_1_2()
+            : base()
+        {
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+
+
+    /// <summary>
+    /// Empty version 1 snapshot for SSG0. Only Name and Version are serialized, and both are
+    /// constants.
+    /// </summary>
+    [DataContract]
+    public class SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public String Name
+        {
+            get { return "SIM3C156_B_GQ_SSG_A_0_v1_1_2_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+
+
+    }
+
+}

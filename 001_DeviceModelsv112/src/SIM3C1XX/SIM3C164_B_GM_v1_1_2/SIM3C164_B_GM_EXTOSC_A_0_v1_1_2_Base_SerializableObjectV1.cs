@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
+{
+	/// <summary>
+	/// Stored settings record for the external oscillator level. It holds no settings beyond its
+	/// identity.
+	/// </summary>
+	[DataContract]
+	public class SIM3C164_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+	{
+		[DataMember]
+		public string Name { get { return "SIM3C164_B_GM_EXTOSC_A_0_v1_1_2_Base"; } set { } }
+		
+		[DataMember]
+		public int Version { get { return 1; } set { } }
+
+	}
+}

@@ -1,0 +1,35 @@
+using ApplicationBuilder.Model;
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
+{
+	/// <summary>
+	/// Concrete IVC0 model; Validate adds no checks beyond the base.
+	/// </summary>
+	public class SIM3C164_B_GM_IVC_A_0_v1_1_2 : SIM3C164_B_GM_IVC_A_0_v1_1_2_Base
+	{
+		public override void Validate()
+		{
+			base.Validate();
+
+		}
+
+
+		/// <summary>
+		/// Shared by every instance; names the peripheral IVC0 in the Analog group.
+		/// </summary>
+		static PeripheralInfo infoStatic = new PeripheralInfo("IVC0", "IVC", "Analog", typeof(SIM3C164_B_GM_IVC_A_0_v1_1_2));
+		public static PeripheralInfo Info { get { return infoStatic; } }
+
+
+		
+
+
+		public SIM3C164_B_GM_IVC_A_0_v1_1_2()
+			: base()
+		{
+			PeripheralTypeInfo = Info;
+			
+			// Runs after PeripheralTypeInfo is set, at the end of construction.
+			ExpandBaseSignals();
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using DeviceModels.v1_1_2.Common.Settings;
+using System.Xml.Serialization;
+using ApplicationBuilder.Model.ComponentImplementation.CSharp;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Validation;
+using DeviceModels.v1_1_2.Common.Peripherals;
+
+
+namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 
+{
+	/// <summary>
+	/// Concrete IVC0 peripheral; the static descriptor places it in the Analog group.
+	/// </summary>
+	public class SIM3C167_B_GQ_IVC_A_0_v1_1_2 : SIM3C167_B_GQ_IVC_A_0_v1_1_2_Base
+	{
+		private static PeripheralInfo infoStatic = new PeripheralInfo("IVC0", @"IVC", @"Analog", typeof(SIM3C167_B_GQ_IVC_A_0_v1_1_2));
+
+		public static PeripheralInfo Info
+		{
+			get { return infoStatic; }
+		}
+
+		/// <summary>
+		/// Adds no rules beyond the base.
+		/// </summary>
+		public override void Validate()
+		{
+			base.Validate();
+		}
+
+		public SIM3C167_B_GQ_IVC_A_0_v1_1_2()
+		{
+			// Set before ExpandBaseSignals, as in the other peripherals.
+			PeripheralTypeInfo = Info;
+			ExpandBaseSignals();
+
+		}
+
+
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using ApplicationBuilder.Core;
+using ApplicationBuilder.Model;
+
+using SiLabsComponents.UserSettings;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Ide.Views;
+using PropertyTools;
+using PropertyTools.DataAnnotations;
+
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
+{
+    public class SIM3L136_C_GQ_SPI_B_0_v1_1_2 : DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_SPI_B_0_v1_1_2_Base
+    {
+        public new static ApplicationBuilder.Model.PeripheralInfo Info
+        { get { return infoStatic; } }
+        /// <summary>
+        /// SPI0 here must match the first argument of every interrupt attribute and the SPI0
+        /// handler name in the base class.
+        /// </summary>
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("SPI0", "SPI", "Communications", typeof(DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_SPI_B_0_v1_1_2));
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        //Constructor
+        public SIM3L136_C_GQ_SPI_B_0_v1_1_2() : base()
+        {
+            //Set the Peripheral Type Info
+            base.PeripheralTypeInfo = Info;
+
+            // Runs after PeripheralTypeInfo is set, since the base constructor has already added
+            // the SPI0 signals this expands.
+            base.ExpandBaseSignals();
+        }
+    }
+
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
+{
+    /// <summary>
+    /// Saved snapshot of the SARADC base settings, version 1 of this record.
+    /// </summary>
+    [DataContract]
+    public class SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region Public properties
+        /// <summary>
+        /// Fixed tag that names the record. The setter discards the incoming value so a loaded file
+        /// cannot change it.
+        /// </summary>
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base"; }
+            set { }
+        }
+
+        /// <summary>
+        /// Always reports 1, and the setter discards the stored value. A later layout would need
+        /// its own class and its own number.
+        /// </summary>
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel
+        { get; set; }
+
+        [DataMember]
+        public SIM3L144_C_GM_SARADC_A_0_v1_1_2_Base.Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel
+        { get; set; }
+
+        /// <summary>
+        /// Each interrupt source has an Enable flag and a handler name, saved as a pair.
+        /// </summary>
+        [DataMember]
+        public bool Conversion_Complete_Enable
+        { get; set; }
+
+        [DataMember]
+        public string Conversion_Complete_Handler
+        { get; set; }
+
+        [DataMember]
+        public bool Scan_Complete_Enable
+        { get; set; }
+
+        [DataMember]
+        public string Scan_Complete_Handler
+        { get; set; }
+
+        [DataMember]
+        public bool FIFO_Overrun_Enable
+        { get; set; }
+
+        [DataMember]
+        public string FIFO_Overrun_Handler
+        { get; set; }
+
+        [DataMember]
+        public bool FIFO_Underrun_Enable
+        { get; set; }
+
+        [DataMember]
+        public string FIFO_Underrun_Handler
+        { get; set; }
+
+        [DataMember]
+        public bool Window_Compare_Enable
+        { get; set; }
+
+        [DataMember]
+        public string Window_Compare_Handler
+        { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.ComponentModel.Composition;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using DeviceModels.Common.BaseV1;
+using System.Runtime.Serialization;
+using DeviceModels.Common.Peripherals;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
+{
+	#region Base Class
+
+	/// <summary>
+	/// VREF0 has no interrupt settings of its own. It still stores an empty state object under its
+	/// type name, so save and load stay symmetric with the other peripherals.
+	/// </summary>
+	public abstract class SIM3L144_C_GM_VREF_B_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.VREF_B_v1_1_2
+	{
+
+        protected override void SaveState()
+        {
+            base.SaveState();
+
+            ISerializableObject state = new SIM3L144_C_GM_VREF_B_0_v1_1_2_Base_SerializableObjectV1
+            {
+            };
+
+            AddStateObject(typeof (SIM3L144_C_GM_VREF_B_0_v1_1_2_Base).FullName, state);
+        }
+
+        protected override void LoadState()
+        {
+            base.LoadState();
+
+            // An empty object restores nothing. The null check keeps the pattern ready if members
+            // are added later.
+            var state = GetStateObject(typeof (SIM3L144_C_GM_VREF_B_0_v1_1_2_Base).FullName) as SIM3L144_C_GM_VREF_B_0_v1_1_2_Base_SerializableObjectV1;
+
+            if (state == null) return;
+
+        }
+
+        public SIM3L144_C_GM_VREF_B_0_v1_1_2_Base()
+		{
+		InitializationPriority = 0;
+		Revision = "B";
+		BasePtrAddress = "SI32_VREF_0";
+
+		#region Interrupts
+		#endregion
+
+	
+		}
+
+	}
+
+	#endregion
+
+	#region Concrete Class
+
+	/// <summary>
+	/// Registers VREF0 in the "Power" category. PeripheralTypeInfo is set before ExpandBaseSignals.
+	/// </summary>
+	public class SIM3L144_C_GM_VREF_B_0_v1_1_2 : SIM3L144_C_GM_VREF_B_0_v1_1_2_Base
+	{
+		private static PeripheralInfo infoStatic = new PeripheralInfo("VREF0", "VREF", "Power", typeof(SIM3L144_C_GM_VREF_B_0_v1_1_2));
+
+		public static PeripheralInfo Info
+		{
+			get { return infoStatic; }
+		}
+
+		public override void Validate()
+		{
+			base.Validate();
+
+			#region documentation
+			#endregion
+		}
+
+		public SIM3L144_C_GM_VREF_B_0_v1_1_2()
+		{
+			PeripheralTypeInfo = Info;
+
+			ExpandBaseSignals();
+		}
+	}
+
+	
+	#endregion
+
+	#region Serializable Object
+
+	/// <summary>
+	/// Has no members besides the fixed Name and Version.
+	/// </summary>
+	[DataContract]
+	public class SIM3L144_C_GM_VREF_B_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember]
+		public string Name
+		{
+			get { return "SIM3L144_C_GM_VREF_B_0_v1_1_2_Base"; }
+			set {}
+		}
+		
+		[DataMember]
+		public  int Version
+		{
+			get { return 1; } 
+			set {}
+		}
+		
+	}
+	#endregion
+}

@@ -1,0 +1,21 @@
+using ApplicationBuilder.CodeGeneration.TemplateManager;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Clocks;
+using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Clocks;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
+{
+    /// <summary>
+    /// MEF export for this device. NonShared gives each project a fresh LPOSC instance.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3L146_C_GM_v1_1_2))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class SIM3L146_C_GM_LPOSC_A_0_v1_1_2 : SIM3L146_C_GM_LPOSC_A_0_v1_1_2_Base
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using ApplicationBuilder.CodeGeneration.TemplateManager;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Clocks;
+using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Clocks;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
+{
+    /// <summary>
+    /// MEF export for this device type. NonShared means each project gets its own PLL0 state.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3L146_C_GM_v1_1_2))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class SIM3L146_C_GM_PLL_A_0_v1_1_2 : SIM3L146_C_GM_PLL_A_0_v1_1_2_Base
+    {
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.ComponentModel.Composition;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.Infrastructure;
+using System.Runtime.Serialization;
+
+
+using DeviceModels.v1_1_2.Common.Timers;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
+{
+    /// <summary>
+    /// Adds the specified peripheral instance
+    /// </summary>
+    public class SIM3L154_C_GM_WDTIMER_A_0_v1_1_2 : SIM3L154_C_GM_WDTIMER_A_0_v1_1_2_Base
+    {
+        /// <summary>
+        /// Information on the peripheral
+        /// </summary>
+        public new static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        /// <summary>
+        /// Validate instance method
+        /// </summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public SIM3L154_C_GM_WDTIMER_A_0_v1_1_2()
+        {
+            // The type info is set before signals are expanded, since the expansion may rely on
+            // the peripheral information held here.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals(); 
+        }
+        
+        /// <summary>
+        /// One shared static instance backs Info for every WDTIMER0 model created.
+        /// </summary>
+        static PeripheralInfo infoStatic = new PeripheralInfo("WDTIMER0", "WDTIMER", "Timers", typeof(SIM3L154_C_GM_WDTIMER_A_0_v1_1_2));
+    }
+
+    [DataContract]
+    public class SIM3L154_C_GM_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]        
+        public String Name
+        {
+            get
+            {
+                // The setters of Name and Version ignore the stored value, so a loaded object
+                // always reports this name and version 1.
+                return "SIM3L154_C_GM_WDTIMER_A_0_v1_1_2_Base";
+            }
+            set
+            {
+            }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+        /// <summary>
+        /// The early warning flag and its handler name are the only settings this object carries
+        /// between saves.
+        /// </summary>
+        [DataMember]
+        public bool Early_Warning_Enable { get; set; }
+        [DataMember]
+        public string Early_Warning_Handler { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
+{
+    using ApplicationBuilder.Model;			        
+    
+    /// <summary>
+    /// This is the concrete CMP1 model, and it carries the static peripheral description.
+    /// </summary>
+    public class SIM3L157_C_GQ_CMP_A_1_v1_1_2 : SIM3L157_C_GQ_CMP_A_1_v1_1_2_Base
+    {   
+        private static PeripheralInfo infoStatic = new PeripheralInfo("CMP1", "CMP", "Analog", typeof(SIM3L157_C_GQ_CMP_A_1_v1_1_2));
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3L157_C_GQ_CMP_A_1_v1_1_2() : base()
+        {
+            this.PeripheralTypeInfo = Info;
+
+            // This runs after PeripheralTypeInfo is set and after the base constructor has added
+            // the signals.
+            this.ExpandBaseSignals();
+        }
+    }
+}

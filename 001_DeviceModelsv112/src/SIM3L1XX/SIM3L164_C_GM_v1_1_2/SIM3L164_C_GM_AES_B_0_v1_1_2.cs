@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Infrastructure;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_2.Common.Peripherals;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
+{
+    #region SIM3L164_C_GM_AES_B_0_v1_1_2
+
+    public class SIM3L164_C_GM_AES_B_0_v1_1_2 : SIM3L164_C_GM_AES_B_0_v1_1_2_Base
+    {
+        #region Static Properties
+
+        /// <summary>
+        /// Registry entry for the AES0 instance; the "new" Info hides the base type's Info, so this
+        /// concrete class reports its own metadata.
+        /// </summary>
+        static PeripheralInfo infoStatic = new PeripheralInfo("AES0", "AES", "Other", typeof(SIM3L164_C_GM_AES_B_0_v1_1_2));
+        public new static PeripheralInfo Info { get { return infoStatic; } }
+
+        #endregion
+
+        #region Public Methods
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        #endregion
+
+        #region Constructors
+
+        /// <summary>
+        /// Type info is assigned before ExpandBaseSignals so that expansion sees this concrete
+        /// peripheral rather than the base one.
+        /// </summary>
+        public SIM3L164_C_GM_AES_B_0_v1_1_2() : base()
+        {
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+            
+        }
+
+        #endregion
+    }
+
+    #endregion
+
+    #region SIM3L164_C_GM_AES_B_0_v1_1_2_Base_SerializableObjectV1
+
+    [DataContract]
+    public class SIM3L164_C_GM_AES_B_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region Serialized Data
+        
+        /// <summary>
+        /// Name and Version are fixed and their setters discard input, so a loaded file cannot
+        /// change them; they only tag the saved record.
+        /// </summary>
+        [DataMember()]
+        public string Name { get { return "SIM3L164_C_GM_AES_B_0_v1_1_2_Base"; } set { } }
+
+        [DataMember()]
+        public int Version { get { return 1; } set { } }
+
+        [DataMember()]
+        public bool Operation_Complete_Interrupt_Enable { get; set; }
+
+        [DataMember()]
+        public string Operation_Complete_Interrupt_Handler { get; set; }
+
+        [DataMember()]
+        public bool Error_Interrupt_Enable { get; set; }
+
+        [DataMember()]
+        public string Error_Interrupt_Handler { get; set; }
+
+        #endregion
+    }
+
+    #endregion
+}

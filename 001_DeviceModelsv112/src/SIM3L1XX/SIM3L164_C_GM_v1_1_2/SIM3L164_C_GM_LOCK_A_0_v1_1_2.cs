@@ -1,0 +1,52 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using System.Xml.Serialization;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
+{
+    /// <summary>
+    ///     Implements version: 1 of the "SIM3L164_C_GM_LOCK_A_0_v1_1_2" peripheral.
+    ///     Can be used to initialize peripheral; configure registers; and set up interrupts.
+    /// </summary>
+    public class SIM3L164_C_GM_LOCK_A_0_v1_1_2 : SIM3L164_C_GM_LOCK_A_0_v1_1_2_Base
+    {
+        #region Constructor
+
+        public SIM3L164_C_GM_LOCK_A_0_v1_1_2()
+            : base()
+        {
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+        #endregion
+
+        #region Info field
+
+        /// <summary>
+        /// A single static info object is shared by every instance and puts this peripheral in the
+        /// "Other" group.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("LOCK0", "LOCK", "Other", typeof(SIM3L164_C_GM_LOCK_A_0_v1_1_2));
+        /// <summary>Gets the static info object associated with this model</summary>
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        #endregion
+
+        #region Override Methods
+        /// <summary>
+        /// This adds no checks beyond those in the base class.
+        /// </summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        #endregion
+    }
+}

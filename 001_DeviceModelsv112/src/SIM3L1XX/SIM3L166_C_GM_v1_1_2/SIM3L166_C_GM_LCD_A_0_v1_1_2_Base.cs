@@ -1,0 +1,71 @@
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
+{
+    using System;
+    
+    using System.Runtime.Serialization;
+
+    using SiLabsComponents.Infrastructure;
+    using SiLabsComponents.DeviceClasses;
+
+    using ApplicationBuilder.Model;
+
+    using DeviceModels.v1_1_2.Common.Peripherals;
+
+/// <summary>
+/// LCD0 model for this device, with no settings of its own; everything comes from the base class.
+/// </summary>
+public abstract class SIM3L166_C_GM_LCD_A_0_v1_1_2_Base : LCD_A_v1_1_2
+{
+
+    /// <summary>
+    /// Still writes an empty object so that the saved project holds an entry for this layer.
+    /// </summary>
+    protected override void SaveState()
+    {
+        base.SaveState();
+        SIM3L166_C_GM_LCD_A_0_v1_1_2_Base_SerializableObjectV1 so = new SIM3L166_C_GM_LCD_A_0_v1_1_2_Base_SerializableObjectV1();
+        AddStateObject(typeof(SIM3L166_C_GM_LCD_A_0_v1_1_2_Base).FullName, so);
+    }
+
+    /// <summary>
+    /// An entry without fields gives nothing to restore; the null check only covers a missing
+    /// entry.
+    /// </summary>
+    protected override void LoadState()
+    {
+        base.LoadState();
+        SIM3L166_C_GM_LCD_A_0_v1_1_2_Base_SerializableObjectV1 so = GetStateObject(typeof(SIM3L166_C_GM_LCD_A_0_v1_1_2_Base).FullName) as SIM3L166_C_GM_LCD_A_0_v1_1_2_Base_SerializableObjectV1;
+        if (so == null) return;
+    }
+
+    public SIM3L166_C_GM_LCD_A_0_v1_1_2_Base()
+        : base()
+    {
+        // Priority 1 sorts after IDAC0's 0.
+        this.InitializationPriority = 1;
+        this.Revision = "A";
+        this.BasePtrAddress = "SI32_LCD_0";
+    }
+}
+
+/// <summary>
+/// Holds only the name and version, marking which layout a saved LCD entry uses.
+/// </summary>
+[DataContract]
+public class SIM3L166_C_GM_LCD_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+{
+    [DataMember]
+    public string Name
+    {
+        get { return "SIM3L166_C_GM_LCD_A_0_v1_1_2_Base"; }
+        set { }
+    }
+    [DataMember]
+    public int Version
+    {
+        get { return 1; }
+        set { }
+    }
+}
+
+}

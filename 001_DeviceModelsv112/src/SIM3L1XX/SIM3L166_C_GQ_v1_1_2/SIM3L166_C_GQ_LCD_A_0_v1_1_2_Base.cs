@@ -1,0 +1,68 @@
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.SettingsClasses;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using PropertyTools.DataAnnotations;
+
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
+{
+    /// <summary>
+    /// LCD0 model with no settings of its own beyond the base class; it still writes a state entry
+    /// so the save layout matches the other peripherals.
+    /// </summary>
+    public abstract class SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.LCD_A_v1_1_2
+    {
+
+      protected override void SaveState()
+        {
+            base.SaveState();
+
+            SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base_SerializableObjectV1 state = new SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base_SerializableObjectV1();
+            // An empty marker object goes under the full type name; only the Name and Version
+            // members carry data.
+            AddStateObject(typeof(SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base).FullName, state);
+        }
+
+        protected override void LoadState()
+        {
+            base.LoadState();
+
+            // The result is only checked for null; no fields are restored yet.
+            SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base_SerializableObjectV1 state = GetStateObject(typeof(SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base).FullName) as SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base_SerializableObjectV1;
+            if (state == null) return;
+
+        }
+
+        public SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base()
+        {
+			// 1, after the IDAC at 0 in this folder.
+			InitializationPriority = 1;
+            Revision = "A";
+			BasePtrAddress ="SI32_LCD_0";
+        }
+    }
+
+    /// <summary>
+    /// Concrete LCD0 type; PeripheralTypeInfo is set before ExpandBaseSignals.
+    /// </summary>
+    public class SIM3L166_C_GQ_LCD_A_0_v1_1_2 : SIM3L166_C_GQ_LCD_A_0_v1_1_2_Base
+    {
+        /// <summary>
+        /// The category here is "Communications", while the IDAC uses "Analog".
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("LCD0", "LCD", "Communications", typeof(SIM3L166_C_GQ_LCD_A_0_v1_1_2));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+
+        }
+        public SIM3L166_C_GQ_LCD_A_0_v1_1_2()
+        {
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using ApplicationBuilder.Model;
+using ValmeRixComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
+{
+	public class SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2 : SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2_Base
+	{
+		/// <summary>
+		/// One PeripheralInfo per type, shared by every instance and exposed through Info.
+		/// </summary>
+		private static PeripheralInfo infoStatic = new PeripheralInfo("ENCDEC0", "ENCDEC", "Other", typeof(SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2));
+
+		public static PeripheralInfo Info { get { return infoStatic; } }
+		
+		public override void Validate()
+		{
+			// SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2 validations overrides
+			base.Validate();
+		}
+
+		public SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2()
+		{
+			// SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2 object initializer
+			PeripheralTypeInfo = Info;
+			
+			// Called after PeripheralTypeInfo is set, keeping the order the constructor uses.
+			ExpandBaseSignals();
+		}
+	}
+}

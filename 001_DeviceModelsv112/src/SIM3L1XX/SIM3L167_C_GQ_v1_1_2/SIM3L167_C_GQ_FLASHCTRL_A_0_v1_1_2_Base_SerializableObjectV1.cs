@@ -1,0 +1,44 @@
+using System;
+
+using System.Runtime.Serialization;
+using SiLabsComponents;
+using SiLabsComponents.Infrastructure;
+
+using DeviceModels.v1_1_2.Common;
+using DeviceModels.v1_1_2.SIM3L1XX;
+
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.FileGeneration;
+using ApplicationBuilder.Model.FileGeneration.Declarationators;
+
+using ApplicationBuilder.Support;
+using ApplicationBuilder.Model.Helpers;
+
+using DeviceModels.v1_1_2.Common.FileGeneration;
+using ApplicationBuilder.Model.Wires;
+
+namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
+{
+    /// <summary>
+    /// In code State Info for SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_2_Base
+    /// </summary>
+    [DataContract()]
+    public class SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_2_Base_SerializableObjectV1 :  ISerializableObject
+    {
+
+        #region Name, Version
+        /// <summary>
+        /// Name of the state object.
+        /// </summary>
+        [DataMember()]
+        public string Name { get { return "SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_2_Base"; } set { ; } }
+
+        /// <summary>
+        /// Version to help identify the state object.
+        /// </summary>
+        [DataMember()]
+        public int Version { get { return 1 ; } set { ; } }
+        #endregion // Name, Version
+    }
+
+}

@@ -1,0 +1,55 @@
+#pragma warning disable 0108
+#pragma warning disable 0109
+
+using System.Drawing.Design;
+using SiliconLabs.Serialization;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_2.Common.Helpers;
+using ApplicationBuilder.Model.EditorControls;
+using System.Windows.Controls;
+using System.Windows;
+using ApplicationBuilder.App.Extensions;
+using ApplicationBuilder.Model.Attributes;
+using PropertyTools.Wpf;
+using Enums = SIM3U136_B_GM_registers.v1_0_0.enums;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Concrete comparator type; it ties the shared type info to each instance.
+    /// </summary>
+    public class SIM3U136_B_GM_CMP_A_1_v1_1_2 : SIM3U136_B_GM_CMP_A_1_v1_1_2_Base
+    {
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+
+        #region Validate
+
+        public override void Validate()
+        {
+            base.Validate();
+            #region Base Pin Validation
+
+            #endregion
+        }
+
+        #endregion
+
+        public SIM3U136_B_GM_CMP_A_1_v1_1_2() : base()
+        {
+            PeripheralTypeInfo = Info;
+            // This runs after PeripheralTypeInfo is set and after the base constructor has added
+            // its signals.
+            ExpandBaseSignals();
+        }
+
+        /// <summary>
+        /// The first argument "CMP1" matches the name given to the first-level interrupt handler in
+        /// the base class.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("CMP1", "CMP", "Analog", typeof(SIM3U136_B_GM_CMP_A_1_v1_1_2));
+    }
+}

@@ -1,0 +1,38 @@
+using ApplicationBuilder.ApplicationModel.Events;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.ViewModel;
+using ApplicationBuilder.ViewModel.Signals;
+using ApplicationBuilder.ViewModel.ViewCommandManager;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
+{
+	public class SIM3U136_B_GQ_SPI_A_0_v1_1_2 : SIM3U136_B_GQ_SPI_A_0_v1_1_2_Base
+	{
+		/// <summary>
+		/// The info is created once per type and shared by every instance. Its last argument ties
+		/// the entry back to this class.
+		/// </summary>
+		private static PeripheralInfo infoStatic = new PeripheralInfo("SPI0", "SPI", "Communications", typeof (SIM3U136_B_GQ_SPI_A_0_v1_1_2));
+		public static PeripheralInfo Info
+		{
+			get { return infoStatic;  }
+		}
+		
+		public override void Validate()
+		{
+			base.Validate();
+		}
+
+		public SIM3U136_B_GQ_SPI_A_0_v1_1_2() : base()
+		{
+			// PeripheralTypeInfo is assigned before ExpandBaseSignals, so the expansion runs with
+			// this type's info already in place.
+			PeripheralTypeInfo = Info;
+			
+			ExpandBaseSignals();
+		}
+	}
+}

@@ -1,0 +1,86 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using ValmeRixComponents.Infrastructure;
+using System;
+using DeviceModels.v1_1_2.Common.Clocks;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
+{
+    /// <summary>
+    /// A new instance per import, so each project gets its own low-power oscillator model.
+    /// </summary>
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U146_B_GQ_v1_1_2))]
+    public class SIM3U146_B_GQ_LPOSC_A_0_v1_1_2
+        : SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base
+    {
+    }
+
+    /// <summary>
+    /// The low-power oscillator adds no settings of its own, so only the name and version are
+    /// saved.
+    /// </summary>
+    [DataContract]
+    public class SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+    }
+
+    public abstract class SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base
+        : LPOSC_A_v1_1_2
+    {
+        /// <summary>
+        /// The base state is saved first, then this class's entry is added under the base type's
+        /// full name.
+        /// </summary>
+        protected override void SaveState()
+        { 
+            base.SaveState();
+
+            SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base_SerializableObjectV1 state = new SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base_SerializableObjectV1();
+
+            AddStateObject(typeof(SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base).FullName, state);
+        }
+
+        /// <summary>
+        /// Nothing is read from the state object, since this level keeps no settings.
+        /// </summary>
+        protected override void LoadState()
+        { 
+            base.LoadState();
+
+            SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base_SerializableObjectV1 state = GetStateObject(typeof(SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base).FullName) as SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base_SerializableObjectV1;
+        }
+
+        /// <summary>
+        /// Sets the fixed identity of the low-power oscillator instance.
+        /// </summary>
+        public SIM3U146_B_GQ_LPOSC_A_0_v1_1_2_Base()
+        { 
+            Name = "LPOSC0";
+            Description = "LPOSC";
+            BasePtrAddress = "SI32_LPOSC_0";
+            Priority = 0;
+            Revision = "A";
+
+            SetClockSourceName("LPOSC", "LPOSC0");
+            // The divided output gets its own clock source name next to the undivided one.
+            SetClockSourceName("LPOSCDIV", "LPOSCDIV0");
+        } 
+    } 
+}

@@ -1,0 +1,39 @@
+using ApplicationBuilder.Application;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Routing;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
+{
+    /// <summary>
+    /// This concrete IDAC1 model binds the static peripheral info for the IDAC type in the Analog
+    /// group.
+    /// </summary>
+    public class SIM3U156_B_GM_IDAC_A_1_v1_1_2 : SIM3U156_B_GM_IDAC_A_1_v1_1_2_Base
+    {
+        
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("IDAC1", "IDAC", "Analog", typeof(SIM3U156_B_GM_IDAC_A_1_v1_1_2));
+        
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3U156_B_GM_IDAC_A_1_v1_1_2()
+        {
+            this.PeripheralTypeInfo = Info;
+            // PeripheralTypeInfo is set before ExpandBaseSignals is called, so the info is already
+            // in place when the signals are expanded.
+            this.ExpandBaseSignals();
+        }
+    }
+}

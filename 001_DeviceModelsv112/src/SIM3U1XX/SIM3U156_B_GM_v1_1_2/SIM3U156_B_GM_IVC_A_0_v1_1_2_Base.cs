@@ -1,0 +1,98 @@
+using ApplicationBuilder.Application;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Routing;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
+{
+    /// <summary>
+    /// This is the IVC0 model. It adds no settings of its own, yet it still saves an empty state
+    /// object so that its Name and Version are recorded.
+    /// </summary>
+    public abstract class SIM3U156_B_GM_IVC_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.IVC_A_v1_1_2
+    {
+        
+        protected override void SaveState()
+        {
+            base.SaveState();
+            SIM3U156_B_GM_IVC_A_0_v1_1_2_Base_SerializableObjectV1 ObjectToSerialize;
+            ObjectToSerialize = new SIM3U156_B_GM_IVC_A_0_v1_1_2_Base_SerializableObjectV1();
+            this.AddStateObject(typeof(SIM3U156_B_GM_IVC_A_0_v1_1_2_Base).FullName, ObjectToSerialize);
+        }
+        
+        protected override void LoadState()
+        {
+            base.LoadState();
+            SIM3U156_B_GM_IVC_A_0_v1_1_2_Base_SerializableObjectV1 SerializedObject;
+            // The object is fetched but never applied, because there are no fields to restore and
+            // a missing entry therefore does no harm.
+            SerializedObject = (this.GetStateObject(typeof(SIM3U156_B_GM_IVC_A_0_v1_1_2_Base).FullName) as SIM3U156_B_GM_IVC_A_0_v1_1_2_Base_SerializableObjectV1);
+        }
+        
+        public SIM3U156_B_GM_IVC_A_0_v1_1_2_Base()
+        {
+            this.InitializationPriority = 0;
+            this.Revision = "A";
+            this.BasePtrAddress = "SI32_IVC_0";
+        }
+    }
+    
+    /// <summary>
+    /// This concrete IVC0 model binds the static peripheral info for the IVC type in the Analog
+    /// group.
+    /// </summary>
+    public class SIM3U156_B_GM_IVC_A_0_v1_1_2 : SIM3U156_B_GM_IVC_A_0_v1_1_2_Base
+    {
+        
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("IVC0", "IVC", "Analog", typeof(SIM3U156_B_GM_IVC_A_0_v1_1_2));
+
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3U156_B_GM_IVC_A_0_v1_1_2()
+        {
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SIM3U156_B_GM_IVC_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return "SIM3U156_B_GM_IVC_A_0_v1_1_2_Base";
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using ApplicationBuilder.Model;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_2.Common.Clocks;
+using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
+{
+    /// <summary>
+    /// USB0 model for this device. It adds no settings of its own beyond the base USB model, only
+    /// names, base pointer and clock source.
+    /// </summary>
+    public abstract class SIM3U156_B_GM_USB_A_0_v1_1_2_Base : USB_A_v1_1_2
+    {
+        protected override void SaveState()
+        {
+            // Base state is saved first so its entries are stored alongside this class's entry.
+            base.SaveState();
+            SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1 serializable = new SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1();
+            // Stored under this class's full type name; LoadState looks up the same key, so
+            // renaming the class orphans saved projects.
+            base.AddStateObject( typeof( SIM3U156_B_GM_USB_A_0_v1_1_2_Base ).FullName, serializable );
+        }
+
+        protected override void LoadState()
+        {
+            base.LoadState();
+            // The object is fetched but nothing is restored from it, since the V1 object carries
+            // only its name and version.
+            SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1 serializable = GetStateObject( typeof( SIM3U156_B_GM_USB_A_0_v1_1_2_Base ).FullName ) as SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1;
+        }
+
+        public SIM3U156_B_GM_USB_A_0_v1_1_2_Base()
+        {
+            Name = "USB0";
+            Description = "USB";
+            BasePtrAddress = "SI32_USB_0";
+            Priority = 0;
+            Revision = "A";
+			// Registers this peripheral as the USB0 clock source so clock-tree users can find it
+			// by that name.
+			SetClockSourceName("USB", "USB0" );
+        }
+
+        
+    }
+    //********************************************************************************
+    //Device: SIM3U156_B_GM
+    //Class:  USB_A_0_v1_1_2
+    //Notes:  None
+    //********************************************************************************
+    [PartCreationPolicy( CreationPolicy.NonShared )]
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U156_B_GM_v1_1_2))]
+    public class SIM3U156_B_GM_USB_A_0_v1_1_2 : SIM3U156_B_GM_USB_A_0_v1_1_2_Base
+    {
+        public SIM3U156_B_GM_USB_A_0_v1_1_2() : base()
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// State contract for the USB model; it carries only its name and version.
+    /// </summary>
+    [DataContract]
+    public class SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region ISerializableObject
+        [DataMember]
+        public string Name
+        {
+            // Fixed identity string; the setter ignores input so a deserialized value can never
+            // change it.
+            get { return "SIM3U156_B_GM_USB_A_0_v1_1_2_Base"; }
+            set { }
+        }
+        [DataMember]
+        public int Version
+        {
+            // Schema version is fixed at 1; a new version needs a new serializable type.
+            get { return 1; }
+            set { }
+        }
+        #endregion
+    } // SIM3U156_B_GM_USB_A_0_v1_1_2_Base_SerializableObjectV1
+
+}

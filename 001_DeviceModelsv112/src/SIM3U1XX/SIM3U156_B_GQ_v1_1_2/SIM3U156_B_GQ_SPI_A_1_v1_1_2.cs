@@ -1,0 +1,179 @@
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
+{
+    using ApplicationBuilder.Model;
+    using DeviceModels.v1_1_2.Common.Peripherals;
+    using System.Runtime.Serialization;
+    using SiLabsComponents.Infrastructure;
+    
+    
+    /// <summary>
+    /// The concrete SPI1 peripheral. It adds type information and signal expansion to the generated
+    /// base class.
+    /// </summary>
+    public class SIM3U156_B_GQ_SPI_A_1_v1_1_2 : SIM3U156_B_GQ_SPI_A_1_v1_1_2_Base
+    {
+        /// <summary>
+        /// Built once per type and shared by every instance.
+        /// </summary>
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("SPI1", "SPI", "Communications", typeof(SIM3U156_B_GQ_SPI_A_1_v1_1_2));
+        
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        
+        /// <summary>
+        /// Adds no checks of its own beyond those of the base class.
+        /// </summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3U156_B_GQ_SPI_A_1_v1_1_2()
+        {
+            // Sets the type information first, before ExpandBaseSignals runs, so that the
+            // expansion can see it.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+    
+    /// <summary>
+    /// Saved form of the settings of SIM3U156_B_GQ_SPI_A_1_v1_1_2_Base: one flag and one handler
+    /// name per interrupt source.
+    /// </summary>
+    [DataContractAttribute()]
+    public class SIM3U156_B_GQ_SPI_A_1_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Always returns the fixed name. Values read back are discarded.
+        /// </summary>
+        [DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return "SIM3U156_B_GQ_SPI_A_1_v1_1_2_Base";
+            }
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Fixed at 1. Raise it when the member set changes, so old and new records can be told
+        /// apart.
+        /// </summary>
+        [DataMemberAttribute()]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+
+        [DataMemberAttribute()]
+        public bool Rx_FIFO_Read_Request_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Rx_FIFO_Read_Request_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Rx_FIFO_Overrun_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Rx_FIFO_Overrun_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Tx_FIFO_Write_Request_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Tx_FIFO_Write_Request_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Tx_FIFO_Overrun_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Tx_FIFO_Overrun_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Slave_Selected_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Slave_Selected_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Mode_Fault_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Mode_Fault_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Underrun_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Underrun_Handler
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public bool Shift_Register_Enable
+        {
+            get; set;
+        }
+
+        [DataMemberAttribute()]
+        public string Shift_Register_Handler
+        {
+            get; set;
+        }
+    }
+}

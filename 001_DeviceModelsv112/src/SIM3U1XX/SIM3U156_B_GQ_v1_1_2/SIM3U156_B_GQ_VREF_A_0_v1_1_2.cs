@@ -1,0 +1,117 @@
+using System;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using ValmeRixComponents.Infrastructure;
+using DeviceModels.v1_1_2.Common.Peripherals;
+using DeviceModels.v1_1_2.SIM3U1XX;
+using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
+{    
+    /// <summary>
+    /// Abstract VREF0 model with no interrupt and no settings of its own. It still takes part in
+    /// state save and load so the base state chain stays intact.
+    /// </summary>
+    public abstract class SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base : VREF_A_v1_1_2
+    {             
+        #region State Management
+        
+        protected override void SaveState()
+        {
+            base.SaveState();           
+            
+            // An empty record is saved anyway, so the key exists and fields can later be added
+            // without a new key.
+            SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base_SerializableObjectV1 stateObject = new SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base_SerializableObjectV1();                
+
+            AddStateObject( typeof( SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base ).FullName, stateObject );
+        }
+
+        protected override void LoadState()
+        {
+            base.LoadState();
+            
+            // The object is retrieved but no field is restored from it yet. A null result just
+            // returns.
+            SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base_SerializableObjectV1 stateObject = GetStateObject( typeof( SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base ).FullName ) as SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base_SerializableObjectV1;
+            if ( stateObject == null )
+            {
+                return;
+            }
+
+        }
+        
+        #endregion
+          
+        public SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base() : base()
+        {              
+            // Sets the register block name used in generated code. VREF declares no signals or
+            // interrupt handlers.
+            this.InitializationPriority = 0;
+            this.Revision = "A";
+            
+            BasePtrAddress = "SI32_VREF_0";
+            
+        }
+    }
+	
+    /// <summary>
+    /// Concrete VREF0 model, listed under "Power".
+    /// </summary>
+    public class SIM3U156_B_GQ_VREF_A_0_v1_1_2 : SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base
+    {
+        #region Peripheral Info
+
+        private static PeripheralInfo infoStatic = 
+            new PeripheralInfo( "VREF0", "VREF", "Power",  typeof(SIM3U156_B_GQ_VREF_A_0_v1_1_2));
+
+        public static PeripheralInfo Info 
+        {
+            get { return ( infoStatic ); }
+        }
+        #endregion
+                    
+        public override void Validate()
+        {
+            base.Validate();
+        }        
+        
+        public SIM3U156_B_GQ_VREF_A_0_v1_1_2() : base()
+        {
+            this.PeripheralTypeInfo = Info;
+
+            // Expand signal collections with signals enabled in this class
+            this.ExpandBaseSignals();
+        }
+    }
+}
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
+{
+  /// <summary>
+  /// A record with no data members. Only Name and Version are written.
+  /// </summary>
+  [DataContract]
+  public class SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+  {       
+      [DataMember]
+      public string Name
+      {
+          get { return ( "SIM3U156_B_GQ_VREF_A_0_v1_1_2_Base" ); }
+          set {}
+      }
+      
+      [DataMember]
+      public int Version
+      {
+          get { return ( 1 ); }
+          set {}
+      }
+    
+      
+      #region Serialized Data
+
+      #endregion
+  }
+}

@@ -1,0 +1,47 @@
+using System.Runtime.Serialization.Json;
+
+using ApplicationBuilder.Common.SL.CustomNodes;
+using ApplicationBuilder.Infrastructure;
+using ApplicationBuilder.Infrastructure.Controller.Event;
+using ApplicationBuilder.Infrastructure.Controller.Utility;
+using ApplicationBuilder.Infrastructure.DataService.Result;
+using ApplicationBuilder.Infrastructure.Service.ExportDocument;
+using ApplicationBuilder.Infrastructure.Service.PackageExplorer;
+using ApplicationBuilder.Infrastructure.Service.WebApi;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.Utility;
+using ApplicationBuilder.Utility.LinqHelper;
+
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
+{
+	/// <summary>
+	/// Concrete PMU model; it supplies the descriptor and signal setup for the abstract base.
+	/// </summary>
+	public class SIM3U157_B_GQ_PMU_A_0_v1_1_2 : SIM3U157_B_GQ_PMU_A_0_v1_1_2_Base
+	{
+		public static new ApplicationBuilder.Model.PeripheralInfo Info 
+		{
+			get { return infoStatic; }
+		}
+		
+		public override void Validate()
+		{
+			base.Validate();
+		}
+		
+		public SIM3U157_B_GQ_PMU_A_0_v1_1_2()
+		{
+			// The type info is set before ExpandBaseSignals, which may rely on it.
+			base.PeripheralTypeInfo = Info;
+			base.ExpandBaseSignals();
+		}
+		
+		/// <summary>
+		/// Names this unit PMU0 in the Power group.
+		/// </summary>
+		private static new ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(	"PMU0", "PMU", "Power", typeof(SIM3U157_B_GQ_PMU_A_0_v1_1_2));
+
+	}
+}

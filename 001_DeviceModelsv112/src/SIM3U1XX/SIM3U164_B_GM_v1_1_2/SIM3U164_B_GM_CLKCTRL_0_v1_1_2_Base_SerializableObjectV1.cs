@@ -1,0 +1,136 @@
+using System;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using PropertyTools.DataAnnotations;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Serializable object for this peripheral class.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+    {
+        /// <summary>
+        /// Name is written to the saved file but the setter discards any incoming value, so a
+        /// restored object always reports this fixed type name.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            get { return "SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base"; }
+            set { }
+        }
+        /// <summary>
+        /// Version is fixed at 1 and the setter ignores the stored value, so a file written with
+        /// any other version still reads back as 1.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+        /// <summary>
+        /// Enum-typed members are stored by the enum member name, so renaming a member in the base
+        /// class breaks loading of saved projects that used it.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+        /// <summary>
+        /// Each gating flag is a separate data member keyed by its property name; renaming one
+        /// makes older saved projects load it as false.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute]
+        public SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+		/// <summary>
+		/// The data contract serializer does not run this constructor when reading, so field
+		/// initialisers here would not apply to loaded objects.
+		/// </summary>
+		public SIM3U164_B_GM_CLKCTRL_0_v1_1_2_Base_SerializableObjectV1() {
+		}
+    }
+}

@@ -1,0 +1,32 @@
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
+{
+	using ApplicationBuilder.Infrastructure.Logging;
+	using ApplicationBuilder.Infrastructure;
+	using ApplicationBuilder.Model;
+
+
+	using SiLabsComponents.Infrastructure.ArrayBuilder;
+    
+	/// <summary>
+	/// Concrete I2C0 model for this device, listed under "Communications".
+	/// </summary>
+	public class SIM3U164_B_GM_I2C_A_0_v1_1_2 : SIM3U164_B_GM_I2C_A_0_v1_1_2_Base
+    {
+		static private PeripheralInfo infoStatic = new PeripheralInfo("I2C0", "I2C", "Communications", typeof(SIM3U164_B_GM_I2C_A_0_v1_1_2));
+		static public PeripheralInfo Info { get { return infoStatic; } }
+        
+		public override void Validate()
+        {
+			base.Validate();
+            
+        }
+        
+        public SIM3U164_B_GM_I2C_A_0_v1_1_2() : 
+                base()
+        {
+            // Type info is set before the base signals are expanded.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using ApplicationBuilder.Model;
+using PropertyGridEnumWrapper;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
+{
+	/// <summary>
+	/// Concrete lock peripheral 0 model that the tool creates from its static Info.
+	/// </summary>
+	public class SIM3U164_B_GM_LOCK_A_0_v1_1_2: SIM3U164_B_GM_LOCK_A_0_v1_1_2_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("LOCK0", "LOCK", "Other", typeof(SIM3U164_B_GM_LOCK_A_0_v1_1_2));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        
+        public override void Validate()
+        {
+            base.Validate();
+        }
+	
+        public SIM3U164_B_GM_LOCK_A_0_v1_1_2()
+        {
+            // Info must be assigned before ExpandBaseSignals runs, since that call follows it
+            // here.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

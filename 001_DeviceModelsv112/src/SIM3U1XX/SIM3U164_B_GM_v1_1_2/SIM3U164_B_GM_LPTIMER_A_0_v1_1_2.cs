@@ -1,0 +1,28 @@
+using ApplicationBuilder.Model;
+using PropertyGridEnumWrapper;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
+{
+	/// <summary>
+	/// Concrete timer 0 model listed under the "Timers" group.
+	/// </summary>
+	public class SIM3U164_B_GM_LPTIMER_A_0_v1_1_2: SIM3U164_B_GM_LPTIMER_A_0_v1_1_2_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("LPTIMER0", "LPTIMER", "Timers", typeof(SIM3U164_B_GM_LPTIMER_A_0_v1_1_2));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        
+        public override void Validate()
+        {
+            base.Validate();
+        }
+	
+        public SIM3U164_B_GM_LPTIMER_A_0_v1_1_2()
+        {
+            // Info is set before signal expansion, the LPTIMER0_OUT signal having been added in
+            // the base constructor.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

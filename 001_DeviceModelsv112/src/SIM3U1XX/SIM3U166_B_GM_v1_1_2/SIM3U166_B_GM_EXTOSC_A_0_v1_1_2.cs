@@ -1,0 +1,107 @@
+using System;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using ApplicationBuilder.ToolInterface;
+using ApplicationBuilder.ToolInterface.BackChannel;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Xml.Serialization;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.PropertyBuilders;
+using ApplicationBuilder.ToolInterface;
+using PropertyTools.Wpf;
+using DeviceModels.v1_1_2.Common.Clocks;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Clock source for external oscillator input.
+    /// </summary>
+    public abstract class SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base : EXTOSC_A_v1_1_2
+    {
+        /// <summary>
+        /// Save state of the EXTOSC module.
+        /// </summary>
+        protected override void SaveState()
+        {
+            // The base state is saved first, then this type's record is added under its own full
+            // type name as the key, so the two never overwrite each other.
+            base.SaveState();
+            SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1 stateObject = new SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1();
+            // The record carries only Name and Version, which keeps a slot reserved for settings
+            // specific to this device.
+            AddStateObject(typeof(SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base).FullName, stateObject);
+        }
+
+        /// <summary>
+        /// Load state of the EXTOSC module.
+        /// </summary>
+        protected override void LoadState()
+        {
+            // The base state is always restored, even when this type's record is missing.
+            base.LoadState();
+            // The lookup result is not used yet, so a missing or mismatched record has no effect
+            // here.
+            SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1 stateObject = GetStateObject(typeof(SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base).FullName) as SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base class.
+        /// </summary>
+        public SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base()
+        {
+            // These identifiers are fixed strings for the single EXTOSC instance on this device
+            // and must stay consistent with one another.
+            Name = "EXTOSC0";
+            Description = "EXTOSC";
+            BasePtrAddress = "SI32_EXTOSC_0";
+            Priority = 0;
+            Revision = "A";
+            // Registers the output under the instance name, so other parts of the tool can refer
+            // to it as EXTOSC0.
+            SetClockSourceName("EXTOSC", "EXTOSC0");
+        }
+    }
+
+    /// <summary>
+    /// MEF exports a fresh instance for each import of this device's clock sources, because of
+    /// NonShared, so projects do not share settings.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U166_B_GM_v1_1_2))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class SIM3U166_B_GM_EXTOSC_A_0_v1_1_2 : SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base
+    {
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public SIM3U166_B_GM_EXTOSC_A_0_v1_1_2() : base()
+        {
+        } //Constructor
+    }
+
+    /// <summary>
+    /// Only the identity fields are persisted for this source.
+    /// </summary>
+    [DataContract]
+    public class SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U166_B_GM_EXTOSC_A_0_v1_1_2_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version 
+        {
+            // Keep at 1 while the record stays empty, so previously saved projects still match.
+            get { return 1; }
+            set { }
+        }
+    }
+}

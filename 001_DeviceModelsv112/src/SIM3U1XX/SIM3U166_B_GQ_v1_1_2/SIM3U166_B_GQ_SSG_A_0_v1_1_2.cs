@@ -1,0 +1,110 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
+{
+// This is the base class for all instances of the SSG_A_v1_1_2 peripheral.
+// These variables and methods are common to all object instances of the SSG_A_v1_1_2 peripheral.
+public abstract class SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.SSG_A_v1_1_2 {
+    // Save and load methods.
+    protected override void SaveState() {
+        // Call the parent's SaveState() first.
+        base.SaveState();
+        
+        // Create an object to serialize and save.
+        SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 state = new SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1();
+        
+        // Add this object to be serialized by the part view.
+        AddStateObject(typeof(SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base).FullName, state);
+    }
+    /// <summary>
+    /// This peripheral keeps no settings of its own, so loading only runs the parent logic; the
+    /// state object is still looked up to match the save path.
+    /// </summary>
+    protected override void LoadState() {
+        // Call the parent's LoadState() first.
+        base.LoadState();
+        
+        // Get our object.
+        SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 state = GetStateObject(typeof(SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base).FullName) as SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1;
+        // An empty return here, with nothing after it, makes a missing state object harmless.
+        if (state == null) {
+            return;
+        }
+    }
+
+    /// <summary>
+    /// Sets up the fixed identity of the SSG0 instance: its register base and four output pins.
+    /// </summary>
+    public SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base() {
+        InitializationPriority = 0;
+        Revision = "A";
+        BasePtrAddress = "SI32_SSG_0";
+        // Each output requires open-drain pin mode, which constrains how the pin can be configured
+        // when the signal is routed.
+        AddSignal(new Signal(this, "SSG0_EX0") {
+            RequiredIOMode = PinIOMode.OpenDrain,
+        });
+        AddSignal(new Signal(this, "SSG0_EX1") {
+            RequiredIOMode = PinIOMode.OpenDrain,
+        });
+        AddSignal(new Signal(this, "SSG0_EX2") {
+            RequiredIOMode = PinIOMode.OpenDrain,
+        });
+        AddSignal(new Signal(this, "SSG0_EX3") {
+            RequiredIOMode = PinIOMode.OpenDrain,
+        });
+    }
+}
+
+// This class is generated for each instance of the SSG_A_v1_1_2 peripheral.  It includes any
+// variables and methods that should be unique to this instances of the SSG_A_v1_1_2
+// peripheral.
+public class SIM3U166_B_GQ_SSG_A_0_v1_1_2 : SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base {
+    /// <summary>
+    /// "SSG0" is grouped under "Analog" in the peripheral catalog.
+    /// </summary>
+    static private PeripheralInfo infoStatic = new PeripheralInfo("SSG0", "SSG", "Analog", typeof(SIM3U166_B_GQ_SSG_A_0_v1_1_2));
+
+    // Add a static read-only property that returns the PeripheralInfo object.
+    public static PeripheralInfo Info {
+        get {
+            return infoStatic;
+        }
+    }
+
+    public override void Validate() {
+        base.Validate();
+    }
+
+    /// <summary>
+    /// PeripheralTypeInfo is assigned before the signals are expanded.
+    /// </summary>
+    public SIM3U166_B_GQ_SSG_A_0_v1_1_2() {
+        PeripheralTypeInfo = Info;
+
+        // Initialize the signals with both the I/O mode setting (ignore here) and the selected connector signal.
+        ExpandBaseSignals();
+    }
+}
+    
+// Contains common data about this type of peripheral.
+[DataContract]
+public class SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject {
+    [DataMember]
+    public string Name {
+        // The stored state holds only its fixed name and version; it exists so a saved entry is
+        // kept for this type.
+        get { return "SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base"; }
+        set { }
+    }
+
+    [DataMember]
+    public int Version {
+        get { return 1; }
+        set { }
+    }
+}
+}

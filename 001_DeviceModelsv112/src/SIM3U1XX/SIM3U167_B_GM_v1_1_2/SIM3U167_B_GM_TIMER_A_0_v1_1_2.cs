@@ -1,0 +1,41 @@
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
+{
+    /// <summary>
+    /// Model class for peripheral instance SIM3U167_B_GM_TIMER_A_0
+    /// </summary>
+    public class SIM3U167_B_GM_TIMER_A_0_v1_1_2 : SIM3U167_B_GM_TIMER_A_0_v1_1_2_Base
+    {
+        /// <summary>
+        /// The static info is created once per type and shared by all instances. The first argument
+        /// "TIMER0" names this instance.
+        /// </summary>
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("TIMER0", "TIMER", "Timers", typeof(SIM3U167_B_GM_TIMER_A_0_v1_1_2));
+        /// <summary>
+        /// Gets the peripheral info of this peripheral.
+        /// </summary>
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        /// <summary>
+        /// Validate the IAppBuilderObject.
+        /// </summary>
+        public override void Validate()
+        {
+            // No validation is added beyond the base class.
+            base.Validate();
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SIM3U167_B_GM_TIMER_A_0_v1_1_2"/> class.
+        /// </summary>
+        public SIM3U167_B_GM_TIMER_A_0_v1_1_2()
+        {
+            // The type info is set before ExpandBaseSignals, in case the expansion depends on it.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+}

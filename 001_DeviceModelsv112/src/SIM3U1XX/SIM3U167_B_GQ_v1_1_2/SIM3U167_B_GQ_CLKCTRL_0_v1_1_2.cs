@@ -1,0 +1,151 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using OpCode;
+using OpCode.AddressMap;
+using PropertyTools.Wpf;
+using System;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using System.Collections.Concurrent;
+
+namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
+{
+    /// <summary>
+    /// Concrete CLKCTRL0 model for this device. All behaviour, including how settings are saved and
+    /// restored, comes from the base class; this class only passes the device through.
+    /// </summary>
+    public class SIM3U167_B_GQ_CLKCTRL_0_v1_1_2 :  SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base
+    {
+        /// <summary>
+        /// The device is passed unchanged to the base constructor, which owns whatever it does with
+        /// it.
+        /// </summary>
+        public SIM3U167_B_GQ_CLKCTRL_0_v1_1_2(IDevice mode)
+        : base(mode)
+        {
+        }
+
+    }
+
+/// <summary>
+/// Serialized snapshot of the clock control settings, format version 1. Data contract serialization
+/// matches members by name, so renaming any property here stops saved projects from restoring that
+/// setting.
+/// </summary>
+[DataContract]
+    public class SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// The getter always returns the fixed type key and the setter discards input. A stored
+        /// file therefore cannot change the name, but deserialization still has a setter to call.
+        /// </summary>
+        [DataMember]
+        public string Name { get { return "SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base"; } set{ } }
+        /// <summary>
+        /// Fixed at 1 in the same way as Name. A layout that changes incompatibly needs a new V2
+        /// class rather than an edit to this one.
+        /// </summary>
+        [DataMember]
+        public int Version { get { return 1; } set{} }
+        /// <summary>
+        /// The enum type is nested in the base model class, so renaming or moving that enum also
+        /// breaks reading of stored snapshots.
+        /// </summary>
+        [DataMember]
+        public SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+        /// <summary>
+        /// Each gating flag is a plain bool that defaults to false. A file that lacks a member
+        /// deserializes with that clock disabled.
+        /// </summary>
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+        /// <summary>
+        /// This enum is also nested in the base class, so the same rule as for the AHB source
+        /// applies.
+        /// </summary>
+        [DataMember]
+        public SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+        [DataMember]
+        public SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+        [DataMember]
+        public SIM3U167_B_GQ_CLKCTRL_0_v1_1_2_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+
+}

@@ -1,0 +1,24 @@
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
+{
+   using System.Runtime.Serialization;
+   using SiLabsComponents.Infrastructure;
+   using ApplicationBuilder.Model;
+
+   /// <summary>
+   /// Has only the identity members, because the CRC layer stores no data.
+   /// </summary>
+   [DataContractAttribute]
+   public class SIM3C136_B_GM_CRC_A_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+   {
+      #region ISerializableObject Members
+
+      [DataMemberAttribute]
+      public string Name { get { return "SIM3C136_B_GM_CRC_A_0_v1_0_Base"; } set { } }
+      
+      [DataMemberAttribute]
+      public int Version { get { return 1; } set { } }
+
+      #endregion
+
+   }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Infrastructure.Settings;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
+{
+    /// <summary>
+    /// Saved settings record for the clock control model. Name and Version are fixed by the getters
+    /// and their setters discard input, so a restored file can never change them.
+    /// </summary>
+    [DataContract()]
+    public class SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember()]
+        public string Name
+        {
+            // The name is a fixed literal and does not follow renames of the class.
+            get { return "SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base"; }
+            set { }
+        }
+        [DataMember()]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+        /// <summary>
+        /// Enum-typed members are saved by their enum values, so renaming or removing an enum
+        /// member in the base class can break restoring older saved files.
+        /// </summary>
+        [DataMember()]
+        public SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+        /// <summary>
+        /// Each gating flag below is saved as its own member; renaming one means older saved files
+        /// leave that flag at its default of false.
+        /// </summary>
+        [DataMember()]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+        [DataMember()]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+        [DataMember()]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+        [DataMember()]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+        [DataMember()]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+        /// <summary>
+        /// The last three members hold enums nested in the base class, so this record depends on
+        /// those nested types staying in place.
+        /// </summary>
+        [DataMember()]
+        public SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+        [DataMember()]
+        public SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+        [DataMember()]
+        public SIM3C136_B_GQ_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+}

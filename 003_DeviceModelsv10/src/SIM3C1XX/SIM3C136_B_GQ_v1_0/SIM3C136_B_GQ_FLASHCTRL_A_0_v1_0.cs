@@ -1,0 +1,57 @@
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
+{
+  using System;
+  using System.ComponentModel.DataAnnotations;
+  using ApplicationBuilder;
+  using ApplicationBuilder.Model;
+  using DeviceModels.v1_0.Common.Devices.SIM3C1XX.SIM3C136_B_GQ_v1_0.Devices;
+  using DeviceModels.v1_0.Common.Peripherals;
+  using DeviceModels.v1_0.Common.Peripherals.Utils;
+  using PropertyTools.DataAnnotations;
+  using SiLabsComponents;
+
+  /// <summary>
+  /// A part of the Flashctrl module providing a detailed description of all the module.
+  /// </summary>
+  public class SIM3C136_B_GQ_FLASHCTRL_A_0_v1_0 : SIM3C136_B_GQ_FLASHCTRL_A_0_v1_0_Base
+  {
+    /// <summary>
+    ///   Information about this peripheral.
+    /// </summary>
+    private static PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3C136_B_GQ_FLASHCTRL_A_0_v1_0));
+
+    /// <summary>
+    /// Gets information about the peripheral.
+    /// </summary>
+    public static PeripheralInfo Info
+    {
+      // Shared static info places this peripheral in the Memory group under FLASHCTRL0.
+      get
+      {
+        return infoStatic;
+      }
+    }
+
+
+
+    /// <summary>
+    ///   Determines whether the peripheral is valid or not.
+    /// </summary>
+    public override void Validate()
+    {
+      // Only the base validation runs; nothing else is checked here.
+      base.Validate();
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the <see cref="SIM3C136_B_GQ_FLASHCTRL_A_0_v1_0" /> class.
+    /// </summary>
+    public SIM3C136_B_GQ_FLASHCTRL_A_0_v1_0()
+    {
+      // Assigned before ExpandBaseSignals so the expansion uses this type's info.
+      this.PeripheralTypeInfo = Info;
+
+      this.ExpandBaseSignals();
+    }
+  }
+}

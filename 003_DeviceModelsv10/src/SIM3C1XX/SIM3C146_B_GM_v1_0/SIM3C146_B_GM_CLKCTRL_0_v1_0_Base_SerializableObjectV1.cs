@@ -1,0 +1,172 @@
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+
+#pragma warning disable 1591
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
+{
+    /// <summary>
+    /// This is the saved form of the clock-control settings. Name and Version are fixed so a saved
+    /// file can be matched to this layout. Renaming a data member breaks loading of files saved
+    /// under the old name.
+    /// </summary>
+    [DataContract]
+    public class SIM3C146_B_GM_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            // The setter ignores incoming values, so a deserialized name never overrides this
+            // constant.
+            get { return "SIM3C146_B_GM_CLKCTRL_0_v1_0_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            // The setter is empty, so a stored version number is discarded on load and the getter
+            // always reports 1.
+            get { return 1; }
+            set { }
+        }
+
+        /// <summary>
+        /// The enum type is nested in the clock-control base class. Renaming or renumbering its
+        /// members changes how saved files read back.
+        /// </summary>
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+
+        /// <summary>
+        /// Like the other enum members, this value is stored through the nested enum type, so that
+        /// enum has to stay compatible with saved files.
+        /// </summary>
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_Base_SerializableObjectV1()
+        {
+        }
+    }
+}

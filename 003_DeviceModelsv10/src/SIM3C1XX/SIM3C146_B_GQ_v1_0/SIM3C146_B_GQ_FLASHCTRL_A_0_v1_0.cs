@@ -1,0 +1,96 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.Composition;
+using Attributes = System.ComponentModel.DataAnnotations;
+using PropertyTools.DataAnnotations;
+using ApplicationBuilder.Model;
+using Color = System.Windows.Media.Color;
+using Convert = System.Convert;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using CMSIS.SVD;
+using PartialPinout = ApplicationBuilder.Model.IPartialPinout;
+using ValueFormat = ApplicationBuilder.Model.ValueFormat;
+using Peripherals = DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Peripherals;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
+{
+	/// <summary>
+	/// This is the shared FLASHCTRL base for this device. It has no settings of its own, but it
+	/// still saves an empty versioned object under its own key.
+	/// </summary>
+	public abstract class SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base : FLASHCTRL_A_v1_0
+	{
+		public SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base()
+		{
+			// These values fix the init order, the revision and the base pointer symbol name for
+			// the FLASHCTRL0 instance.
+			InitializationPriority = 0;
+			Revision = "A";
+			BasePtrAddress = "SI32_FLASHCTRL_0";
+		}
+		
+		protected override void SaveState()
+		{
+			// The base state is saved first, then this level adds its own object.
+			base.SaveState();
+			SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base_SerializableObjectV1 stateObject = new SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base_SerializableObjectV1();
+			// The key is this base type's full name. LoadState looks up the same key.
+			AddStateObject(typeof(SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base).FullName, stateObject);
+		}
+		
+		protected override void LoadState()
+		{
+			base.LoadState();
+			// The object read back is not used. The "as" cast gives null if the entry is missing
+			// or has the wrong type, and that causes no error.
+			SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base_SerializableObjectV1 stateObject = GetStateObject(typeof(SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base).FullName) as SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base_SerializableObjectV1;
+		}
+	}
+	
+	/// <summary>
+	/// Concrete FLASHCTRL0 model, registered in the "Memory" group.
+	/// </summary>
+	public class SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0 : SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base
+	{
+		#region Peripheral Information
+		public static PeripheralInfo Info { get { return infoStatic; } }
+		private static PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0));
+		
+		public override void Validate()
+		{
+			base.Validate();
+		}
+		#endregion
+		
+		public SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0()
+		{
+			// The type info is assigned before ExpandBaseSignals, so that the signals are expanded
+			// with this peripheral's info.
+			PeripheralTypeInfo = Info;
+			ExpandBaseSignals();
+		}
+	}
+	
+	/// <summary>
+	/// This is an empty versioned object that holds the FLASHCTRL state key. Name and Version are
+	/// constants, and stored values are ignored.
+	/// </summary>
+	[DataContract]
+	public class SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember]
+		public string Name
+		{
+			get { return "SIM3C146_B_GQ_FLASHCTRL_A_0_v1_0_Base"; }
+			set { }
+		}
+		
+		[DataMember]
+		public int Version
+		{
+			get { return 1; }
+			set { }
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_0.Common.Clocks;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
+{
+	
+    /// <summary>
+    /// Exported through MEF as a clock source group for this device only; NonShared gives each
+    /// project its own instance, so settings never leak between projects.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3C154_B_GM_v1_0))]
+	[PartCreationPolicy(CreationPolicy.NonShared)]
+    public class SIM3C154_B_GM_EXTOSC_A_0_v1_0 : SIM3C154_B_GM_EXTOSC_A_0_v1_0_Base
+    {
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Services;
+using PropertyTools.DataAnnotations;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows;
+using ApplicationBuilder.Utilities;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_0.Common.Peripherals;
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
+{
+   public class SIM3C154_B_GM_FLASHCTRL_A_0_v1_0 : SIM3C154_B_GM_FLASHCTRL_A_0_v1_0_Base
+   {
+      /// <summary>
+      /// This static info is shared by every instance. It gives the instance name FLASHCTRL0, the
+      /// type FLASHCTRL and the category Memory.
+      /// </summary>
+      public static ApplicationBuilder.Model.PeripheralInfo Info
+      {
+          get { return infoStatic; }
+      }
+
+      private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3C154_B_GM_FLASHCTRL_A_0_v1_0));
+
+      public override void Validate()
+      {
+         base.Validate();
+
+      }
+
+      /// <summary>
+      /// PeripheralTypeInfo must be assigned before ExpandBaseSignals is called, so that signal
+      /// expansion can see this peripheral's type info.
+      /// </summary>
+      public SIM3C154_B_GM_FLASHCTRL_A_0_v1_0()
+         : base()
+      {
+         PeripheralTypeInfo = Info;
+
+         ExpandBaseSignals();
+      }
+   }
+}

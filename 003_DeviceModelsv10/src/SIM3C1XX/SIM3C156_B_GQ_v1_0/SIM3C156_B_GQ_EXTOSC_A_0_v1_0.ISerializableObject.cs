@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using ValmeRixComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
+{
+    /// <summary>
+    /// A concrete type for <see cref="SIM3C156_B_GQ_EXTOSC_A_0_v1_0_Base"/> serialization
+    /// </summary>
+    [DataContract]
+    public class SIM3C156_B_GQ_EXTOSC_A_0_v1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    {
+    [DataMember]
+        public string Name { get { return "SIM3C156_B_GQ_EXTOSC_A_0_v1_0_Base"; } set { } }
+
+    [DataMember]
+        public int Version { get { return 1; } set { } }
+
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Properties;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
+{
+    /// <summary>
+    /// NonShared export per device type; each composition gets a separate PLL instance.
+    /// </summary>
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [ApplicationBuilder.Model.ExportClockSourceGroup(DeviceType=typeof(SIM3C157_B_GQ_v1_0))]
+    public class SIM3C157_B_GQ_PLL_A_0_v1_0 : SIM3C157_B_GQ_PLL_A_0_v1_0_Base
+    {
+    }
+}

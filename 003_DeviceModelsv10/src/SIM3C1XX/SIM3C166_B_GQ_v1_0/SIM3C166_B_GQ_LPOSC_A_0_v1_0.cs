@@ -1,0 +1,20 @@
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
+{
+	/// <summary>
+	/// One model instance per consumer; it is discovered by the clock-source group export for this
+	/// device.
+	/// </summary>
+	[PartCreationPolicy( System.ComponentModel.Composition.CreationPolicy.NonShared )]
+	[ExportClockSourceGroup( DeviceType = typeof( SIM3C166_B_GQ_v1_0 ) )]
+	public class SIM3C166_B_GQ_LPOSC_A_0_v1_0 : SIM3C166_B_GQ_LPOSC_A_0_v1_0_Base
+	{
+		public SIM3C166_B_GQ_LPOSC_A_0_v1_0()
+			: base()
+		{
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
+{
+    public abstract partial class SIM3U134_B_GM_USB_A_0_v1_0_Base : DeviceModels.v1_0.Common.Clocks.USB_A_v1_0
+    {
+        /// <summary>
+        /// Stores an entry holding only the fixed name and version, so loading can still find a
+        /// record for this layer.
+        /// </summary>
+        protected override void SaveState()
+        {
+            base.SaveState();
+            SIM3U134_B_GM_USB_A_0_v1_0_Base_SerializableObjectV1 state = new SIM3U134_B_GM_USB_A_0_v1_0_Base_SerializableObjectV1();
+
+            AddStateObject(typeof(SIM3U134_B_GM_USB_A_0_v1_0_Base).FullName, state);
+        }
+        
+        protected override void LoadState()
+        {
+            base.LoadState();
+
+            SIM3U134_B_GM_USB_A_0_v1_0_Base_SerializableObjectV1 state = GetStateObject(typeof(SIM3U134_B_GM_USB_A_0_v1_0_Base).FullName) as SIM3U134_B_GM_USB_A_0_v1_0_Base_SerializableObjectV1;
+
+            // With nothing stored at this layer, a missing entry leaves the USB clock settings
+            // unchanged.
+            if (state == null)
+            {
+                return;
+            }
+
+        }
+        
+    }
+}

@@ -1,0 +1,49 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_0.Common;
+using DeviceModels.v1_0.Common.PeripheralInterfaces;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Xml.Serialization;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
+{
+    /// <summary>
+    /// NonShared gives every import its own instance. The class is exported as a clock-source group
+    /// for SIM3U136_B_GM_v1_0.
+    /// </summary>
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U136_B_GM_v1_0))]
+    public class SIM3U136_B_GM_LPOSC_A_0_v1_0 : SIM3U136_B_GM_LPOSC_A_0_v1_0_Base
+    {
+
+    }
+
+    #region SerializableObject
+    /// <summary>
+    /// Saved form with only the fixed Name and Version.
+    /// </summary>
+    [DataContract]
+    public class SIM3U136_B_GM_LPOSC_A_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region Accessors
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U136_B_GM_LPOSC_A_0_v1_0_Base"; }
+            set { }
+        }
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+        #endregion //Accessors
+        
+    }
+    #endregion //SerializableObject
+}

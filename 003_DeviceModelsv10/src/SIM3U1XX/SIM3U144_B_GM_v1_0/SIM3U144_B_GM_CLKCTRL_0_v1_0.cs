@@ -1,0 +1,204 @@
+using System;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using DeviceModels.v1_0;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
+{
+	/// <summary>
+	/// Concrete clock-control model; all behaviour comes from the base class, this type only
+	/// forwards the device to it.
+	/// </summary>
+	public class SIM3U144_B_GM_CLKCTRL_0_v1_0 : SIM3U144_B_GM_CLKCTRL_0_v1_0_Base
+	{
+		public SIM3U144_B_GM_CLKCTRL_0_v1_0(IDevice mode)
+			: base(mode)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Snapshot of the clock-control settings written with the project; each DataMember here must
+	/// keep its name or saved projects lose that value on load.
+	/// </summary>
+	[DataContract]
+	public class SIM3U144_B_GM_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		#region ObjectIdentification
+
+		/// <summary>
+		/// Fixed identity string; the setter ignores its input so a loaded file can never change
+		/// which model the record claims to belong to.
+		/// </summary>
+		[DataMember]
+		public string Name
+		{
+			get { return "SIM3U144_B_GM_CLKCTRL_0_v1_0_Base"; }
+			set { }
+		}
+		
+		/// <summary>
+		/// Record format number; the setter discards the stored value, so this always reads 1
+		/// whatever the file held.
+		/// </summary>
+		[DataMember]
+		public int Version
+		{
+			get { return 1; }
+			set { }
+		}
+
+		#endregion
+
+		#region Serialized Members
+		
+		/// <summary>
+		/// Enum values are stored by name, so renaming a member of this enum breaks loading of
+		/// projects that saved it.
+		/// </summary>
+		[DataMember]
+		public SIM3U144_B_GM_CLKCTRL_0_v1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+
+		[DataMember]
+		public Boolean AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+
+		[DataMember]
+		public Boolean AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+
+		[DataMember]
+		public Boolean AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+
+		[DataMember]
+		public Boolean AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+
+		[DataMember]
+		public Boolean AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+
+		[DataMember]
+		public Boolean APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+
+		/// <summary>
+		/// Same rule as the AHB source: the nested enum type and its member names form part of the
+		/// saved format.
+		/// </summary>
+		[DataMember]
+		public SIM3U144_B_GM_CLKCTRL_0_v1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+
+		[DataMember]
+		public SIM3U144_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+
+		/// <summary>
+		/// Fast-wake source is stored apart from the fast-wake mode, so each restores on its own
+		/// even if the other is absent.
+		/// </summary>
+		[DataMember]
+		public SIM3U144_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
+{
+    /// <summary>
+    /// Concrete LDO0 model; all editable state, save and restore live in the base class.
+    /// </summary>
+    public class SIM3U144_B_GM_LDO_A_0_v1_0 : SIM3U144_B_GM_LDO_A_0_v1_0_Base
+    {
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public SIM3U144_B_GM_LDO_A_0_v1_0()
+            : base()
+        {
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+        /// <summary>
+        /// Listed under the Power category, unlike the analog IDAC and IVC models.
+        /// </summary>
+        static PeripheralInfo infoStatic = new PeripheralInfo("LDO0", "LDO", "Power", typeof(SIM3U144_B_GM_LDO_A_0_v1_0));
+    }
+}

@@ -1,0 +1,47 @@
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
+{
+    using ApplicationBuilder.Model;
+
+    /// <summary>
+    /// LOCK 'LOCK_A_0' peripheral configuration model.
+    /// </summary>
+    public class SIM3U144_B_GM_LOCK_A_0_v1_0 : SIM3U144_B_GM_LOCK_A_0_v1_0_Base
+    {
+        /// <summary>
+        /// Peripheral Info
+        /// </summary>
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                // One shared PeripheralInfo instance is returned for every caller and every
+                // instance of this class.
+                return SIM3U144_B_GM_LOCK_A_0_v1_0.infoStatic;
+            }
+        }
+
+        /// <summary>
+        /// Validates this configuration instance.
+        /// </summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        /// <summary>
+        /// Constructs an instance of an LOCK 'LOCK_A_0' peripheral configuration model.
+        /// </summary>
+        public SIM3U144_B_GM_LOCK_A_0_v1_0()
+            : base()
+        {
+            // The type info is set before ExpandBaseSignals, in case that expansion reads it.
+            this.PeripheralTypeInfo = SIM3U144_B_GM_LOCK_A_0_v1_0.Info;
+            this.ExpandBaseSignals();
+        }
+
+        /// <summary>
+        /// The PeripheralInfo for the LOCK
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("LOCK0", "LOCK", "Other", typeof(SIM3U144_B_GM_LOCK_A_0_v1_0));
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
+{
+	using System.Runtime.Serialization;
+	using SiLabsComponents.Infrastructure;
+
+	/// <summary>
+	/// Settings record for the clock control peripheral that is stored with the project.
+	/// DataContractSerializer matches members by name by default, so renaming a property or one of
+	/// its enum values stops older saved values from loading into it.
+	/// </summary>
+	[DataContract]
+	public class SIM3U154_B_GM_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember]
+		public string Name
+		{
+			// Fixed identifier of this record. The empty setter lets deserialization assign a
+			// value without changing it, so this always returns the constant.
+			get { return "SIM3U154_B_GM_CLKCTRL_0_v1_0_Base"; }
+			set { }
+		}
+
+		[DataMember]
+		public int Version
+		{
+			// Layout version, fixed at 1 to match the V1 suffix. The empty setter keeps a loaded
+			// value from overriding it.
+			get { return 1; }
+			set { }
+		}
+		/// <summary>
+		/// The enum types are nested in the base model class, so moving or renaming that class
+		/// changes the contract of this record.
+		/// </summary>
+		[DataMember]
+		public SIM3U154_B_GM_CLKCTRL_0_v1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+		/// <summary>
+		/// The AHB gating flags follow, one per bus client. Each one is a plain bool that defaults
+		/// to false when a saved record lacks it.
+		/// </summary>
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+		/// <summary>
+		/// The APB gating flags follow. Some of them cover several peripherals at once, as their
+		/// names list.
+		/// </summary>
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+		/// <summary>
+		/// The remaining settings are enums. A missing member loads as the enum's zero value.
+		/// </summary>
+		[DataMember]
+		public SIM3U154_B_GM_CLKCTRL_0_v1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+		[DataMember]
+		public SIM3U154_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+		[DataMember]
+		public SIM3U154_B_GM_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+	}
+}

@@ -1,0 +1,821 @@
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
+{
+  using System;
+  using ApplicationBuilder.Attributes;
+  using ApplicationBuilder.Model;
+  using PropertyTools.Wpf;
+  using ValmeRixComponents.Infrastructure;
+
+  public partial class SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base : Peripheral
+  {
+    /// <summary>
+    /// The member names are the stored form. The backing field holds the name as a string, and
+    /// DataContract serialization writes enum members by name, so renaming a member breaks reading
+    /// older values.
+    /// </summary>
+    public enum AHB_Source_AHB_Source_Select_Enum
+    {
+      SYSCLK,
+      HFOSC_divided_by_1,
+      HFOSC_divided_by_2,
+    }
+    public AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select
+    {
+      // Enum.Parse throws if the backing string is null or does not match a member name, so the
+      // field must hold a valid name before this getter is read.
+      get
+      {
+        return (AHB_Source_AHB_Source_Select_Enum)
+        Enum.Parse(typeof(AHB_Source_AHB_Source_Select_Enum), _ahb_source_ahb_source_select);
+      }
+      set
+      {
+        // The value is stored as its member name. Comparing names means an assignment of the
+        // current value raises no change notification.
+        string value_string = Enum.GetName(typeof(AHB_Source_AHB_Source_Select_Enum), value);
+
+        if (_ahb_source_ahb_source_select != value_string)
+        {
+          _ahb_source_ahb_source_select = value_string;
+          RaisePropertyChanged("AHB_Source_AHB_Source_Select");
+        }
+      }
+    }
+    public bool AHB_Clock_Gating_Enable_Clock_to_RAM
+    {
+      get
+      {
+        return _ahb_clock_gating_enable_clock_to_ram;
+      }
+
+      set
+      {
+        // Only a real change notifies listeners and refreshes dependencies. Re-assigning the same
+        // value, for example during a load, does nothing.
+        if (_ahb_clock_gating_enable_clock_to_ram != value)
+        {
+          _ahb_clock_gating_enable_clock_to_ram = value;
+          RaisePropertyChanged("AHB_Clock_Gating_Enable_Clock_to_RAM");
+          // Every clock-gating flag calls this after notifying, so components that depend on a
+          // gated clock are re-evaluated. The enum selections further down do not make this call.
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller
+    {
+      get
+      {
+        return _ahb_clock_gating_enable_clock_to_dma_controller;
+      }
+
+      set
+      {
+        if (_ahb_clock_gating_enable_clock_to_dma_controller != value)
+        {
+          _ahb_clock_gating_enable_clock_to_dma_controller = value;
+          RaisePropertyChanged("AHB_Clock_Gating_Enable_Clock_to_DMA_Controller");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller
+    {
+      get
+      {
+        return _ahb_clock_gating_enable_clock_to_flash_controller;
+      }
+
+      set
+      {
+        if (_ahb_clock_gating_enable_clock_to_flash_controller != value)
+        {
+          _ahb_clock_gating_enable_clock_to_flash_controller = value;
+          RaisePropertyChanged("AHB_Clock_Gating_Enable_Clock_to_Flash_Controller");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0
+    {
+      get
+      {
+        return _ahb_clock_gating_enable_clock_to_emif0;
+      }
+
+      set
+      {
+        if (_ahb_clock_gating_enable_clock_to_emif0 != value)
+        {
+          _ahb_clock_gating_enable_clock_to_emif0 = value;
+          RaisePropertyChanged("AHB_Clock_Gating_Enable_Clock_to_EMIF0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer
+    {
+      get
+      {
+        return _ahb_clock_gating_enable_clock_to_usb_buffer;
+      }
+
+      set
+      {
+        if (_ahb_clock_gating_enable_clock_to_usb_buffer != value)
+        {
+          _ahb_clock_gating_enable_clock_to_usb_buffer = value;
+          RaisePropertyChanged("AHB_Clock_Gating_Enable_Clock_to_USB_Buffer");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+
+    public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_pll0_registers;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_pll0_registers != value)
+        {
+          _apb_clock_gating_enable_clock_to_pll0_registers = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_PLL0_Registers");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_pbcfg0_and_pb0_1_2_3_4;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_pbcfg0_and_pb0_1_2_3_4 != value)
+        {
+          _apb_clock_gating_enable_clock_to_pbcfg0_and_pb0_1_2_3_4 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_USART0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_usart0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_usart0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_usart0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_USART0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_USART1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_usart1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_usart1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_usart1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_USART1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_UART0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_uart0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_uart0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_uart0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_UART0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_UART1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_uart1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_uart1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_uart1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_UART1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SPI0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_spi0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_spi0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_spi0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SPI0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SPI1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_spi1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_spi1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_spi1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SPI1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SPI2
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_spi2;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_spi2 != value)
+        {
+          _apb_clock_gating_enable_clock_to_spi2 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SPI2");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_I2C0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_i2c0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_i2c0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_i2c0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_I2C0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_I2C1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_i2c1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_i2c1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_i2c1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_I2C1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_EPCA0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_epca0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_epca0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_epca0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_EPCA0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_PCA0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_pca0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_pca0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_pca0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_PCA0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_PCA1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_pca1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_pca1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_pca1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_PCA1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SSG0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_ssg0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_ssg0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_ssg0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SSG0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_TIMER0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_timer0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_timer0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_timer0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_TIMER0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_TIMER1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_timer1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_timer1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_timer1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_TIMER1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SARADC0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_saradc0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_saradc0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_saradc0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SARADC0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_SARADC1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_saradc1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_saradc1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_saradc1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_SARADC1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_CMP0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_cmp0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_cmp0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_cmp0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_CMP0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_CMP1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_cmp1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_cmp1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_cmp1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_CMP1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_capsense0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_capsense0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_capsense0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_CAPSENSE0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_AES0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_aes0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_aes0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_aes0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_AES0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_CRC0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_crc0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_crc0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_crc0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_CRC0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_IDAC0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_idac0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_idac0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_idac0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_IDAC0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_IDAC1
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_idac1;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_idac1 != value)
+        {
+          _apb_clock_gating_enable_clock_to_idac1 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_IDAC1");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_lptimer0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_lptimer0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_lptimer0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_LPTIMER0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_I2S0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_i2s0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_i2s0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_i2s0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_I2S0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_USB0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_usb0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_usb0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_usb0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_USB0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_extvreg0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_extvreg0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_extvreg0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_EXTVREG0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_flashctrl0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_flashctrl0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_flashctrl0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_oscvldf_flag_extosc0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_oscvldf_flag_extosc0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_oscvldf_flag_extosc0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_wdtimer0_emif0_registers_and_dmaxbar0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_wdtimer0_emif0_registers_and_dmaxbar0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_wdtimer0_emif0_registers_and_dmaxbar0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0
+    {
+      get
+      {
+        return _apb_clock_gating_enable_clock_to_rstsrc0_lock0_vmon0_vreg0_ldo0_vref0_extosc0_lposc0_ivc0_and_rtc0;
+      }
+
+      set
+      {
+        if (_apb_clock_gating_enable_clock_to_rstsrc0_lock0_vmon0_vreg0_ldo0_vref0_extosc0_lposc0_ivc0_and_rtc0 != value)
+        {
+          _apb_clock_gating_enable_clock_to_rstsrc0_lock0_vmon0_vreg0_ldo0_vref0_extosc0_lposc0_ivc0_and_rtc0 = value;
+          RaisePropertyChanged("APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0");
+          UpdatePeripheralComponentDependencies();
+        }
+      }
+    }
+    /// <summary>
+    /// Like the other string-backed enums, stored values are the member names EDGE and LEVEL, so
+    /// renaming either breaks existing stored values.
+    /// </summary>
+    public enum Other_Settings_External_Clock_Edge_Selection_Enum
+    {
+      EDGE,
+      LEVEL,
+    }
+    public Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection
+    {
+      get
+      {
+        return (Other_Settings_External_Clock_Edge_Selection_Enum)
+        Enum.Parse(typeof(Other_Settings_External_Clock_Edge_Selection_Enum), _other_settings_external_clock_edge_selection);
+      }
+      set
+      {
+        string value_string = Enum.GetName(typeof(Other_Settings_External_Clock_Edge_Selection_Enum), value);
+
+        if (_other_settings_external_clock_edge_selection != value_string)
+        {
+          _other_settings_external_clock_edge_selection = value_string;
+          RaisePropertyChanged("Other_Settings_External_Clock_Edge_Selection");
+        }
+      }
+    }
+    public enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum
+    {
+      Enable_HFOSC,
+      Enable_LFOSC,
+    }
+    public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake
+    {
+      get
+      {
+        return (Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum)
+        Enum.Parse(typeof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum), _power_mode_3_clock_control_power_mode_3_fast_wake);
+      }
+      set
+      {
+        string value_string = Enum.GetName(typeof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum), value);
+
+        if (_power_mode_3_clock_control_power_mode_3_fast_wake != value_string)
+        {
+          _power_mode_3_clock_control_power_mode_3_fast_wake = value_string;
+          RaisePropertyChanged("Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake");
+        }
+      }
+    }
+
+    public enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum
+    {
+      HFOSC,
+      LFOSC,
+    }
+    public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source
+    {
+      get
+      {
+        return (Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum)
+        Enum.Parse(typeof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum), _power_mode_3_clock_control_power_mode_3_fast_wake_clock_source);
+      }
+      set
+      {
+        string value_string = Enum.GetName(typeof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum), value);
+
+        if (_power_mode_3_clock_control_power_mode_3_fast_wake_clock_source != value_string)
+        {
+          _power_mode_3_clock_control_power_mode_3_fast_wake_clock_source = value_string;
+          RaisePropertyChanged("Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source");
+        }
+      }
+    }
+    /// <summary>
+    /// Calls base.SaveState first so the inherited state is stored alongside this type's entry. The
+    /// key is this base type's full name, and LoadState must read the same key.
+    /// </summary>
+    protected override void SaveState()
+    {
+      base.SaveState();
+
+      var state = new SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1();
+
+
+      // Add the serializable state object to the model's state.
+      AddStateObject(typeof(SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base).FullName, state);
+    }
+
+    /// <summary>
+    /// Resotores the peripheral component to a state stored
+    /// in the project file.
+    /// </summary>
+    protected override void LoadState()
+    {
+      base.LoadState();
+
+      // The "as" cast yields null when no entry exists under this key or when the entry is a
+      // different type. Either way the early return keeps the current values.
+      var state = GetStateObject(typeof(SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base).FullName) as SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1;
+
+      if (state == null)
+      {
+        return;
+      }
+
+    }
+
+  }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using ValmeRixComponents.Infrastructure;
+using DeviceModels.v1_0.Common.Clocks;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
+{
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U157_B_GQ_v1_0))]
+    public class SIM3U157_B_GQ_LPOSC_A_0_v1_0 : SIM3U157_B_GQ_LPOSC_A_0_v1_0_Base
+    {
+    }
+}

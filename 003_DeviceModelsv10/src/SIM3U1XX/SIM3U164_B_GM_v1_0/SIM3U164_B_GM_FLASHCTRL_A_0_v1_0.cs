@@ -1,0 +1,41 @@
+using System;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_0.Common.Scripts;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.PeripheralSignalCxns;
+using DeviceModels.v1_0.Common.PeripheralSettingsGroup;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
+{
+  /// <summary>
+  /// Flash controller peripheral
+  /// </summary>
+  public class SIM3U164_B_GM_FLASHCTRL_A_0_v1_0 : SIM3U164_B_GM_FLASHCTRL_A_0_v1_0_Base
+  {
+    /// <summary>
+    /// StaticInfo
+    /// </summary>
+    public static new PeripheralInfo Info
+    {
+      get { return infoStatic; } //Do Not Edit
+    }
+    /// <summary>
+    /// Validate
+    /// </summary>
+    public override void Validate()
+    {
+      base.Validate();
+    }
+    /// <summary>
+    ///  Constructor
+    /// </summary>
+    public SIM3U164_B_GM_FLASHCTRL_A_0_v1_0()
+    {
+      PeripheralTypeInfo = Info; //Do Not Edit
+
+      ExpandBaseSignals();
+    }
+    private static new PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3U164_B_GM_FLASHCTRL_A_0_v1_0));
+  }
+}

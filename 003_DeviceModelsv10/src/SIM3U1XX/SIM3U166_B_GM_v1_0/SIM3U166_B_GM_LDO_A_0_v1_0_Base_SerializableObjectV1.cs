@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization;
+using System.Windows;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
+{
+    /// <summary>
+    /// State contract for LDO0. Its members mirror the fields copied in SaveState.
+    /// </summary>
+    [DataContract()]
+    public class SIM3U166_B_GM_LDO_A_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name { get { return "SIM3U166_B_GM_LDO_A_0_v1_0_Base"; } set { } }
+
+        [DataMember]
+        public int Version { get { return 1; } set { } }
+
+        [DataMember]
+        public bool Settings_LDO_Analog_Enable
+        { get; set; }
+
+        [DataMember]
+        public SIM3U166_B_GM_LDO_A_0_v1_0_Base.Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection
+        { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using ApplicationBuilder.AutoGenerator;
+using ApplicationBuilder.AutoGenerator.Tools;
+using ApplicationBuilder.Model;
+using DesktopLib.ThreadTools;
+using DeviceModels.v1_0_1.Common.Telemetry;
+using DeviceModels.v1_0_1.Common.Peripherals;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0_1.Common.Peripherals
+{
+    /// <summary>
+    /// Adds no state or rules. Validate only defers to the base class.
+    /// </summary>
+    public abstract class IVC_A_v1_0_1 : IVC_A_v1_0_1_Base
+    {
+        public override void Validate()
+        {
+            base.Validate();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace DeviceModels.v1_0_1.Common.Peripherals
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    using SiLabsComponents.Infrastructure;
+
+	/// <summary>
+	/// Serializable record of the VREF_A settings. The DataMember names are the persisted keys.
+	/// </summary>
+	[DataContract]
+	public class VREF_A_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+	{
+		/// <summary>
+		/// The name is constant. The empty setter exists only so the serializer can assign a value
+		/// on load.
+		/// </summary>
+		[DataMember]
+		public string Name { get { return "VREF_A_v1_0_1_Base"; } set { /* EMPTY FOR SERIALIZATION */ } }
+		
+		[DataMember]
+		public int Version { get { return 1; } set { /* EMPTY FOR SERIALIZATION */ } }
+		
+		[DataMember]
+		public bool Settings_VREF_Enable { get; set; }
+		[DataMember]
+		public VREF_A_v1_0_1_Base.Settings_VREF_output_voltage_Enum Settings_VREF_output_voltage { get; set; }
+		[DataMember]
+		public bool Settings_Temperature_Sensor_Enable { get; set; }
+	}
+}

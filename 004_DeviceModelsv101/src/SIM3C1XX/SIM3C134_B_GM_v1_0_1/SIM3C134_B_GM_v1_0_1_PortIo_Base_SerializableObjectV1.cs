@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
+{
+	/// <summary>
+	/// The setters are empty, so deserialization cannot change Name or Version. Both always report
+	/// the fixed tag.
+	/// </summary>
+	[DataContract]
+	public class SIM3C134_B_GM_v1_0_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember]
+		public string Name { get { return "SIM3C134_B_GM_v1_0_1_PortIo_Base"; } set { } }
+
+		[DataMember]
+		public int Version { get { return 1; } set { } }
+	}
+}

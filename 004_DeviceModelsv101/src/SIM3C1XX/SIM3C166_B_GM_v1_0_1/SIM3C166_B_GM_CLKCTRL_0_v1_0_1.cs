@@ -1,0 +1,135 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Handler;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_0_1.Common.Clocks;
+using DeviceModels.v1_0_1.Registries;
+using ApplicationBuilder.ViewModel;
+using ApplicationBuilder.Instrumentation;
+using PropertyTools.Wpf;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
+{
+	/// <summary>
+	/// Concrete clock-control model for this device. All settings and behaviour come from the base
+	/// class; this type only forwards the device it belongs to.
+	/// </summary>
+	public class SIM3C166_B_GM_CLKCTRL_0_v1_0_1 : SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base
+	{
+		// Constructor
+		public SIM3C166_B_GM_CLKCTRL_0_v1_0_1(IDevice mode)
+			: base(mode)
+		{
+		}
+	}
+	
+	/// <summary>
+	/// Saved snapshot of the clock-control settings. Every property marked DataMember becomes part
+	/// of the saved project, so renaming or removing one stops older projects from restoring that
+	/// value.
+	/// </summary>
+	[DataContract]
+    public class SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Name and Version are fixed. Their setters discard incoming values, so a loaded file can
+        /// never change them; they only tag which layout of saved data this is.
+        /// </summary>
+        [DataMember]
+        public new string Name { get { return "SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base"; } set { } }
+        [DataMember]
+        public new Int32 Version { get { return 1; } set { } }
+        [DataMember]
+        public SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+        [DataMember]
+        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+        [DataMember]
+        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+        [DataMember]
+        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+        [DataMember]
+        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+        /// <summary>
+        /// Each Boolean below records whether one peripheral clock gate is enabled. The member name
+        /// is the key in the saved data, so the long names must stay exactly as written.
+        /// </summary>
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+        [DataMember]
+        public System.Boolean APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+        /// <summary>
+        /// The three enum settings below keep the same rule as the AHB source: they depend on enums
+        /// declared in the base class.
+        /// </summary>
+        [DataMember]
+        public SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+        [DataMember]
+        public SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+        [DataMember]
+        public SIM3C166_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+}

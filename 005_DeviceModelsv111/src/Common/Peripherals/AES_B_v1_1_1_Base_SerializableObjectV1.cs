@@ -1,0 +1,69 @@
+#pragma warning disable 1591
+
+namespace DeviceModels.v1_1_1.Common.Peripherals
+{
+	using System;
+	using System.Runtime.Serialization;
+	using SiLabsComponents.Infrastructure;
+	
+	
+	/// <summary>
+	/// Settings record for the AES_B_v1_1_1_Base module. Its members match the AES_A record, but
+	/// its enum types come from AES_B_v1_1_1_Base, so the two records are not interchangeable.
+	/// </summary>
+	[DataContract]
+	public class AES_B_v1_1_1_Base_SerializableObjectV1: ISerializableObject
+	{
+		[DataMember]
+		public string Name
+		{
+			// Fixed module name; the empty setter lets deserialization run and ignores the stored
+			// name.
+			get { return "AES_B_v1_1_1_Base"; }
+			set { }
+		}
+		
+		[DataMember]
+		public int Version
+		{
+			// Always 1; the version read from a file is discarded.
+			get { return 1; }
+			set { }
+		}
+		
+		[DataMember]
+		public bool Settings_Module_Soft_Reset { get; set; }
+		
+		[DataMember]
+		public bool Settings_Key_Capture { get; set; }
+		
+		[DataMember]
+		public AES_B_v1_1_1_Base.Settings_Encrypt_Decypt_Mode_Enum Settings_Encrypt_Decypt_Mode { get; set; }
+		
+		[DataMember]
+		public AES_B_v1_1_1_Base.Settings_DMA_Software_Mode_Enum Settings_DMA_Software_Mode { get; set; }
+		
+		[DataMember]
+		public bool Settings_Bypass_AES_Operations { get; set; }
+		
+		[DataMember]
+		public AES_B_v1_1_1_Base.Settings_XOR_Paths_Enum Settings_XOR_Paths { get; set; }
+		
+		[DataMember]
+		public bool Settings_Hardware_Counter_Mode { get; set; }
+		
+		[DataMember]
+		public bool Settings_Hardware_Cipher_Block_Chaining_Mode { get; set; }
+		
+		[DataMember]
+		public AES_B_v1_1_1_Base.Settings_Keystore_Size_Enum Settings_Keystore_Size { get; set; }
+		
+		[DataMember]
+		public bool Settings_AES_Debug_Mode { get; set; }
+		
+		[DataMember]
+		public long Settings_XFR_Size { get; set; }
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,31 @@
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+// The SerializableObject interface forces the implementation of properties "Name" and "Version"
+// 
+// "Name" is intended to hold the SerializableObject's data structure name, and should therefore
+// match the property name.
+
+namespace DeviceModels.v1_1_0.Common.Peripherals
+{
+
+    /// <summary>
+    /// The record keeps the key "SPI_B_v1_1_0", which is separate from "SPI_B_v1_1_0_Base".
+    /// </summary>
+    [DataContract]
+    public class SPI_B_v1_1_0_SerializableObjectV1 : ISerializableObject  
+    {
+        [DataMember]
+        public string Name { get { return "SPI_B_v1_1_0"; } set { } }
+        
+        [DataMember]
+        public int Version { get { return 1; } set{ } }
+
+        /// <summary>
+        /// A ulong target frequency cannot be negative. A missing member reads back as 0.
+        /// </summary>
+        [DataMember]
+        public ulong TargetFrequency
+        { get; set; }
+    }
+} // namespace DeviceModels.v1_1_0.Common.Peripherals

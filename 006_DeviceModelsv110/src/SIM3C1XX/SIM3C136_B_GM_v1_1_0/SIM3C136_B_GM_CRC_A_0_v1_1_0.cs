@@ -1,0 +1,43 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_0.Common.Peripherals;
+
+// This generated model provides a part- and peripheral-specific class that can
+// be extended with custom properties and behaviours.
+//
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
+{ 
+    /// <summary>
+    /// SIM3C136_B_GM_CRC_A_0_v1_1_0
+    /// </summary>
+    public class SIM3C136_B_GM_CRC_A_0_v1_1_0 : SIM3C136_B_GM_CRC_A_0_v1_1_0_Base
+    {
+        /// <summary>
+        /// This info registers the peripheral as CRC0 in the Other group.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("CRC0", "CRC", "Other", typeof(SIM3C136_B_GM_CRC_A_0_v1_1_0));
+
+        /// <summary>
+        /// Defines the information about this class.
+        /// </summary>
+        public static PeripheralInfo Info => infoStatic;
+
+        /// <summary>
+        /// Override to allow for custom logic before validation.
+        /// </summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        /// <summary>
+        /// Finish initialization.
+        /// </summary>
+        public SIM3C136_B_GM_CRC_A_0_v1_1_0() : base()
+        {
+            // Info is assigned before the base signals are expanded, the same order as in the
+            // comparator class.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

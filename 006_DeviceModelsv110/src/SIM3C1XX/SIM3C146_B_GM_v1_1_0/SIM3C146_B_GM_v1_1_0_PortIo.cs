@@ -1,0 +1,20 @@
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.ValueType;
+using ApplicationBuilder.Model.DeviceIoConfiguration;
+using ConfigurationComponents.PinAllocation;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
+{
+    /// <summary>
+    /// Port I/O for this chip. It adds nothing to the generated base and only passes the device
+    /// through.
+    /// </summary>
+    public class SIM3C146_B_GM_v1_1_0_PortIo : SIM3C146_B_GM_v1_1_0_PortIo_Base
+    {
+        public SIM3C146_B_GM_v1_1_0_PortIo(IDevice mode)
+            : base(mode)
+        {
+
+        }
+    }
+}

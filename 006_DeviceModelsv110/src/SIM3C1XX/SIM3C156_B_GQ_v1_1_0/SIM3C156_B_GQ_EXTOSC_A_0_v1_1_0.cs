@@ -1,0 +1,16 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_0.Common.Clocks;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C156_B_GQ_v1_1_0
+{
+  /// <summary>
+  /// Exported through MEF for this device only. NonShared gives each import its own instance, so
+  /// settings are never shared between users of the model.
+  /// </summary>
+  [ExportClockSourceGroup(DeviceType = typeof(SIM3C156_B_GQ_v1_1_0))]
+  [PartCreationPolicy(CreationPolicy.NonShared)]
+  public class SIM3C156_B_GQ_EXTOSC_A_0_v1_1_0 : SIM3C156_B_GQ_EXTOSC_A_0_v1_1_0_Base
+  {
+  }
+}

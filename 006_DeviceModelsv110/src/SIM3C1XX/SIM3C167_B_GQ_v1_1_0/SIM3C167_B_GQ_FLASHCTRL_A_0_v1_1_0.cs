@@ -1,0 +1,42 @@
+using System;
+using ApplicationBuilder.Infrastructure;
+using ApplicationBuilder.Infrastructure.TextGeneration;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Model.Events;
+using ApplicationBuilder.Model.Runtime;
+using ApplicationBuilder.Services.Events;
+using System.Windows;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.Common;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GQ_v1_1_0
+{
+    public class SIM3C167_B_GQ_FLASHCTRL_A_0_v1_1_0 : SIM3C167_B_GQ_FLASHCTRL_A_0_v1_1_0_Base
+    {
+        /// <summary>
+        /// Catalogue entry shared by every instance. The peripheral is listed as FLASHCTRL0 of type
+        /// FLASHCTRL in the Memory group.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3C167_B_GQ_FLASHCTRL_A_0_v1_1_0));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+		#region Validate()
+		public override void Validate()
+		{
+			base.Validate();
+		}
+		#endregion
+		
+		#region Constructors
+		/// <summary>
+		/// PeripheralTypeInfo is set before ExpandBaseSignals, so the expansion can see this type's
+		/// catalogue entry.
+		/// </summary>
+		public SIM3C167_B_GQ_FLASHCTRL_A_0_v1_1_0()
+        {
+			PeripheralTypeInfo = Info;
+			ExpandBaseSignals();
+		}
+        #endregion
+    }
+}

@@ -1,0 +1,57 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0.SignalGroups;
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
+{
+    public class SIM3L134_C_GM_PVTOSC_A_0_v1_1_0 : SIM3L134_C_GM_PVTOSC_A_0_v1_1_0_Base
+    {
+        #region Public Methods
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        #endregion
+
+        #region Public Events
+
+
+        #endregion
+
+        #region Protected Methods
+
+
+        #endregion
+
+        #region Public Constructors
+
+        public SIM3L134_C_GM_PVTOSC_A_0_v1_1_0()
+        {
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+
+        #endregion
+
+        #region Private Fields
+
+        /// <summary>
+        /// The first argument is the instance name, the second the unit type, and the third the
+        /// group it is listed under.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("PVTOSC0", "PVTOSC", "Clocking", typeof(SIM3L134_C_GM_PVTOSC_A_0_v1_1_0));
+
+        #endregion
+
+    }
+}

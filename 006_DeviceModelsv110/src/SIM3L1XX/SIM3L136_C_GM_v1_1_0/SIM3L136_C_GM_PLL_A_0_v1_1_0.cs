@@ -1,0 +1,24 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GM_v1_1_0
+{
+/// <summary>
+/// PLL
+/// </summary>
+[ExportClockSourceGroup(DeviceType = typeof(SIM3L136_C_GM_v1_1_0))]
+[PartCreationPolicy(CreationPolicy.NonShared)]
+public class SIM3L136_C_GM_PLL_A_0_v1_1_0
+    : SIM3L136_C_GM_PLL_A_0_v1_1_0_Base
+{
+
+/// <summary>
+/// With NonShared creation, each device gets its own PLL instance.
+/// </summary>
+public SIM3L136_C_GM_PLL_A_0_v1_1_0()
+    {
+    }
+
+}
+
+}

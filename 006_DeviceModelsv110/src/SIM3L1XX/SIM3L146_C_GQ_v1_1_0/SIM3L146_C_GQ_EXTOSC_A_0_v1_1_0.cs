@@ -1,0 +1,17 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_0.Common.Clocks;
+
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
+{
+    /// <summary>
+    /// MEF exports this as a clock source group for this device type. NonShared gives every import
+    /// its own instance, so configurations never share oscillator state.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3L146_C_GQ_v1_1_0))]
+    [PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
+    public class SIM3L146_C_GQ_EXTOSC_A_0_v1_1_0 : SIM3L146_C_GQ_EXTOSC_A_0_v1_1_0_Base
+    {
+
+    }
+}

@@ -1,0 +1,19 @@
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
+{
+	/// <summary>
+	/// One new instance for each import (NonShared), exported for this device type only.
+	/// </summary>
+	[ExportClockSourceGroup(DeviceType = typeof(SIM3U136_B_GQ_v1_1_0))]
+	[PartCreationPolicy(CreationPolicy.NonShared)]
+	public class SIM3U136_B_GQ_LPOSC_A_0_v1_1_0 : SIM3U136_B_GQ_LPOSC_A_0_v1_1_0_Base
+	{
+		public SIM3U136_B_GQ_LPOSC_A_0_v1_1_0()
+			: base()
+		{
+		}
+	}
+}

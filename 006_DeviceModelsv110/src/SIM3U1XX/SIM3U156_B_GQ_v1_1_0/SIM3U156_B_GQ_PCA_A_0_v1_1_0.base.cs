@@ -1,0 +1,148 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Attributes;
+using ApplicationBuilder.Common.SVD;
+using ApplicationBuilder.Infrastructure;
+using ApplicationBuilder.Infrastructure.Attributes;
+using ApplicationBuilder.Infrastructure.Logging.SystemFramework;
+using ApplicationBuilder.Libraries;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Nodes;
+using ApplicationBuilder.PreProcessor;
+using ApplicationBuilder.ViewModels;
+using ApplicationBuilder.ViewModels.Attributes;
+using ApplicationBuilder.ViewModels.Attributes.PropertyTools;
+using PropertyTools.DataAnnotations;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Infrastructure.Logging;
+using SiLabsComponents.Infrastructure.Plugin;
+using SiLabsComponents.Infrastructure.Serialization;
+//////////////////////////////////////////////////////////////////////////
+// Device Peripheral Initialization Type
+//////////////////////////////////////////////////////////////////////////
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
+{
+    #region SerializableObject
+    /// <summary>
+    /// Saved form of the PCA settings, written and read through DataContract serialization.
+    /// </summary>
+    [DataContract]
+    public class SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Name and Version ignore assigned values, so a loaded record always reports this type and
+        /// version 1.
+        /// </summary>
+        [DataMember]
+        public string Name { get { return "SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base"; } set { } }
+        /// <summary>
+        /// Changing a member here changes the saved format, which likely calls for a new version
+        /// number.
+        /// </summary>
+        [DataMember]
+        public int Version { get { return 1; } set { } }
+        [DataMember]
+        public bool Counter_Overflow_Limit_Enable { get; set; }
+        [DataMember]
+        public string Counter_Overflow_Limit_Handler { get; set; }
+        [DataMember]
+        public bool PCA0_CH0_Capture_Compare_Enable { get; set; }
+        [DataMember]
+        public string PCA0_CH0_Capture_Compare_Handler { get; set; }
+        [DataMember]
+        public bool PCA0_CH0_Intermediate_Overflow_Enable { get; set; }
+        [DataMember]
+        public string PCA0_CH0_Intermediate_Overflow_Handler { get; set; }
+        [DataMember]
+        public bool PCA0_CH1_Capture_Compare_Enable { get; set; }
+        [DataMember]
+        public string PCA0_CH1_Capture_Compare_Handler { get; set; }
+        [DataMember]
+        public bool PCA0_CH1_Intermediate_Overflow_Enable { get; set; }
+        [DataMember]
+        public string PCA0_CH1_Intermediate_Overflow_Handler { get; set; }
+        /// <summary>
+        /// Enum members are saved by name, so renaming an enum value breaks loading of older
+        /// records.
+        /// </summary>
+        [DataMember]
+        public SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base.Ch0_Settings_Output_Function_Enum Ch0_Settings_Output_Function { get; set; }
+        /// <summary>
+        /// Stored as long; no range is enforced for the PWM width in this record.
+        /// </summary>
+        [DataMember]
+        public long Ch0_Settings_PWM_N_Bit_Mode_Width { get; set; }
+        [DataMember]
+        public SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base.Ch0_Settings_Channel_Operating_Mode_Enum Ch0_Settings_Channel_Operating_Mode { get; set; }
+        [DataMember]
+        public bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
+        [DataMember]
+        public bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
+        /// <summary>
+        /// Also a long with no bound checked here, so any value round-trips unchanged.
+        /// </summary>
+        [DataMember]
+        public long Ch0_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [DataMember]
+        public SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base.Ch1_Settings_Output_Function_Enum Ch1_Settings_Output_Function { get; set; }
+        [DataMember]
+        public long Ch1_Settings_PWM_N_Bit_Mode_Width { get; set; }
+        [DataMember]
+        public SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base.Ch1_Settings_Channel_Operating_Mode_Enum Ch1_Settings_Channel_Operating_Mode { get; set; }
+        [DataMember]
+        public bool Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
+        [DataMember]
+        public bool Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
+        [DataMember]
+        public long Ch1_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+    }
+    #endregion
+
+    public class SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base : PeripheralViewModelBuilder
+    {
+        /// <summary>
+        /// Members take the default values 0 through 3, in declared order.
+        /// </summary>
+        public enum Ch0_Settings_Output_Function_Enum
+        {
+            Disable,
+            PWM,
+            Synchronous,
+            Toggle
+        }
+        /// <summary>
+        /// Values after the first are powers of two: 0, 2, 4, 8, 16. Casting 1 or 3 to this type
+        /// yields no named member.
+        /// </summary>
+        public enum Ch0_Settings_Channel_Operating_Mode_Enum
+        {
+            Edge_Triggered_Capture_Mode,
+            _16_bit_Software_Timer_Mode = 2,
+            High_Speed_Output_Mode = 4,
+            _8_bit_PWM_Mode = 8,
+            _16_bit_PWM_Mode = 16
+        }
+        /// <summary>
+        /// Duplicates the channel 0 output function enum; each channel record uses its own type.
+        /// </summary>
+        public enum Ch1_Settings_Output_Function_Enum
+        {
+            Disable,
+            PWM,
+            Synchronous,
+            Toggle
+        }
+        /// <summary>
+        /// Kept value for value in line with the channel 0 enum, so both channels accept the same
+        /// modes.
+        /// </summary>
+        public enum Ch1_Settings_Channel_Operating_Mode_Enum
+        {
+            Edge_Triggered_Capture_Mode,
+            _16_bit_Software_Timer_Mode = 2,
+            High_Speed_Output_Mode = 4,
+            _8_bit_PWM_Mode = 8,
+            _16_bit_PWM_Mode = 16
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GM_v1_1_0
+{
+	using System.Runtime.Serialization;
+  using SiLabsComponents.Infrastructure;
+	
+	/// <summary>
+	/// Holds only the fixed Name and Version, so every save writes identical content.
+	/// </summary>
+	[ DataContract ]
+	public class  SIM3U157_B_GM_FLASHCTRL_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[ DataMember ]
+		public string  Name { get { return  "SIM3U157_B_GM_FLASHCTRL_A_0_v1_1_0_Base"; } set {} }
+		
+		[ DataMember ]
+		public int Version { get { return 1; } set {} }
+    
+	} 
+}

@@ -1,0 +1,307 @@
+using System;
+using System.Windows;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Support;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Json;
+
+//This is the custom templateProperties import.
+using SiLabsComponents.Infrastructure.PropertyType;
+
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
+{
+    public partial class SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base : PeripheralBaseModel
+    {
+		//Measurement Control — Start of Conversion Source Enum Definition
+		public enum Measurement_Control_Start_of_Conversion_Source_Enum 
+		{ 
+			/// <summary>
+			/// EnumHumanText holds the label shown to the user, while the member name is what gets
+			/// stored, so renaming a member changes saved projects even if the label stays.
+			/// </summary>
+			[EnumHumanText("Start of Conversion w/ Write of 1 to SIM3U167_B_GQ_SARADC_A_0_v1_1_0_SFRTYPE.SFR.ADCnCN.BUSY")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithWriteOf1ToSIM3U167_B_GQ_SARADC_A_0_v1_1_0_SFRTYPE_SFR_ADCnCN_BUSY, 
+			[EnumHumanText("Start of Conversion w/ TC0 Overflow")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC0Overflow, 
+			[EnumHumanText("Start of Conversion w/ TC1 Overflow")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC1Overflow, 
+			[EnumHumanText("Start of Conversion w/ TC2 Overflow")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC2Overflow, 
+			/// <summary>
+			/// The label text is shown exactly as written, and the member name repeats the same
+			/// spelling, so correcting one does not correct the other.
+			/// </summary>
+			[EnumHumanText("Start of Conversion w/ External Start of Conversion igger Input")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithExternalStartOfConversionIgerInput, 
+			/// <summary>
+			/// Last member of the trigger source enum; a new source should be added after it so
+			/// existing members keep their numeric values.
+			/// </summary>
+			[EnumHumanText("Start of Conversion w/ Assigned/Continuous Timing Mode")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithAssignedContinuousTimingMode 
+		}
+
+		//Timeslot Settings — Timeslot 0 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_0_Channel_Enum 
+		{ 
+			/// <summary>
+			/// The eight timeslot enums are identical copies, kept as separate types so each
+			/// timeslot property has its own type; a change to one list has to be made in all
+			/// eight.
+			/// </summary>
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			/// <summary>
+			/// The label stops at P3.3, unlike the other ports, which run to .7.
+			/// </summary>
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			/// <summary>
+			/// GND is the last choice; a new channel should be appended after it so the order of
+			/// the existing members stays the same.
+			/// </summary>
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 1 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_1_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 2 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_2_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 3 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_3_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 4 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_4_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 5 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_5_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 6 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_6_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+
+		//Timeslot Settings — Timeslot 7 Channel Enum Definition
+		public enum Timeslot_Settings_Timeslot_7_Channel_Enum 
+		{ 
+			[EnumHumanText("P0.0 â P0.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
+			[EnumHumanText("P1.0 â P1.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
+			[EnumHumanText("P2.0 â P2.7")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
+			[EnumHumanText("P3.0 â P3.3")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
+			[EnumHumanText("Temperature Sensor")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
+			[EnumHumanText("VIO/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
+			[EnumHumanText("VDD/4")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
+			[EnumHumanText("GND")]
+			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
+		}
+    }
+
+    /// <summary>
+    /// Versioned data contract that saves this peripheral's settings with a project; its field
+    /// names form the stored format.
+    /// </summary>
+    [DataContract]
+    public class SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+		/// <summary>
+		/// Fixed identifier written into the saved data; the empty setter lets deserialization run
+		/// without changing the value.
+		/// </summary>
+		[DataMember]
+		public string Name {
+			get { return "SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base"; }
+			set{}
+		}
+		
+		/// <summary>
+		/// Always reports 1 for this V1 contract; a later layout would need a new contract class
+		/// rather than a change to this number.
+		/// </summary>
+		[DataMember]
+		public int Version {
+			get { return 1; }
+			set{}
+		}
+		
+		//Serialize each dynamic property as a data member
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source { get; set; }
+		/// <summary>
+		/// Each timeslot is stored with its own enum type, so timeslot N can only hold a value of
+		/// Timeslot_N_Channel_Enum.
+		/// </summary>
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel { get; set; }
+		[DataMember]
+		public SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base.Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel { get; set; }
+		/// <summary>
+		/// Interrupt settings are stored in pairs: an enable flag and the name of its handler.
+		/// </summary>
+		[DataMember]
+		public bool Conversion_Complete_Enable { get; set; }
+		/// <summary>
+		/// The handler name is stored as a plain string, and nothing here checks it against the
+		/// enable flag; a null name is written as-is.
+		/// </summary>
+		[DataMember]
+		public string Conversion_Complete_Handler { get; set; }
+		[DataMember]
+		public bool Scan_Complete_Enable { get; set; }
+		[DataMember]
+		public string Scan_Complete_Handler { get; set; }
+		[DataMember]
+		public bool FIFO_Overrun_Enable { get; set; }
+		[DataMember]
+		public string FIFO_Overrun_Handler { get; set; }
+		[DataMember]
+		public bool FIFO_Underrun_Enable { get; set; }
+		[DataMember]
+		public string FIFO_Underrun_Handler { get; set; }
+		/// <summary>
+		/// Window compare uses the same enable-plus-handler pair as the four interrupts above.
+		/// </summary>
+		[DataMember]
+		public bool Characteristic_0_Window_Compare_Enable { get; set; }
+		[DataMember]
+		public string Characteristic_0_Window_Compare_Handler { get; set; }
+    }
+}
