@@ -268,7 +268,7 @@ namespace JaltaNex.PieChart
         {
             UnregisterPiePieceEventHandlers(canvas.Children);
             canvas.Children.Clear();
-            piePieces.Clear();
+            this.piePieces.Clear();
             if (ItemsSource == null)
                 return;
 
