@@ -20,7 +20,7 @@ using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Model.ProjectOptions;
+using static ApplicationBuilder.Model.ProjectOptions;
 
 namespace ApplicationBuilder
 {

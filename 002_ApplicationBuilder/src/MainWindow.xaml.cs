@@ -8,7 +8,6 @@ using System.Windows.Media.Imaging;
 
 using AvalonDock;
 using BalloonCS;
-using ICSharpCode.AvalonEdit.Highlighting;
 using PropertyTools.Wpf;
 using GalaSoft.MvvmLight.Messaging;
 
@@ -16,7 +15,7 @@ using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Shell;
 using ApplicationBuilder.Shell.ExportSourceWizard;
 using ApplicationBuilder.Shell.NewProjectWizard;
-using ApplicationBuilder.Shell.MainViewModel;
+using static ApplicationBuilder.Shell.MainViewModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Controls;
 using ApplicationBuilder.Properties;

@@ -79,7 +79,7 @@ namespace ApplicationBuilder.Canvas
                     {
                         // This lets the document ask to close itself when its mode is removed from
                         // the project.
-                        Project.Modes.CollectionChanged += ModesCollectionChanged;
+                        ((INotifyCollectionChanged)Project.Modes).CollectionChanged += ModesCollectionChanged;
                     }
 
                     RaisePropertyChanged(ModeName);

@@ -140,7 +140,7 @@ namespace ApplicationBuilder.ClockControl
 
                     if (Project != null)
                     {
-                        Project.Modes.CollectionChanged += ClockControlCollectionChanged;
+                        ((INotifyCollectionChanged)Project.Modes).CollectionChanged += ClockControlCollectionChanged;
                     }
 
                     RaisePropertyChanged(ClockControlName);

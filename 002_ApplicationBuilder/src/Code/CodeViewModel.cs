@@ -65,7 +65,7 @@ namespace ApplicationBuilder.Code
                         if (file.Parent != null && file.Parent is GeneratedDirectory)
                         {
                             var parent = (GeneratedDirectory)file.Parent;
-                            parent.Children.CollectionChanged += DirectoryCollectionChanged;
+                            ((INotifyCollectionChanged)parent.Children).CollectionChanged += DirectoryCollectionChanged;
                         }
 
                         Name = file.Name;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ASM;
 
 namespace ApplicationBuilder.Common
 {

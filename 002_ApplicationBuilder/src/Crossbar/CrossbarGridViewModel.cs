@@ -5,19 +5,13 @@ using ApplicationBuilder.Model;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using GalaSoft.MvvmLight.Messaging;
-using ApplicationBuilder.MultiSelectTreeViewControl;
 using GongSolutions.Wpf.DragDrop;
 using System.Windows;
 using System.Windows.Input;
-using ApplicationBuilder.Controls;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.MethodTaskDragDrop;
-using PropertyTools.DataAnnotations;
 using System.Windows.Controls;
 using GalaSoft.MvvmLight.Ioc;
 using GalaSoft.MvvmLight;
 using ApplicationBuilder.PortIo;
-using ApplicationBuilder.HalTaskDragDrop;
 
 namespace ApplicationBuilder.Crossbar
 {

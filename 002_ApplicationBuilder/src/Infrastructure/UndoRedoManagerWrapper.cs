@@ -44,8 +44,8 @@ namespace ApplicationBuilder.Infrastructure
             {
                 wrappedManager = value;
                 wrappedManager.PropertyChanged += ManagerPropertyChanged;
-                wrappedManager.UndoList.CollectionChanged += UndoRedoCollectionsChanged;
-                wrappedManager.RedoList.CollectionChanged += UndoRedoCollectionsChanged;
+                ((INotifyCollectionChanged)wrappedManager.UndoList).CollectionChanged += UndoRedoCollectionsChanged;
+                ((INotifyCollectionChanged)wrappedManager.RedoList).CollectionChanged += UndoRedoCollectionsChanged;
                 RaiseUndoRedoEvents();
             }
         }

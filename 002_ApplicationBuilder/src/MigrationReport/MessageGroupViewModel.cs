@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Windows.Input;
 using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Plugins;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;

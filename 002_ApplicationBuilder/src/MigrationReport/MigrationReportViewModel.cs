@@ -7,7 +7,7 @@ using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Model.ExtensionMethods;
 using GalaSoft.MvvmLight;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.MigrationReport
 {

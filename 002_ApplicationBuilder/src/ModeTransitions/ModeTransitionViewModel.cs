@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using ApplicationBuilder.Model;
 using GalaSoft.MvvmLight.Command;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.ModeTransitions
 {
@@ -38,7 +38,7 @@ namespace ApplicationBuilder.ModeTransitions
                     {
                         // This subscription is never removed, so the project holds a reference to
                         // every row created.
-                        this.project.Modes.CollectionChanged += OnProjectModesChanged;
+                        ((INotifyCollectionChanged)this.project.Modes).CollectionChanged += OnProjectModesChanged;
                     }
 
                     RaisePropertyChanged(ProjectName);

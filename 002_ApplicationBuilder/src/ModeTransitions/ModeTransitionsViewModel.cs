@@ -10,7 +10,7 @@ using ApplicationBuilder.Model.DesignTimeModel;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.ModeTransitions
 {
@@ -60,7 +60,7 @@ namespace ApplicationBuilder.ModeTransitions
 
                 // Both handlers keep availableModes in step with the project and are detached
                 // again in CloseDocument.
-                Project.Modes.CollectionChanged += OnProjectModesChanged;
+                ((INotifyCollectionChanged)Project.Modes).CollectionChanged += OnProjectModesChanged;
                 Project.PropertyChanged += OnProjectPropertyChanged;
                 // A migration closes this document so that it does not keep editing the old
                 // project.
@@ -169,7 +169,7 @@ namespace ApplicationBuilder.ModeTransitions
 
         private void CloseDocument()
         {
-            Project.Modes.CollectionChanged -= OnProjectModesChanged;
+            ((INotifyCollectionChanged)Project.Modes).CollectionChanged -= OnProjectModesChanged;
             Project.PropertyChanged -= OnProjectPropertyChanged;
             // The close request is sent on the UI thread because the migration message may arrive
             // from another thread.

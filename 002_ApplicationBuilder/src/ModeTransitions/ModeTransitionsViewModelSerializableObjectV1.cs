@@ -1,4 +1,4 @@
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.ModeTransitions
 {

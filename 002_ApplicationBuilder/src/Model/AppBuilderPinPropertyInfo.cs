@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ValmeRixComponents.BusinessRules;
 
 namespace ApplicationBuilder.Model
 {

@@ -1,6 +1,4 @@
 using System.Collections.ObjectModel;
-using ValmeRixComponents.BusinessRules;
-using ValmeRixComponents.Resources;
 
 
 namespace ApplicationBuilder.Model

@@ -13,7 +13,6 @@ using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Infrastructure;
 using System.Xml.Serialization;
-using ApplicationBuilder.Common.Application;
 
 namespace ApplicationBuilder.Model {
     /// <summary>

@@ -1,5 +1,5 @@
 using System.Linq;
-using ValmeRixComponents.Utilities;
+using SiLabsComponents.Utilities;
 using System.Collections.Generic;
 using ApplicationBuilder.Common;
 

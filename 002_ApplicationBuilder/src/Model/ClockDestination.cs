@@ -6,7 +6,6 @@ using System.Windows;
 using ApplicationBuilder.Common;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common.Messages;
-using ApplicationBuilder.Common.Serialization;
 
 namespace ApplicationBuilder.Model
 {

@@ -9,7 +9,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.ClockControl;
 using ApplicationBuilder.Common.Messages;
-using ApplicationBuilder.Common.Serialization;
 using GalaSoft.MvvmLight.Messaging;
 
 namespace ApplicationBuilder.Model

@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Exceptions;
 
 namespace ApplicationBuilder.Model {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ValmeRixComponents.Utilities;
+using SiLabsComponents.Utilities;
 using ApplicationBuilder.Common;
 
 namespace ApplicationBuilder.Model {
@@ -48,7 +48,7 @@ namespace ApplicationBuilder.Model {
             this.project = project;
 
             // When the modes collection gets changed, we will need to update our group collection.
-            this.project.Modes.CollectionChanged += OnModesCollectionChanged;
+            ((System.Collections.Specialized.INotifyCollectionChanged)this.project.Modes).CollectionChanged += OnModesCollectionChanged;
             UpdateGroups();
         }
 

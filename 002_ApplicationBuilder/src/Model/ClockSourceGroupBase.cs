@@ -5,12 +5,10 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using SiLabsComponents.Utilities;
 using SiLabsComponents.Infrastructure;
-using Silabs.Mds.Model.Descriptor;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Messages;
 using GalaSoft.MvvmLight.Messaging;
 using System.ComponentModel;
-using ApplicationBuilder.Exceptions;
 
 namespace ApplicationBuilder.Model {
     /// <summary>

@@ -5,7 +5,6 @@ using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Messages;
 using SiLabsComponents.Infrastructure;
 using GalaSoft.MvvmLight.Messaging;
-using ApplicationBuilder.Common.Serialization;
 
 namespace ApplicationBuilder.Model
 {

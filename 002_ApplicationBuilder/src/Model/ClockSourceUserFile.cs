@@ -1,5 +1,5 @@
 using System;
-using ValmeRixComponents.Utilities;
+using SiLabsComponents.Utilities;
 using System.Collections.Generic;
 using ApplicationBuilder.Common;
 
@@ -49,7 +49,7 @@ namespace ApplicationBuilder.Model {
 			this.IsUserFile = true;	// Signify that this file has been touched by a user. Don't blow it away and don't ask about it anymore.
 
             // When the modes collection gets changed, we will need to update our list of groups
-            this.project.Modes.CollectionChanged += OnModesCollectionChanged;
+            ((System.Collections.Specialized.INotifyCollectionChanged)this.project.Modes).CollectionChanged += OnModesCollectionChanged;
             UpdateGroups();
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using ValmeRixComponents.Utilities;
+using SiLabsComponents.Utilities;
 using ApplicationBuilder.Common;
 
 namespace ApplicationBuilder.Model {

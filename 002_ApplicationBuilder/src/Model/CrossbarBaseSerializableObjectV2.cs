@@ -1,6 +1,6 @@
 namespace ApplicationBuilder.Model
 {
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
 
     using System;
     using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ViewModels;
 using System.Collections.ObjectModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -6,8 +6,8 @@ namespace ApplicationBuilder.Model
 
     using GalaSoft.MvvmLight.Messaging;
 
-    using ValmeRixComponents.Infrastructure;
-    using ValmeRixComponents.Utilities;
+    using SiLabsComponents.Infrastructure;
+    using SiLabsComponents.Utilities;
 
     using System;
     using System.Collections.Generic;
@@ -635,8 +635,8 @@ namespace ApplicationBuilder.Model
         {
             int indent = (int)this.Project.IndentSpaces;
             string sourceCode = this.GetInitFunctionName(true) + "\n{\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + "// Setup clock gates\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + this.ClockControl.GetSetupClockGatesFunctionName(false) + ";\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "// Setup clock gates\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + this.ClockControl.GetSetupClockGatesFunctionName(false) + ";\n";
 
             string periphInitCode = string.Empty;
             
@@ -650,8 +650,8 @@ namespace ApplicationBuilder.Model
             if (wdtimer != null)
             {
                 sourceCode += "\n";
-                sourceCode += ValmeRixUtilities.Indent(indent) + "// Init WDTIMER\n";
-                sourceCode += ValmeRixUtilities.Indent(indent) + wdtimer.GetInitFunctionName(false) + ";\n";
+                sourceCode += SiLabsUtilities.Indent(indent) + "// Init WDTIMER\n";
+                sourceCode += SiLabsUtilities.Indent(indent) + wdtimer.GetInitFunctionName(false) + ";\n";
                 peripherals.Remove(wdtimer);
             }
 
@@ -663,26 +663,26 @@ namespace ApplicationBuilder.Model
                 if (flashctrl != null)
                 {
                     sourceCode += "\n";
-                    sourceCode += ValmeRixUtilities.Indent(indent) + "// Init FLASHCTRL when AHB frequency > 20 MHz\n";
-                    sourceCode += ValmeRixUtilities.Indent(indent) + flashctrl.GetInitFunctionName(false) + ";\n";
+                    sourceCode += SiLabsUtilities.Indent(indent) + "// Init FLASHCTRL when AHB frequency > 20 MHz\n";
+                    sourceCode += SiLabsUtilities.Indent(indent) + flashctrl.GetInitFunctionName(false) + ";\n";
                     peripherals.Remove(flashctrl);
                 }
             }
 
             sourceCode += "\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + "// Setup ports\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + this.PortIo.GetInitFunctionName(false) + ";\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "// Setup ports\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + this.PortIo.GetInitFunctionName(false) + ";\n";
             sourceCode += "\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + "// Initialize clock control\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "// Initialize clock control\n";
             // SystemCoreClock is taken from the project's reset mode, not from this mode's clock
             // control.
-            sourceCode += ValmeRixUtilities.Indent(indent) + "SystemCoreClock = " + Project.ResetMode.ClockControl.GetDivider("AHB Clock Divider").Frequency +";\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + "cpu_update();\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + this.ClockControl.GetInitFunctionName(false) + ";\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "SystemCoreClock = " + Project.ResetMode.ClockControl.GetDivider("AHB Clock Divider").Frequency +";\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "cpu_update();\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + this.ClockControl.GetInitFunctionName(false) + ";\n";
 
             // Peripherals are ordered by InitializationPriority. InsertionSort keeps the list
             // order for equal priorities, so ties follow the user's ordering.
-            ValmeRixUtilities.InsertionSort(
+            SiLabsUtilities.InsertionSort(
                 peripherals,
                 (IPeripheral first, IPeripheral second) =>
                 {
@@ -692,11 +692,11 @@ namespace ApplicationBuilder.Model
             // Sorted collection, by priority value
             foreach (var peripheral in peripherals)
             {
-                periphInitCode += ValmeRixUtilities.Indent(indent) + peripheral.GetInitFunctionName(false) + ";\n";
+                periphInitCode += SiLabsUtilities.Indent(indent) + peripheral.GetInitFunctionName(false) + ";\n";
             }
 
-            sourceCode += "\n" + ValmeRixUtilities.Indent(indent) + "// Initialize peripherals\n";
-            sourceCode += ValmeRixUtilities.Indent(indent) + "cpu_update();\n";
+            sourceCode += "\n" + SiLabsUtilities.Indent(indent) + "// Initialize peripherals\n";
+            sourceCode += SiLabsUtilities.Indent(indent) + "cpu_update();\n";
 
             if (!string.IsNullOrEmpty(periphInitCode))
             {

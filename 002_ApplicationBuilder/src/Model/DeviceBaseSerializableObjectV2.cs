@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace ApplicationBuilder.Model

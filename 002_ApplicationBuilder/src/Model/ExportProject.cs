@@ -4,19 +4,6 @@ namespace ApplicationBuilder.Model
     using System.IO;
     using SiLabsComponents.Infrastructure;
 
-    /// <summary>
-    /// Missing is the only action treated as an error; Create and Overwrite are the only ones that
-    /// write a file.
-    /// </summary>
-    public enum ExportedObjectAction
-    {
-        IsIdentical,
-        Create,
-        Overwrite,
-        Missing,
-        Nothing
-    }
-
     public class ExportedObject : BindableObject
     {
         public const string ActionName = "Action";

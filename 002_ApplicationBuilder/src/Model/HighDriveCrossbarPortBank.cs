@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Generators;
 
 namespace ApplicationBuilder.Model
 {

@@ -102,7 +102,7 @@ namespace ApplicationBuilder.Model
         base.Validate();
 
         // Current limiting is only valid when drive strength is low.
-        if (EnableCurrentLimit && DriveStrength != HighDrivePinDriveStrength.Low)
+        if (EnableCurrentLimit && DriveStrength != PinDriveStrength.Low)
         {
           AddPropertyNotification("DriveStrength", "Drive strength must be set to low when current limiting is enabled.", NotificationLevel.Error);
         }

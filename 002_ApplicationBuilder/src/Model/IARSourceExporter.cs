@@ -4,7 +4,7 @@ namespace ApplicationBuilder.Model
 	using System.Diagnostics;
 	using System.IO;
 	using System.Threading;
-	using ValmeRixComponents.Infrastructure ;
+	using SiLabsComponents.Infrastructure ;
 
 	/// <summary>
 	/// Exports into a project folder with workspace, project, debug and linker files plus the

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ICSharpCode.AvalonEdit.Highlighting;
 
 namespace ApplicationBuilder.Model
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Reflection;
 using PropertyTools.Wpf;
-using SiLabsComponents.Properties;
 using ApplicationBuilder.Model;
 
 namespace ApplicationBuilder.Model

@@ -23,7 +23,7 @@ namespace ApplicationBuilder.Model
         {
             // For GCC a fixed GROUP line for the library set is written, replacing the header form
             // entirely.
-            if (project.Toolset == AppBuilder.Toolset.Gcc)
+            if (project.Toolset == ProjectOptions.ToolsetType.Precision32)
             {
                 Name = "myLinkerOptions_p32.ld";
                 Contents = @"/*GROUP(libgcc.a libc.a libm.a libcr_newlib_nohost.a)*/

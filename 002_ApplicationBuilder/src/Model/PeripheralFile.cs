@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Utilities;
-using SiLabsComponents.Common;
 
 namespace ApplicationBuilder.Model
 {

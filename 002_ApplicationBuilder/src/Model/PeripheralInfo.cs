@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using GenericOutputWindow;
 using System.IO;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.EditorApplication;
 using System.ComponentModel.Composition;
 using System.Linq;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 
 namespace ApplicationBuilder.Model {

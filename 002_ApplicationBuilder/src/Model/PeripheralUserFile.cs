@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using SiLabsComponents.Utilities;
-using SiLabsComponents.Common;
 
 namespace ApplicationBuilder.Model
 {

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ViewModels;
 using System.Collections.ObjectModel;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Scripting;
 using System.Windows.Media;
 using System.Xml.Serialization;
-using ApplicationBuilder.Exceptions;
 using System.Text.RegularExpressions;
 
 namespace ApplicationBuilder.Model

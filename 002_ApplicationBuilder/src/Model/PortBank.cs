@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Generators;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.Utilities;

@@ -20,9 +20,8 @@ using ApplicationBuilder.Common;
 using ApplicationBuilder.Infrastructure;
 using GalaSoft.MvvmLight.Messaging;
 using GalaSoft.MvvmLight.Threading;
-using ApplicationBuilder.Infrastructure.Settings;
-using ApplicationBuilder.Output.DebugOutputView;
-using ValmeRixComponents.Infrastructure;
+using static ApplicationBuilder.Output.DebugOutputView;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.Model
 {

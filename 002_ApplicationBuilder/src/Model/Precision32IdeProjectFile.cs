@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
-using BradeFen.Si32.IDE.Model;
 using ApplicationBuilder.Common;
 
 namespace ApplicationBuilder.Model

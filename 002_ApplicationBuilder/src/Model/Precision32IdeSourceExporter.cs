@@ -8,7 +8,7 @@ namespace ApplicationBuilder.Model
 	using System.Text.RegularExpressions;
 	using System.Threading;
 	using System.Linq;
-	using ValmeRixComponents.Infrastructure ;
+	using SiLabsComponents.Infrastructure ;
 
 
 	/// <summary>

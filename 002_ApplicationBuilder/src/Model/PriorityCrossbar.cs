@@ -38,7 +38,7 @@ namespace ApplicationBuilder.Model
             this.Name = name;
 
             // Initialize with all instantiated peripherals
-            this.parentMode.InstantiatedPeripherals.CollectionChanged += this.OnPeripheralsChanged;
+            ((INotifyCollectionChanged)this.parentMode.InstantiatedPeripherals).CollectionChanged += this.OnPeripheralsChanged;
 
             // Register with the messenger to be notified when signals should be added and
             // removed to the module.

@@ -3,9 +3,7 @@
 using System;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
-using SiLabsComponents.Charting;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Logic;
 
 #endregion Using Directives
 

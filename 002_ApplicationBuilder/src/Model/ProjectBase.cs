@@ -3,8 +3,6 @@ using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model.ExtensionMethods;
 using GalaSoft.MvvmLight.Messaging;
 using Microsoft.Win32;
-using Precision32.FileHandling;
-using SiLabsComponents.Components;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Collections.Generic;

@@ -31,7 +31,7 @@ namespace ApplicationBuilder.Model
             // project keeps this directory alive.
             Project = project;
             Project.PropertyChanged += ProjectPropertyChanged;
-            Project.Modes.CollectionChanged += OnModesCollectionChanged;
+            ((INotifyCollectionChanged)Project.Modes).CollectionChanged += OnModesCollectionChanged;
             // Clock source files exist only when exactly one mode is present; this builds them if
             // the project already has one.
             UpdateClockSourceFiles();

@@ -1,7 +1,7 @@
 namespace ApplicationBuilder.Model
 {
 	using System.Collections.ObjectModel;
-	using ValmeRixComponents.Infrastructure ;
+	using SiLabsComponents.Infrastructure ;
 	
 	/// <summary>
 	/// Shared state and no-op hooks for toolset-specific exporters; subclasses override Reset,

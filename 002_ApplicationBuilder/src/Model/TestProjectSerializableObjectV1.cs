@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Logic;
 
 #endregion Using Directives
 

@@ -47,7 +47,7 @@ namespace ApplicationBuilder.Packages
                 // These subscriptions are never removed, so the model pin keeps this view model
                 // alive for as long as the model pin lives.
                 this.packagePin.AssociatedPin.PropertyChanged += this.OnPinPropertyChanged;
-                this.packagePin.AssociatedPin.Notes.CollectionChanged += this.OnNotesChanged;
+                ((INotifyCollectionChanged)this.packagePin.AssociatedPin.Notes).CollectionChanged += this.OnNotesChanged;
             }
         }
 

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using SiLabsComponents.Controls;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Packages;
-using ApplicationBuilder.Model.QuadFlat;
+using static ApplicationBuilder.Model.QuadFlat;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.StandalonePortBank;
 using ApplicationBuilder.Crossbar;

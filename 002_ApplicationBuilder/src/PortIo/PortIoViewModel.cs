@@ -11,12 +11,11 @@ using System.Windows;
 using ApplicationBuilder.Common;
 using GalaSoft.MvvmLight.Messaging;
 using ApplicationBuilder.Common.Messages;
-using ApplicationBuilder.Common.Util;
 using ApplicationBuilder.StandalonePortBank;
 using Crossbar = ApplicationBuilder.Crossbar;
 using ApplicationBuilder.Packages;
 using ApplicationBuilder.Crossbar;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.PortIo
 {
@@ -211,13 +210,13 @@ namespace ApplicationBuilder.PortIo
                 {
                     if (gridViewModel != null)
                     {
-                        gridViewModel.SelectedPins.CollectionChanged -=
+                        ((INotifyCollectionChanged)gridViewModel.SelectedPins).CollectionChanged -=
                             OnSelectedPinColumnsCollectionChanged;
                     }
                     gridViewModel = value;
                     if (gridViewModel != null)
                     {
-                        gridViewModel.SelectedPins.CollectionChanged +=
+                        ((INotifyCollectionChanged)gridViewModel.SelectedPins).CollectionChanged +=
                             OnSelectedPinColumnsCollectionChanged;
                     }
                     RaisePropertyChanged(GridViewModelName);
@@ -437,14 +436,14 @@ namespace ApplicationBuilder.PortIo
                 {
                     if (pinPackageViewModel != null)
                     {
-                        pinPackageViewModel.SelectedPackagePins.CollectionChanged -=
+                        ((INotifyCollectionChanged)pinPackageViewModel.SelectedPackagePins).CollectionChanged -=
                             OnPackagePinSelectionChanged;
                     }
                     
                     pinPackageViewModel = value;
                     if( pinPackageViewModel != null)
                     {
-                        pinPackageViewModel.SelectedPackagePins.CollectionChanged +=
+                        ((INotifyCollectionChanged)pinPackageViewModel.SelectedPackagePins).CollectionChanged +=
                             OnPackagePinSelectionChanged;
                     }
                 }
@@ -543,7 +542,7 @@ namespace ApplicationBuilder.PortIo
             // The package handler is detached while the grid change is mirrored, so the package
             // selection changes made here do not echo back into the grid and add each pin twice.
             // It is reattached at the end whatever the action was.
-            this.PinPackageViewModel.SelectedPackagePins.CollectionChanged -= OnPackagePinSelectionChanged;
+            ((INotifyCollectionChanged)this.PinPackageViewModel.SelectedPackagePins).CollectionChanged -= OnPackagePinSelectionChanged;
             // Move and Replace actions fall through, so only Add, Remove and Reset change the
             // selection.
             if (e.Action == NotifyCollectionChangedAction.Add)
@@ -567,7 +566,7 @@ namespace ApplicationBuilder.PortIo
                 selectedPins.Clear();
                 this.PinPackageViewModel.ClearSelection();
             }
-            this.PinPackageViewModel.SelectedPackagePins.CollectionChanged += OnPackagePinSelectionChanged;
+            ((INotifyCollectionChanged)this.PinPackageViewModel.SelectedPackagePins).CollectionChanged += OnPackagePinSelectionChanged;
         }
 
         private void OnPackagePinSelectionChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -577,7 +576,7 @@ namespace ApplicationBuilder.PortIo
             // both detaching and reattaching are guarded.
             if (GridViewModel != null)
             {
-                this.GridViewModel.SelectedPins.CollectionChanged -= OnSelectedPinColumnsCollectionChanged;
+                ((INotifyCollectionChanged)this.GridViewModel.SelectedPins).CollectionChanged -= OnSelectedPinColumnsCollectionChanged;
             }
 
             if (e.Action == NotifyCollectionChangedAction.Add)
@@ -629,7 +628,7 @@ namespace ApplicationBuilder.PortIo
             }
             if (GridViewModel != null)
             {
-                this.GridViewModel.SelectedPins.CollectionChanged += OnSelectedPinColumnsCollectionChanged;
+                ((INotifyCollectionChanged)this.GridViewModel.SelectedPins).CollectionChanged += OnSelectedPinColumnsCollectionChanged;
             }
         }
 
@@ -714,7 +713,7 @@ namespace ApplicationBuilder.PortIo
             // the project hook.
             if (App.Current != null)
             {
-                Project.Modes.CollectionChanged -= OnModesCollectionChanged;
+                ((INotifyCollectionChanged)Project.Modes).CollectionChanged -= OnModesCollectionChanged;
             }
 
             if (portBank != null)
@@ -753,7 +752,7 @@ namespace ApplicationBuilder.PortIo
         {
             if (App.Current != null)
             {
-                Project.Modes.CollectionChanged += OnModesCollectionChanged;
+                ((INotifyCollectionChanged)Project.Modes).CollectionChanged += OnModesCollectionChanged;
             }
             if (portBank != null)
             {

@@ -9,8 +9,6 @@ using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Messages;
 using GalaSoft.MvvmLight.Messaging;
-using SiLabsComponents.Logging;
-using SiLabsComponents.Adapter;
 
 using JaltaNex;
 

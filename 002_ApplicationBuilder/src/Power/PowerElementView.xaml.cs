@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 using Microsoft.Win32;
 
 using JaltaNex;
-using SiLabsComponents.Logging;
 
 namespace ApplicationBuilder.Power
 {

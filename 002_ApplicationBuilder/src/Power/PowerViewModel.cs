@@ -262,7 +262,7 @@ namespace ApplicationBuilder.Power
 					{
 						// This subscription is added on every Power change and is not removed by
 						// Cleanup.
-						Project.Modes.CollectionChanged += ModesCollectionChanged;
+						((System.Collections.Specialized.INotifyCollectionChanged)Project.Modes).CollectionChanged += ModesCollectionChanged;
 					}
 
 					RaisePropertyChanged(PowerName);

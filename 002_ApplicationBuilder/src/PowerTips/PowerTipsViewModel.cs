@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Collections.ObjectModel;
 using GalaSoft.MvvmLight;
-using SiLabsComponents.Messaging;
 using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;

@@ -25,7 +25,7 @@ namespace ApplicationBuilder.ProjectExplorer
                 UpdateIcon();
 
                 GeneratedDirectory dir = this.fileSystemObject as GeneratedDirectory;                                
-                dir.Children.CollectionChanged += DirectoryContentsChanged;                
+                ((INotifyCollectionChanged)dir.Children).CollectionChanged += DirectoryContentsChanged;                
             }
             else if (this.fileSystemObject is GeneratedFile)
             {

@@ -30,7 +30,7 @@ namespace ApplicationBuilder.ProjectExplorer
 
             this.createModeMenuItems = new CreateModeMenuItemCollection() { Project = this.project };
             // This subscription is undone by Cleanup; the PropertyChanged subscription is not.
-            this.project.Modes.CollectionChanged += ModesChanged;
+            ((INotifyCollectionChanged)this.project.Modes).CollectionChanged += ModesChanged;
 
             this.rootMenuItem = new MenuItemViewModel();
             this.rootMenuItem.IconUrl  = "../Resources/gears_new.png";
@@ -125,7 +125,7 @@ namespace ApplicationBuilder.ProjectExplorer
         {
             if (this.project != null)
             {
-                this.project.Modes.CollectionChanged -= ModesChanged;
+                ((INotifyCollectionChanged)this.project.Modes).CollectionChanged -= ModesChanged;
             }
         }
 

@@ -10,7 +10,6 @@ using GalaSoft.MvvmLight.Messaging;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Shell;
 using ApplicationBuilder.Common.Messages;
-using ApplicationBuilder.Model.Messages;
 
 using SiLabsComponents.ViewModels;
 using SiLabsComponents.Infrastructure;

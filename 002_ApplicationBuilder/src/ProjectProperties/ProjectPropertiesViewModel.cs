@@ -13,7 +13,6 @@ using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Messages;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Logging;
 
 using System.ComponentModel.Composition;
 

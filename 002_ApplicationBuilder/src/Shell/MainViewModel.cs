@@ -21,7 +21,7 @@ namespace ApplicationBuilder.Shell
     using GalaSoft.MvvmLight.Messaging;
     using GalaSoft.MvvmLight.Threading;
     using Microsoft.Win32;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -440,7 +440,7 @@ namespace ApplicationBuilder.Shell
             }
 
             string powerString = string.Empty;
-            if (powerDisplayManager.GetDisplayFormat(ActiveMode) == PowerDisplayFormat.Current)
+            if (powerDisplayManager.GetDisplayFormat(ActiveMode) == ModePowerDisplayManager.DisplayFormat.Current)
             {
                 powerString = string.Format("{0} Total Current: {1:0.######} mA",
                     ActiveMode.Name, ActiveMode.Power.PowerModel.Current);
@@ -513,7 +513,7 @@ namespace ApplicationBuilder.Shell
             this.BuildMenu();
             UpdateTitle();
 
-            this.project.Modes.CollectionChanged += this.OnModesChanged;
+            ((INotifyCollectionChanged)this.project.Modes).CollectionChanged += this.OnModesChanged;
             this.documents.CollectionChanged += this.OnDocumentsChanged;
             this.project.PropertyChanged += this.OnModelPropertyChanged;
             Messenger.Default.Register<RequestDocumentCloseMessage>(this, this.OnDocumentRequestClose);

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Linq;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Model.Utils;
 using ApplicationBuilder.Model;
 using GalaSoft.MvvmLight.Messaging;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.Shell
 {

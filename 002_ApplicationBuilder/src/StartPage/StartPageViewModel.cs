@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Shell;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Events;
 using ApplicationBuilder.Common.Messages;
-using ApplicationBuilder.Common.Helpers;
 using ApplicationBuilder.ProjectExplorer;
 
 namespace ApplicationBuilder.StartPage

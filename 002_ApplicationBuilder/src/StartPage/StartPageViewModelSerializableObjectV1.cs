@@ -1,5 +1,5 @@
 using System;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace ApplicationBuilder.StartPage
 {

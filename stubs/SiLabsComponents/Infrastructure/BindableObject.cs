@@ -9,12 +9,24 @@ namespace SiLabsComponents.Infrastructure
 
         protected virtual void RaisePropertyChanged(string propertyName)
         {
+            RaisePropertyChanged(propertyName, true);
+        }
+
+        /// <summary>
+        /// With afterPropertyChanged false only the notification is raised: for changes such as
+        /// validation results, which must not count as a change of the object itself.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName, bool afterPropertyChanged)
+        {
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
             {
                 handler(this, new PropertyChangedEventArgs(propertyName));
             }
-            AfterPropertyChanged(propertyName);
+            if (afterPropertyChanged)
+            {
+                AfterPropertyChanged(propertyName);
+            }
         }
 
         /// <summary>

@@ -27,6 +27,11 @@ namespace SiLabsComponents.Infrastructure
             participants.Add(new KeyValuePair<string, ISaveLoadParticipant>(name, participant));
         }
 
+        public void UnRegister(string name)
+        {
+            participants.RemoveAll(p => p.Key == name);
+        }
+
         public void Save(string fileName)
         {
             Dictionary<string, ISerializableObject> states = new Dictionary<string, ISerializableObject>();

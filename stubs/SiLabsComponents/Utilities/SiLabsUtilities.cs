@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using System.Text;
+using System.Windows;
+using System.Windows.Media;
 
 namespace SiLabsComponents.Utilities
 {
@@ -12,7 +14,7 @@ namespace SiLabsComponents.Utilities
         /// <summary>
         /// A run of count spaces.
         /// </summary>
-        public static string Indent(int count)
+        public static string Indent(this int count)
         {
             return count > 0 ? new string(' ', count) : string.Empty;
         }
@@ -56,7 +58,7 @@ namespace SiLabsComponents.Utilities
         /// <summary>
         /// The [DisplayName] of a property of obj, else the property's name.
         /// </summary>
-        public static string GetPropertyDisplayName(object obj, string propertyName)
+        public static string GetPropertyDisplayName(this object obj, string propertyName)
         {
             PropertyDescriptor descriptor = TypeDescriptor.GetProperties(obj)[propertyName];
             if (descriptor != null && !string.IsNullOrEmpty(descriptor.DisplayName))
@@ -67,9 +69,39 @@ namespace SiLabsComponents.Utilities
         }
 
         /// <summary>
+        /// The first attribute of type T on the named property of obj, or null.
+        /// </summary>
+        public static T GetFirstCustomAttribute<T>(this object obj, string propertyName) where T : Attribute
+        {
+            PropertyInfo property = obj.GetType().GetProperty(propertyName);
+            return property == null ? null : (T)Attribute.GetCustomAttribute(property, typeof(T), true);
+        }
+
+        /// <summary>
+        /// Whether value is of a numeric type.
+        /// </summary>
+        public static bool IsNumber(this object value)
+        {
+            return value is sbyte || value is byte || value is short || value is ushort || value is int || value is uint
+                || value is long || value is ulong || value is float || value is double || value is decimal;
+        }
+
+        /// <summary>
+        /// The nearest element of type T at or above source in the visual tree, or null.
+        /// </summary>
+        public static DependencyObject VisualUpwardSearch<T>(DependencyObject source) where T : DependencyObject
+        {
+            while (source != null && !(source is T))
+            {
+                source = VisualTreeHelper.GetParent(source);
+            }
+            return source;
+        }
+
+        /// <summary>
         /// Sorts list in place; a stable sort, so items that compare equal keep their order.
         /// </summary>
-        public static void InsertionSort<T>(IList<T> list, Comparison<T> comparison)
+        public static void InsertionSort<T>(this IList<T> list, Comparison<T> comparison)
         {
             for (int i = 1; i < list.Count; i++)
             {

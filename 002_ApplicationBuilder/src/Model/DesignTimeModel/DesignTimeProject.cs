@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Model.XmlModel;
 using SiLabsComponents.Infrastructure;
 using System.IO;
 using GalaSoft.MvvmLight.Messaging;
-using ApplicationBuilder.Scripting;
 
 namespace ApplicationBuilder.Model.DesignTimeModel
 {

@@ -14,7 +14,7 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
     using GalaSoft.MvvmLight;
     using GalaSoft.MvvmLight.Command;
     using GalaSoft.MvvmLight.Messaging;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using ProjectOptions = ApplicationBuilder.Model.ProjectOptions;
 
     public class NewProjectWizardViewModel : ViewModelBase,
