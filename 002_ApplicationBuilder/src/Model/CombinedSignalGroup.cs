@@ -219,7 +219,7 @@ namespace ApplicationBuilder.Model
             return disableFunctionInfo;
         }
 
-        public void SetEnableFunction(string functionName, string parameterName, int parameterIndex)
+        public void SetEnableFunction(string functionName, string parameterName, int parameterIndex = 1)
         {
             enableFunctionInfo = new FunctionInfo();
             enableFunctionInfo.FunctionName = functionName;
@@ -227,7 +227,7 @@ namespace ApplicationBuilder.Model
             enableFunctionInfo.ParameterName = parameterName;
         }
 
-        public void SetDisableFunction(string functionName, string parameterName, int parameterIndex)
+        public void SetDisableFunction(string functionName, string parameterName, int parameterIndex = 1)
         {
             disableFunctionInfo = new FunctionInfo();
             disableFunctionInfo.FunctionName = functionName;

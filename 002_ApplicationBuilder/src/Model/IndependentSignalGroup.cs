@@ -88,7 +88,7 @@ namespace ApplicationBuilder.Model
         /// Only one function is allowed per slot name. Adding the same slot name twice throws from
         /// Dictionary.Add.
         /// </summary>
-        public void AddSignalSlotFunction(string signalSlotName, string functionName, string parameterName, int parameterIndex)
+        public void AddSignalSlotFunction(string signalSlotName, string functionName, string parameterName, int parameterIndex = 1)
         {
             var info = new FunctionInfo();
             info.FunctionName = functionName;
@@ -120,7 +120,7 @@ namespace ApplicationBuilder.Model
             return this.disableFunctionInfo;
         }
 
-        public void SetDisableFunction(string functionName, string parameterName, int parameterIndex)
+        public void SetDisableFunction(string functionName, string parameterName, int parameterIndex = 1)
         {
             FunctionInfo disableInfo = new FunctionInfo();
             disableInfo.FunctionName = functionName;

@@ -42,7 +42,7 @@ namespace ApplicationBuilder.Model
         /// <param name="name">The name of the interrupt handler.</param>
         /// <param name="defaultHandlerFunction">The default function name for this interrupt handler function to be generated in the c code.</param>
         /// <param name="defaultEnabled">True if the handler is enabled by default, false otherwise.</param>
-        public InterruptHandler(string name, string defaultHandlerFunction, bool defaultEnabled)
+        public InterruptHandler(string name, string defaultHandlerFunction, bool defaultEnabled = false)
         {
             this.Name = name;
             this.HandlerFunction = this.DefaultHandlerFunction = defaultHandlerFunction;
@@ -302,7 +302,7 @@ namespace ApplicationBuilder.Model
         /// <param name="functionName">Function to call to determine pending status</param>
         /// <param name="paramName">Parameter names to pass to the function (old method was 1 parameter)</param>
         /// <param name="paramIndex">Index of specific parameter (old method was 0)</param>
-        public void AddPendingCheckFunction(string functionName, string paramName, int paramIndex)
+        public void AddPendingCheckFunction(string functionName, string paramName = "", int paramIndex = -1)
         {
             pendingCheckFunctions.Add(new FunctionInfo { FunctionName = functionName, ParameterIndex = paramIndex, ParameterName = paramName });
         }
@@ -313,7 +313,7 @@ namespace ApplicationBuilder.Model
         /// <param name="functionName">Function to call to determine enabled status</param>
         /// <param name="paramName">Parameter names to pass to the function (old method was 1 parameter)</param>
         /// <param name="paramIndex">Index of specific parameter (old method was 0)</param>
-        public void AddEnabledCheckFunction(string functionName, string paramName, int paramIndex)
+        public void AddEnabledCheckFunction(string functionName, string paramName = "", int paramIndex = -1)
         {
             enabledCheckFunctions.Add(new FunctionInfo { FunctionName = functionName, ParameterIndex = paramIndex, ParameterName = paramName });
         }

@@ -17,7 +17,7 @@ namespace ApplicationBuilder.Model
             this.Position = new PinPosition(portIndex, pinIndex);
         }
 
-        public PinPmlsInputFunction(uint portIndex, uint pinIndex, string functionName, string parameterName, int parameterIndex)
+        public PinPmlsInputFunction(uint portIndex, uint pinIndex, string functionName, string parameterName, int parameterIndex = 1)
             : this(portIndex, pinIndex)
         {
             this.FuncInfo = new FunctionInfo

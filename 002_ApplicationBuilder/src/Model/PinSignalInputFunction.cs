@@ -15,7 +15,7 @@ namespace ApplicationBuilder.Model
             this.SignalName = signalName;
         }
 
-        public PinSignalInputFunction(string signalName, string functionName, string parameterName, int parameterIndex)
+        public PinSignalInputFunction(string signalName, string functionName, string parameterName, int parameterIndex = 1)
             : this(signalName)
         {
             this.FuncInfo = new FunctionInfo
