@@ -59,7 +59,7 @@ namespace ApplicationBuilder.Model
         /// <param name="falseFuncName">Name of the function for false</param>
         /// <param name="falseParamIndex">Index of the parameter in the function for false.</param>
         /// <param name="defaultValue">The default value.</param>
-        public AppBuilderBoolAttribute(string trueFuncName, int trueParamIndex, string falseFuncName, int falseParamIndex, bool defaultValue)
+        public AppBuilderBoolAttribute(string trueFuncName, int trueParamIndex, string falseFuncName, int falseParamIndex, bool defaultValue = false)
         {
             // The most general form: separate function and parameter position for each value. For
             // example, ("Enable", 0, "Disable", 1, false) would put the true argument at index 0

@@ -29,7 +29,7 @@ namespace ApplicationBuilder.Model
         /// <param name="funcName">Name of the function.</param>
         /// <param name="paramName">Name of the parameter.</param>
         /// <param name="paramIndex">Index of the parameter in the function.</param>
-        public AppBuilderEnumAttribute(string funcName, string paramName, int paramIndex, bool isDefault = false, bool alwaysSet = false)
+        public AppBuilderEnumAttribute(string funcName, string paramName = "", int paramIndex = -1, bool isDefault = false, bool alwaysSet = false)
         {
             this.funcName = funcName;
             this.paramName = paramName;

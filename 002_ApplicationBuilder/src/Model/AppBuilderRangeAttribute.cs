@@ -22,7 +22,7 @@ namespace ApplicationBuilder.Model
         /// <param name="max">The max.</param>
         /// <param name="defaultValue">The default value.</param>
         /// <param name="alwaysSet">if set to <c>true</c> [always set].</param>
-        public AppBuilderRangeAttribute(string funcName, int paramIndex, long min, long max, long defaultValue, bool alwaysSet = false)
+        public AppBuilderRangeAttribute(string funcName, int paramIndex, long min, long max, long defaultValue = 0, bool alwaysSet = false)
         {
             // Min, Max and Default are stored as given; nothing here checks that Min <= Default <=
             // Max.
