@@ -1,11 +1,8 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents;
+using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
-using ValmeRixComponents.Infrastructure.ViewModel.Diagnostics;
 using System.ComponentModel.Composition;
-using ValmeRix.Global.Components.DeviceModels.SIM3U1XX;
-using ValmeRix.Global.Components.DeviceModels.SIM3U1XX.SIM3U167_B_GM;
 namespace DeviceModels.v1_1_2
 {
 namespace SIM3U1XX.SIM3U167_B_GM_v1_1_2

@@ -3,9 +3,8 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using System.Windows;
 using System.Xml.Serialization;
-using ValmeRixComponents;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.ViewModel.Diagnostics;
+using SiLabsComponents;
+using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_1_2
 {
 	namespace SIM3U1XX.SIM3U167_B_GM_v1_1_2

@@ -1,7 +1,4 @@
-using ApplicationBuilder.Helpers;
-using ApplicationBuilder.Libraries.Logging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 using System;
 
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
 
-using SiLabs.Logging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 
 namespace DeviceModels
 {

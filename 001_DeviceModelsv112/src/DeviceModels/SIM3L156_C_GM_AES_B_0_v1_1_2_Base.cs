@@ -1,6 +1,4 @@
-using ApplicationBuilder.Libraries.Logging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 using System.Linq;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;

@@ -28,7 +28,7 @@ namespace DeviceModels
 						// PCA_A_v1_1_2 base adds, because the channel calls use the PCACH_A
 						// driver.
 						AddSystemIncludeName("SI32_PCACH_A_Type.h");
-						AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.NotApplicable);
+						AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 						// Priority 0, with the revision and base pointer set here, are inherited
 						// by every subclass unless it overrides them.
 						InitializationPriority = 0;
@@ -41,7 +41,7 @@ namespace DeviceModels
 						AddSignal(new Signal(this, "PCA1_CEX1"));
 						// The external clock input pin is required to be in disabled I/O mode. The
 						// two channel pins leave the mode unset.
-						AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Disabled });
+						AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 						FirstLevelInterruptHandler irqHandler = new FirstLevelInterruptHandler(this);
 						// "PCA1" is the key that every interrupt property attribute below uses to
 						// find this handler.

@@ -1,14 +1,12 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Projects;
 using ApplicationBuilder.Common.Converters;
-using ApplicationBuilder.Framework;
+using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using SiLabsComponents.Utilities;
-using SiLabsComponents.Images;
 
 namespace DeviceModels.v1_1_2.Common.Clocks
 {
@@ -35,13 +33,13 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 
 			string deviceFamily = this.Project.ActiveDeviceFactory.DeviceName;
 
-			string family = DeviceStringParser.GetDeviceNameString(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.Family);
+			string family = DeviceStringParser.GetDeviceNameString(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.FeatureSet);
 
 			// Families or memory sizes not listed here leave Xtal1Position and Xtal2Position
 			// unset. Validate then gets no pins and skips the pin-mode checks.
 			if (String.Equals(family, "sim3u1", StringComparison.InvariantCultureIgnoreCase))
 			{
-				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.MemSize);
+				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.PinCount);
 				// This is an exact, case-sensitive compare, unlike the family compare above.
 				if(String.Equals(memSize, "7"))
 				{
@@ -61,7 +59,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			}
 			else if (String.Equals(family, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
 			{
-				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.MemSize);
+				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.PinCount);
 				if (String.Equals(memSize, "7"))
 				{
 					Xtal1Position = new PinPosition(0, 15);
@@ -80,7 +78,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			}
 			else if (String.Equals(family, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
 			{
-				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.MemSize);
+				string memSize = DeviceStringParser.GetDeviceNamePart(deviceFamily, ApplicationBuilder.Common.DeviceStringPart.PinCount);
 				// On sim3l1 the pin pairs are the same for sizes 8 and 7, and again for 6 and 4.
 				if (String.Equals(memSize, "8"))
 				{
@@ -303,7 +301,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			if (this.External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.Crystal ||
 				this.External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.Crystal_2)
 			{
-				if (xtal1Pin != null && xtal1Pin.IOMode != PinIOMode.Analog)
+				if (xtal1Pin != null && xtal1Pin.IOMode != PinIOMode.AnalogIO)
 				{
 					xtal1Pin.AddPropertyNotification(
 						"IOMode",
@@ -311,7 +309,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 						NotificationLevel.Error);
 				}
 
-				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
 				{
 					xtal2Pin.AddPropertyNotification(
 						"IOMode",
@@ -332,7 +330,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			}
 			else if (this.External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.RC_2)
 			{
-				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
 				{
 					xtal2Pin.AddPropertyNotification(
 						"IOMode",
@@ -342,7 +340,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			}
 			else if (this.External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.C_2)
 			{
-				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+				if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
 				{
 					xtal2Pin.AddPropertyNotification(
 						"IOMode",

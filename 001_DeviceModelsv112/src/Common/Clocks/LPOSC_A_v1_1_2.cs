@@ -1,11 +1,8 @@
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Projects;
 using ApplicationBuilder.Common.Converters;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.Utilities;
-using SiLabsComponents.Images;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.Common.Clocks

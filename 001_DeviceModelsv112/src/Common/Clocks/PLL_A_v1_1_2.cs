@@ -8,10 +8,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
-using DeviceModels.v1_1_2.Common.Peripherals.EXTOSC;
-using DeviceModels.v1_1_2.Common.Peripherals.EXTOSC.V1__v1_1_2;
-using DeviceModels.v1_1_2.Common.Peripherals.RTC;
-using DeviceModels.v1_1_2.Common.Peripherals.RTC.V1__v1_1_2;
 
 namespace DeviceModels.v1_1_2.Common.Clocks
 {
@@ -127,7 +123,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             // reference clock are fixed for the lifetime of this instance.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
 
-            string deviceType = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.DeviceType);
+            string deviceType = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
 
             if (deviceType.Equals("L", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -409,7 +405,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 // 50 MHz for "L". Any other type leaves the previous frequency unchanged.
                 if (PllMode == OutputMode.FreeRunning || PllMode == OutputMode.PrecisionOscillator)
                 {
-                    string deviceType = DeviceStringParser.GetDeviceNamePart(((IModalAppBuilderObject)ClockControl).Mode.DeviceName, DeviceStringPart.DeviceType);
+                    string deviceType = DeviceStringParser.GetDeviceNamePart(((IModalAppBuilderObject)ClockControl).Mode.DeviceName, DeviceStringPart.Family);
                     if (deviceType.Equals("C", StringComparison.InvariantCultureIgnoreCase) || deviceType.Equals("U", StringComparison.InvariantCultureIgnoreCase))
                     {
                         pll.Frequency = 80000000;
@@ -744,14 +740,14 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                         // Errors about a disabled reference are attached to the oscillator or RTC
                         // module, so they show up where the user has to fix them.
                         EXTOSC_A_v1_1_2 extosc = ClockControl.GetClockSource("EXTOSC0").Group as EXTOSC_A_v1_1_2;
-                        if (extosc != null && extosc.External_Oscillator_Oscillator_Mode == EXTOSC_A_v1_1_2.Mode.Off)
+                        if (extosc != null && extosc.External_Oscillator_Oscillator_Mode == EXTOSC_A_v1_1_2.External_Oscillator_Oscillator_Mode_Enum.Off)
                         {
                             extosc.AddPropertyNotification("External_Oscillator_Oscillator_Mode", "EXTOSC0 must be enabled when used as PLL input.", NotificationLevel.Error);
                         }
                         break;
                     case PLL_A_v1_1_2_Base.Settings_REF_Clock_Selection_Enum.RTC0OSC:
                         RTC_B_v1_1_2 rtc = ClockControl.GetClockSource("RTC0").Group as RTC_B_v1_1_2;
-                        if (rtc != null && rtc.ClockingMode == RTC_B_v1_1_2.Clocking_Mode.Off)
+                        if (rtc != null && rtc.ClockingMode == RTC_B_v1_1_2.RtcClockingMode.Disabled)
                         {
                             rtc.AddPropertyNotification("ClockingMode", "RTC0 must be enabled when used as PLL input.", NotificationLevel.Error);
                         }

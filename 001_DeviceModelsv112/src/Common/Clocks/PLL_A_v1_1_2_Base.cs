@@ -399,9 +399,9 @@ namespace DeviceModels.v1_1_2.Common.Clocks {
 			// with any other toolchain does not get this file from this registration.
 			base.AddSystemSourceName("SiM3xxxx",
 				@"si32Hal\\SI32_Modules\\SI32_PLL_A_Type.c",
-				AssociatedToolchain.ArmGcc |
-				AssociatedToolchain.ArmRealview |
-				AssociatedToolchain.IARArm
+				AssociatedToolchain.Gcc |
+				AssociatedToolchain.Keil |
+				AssociatedToolchain.Iar
 			);
 
 			// Default Revision

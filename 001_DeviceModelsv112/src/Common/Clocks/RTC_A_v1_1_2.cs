@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_2.Common.Clocks
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Common.Converters;
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_1_2.Device.System.Peripherals;
     using PropertyTools.Wpf;
     using SiLabsComponents.Utilities;
 
@@ -299,10 +298,10 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             // name. For devices not listed, the positions stay null and the pin checks find no
             // pin. sim3l1 devices set only TClkOutPosition.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
-            string deviceNamePart = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.DeviceSeriesPart);
+            string deviceNamePart = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
             if (String.Equals(deviceNamePart, "sim3u1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCountPart);
+                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
                 if (String.Equals(pin, "7"))
                 {
                     this.Rtc1Position = new PinPosition(0, 9);
@@ -324,7 +323,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             }
             else if (String.Equals(deviceNamePart, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCountPart);
+                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
                 if (String.Equals(pin, "7"))
                 {
                     this.Rtc1Position = new PinPosition(0, 9);
@@ -346,7 +345,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             }
             else if (String.Equals(deviceNamePart, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCountPart);
+                string pin = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
                 if (String.Equals(pin, "7"))
                 {
                     this.TClkOutPosition = new PinPosition(1, 7);
@@ -472,13 +471,13 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             if (this.ClockingMode == RtcClockingMode.Crystal)
             {
                 IPin pin = (this.ClockControl as IModalAppBuilderObject).Mode.PortIo.GetPin(this.Rtc1Position);
-                if (pin != null && pin.IOMode != PinIOMode.Analog)
+                if (pin != null && pin.IOMode != PinIOMode.AnalogIO)
                 {
                     pin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                 }
 
                 pin = (this.ClockControl as IModalAppBuilderObject).Mode.PortIo.GetPin(this.Rtc2Position);
-                if (pin != null && pin.IOMode != PinIOMode.Analog)
+                if (pin != null && pin.IOMode != PinIOMode.AnalogIO)
                 {
                     pin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                 }
@@ -487,7 +486,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             {
                 IPin pin = ((IModalAppBuilderObject)this.ClockControl).Mode.PortIo.GetPin(this.Rtc1Position);
 
-                if(pin != null && pin.IOMode != PinIOMode.DigitalOpenDrain)
+                if(pin != null && pin.IOMode != PinIOMode.DigitalOpenDrainIO)
                 {
                     pin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Digital Open-Drain mode.", NotificationLevel.Error);
                 }
@@ -511,7 +510,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 // RTC clock. For example, with a 32768 Hz crystal the limit is 131072 Hz.
                 if (ahbClockDivider != null && ahbClockDivider.Frequency > rtc.Frequency * 4 && !this.RTC_Timer_Settings_High_Speed_Mode)
                 {
-                    this.AddPropertyNotification(this.RTC_Timer_Settings_High_Speed_Mode_Name, "High speed mode must be enabled when AHB clock is faster than 4x the RTC clock frequency.", NotificationLevel.Error);
+                    this.AddPropertyNotification(RTC_Timer_Settings_High_Speed_Mode_Name, "High speed mode must be enabled when AHB clock is faster than 4x the RTC clock frequency.", NotificationLevel.Error);
                 }
             }
 
@@ -522,7 +521,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 var xbarPin = ((IModalAppBuilderObject)this.ClockControl).Mode.PortIo.GetPin(TClkOutPosition) as ICrossbarPin;
                 if (xbarPin != null)
                 {
-                    if (xbarPin.IOMode != PinIOMode.DigitalPushPull)
+                    if (xbarPin.IOMode != PinIOMode.DigitalPushPullOutput)
                     {
                         xbarPin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Digital push-pull mode when External Output is enabled.", NotificationLevel.Error);
                     }
@@ -632,20 +631,20 @@ namespace DeviceModels.v1_1_2.Common.Clocks
             {
                 case RtcClockingMode.Crystal:
                     {
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, PropertyInfo[this.Clocking_Enable_LFO_Name], indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);                        
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, PropertyInfo[Clocking_Enable_LFO_Name], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);                        
                         // The crystal starts with the maximum load capacitance stepping and bias
                         // settings. The final power mode is applied only after the oscillator is
                         // stable.
                         code += "\n" + s_indent + "// Crystal mode\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Auto_Gain_Control_Name, false, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Bias_Doubler_Name, true, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Load_Cap_Value_Name, this.loadCapacitanceToRtclc[this.CrystalLoadCapacitance], indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Auto_Crystal_Load_Cap_Stepping_Name, true, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.RTC, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Auto_Gain_Control_Name, false, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Bias_Doubler_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Load_Cap_Value_Name, this.loadCapacitanceToRtclc[this.CrystalLoadCapacitance], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Auto_Crystal_Load_Cap_Stepping_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.RTC, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, true, indentLevel);
                         code += "\n" + s_indent + "// Enable RTC\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Enable_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Enable_Name, true, indentLevel);
                         // The generated C waits on the millisecond tick counter, so the target
                         // project must provide get_msTicks() with its tick running before this
                         // code executes.
@@ -662,10 +661,10 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                         // The crystal starts with gain control off and bias doubling on, set
                         // above. Only after the oscillator is valid and the load capacitance is
                         // ready are these switched to the pair chosen by CrystalPowerMode.
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Auto_Gain_Control_Name, this.powerModeToAgcenBden[CrystalPowerMode].Key, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Bias_Doubler_Name, this.powerModeToAgcenBden[CrystalPowerMode].Value, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Auto_Gain_Control_Name, this.powerModeToAgcenBden[CrystalPowerMode].Key, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Bias_Doubler_Name, this.powerModeToAgcenBden[CrystalPowerMode].Value, indentLevel);
                         code += "\n" + s_indent + "// Enable missing clock detector\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Missing_Clock_Detector_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Missing_Clock_Detector_Name, true, indentLevel);
                         code += "\n" + s_indent + "// Wait at least 2 ms\n";
                         code += s_indent + "now = get_msTicks();\n";
                         code += s_indent + "while (get_msTicks() <= now + 2);\n\n";
@@ -681,20 +680,20 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 // the load capacitance is set to zero before the oscillator is enabled.
                 case RtcClockingMode.Cmos:
                     {
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, PropertyInfo[this.Clocking_Enable_LFO_Name], indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, PropertyInfo[Clocking_Enable_LFO_Name], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);
                         code += "\n" + s_indent + "// CMOS mode\n\n";
                         code += "\n" + s_indent + "// Enable RTC\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Enable_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Enable_Name, true, indentLevel);
                         code += s_indent + "// Disable automatic gain control & disable bias doubling\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Auto_Gain_Control_Name, false, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Bias_Doubler_Name, false, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Auto_Gain_Control_Name, false, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Bias_Doubler_Name, false, indentLevel);
                         code += "\n" + s_indent + "// Select the lowest bias setting\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Crystal_Settings_Load_Cap_Value_Name, 0, 1);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Crystal_Settings_Load_Cap_Value_Name, 0, 1);
                         code += "\n" + s_indent + "// Select RTC oscillator\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.RTC, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.RTC, indentLevel);
                         code += "\n" + s_indent + "// Enable the crystal oscillator\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, true, indentLevel);
                         code += "\n" + s_indent + "// Wait at least 2 ms\n";
                         // The C variable 'now' is declared only in the first wait of each case;
                         // later waits assign to it. Adding a wait earlier in a case, or a second
@@ -702,7 +701,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                         code += s_indent + "uint32_t now = get_msTicks();\n";
                         code += s_indent + "while (get_msTicks() <= now + 2);\n\n";
                         code += s_indent + "// (Recommended) Enable missing clock detector\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_Missing_Clock_Detector_Name], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_Missing_Clock_Detector_Name], indentLevel);
                         code += "\n" + s_indent + "// Wait at least 2 ms\n";
                         code += s_indent + "now = get_msTicks();\n";
                         code += s_indent + "while (get_msTicks() <= now + 2);\n";
@@ -713,13 +712,13 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 // before enabling the RTC.
                 case RtcClockingMode.Lfo:
                     {
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_High_Speed_Mode_Name], indentLevel);
                         code += "\n" + s_indent + "// Low Frequency Oscillator Mode\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Clocking_Enable_LFO_Name, true, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.LFO, indentLevel);
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, false, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Clocking_Enable_LFO_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Clock_Select_Name, RTC_Timer_Settings_Clock_Select_Enum.LFO, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Crystal_Oscillator_Enable_Name, false, indentLevel);
                         code += "\n" + s_indent + "// Enable RTC\n";
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.RTC_Timer_Settings_Enable_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, RTC_Timer_Settings_Enable_Name, true, indentLevel);
                     }
                     break;
 
@@ -727,20 +726,20 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 case RtcClockingMode.Disabled:
                     if(Clocking_Enable_LFO)
                     {
-                        code += this.GeneratePropertyCode(this.BasePtrAddress, this.Clocking_Enable_LFO_Name, true, indentLevel);
+                        code += this.GeneratePropertyCode(this.BasePtrAddress, Clocking_Enable_LFO_Name, true, indentLevel);
                     }
                     break;
             }
 
             // These settings are emitted in every mode after the mode-specific sequence. Each one
             // depends on its own PropertyInfo entry.
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.Crystal_Settings_Bias_Doubler_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_RTC_Start_Stop_Timer_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.RTC_Timer_Settings_External_Output_Enable_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.Alarm_0_Settings_Auto_Reset_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.Alarm_0_Settings_Match_Value_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.Alarm_1_Settings_Match_Value_Name], indentLevel);
-            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[this.Alarm_2_Settings_Match_Value_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[Crystal_Settings_Bias_Doubler_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_RTC_Start_Stop_Timer_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[RTC_Timer_Settings_External_Output_Enable_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[Alarm_0_Settings_Auto_Reset_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[Alarm_0_Settings_Match_Value_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[Alarm_1_Settings_Match_Value_Name], indentLevel);
+            code += this.GeneratePropertyCode(this.BasePtrAddress, this.PropertyInfo[Alarm_2_Settings_Match_Value_Name], indentLevel);
 
             return code;
         }

@@ -515,7 +515,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 
 			// The verbatim string keeps the doubled backslashes literally, so the stored path
 			// contains two backslashes between each folder name.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.SiliconLabsIDE);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
 
 			Revision = "A";
 

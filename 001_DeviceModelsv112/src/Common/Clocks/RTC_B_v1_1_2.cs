@@ -82,12 +82,12 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			};
 
 			PropertyInfo.Add(ClockingModeName, new AppBuilderPropertyInfo(this));
-			PropertyInfo.Add(CrystalLoadCapacitanceName, new AppBuilderEnumPropertyInfo(this, CrystalLoadCapacitanceName, LoadCapacitance._40));
-			PropertyInfo.Add(CrystalPowerModeName, new AppBuilderEnumPropertyInfo(this, CrystalPowerModeName, PowerMode.Highest));
+			PropertyInfo.Add(CrystalLoadCapacitanceName, new AppBuilderEnumPropertyInfo(this, CrystalLoadCapacitanceName, LoadCapacitance._40, false, null));
+			PropertyInfo.Add(CrystalPowerModeName, new AppBuilderEnumPropertyInfo(this, CrystalPowerModeName, PowerMode.Highest, false, null));
 			
 			// Check for hard-coded, recommended connections
 			var deviceName = Project.ActiveDeviceFactory.DeviceName;
-			var deviceFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.Family);
+			var deviceFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
 			if (string.Equals(deviceFamily, "sim3u1", StringComparison.InvariantCultureIgnoreCase))
 			{
 				var pinCountCode = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
@@ -376,12 +376,12 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 				var rtc1Pin = ClockControl.Mode.PortIo.GetPin(Rtc1Position);
 				// GetPin can return null when this device has no such pin, and then no warning is
 				// added.
-				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.Analog))
+				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.AnalogIO))
 				{
 					rtc1Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Warning);
 				}
 				var rtc2Pin = ClockControl.Mode.PortIo.GetPin(Rtc2Position);
-				if ((rtc2Pin != null) && (rtc2Pin.IOMode != PinIOMode.Analog))
+				if ((rtc2Pin != null) && (rtc2Pin.IOMode != PinIOMode.AnalogIO))
 				{
 					rtc2Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Warning);
 				}
@@ -390,7 +390,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			{
 				// Check pin to see if it is in OD mode
 				var rtc1Pin = ClockControl.Mode.PortIo.GetPin(Rtc1Position);
-				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.DigitalOpenDrain))
+				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.DigitalOpenDrainIO))
 				{
 					rtc1Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Digital Open-Drain mode.", NotificationLevel.Warning);
 				}
@@ -436,7 +436,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
                 var tClkOutPin = ClockControl.Mode.PortIo.GetPin(TClkOutPosition) as ICrossbarPin;
 				if (tClkOutPin != null)
 				{
-					if (tClkOutPin.IOMode != PinIOMode.DigitalPushPull)
+					if (tClkOutPin.IOMode != PinIOMode.DigitalPushPullOutput)
 					{
 						tClkOutPin.AddPropertyNotification("IOMode", Name + " requires pin be in Digital push-pull mode when External Output is enabled.", NotificationLevel.Warning);
 					}

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			// for any instance.
 			AddSystemIncludeName("SI32_USB_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USB_A_Type.c", AssociatedToolchain.AC6);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USB_A_Type.c", AssociatedToolchain.Keil);
 
 			this.Revision = "A";
 
@@ -134,14 +134,14 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 				if(!ClockControl.IsClockEnabledToModule(Name))
 				{
 					ClockControl.AddPropertyNotificationForModule(Name,
-						"APB clock must be enabled to "+Name+".", NotificationLevel.Warn);
+						"APB clock must be enabled to "+Name+".", NotificationLevel.Warning);
 				}
 			}
 			
 			// Selecting this source as the AHB provider with the oscillator off leaves the bus
 			// without a running clock.
 			if((ClockControl.SourceMux.Provider == thisUsbClkSource) && !(Settings_Enable_USB_Oscillator))
-				AddPropertyNotification(Settings_Enable_USB_Oscillator_Name, "USB0 oscillator must be enabled when selected as AHB source.", NotificationLevel.Warn);
+				AddPropertyNotification(Settings_Enable_USB_Oscillator_Name, "USB0 oscillator must be enabled when selected as AHB source.", NotificationLevel.Warning);
 
 				
 			//Don't check valid frequency

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
     using System.Reflection;
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
-    using SiLabsComponents.Controls.Generic;
 
     /// <summary>
     /// Configuration model for the ACCTR_A peripheral. Each public property carries its display
@@ -2894,7 +2893,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddSystemIncludeName("SI32_ACCTR_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The source file is registered for the KeilC51 toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.KeilC51);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.Keil);
             this.Revision = "A";
             // The third argument is passed as the string "false", not as a bool.
             this.AddPollFunction("Is Write In Progress", "SI32_ACCTR_A_is_write_in_progress", "false");

@@ -62,7 +62,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		/// </summary>
 		public enum Settings_Encrypt_Decypt_Mode_Enum
 		{
-			[AppBuilderEnum("SI32_AES_A_select_encryption_mode")]
+			[AppBuilderEnum("SI32_AES_A_select_encryption_mode", "", -1, false)]
 			[Description("Encryption Mode")]
 			Encryption_Mode,
 			/// <summary>
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		#region Settings_DMA_Software_Mode
 		public enum Settings_DMA_Software_Mode_Enum
 		{
-			[AppBuilderEnum("SI32_AES_A_select_software_mode")]
+			[AppBuilderEnum("SI32_AES_A_select_software_mode", "", -1, false)]
 			[Description("Software Mode")]
 			Software_Mode,
 			/// <summary>
@@ -153,10 +153,10 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			[AppBuilderEnum("SI32_AES_A_select_xor_path_none", "", -1, true, false)]
 			[Description("Disable")]
 			Disable,
-			[AppBuilderEnum("SI32_AES_A_select_xor_path_input")]
+			[AppBuilderEnum("SI32_AES_A_select_xor_path_input", "", -1, false)]
 			[Description("Input path only")]
 			Input_path_only,
-			[AppBuilderEnum("SI32_AES_A_select_xor_path_output")]
+			[AppBuilderEnum("SI32_AES_A_select_xor_path_output", "", -1, false)]
 			[Description("Output path only")]
 			Output_path_only,
 		}
@@ -227,10 +227,10 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			[AppBuilderEnum("SI32_AES_A_select_key_size_128", "", -1, true, false)]
 			[Description("128 bits")]
 			_128_bits,
-			[AppBuilderEnum("SI32_AES_A_select_key_size_192")]
+			[AppBuilderEnum("SI32_AES_A_select_key_size_192", "", -1, false)]
 			[Description("192 bits")]
 			_192_bits,
-			[AppBuilderEnum("SI32_AES_A_select_key_size_256")]
+			[AppBuilderEnum("SI32_AES_A_select_key_size_256", "", -1, false)]
 			[Description("256 bits")]
 			_256_bits,
 		}
@@ -357,7 +357,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The verbatim string keeps both backslash pairs, so the path holds doubled separators
 			// as written.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_AES_A_Type.c", AssociatedToolchain.Source);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_AES_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.TypeUtilities;
 using System.Diagnostics;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals

@@ -27,8 +27,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // The name is split into family and device-number parts, and only those two parts
             // decide which table is loaded.
             string family = ActiveDeviceFactory.DeviceName;
-            string deviceFamily = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(family, DeviceStringPart.DeviceFamily);
-            string device = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(family, DeviceStringPart.DeviceNumber);
+            string deviceFamily = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(family, DeviceStringPart.Family);
+            string device = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(family, DeviceStringPart.FeatureSet);
             // Instance specific information for Universal part
             if (deviceFamily == "U" && device == "1" || deviceFamily == "C" && device == "1")
             {

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Collections;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 

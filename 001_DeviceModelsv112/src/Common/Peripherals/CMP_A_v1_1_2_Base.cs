@@ -1,6 +1,5 @@
 using System.Linq;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Collections;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Xml.Serialization;
@@ -41,16 +40,16 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		/// </summary>
 		public enum Settings_Comparator_Mode_Enum
 		{	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_response_power_mode", Value = "SI32_CMP_A_RESPONSE_POWER_MODE_FASTEST", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_response_power_mode", "SI32_CMP_A_RESPONSE_POWER_MODE_FASTEST", 1, false)]
 			[Description(@"Mode 0")]
 			Mode_0,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_response_power_mode", Value = "SI32_CMP_A_RESPONSE_POWER_MODE_FAST", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_response_power_mode", "SI32_CMP_A_RESPONSE_POWER_MODE_FAST", 1, false)]
 			[Description(@"Mode 1")]
 			Mode_1,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_response_power_mode", Value = "SI32_CMP_A_RESPONSE_POWER_MODE_SLOW", Verb = AppBuilderVerb.Set, IsDefault = true)]
+			[AppBuilderEnum("SI32_CMP_A_select_response_power_mode", "SI32_CMP_A_RESPONSE_POWER_MODE_SLOW", 1, true)]
 			[Description(@"Mode 2")]
 			Mode_2,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_response_power_mode", Value = "SI32_CMP_A_RESPONSE_POWER_MODE_SLOWEST", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_response_power_mode", "SI32_CMP_A_RESPONSE_POWER_MODE_SLOWEST", 1, false)]
 			[Description(@"Mode 3")]
 			Mode_3	
 		};
@@ -61,16 +60,16 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		/// </summary>
 		public enum Settings_Input_MUX_Enum
 		{	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_mux", Value = "SI32_CMP_A_INPUT_MUX_DIRECT", Verb = AppBuilderVerb.Set, IsDefault = true)]
+			[AppBuilderEnum("SI32_CMP_A_select_mux", "SI32_CMP_A_INPUT_MUX_DIRECT", 1, true)]
 			[Description(@"Connect signals NMUX to CP- and PMUX to CP+")]
 			Connect_signals_NMUX_to_CP_and_PMUX_to_CP,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_mux", Value = "SI32_CMP_A_INPUT_MUX_CMPN_VSS", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_mux", "SI32_CMP_A_INPUT_MUX_CMPN_VSS", 1, false)]
 			[Description(@"Connect signals VSS to CP- and PMUX to CP+")]
 			Connect_signals_VSS_to_CP_and_PMUX_to_CP,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_mux", Value = "SI32_CMP_A_INPUT_MUX_CMPP_DAC", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_mux", "SI32_CMP_A_INPUT_MUX_CMPP_DAC", 1, false)]
 			[Description(@"Connect signals NMUX to CP-, PMUX to CMP DAC VREF, and DAC Output to CP+")]
 			Connect_signals_NMUX_to_CP_PMUX_to_CMP_DAC_VREF_and_DAC_Output_to_CP,	
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_mux", Value = "SI32_CMP_A_INPUT_MUX_CMPN_DAC", Verb = AppBuilderVerb.Set, IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_mux", "SI32_CMP_A_INPUT_MUX_CMPN_DAC", 1, false)]
 			[Description(@"Connect signals PMUX to CP+, NMUX to CMP DAC VREF, and DAC Output to CP-")]
 			Connect_signals_PMUX_to_CP_NMUX_to_CMP_DAC_VREF_and_DAC_Output_to_CP	
 		};
@@ -82,32 +81,32 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Negative_Hysteresis_Enum
 		{	
 			[Description(@"Disable")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_negative_hysteresis_disabled", Value = "", IsDefault = true)]
+			[AppBuilderEnum("SI32_CMP_A_select_negative_hysteresis_disabled", "", -1, true)]
 			Disable,	
 			[Description(@"5mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_negative_hysteresis_5mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_negative_hysteresis_5mv", "", -1, false)]
 			_5mV,	
 			[Description(@"10mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_negative_hysteresis_10mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_negative_hysteresis_10mv", "", -1, false)]
 			_10mV,	
 			[Description(@"20mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_negative_hysteresis_20mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_negative_hysteresis_20mv", "", -1, false)]
 			_20mV	
 		};
 	
 		public enum Settings_Positive_Hysteresis_Enum
 		{	
 			[Description(@"Disable")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_positive_hysteresis_disabled", Value = "", IsDefault = true)]
+			[AppBuilderEnum("SI32_CMP_A_select_positive_hysteresis_disabled", "", -1, true)]
 			Disable,	
 			[Description(@"5mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_positive_hysteresis_5mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_positive_hysteresis_5mv", "", -1, false)]
 			_5mV,	
 			[Description(@"10mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_positive_hysteresis_10mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_positive_hysteresis_10mv", "", -1, false)]
 			_10mV,	
 			[Description(@"20mV")]
-			[AppBuilderEnum(Define = "SI32_CMP_A_select_positive_hysteresis_20mv", Value = "", IsDefault = false)]
+			[AppBuilderEnum("SI32_CMP_A_select_positive_hysteresis_20mv", "", -1, false)]
 			_20mV	
 		};
 		
@@ -118,9 +117,9 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		[System.ComponentModel.Category("Properties|Settings")]
 		[DisplayName("Enable")]
 		[SortOrder(100)]
-		[AppBuilderBool(	
-			True = "SI32_CMP_A_enable_module",
-			False = "SI32_CMP_A_disable_module")]
+		[AppBuilderBool("SI32_CMP_A_enable_module", -1, "SI32_CMP_A_disable_module", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
 		public virtual bool Settings_Enable
 		{
 			get
@@ -146,12 +145,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		[System.ComponentModel.Category("Properties|Settings")]
 		[DisplayName("DAC Level")]
 		[SortOrder(100)]
-		[AppBuilderRange(	
-			Define = "SI32_CMP_A_write_dac_level_setting",
-			Verb = AppBuilderVerb.Set,
-			IsDefault = 0,
-			Min = 0,
-			Max = 65)]
+		[AppBuilderRange(
+			"SI32_CMP_A_write_dac_level_setting",
+			1,
+			0,
+			65,
+			0, false)]
 		public virtual long Settings_DAC_Level
 		{
 			get
@@ -209,9 +208,9 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		[System.ComponentModel.Category("Properties|Settings")]
 		[DisplayName("Negative Weak Pull Up")]
 		[SortOrder(100)]
-		[AppBuilderBool(	
-			True = "SI32_CMP_A_enable_negative_weak_pullup",
-			False = "SI32_CMP_A_disable_negative_weak_pullup")]
+		[AppBuilderBool("SI32_CMP_A_enable_negative_weak_pullup", -1, "SI32_CMP_A_disable_negative_weak_pullup", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
 		public virtual bool Settings_Negative_Weak_Pull_Up
 		{
 			get
@@ -231,9 +230,9 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		[System.ComponentModel.Category("Properties|Settings")]
 		[DisplayName("Positive Weak Pull Up")]
 		[SortOrder(100)]
-		[AppBuilderBool(	
-			True = "SI32_CMP_A_enable_positive_weak_pullup",
-			False = "SI32_CMP_A_disable_positive_weak_pullup")]
+		[AppBuilderBool("SI32_CMP_A_enable_positive_weak_pullup", -1, "SI32_CMP_A_disable_positive_weak_pullup", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
 		public virtual bool Settings_Positive_Weak_Pull_Up
 		{
 			get
@@ -291,9 +290,9 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		[System.ComponentModel.Category("Properties|Settings")]
 		[DisplayName("Inverted Output")]
 		[SortOrder(100)]
-		[AppBuilderBool(	
-			True = "SI32_CMP_A_enable_inverted_output",
-			False = "SI32_CMP_A_disable_inverted_output")]
+		[AppBuilderBool("SI32_CMP_A_enable_inverted_output", -1, "SI32_CMP_A_disable_inverted_output", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
 		public virtual bool Settings_Inverted_Output
 		{
 			get

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Project;
 using SiLabsComponents.Utilities;
 using System.Linq;
 

@@ -671,7 +671,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The path is a verbatim string, so each doubled backslash stays two backslash
             // characters in the registered source name rather than collapsing to one.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_DCDC_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_DCDC_A_Type.c", AssociatedToolchain.All);
             // The Revision letter matches the "_A" used in the type and function names.
             Revision = "A";
 

@@ -1,7 +1,6 @@
 using System; 
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using SiLabsComponents.Core;
 using SiLabsComponents.Infrastructure;  
 using System.Linq;
 using ApplicationBuilder.Model;
@@ -184,7 +183,7 @@ public abstract class EMIF_A_v1_1_2_Base : PeripheralBase {
         // required files
         AddSystemIncludeName("SI32_EMIF_A_Type.h");
         AddSystemIncludeName("si32_device.h");
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIF_A_Type.c", AssociatedToolchain.SiLabsStudio);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIF_A_Type.c", AssociatedToolchain.All);
         Revision = "A";
     }
   

@@ -1,17 +1,15 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Signals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals
 {
 	[DataContract]
-	public class EPCA_A_v1_1_2_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+	public class EPCA_A_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
 	{
 		/// <summary>
 		/// The setters for Name and Version are empty on purpose. Deserialized values are thrown
@@ -622,7 +620,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes inside a normal string literal give two backslash characters
 			// in the stored path.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.KeilC51);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.Keil);
 			Revision = "A";
 		}
 	}

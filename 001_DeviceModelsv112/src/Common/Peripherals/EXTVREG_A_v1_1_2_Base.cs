@@ -5,13 +5,9 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder;
-using ApplicationBuilder.Common.ProjectConfiguration;
-using ApplicationBuilder.Common.Providers;
-using ApplicationBuilder.Common.ViewModel;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals
@@ -32,12 +28,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// stand-alone mode and sensing pin enums.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_transistor_type_npn",
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_select_transistor_type_npn", "", -1,
+                 true)]
              [Description("NPN")]
              NPN=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_transistor_type_pnp")]
+                 "SI32_EXTVREG_A_select_transistor_type_pnp", "", -1)]
              [Description("PNP")]
             PNP=1,
             #endregion
@@ -50,12 +46,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// zero-initialised field therefore does not match the flagged default.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_stand_alone_mode")]
+                 "SI32_EXTVREG_A_select_stand_alone_mode", "", -1)]
              [Description("Stand-Alone Mode")]
              Stand_Alone_Mode=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_normal_mode",
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_select_normal_mode", "", -1,
+                 true)]
              [Description("Normal Mode")]
             Normal_Mode=1,
             #endregion
@@ -69,34 +65,34 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// gain.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_16X_VALUE",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_16X_VALUE",
+                 1,
+                 true)]
              [Description("16x")]
              _16x=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_8X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_8X_VALUE",
+                 1)]
              [Description("8x")]
              _8x=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_4X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_4X_VALUE",
+                 1)]
              [Description("4x")]
              _4x=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_2X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_2X_VALUE",
+                 1)]
              [Description("2x")]
              _2x=3,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_1X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_adc_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_1X_VALUE",
+                 1)]
              [Description("1x")]
             _1x=4,
             #endregion
@@ -110,34 +106,34 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// constants.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISOGAIN_16X_VALUE",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_16X_VALUE",
+                 1,
+                 true)]
              [Description("16x")]
              _16x=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISOGAIN_8X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_8X_VALUE",
+                 1)]
              [Description("8x")]
              _8x=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISOGAIN_4X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_4X_VALUE",
+                 1)]
              [Description("4x")]
              _4x=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISOGAIN_2X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_2X_VALUE",
+                 1)]
              [Description("2x")]
              _2x=3,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISOGAIN_1X_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sense_extreg_channel_gain",
+                 "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_1X_VALUE",
+                 1)]
              [Description("1x")]
             _1x=4,
             #endregion
@@ -150,22 +146,22 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// is marked as the default.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sensing_mode",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE0_VALUE",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_sensing_mode",
+                 "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE0_VALUE",
+                 1,
+                 true)]
              [Description("Mode 0")]
              Mode_0=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sensing_mode",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE1_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sensing_mode",
+                 "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE1_VALUE",
+                 1)]
              [Description("Mode 1")]
              Mode_1=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_sensing_mode",
-                 ParamValue="SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE2_VALUE",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_sensing_mode",
+                 "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE2_VALUE",
+                 1)]
              [Description("Mode 2")]
             Mode_2=2,
             #endregion
@@ -178,52 +174,52 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// "2", and _9_uA = 7 sends "9".
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="2",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "2",
+                 1,
+                 true)]
              [Description("2 uA")]
              _2_uA=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="3",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "3",
+                 1)]
              [Description("3 uA")]
              _3_uA=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="4",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "4",
+                 1)]
              [Description("4 uA")]
              _4_uA=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="5",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "5",
+                 1)]
              [Description("5 uA")]
              _5_uA=3,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="6",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "6",
+                 1)]
              [Description("6 uA")]
              _6_uA=4,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="7",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "7",
+                 1)]
              [Description("7 uA")]
              _7_uA=5,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="8",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "8",
+                 1)]
              [Description("8 uA")]
              _8_uA=6,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_maximum",
-                 ParamValue="9",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_maximum",
+                 "9",
+                 1)]
              [Description("9 uA")]
             _9_uA=7,
             #endregion
@@ -236,12 +232,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// flagged default.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_foldback_sensing_to_exregsn_pin",
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_select_foldback_sensing_to_exregsn_pin", "", -1,
+                 true)]
              [Description("EXREGSN")]
              EXREGSN=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_select_foldback_sensing_to_vregin_pin")]
+                 "SI32_EXTVREG_A_select_foldback_sensing_to_vregin_pin", "", -1)]
              [Description("VREGIN")]
             VREGIN=1,
             #endregion
@@ -254,28 +250,28 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// not in ascending order, so the member order cannot be treated as a scale.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="0",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "0",
+                 1,
+                 true)]
              [Description("4uA/V")]
              _4uA_V=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="1",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "1",
+                 1)]
              [Description("2uA/V")]
              _2uA_V=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="2",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "2",
+                 1)]
              [Description("1uA/V")]
              _1uA_V=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="3",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "3",
+                 1)]
              [Description("0.5uA/V")]
              _0_5uA_V=3,
              /// <summary>
@@ -284,21 +280,21 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
              /// differ by one, so neither list can be renumbered on the assumption that they match.
              /// </summary>
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="5",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "5",
+                 1)]
              [Description("8uA/V")]
              _8uA_V=4,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="6",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "6",
+                 1)]
              [Description("16uA/V")]
              _16uA_V=5,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_rate",
-                 ParamValue="7",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_rate",
+                 "7",
+                 1)]
              [Description("32uA/V")]
             _32uA_V=6,
             #endregion
@@ -311,52 +307,52 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// example, _2_V = 4 sends "4".
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="0",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "0",
+                 1,
+                 true)]
              [Description("0 V")]
              _0_V=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="1",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "1",
+                 1)]
              [Description("0.5 V")]
              _0_5_V=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="2",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "2",
+                 1)]
              [Description("1 V")]
              _1_V=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="3",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "3",
+                 1)]
              [Description("1.5 V")]
              _1_5_V=3,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="4",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "4",
+                 1)]
              [Description("2 V")]
              _2_V=4,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="5",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "5",
+                 1)]
              [Description("2.5 V")]
              _2_5_V=5,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="6",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "6",
+                 1)]
              [Description("3 V")]
              _3_V=6,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_foldback_voltage_offset",
-                 ParamValue="7",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_foldback_voltage_offset",
+                 "7",
+                 1)]
              [Description("3.5 V")]
             _3_5_V=7,
             #endregion
@@ -371,52 +367,52 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// feed the same call.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="1",
-                 Relationship=1,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "1",
+                 1,
+                 true)]
              [Description("1uA + IMINFINE")]
              _1uA_IMINFINE=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="2",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "2",
+                 1)]
              [Description("2uA + IMINFINE")]
              _2uA_IMINFINE=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="3",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "3",
+                 1)]
              [Description("3uA + IMINFINE")]
              _3uA_IMINFINE=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="4",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "4",
+                 1)]
              [Description("4uA + IMINFINE")]
              _4uA_IMINFINE=3,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="5",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "5",
+                 1)]
              [Description("5uA + IMINFINE")]
              _5uA_IMINFINE=4,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="6",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "6",
+                 1)]
              [Description("6uA + IMINFINE")]
              _6uA_IMINFINE=5,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="7",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "7",
+                 1)]
              [Description("7uA + IMINFINE")]
              _7uA_IMINFINE=6,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="8",
-                 Relationship=1)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "8",
+                 1)]
              [Description("8uA + IMINFINE")]
             _8uA_IMINFINE=7,
             #endregion
@@ -430,28 +426,28 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// show as 0.25 uA each.
             /// </summary>
             [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="0",
-                 Relationship=2,
-                 DefaultValue=true)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "0",
+                 2,
+                 true)]
              [Description("IMIN + 0uA")]
              IMIN_0uA=0,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="1",
-                 Relationship=2)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "1",
+                 2)]
              [Description("IMIN + 0.25uA")]
              IMIN_0_25uA=1,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="2",
-                 Relationship=2)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "2",
+                 2)]
              [Description("IMIN + 0.50uA")]
              IMIN_0_50uA=2,
              [AppBuilderEnum(
-                 ParamName="SI32_EXTVREG_A_set_current_limit_minimum",
-                 ParamValue="3",
-                 Relationship=2)]
+                 "SI32_EXTVREG_A_set_current_limit_minimum",
+                 "3",
+                 2)]
              [Description("IMIN + 0.75uA")]
             IMIN_0_75uA=3,
             #endregion
@@ -511,12 +507,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         /// settings with AppBuilderBool use the same pattern.
         /// </summary>
         [AppBuilderBool(
-            ParamName="SI32_EXTVREG_A_enable_module",
-            FalseParamName="",
-            TrueParamName="",
-            DefaultValue=-1,
-            OverwriteDefault=false,
-            ParamValue2="SI32_EXTVREG_A_disable_module")]
+            "SI32_EXTVREG_A_enable_module", -1,
+            "SI32_EXTVREG_A_disable_module",
+            -1,
+            false,
+            TrueParamName = "",
+            FalseParamName = "")]
         [Category("Properties|Control")]
         [DisplayName("External Regulator Enable")]
         [SortOrder(100)]
@@ -540,12 +536,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [DisplayName("Voltage Output (*100mV)")]
         [SortOrder(100)]
         [AppBuilderRange(
-            ParamName="SI32_EXTVREG_A_set_voltage_output",
-            Relationship=1,
-            MinValue=18,
-            MaxValue=50,
-            DefaultValue=18,
-            OverwriteDefault=false)]
+            "SI32_EXTVREG_A_set_voltage_output",
+            1,
+            18,
+            50,
+            18,
+            false)]
         public virtual long Control_Voltage_Output_100mV
         {
             get 
@@ -595,12 +591,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
         
         [AppBuilderBool(
-            ParamName="SI32_EXTVREG_A_enable_weak_pull_up",
-            FalseParamName="",
-            TrueParamName="",
-            DefaultValue=-1,
-            OverwriteDefault=false,
-            ParamValue2="SI32_EXTVREG_A_disable_weak_pull_up")]
+            "SI32_EXTVREG_A_enable_weak_pull_up", -1,
+            "SI32_EXTVREG_A_disable_weak_pull_up",
+            -1,
+            false,
+            TrueParamName = "",
+            FalseParamName = "")]
         [Category("Properties|Control")]
         [DisplayName("Weak Pull Up/Down")]
         [SortOrder(100)]
@@ -640,12 +636,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
         
         [AppBuilderBool(
-            ParamName="SI32_EXTVREG_A_enable_foldback_limiting",
-            FalseParamName="",
-            TrueParamName="",
-            DefaultValue=-1,
-            OverwriteDefault=false,
-            ParamValue2="SI32_EXTVREG_A_disable_foldback_limiting")]
+            "SI32_EXTVREG_A_enable_foldback_limiting", -1,
+            "SI32_EXTVREG_A_disable_foldback_limiting",
+            -1,
+            false,
+            TrueParamName = "",
+            FalseParamName = "")]
         [Category("Properties|Foldback Limiting")]
         [DisplayName("Foldback Limiting")]
         [SortOrder(100)]
@@ -761,12 +757,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
         
         [AppBuilderBool(
-            ParamName="SI32_EXTVREG_A_enable_current_sense",
-            FalseParamName="",
-            TrueParamName="",
-            DefaultValue=-1,
-            OverwriteDefault=false,
-            ParamValue2="SI32_EXTVREG_A_disable_current_sense")]
+            "SI32_EXTVREG_A_enable_current_sense", -1,
+            "SI32_EXTVREG_A_disable_current_sense",
+            -1,
+            false,
+            TrueParamName = "",
+            FalseParamName = "")]
         [Category("Properties|Current Sense Control")]
         [DisplayName("EXT Reg Current Sense")]
         [SortOrder(100)]
@@ -844,12 +840,12 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
         
         [AppBuilderBool(
-            ParamName="SI32_EXTVREG_A_enable_adc_current_sense",
-            FalseParamName="",
-            TrueParamName="",
-            DefaultValue=-1,
-            OverwriteDefault=false,
-            ParamValue2="SI32_EXTVREG_A_disable_adc_current_sense")]
+            "SI32_EXTVREG_A_enable_adc_current_sense", -1,
+            "SI32_EXTVREG_A_disable_adc_current_sense",
+            -1,
+            false,
+            TrueParamName = "",
+            FalseParamName = "")]
         [Category("Properties|Current Sense Control")]
         [DisplayName("ADC Current Sense")]
         [SortOrder(100)]
@@ -983,7 +979,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
              AddSystemIncludeName("si32_device.h");
              // This source file is registered only for the KEIL_8051 toolchain, while the two
              // header includes above carry no toolchain.
-             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.KEIL_8051);
+             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.Keil);
         	// The revision letter is set last, after the include and source names are registered.
         	Revision = "A";
         }

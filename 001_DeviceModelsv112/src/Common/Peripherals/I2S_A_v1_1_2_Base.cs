@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_external_pin", "", -1, true)]
             [Description("EXT Pin")]
             EXT_Pin,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_internal_generator")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_internal_generator", "", -1, false)]
             [Description("Internal Generator")]
             Internal_Generator
         }
@@ -36,13 +36,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_zeros", "", -1, true)]
             [Description("Fill Zeros")]
             Fill_Zeros,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_ones")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_ones", "", -1, false)]
             [Description("Fill Ones")]
             Fill_Ones,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_sign")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_sign", "", -1, false)]
             [Description("Fill Sign Bit")]
             Fill_Sign_Bit,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_random")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_random", "", -1, false)]
             [Description("Fill Random")]
             Fill_Random,
         }
@@ -52,7 +52,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// Right is listed first, so it is the C# default value 0, but the flag is on Left. The
             /// default and the flag point to different members.
             /// </summary>
-            [AppBuilderEnum("SI32_I2S_A_select_tx_right_justified_data")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_right_justified_data", "", -1, false)]
             [Description("Right")]
             Right,
             [AppBuilderEnum("SI32_I2S_A_select_tx_left_justified_data", "", -1, true)]
@@ -64,7 +64,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_left_channel_first", "", -1, true)]
             [Description("Left First")]
             Left_First,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_right_channel_first")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_right_channel_first", "", -1, false)]
             [Description("Right First")]
             Right_First,
         }
@@ -74,19 +74,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// In this enum the flag sits on 16bits, while the receiver's bit-width enum flags
             /// 32bits. Each side is marked on its own.
             /// </summary>
-            [AppBuilderEnum("SI32_I2S_A_select_tx_8bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_8bits_per_mono_sample", "", -1, false)]
             [Description("8bits")]
             _8bits,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_9bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_9bits_per_mono_sample", "", -1, false)]
             [Description("9bits")]
             _9bits,
             [AppBuilderEnum("SI32_I2S_A_select_tx_16bits_per_mono_sample", "", -1, true)]
             [Description("16bits")]
             _16bits,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_24bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_24bits_per_mono_sample", "", -1, false)]
             [Description("24bits")]
             _24bits,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_32bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_32bits_per_mono_sample", "", -1, false)]
             [Description("32bits")]
             _32bits,
         }
@@ -95,7 +95,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_drive_zero", "", -1, true)]
             [Description("Drive Zero")]
             Drive_Zero,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_hiz")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_hiz", "", -1, false)]
             [Description("Tristated")]
             Tristated,
         }
@@ -104,7 +104,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_drive", "", -1, true)]
             [Description("Drive Last Bit")]
             Drive_Last_Bit,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_hiz")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_hiz", "", -1, false)]
             [Description("Do Not Drive Last Bit")]
             Do_Not_Drive_Last_Bit,
         }
@@ -113,7 +113,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// <summary>
             /// As on the transmit side, Right is value 0 while the flag is on Left.
             /// </summary>
-            [AppBuilderEnum("SI32_I2S_A_select_rx_right_justified_data")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_right_justified_data", "", -1, false)]
             [Description("Right")]
             Right,
             [AppBuilderEnum("SI32_I2S_A_select_rx_left_justified_data", "", -1, true)]
@@ -125,7 +125,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_rx_left_channel_first", "", -1, true)]
             [Description("Left First")]
             Left_First,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_right_channel_first")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_right_channel_first", "", -1, false)]
             [Description("Right First")]
             Right_First,
         }
@@ -134,16 +134,16 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// <summary>
             /// The flag here is on 32bits, unlike the transmit bit-width enum, which flags 16bits.
             /// </summary>
-            [AppBuilderEnum("SI32_I2S_A_select_rx_8bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_8bits_per_mono_sample", "", -1, false)]
             [Description("8bits")]
             _8bits,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_9bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_9bits_per_mono_sample", "", -1, false)]
             [Description("9bits")]
             _9bits,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_16bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_16bits_per_mono_sample", "", -1, false)]
             [Description("16bits")]
             _16bits,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_24bits_per_mono_sample")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_24bits_per_mono_sample", "", -1, false)]
             [Description("24bits")]
             _24bits,
             [AppBuilderEnum("SI32_I2S_A_select_rx_32bits_per_mono_sample", "", -1, true)]
@@ -155,7 +155,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_external_pin", "", -1, true)]
             [Description("EXT Pin")]
             EXT_Pin,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_internal_generator")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_internal_generator", "", -1, false)]
             [Description("Internal Generator")]
             Internal_Generator
         }
@@ -164,7 +164,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_extend_high_cycle", "", -1, true)]
             [Description("High Cycle")]
             High_Cycle,
-            [AppBuilderEnum("SI32_I2S_A_select_extend_low_cycle")]
+            [AppBuilderEnum("SI32_I2S_A_select_extend_low_cycle", "", -1, false)]
             [Description("Low Cycle")]
             Low_Cycle,
         }
@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_divider_out", "", -1, true)]
             [Description("Internal Divider")]
             Internal_Divider,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_pin_in")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_pin_in", "", -1, false)]
             [Description("SCK Pin")]
             SCK_Pin,
         }
@@ -182,7 +182,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_divider_out", "", -1, true)]
             [Description("Internal Divider")]
             Internal_Divider,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_pin_in")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_pin_in", "", -1, false)]
             [Description("SCK Pin")]
             SCK_Pin,
         }
@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_output", "", -1, true)]
             [Description("Output")]
             Output,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_input")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_input", "", -1, false)]
             [Description("Input")]
             Input,
         }
@@ -200,7 +200,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_output", "", -1, true)]
             [Description("Output")]
             Output,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_input")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_input", "", -1, false)]
             [Description("Input")]
             Input,
         }
@@ -209,7 +209,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_tx_dma_single_word_transfer", "", -1, true)]
             [Description("Single Word")]
             Single_Word,
-            [AppBuilderEnum("SI32_I2S_A_select_tx_dma_four_word_transfer")]
+            [AppBuilderEnum("SI32_I2S_A_select_tx_dma_four_word_transfer", "", -1, false)]
             [Description("Four Word")]
             Four_Word,
         }
@@ -218,7 +218,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             [AppBuilderEnum("SI32_I2S_A_select_rx_dma_single_word_transfer", "", -1, true)]
             [Description("Single Word")]
             Single_Word,
-            [AppBuilderEnum("SI32_I2S_A_select_rx_dma_four_word_transfer")]
+            [AppBuilderEnum("SI32_I2S_A_select_rx_dma_four_word_transfer", "", -1, false)]
             [Description("Four Word")]
             Four_Word,
         }
@@ -231,7 +231,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Enable")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx", -1, "SI32_I2S_A_disable_tx", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx", -1, "SI32_I2S_A_disable_tx", -1, false)]
         public virtual bool Transmitter_Control_Enable
         {
             get
@@ -255,7 +255,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Frame Sync Generator")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_frame_sync", -1, "SI32_I2S_A_disable_frame_sync", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_frame_sync", -1, "SI32_I2S_A_disable_frame_sync", -1, false)]
         public virtual bool Transmitter_Control_Frame_Sync_Generator
         {
             get
@@ -276,7 +276,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Sync Enable")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_select_tx_frame_sync_synchronize", -1, "SI32_I2S_A_select_tx_frame_sync_immediate", -1)]
+        [AppBuilderBool("SI32_I2S_A_select_tx_frame_sync_synchronize", -1, "SI32_I2S_A_select_tx_frame_sync_immediate", -1, false)]
         public virtual bool Transmitter_Control_Sync_Enable
         {
             get
@@ -297,7 +297,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Transmit Delay Disable")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_select_tx_data_first_rising_edge", -1, "SI32_I2S_A_select_tx_data_nth_rising_edge", -1)]
+        [AppBuilderBool("SI32_I2S_A_select_tx_data_first_rising_edge", -1, "SI32_I2S_A_select_tx_data_nth_rising_edge", -1, false)]
         public virtual bool Transmitter_Control_Transmit_Delay_Disable
         {
             get
@@ -407,7 +407,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Tx WS Inversion")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_frame_sync_inversion", -1, "SI32_I2S_A_disable_tx_frame_sync_inversion", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_frame_sync_inversion", -1, "SI32_I2S_A_disable_tx_frame_sync_inversion", -1, false)]
         public virtual bool Transmitter_Control_Tx_WS_Inversion
         {
             get
@@ -428,7 +428,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Clock Inversion")]
         [Category("Properties|Transmitter Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_clock_inversion", -1, "SI32_I2S_A_disable_tx_clock_inversion", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_clock_inversion", -1, "SI32_I2S_A_disable_tx_clock_inversion", -1, false)]
         public virtual bool Transmitter_Control_Clock_Inversion
         {
             get
@@ -489,7 +489,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("TDM Enable")]
         [Category("Properties|Transmitter Mode")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_tdm", -1, "SI32_I2S_A_disable_tx_tdm", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_tdm", -1, "SI32_I2S_A_disable_tx_tdm", -1, false)]
         public virtual bool Transmitter_Mode_TDM_Enable
         {
             get
@@ -655,7 +655,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Enable")]
         [Category("Properties|Receiver Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx", -1, "SI32_I2S_A_disable_rx", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx", -1, "SI32_I2S_A_disable_rx", -1, false)]
         public virtual bool Receiver_Control_Enable
         {
             get
@@ -676,7 +676,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Clock Inversion")]
         [Category("Properties|Receiver Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_clock_inversion", -1, "SI32_I2S_A_disable_rx_clock_inversion", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_clock_inversion", -1, "SI32_I2S_A_disable_rx_clock_inversion", -1, false)]
         public virtual bool Receiver_Control_Clock_Inversion
         {
             get
@@ -697,7 +697,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx Delay Disable")]
         [Category("Properties|Receiver Control")]
-        [AppBuilderBool("SI32_I2S_A_select_rx_data_first_rising_edge", -1, "SI32_I2S_A_select_rx_data_nth_rising_edge", -1)]
+        [AppBuilderBool("SI32_I2S_A_select_rx_data_first_rising_edge", -1, "SI32_I2S_A_select_rx_data_nth_rising_edge", -1, false)]
         public virtual bool Receiver_Control_Rx_Delay_Disable
         {
             get
@@ -762,7 +762,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx WS Inversion")]
         [Category("Properties|Receiver Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_frame_sync_inversion", -1, "SI32_I2S_A_disable_rx_frame_sync_inversion", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_frame_sync_inversion", -1, "SI32_I2S_A_disable_rx_frame_sync_inversion", -1, false)]
         public virtual bool Receiver_Control_Rx_WS_Inversion
         {
             get
@@ -843,7 +843,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("TDM Enable")]
         [Category("Properties|Receiver Mode")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_tdm", -1, "SI32_I2S_A_disable_rx_tdm", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_tdm", -1, "SI32_I2S_A_disable_rx_tdm", -1, false)]
         public virtual bool Receiver_Mode_TDM_Enable
         {
             get
@@ -989,7 +989,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Clock Divider Enable")]
         [Category("Properties|Clock Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_clock_divider", -1, "SI32_I2S_A_disable_clock_divider", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_clock_divider", -1, "SI32_I2S_A_disable_clock_divider", -1, false)]
         public virtual bool Clock_Control_Clock_Divider_Enable
         {
             get
@@ -1050,7 +1050,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx Clock Enable")]
         [Category("Properties|Clock Control")]
-        [AppBuilderBool("SI32_I2S_A_start_rx_clock", -1, "SI32_I2S_A_stop_rx_clock", -1)]
+        [AppBuilderBool("SI32_I2S_A_start_rx_clock", -1, "SI32_I2S_A_stop_rx_clock", -1, false)]
         public virtual bool Clock_Control_Rx_Clock_Enable
         {
             get
@@ -1071,7 +1071,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Tx Clock Enable")]
         [Category("Properties|Clock Control")]
-        [AppBuilderBool("SI32_I2S_A_start_tx_clock", -1, "SI32_I2S_A_stop_tx_clock", -1)]
+        [AppBuilderBool("SI32_I2S_A_start_tx_clock", -1, "SI32_I2S_A_stop_tx_clock", -1, false)]
         public virtual bool Clock_Control_Tx_Clock_Enable
         {
             get
@@ -1178,7 +1178,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Tx DMA Enable")]
         [Category("Properties|DMA Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_dma_channel", -1, "SI32_I2S_A_disable_tx_dma_channel", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_dma_channel", -1, "SI32_I2S_A_disable_tx_dma_channel", -1, false)]
         public virtual bool DMA_Control_Tx_DMA_Enable
         {
             get
@@ -1199,7 +1199,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx DMA Enable")]
         [Category("Properties|DMA Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_dma_channel", -1, "SI32_I2S_A_disable_rx_dma_channel", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_dma_channel", -1, "SI32_I2S_A_disable_rx_dma_channel", -1, false)]
         public virtual bool DMA_Control_Rx_DMA_Enable
         {
             get
@@ -1267,7 +1267,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Tx Clock Stall")]
         [Category("Properties|Debug Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_clock_stall_in_debug_mode", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_clock_stall_in_debug_mode", -1, false)]
         public virtual bool Debug_Control_Tx_Clock_Stall
         {
             get
@@ -1288,7 +1288,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx Clock Stall")]
         [Category("Properties|Debug Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_clock_stall_in_debug_mode", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_clock_stall_in_debug_mode", -1, false)]
         public virtual bool Debug_Control_Rx_Clock_Stall
         {
             get
@@ -1309,7 +1309,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Tx DMA Stall")]
         [Category("Properties|Debug Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_tx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_dma_stall_in_debug_mode", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_tx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_dma_stall_in_debug_mode", -1, false)]
         public virtual bool Debug_Control_Tx_DMA_Stall
         {
             get
@@ -1330,7 +1330,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Rx DMA Stall")]
         [Category("Properties|Debug Control")]
-        [AppBuilderBool("SI32_I2S_A_enable_rx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_dma_stall_in_debug_mode", -1)]
+        [AppBuilderBool("SI32_I2S_A_enable_rx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_dma_stall_in_debug_mode", -1, false)]
         public virtual bool Debug_Control_Rx_DMA_Stall
         {
             get
@@ -1511,7 +1511,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // In a regular C# string literal, each "\\\\" becomes two backslash characters. The
             // stored path therefore reads si32Hal\\SI32_Modules\\SI32_I2S_A_Type.c, with doubled
             // separators, exactly as given.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.Keil);
             this.Revision = "A";
             // The two poll functions share the SI32_I2S_A prefix used by the attribute call names
             // above, so they name library routines in the same module as the setters.

@@ -1,9 +1,7 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using NumReg;
 using PropertyTools.Wpf;
-using Si32Devices.Enums;
 using System;
 using System.Xml.Serialization;
 
@@ -58,7 +56,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
                             pin.AddPropertyNotification("Skipped", string.Format("{0} requires pin be skipped.", this.Name), NotificationLevel.Error);
                         }
 
-                        if (pin.IOMode != PinIOMode.Analog)
+                        if (pin.IOMode != PinIOMode.AnalogIO)
                         {
                             pin.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Analog I/O mode when used for IDAC output.", this.Name), NotificationLevel.Error);
                         }
@@ -97,7 +95,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
                     }
 
                     // Require Digital I/O Mode
-                    if (pin.IOMode == PinIOMode.Analog)
+                    if (pin.IOMode == PinIOMode.AnalogIO)
                     {
                         pin.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Digital mode when used as an external trigger source.", this.Name), NotificationLevel.Error);
                     }
@@ -129,13 +127,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             string deviceName, deviceFamily;
 
             deviceName = Project.ActiveDeviceFactory.DeviceName;
-            deviceFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.Family);
+            deviceFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
 
             // The comparisons ignore case, so the family and package strings may arrive in any
             // letter case.
             if (string.Equals(deviceFamily, "sim3u1", StringComparison.InvariantCultureIgnoreCase) || string.Equals(deviceFamily, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string deviceShort = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Short);
+                string deviceShort = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 // The short part selects the package: for each known package IDAC0 and IDAC1 sit
                 // on adjacent pins of port 0, for example 13 and 14 for "7".
@@ -178,7 +176,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             }
             else if (string.Equals(deviceFamily, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string deviceShort = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Short);
+                string deviceShort = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 if (string.Equals(deviceShort, "7") == true)
                 {

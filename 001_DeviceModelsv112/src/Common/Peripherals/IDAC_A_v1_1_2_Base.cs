@@ -1,14 +1,12 @@
 using System;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using NumReg;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using Si32Devices.Enums;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals 
 {
@@ -267,7 +265,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are in a verbatim-free literal, so the path actually carries
             // two backslashes between folders.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.KEIL_UV2);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.Keil);
             Revision = "A";
         }
         #endregion Constructors/Destructors

@@ -5,28 +5,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.EditorHelpers;
-using SiLabsComponents.PackageDescriptionInfrastructure;
-using SiLabsComponents.Infrastructure.ControlsHelpers;
-using SiLabsComponents.Infrastructure.EventsHelpers;
-using SiLabsComponents.Infrastructure.CommandsHelpers;
-using SiLabsComponents.Infrastructure.AppStudioExecution;
-using SiLabsComponents.ViewBaseInfrastructure;
-using ApplicationBuilder.AppContainer;
-using ApplicationBuilder.AppContainer.EditorHelpers;
-using ApplicationBuilder.APIManagement;
-using ApplicationBuilder.APIManagement.EditorHelpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.NonPersistentInfrastructure;
-using ApplicationBuilder.AppBuilderViewPort;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.EditorHelpers;
-using SiLabsComponents.PackageDescriptionInfrastructure;
-using SiLabsComponents.Infrastructure.ControlsHelpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.FirmwareGeneration;
-using ApplicationBuilder.Utilities;
 
 #endregion
 

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
     using System.ComponentModel;
     using System.Reflection;
 
-    using ApplicationBuilder.Core.ViewModels;
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
 
@@ -109,7 +108,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddSystemIncludeName("si32_device.h");
             // The C# literal uses "\\\\", so the stored path contains two backslash characters
             // between each part, not one. The source is tied to the STUDIO toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LCD_A_Type.c",AssociatedToolchain.STUDIO);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LCD_A_Type.c",AssociatedToolchain.All);
             this.Revision = "A";
         }
 

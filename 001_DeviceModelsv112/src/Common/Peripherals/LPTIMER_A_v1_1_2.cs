@@ -98,7 +98,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
                     {
                         p.AddPropertyNotification("IOMode", string.Format("{0} must not be set to Analog I/O mode.", output.Name), NotificationLevel.Error);
                     }
-                    else if (p.IOMode != PinIOMode.PushPullOutput)
+                    else if (p.IOMode != PinIOMode.DigitalPushPullOutput)
                     {
                         p.AddPropertyNotification("IOMode", string.Format("{0} should be set to Digital Push/Pull Output mode.", output.Name), NotificationLevel.Warning);
                     }

@@ -35,8 +35,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		void OnConfigured(object sender, EventArgs e)
 		{
 			string name = Project.ActiveDeviceFactory.DeviceName;
-			string partNum = DeviceStringParser.GetDeviceNamePart(name, DeviceStringPart.PartNumber);
-			string partCode = DeviceStringParser.GetDeviceNamePart(name, DeviceStringPart.PartCode);
+			string partNum = DeviceStringParser.GetDeviceNamePart(name, DeviceStringPart.Family);
+			string partCode = DeviceStringParser.GetDeviceNamePart(name, DeviceStringPart.PinCount);
 
 			//Low Power Timer output pins available on each part
 			Dictionary<String, List<String>> partNumberToOutputs = new Dictionary<string, List<string>>()
@@ -119,11 +119,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		void ValidateOutputPin(PinPosition position, string name)
 		{
 			ICrossbarPin crossbarPin = this.Mode.PortIo.GetPin(position) as ICrossbarPin;
-			if (crossbarPin.IOMode == PinIOMode.Analog)
+			if (crossbarPin.IOMode == PinIOMode.AnalogIO)
 			{
 				crossbarPin.AddPropertyNotification("IOMode", string.Format("{0} must not be set to Analog I/O mode.", name), NotificationLevel.Error);
 			}
-			else if (crossbarPin.IOMode != PinIOMode.DigitalPushPull)
+			else if (crossbarPin.IOMode != PinIOMode.DigitalPushPullOutput)
 			{
 				crossbarPin.AddPropertyNotification("IOMode", string.Format("{0} should be set to Digital Push/Pull Output mode.", name), NotificationLevel.Warning);
 			}

@@ -386,7 +386,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		/// does not enforce it; a long is stored and saved as is.
 		/// </summary>
 		[SortOrderAttribute(100)]
-		[AppBuilderRange(@"SI32_LPTIMER_B_write_compare1", 1, (long)0, 65535)]
+		[AppBuilderRange(@"SI32_LPTIMER_B_write_compare1", 1, (long)0, 65535, 0)]
 		[global::System.ComponentModel.Category("Properties|Threshold Values")]
 		[global::System.ComponentModel.DisplayName("Compare 1 Threshold")]
 		public
@@ -408,7 +408,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		// SI32_LPTIMER_B_read_compare0
 		private long _Threshold_Values_Compare_0_Threshold = 0;
 		[SortOrderAttribute(100)]
-		[AppBuilderRange(@"SI32_LPTIMER_B_write_compare0", 1, (long)0, 65535)]
+		[AppBuilderRange(@"SI32_LPTIMER_B_write_compare0", 1, (long)0, 65535, 0)]
 		[global::System.ComponentModel.Category("Properties|Threshold Values")]
 		[global::System.ComponentModel.DisplayName("Compare 0 Threshold")]
 		public
@@ -497,7 +497,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			this.AddSystemIncludeName("SI32_LPTIMER_B_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes are kept literally because this is a verbatim string.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_B_Type.c", AssociatedToolchain.Any);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_B_Type.c", AssociatedToolchain.All);
 			this.Revision        = "B";
 			this.AddPollFunction("Has Timer Read Occurred", "SI32_LPTIMER_B_has_timer_read_occurred", "true");
 			this.AddPollFunction("Has Timer Write Occurred", "SI32_LPTIMER_B_has_timer_write_occurred", "true");

@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 
 

@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 
             // The double-escaped separators in this verbatim-free string become two literal
             // backslashes in the path text passed on.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.ARM);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
             // Fixed to "A" for every instance, matching the _A suffix used in every driver call
             // name in this class.

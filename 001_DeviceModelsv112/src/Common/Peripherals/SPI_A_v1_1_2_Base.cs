@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 {
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
-    using SiLabsComponents.Interfaces;
     using System.ComponentModel;
 
     // Declaration of SPI_A Class

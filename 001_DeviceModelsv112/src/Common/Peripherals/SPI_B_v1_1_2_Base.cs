@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
-using ValmeRixComponents.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals
 {
@@ -19,10 +18,10 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Mode_Enum : int
 		{
 			[Description("Master")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_master_mode", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_master_mode", "", -1, isDefault: false, alwaysSet: false)]
 			Master,
 			[Description("Slave")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_slave_mode", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_slave_mode", "", -1, isDefault: true, alwaysSet: false)]
 			Slave,
 		}
 
@@ -33,26 +32,26 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Rx_FIFO_Threshold_Enum : int
 		{
 			[Description("1 slot")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_ONE", 1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_ONE", 1, isDefault: true, alwaysSet: false)]
 			_1_slot,
 			[Description("2 slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_TWO", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_TWO", 1, isDefault: false, alwaysSet: false)]
 			_2_slots,
 			[Description("4 slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FOUR", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FOUR", 1, isDefault: false, alwaysSet: false)]
 			_4_slots,
 			[Description("All slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FULL_OR_EMPTY", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_rx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FULL_OR_EMPTY", 1, isDefault: false, alwaysSet: false)]
 			All_slots,
 		}
 
 		public enum Settings_Data_Direction_Enum : int
 		{
 			[Description("LSB first")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_direction_lsb_first", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_direction_lsb_first", "", -1, isDefault: false, alwaysSet: false)]
 			LSB_first,
 			[Description("MSB first")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_direction_msb_first", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_direction_msb_first", "", -1, isDefault: true, alwaysSet: false)]
 			MSB_first,
 		}
 
@@ -63,10 +62,10 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Clock_Phase_Enum : int
 		{
 			[Description("Sample Edge")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_data_change_first_edge", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_data_change_first_edge", "", -1, isDefault: false, alwaysSet: false)]
 			Sample_Edge,
 			[Description("Shift Edge")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_data_change_second_edge", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_data_change_second_edge", "", -1, isDefault: true, alwaysSet: false)]
 			Shift_Edge,
 		}
 
@@ -77,39 +76,39 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Slave_Select_Mode_Enum : int
 		{
 			[Description("3-wire Master")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_3wire_master_mode", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_3wire_master_mode", "", -1, isDefault: false, alwaysSet: false)]
 			_3_wire_Master,
 			[Description("4-wire M w/ NSS High")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_master_mode_nss_high", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_master_mode_nss_high", "", -1, isDefault: false, alwaysSet: false)]
 			_4_wire_M_w_NSS_High,
 			[Description("4-wire M w/ NSS Low")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_master_mode_nss_low", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_master_mode_nss_low", "", -1, isDefault: false, alwaysSet: false)]
 			_4_wire_M_w_NSS_Low,
 			[Description("3-wire Slave")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_3wire_slave_mode", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_3wire_slave_mode", "", -1, isDefault: true, alwaysSet: false)]
 			_3_wire_Slave,
 			[Description("4-wire Slave")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_slave_mode", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_4wire_slave_mode", "", -1, isDefault: false, alwaysSet: false)]
 			_4_wire_Slave,
 		}
 
 		public enum Settings_Clock_Polarity_Enum : int
 		{
 			[Description("Idle High")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_clock_idle_high", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_clock_idle_high", "", -1, isDefault: false, alwaysSet: false)]
 			Idle_High,
 			[Description("Idle Low")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_clock_idle_low", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_clock_idle_low", "", -1, isDefault: true, alwaysSet: false)]
 			Idle_Low,
 		}
 
 		public enum Settings_Slave_Select_Polarity_Enum : int
 		{
 			[Description("Active High")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_nss_active_high", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_nss_active_high", "", -1, isDefault: false, alwaysSet: false)]
 			Active_High,
 			[Description("Active Low")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_nss_active_low", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_nss_active_low", "", -1, isDefault: true, alwaysSet: false)]
 			Active_Low,
 		}
 
@@ -120,16 +119,16 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Settings_Tx_FIFO_Threshold_Enum : int
 		{
 			[Description("1 slot")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_ONE", 1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_ONE", 1, isDefault: true, alwaysSet: false)]
 			_1_slot,
 			[Description("2 slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_TWO", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_TWO", 1, isDefault: false, alwaysSet: false)]
 			_2_slots,
 			[Description("4 slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FOUR", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FOUR", 1, isDefault: false, alwaysSet: false)]
 			_4_slots,
 			[Description("All slots")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FULL_OR_EMPTY", 1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_tx_fifo_threshold", "SI32_SPI_FIFO_THRESHOLD_FULL_OR_EMPTY", 1, isDefault: false, alwaysSet: false)]
 			All_slots,
 		}
 
@@ -140,19 +139,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Mode_Configuration_Transfer_Count_Enum : int
 		{
 			[Description("Automatic")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_auto", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_auto", "", -1, isDefault: true, alwaysSet: false)]
 			Automatic,
 			[Description("Max One Byte")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_one", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_one", "", -1, isDefault: false, alwaysSet: false)]
 			Max_One_Byte,
 			[Description("Max Two Bytes")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_two", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_two", "", -1, isDefault: false, alwaysSet: false)]
 			Max_Two_Bytes,
 			[Description("Max Three bytes")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_three", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_three", "", -1, isDefault: false, alwaysSet: false)]
 			Max_Three_bytes,
 			[Description("Max Four Bytes")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_four", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_transfer_count_four", "", -1, isDefault: false, alwaysSet: false)]
 			Max_Four_Bytes,
 		}
 
@@ -163,16 +162,16 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public enum Mode_Configuration_Operation_Mode_Enum : int
 		{
 			[Description("Normal")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_normal", "", -1, init_value: true, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_normal", "", -1, isDefault: true, alwaysSet: false)]
 			Normal,
 			[Description("Receive Only")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_receive_only", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_receive_only", "", -1, isDefault: false, alwaysSet: false)]
 			Receive_Only,
 			[Description("Transmit Only")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_transmit_only", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_transmit_only", "", -1, isDefault: false, alwaysSet: false)]
 			Transmit_Only,
 			[Description("Flow Control Mode")]
-			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_flow_control", "", -1, init_value: false, requires_auto_disconnect: false)]
+			[AppBuilderEnumAttribute("SI32_SPI_B_select_operation_mode_flow_control", "", -1, isDefault: false, alwaysSet: false)]
 			Flow_Control_Mode,
 		}
 
@@ -487,7 +486,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in the literal give two backslash characters in each path
 			// separator of the string.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", AssociatedToolchain.KEIL);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", AssociatedToolchain.Keil);
 			// This marks the peripheral as revision B, matching the SPI_B names used throughout
 			// the class.
 			Revision = "B";

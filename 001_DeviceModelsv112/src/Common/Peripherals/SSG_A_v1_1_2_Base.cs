@@ -6,10 +6,8 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using SiLabsComponents.Infrastructure;
-using MefServices.v1_0;
 
 #endregion // Using Directives
 
@@ -355,7 +353,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // project; the source file is tied to the Keil toolchain only.
             AddSystemIncludeName("SI32_SSG_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.Keil);
             Revision = "A";
         }
         #endregion // Autogen

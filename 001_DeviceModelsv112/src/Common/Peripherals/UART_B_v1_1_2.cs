@@ -65,8 +65,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 
             // Claim pins
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
-            string deviceFamily = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.DeviceFamilyLetter);
-            string memoryConfig = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.MemoryConfiguration);
+            string deviceFamily = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
+            string memoryConfig = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
             // Pins are reserved only on "L" family devices for UART0. The pin pair depends on the
             // memory configuration. Other devices and instances claim nothing, and Cleanup
             // releases whatever was claimed.
@@ -100,7 +100,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             ValidateTransmitter();
             // Both RTC baud-rate mode and RTC ACLK clock mode need the RTC output routed to
             // internal modules. The error is attached to the RTC module, not to this one.
-            if (this.Modes_RTC_Baud_Rate_Mode || Modes_RTC_Clock_Mode == Modes_RTC_Clock_Mode_Enum.RTC_ACLK_Clock)
+            if (this.Modes_RTC_Baud_Rate_Mode || Modes_RTC_Clock_Mode == Modes_RTC_Clock_Mode_Enum.RTC_Clock)
             {
                 IClockSource RTCSource = this.Mode.ClockControl.GetClockSource("RTC0");
                 if (RTCSource != null)

@@ -3,7 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.ComponentModel;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.Types;
 using PropertyTools.Wpf;
 
 
@@ -26,19 +25,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Receiver_Settings_Data_Length_Enum
         {
             [Description("5 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_5_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_5_BITS", 1, isDefault: false)]
             _5_bits,
 
             [Description("6 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_6_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_6_BITS", 1, isDefault: false)]
             _6_bits,
 
             [Description("7 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_7_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_7_BITS", 1, isDefault: false)]
             _7_bits,
 
             [Description("8 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_8_BITS", 1, selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_8_BITS", 1, isDefault: true)]
             _8_bits,
 
             /// <summary>
@@ -46,11 +45,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             /// decides whether the ninth bit is stored in the FIFO or used only for matching.
             /// </summary>
             [Description("9 bits; 9th bit stored in FIFO")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_NORMAL", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_NORMAL", 1, isDefault: false)]
             _9_bits_9th_bit_stored_in_FIFO,
 
             [Description("9 bits; 9th bit for match only")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_FIXED", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_FIXED", 1, isDefault: false)]
             _9_bits_9th_bit_for_match_only,
         }
 
@@ -62,19 +61,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Receiver_Settings_Parity_Mode_Enum
         {
             [Description("Odd Parity")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "0", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "0", 1, isDefault: false)]
             Odd_Parity,
 
             [Description("Even Parity")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "1", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "1", 1, isDefault: false)]
             Even_Parity,
 
             [Description("Parity = 1")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "2", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "2", 1, isDefault: false)]
             Parity_1,
 
             [Description("Parity = 0")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "3", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_parity", "3", 1, isDefault: false)]
             Parity_0,
         }
 
@@ -85,19 +84,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Receiver_Settings_Number_of_Stop_Bits_Enum
         {
             [Description("0.5 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "0", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "0", 1, isDefault: false)]
             _0_5_stop_bits,
 
             [Description("1 stop bit")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "1", 1, selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "1", 1, isDefault: true)]
             _1_stop_bit,
 
             [Description("1.5 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "2", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "2", 1, isDefault: false)]
             _1_5_stop_bits,
 
             [Description("2 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "3", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_stop_bits", "3", 1, isDefault: false)]
             _2_stop_bits
         }
 
@@ -108,11 +107,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Receiver_Settings_Synchronous_Mode_Enum
         {
             [Description("Asynchronous Mode")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_asynchronous_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_asynchronous_mode", "", -1, isDefault: true)]
             Asynchronous_Mode,
 
             [Description("Synchronous Mode")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_synchronous_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_synchronous_mode", "", -1, isDefault: false)]
             Synchronous_Mode,
 
         }
@@ -123,11 +122,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Receiver_Settings_Last_Receive_Bit_Enum
         {
             [Description("Set RBIT")]
-            [AppBuilderEnum("SI32_USART_B_set_rbit")]
+            [AppBuilderEnum("SI32_USART_B_set_rbit", "", -1, false)]
             Set_RBIT,
             
             [Description("Clear RBIT")]
-            [AppBuilderEnum("SI32_USART_B_clear_rbit", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_clear_rbit", "", -1, isDefault: true)]
             Clear_RBIT,
         }
 
@@ -139,27 +138,27 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         {
 
             [Description("5 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_5_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_5_BITS", 1, isDefault: false)]
             _5_bits,
 
             [Description("6 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_6_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_6_BITS", 1, isDefault: false)]
             _6_bits,
 
             [Description("7 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_7_BITS", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_7_BITS", 1, isDefault: false)]
             _7_bits,
 
             [Description("8 bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_8_BITS", 1, selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_8_BITS", 1, isDefault: true)]
             _8_bits,
 
             [Description("9 bits; 9th bit stored in FIFO")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_NORMAL", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_NORMAL", 1, isDefault: false)]
             _9_bits_9th_bit_stored_in_FIFO,
 
             [Description("9 bits; 9th bit for match only")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_FIXED", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_data_length", "SI32_USART_B_DATA_LENGTH_9_BITS_FIXED", 1, isDefault: false)]
             _9_bits_9th_bit_for_match_only
         }
 
@@ -169,19 +168,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Transmitter_Settings_Parity_Mode_Enum
         {
             [Description("Odd Parity")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "0", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "0", 1, isDefault: false)]
             Odd_Parity,
   
             [Description("Even Parity")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "1", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "1", 1, isDefault: false)]
             Even_Parity,
 
             [Description("Parity = 1")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "2", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "2", 1, isDefault: false)]
             Parity_1,
  
             [Description("Parity = 0")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "3", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_parity", "3", 1, isDefault: false)]
             Parity_0
         }
 
@@ -191,20 +190,20 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Transmitter_Settings_Number_of_Stop_Bits_Enum
         {
             [Description("0.5 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "0", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "0", 1, isDefault: false)]
             _0_5_stop_bits,
 
             [Description("1 stop bit")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "1", 1, selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "1", 1, isDefault: true)]
             _1_stop_bit,
 
 
             [Description("1.5 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "2", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "2", 1, isDefault: false)]
             _1_5_stop_bits,
 
             [Description("2 stop bits")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "3", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_stop_bits", "3", 1, isDefault: false)]
             _2_stop_bits
         }
 
@@ -215,30 +214,30 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Transmitter_Settings_IrDA_Pulse_Width_Enum
         {
             [Description("1/16th of a bit period")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_16TH_VALUE", 1, selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_16TH_VALUE", 1, isDefault: true)]
             _1_16th_of_a_bit_period,
             
             [Description("1/8th of a bit period")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_8TH_VALUE", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_8TH_VALUE", 1, isDefault: false)]
             _1_8th_of_a_bit_period,
             
             [Description("3/16th of a bit period")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_3_16TH_VALUE", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_3_16TH_VALUE", 1, isDefault: false)]
             _3_16th_of_a_bit_period,
             
             [Description("1/4th of a bit period")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_4TH_VALUE", 1, selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_irda_pulse_width", "SI32_UART_B_FLOWCN_TIRDAPW_1_4TH_VALUE", 1, isDefault: false)]
             _1_4th_of_a_bit_period,
         }
 
         public enum Transmitter_Settings_Synchronous_Mode_Enum
         {
             [Description("Asynchronous Mode")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_asynchronous_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_asynchronous_mode", "", -1, isDefault: true)]
             Asynchronous_Mode,
 
             [Description("Synchronous Mode")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_synchronous_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_synchronous_mode", "", -1, isDefault: false)]
             Synchronous_Mode,
         }
 
@@ -248,11 +247,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Transmitter_Settings_Complete_Threshold_Enum
         {
             [Description("End of each transmition")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_complete_threshold_end_of_transmission", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_complete_threshold_end_of_transmission", "", -1, isDefault: true)]
             End_of_each_transmition,
             
             [Description("No more data")]
-            [AppBuilderEnum("SI32_USART_B_select_tx_complete_threshold_no_more_data", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_complete_threshold_no_more_data", "", -1, isDefault: false)]
             No_more_data
         }
 
@@ -262,11 +261,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Transmitter_Settings_Last_Transmit_Bit_Enum
         {
             [Description("Set TBIT")]
-            [AppBuilderEnum("SI32_USART_B_set_tbit")]
+            [AppBuilderEnum("SI32_USART_B_set_tbit", "", -1, false)]
             Set_TBIT,
             
             [Description("Clear TBIT")]
-            [AppBuilderEnum("SI32_USART_B_clear_tbit", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_clear_tbit", "", -1, isDefault: true)]
             Clear_TBIT,
         }
 
@@ -276,19 +275,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Modes_Loop_Back_Mode_Enum
         {
             [Description("None (Normal Mode)")]
-            [AppBuilderEnum("SI32_USART_B_exit_loopback_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_exit_loopback_mode", "", -1, isDefault: true)]
             None_Normal_Mode,
 
             [Description("Receive Loopback Mode")]
-            [AppBuilderEnum("SI32_USART_B_enter_receive_loopback_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_receive_loopback_mode", "", -1, isDefault: false)]
             Receive_Loopback_Mode,
 
             [Description("Transmit Loopback Mode")]
-            [AppBuilderEnum("SI32_USART_B_enter_transmit_loopback_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_transmit_loopback_mode", "", -1, isDefault: false)]
             Transmit_Loopback_Mode,
 
             [Description("Full Loopback Mode")]
-            [AppBuilderEnum("SI32_USART_B_enter_full_loopback_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_full_loopback_mode", "", -1, isDefault: false)]
             Full_Loopback_Mode
         }
 
@@ -298,11 +297,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Modes_Duplex_Mode_Enum
         {
             [Description("Full Duplex Mode")]
-            [AppBuilderEnum("SI32_USART_B_enter_full_duplex_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_enter_full_duplex_mode", "", -1, isDefault: true)]
             Full_Duplex_Mode,
 
             [Description("Half Duplex mode")]
-            [AppBuilderEnum("SI32_USART_B_enter_half_duplex_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_half_duplex_mode", "", -1, isDefault: false)]
             Half_Duplex_mode,
 
         }
@@ -314,19 +313,19 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Modes_Match_Mode_Enum
         {
             [Description("Disable")]
-            [AppBuilderEnum("SI32_USART_B_exit_match_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_exit_match_mode", "", -1, isDefault: true)]
             Disable,
 
             [Description("Store Byte")]
-            [AppBuilderEnum("SI32_USART_B_enter_match_mode_store_byte", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_match_mode_store_byte", "", -1, isDefault: false)]
             Store_Byte,
 
             [Description("Frame Error")]
-            [AppBuilderEnum("SI32_USART_B_enter_match_mode_generate_frame_error", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_match_mode_generate_frame_error", "", -1, isDefault: false)]
             Frame_Error,
 
             [Description("Store Bit")]
-            [AppBuilderEnum("SI32_USART_B_enter_match_mode_store_bit", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_match_mode_store_bit", "", -1, isDefault: false)]
             Store_Bit,
         }
 
@@ -336,11 +335,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Synchronous_Comm_Settings_Clock_Idle_State_Enum
         {
             [Description("Low")]
-            [AppBuilderEnum("SI32_USART_B_select_sync_clock_low_during_idle", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_sync_clock_low_during_idle", "", -1, isDefault: false)]
             Low,
 
             [Description("High")]
-            [AppBuilderEnum("SI32_USART_B_select_sync_clock_high_during_idle", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_sync_clock_high_during_idle", "", -1, isDefault: true)]
             High,
         }
 
@@ -350,11 +349,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Synchronous_Comm_Settings_Clock_Edge_Enum
         {
             [Description("Falling")]
-            [AppBuilderEnum("SI32_USART_B_select_clock_edge_falling", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_clock_edge_falling", "", -1, isDefault: false)]
             Falling,
 
             [Description("Rising")]
-            [AppBuilderEnum("SI32_USART_B_select_clock_edge_rising", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_clock_edge_rising", "", -1, isDefault: true)]
             Rising,
 
         }
@@ -365,11 +364,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Synchronous_Comm_Settings_Sync_Mode_Enum
         {
             [Description("Master")]
-            [AppBuilderEnum("SI32_USART_B_enter_master_mode", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_enter_master_mode", "", -1, isDefault: false)]
             Master,
 
             [Description("Slave")]
-            [AppBuilderEnum("SI32_USART_B_enter_slave_mode", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_enter_slave_mode", "", -1, isDefault: true)]
             Slave,
         }
 
@@ -379,11 +378,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum Flow_Control_RTS_Threshold_Control_Enum
         {
             [Description("Deassert when Full")]
-            [AppBuilderEnum("SI32_USART_B_select_rts_deassert_on_full", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_rts_deassert_on_full", "", -1, isDefault: true)]
             Deassert_when_Full,
             
             [Description("Deassert when One Byte left")]
-            [AppBuilderEnum("SI32_USART_B_select_rts_deassert_on_byte_free", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rts_deassert_on_byte_free", "", -1, isDefault: false)]
             Deassert_when_One_Byte_left
         }
 
@@ -394,15 +393,15 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public enum FIFO_Control_Rx_FIFO_Threshold_Enum
         {
             [Description("1 slot full")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_1", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_1", "", -1, isDefault: true)]
             _1_slot_full,
             
             [Description("2 slots full")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_2", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_2", "", -1, isDefault: false)]
             _2_slots_full,
             
             [Description("4 slots full")]
-            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_4", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_rx_fifo_threshold_4", "", -1, isDefault: false)]
             _4_slots_full,
         }
 
@@ -412,15 +411,15 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         /// </summary>
         public enum FIFO_Control_Tx_FIFO_Threshold_Enum
         {
-            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_1", selected: true)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_1", "", -1, isDefault: true)]
             [Description("1 slot empty")]
             _1_slot_empty,
             
-            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_2", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_2", "", -1, isDefault: false)]
             [Description("2 slots empty")]
             _2_slots_empty,
 
-            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_4", selected: false)]
+            [AppBuilderEnum("SI32_USART_B_select_tx_fifo_threshold_for_request_to_4", "", -1, isDefault: false)]
             [Description("4 slots empty")]
             _4_slots_empty,
         }
@@ -1671,13 +1670,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // backslash characters at each separator. The path is registered for the listed
             // toolchains, combined with bitwise OR. A toolchain left out of this set does not get
             // the driver source added.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.IarArm7 
-																									 | AssociatedToolchain.C8051 
-																									 | AssociatedToolchain.IarArm8 
-																									 | AssociatedToolchain.IarArm32 
-																									 | AssociatedToolchain.KeilArm7 
-																									 | AssociatedToolchain.KeilC8051 
-																									 | AssociatedToolchain.KeilArm32);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.Iar 
+																									 | AssociatedToolchain.Keil 
+																									 | AssociatedToolchain.Iar 
+																									 | AssociatedToolchain.Iar 
+																									 | AssociatedToolchain.Keil 
+																									 | AssociatedToolchain.Keil 
+																									 | AssociatedToolchain.Keil);
 
                         // Revision letter of this peripheral model; it should stay in line with
                         // the USART_B type used in the include and source names above.

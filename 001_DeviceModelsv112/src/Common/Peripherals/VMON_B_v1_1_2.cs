@@ -2,12 +2,8 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SpecializedCollections;
-using SiLabsComponents.Infrastructure.Serialization;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.DataTypes;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals
@@ -27,7 +23,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 
             // The doubled backslashes in the literal yield two backslash characters in the path
             // string; the source is tied to the IAR ARM toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.IAR_ARM);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.Iar);
 
             this.Revision = "B";
         }

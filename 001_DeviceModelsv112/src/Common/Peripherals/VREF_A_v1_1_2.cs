@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // exist.
             string af3DeviceName = this.Project.ActiveDeviceFactory.DeviceName;
 
-            string deviceFamily = DeviceStringParser.GetDeviceNameString(af3DeviceName, DeviceStringPart.DeviceFamily);
+            string deviceFamily = DeviceStringParser.GetDeviceNameString(af3DeviceName, DeviceStringPart.FeatureSet);
             if (string.Equals(deviceFamily, "sim3u1", StringComparison.InvariantCultureIgnoreCase) || 
                 string.Equals(deviceFamily, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -62,7 +62,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             if (vrefPin != null)
             {
                 // Any mode other than Analog is reported as an error on the pin's IOMode property.
-                if (vrefPin.IOMode != PinIOMode.Analog)
+                if (vrefPin.IOMode != PinIOMode.AnalogIO)
                     vrefPin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
 
                 var pin = vrefPin as ICrossbarPin;

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SpecializedCollections;
-using SiLabsComponents.Infrastructure.Serialization;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.DataTypes;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.Common.Peripherals
@@ -27,7 +23,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddSystemIncludeName("SI32_VREF_B_Type.h");
             this.AddSystemIncludeName("si32_device.h");
 
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.IAR_ARM);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.Iar);
 
             this.Revision = "B";
         }
@@ -163,14 +159,14 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // The active device name decides which port pin carries the reference; this assumes a
             // device factory is already active when the peripheral is built.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
-            string deviceNameString = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.Family);
+            string deviceNameString = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
 
             // Family names compare without regard to case; for other families the pin position
             // stays unset.
             if (String.Equals(deviceNameString, "sim3u1", StringComparison.InvariantCultureIgnoreCase) ||
                 String.Equals(deviceNameString, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
-                string deviceNamePart = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FlashSize);
+                string deviceNamePart = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 // The flash-size part is compared exactly and case-sensitively; sizes other than
                 // 7, 6 and 4 leave no pin assigned. Example: a size part of "6" gives P0.9.
@@ -189,7 +185,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             }
             else if (String.Equals(deviceNameString, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
             {
-                DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FlashSize);
+                DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 // On this family the reference is always on P0.0 whatever the flash size.
                 VrefPinPosition = new PinPosition(0, 0); // P0.0
@@ -209,7 +205,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             if (vrefPin != null)
             {
                 // A wrong IO mode is reported as an error on the pin's IOMode property.
-                if (vrefPin.IOMode != PinIOMode.AnalogInput)
+                if (vrefPin.IOMode != PinIOMode.AnalogIO)
                 {
                     vrefPin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                 }

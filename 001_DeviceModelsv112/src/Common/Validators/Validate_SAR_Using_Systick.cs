@@ -6,11 +6,7 @@ namespace DeviceModels.v1_1_2.Common.Validators
     using DeviceModels.v1_1_2.Common.Power;
     using DeviceModels.v1_1_2.Shared;
 
-    using SiLabsComponents.ApplicationBuilder;
-    using SiLabsComponents.ApplicationBuilder.Infrastructure;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.DataTypes;
-    using SiLabsComponents.PropertyDescriptors;
 
     /// <summary>
     /// An empty design check: it has no members beyond a constructor and does not use the imported

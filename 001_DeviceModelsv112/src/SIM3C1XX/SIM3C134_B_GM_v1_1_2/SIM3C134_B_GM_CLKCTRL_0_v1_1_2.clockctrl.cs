@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabs.UDP.Infrastructure;
 using System.Diagnostics.CodeAnalysis;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2

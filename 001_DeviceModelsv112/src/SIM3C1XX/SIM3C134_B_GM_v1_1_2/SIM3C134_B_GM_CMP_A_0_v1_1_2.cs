@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
-using ApplicationBuilder.Model.Collections;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2;
-using DeviceModels.v1_1_2.Common.Signals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition;
 

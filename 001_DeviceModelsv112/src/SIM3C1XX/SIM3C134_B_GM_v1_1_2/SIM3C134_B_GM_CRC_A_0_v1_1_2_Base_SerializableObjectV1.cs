@@ -1,17 +1,15 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2;
-using DeviceModels.v1_1_2.Common.Signals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 {
 	[DataContract]
-	public class SIM3C134_B_GM_CRC_A_0_v1_1_2_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+	public class SIM3C134_B_GM_CRC_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
 	{
 		
 		/// <summary>

@@ -8,7 +8,6 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using Microsoft.Win32;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
 	public abstract partial class SIM3C134_B_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2 {

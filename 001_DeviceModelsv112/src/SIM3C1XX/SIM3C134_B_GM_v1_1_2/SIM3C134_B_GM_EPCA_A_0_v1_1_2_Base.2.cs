@@ -1,7 +1,6 @@
 using System.Windows;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

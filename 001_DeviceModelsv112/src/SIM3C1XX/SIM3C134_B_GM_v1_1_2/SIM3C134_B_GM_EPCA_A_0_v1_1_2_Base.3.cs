@@ -1,15 +1,8 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Shared;
-using ApplicationBuilder.Shared.Dialogs;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using DeviceModels.v1_1_2.Common.ResourceList;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
-using HalPeripheralResource = DeviceModels.v1_1_2.Common.ResourceList.HalPeripheralResource;
-using Resource = DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2.Resource;
-using ApplicationBuilder.Extensions;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 {

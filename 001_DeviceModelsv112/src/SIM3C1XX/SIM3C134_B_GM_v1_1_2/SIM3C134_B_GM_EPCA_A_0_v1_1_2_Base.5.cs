@@ -1,9 +1,6 @@
-using com.silabs.firmware.appbuilder.v2;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Threading;
-using PropertyTools.DataAnnotations;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DevModels = DeviceModels;
 using Common = DeviceModels.v1_1_2.Common;

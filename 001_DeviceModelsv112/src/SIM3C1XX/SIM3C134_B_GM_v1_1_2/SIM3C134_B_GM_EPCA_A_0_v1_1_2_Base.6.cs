@@ -1,9 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.Extensions;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 {

@@ -1,10 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Components;
-using ApplicationBuilder.Model.DeviceDb;
-using ApplicationBuilder.Model.DeviceDb.Structure;
-using ApplicationBuilder.Model.Instances;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabs.UDP.Infrastructure;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;

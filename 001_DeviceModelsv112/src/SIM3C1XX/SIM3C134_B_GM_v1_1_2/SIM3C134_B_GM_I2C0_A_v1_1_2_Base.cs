@@ -1,8 +1,6 @@
 using System;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using SiLabsComponents.Infrastructure.Editor.ViewModel;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

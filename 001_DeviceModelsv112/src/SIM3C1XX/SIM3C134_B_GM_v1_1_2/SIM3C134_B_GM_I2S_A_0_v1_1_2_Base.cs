@@ -5,7 +5,6 @@ using SiLabsComponents.Utilities;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Serialization;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Infrastructure;
-	using SiLabsComponents.Infrastructure.UI;
 	#endregion
 
 	/// <summary>

@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
     using System;
     using System.ComponentModel;
     using System.Xml.XPath;
-    using ApplicationBuilder.AppXml;
     using ApplicationBuilder.Model;
 
     using PropertyTools.Wpf;

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabs.UDP.Infrastructure;
-using SiLabsComponents.Common.Enumerations;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 

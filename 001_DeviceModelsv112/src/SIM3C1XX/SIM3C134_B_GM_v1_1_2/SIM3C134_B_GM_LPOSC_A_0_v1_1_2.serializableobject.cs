@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabs.UDP.Infrastructure;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabs.UDP.Infrastructure;
 using System.Diagnostics.CodeAnalysis;
 using DeviceModels.v1_1_2.Common.Clocks;
 

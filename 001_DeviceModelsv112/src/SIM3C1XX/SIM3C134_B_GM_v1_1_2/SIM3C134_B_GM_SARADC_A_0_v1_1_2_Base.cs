@@ -1,15 +1,10 @@
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Extensibility;
-using ApplicationBuilder.Extensibility.MetadataAttributes;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Utilities;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using SiLabs.Targeting.TargetObjectModel;
 using System.ComponentModel.Composition.Hosting;
-using SiLabs.Targeting.Utilities;
 using System.Linq.Expressions;
 
 

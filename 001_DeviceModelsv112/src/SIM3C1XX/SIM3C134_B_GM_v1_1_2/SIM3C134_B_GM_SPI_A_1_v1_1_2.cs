@@ -8,13 +8,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
     using System.Windows.Controls;
     using System.Runtime.Serialization;
 
-    using SiLabsComponents.Contracts;
 
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Utilities;
     
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Utilities;
 
     /// <summary>
     /// Base model for the SPI1 block: one enable flag and one handler name per second-level

@@ -5,11 +5,8 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using SiLabsComponents.Infrastructure;
-using MefServices.v1_0;
-using MefServices.Interface.v1_0;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

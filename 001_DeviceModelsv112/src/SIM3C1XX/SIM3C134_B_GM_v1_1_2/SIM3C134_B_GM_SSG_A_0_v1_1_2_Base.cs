@@ -6,10 +6,8 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using SiLabsComponents.Infrastructure;
-using MefServices.v1_0;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -395,34 +395,4 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
         }
     }
 
-    /// <summary>
-    /// SIM3C134-B-GM : UART_A(0) : UART0
-    /// </summary>
-    public class SIM3C134_B_GM_UART_A_0_v1_1_2 : SIM3C134_B_GM_UART_A_0_v1_1_2_Base
-    {
-        /// <summary>
-        /// A single static info object is shared by every instance and exposed through Info.
-        /// </summary>
-        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(
-            "UART0", "UART", "Communications", typeof(SIM3C134_B_GM_UART_A_0_v1_1_2));
-        public static ApplicationBuilder.Model.PeripheralInfo Info
-        {
-            get
-            {
-                return infoStatic;
-            }
-        }
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3C134_B_GM_UART_A_0_v1_1_2() : base()
-        {
-            // The type info is set before ExpandBaseSignals runs.
-            this.PeripheralTypeInfo = Info as IPeripheralInfo;
-            this.ExpandBaseSignals();
-        }
-    }
 }

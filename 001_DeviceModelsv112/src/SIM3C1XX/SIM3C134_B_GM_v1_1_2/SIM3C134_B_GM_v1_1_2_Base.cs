@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 {

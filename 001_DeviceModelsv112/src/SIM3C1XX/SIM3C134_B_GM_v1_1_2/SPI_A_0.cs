@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.Common;
-using ApplicationBuilder.Presenter;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

@@ -8,8 +8,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 	using System.ComponentModel;
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Views;
-	using ValmeRixComponents.Infrastructure;
+	using SiLabsComponents.Infrastructure;
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	
 	

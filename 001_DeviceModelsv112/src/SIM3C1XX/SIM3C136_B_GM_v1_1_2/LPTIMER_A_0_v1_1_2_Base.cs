@@ -5,7 +5,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using SiLabsComponents.Infrastructure;
 using System.Windows;
 

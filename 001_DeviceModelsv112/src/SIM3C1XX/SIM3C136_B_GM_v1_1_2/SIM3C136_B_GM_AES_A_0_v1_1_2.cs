@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using SiLabsComponents.Infrastructure.Schematic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Licensing;
 using DeviceModels.v1_1_2.Common;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;

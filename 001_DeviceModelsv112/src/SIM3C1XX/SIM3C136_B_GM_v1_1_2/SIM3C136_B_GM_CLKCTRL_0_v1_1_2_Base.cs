@@ -1,11 +1,7 @@
 using System;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.SIM3X1Xx;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ApplicationBuilder.Model.ModelPropertyAttributes;
-using ApplicationBuilder.Controllers;
-using ApplicationBuilder.Controllers.Common;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

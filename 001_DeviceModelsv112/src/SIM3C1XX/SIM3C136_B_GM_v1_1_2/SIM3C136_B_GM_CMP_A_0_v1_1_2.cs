@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Model.Calculators.NumberComponents;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Model.Calculators.NumberComponents;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using System; 
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using SiLabsComponents.Core;
 using SiLabsComponents.Infrastructure;  
 using System.Linq;
 using ApplicationBuilder.Model;

@@ -1,5 +1,4 @@
 using System.ComponentModel.Design;
-using SiLabsComponents.Core;
 using SiLabsComponents.Infrastructure; 
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;

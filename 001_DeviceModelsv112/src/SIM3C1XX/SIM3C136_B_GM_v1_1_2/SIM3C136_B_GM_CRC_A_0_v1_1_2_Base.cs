@@ -1,6 +1,5 @@
 using System; 
 using System.ComponentModel.Design;
-using SiLabsComponents.Core;
 using SiLabsComponents.Infrastructure;  
 using System.Linq;
 using ApplicationBuilder.Model;

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Peripherals.EPCA;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

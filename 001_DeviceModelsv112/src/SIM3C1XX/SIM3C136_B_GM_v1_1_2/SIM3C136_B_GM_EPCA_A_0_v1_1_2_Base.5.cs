@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Enums;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

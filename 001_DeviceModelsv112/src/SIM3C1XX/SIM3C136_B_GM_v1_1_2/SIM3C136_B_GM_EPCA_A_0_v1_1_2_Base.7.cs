@@ -1,24 +1,13 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_1.PinModel;
 using System;
 
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.PinModel;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 {
 	#region SerializedClass
-	/// <summary>
-	/// This adds no members and inherits all stored fields from the common counter-array
-	/// serializable object. It exists as a separate type so this device has its own serialized
-	/// class. Removing or renaming it may stop older saved files from deserializing.
-	/// </summary>
-	[Serializable()]
-	public class SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base_SerializableObjectV1 : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2_SerializableObjectV1
-	{
-	}
 	#endregion
 
 	#region Partial Class

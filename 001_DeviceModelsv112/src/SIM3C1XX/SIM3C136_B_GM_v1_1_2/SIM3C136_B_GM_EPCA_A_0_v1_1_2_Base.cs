@@ -2,9 +2,6 @@ using System.ComponentModel.Composition;
 
 
 
-using DataModel;
-using Common;
-using RegistryDictValues;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 {
@@ -160,29 +157,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
         public const string Ch4_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch4_Capture_Compare_Control_Initial_Active_Channel";       //  Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum 
         public const string Ch4_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_X_Phase_State";       //  Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum 
         public const string Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch4_Capture_Compare_Control_Initial_Channel_Output_State";       //  Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";       //  bool 
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";       //  bool 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";       //  bool 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";       //  bool 
         /// <summary>
         /// Ch5 is the last block, starting at entry 28 + 15 × 5 = 103. No name here covers a
         /// channel above 5.
         /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";       //  Ch5_Capture_Compare_Modes_Output_Function_Select_Enum 
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";       //  long 
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";       //  bool 
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";       //  Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";       //  bool 
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";       //  bool 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";       //  long 
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";       //  Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";       //  Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum 
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";       //  Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum 
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";       //  Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";       //  bool 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";       //  bool 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";       //  bool 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";       //  bool 
 
         /// <summary>
         /// There is one private field per name constant above, in the same order. Each field is
@@ -318,32 +296,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
         private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
         private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
         private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         /// <summary>
         /// Ch5's fields are the last block and mirror the Ch5 constants one for one.
         /// </summary>
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private SIM3C136_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         /// <summary>
         /// The last field pairs with the last constant. A new setting needs a name constant, a
         /// field and, where it is an enum, its own nested enum type, each placed at the matching
         /// position in its list.
         /// </summary>
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
     }
 }

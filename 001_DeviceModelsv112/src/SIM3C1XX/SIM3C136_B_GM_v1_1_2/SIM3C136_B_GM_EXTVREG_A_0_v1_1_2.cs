@@ -1,8 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Common;
-    using ApplicationBuilder.Variability;
 
     /// <summary>
     /// Class for your EXTVREG_A_0 peripheral-specific code.

@@ -4,15 +4,10 @@ using System.ComponentModel.Design;
 using System.Runtime.Serialization;
 using System.Windows;
 using PropertyTools.Wpf;
-using DeviceModels.DataContract;
 using DeviceModels.v1_1_2;
-using DeviceModels.v1_1_2.Common.Components.ApplicationProject;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.Helpers;
-using SiLabsComponents.Common.Components.TargetBoard;
 using SiLabsComponents.Infrastructure;
-using SIM3C1XX.SIM3C136_B_GM_v1_1_2;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 {

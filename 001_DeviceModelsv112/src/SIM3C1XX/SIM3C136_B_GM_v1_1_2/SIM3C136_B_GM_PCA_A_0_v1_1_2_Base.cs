@@ -7,9 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
     using System.Xml.Serialization;
 
     using ApplicationBuilder.Model;
-    using SiLabs.Utility;
-    using PropertyInfo = SiLabs.Utility.PropertyInfo;
-    using ApplicationBuilder.View;
 
     #endregion // Using Directives
 

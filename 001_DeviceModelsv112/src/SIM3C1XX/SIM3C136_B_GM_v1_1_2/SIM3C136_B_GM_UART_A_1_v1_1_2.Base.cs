@@ -3,7 +3,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Devices;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

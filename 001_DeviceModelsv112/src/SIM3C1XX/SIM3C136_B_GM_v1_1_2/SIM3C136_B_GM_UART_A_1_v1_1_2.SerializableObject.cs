@@ -4,7 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Devices;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2

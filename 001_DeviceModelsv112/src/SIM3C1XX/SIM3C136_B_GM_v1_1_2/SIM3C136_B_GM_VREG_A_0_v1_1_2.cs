@@ -1,6 +1,4 @@
-using SiLabsComponents.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Helpers.CodeProcessing.CompilationProcessing;
 using SiLabsComponents.Infrastructure;
 
 

@@ -1,8 +1,6 @@
 using System;
-using SiLabsComponents.Common;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using ApplicationBuilder.Helpers.CodeProcessing.CompilationProcessing;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Xml.Serialization;
 
-using ApplicationBuilder.Controls;
 using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2;

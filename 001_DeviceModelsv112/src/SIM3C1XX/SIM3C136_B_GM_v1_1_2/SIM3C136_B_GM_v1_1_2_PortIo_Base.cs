@@ -1,10 +1,8 @@
 using System.ComponentModel.Composition;
 using System.Windows;
-using ApplicationBuilder.Persistence;
 using System.Windows.Controls;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ValmeRix.Utility;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 {
@@ -44,37 +42,16 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
     #region Port_Match_Port_Match_Registers_Purpose_Enum
 
-    /// <summary>
-    /// Members are read back by name, so renaming one changes the stored text and breaks matching
-    /// against values saved under the old name.
-    /// </summary>
-    public enum Port_Match_Port_Match_Registers_Purpose_Enum
-    {
-      Mask,
-      Pattern,
-    }
 
     #endregion
 
     #region EXTVREG_Reset_Mode_Enum
 
-    public enum EXTVREG_Reset_Mode_Enum
-    {
-      /// <summary>
-      /// The only member, so the reset mode holds this value whether or not it is ever set.
-      /// </summary>
-      VSUPPLY_Threshold_Based_Supervisor,
-    }
 
     #endregion
 
     #region Lock_Port_bank_configuration_registers_Enum
 
-    public enum Lock_Port_bank_configuration_registers_Enum
-    {
-      Disable,
-      Enable,
-    }
 
     #endregion
 
@@ -84,73 +61,31 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
     #region External_Interrupt_INT0_INT0_Pin_Enum
 
-    public enum External_Interrupt_INT0_INT0_Pin_Enum
-    {
-      /// <summary>
-      /// The only member, so this pin is the sole possible value and the default for INT0.
-      /// </summary>
-      X_P0_DOT_0,
-    }
 
     #endregion
 
     #region External_Interrupt_INT0_INT0_Polarity_Enum
 
-    public enum External_Interrupt_INT0_INT0_Polarity_Enum
-    {
-      /// <summary>
-      /// Do_Not_Modify is listed first, so an unset polarity or sensitivity defaults to it rather
-      /// than to a concrete level or edge.
-      /// </summary>
-      Do_Not_Modify,
-      Low,
-      High,
-    }
 
     #endregion
 
     #region External_Interrupt_INT0_INT0_Sensitivity_Enum
 
-    public enum External_Interrupt_INT0_INT0_Sensitivity_Enum
-    {
-      Do_Not_Modify,
-      Edge,
-      Level,
-    }
 
     #endregion
 
     #region External_Interrupt_INT1_INT1_Pin_Enum
 
-    public enum External_Interrupt_INT1_INT1_Pin_Enum
-    {
-      /// <summary>
-      /// The only member, so INT1 is always tied to this pin.
-      /// </summary>
-      X_P0_DOT_4,
-    }
 
     #endregion
 
     #region External_Interrupt_INT1_INT1_Polarity_Enum
 
-    public enum External_Interrupt_INT1_INT1_Polarity_Enum
-    {
-      Do_Not_Modify,
-      Low,
-      High,
-    }
 
     #endregion
 
     #region External_Interrupt_INT1_INT1_Sensitivity_Enum
 
-    public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
-    {
-      Do_Not_Modify,
-      Edge,
-      Level,
-    }
 
     #endregion
 

@@ -6,14 +6,9 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Linq.Expressions;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
-using Silicon_Labs.Devices;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ComponentModel;
-using SiLabsComponents.Communication;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {

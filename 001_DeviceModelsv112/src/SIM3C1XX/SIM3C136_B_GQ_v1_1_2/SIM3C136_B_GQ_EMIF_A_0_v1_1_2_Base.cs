@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {
-    using ApplicationBuilder.Model.Serializers;
 
     using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -2,11 +2,8 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
-using DeviceDatabase.v1_1_2;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Services.PowerSettings;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {
@@ -204,46 +201,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
         }
 
         /// <summary>
-        /// The values jump from 6 to 11, so 7 to 10 are not named members. Code that converts
-        /// stored integers into this enum should not assume that every number in 0..14 maps to a
-        /// named mode.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum
-        {
-            [Description ("Disabled")]
-            Disabled = 0,
-
-            [Description ("8-Bit Edge Aligned PWM")]
-            PWM_8_Bit_Edge_Aligned = 1,
-
-            [Description ("16-Bit Edge Aligned PWM")]
-            PWM_16_Bit_Edge_Aligned = 2,
-
-            [Description ("N-Bit Edge Aligned PWM")]
-            PWM_N_Bit_Edge_Aligned = 3,
-
-            [Description ("Positive Edge Input Capture")]
-            Positive_Edge_Input_Capture = 4,
-
-            [Description ("Negative Edge Input Capture")]
-            Negative_Edge_Input_Capture = 5,
-
-            [Description ("Both Edges Input Capture")]
-            Both_Edges_Input_Capture = 6,
-
-            [Description ("256uS Timer Capture")]
-            Timer_Capture_256us = 11,
-
-            [Description ("128mS Timer Capture")]
-            Timer_Capture_128ms = 12,
-
-            [Description ("256mS Timer Capture")]
-            Timer_Capture_256ms = 13,
-
-            [Description ("Frequency Output")]
-            Frequency_Output = 14
-        }
-        /// <summary>
         /// Like Output Function Select, this setting has no AppBuilder attribute here and names no
         /// driver call of its own.
         /// </summary>
@@ -339,14 +296,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             }
         }
 
-        public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum
-        {
-            [Description ("Low")]
-            Low = 0,
-
-            [Description ("High")]
-            High = 1
-        }
         /// <summary>
         /// The four Initial ... State enums below each hold Low = 0 and High = 1 as separate types.
         /// A value of one cannot be assigned to another property without an explicit cast, even
@@ -371,14 +320,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             }
         }
 
-        public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum
-        {
-            [Description ("Low")]
-            Low = 0,
-
-            [Description ("High")]
-            High = 1
-        }
         /// <summary>
         /// No driver call is mapped for this setting in this class, as with the other initial-state
         /// enums.
@@ -402,14 +343,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             }
         }
 
-        public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum
-        {
-            [Description ("Low")]
-            Low = 0,
-
-            [Description ("High")]
-            High = 1
-        }
         [DisplayName ("Initial X Phase State")]
         [SortOrder (100)]
         [Category ("Ch5|Capture/Compare Control")]
@@ -429,14 +362,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             }
         }
 
-        public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
-        {
-            [Description ("Low")]
-            Low = 0,
-
-            [Description ("High")]
-            High = 1
-        }
         [DisplayName ("Initial Channel Output State")]
         [SortOrder (100)]
         [Category ("Ch5|Capture/Compare Control")]

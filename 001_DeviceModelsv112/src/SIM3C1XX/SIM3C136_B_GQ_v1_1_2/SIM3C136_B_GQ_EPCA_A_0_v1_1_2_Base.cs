@@ -1,11 +1,4 @@
 using System.ComponentModel.Composition;
-using DeviceModels.v1_1_2.Common.Devices;
-using DeviceModels.v1_1_2.Common.Utilities.Encoding;
-using DeviceModels.v1_1_2.Common.Utilities.Peripheral;
-using DeviceModels.v1_1_2.Common.DocLinkRoot;
-using DeviceModels.v1_1_2.Common.Memory;
-using DeviceModels.v1_1_2.Common.DeviceBuilder;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {

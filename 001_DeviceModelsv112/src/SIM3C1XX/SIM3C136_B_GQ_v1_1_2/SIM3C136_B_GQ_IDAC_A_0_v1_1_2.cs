@@ -1,12 +1,7 @@
-using SiLabsComponents.Material.Design;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Infrastructure.Logger;
 using System.ComponentModel.Composition.Hosting;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Extensions.Infrastructure;
-using PropertyTools.DataAnnotations;
 using System.Windows;
 using System.Resources;
 using PropertyTools.Wpf;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,7 +1,5 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using SiLabsComponents;

@@ -1,7 +1,5 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
@@ -9,7 +7,6 @@ using PropertyTools.Wpf;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.ViewModel.Routed;
 
 
 

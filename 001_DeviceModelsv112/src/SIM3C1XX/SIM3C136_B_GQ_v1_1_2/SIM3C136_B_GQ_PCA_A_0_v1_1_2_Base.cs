@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.SVDConversions;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ComponentTypeSupport;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2 {

@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ComponentTypeSupport;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

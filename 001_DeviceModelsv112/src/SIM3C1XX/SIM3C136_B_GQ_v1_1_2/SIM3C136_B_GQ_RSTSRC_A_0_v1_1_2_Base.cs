@@ -1,7 +1,4 @@
-using ApplicationBuilder.Commands;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelBuilder;
-using ApplicationBuilder.ViewModels.Symbols;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;

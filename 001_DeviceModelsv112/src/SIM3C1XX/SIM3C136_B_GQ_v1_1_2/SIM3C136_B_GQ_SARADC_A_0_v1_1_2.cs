@@ -1,26 +1,6 @@
 using System.Xml.Serialization;
-using SiLabsDevices;
-using SiLabsDevices.Assets;
-using SiLabsDevices.Images;
-using SiLabsDevices.Tooltips;
-using SiLabsDevices.Instance_Settings.InstanceSettings_1_0_0;
-using SiLabsDevices.Instance_Settings.InstanceGroups_1_0_0;
-using SiLabsDevices.Instance_Settings.InstanceSetting_1_0_0;
-using SiLabsDevices.DataEditors;
-using SiLabsDevices.DataEditors.DataEditor_1_0_0;
-using SiLabsDevices.CEMs;
-using SiLabsDevices.XMLSerialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsPeripherals;
-using ApplicationBuilder.Utility.PropertyWrapUtility;
-using ApplicationBuilder.Utility;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Uses;
-using ApplicationBuilder.Resolution;
-using ApplicationBuilder.Process;
-using ApplicationBuilder.Handler;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Signals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {

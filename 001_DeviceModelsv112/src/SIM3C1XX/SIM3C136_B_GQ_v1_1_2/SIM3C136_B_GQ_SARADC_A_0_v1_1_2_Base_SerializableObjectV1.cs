@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsPeripherals;
-using SiLabsPeripherals.Signals;
-using ApplicationBuilder.Signals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {

@@ -11,7 +11,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
     /// must stay in step with that code and with files saved before.
     /// </summary>
     [DataContract]
-    public class SIM3C136_B_GQ_SPI_A_1_v1_1_2_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3C136_B_GQ_SPI_A_1_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         #region ISerializableObject Members
 

@@ -7,8 +7,6 @@ using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Infrastructure.Utilities;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces;
-using SiLabsComponents.Services;
 
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;

@@ -4,9 +4,8 @@ using System.ComponentModel;
 using System.Runtime;
 using System.Runtime.Serialization;
 
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Resources;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {
     /// <summary>

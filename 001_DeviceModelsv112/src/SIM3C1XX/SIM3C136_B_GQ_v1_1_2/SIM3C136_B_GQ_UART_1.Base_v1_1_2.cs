@@ -3,7 +3,7 @@ using System;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using Linq = System.Linq;

@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.ComponentModel;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.ValidationRules;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Places;
 
 using PropertyTools.Wpf;
 

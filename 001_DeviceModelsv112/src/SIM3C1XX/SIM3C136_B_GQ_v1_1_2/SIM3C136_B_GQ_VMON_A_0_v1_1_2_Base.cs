@@ -5,12 +5,9 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Windows;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Public.Peripheral;
-using SiLabsComponents.Extensions;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2 {
 	/// <summary>

@@ -1,12 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Helpers;
-using ApplicationBuilder.Model.InteropServices;
-using ApplicationBuilder.Model.KeilPartsListLoader;
-using ApplicationBuilder.Model.Logging;
-using ApplicationBuilder.Solution.Templates;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -19,37 +13,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 {
 	#region EPCA_A Peripheral
 
-	public abstract partial class SIM3C136_B_GQ_EPCA_A_0_v1_1_2_Base: DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
-	{
-		#region Enums
-
-		/// <summary>
-		/// The numbers 0 to 3 fix each mode's integer value. The Description text is the label the
-		/// user sees, and the first AppBuilderEnum argument names the output mode for channel 5
-		/// through BasePtr.
-		/// </summary>
-		public enum Ch5_Capture_Compare_Modes_Output_Function_Select_Enum : int
-		{
-			/// <summary>
-			/// Toggle is the only member whose fourth AppBuilderEnum argument is true. The other
-			/// three pass false.
-			/// </summary>
-			[Description("Toggle")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
-			Toggle = 0,
-			[Description("Set")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
-			Set = 1,
-			[Description("Clear")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
-			Clear = 2,
-			[Description("None")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
-			None = 3
-		}
-
-		#endregion
-	}
 
 
 

@@ -3,21 +3,8 @@ using System.CodeDom.Compiler;
 using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel.Composition;
-using IDE.GeneratedCode;
-using BradeFen.Logic.Generator;
-using BradeFen.Logic.Validator;
 using ApplicationBuilder;
-using ApplicationBuilder.MVC.Model;
-using ApplicationBuilder.RT;
-using ApplicationBuilder.RT.Dynamics;
-using ApplicationBuilder.RT.Static;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.QueryLogging;
-using ApplicationBuilder.ExtensionMethods;
-using ApplicationBuilder.Configuration.Extattach;
-using ApplicationBuilder.Configuration.Extconfiguration;
-using ApplicationBuilder.Configuration.Extcfgelement;
-using ApplicationBuilder.Configuration.Nativeconfiguration;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2;
 
 

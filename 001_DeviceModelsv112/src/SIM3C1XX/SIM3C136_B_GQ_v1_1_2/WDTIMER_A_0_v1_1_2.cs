@@ -9,7 +9,6 @@ using SiLabsComponents.Infrastructure;
 
 
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Signals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2

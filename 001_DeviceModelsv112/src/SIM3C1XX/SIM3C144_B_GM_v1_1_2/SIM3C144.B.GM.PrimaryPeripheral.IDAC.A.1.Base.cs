@@ -2,20 +2,15 @@
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using ApplicationBuilder;
-using ApplicationBuilder.Forms;
 using System.Diagnostics.Contracts;
 using System.Threading;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Windows.Controls;
 
-using PropertyNotification;
 
-using MetadataExtensionMethods;
-using IDE;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 #endregion

@@ -2,10 +2,8 @@
 using System;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using ApplicationBuilder;
-using ApplicationBuilder.Forms;
 using System.Diagnostics.Contracts;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;

@@ -1,19 +1,14 @@
 #region using
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using ApplicationBuilder;
-using ApplicationBuilder.Forms;
 using System.Diagnostics.Contracts;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Windows.Controls;
 
-using PropertyNotification;
 
-using MetadataExtensionMethods;
-using IDE;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 #endregion

@@ -3,19 +3,14 @@ using System.Linq;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using ApplicationBuilder;
-using ApplicationBuilder.Forms;
 using System.Diagnostics.Contracts;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Windows.Controls;
 
-using PropertyNotification;
 
-using MetadataExtensionMethods;
-using IDE;
 #endregion
 
 #pragma warning disable 0219

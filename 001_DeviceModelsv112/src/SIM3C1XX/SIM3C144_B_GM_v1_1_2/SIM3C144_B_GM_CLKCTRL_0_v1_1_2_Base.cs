@@ -4,8 +4,6 @@ using ApplicationBuilder.Common;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using SiLabsComponents;
-using Utilities;
-using PropertyTools.DataAnnotations;
 
 // 
 // WARNING: This file is machine generated.  Edits to this file will be lost when it is regenerated.

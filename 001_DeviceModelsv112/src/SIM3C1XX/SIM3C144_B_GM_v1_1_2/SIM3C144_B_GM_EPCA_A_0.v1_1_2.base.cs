@@ -1,10 +1,7 @@
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ComponentModel;
-using SiLabs.Camelot;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Configuration;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2;
 

@@ -1,8 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {
-    using AppBuilder;
-    using Common.Properties;
-    using Common.Signals;
     
     public abstract partial class SIM3C144_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {

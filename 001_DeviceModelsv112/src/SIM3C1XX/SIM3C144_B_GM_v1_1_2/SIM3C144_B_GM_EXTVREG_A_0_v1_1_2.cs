@@ -1,10 +1,8 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Peripherals;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
-using ApplicationBuilder.CodeGeneration;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {

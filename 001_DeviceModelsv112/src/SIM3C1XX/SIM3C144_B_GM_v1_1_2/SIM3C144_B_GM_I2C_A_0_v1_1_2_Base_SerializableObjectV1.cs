@@ -1,7 +1,6 @@
 extern alias model;
 
 using ApplicationBuilder;
-using ApplicationBuilder.ComponentModelExtension;
 using ApplicationBuilder.Model;
 
 using SiLabsComponents;

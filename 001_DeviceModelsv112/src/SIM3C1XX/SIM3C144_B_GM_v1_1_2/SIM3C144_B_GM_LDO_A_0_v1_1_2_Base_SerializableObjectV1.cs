@@ -2,11 +2,9 @@
 using System;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using System.Runtime.Serialization;
 using ApplicationBuilder;
-using ApplicationBuilder.Forms;
 using System.Diagnostics.Contracts;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;

@@ -2,8 +2,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
-    using ValmeRixComponents.Project;
+    using SiLabsComponents.Infrastructure;
 
     /// <summary>The implementation of the specific SIM3C144_B_GM_PCA_A_0_v1_1_2 model.</summary>
     /// <seealso cref="DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2.SIM3C144_B_GM_PCA_A_0_v1_1_2_Base" />

@@ -1,14 +1,12 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Project;
-    using ValmeRixComponents.Infrastructure;
-    using ValmeRixComponents.Project;
+    using SiLabsComponents.Infrastructure;
     using System;
     using System.Text.RegularExpressions;
 
     /// <summary>The implementation of the specific SIM3C144_B_GM_PCA_A_0_v1_1_2_Base model.</summary>
-    /// <seealso cref="ValmeRixComponents.Infrastructure.ISerializableObject" />
+    /// <seealso cref="SiLabsComponents.Infrastructure.ISerializableObject" />
     [System.Runtime.Serialization.DataContract]
     public class SIM3C144_B_GM_PCA_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
     {

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PropertyAttributes;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
-using AppBuilderSerialization = ValmeRixComponents.Infrastructure.AppBuilderSerialization;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {

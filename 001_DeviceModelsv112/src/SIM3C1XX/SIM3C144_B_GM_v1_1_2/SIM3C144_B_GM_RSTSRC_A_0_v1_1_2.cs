@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Builders;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2

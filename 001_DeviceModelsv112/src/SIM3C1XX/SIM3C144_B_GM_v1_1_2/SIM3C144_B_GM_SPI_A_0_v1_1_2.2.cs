@@ -7,7 +7,6 @@ using PropertyTools.Wpf;
 using SiLabsComponents.Controls;
 
 using ApplicationBuilder;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.Common.Peripherals;

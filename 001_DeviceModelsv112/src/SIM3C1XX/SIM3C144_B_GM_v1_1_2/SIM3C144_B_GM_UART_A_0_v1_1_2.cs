@@ -6,7 +6,6 @@
 
 using ApplicationBuilder.Model;
 
-using DeviceModels.v1_1_2.Silabs.SiM3.Common.MCU;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

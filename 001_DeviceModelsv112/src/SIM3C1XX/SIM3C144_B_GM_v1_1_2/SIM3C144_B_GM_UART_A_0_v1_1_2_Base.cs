@@ -7,9 +7,7 @@ using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 
-using DeviceModels.v1_1_2.Silabs.SiM3.Common.MCU;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

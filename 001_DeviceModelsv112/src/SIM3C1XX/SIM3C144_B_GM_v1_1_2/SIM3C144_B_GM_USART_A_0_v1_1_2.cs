@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Peripherals;
 
 using PropertyTools.Wpf;
 #endregion

@@ -1,9 +1,7 @@
 #region Using directives
 
 
-using ApplicationBuilder.Infrastructure.Extensions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 
@@ -12,10 +10,8 @@ using System.ComponentModel;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
-using SiLabsComponents.Transforms.Infrastructure.Attributes;
 
 using System.Windows;
-using SiLabsComponents.Transforms.Infrastructure.Converters;
 using PropertyTools.Wpf;
 
 #endregion

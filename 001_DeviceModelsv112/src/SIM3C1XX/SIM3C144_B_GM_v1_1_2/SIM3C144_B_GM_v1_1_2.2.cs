@@ -7,7 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2 {
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Services.Infrastructure;
     using System.Runtime.Serialization;
 
     public abstract class SIM3C144_B_GM_CMP_A_1_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.CMP_A_v1_1_2 {

@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System;
     using System.Collections.Generic;
 

@@ -4,7 +4,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
     using System.Runtime.Serialization;
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
 
     /// <summary>
     /// Data-contract snapshot of the port I/O settings, used to save and restore a project.

@@ -11,7 +11,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SilabsComponents.Views;
     using DeviceModels.v1_1_2.Common.Peripherals;
 
     /// <summary>

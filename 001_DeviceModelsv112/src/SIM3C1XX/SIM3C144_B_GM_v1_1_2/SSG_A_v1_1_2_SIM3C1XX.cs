@@ -10,7 +10,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SilabsComponents.Views;
     using DeviceModels.v1_1_2.Common.Peripherals;
 
     public abstract class SIM3C144_B_GM_SSG_A_0_v1_1_2_Base : SSG_A_v1_1_2

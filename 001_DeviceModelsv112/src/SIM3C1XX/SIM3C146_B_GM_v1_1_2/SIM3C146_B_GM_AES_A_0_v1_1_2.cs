@@ -1,8 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
     using System.Timers;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
-    using ApplicationBuilder.ViewModel.Messaging;
     using SiLabsComponents.Infrastructure;
 
     public class SIM3C146_B_GM_AES_A_0_v1_1_2 : SIM3C146_B_GM_AES_A_0_v1_1_2_Base {

@@ -4,8 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
     using System.Runtime.Serialization;
     using System.Timers;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
-    using ApplicationBuilder.ViewModel.Messaging;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;

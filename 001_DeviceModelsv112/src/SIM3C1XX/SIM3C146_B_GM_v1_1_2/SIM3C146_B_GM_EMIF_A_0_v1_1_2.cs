@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using ApplicationBuilder.Utility;
-using ApplicationBuilder.VisualModelBase;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 {

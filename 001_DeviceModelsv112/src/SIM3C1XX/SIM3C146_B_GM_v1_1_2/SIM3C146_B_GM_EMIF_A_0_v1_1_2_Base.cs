@@ -1,10 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.PluginInterface;
 using System.ComponentModel;
-using SiLabsComponents.Model;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using PropertyTools;
 using PropertyTools.Wpf;
 using SiLabsComponents;

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 
 
-using ApplicationBuilder.Utility;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

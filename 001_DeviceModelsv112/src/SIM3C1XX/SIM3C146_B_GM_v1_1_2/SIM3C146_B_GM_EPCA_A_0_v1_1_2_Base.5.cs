@@ -7,7 +7,6 @@ using System.Linq;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.BuiltInSymbolProviders;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
   /// <summary>

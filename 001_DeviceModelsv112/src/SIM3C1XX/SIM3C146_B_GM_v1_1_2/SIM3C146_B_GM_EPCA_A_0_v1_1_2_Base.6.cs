@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using PT = PropertyTools.DataAnnotations;
-using DeviceModels.v1_1_2.Common.PinOutputModes;
-using DeviceModels.v1_1_2.Common.NVIC;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

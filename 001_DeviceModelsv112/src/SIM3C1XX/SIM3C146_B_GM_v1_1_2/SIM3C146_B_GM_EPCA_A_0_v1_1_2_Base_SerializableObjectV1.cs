@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 
-using SiLabsComponents.Infrastructure.UI;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using SiLabsComponents.Infrastructure.Controllers;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 {

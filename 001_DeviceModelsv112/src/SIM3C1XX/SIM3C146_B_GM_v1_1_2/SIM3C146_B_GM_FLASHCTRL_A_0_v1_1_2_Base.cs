@@ -2,7 +2,6 @@ using System;
 using System.Windows.Controls;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.GlobalModels;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 {

@@ -1,14 +1,10 @@
 using System.Windows.Controls;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.GlobalModels;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
 using System.Windows;
 using PropertyTools.Wpf;
-using GlobalModels.v1_1_2.Common;
-using GlobalModels.v1_1_2.Common.Interfaces;
-using SiLabsComponents.Common;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2

@@ -5,9 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
    using System.ComponentModel.Composition;
    using ApplicationBuilder.Model;
    using SiLabsComponents.Infrastructure;
-   using SiLabsComponents.Infrastructure.Utility;
-   using SiLabsComponents.Infrastructure.Service;
-   using SiLabsComponents.Core.Services;
    using PropertyTools.Wpf;
    using System.Runtime.Serialization;
    using DeviceModels.v1_1_2.Common.Peripherals;

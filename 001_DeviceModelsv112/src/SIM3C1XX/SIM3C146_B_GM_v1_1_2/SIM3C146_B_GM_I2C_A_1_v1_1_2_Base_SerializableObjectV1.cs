@@ -3,7 +3,6 @@ using System.Resources;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

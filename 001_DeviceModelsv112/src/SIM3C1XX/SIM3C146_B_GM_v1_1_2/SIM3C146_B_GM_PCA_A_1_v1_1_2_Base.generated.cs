@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces;
-using SiLabsComponents.Util;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

@@ -1,4 +1,3 @@
-using ApplicationBuilder.ExtensionModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
 using PropertyTools.Wpf;

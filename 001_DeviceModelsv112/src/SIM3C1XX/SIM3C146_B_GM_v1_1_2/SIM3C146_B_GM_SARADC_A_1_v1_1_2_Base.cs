@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
     using System.Xml.Serialization;
 	using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
 	using PropertyTools.Wpf;
 
     /// <summary>

@@ -7,10 +7,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using SiLabsComponents;
-    using DeviceModels.v1_1_2.Common.Authors;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.RegisterGroups;
-    using DeviceModels.v1_1_2.Common.Registers;
 
     /// <summary>
     /// Defines a peripheral example base class supporting single revision of the 

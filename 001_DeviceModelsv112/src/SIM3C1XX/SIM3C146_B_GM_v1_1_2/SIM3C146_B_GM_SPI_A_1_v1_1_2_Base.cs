@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 {
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Helpers.SchemaVersioning;
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel;
     using System.Windows;

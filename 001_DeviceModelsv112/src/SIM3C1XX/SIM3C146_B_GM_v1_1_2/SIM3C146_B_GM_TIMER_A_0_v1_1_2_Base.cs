@@ -6,8 +6,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Infrastructure.ModelConverters;
-using ApplicationBuilder.Model.Infrastructure;
 using PropertyTools.Wpf;
 
 

@@ -1,7 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.ModelConverters;
-using ApplicationBuilder.Model.Infrastructure;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

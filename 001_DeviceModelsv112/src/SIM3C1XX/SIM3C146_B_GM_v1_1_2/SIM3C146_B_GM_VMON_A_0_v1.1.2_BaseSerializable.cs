@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
-    using SiLabsComponents.Infrastructure.CodeGeneration;
     using SiLabsComponents.Infrastructure;
     using System.Runtime.Serialization;
     

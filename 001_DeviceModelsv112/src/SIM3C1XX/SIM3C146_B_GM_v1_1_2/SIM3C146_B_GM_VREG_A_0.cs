@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ApplicationBuilder.Common.Extensions;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;

@@ -187,13 +187,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			To_monitor_input_pin_activity_for_CAPSENSE = 2
 		}
 		
-		/// <summary>
-		/// The device passed in goes straight to PortIoBase, which this class relies on for state
-		/// storage and change notification.
-		/// </summary>
-		public SIM3C146_B_GM_v1_1_2_PortIo_Base(ApplicationBuilder.Model.IDevice mode) : base(mode)
-		{
-		}
 		
 		/// <summary>
 		/// The range attribute allows values from 0 to 31 with default 0; the setter does not check

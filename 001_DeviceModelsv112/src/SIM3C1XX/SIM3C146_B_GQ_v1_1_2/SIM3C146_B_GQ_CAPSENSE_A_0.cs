@@ -4,8 +4,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 
-using DeviceModels.v1_1_2.Common.MCUs.Interface;
-using DeviceModels.v1_1_2.Common.MCUs;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -3,8 +3,7 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
-using DeviceModels.v1_1_2.Common.Overrides;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2;
 

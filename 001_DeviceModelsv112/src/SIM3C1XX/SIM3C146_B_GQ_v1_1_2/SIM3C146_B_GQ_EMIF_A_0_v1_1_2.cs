@@ -1,19 +1,9 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
-using SiLabsComponents.Devices;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Logic;
-using ApplicationBuilder.Application;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Properties;
 using System.Windows.Controls;
-using SiLabsComponents.UI;
 using System.Windows;
-using SiLabsComponents.Helpers;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Validation;
-using StudioServices.Infrastructure.Helpers;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2

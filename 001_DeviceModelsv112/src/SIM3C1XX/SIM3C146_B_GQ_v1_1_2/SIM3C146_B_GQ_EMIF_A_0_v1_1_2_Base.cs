@@ -1,11 +1,7 @@
 using System;
-using SiLabsComponents.DeviceModels;
-using SiLabsComponents.DeviceModels.Common;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Configuration.SerializableObjects;
-using ApplicationBuilder.ViewLogic.ViewData;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 {

@@ -38,17 +38,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
         private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
         private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
         private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
         private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
         private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;

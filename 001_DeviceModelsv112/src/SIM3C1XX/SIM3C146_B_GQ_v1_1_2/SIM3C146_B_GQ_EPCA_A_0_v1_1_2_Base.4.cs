@@ -52,10 +52,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch2_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch2_Capture_Compare_Control_Initial_X_Phase_State";
 	
-	/// <summary>
-	/// Ch2_Capture_Compare_Control_Initial_X_Phase_State
-	/// </summary>
-	protected Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
 	
 	#endregion
 	#endregion
@@ -95,10 +91,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch2_Capture_Compare_Control_Initial_Channel_Output_State";
 	
-	/// <summary>
-	/// Ch2_Capture_Compare_Control_Initial_Channel_Output_State
-	/// </summary>
-	protected Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
 	
 	#endregion
 	#endregion
@@ -330,10 +322,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Modes_Output_Function_Select_Name = "Ch3_Capture_Compare_Modes_Output_Function_Select";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Modes_Output_Function_Select
-	/// </summary>
-	protected Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
 	
 	#endregion
 	#endregion
@@ -378,10 +366,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
-	/// </summary>
-	protected long _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 	
 	#endregion
 	#endregion
@@ -468,10 +452,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch3_Capture_Compare_Modes_Channel_Operating_Mode";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Modes_Channel_Operating_Mode
-	/// </summary>
-	protected Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
 	
 	#endregion
 	#endregion
@@ -658,10 +638,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_Y_Phase_State";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Control_Initial_Y_Phase_State
-	/// </summary>
-	protected Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
 	
 	#endregion
 	#endregion
@@ -701,10 +677,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch3_Capture_Compare_Control_Initial_Active_Channel";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Control_Initial_Active_Channel
-	/// </summary>
-	protected Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
 	
 	#endregion
 	#endregion
@@ -744,10 +716,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_X_Phase_State";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Control_Initial_X_Phase_State
-	/// </summary>
-	protected Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
 	
 	#endregion
 	#endregion
@@ -787,10 +755,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch3_Capture_Compare_Control_Initial_Channel_Output_State";
 	
-	/// <summary>
-	/// Ch3_Capture_Compare_Control_Initial_Channel_Output_State
-	/// </summary>
-	protected Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
 	
 	#endregion
 	#endregion
@@ -1019,10 +983,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Modes_Output_Function_Select_Name = "Ch4_Capture_Compare_Modes_Output_Function_Select";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Modes_Output_Function_Select
-	/// </summary>
-	protected Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
 	
 	#endregion
 	#endregion
@@ -1065,10 +1025,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
-	/// </summary>
-	protected long _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 	
 	#endregion
 	#endregion
@@ -1155,10 +1111,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch4_Capture_Compare_Modes_Channel_Operating_Mode";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Modes_Channel_Operating_Mode
-	/// </summary>
-	protected Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
 	
 	#endregion
 	#endregion
@@ -1342,10 +1294,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_Y_Phase_State";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Control_Initial_Y_Phase_State
-	/// </summary>
-	protected Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
 	
 	#endregion
 	#endregion
@@ -1385,10 +1333,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch4_Capture_Compare_Control_Initial_Active_Channel";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Control_Initial_Active_Channel
-	/// </summary>
-	protected Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
 	
 	#endregion
 	#endregion
@@ -1428,10 +1372,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_X_Phase_State";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Control_Initial_X_Phase_State
-	/// </summary>
-	protected Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
 	
 	#endregion
 	#endregion
@@ -1471,10 +1411,6 @@ public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	/// </summary>
 	public const string Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch4_Capture_Compare_Control_Initial_Channel_Output_State";
 	
-	/// <summary>
-	/// Ch4_Capture_Compare_Control_Initial_Channel_Output_State
-	/// </summary>
-	protected Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
 	
 	#endregion
 	#endregion

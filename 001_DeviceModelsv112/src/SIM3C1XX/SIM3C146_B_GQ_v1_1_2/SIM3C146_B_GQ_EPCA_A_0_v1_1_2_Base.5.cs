@@ -1,9 +1,5 @@
 using System.ComponentModel.Composition;
 using System.Windows;
-using SiliconLabs.ModulePeripheralConfigurator.Common;
-using SiliconLabs.ModulePeripheralConfigurator.Common.Properties;
-using SiliconLabs.ModulePeripheralConfigurator.DeviceDescriptor;
-using SiliconLabs.ModulePeripheralConfigurator.PeripheralModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {

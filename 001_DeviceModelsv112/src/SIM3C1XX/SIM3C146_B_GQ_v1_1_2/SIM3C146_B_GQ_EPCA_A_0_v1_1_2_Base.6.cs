@@ -6,9 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
-    using ApplicationBuilder.ApplicationUI.Services;
-    using DeviceModelsQueries = ApplicationBuilder.Queries;
     using DeviceModels.v1_1_2.Common.Peripherals;
     
     public abstract partial class SIM3C146_B_GQ_EPCA_A_0_v1_1_2_Base:EPCA_A_v1_1_2

@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ZalvoLixComponents.Peripherals;
-using ZalvoLixComponents.CodeGeneration;
 using System.Text.RegularExpressions;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2

@@ -4,16 +4,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
     using System;
     using System.ComponentModel;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Model.Peripherals;
-    using SiLabsComponents.Model.ClocksAndOscillators;
-    using SiLabsComponents.Model.RegisterOptions;
-    using SiLabsComponents.Model.EnergyModes;
-    using SiLabsComponents.Model.Pins;
     using System.Runtime.Serialization;
     using PropertyTools.Wpf;
     
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Peripherals.DataStructures;
     using DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2;
 
     /// <summary>

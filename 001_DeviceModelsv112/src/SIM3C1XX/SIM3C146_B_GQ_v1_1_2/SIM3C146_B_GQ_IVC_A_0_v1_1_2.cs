@@ -3,7 +3,6 @@ using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 

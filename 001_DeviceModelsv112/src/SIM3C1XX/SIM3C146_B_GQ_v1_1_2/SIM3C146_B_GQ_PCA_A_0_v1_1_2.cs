@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Gui;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
 	public class SIM3C146_B_GQ_PCA_A_0_v1_1_2 : SIM3C146_B_GQ_PCA_A_0_v1_1_2_Base {

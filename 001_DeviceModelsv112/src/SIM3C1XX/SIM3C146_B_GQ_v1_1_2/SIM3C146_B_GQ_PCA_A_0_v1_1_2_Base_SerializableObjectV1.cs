@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Gui;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using AppBuilder.PropertyGridBrowsableSetting;
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using AppBuilder.PropertyGridBrowsableSetting;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2

@@ -1,9 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Components;
-using ApplicationBuilder.Model.Components.Peripherals;
-using ApplicationBuilder.Model.Components.Peripherals.Library;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Descriptors;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 {

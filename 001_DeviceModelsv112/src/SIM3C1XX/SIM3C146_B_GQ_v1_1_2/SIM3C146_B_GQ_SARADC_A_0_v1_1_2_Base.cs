@@ -1,11 +1,8 @@
 #pragma warning disable 1591 // disable warnings on missing comments
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
-    using System.Windows.Forms;
     using System.ComponentModel;
-    using ApplicationBuilder.Controls;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Render;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
     // should be created under a new namespace defining the state changes for that
     // project.
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3C146_B_GQ_SPI_A_0_v1_1_2_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3C146_B_GQ_SPI_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         // The Name property is required and must match the fully qualified
         // class name for the state class that is being instantiated.

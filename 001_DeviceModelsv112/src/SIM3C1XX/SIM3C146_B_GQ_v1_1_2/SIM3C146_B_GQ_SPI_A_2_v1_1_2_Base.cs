@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
     using System.ComponentModel;

@@ -1,6 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 {
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System;
     using System.Runtime.Serialization;
 

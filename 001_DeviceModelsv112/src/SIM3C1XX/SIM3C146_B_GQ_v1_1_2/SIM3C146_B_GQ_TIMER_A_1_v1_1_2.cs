@@ -2,12 +2,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 {
     using System.Collections.Specialized;
     using ApplicationBuilder.Model;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using System.ComponentModel.Composition;
 
     using Notification = System.Collections.Specialized.NotifyCollectionChangedEventArgs;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System.ComponentModel.DataAnnotations;
 
 

@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Support;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 

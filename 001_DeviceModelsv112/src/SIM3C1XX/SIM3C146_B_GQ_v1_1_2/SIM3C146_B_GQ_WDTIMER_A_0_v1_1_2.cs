@@ -3,17 +3,11 @@ using System.Linq;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
-using SiLabsComponents.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.Devices;
 using PropertyTools.Wpf;
-using SiLabsComponents.Coverage;
-using SiLabsComponents.SoftwareBlock;
-using DeviceModels.v1_1_2.Base;
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Blocks;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
 	public abstract class SIM3C146_B_GQ_WDTIMER_A_0_v1_1_2_Base : WDTIMER_A_v1_1_2 {

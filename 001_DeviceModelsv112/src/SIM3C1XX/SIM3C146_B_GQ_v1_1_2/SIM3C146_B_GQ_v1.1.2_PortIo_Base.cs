@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 	/// the port interrupts. The package and interrupt steps come last because they refer to pins
 	/// and crossbars registered earlier.
 	/// </summary>
-	public abstract class SIM3C146_B_GQ_v1_1_2_PortIo_Base : PortIoBase
+	public abstract partial class SIM3C146_B_GQ_v1_1_2_PortIo_Base : PortIoBase
     {
 		/// <summary>
 		/// Everything is built in the constructor, so each derived device class gets the full pin

@@ -5,10 +5,8 @@
 
 using System;
 using System.Windows;
-using ApplicationBuilder.UI.View.PortIo;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Dal;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
   /// <summary>

@@ -3,9 +3,7 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Devices;
 using System.ComponentModel;
-using SiLabsComponents.Infrastructure.DataStructures;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 {

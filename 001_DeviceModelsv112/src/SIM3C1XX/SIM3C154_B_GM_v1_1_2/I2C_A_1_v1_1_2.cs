@@ -7,15 +7,12 @@ using Category = System.ComponentModel.CategoryAttribute;
 using Browsable = System.ComponentModel.BrowsableAttribute;
 
 using Outlook = PropertyTools.Wpf.SortOrderAttribute;
-using AppBuilderController = ApplicationBuilder.Controller.AppBuilderController;
 
 using System.ComponentModel;
 using System.Windows;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.View;
 
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
@@ -27,78 +24,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 #pragma warning disable 1591
 
 	#region I2C_A_0_v1_1_2_Base
-	/// <summary>
-	/// Plain data holder for one save of the interrupt settings, with no change notification.
-	/// </summary>
-	[DataContract]
-	public class SIM3C154_B_GM_I2C_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject 
-	{
-		/// <summary>
-		/// The getter is fixed and the setter ignores its value, so a deserialized object always
-		/// reports this name whatever the stored data holds.
-		/// </summary>
-		[DataMember] public string Name { get { return "SIM3C154_B_GM_I2C_A_0_v1_1_2_Base"; } set{} }
-		/// <summary>
-		/// The version is fixed at 1 in the same way, and the type name carries the matching V1
-		/// suffix.
-		/// </summary>
-		[DataMember] public int Version { get { return 1; } set { } }
-
-        /// <summary>
-        /// Each Enable and Handler pair mirrors a property of the peripheral class, and the member
-        /// names must stay as they are because they form the saved data contract.
-        /// </summary>
-        [DataMember] public bool Transmit_Complete_Enable { get ; set ; }
-		
-        [DataMember] public string Transmit_Complete_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Receive_Complete_Enable { get ; set ; }
-		
-        [DataMember] public string Receive_Complete_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Acknowledge_Enable { get ; set ; }
-		
-        [DataMember] public string Acknowledge_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Stop_Enable { get ; set ; }
-		
-        [DataMember] public string Stop_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Start_Enable { get ; set ; }
-		
-        [DataMember] public string Start_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Arbitration_Lost_Enable { get ; set ; }
-		
-        [DataMember] public string Arbitration_Lost_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Timer_byte_0_overflow_Enable { get ; set ; }
-		
-        [DataMember] public string Timer_byte_0_overflow_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Timer_byte_1_overflow_Enable { get ; set ; }
-		
-        [DataMember] public string Timer_byte_1_overflow_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Timer_byte_2_overflow_Enable { get ; set ; }
-		
-        [DataMember] public string Timer_byte_2_overflow_Handler { get ; set ; }
-		
-
-        [DataMember] public bool Timer_byte_3_overflow_Enable { get ; set ; }
-		
-        [DataMember] public string Timer_byte_3_overflow_Handler { get ; set ; }
-		
-
-	}
 
     /// <summary>
     /// Adds the ten interrupt sources of I2C1 to the common I2C model, each as an Enable switch and

@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
 
     using Common.Peripherals;
-    using Common.Signals;
 
     /// <summary>
     /// This is the version 1 saved form of the EPCA base settings. DataContractSerializer matches

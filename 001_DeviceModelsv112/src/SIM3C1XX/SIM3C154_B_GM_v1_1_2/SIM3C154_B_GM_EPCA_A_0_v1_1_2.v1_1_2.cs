@@ -7,12 +7,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
 
     using Common.Peripherals;
-    using Common.Signals;
-    using Common.Variables;
-    using Ports;
-    using PropertyTools.DataAnnotations;
 
-    using Attributes;
 
     /// <summary>
     /// Enhanced Programmable Counter Array (EPCA)

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Presenter;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 {

@@ -5,18 +5,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 
     using ApplicationBuilder.Model;
 
-    using PropertyTools.DataAnnotations;
 
     using SiLabsComponents.Infrastructure;
 
-    using Attributes;
-    using Collections;
-    using Editors;
-    using Model;
-    using Ports;
     using Common;
     using Common.Peripherals;
-    using Common.Variables;
 
     /// <summary>
     /// Enhanced Programmable Counter Array (EPCA) (base)

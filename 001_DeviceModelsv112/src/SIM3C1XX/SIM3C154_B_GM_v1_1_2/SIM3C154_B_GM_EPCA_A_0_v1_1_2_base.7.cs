@@ -1,9 +1,5 @@
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.View.DesignSurface;
-using ApplicationBuilder.View.Properties;
-using ApplicationBuilder.ViewModel.Properties;
 using System.ComponentModel.Composition;
 using System.Windows;
 

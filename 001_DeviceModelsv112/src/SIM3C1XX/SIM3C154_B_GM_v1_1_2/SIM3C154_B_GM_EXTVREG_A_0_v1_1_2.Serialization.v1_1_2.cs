@@ -8,8 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
 
     using Common.Peripherals;
-    using Common.Signals;
-    using Common.Variables;
 
     /// <summary>
     /// Holds only the identity members. Settings added here need [DataMember] and a version bump to

@@ -5,9 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
 
     using Common.Peripherals;
-    using Common.Signals;
-    using Common.Variables;
-    using Ports;
 
     /// <summary>
     /// External Voltage Regulator Control

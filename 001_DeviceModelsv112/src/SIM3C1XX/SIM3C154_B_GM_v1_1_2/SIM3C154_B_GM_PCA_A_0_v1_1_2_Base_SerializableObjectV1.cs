@@ -1,10 +1,6 @@
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.CustomWorkspace;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Serialization;
-using SiLabsComponents.Utility;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;

@@ -3,9 +3,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using System;
     using System.ComponentModel;
     using System.Windows;
-    using ApplicationBuilder.Messages;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Services;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Extensions;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2

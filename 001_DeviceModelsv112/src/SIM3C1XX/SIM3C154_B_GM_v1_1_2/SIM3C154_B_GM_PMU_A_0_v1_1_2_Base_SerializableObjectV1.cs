@@ -2,14 +2,10 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using System;
 using System.Resources;
 using System.Windows;
 using System.Security.Cryptography;
-using ApplicationBuilder.Model.ComponentProperties;
-using ApplicationBuilder.Model.IDEIntegration;
-using ApplicationBuilder.ApplicationContext;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 {

@@ -1,14 +1,8 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ComponentProperties;
-using ApplicationBuilder.Model.IDEIntegration;
-using ApplicationBuilder.ApplicationContext;
 using ApplicationBuilder;
 using System.Resources;
 using System.Security.Cryptography;
 using System.Windows;
-using PropertyTools.DataAnnotations;
-using Microsoft.Practices.Prism.PubSubEvents;
-using ApplicationBuilder.Model.Events;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.Composition;
-using BradeFen.Infrastructure;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

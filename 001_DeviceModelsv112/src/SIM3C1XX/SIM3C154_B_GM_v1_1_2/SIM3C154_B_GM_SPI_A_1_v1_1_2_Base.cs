@@ -1,10 +1,6 @@
 using System;
-using BradeFen.Infrastructure;
 using System.ComponentModel;
-using BradeFen.Infrastructure.Model;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2.Interfaces;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using SiLabsComponents.Infrastructure;
-    using Side = ApplicationBuilder.Model.Side;
 
     /// <summary>
     /// Configuration model for SPI2: four pins and eight interrupt sources, each exposed as an

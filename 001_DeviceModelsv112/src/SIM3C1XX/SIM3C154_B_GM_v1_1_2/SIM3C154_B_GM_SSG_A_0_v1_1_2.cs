@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using SiLabsComponents.Infrastructure;
-    using Side = ApplicationBuilder.Model.Side;
 
     /// <summary>
     /// Model for SSG0 that adds only its four pins. It has no settings of its own beyond the base

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization.Json;
-using DeviceModels.v1_1_2.Common.Peripherals.Enumerated;
 using SiLabsComponents.Infrastructure;
 
 // Ignore Spelling: UART, Cmsis, Validator

@@ -1,11 +1,9 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.Enumerated;
 using SiLabsComponents.Infrastructure;
 
 // Ignore Spelling: UART, ini, cmsis, tx, Validator

@@ -1,7 +1,6 @@
 using System;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using SiLabsComponents.Infrastructure;

@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
 using System;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using System.Windows.Controls;
 using PropertyTools.Wpf;

@@ -1,12 +1,7 @@
 using System;
-using SiliconLabs.ClassicABPlugins_v2.App_Builder;
-using SiliconLabs.ClassicABPlugins_v2.Binding_Interfaces;
-using SiliconLabs.ClassicABPlugins_v2.Enum_Cast;
 using System.ComponentModel.Composition;
 using System.Windows;
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Microcontroller;
-using DeviceModels.v1_1_2.Common.Registers;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
@@ -14,7 +9,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 
-using DeviceModels.v1_1_2.Common.Microcontroller;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using DeviceModels.v1_1_2.Common;

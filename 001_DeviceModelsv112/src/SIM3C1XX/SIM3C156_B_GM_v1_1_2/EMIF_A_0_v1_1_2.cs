@@ -4,13 +4,8 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Controls;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using ApplicationBuilder.ViewModel;
-using SiLabsComponents.View;
-using SiLabsComponents.ViewModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
-using DeviceModels.SignalProxy.SIM3C1XX.SIM3C156_B_GM;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 {

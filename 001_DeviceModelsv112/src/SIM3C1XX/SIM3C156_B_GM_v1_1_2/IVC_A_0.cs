@@ -1,6 +1,5 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Peripherals._Abstract.v0_6_1;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Peripherals.CAPSENSE.A.v1_1_2;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

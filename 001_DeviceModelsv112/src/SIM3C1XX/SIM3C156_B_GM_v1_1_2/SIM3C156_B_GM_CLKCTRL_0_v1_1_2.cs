@@ -1,16 +1,9 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.BasicEngine.MainEngine;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.BasicEngine;
-using ApplicationBuilder.BasicEngine.HelpersAndUtilities;
 using ApplicationBuilder;
-using ApplicationBuilder.BasicEngine.Settings;
-using DevicesAndModules.Pin;
-using PropertyValueConditionLanguage;
 using System.Runtime.Serialization;
-using ApplicationBuilder.BasicEngine.Model;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

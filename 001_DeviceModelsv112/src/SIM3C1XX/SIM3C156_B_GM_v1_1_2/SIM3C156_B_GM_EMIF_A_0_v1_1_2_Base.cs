@@ -1,12 +1,7 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Chips;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3C1XX;
-using SiLabsComponents.v1_2_0.Code;
-using ApplicationBuilder.Model.Limitations;
-using ApplicationBuilder.Extensions;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using PropertyTools.Wpf;
 using apb = PropertyTools.Wpf;

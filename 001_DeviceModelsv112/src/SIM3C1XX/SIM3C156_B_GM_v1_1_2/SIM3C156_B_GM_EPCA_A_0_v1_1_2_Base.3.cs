@@ -1,10 +1,7 @@
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Services;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using DeviceModels.v1_1_2.Common.PackageBodies;
 using DeviceModels.v1_1_2.SIM3C1XX;
 using PropertyTools;
 using PropertyTools.Wpf;

@@ -2,14 +2,8 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 
-using NativeBasePtrs = ApplicationBuilder.BasePtrs;
 
-using BasePtrs;
-using DeviceModels.v1_1_2.Common.Code;
-using DeviceModels.v1_1_2.Common.Code.HALs;
-using DeviceModels.v1_1_2.Common.Code.HALs.SI32_HAL_7_0_1;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

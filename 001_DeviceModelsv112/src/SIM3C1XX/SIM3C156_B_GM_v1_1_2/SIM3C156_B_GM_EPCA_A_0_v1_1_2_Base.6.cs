@@ -1,18 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using PropertyTools.ComponentModel;
 
-using CommonLibrary;
-using BradeFen.Framework.Interfaces;
-using BradeFen.Framework.SerializableObjects.Implementations;
 
-using DeviceModels.v1_1_2.Common.DataFormats;
-using DeviceModels.v1_1_2.Common.Configurations;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Services;
-using DeviceModels.v1_1_2.Common.SerializableObjects;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 {

@@ -1,9 +1,5 @@
 using System;
-using ApplicationBuilder.Common.Utilities;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.HwModelLibrary;
-using ApplicationBuilder.Services.HwModelLibrary.Command;
-using ApplicationBuilder.Services.HwModelLibrary.FileModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

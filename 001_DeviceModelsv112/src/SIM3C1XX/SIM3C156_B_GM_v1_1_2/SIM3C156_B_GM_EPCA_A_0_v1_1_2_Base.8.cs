@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
-using SiLabsComponents.Services;
 
 /**
  * @file SIM3C156-B-GM_EPCA_A-0_v1_1_2_Base.cs

@@ -1,13 +1,6 @@
 using ApplicationBuilder;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services.CodeGeneration;
-using SiLabsComponents.Services.CodeGeneration.Templates;
-using SiLabsComponents.Services.CodeGeneration.Contributors.Interrupts;
-using SiLabsComponents.Services.CodeGeneration.CSharp;
-using SiLabsComponents.Services.CodeGeneration.Contributors.Initialization;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

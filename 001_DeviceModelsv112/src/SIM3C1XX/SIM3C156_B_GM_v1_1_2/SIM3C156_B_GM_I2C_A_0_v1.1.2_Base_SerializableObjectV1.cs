@@ -1,8 +1,6 @@
 using System;
 
-using ApplicationBuilder.Implementation;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Generator.Cpp;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
-using ApplicationBuilder.Implementation;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Generator.Cpp;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 using PropertyTools.Wpf;

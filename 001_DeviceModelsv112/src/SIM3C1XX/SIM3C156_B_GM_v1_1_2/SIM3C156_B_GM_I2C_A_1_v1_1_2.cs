@@ -1,6 +1,4 @@
-using ApplicationBuilder.Implementation;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Generator.Cpp;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

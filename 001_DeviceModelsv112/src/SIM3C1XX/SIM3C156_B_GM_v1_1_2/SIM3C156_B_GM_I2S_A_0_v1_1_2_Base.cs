@@ -1,4 +1,3 @@
-using ApplicationBuilder.Common.Neutral.v1_1_2;
 using ApplicationBuilder.Model;
 using System;
 using System.ComponentModel;

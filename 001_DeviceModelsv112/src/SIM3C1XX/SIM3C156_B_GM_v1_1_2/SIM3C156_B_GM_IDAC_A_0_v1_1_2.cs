@@ -1,5 +1,3 @@
-using SiLabsComponents.Common;
-using SiLabsComponents.Common.I2C;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

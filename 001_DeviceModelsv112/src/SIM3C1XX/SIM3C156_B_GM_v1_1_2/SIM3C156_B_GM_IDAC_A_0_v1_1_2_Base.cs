@@ -1,6 +1,4 @@
 using System;
-using SiLabsComponents.Common;
-using SiLabsComponents.Common.I2C;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

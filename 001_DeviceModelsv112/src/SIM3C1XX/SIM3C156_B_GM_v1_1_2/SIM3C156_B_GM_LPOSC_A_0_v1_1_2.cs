@@ -1,15 +1,9 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.BasicEngine.MainEngine;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.BasicEngine;
-using ApplicationBuilder.BasicEngine.HelpersAndUtilities;
 using ApplicationBuilder;
-using ApplicationBuilder.BasicEngine.Settings;
-using DevicesAndModules.Pin;
-using PropertyValueConditionLanguage;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.Common.Clocks;
 

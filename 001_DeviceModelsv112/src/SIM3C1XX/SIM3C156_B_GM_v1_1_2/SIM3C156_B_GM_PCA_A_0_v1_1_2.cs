@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Programming;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 

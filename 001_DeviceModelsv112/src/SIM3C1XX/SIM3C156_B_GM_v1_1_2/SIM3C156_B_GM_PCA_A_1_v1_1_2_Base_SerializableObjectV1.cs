@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -1,7 +1,4 @@
-using ApplicationBuilder.Logging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Verification;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C1XX_PGen_v1_1_2;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Util;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

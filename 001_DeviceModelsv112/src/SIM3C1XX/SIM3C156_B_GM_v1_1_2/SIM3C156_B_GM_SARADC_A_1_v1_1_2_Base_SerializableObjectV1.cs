@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Util;
 using ApplicationBuilder.Model;
 using System.Windows;
 using PropertyTools;

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

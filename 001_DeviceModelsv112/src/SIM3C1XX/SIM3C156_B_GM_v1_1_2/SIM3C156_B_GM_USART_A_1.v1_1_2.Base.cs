@@ -6,7 +6,6 @@ using System.ComponentModel;
 using ApplicationBuilder.Infrastructure;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 

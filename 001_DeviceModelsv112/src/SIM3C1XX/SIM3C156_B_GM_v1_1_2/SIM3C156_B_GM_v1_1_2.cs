@@ -9,10 +9,8 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 
-using DeviceModels.v1_1_2.SIM3C1XX.Sim3c1xx;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 
 #endregion using
 

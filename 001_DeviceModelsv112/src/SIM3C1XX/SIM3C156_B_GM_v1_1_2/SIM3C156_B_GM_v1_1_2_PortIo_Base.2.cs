@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
     /// constructor. It sets up two priority crossbars, one standalone high-drive bank, the debug
     /// interfaces, the 64-pin package drawing and the port interrupt handlers.
     /// </summary>
-    public abstract class SIM3C156_B_GM_v1_1_2_PortIo_Base : PortIoBase
+    public abstract partial class SIM3C156_B_GM_v1_1_2_PortIo_Base : PortIoBase
     {
         /// <summary>
         /// Everything is built in a fixed order. Banks and pins are registered first so that the

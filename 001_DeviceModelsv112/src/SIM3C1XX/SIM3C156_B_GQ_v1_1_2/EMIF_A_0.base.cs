@@ -1,10 +1,6 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Solution;
-using ApplicationBuilder.Architecture;
-using ApplicationBuilder.Timeline;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.Rules;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 using System.ComponentModel;

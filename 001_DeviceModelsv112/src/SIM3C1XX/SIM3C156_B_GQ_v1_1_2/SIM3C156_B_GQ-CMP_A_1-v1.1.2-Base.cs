@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Simplicity;
     /// <summary>
     /// Abstract comparator model for the CMP1 instance; the concrete subclass supplies peripheral
     /// type info. Settings here are saved and restored as a V1 state object keyed by this type's

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using PropertyTools.Wpf;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Simplicity;
     /// <summary>
     /// This CRC model adds no properties of its own. It only sets the instance address and persists
     /// an empty V1 marker object.

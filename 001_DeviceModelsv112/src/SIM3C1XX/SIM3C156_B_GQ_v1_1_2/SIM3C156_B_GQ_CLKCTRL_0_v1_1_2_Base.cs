@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Properties;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using SiLabsComponents.Simplicity;
 
     /// <summary>
     /// Concrete CMP1 model, registered as peripheral "CMP1" of type "CMP" in the "Analog" group.

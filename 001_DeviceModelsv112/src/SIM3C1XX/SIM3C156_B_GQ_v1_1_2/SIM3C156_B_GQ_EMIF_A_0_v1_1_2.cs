@@ -1,22 +1,9 @@
-using SiLabsComponents.AddInSupport;
 using System.Xml.Serialization;
-using SiLabsComponents.Extensions;
-using SiLabsComponents.AddInSupport;
-using ApplicationBuilder.Communication;
-using ApplicationBuilder.Settings;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View.UserControls;
-using ApplicationBuilder.DataLogging;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.DataLogging.View;
-using ApplicationBuilder.DataLogging.View.UserControls;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilder.Migration;
 using SiLabsComponents.Infrastructure;
 using Image = System.Drawing.Image;
-using SiLabsComponents.Extensions;
-using ApplicationBuilder.View.UserControls.Explorer;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {

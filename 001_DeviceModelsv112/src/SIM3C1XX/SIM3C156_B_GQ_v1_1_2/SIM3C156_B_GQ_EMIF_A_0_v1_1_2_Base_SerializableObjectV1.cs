@@ -1,10 +1,6 @@
 using System.Windows.Controls;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilder.Settings;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Extensions;
-using ApplicationBuilder.View.UserControls.Explorer;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {

@@ -3,12 +3,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using PropertyTools.Wpf;
     using System.ComponentModel;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Peripherals.Interrupts;
-    using DeviceModels.v1_1_2.Common.Resources;
-    using DeviceModels.v1_1_2.Common.xml;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2;
-    using ApplicationBuilder.Services;
     using System.ComponentModel.Composition;
     
     public abstract partial class SIM3C156_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using PropertyTools.Wpf;
     using ApplicationBuilder;
     using System.Text.RegularExpressions;
-    using SiLabs.Arch.Cortex.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using DeviceModels.v1_1_2.Common;
     

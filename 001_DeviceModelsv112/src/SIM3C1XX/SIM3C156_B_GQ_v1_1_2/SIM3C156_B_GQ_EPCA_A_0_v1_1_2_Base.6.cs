@@ -1,11 +1,6 @@
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2;
-using DeviceModels.v1_1_2.Common.Base;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using Silabs.Common;
-using Silabs.Common.DeviceModel;
-using Silabs.Models.Metadata.Base;
-using Silabs.Models.Metadata.ForDeviceModelCreation;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {

@@ -1,5 +1,3 @@
-using ApplicationBuilder.Models.ViewModel.Generic;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 

@@ -2,19 +2,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Controls.Options;
-    using ApplicationBuilder.Pages;
-    using ApplicationBuilder.Signals;
-    using ApplicationBuilder.Storage;
-    using ApplicationBuilder.Storage.EntityValue;
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
-    using SiLabsComponents.Controls.Primitives;
-    using SiLabsComponents.Controls.ValueModels;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Services;
-    using SiLabsComponents.Types;
 
     public class SIM3C156_B_GQ_EXTVREG_A_0_v1_1_2 : SIM3C156_B_GQ_EXTVREG_A_0_v1_1_2_Base 
     {

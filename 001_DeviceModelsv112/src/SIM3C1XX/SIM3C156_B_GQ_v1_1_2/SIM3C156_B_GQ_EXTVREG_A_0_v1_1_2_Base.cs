@@ -4,8 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
-    using SiLabsComponents.Controls.ValueModels;
 
     // This is an auto generated class matched to peripheral type: EXTVREG
     // Guid: EXTVREG_A, Version: 0

@@ -2,21 +2,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {
     using System;
     using System.ComponentModel.Composition;
-    using ApplicationBuilder.Controls.Options;
-    using ApplicationBuilder.Pages;
-    using ApplicationBuilder.Signals;
-    using ApplicationBuilder.Storage;
-    using ApplicationBuilder.Storage.EntityValue;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Services;
-    using SiLabsComponents.Types;
-    using SiLabsComponents.Controls.Primitives;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
     using System.Runtime.Serialization;
-    using SiLabsComponents.Controls.ValueModels;
 
     // This is a serializable class matched to peripheral type: EXTVREG
     // Guid: EXTVREG_A, Version: 0

@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2 {

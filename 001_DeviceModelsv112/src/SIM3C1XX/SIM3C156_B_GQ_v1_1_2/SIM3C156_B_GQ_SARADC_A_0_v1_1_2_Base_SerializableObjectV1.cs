@@ -3,7 +3,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ;
 
 using ApplicationBuilder.Model;
 

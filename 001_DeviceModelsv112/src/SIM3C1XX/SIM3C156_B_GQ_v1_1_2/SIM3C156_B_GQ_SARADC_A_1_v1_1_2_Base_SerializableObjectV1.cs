@@ -2,9 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelServices;
-using ArrayUtilityServices;
-using DeviceModels.V1_1_2.Common.DeviceSupport;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {

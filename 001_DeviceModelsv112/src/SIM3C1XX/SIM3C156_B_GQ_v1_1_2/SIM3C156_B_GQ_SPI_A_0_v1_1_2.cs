@@ -1,8 +1,5 @@
 using System.IO.Ports;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelServices;
-using ArrayUtilityServices;
-using DeviceModels.V1_1_2.Common.DeviceSupport;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 {

@@ -5,7 +5,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using Microsoft.Win32;
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     /// <summary>
     /// Concrete USART0 peripheral. It adds the static type information, and its signals are
     /// expanded after the base constructor has declared them.

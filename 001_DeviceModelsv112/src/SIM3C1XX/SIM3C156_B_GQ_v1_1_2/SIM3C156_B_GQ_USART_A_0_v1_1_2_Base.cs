@@ -6,7 +6,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using Microsoft.Win32;
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     /// <summary>
     /// Base model for USART0 on this device: holds the enable flag and handler name for each of the
     /// five second-level interrupts and persists them as one state object keyed by this type's full

@@ -7,7 +7,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     using Microsoft.Win32;
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     /// <summary>
     /// Data contract for version 1 of the saved USART0 interrupt settings. Renaming a member
     /// changes the stored format.

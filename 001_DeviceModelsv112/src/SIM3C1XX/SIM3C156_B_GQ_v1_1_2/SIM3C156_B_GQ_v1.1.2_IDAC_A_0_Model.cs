@@ -3,7 +3,6 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3C1XX.Common;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;

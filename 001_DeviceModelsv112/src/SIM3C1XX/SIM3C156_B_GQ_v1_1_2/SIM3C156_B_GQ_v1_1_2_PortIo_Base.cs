@@ -3,10 +3,8 @@ using System.Windows.Controls;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Common;
 
-using PropertyTools.DataAnnotations;
 #endregion
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2

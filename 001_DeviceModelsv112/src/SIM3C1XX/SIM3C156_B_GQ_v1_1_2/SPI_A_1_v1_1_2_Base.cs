@@ -8,8 +8,6 @@ using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3C1XX.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3C1XX.Common.Models;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2

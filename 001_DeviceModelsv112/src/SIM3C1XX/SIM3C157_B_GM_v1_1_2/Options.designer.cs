@@ -3,9 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2 {
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Components;
-    using ApplicationBuilder.Model.XmlSerializers;
-    using ApplicationBuilder.Services.Clipboard;
     using System.ComponentModel.Composition;
     
     

@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {

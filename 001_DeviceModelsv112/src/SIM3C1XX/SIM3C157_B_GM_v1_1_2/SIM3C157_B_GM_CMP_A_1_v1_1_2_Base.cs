@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows.Markup;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.Common.Utilities;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2 

@@ -1,12 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.DataViewModel;
-using SiLabsComponents.Data;
-using SiLabsComponents.Data.SdkParameter;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.View;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2 
 {

@@ -2,13 +2,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {
 	using System.ComponentModel;
 	using System.ComponentModel.Composition;
-	using ApplicationBuilder.DataTypes.XmlSerializer;
 	using ApplicationBuilder.Model;
 	using global::DeviceModels.v1_1_2.Common.Devices;
 	using global::DeviceModels.v1_1_2.Common.Peripherals;
 	using global::DeviceModels.v1_1_2.Common.Drivers;
 	using PropertyTools.Wpf;
-	using SiLabs.RibbonControls.RibbonControl;
 
 	/// <summary>
 	/// Holds the configuration for two external memory interfaces, EMIFIF0 and EMIFIF1. Each

@@ -1,6 +1,3 @@
-using SiliconLabs.API.Components;
-using SiliconLabs.DeviceData;
-using SiliconLabs.ModelHelpers;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

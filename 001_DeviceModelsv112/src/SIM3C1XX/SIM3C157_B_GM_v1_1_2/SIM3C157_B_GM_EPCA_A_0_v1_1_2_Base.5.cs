@@ -1,13 +1,5 @@
-using ApplicationBuilder.Attributes;
-using ApplicationBuilder.AutocodeDelegates;
-using ApplicationBuilder.AutocodeDelegates.Excel;
-using ApplicationBuilder.CodeWriters;
-using ApplicationBuilder.Exceptions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Properties;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Windows;

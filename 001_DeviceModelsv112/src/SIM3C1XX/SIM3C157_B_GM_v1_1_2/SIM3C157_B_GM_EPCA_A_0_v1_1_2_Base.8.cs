@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

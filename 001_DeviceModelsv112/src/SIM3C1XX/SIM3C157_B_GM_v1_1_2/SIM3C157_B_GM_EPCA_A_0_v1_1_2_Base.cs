@@ -2,13 +2,9 @@ using System.Linq;
 using System.ComponentModel.Composition;
 using System.Windows;
 using Microsoft.Win32;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
-using DeviceModels.v1_1_2.Common.Generators;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using Confidential;
-using Shared.v1_2_0;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {

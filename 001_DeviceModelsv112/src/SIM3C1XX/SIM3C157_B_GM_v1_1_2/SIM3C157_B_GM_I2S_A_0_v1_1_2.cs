@@ -4,13 +4,7 @@ using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Tasks;
-using ApplicationBuilder.GeneralApplicationUtility;
-using ApplicationBuilder.Types;
-using ApplicationBuilder.Custom;
-using Abstractions_1_0_1;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using Peripherals_SIM3C1xx_1_0_2;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Model;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

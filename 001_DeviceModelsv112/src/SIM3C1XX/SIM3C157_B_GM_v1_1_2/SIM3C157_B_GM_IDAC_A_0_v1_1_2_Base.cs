@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 

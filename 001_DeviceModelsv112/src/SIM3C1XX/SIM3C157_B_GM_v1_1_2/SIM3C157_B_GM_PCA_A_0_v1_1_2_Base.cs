@@ -7,12 +7,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Controller;
-    using ApplicationBuilder.Controller.Services;
 
-    using PropertyTools.DataAnnotations;
 
-    using SiLabsComponents.Common.Validators;
 
 
     /// <summary>

@@ -1,12 +1,8 @@
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Messaging;
-using ApplicationBuilder.Messaging.Notify;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Plugin;
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.UI;
 using SiLabsComponents.Infrastructure;
 
 

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Serialization;
     using System;
     using System.ComponentModel;
     using System.ComponentModel.Composition;

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Model.Interface;
-using ApplicationBuilder.Model.Interface.Serialization;
-using ApplicationBuilder.Model.Interface.Serialization.Debug;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

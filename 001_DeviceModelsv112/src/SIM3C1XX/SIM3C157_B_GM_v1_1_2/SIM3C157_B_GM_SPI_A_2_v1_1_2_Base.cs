@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.SIM3C1XX.Common.Validations;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.DataAccess;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

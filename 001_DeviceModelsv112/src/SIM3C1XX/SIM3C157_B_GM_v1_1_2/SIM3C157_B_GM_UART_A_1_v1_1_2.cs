@@ -1,13 +1,8 @@
 using System.Linq;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Interface;
-using ApplicationBuilder.Implementation;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Enums;
-using ApplicationBuilder.ComponentModelExt;
-using ApplicationBuilder.Model.CodeGenerator.TemplateManager;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

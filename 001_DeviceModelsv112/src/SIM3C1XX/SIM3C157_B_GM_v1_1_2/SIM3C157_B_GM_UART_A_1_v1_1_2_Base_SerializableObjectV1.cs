@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Enums;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {

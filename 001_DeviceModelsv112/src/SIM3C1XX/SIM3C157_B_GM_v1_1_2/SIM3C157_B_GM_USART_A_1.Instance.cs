@@ -3,7 +3,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Linq;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Platform;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2

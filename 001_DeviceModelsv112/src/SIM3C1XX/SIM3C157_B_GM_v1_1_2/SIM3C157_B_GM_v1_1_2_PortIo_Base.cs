@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
-using ApplicationBuilder.ApplicationBuilderController;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {

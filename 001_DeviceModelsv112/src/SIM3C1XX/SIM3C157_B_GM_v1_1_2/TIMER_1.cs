@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 

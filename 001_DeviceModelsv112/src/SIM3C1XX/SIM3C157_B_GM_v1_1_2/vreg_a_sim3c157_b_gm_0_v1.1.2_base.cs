@@ -1,15 +1,9 @@
 #pragma warning disable 162
 
 using System;
-using BradeVan.ApplicationBuilder.Run.Utilities;
-using System.Windows.Forms;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Run.API;
-using ApplicationBuilder.Run.Projects;
-using ApplicationBuilder.Run.CodeGenerators;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using BradeVan.Common.Boards;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 	using ApplicationBuilder.Model;
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
-	using SiLabsComponents.Validation;
 	using SiLabsComponents;
 	using SiLabsComponents.Infrastructure;
 	using DeviceModels.v1_1_2.Common.Peripherals;

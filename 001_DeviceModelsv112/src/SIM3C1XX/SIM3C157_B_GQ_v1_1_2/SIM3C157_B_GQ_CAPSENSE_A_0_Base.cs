@@ -3,7 +3,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;

@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 {
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Interfaces.Peripherals;
     using DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2;
     using PropertyTools.Wpf;
     using System.ComponentModel;

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
-using BradeFen.Xml;
-using ApplicationBuilder.Services;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

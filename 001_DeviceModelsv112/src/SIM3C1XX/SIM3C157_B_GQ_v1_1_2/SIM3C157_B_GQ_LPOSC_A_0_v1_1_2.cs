@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelBase;
 using DeviceModels.v1_1_2.Common.Clocks;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2;

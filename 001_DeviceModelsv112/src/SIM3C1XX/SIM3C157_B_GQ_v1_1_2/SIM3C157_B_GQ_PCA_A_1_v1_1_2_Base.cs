@@ -3,8 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Import;
-using DeviceModels.v1_1_2.Common.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2

@@ -3,9 +3,6 @@ using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Reconciler;
-using ApplicationBuilder.Visitors;
-using ApplicationBuilder.Utilities;
 using SiLabsComponents.Infrastructure;
 
 using System.ComponentModel.Composition;

@@ -1,9 +1,6 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Reconciler;
-using ApplicationBuilder.Visitors;
-using ApplicationBuilder.Utilities;
 using PropertyTools.Wpf;
 
 using System.ComponentModel.Composition;

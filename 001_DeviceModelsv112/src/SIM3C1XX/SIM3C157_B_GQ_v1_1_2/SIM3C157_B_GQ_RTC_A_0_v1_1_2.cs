@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelBase;
 using DeviceModels.v1_1_2.Common.Clocks;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

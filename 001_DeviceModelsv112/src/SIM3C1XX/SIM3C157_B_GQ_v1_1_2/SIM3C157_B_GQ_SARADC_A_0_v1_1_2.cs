@@ -5,7 +5,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 {

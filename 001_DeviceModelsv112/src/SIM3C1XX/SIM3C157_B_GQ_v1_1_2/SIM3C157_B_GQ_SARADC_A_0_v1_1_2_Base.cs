@@ -1,9 +1,6 @@
 using System.ComponentModel;
-using ApplicationBuilder.TypeProvider;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
 using PropertyTools.Wpf;
-using SiLabsComponents.SilabsCharTypes;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder;
 

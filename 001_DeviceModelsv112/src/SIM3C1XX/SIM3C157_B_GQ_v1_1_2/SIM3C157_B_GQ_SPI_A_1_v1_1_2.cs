@@ -10,7 +10,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 
     using SiLabsComponents.Infrastructure;
 
-    using SiLabsExtensions.Tools;
 
     /// <summary>
     /// Base model for the SPI1 instance. It holds an enable flag and a handler name for each of

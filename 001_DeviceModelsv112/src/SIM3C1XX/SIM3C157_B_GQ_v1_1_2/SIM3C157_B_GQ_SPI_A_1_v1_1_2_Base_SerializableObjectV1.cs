@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
     using PropertyTools.Wpf;
-    using SiLabsExtensions.Tools;
     using DeviceModels.v1_1_2.Common.Peripherals;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using SiLabsComponents.Instantiation.Peripherals.Analog.SSG_A;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2

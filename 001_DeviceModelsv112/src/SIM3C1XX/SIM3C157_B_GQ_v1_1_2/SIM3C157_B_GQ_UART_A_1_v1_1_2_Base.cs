@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using ApplicationBuilder.Total.Runtime;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

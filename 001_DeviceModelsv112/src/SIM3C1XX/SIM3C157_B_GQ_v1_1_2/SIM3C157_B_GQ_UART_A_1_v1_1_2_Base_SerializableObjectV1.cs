@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Total.DataModel;
 
 
 /****************************************************************************

@@ -1,16 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Compiler.Common.Transformation;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Compiler.Common.Expressions;
-using SiLabsComponents.Compiler.Common.Compiler;
-using SiLabsComponents.Compiler.Common.Linker;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
-using SiLabsComponents.Infrastructure.Json;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2 {
 [DataContract]    

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
-using ValmeRixComponents.Common.Boards.SiM3C157_Base_v1_0_0;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2

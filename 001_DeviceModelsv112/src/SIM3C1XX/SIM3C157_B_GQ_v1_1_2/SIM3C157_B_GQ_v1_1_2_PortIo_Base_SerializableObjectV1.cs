@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Instantiation.Peripherals.Analog.SSG_A;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using PropertyTools.Wpf;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using ApplicationBuilder.DeviceModelCommon;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;

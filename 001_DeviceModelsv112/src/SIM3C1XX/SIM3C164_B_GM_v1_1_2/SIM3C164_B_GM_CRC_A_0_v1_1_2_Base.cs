@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Presider.v1;
-using ApplicationBuilder.View.Common;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -2,9 +2,6 @@ using ApplicationBuilder.Model;
 using DeviceModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using Si32BuildModels;
-using Si32BuildModels.v1_1_2.Si32_OsAbstraction.Si32_OsAbstractionFiles.Generator;
-using Si32OsAbstraction.v1_1_2;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

@@ -4,11 +4,8 @@
 #region using statements
 
 using System.ComponentModel;
-using ApplicationBuilder.Services.Common.v1_1_2.Interfaces;
 using ApplicationBuilder.Model;
-using SiliconLabs.FileGeneration.AppModels.GeneratorTasks;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.Common;
 using System.ComponentModel.Composition;   // needed for MEF

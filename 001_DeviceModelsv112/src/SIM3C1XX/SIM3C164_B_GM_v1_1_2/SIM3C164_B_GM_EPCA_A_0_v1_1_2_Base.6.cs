@@ -1,10 +1,6 @@
 using System.ComponentModel;
 
-using DeviceUI = SiliconLabs.Components.BasicComponent.Device;
-using SfrReg = SiliconLabs.Components.BasicComponent.Register;
-using SfrField = SiliconLabs.Components.BasicComponent.Field;
 using System.Windows;
-using SiliconLabs.Components.BasicComponent.Gui;
 
 using Property = System.ComponentModel.PropertyDescriptor;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.UI;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 {
@@ -7,7 +6,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     /// The EPCA_A block instance 0 for this device. It adds the device's signals, its channel
     /// driver files and a two-level interrupt tree for six channels to the common EPCA_A model.
     /// </summary>
-    public abstract class SIM3C164_B_GM_EPCA_A_0_v1_1_2_Base : Common.Peripherals.EPCA_A_v1_1_2
+    public abstract partial class SIM3C164_B_GM_EPCA_A_0_v1_1_2_Base : Common.Peripherals.EPCA_A_v1_1_2
     {
         /// <summary>
         /// Restores this block's settings from the saved project state. The method returns early,

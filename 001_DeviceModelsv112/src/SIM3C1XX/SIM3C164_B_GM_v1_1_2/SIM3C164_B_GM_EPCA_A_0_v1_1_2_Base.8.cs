@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,7 +1,5 @@
 using System.ComponentModel.Composition;
 
-using SiliconLabs.DevTools.SiHore.v1_0;
-using SiliconLabs.DevTools.SiHore.v1_0.MCU.Peripheral;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -4,14 +4,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsDevice;
 
 using HANDLER = System.String;
 using BASEPTR = System.String;
 using ApplicationBuilder;
-using ApplicationBuilder.ErrorHandling;
-using ApplicationBuilder.PropertyEditing;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2

@@ -1,4 +1,3 @@
-using SiLabsComponents.Interfaces;
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;

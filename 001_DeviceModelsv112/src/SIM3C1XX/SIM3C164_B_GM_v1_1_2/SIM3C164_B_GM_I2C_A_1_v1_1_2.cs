@@ -1,4 +1,3 @@
-using SiLabsComponents.Interfaces;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,12 +1,8 @@
-using SiLabsComponents.Interfaces;
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
-using SiLabsComponents.DataEditors;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
-using PropertyTools.Wpf.Base;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 {

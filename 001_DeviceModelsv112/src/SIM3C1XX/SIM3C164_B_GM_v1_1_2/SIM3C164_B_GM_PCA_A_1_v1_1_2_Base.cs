@@ -7,7 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     using System.ComponentModel;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using ApplicationBuilder.Common.FileSystem;
     using PropertyTools.Wpf;
     using System.Windows;
     using System.Windows.Controls;

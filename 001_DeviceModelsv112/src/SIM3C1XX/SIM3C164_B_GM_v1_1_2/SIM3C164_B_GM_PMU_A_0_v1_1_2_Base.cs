@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     using SiLabsComponents;
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Serialization;
 
 	/// <summary>
 	/// Represents the base implementation of the DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2.SIM3C164_B_GM_PMU_A_0_v1_1_2 peripheral.

@@ -3,10 +3,8 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents;
-using SiLabsComponents.Data;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 {

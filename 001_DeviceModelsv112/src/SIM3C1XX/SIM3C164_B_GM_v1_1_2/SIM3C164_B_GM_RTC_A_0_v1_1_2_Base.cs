@@ -1,12 +1,10 @@
 using System.ComponentModel;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Types;
 
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Code.Editors.PeripheralTypes;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 { 

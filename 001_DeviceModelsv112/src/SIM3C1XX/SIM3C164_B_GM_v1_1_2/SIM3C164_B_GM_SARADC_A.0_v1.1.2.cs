@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Execution;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 

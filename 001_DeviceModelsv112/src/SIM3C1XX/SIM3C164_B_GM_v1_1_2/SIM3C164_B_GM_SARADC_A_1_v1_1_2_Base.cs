@@ -1,10 +1,6 @@
 using System.ComponentModel;
-using ApplicationBuilder.Model.SharedArchitecture;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using DeviceModels.v1_1_2.Common.Peripherals.Helpers;
-using Validation_Rules;
-using ApplicationBuilder.Infrastructure.Rendering;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 

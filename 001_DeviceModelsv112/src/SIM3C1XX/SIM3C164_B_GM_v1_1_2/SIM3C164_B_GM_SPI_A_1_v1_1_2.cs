@@ -7,9 +7,7 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 
-using DeviceModels.v1_1_2.Common.Routing;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Pins;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 {

@@ -1,11 +1,9 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Business.Contracts;
-using PropertyTools.Wpf.Languages;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 {

@@ -1,7 +1,7 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 

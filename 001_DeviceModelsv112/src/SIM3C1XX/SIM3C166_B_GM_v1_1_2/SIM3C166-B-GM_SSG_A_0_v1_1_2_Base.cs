@@ -1,7 +1,7 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {
     using System.ComponentModel;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Properties.Editors;
     using PropertyTools.Wpf;
 
     /// <summary>

@@ -2,9 +2,7 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using ValmeRixComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Projects.Infrastructure.Workspaces;
 using System.Windows;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;

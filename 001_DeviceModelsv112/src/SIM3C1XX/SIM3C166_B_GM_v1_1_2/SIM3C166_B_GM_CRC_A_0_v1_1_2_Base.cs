@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Projects.Infrastructure.Workspaces;
 using System.Windows;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;

@@ -1,6 +1,4 @@
-using ApplicationBuilder.GeneratorSchema;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Projects.Infrastructure.Compatibility;
 using System;
 using System.Runtime.Serialization;
 

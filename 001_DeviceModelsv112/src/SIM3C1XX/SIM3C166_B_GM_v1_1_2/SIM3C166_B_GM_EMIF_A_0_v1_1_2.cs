@@ -1,7 +1,4 @@
-using ApplicationBuilder.Toolkit;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Migration.Toolkit;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

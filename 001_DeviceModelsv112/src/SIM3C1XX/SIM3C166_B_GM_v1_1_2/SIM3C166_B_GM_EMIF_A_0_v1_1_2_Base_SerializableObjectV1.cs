@@ -1,9 +1,6 @@
 using System;
-using ApplicationBuilder.Toolkit;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
-using SiLabsComponents.Migration.Toolkit;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

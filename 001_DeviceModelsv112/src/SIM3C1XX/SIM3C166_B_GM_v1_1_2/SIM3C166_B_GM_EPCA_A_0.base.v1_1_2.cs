@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 	using System.ComponentModel.Composition;
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.ViewModel;
 	using DeviceModels.v1_1_2.Common;
 	using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -2,7 +2,6 @@
 
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

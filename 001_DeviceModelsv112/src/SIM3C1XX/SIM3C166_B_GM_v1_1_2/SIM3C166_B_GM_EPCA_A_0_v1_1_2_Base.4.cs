@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ApplicationBuilder.Framework.AbModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Peripherals.Interfaces.Reset;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.SourceTemplates;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

@@ -1,4 +1,3 @@
-using SiLabs.Windows.DataTypes;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

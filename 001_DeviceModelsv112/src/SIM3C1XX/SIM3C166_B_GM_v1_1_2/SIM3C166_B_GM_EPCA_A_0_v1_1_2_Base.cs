@@ -1,11 +1,6 @@
 using System.Windows;
 using System.ComponentModel.Composition;
-using SiliconLaboratories.CommonFramework;
-using SiliconLaboratories.CommonFramework.PropertyGridEditors;
-using SiliconLaboratories.CommonFramework.PropertyGridEditors.Editors;
-using SiliconLaboratories.CommonFramework.PropertyGridEditors.Converters;
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Base;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsPeripheralMetaData;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

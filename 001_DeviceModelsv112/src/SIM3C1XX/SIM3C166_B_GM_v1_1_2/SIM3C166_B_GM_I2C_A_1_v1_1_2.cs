@@ -1,7 +1,5 @@
 using System.Xml.XPath;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Devices;
-using DeviceModels.v1_1_2.Common.Associations_Processors;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents;
 

@@ -4,7 +4,6 @@ using PropertyTools.Wpf;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using System.Xml.XPath;
-using DeviceModels.v1_1_2.Common.Associations_Processors;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2;
 

@@ -1,7 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Peripheral;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

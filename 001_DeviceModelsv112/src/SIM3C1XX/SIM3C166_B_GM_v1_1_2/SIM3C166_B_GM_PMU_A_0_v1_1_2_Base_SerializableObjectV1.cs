@@ -2,10 +2,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2 {
     using System;
     using ApplicationBuilder.Model;
     using SiLabsComponents;
-    using SiLabsComponents.Modeling;
     using PropertyTools.Wpf;
     using System.Runtime.Serialization;
-    using SiLabsComponents.ModelObjects;
 
 
     /// <summary>

@@ -1,9 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2 {
     using ApplicationBuilder.Model;
     using SiLabsComponents;
-    using SiLabsComponents.Modeling;
     using PropertyTools.Wpf;
-    using SiLabsComponents.ModelObjects;
     
     
     public class SIM3C166_B_GM_RSTSRC_A_0_v1_1_2 : SIM3C166_B_GM_RSTSRC_A_0_v1_1_2_Base {

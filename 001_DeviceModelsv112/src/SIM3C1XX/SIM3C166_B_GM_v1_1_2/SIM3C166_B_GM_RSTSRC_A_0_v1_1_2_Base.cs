@@ -3,10 +3,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2 {
     using System.ComponentModel;
     using ApplicationBuilder.Model;
     using SiLabsComponents;
-    using SiLabsComponents.Modeling;
     using PropertyTools.Wpf;
     using System.Runtime.Serialization;
-    using SiLabsComponents.ModelObjects;
     /// <summary>
     /// Reset-source peripheral model. Each enable flag is shown in the property grid under
     /// Settings, is saved with the project, and chooses an enable or disable driver call for the

@@ -3,8 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
     using System.ComponentModel;
     using ApplicationBuilder.Model;
     using System.Xml.Serialization;
-    using BradeFen.DeviceModels;
-    using DeviceModels.v1_1_2.Common.ClockComponents;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
 

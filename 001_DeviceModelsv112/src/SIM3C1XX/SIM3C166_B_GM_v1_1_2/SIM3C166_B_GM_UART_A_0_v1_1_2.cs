@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using System.Xml.XPath;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using System.Xml.XPath;
 using DeviceModels.v1_1_2.Common.Peripherals;

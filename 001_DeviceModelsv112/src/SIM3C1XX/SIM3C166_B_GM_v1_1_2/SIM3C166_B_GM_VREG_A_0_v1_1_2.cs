@@ -1,7 +1,6 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

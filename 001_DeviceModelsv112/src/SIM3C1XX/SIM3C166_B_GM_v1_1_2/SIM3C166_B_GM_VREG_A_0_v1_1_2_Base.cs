@@ -1,6 +1,5 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using System;

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

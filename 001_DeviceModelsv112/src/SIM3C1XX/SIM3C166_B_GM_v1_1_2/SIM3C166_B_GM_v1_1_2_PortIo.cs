@@ -1,7 +1,4 @@
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2.Peripheral;
-using SiLabsComponents.Validation;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelValidation;
 using System.ComponentModel.Composition;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using SiLabsComponents.Validation;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using INTERACTIVE_MODEL = DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2.SIM3C166_B_GM_v1_1_2_PortIo;

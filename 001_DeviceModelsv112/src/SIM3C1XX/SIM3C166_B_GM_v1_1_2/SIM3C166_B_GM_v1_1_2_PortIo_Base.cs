@@ -3,10 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using DeviceDriver_v1_2;
-using SI32.PBStandardTypes;
-using CPT = DeviceModelsCommon.CommonPropertyTypes;
 
 #region
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.CodeGenerationUtils;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 {

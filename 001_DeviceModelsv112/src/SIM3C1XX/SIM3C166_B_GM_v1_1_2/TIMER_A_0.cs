@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.PinTypes;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -6,10 +6,7 @@ using System.ComponentModel.Design;
 #endif
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SystemItems;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.Services;
-using SiLabsComponents.Editor.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 {

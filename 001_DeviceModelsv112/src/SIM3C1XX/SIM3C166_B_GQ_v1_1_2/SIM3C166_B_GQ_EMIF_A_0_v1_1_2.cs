@@ -1,5 +1,3 @@
-using ApplicationBuilder.Controllers;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;

@@ -12,8 +12,6 @@ using System;
 
 
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Controllers;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using SiliconLabs.Component;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 {

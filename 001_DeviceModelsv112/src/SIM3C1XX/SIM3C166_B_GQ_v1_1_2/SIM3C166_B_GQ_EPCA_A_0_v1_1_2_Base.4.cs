@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Pins;
-using DeviceModels.v1_1_2.Common.Pins.Mcu.c8051;
-using DeviceModels.v1_1_2.Common.Pins.Mcu.ARM;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

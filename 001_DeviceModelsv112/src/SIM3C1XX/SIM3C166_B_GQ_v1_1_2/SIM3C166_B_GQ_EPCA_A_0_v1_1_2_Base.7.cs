@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
     /// <summary>
     /// Enhanced Programmable Counter/Timer Array peripheral model
     /// </summary>
-    public abstract class SIM3C166_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
+    public abstract partial class SIM3C166_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         /// <summary>
         /// Restores the saved interrupt and channel settings for this peripheral. If the project

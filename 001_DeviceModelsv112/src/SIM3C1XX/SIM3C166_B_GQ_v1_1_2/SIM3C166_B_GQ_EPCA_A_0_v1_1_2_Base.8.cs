@@ -2,8 +2,6 @@ using ApplicationBuilder.Model;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Pins;
-using BradeFen.DeviceModels.Common.Exceptions;
 using System.ComponentModel;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

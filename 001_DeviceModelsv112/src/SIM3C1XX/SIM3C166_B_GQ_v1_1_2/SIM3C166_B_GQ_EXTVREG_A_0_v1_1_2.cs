@@ -3,7 +3,6 @@ using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
-using ApplicationBuilder.Device;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition.Hosting;

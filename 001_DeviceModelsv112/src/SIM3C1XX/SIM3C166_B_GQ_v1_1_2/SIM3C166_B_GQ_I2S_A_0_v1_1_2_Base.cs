@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.Devices;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;

@@ -9,11 +9,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
     using System.Runtime.Serialization.Json;
     using System;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Control;
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModels.Models;
-    using ApplicationBuilder.Controls;
 
     /// <summary>
     /// The concrete timer model. It adds only its registration info and construction steps to the

@@ -2,14 +2,11 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Model.AttributeHelpers;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Infrastructure.Data;
-using ApplicationBuilder.Model.Analytics;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

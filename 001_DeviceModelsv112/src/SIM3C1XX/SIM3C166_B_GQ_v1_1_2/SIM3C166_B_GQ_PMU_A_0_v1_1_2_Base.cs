@@ -5,14 +5,11 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
-using ApplicationBuilder.Model.AttributeHelpers;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Infrastructure.Data;
-using ApplicationBuilder.Model.Analytics;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

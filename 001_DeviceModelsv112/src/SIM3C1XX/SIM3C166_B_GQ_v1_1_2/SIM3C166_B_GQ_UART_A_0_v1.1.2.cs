@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Logic;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.ViewModels;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.ViewModels;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2

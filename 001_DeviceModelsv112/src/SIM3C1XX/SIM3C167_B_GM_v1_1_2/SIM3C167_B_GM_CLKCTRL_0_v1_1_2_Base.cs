@@ -6,54 +6,6 @@ using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {
     #region Serializable Object
-    /// <summary>
-    /// Plain data holder for one saved snapshot of this block. Property names and types match the
-    /// backing fields one to one, and SaveState and LoadState copy them in the same order.
-    /// </summary>
-    public class SIM3C167_B_GM_CLKCTRL_0_v1_1_2_Base_SerializableObjectV1
-    {
-        public SIM3C167_B_GM_CLKCTRL_0.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select {get; set;}
-        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_RAM {get; set;}
-        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_DMA_Controller {get; set;}
-        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_Flash_Controller {get; set;}
-        public System.Boolean AHB_Clock_Gating_Enable_Clock_to_EMIF0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PLL0_Registers {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_USART0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_USART1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_UART0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_UART1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SPI2 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2C0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2C1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_EPCA0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PCA0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_PCA1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SSG0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_TIMER0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_TIMER1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SARADC0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_SARADC1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CMP0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CMP1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_AES0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_CRC0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_IDAC0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_IDAC1 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_LPTIMER0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_I2S0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_EXTVREG0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 {get; set;}
-        public System.Boolean APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 {get; set;}
-        public SIM3C167_B_GM_CLKCTRL_0.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection {get; set;}
-        public SIM3C167_B_GM_CLKCTRL_0.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake {get; set;}
-        public SIM3C167_B_GM_CLKCTRL_0.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source {get; set;}
-    }
 
     #endregion // Serializable Object
     /// <summary>

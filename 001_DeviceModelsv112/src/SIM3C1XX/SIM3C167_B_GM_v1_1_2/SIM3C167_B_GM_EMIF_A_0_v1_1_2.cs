@@ -1,11 +1,5 @@
 using ApplicationBuilder;
-using ApplicationBuilder.Models.Microcontroller;
-using SiLabsComponents.DeviceUtilities.Stacks;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.UnitConversion;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel.StackView;
-using SiLabsComponents.UnitConversion;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

@@ -3,12 +3,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.UnitConversion;
-using ApplicationBuilder.Models.Microcontroller;
-using ApplicationBuilder.UnitConversion;
-using SiLabsComponents.DeviceUtilities.Stacks;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.StackView;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

@@ -1,6 +1,3 @@
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Common;
-using DeviceControllers;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.ComponentModel;
@@ -9,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using ApplicationBuilder;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Interfaces;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

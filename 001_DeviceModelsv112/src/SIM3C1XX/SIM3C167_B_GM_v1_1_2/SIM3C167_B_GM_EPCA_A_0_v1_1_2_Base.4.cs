@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Processors;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Processors;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 
@@ -137,46 +135,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                 }
             }
         }
-        /// <summary>
-        /// Members have no explicit values, so they number from 0 to 15 in declaration order.
-        /// Inserting or reordering members changes the stored value of any existing selection. The
-        /// Description text is what the editor shows in the list.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Modes_Output_Function_Select_Enum
-        {
-            [Description("Function 0")]
-            Function_0,
-            [Description("Function 1")]
-            Function_1,
-            [Description("Function 2")]
-            Function_2,
-            [Description("Function 3")]
-            Function_3,
-            [Description("Function 4")]
-            Function_4,
-            [Description("Function 5")]
-            Function_5,
-            [Description("Function 6")]
-            Function_6,
-            [Description("Function 7")]
-            Function_7,
-            [Description("Function 8")]
-            Function_8,
-            [Description("Function 9")]
-            Function_9,
-            [Description("Function 10")]
-            Function_10,
-            [Description("Function 11")]
-            Function_11,
-            [Description("Function 12")]
-            Function_12,
-            [Description("Function 13")]
-            Function_13,
-            [Description("Function 14")]
-            Function_14,
-            [Description("Function 15")]
-            Function_15,
-        }
 
         #endregion
 
@@ -249,45 +207,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                     this.RaisePropertyChanged(Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name);
                 }
             }
-        }
-        /// <summary>
-        /// These are implicit values 0 through 15 in declaration order, so reordering the members
-        /// changes the stored meaning of saved selections.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum
-        {
-            [Description("Channel Operating Mode_0")]
-            Channel_Operating_Mode_0,
-            [Description("Channel Operating Mode_1")]
-            Channel_Operating_Mode_1,
-            [Description("Channel Operating Mode_2")]
-            Channel_Operating_Mode_2,
-            [Description("Channel Operating Mode_3")]
-            Channel_Operating_Mode_3,
-            [Description("Channel Operating Mode_4")]
-            Channel_Operating_Mode_4,
-            [Description("Channel Operating Mode_5")]
-            Channel_Operating_Mode_5,
-            [Description("Channel Operating Mode_6")]
-            Channel_Operating_Mode_6,
-            [Description("Channel Operating Mode_7")]
-            Channel_Operating_Mode_7,
-            [Description("Channel Operating Mode_8")]
-            Channel_Operating_Mode_8,
-            [Description("Channel Operating Mode_9")]
-            Channel_Operating_Mode_9,
-            [Description("Channel Operating Mode_10")]
-            Channel_Operating_Mode_10,
-            [Description("Channel Operating Mode_11")]
-            Channel_Operating_Mode_11,
-            [Description("Channel Operating Mode_12")]
-            Channel_Operating_Mode_12,
-            [Description("Channel Operating Mode_13")]
-            Channel_Operating_Mode_13,
-            [Description("Channel Operating Mode_14")]
-            Channel_Operating_Mode_14,
-            [Description("Channel Operating Mode_15")]
-            Channel_Operating_Mode_15,
         }
 
         #endregion
@@ -385,17 +304,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                 }
             }
         }
-        /// <summary>
-        /// Low is 0 and High is 1 by declaration order, which is also the default, since an enum
-        /// field starts at 0.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum
-        {
-            [Description("Low")]
-            Low,
-            [Description("High")]
-            High,
-        }
 
         #endregion
 
@@ -423,17 +331,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                 }
             }
         }
-        /// <summary>
-        /// Active_Channel0 is 0 and Active_Channel1 is 1. Swapping them would invert existing
-        /// selections.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum
-        {
-            [Description("Active Channel0")]
-            Active_Channel0,
-            [Description("Active Channel1")]
-            Active_Channel1,
-        }
 
         #endregion
 
@@ -460,16 +357,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                 }
             }
         }
-        /// <summary>
-        /// Low is 0 and High is 1 by declaration order.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum
-        {
-            [Description("Low")]
-            Low,
-            [Description("High")]
-            High,
-        }
 
         #endregion
 
@@ -495,16 +382,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
                     this.RaisePropertyChanged(Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name);
                 }
             }
-        }
-        /// <summary>
-        /// Low is 0 and High is 1 by declaration order.
-        /// </summary>
-        public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
-        {
-            [Description("Low")]
-            Low,
-            [Description("High")]
-            High,
         }
 
         #endregion

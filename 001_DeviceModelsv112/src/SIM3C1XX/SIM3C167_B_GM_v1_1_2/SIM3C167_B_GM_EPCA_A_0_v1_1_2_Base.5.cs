@@ -1,11 +1,5 @@
 using System.ComponentModel.Composition;
 
-using BradeVan.ProtocolUtilities.Devices;
-using BradeVan.Solbevio.BGAPI.Classes;
-using ValmeRixUtilityModels.Hardware;
-using ValmeRixUtilityModels.Components.GPIO;
-using ValmeRixUtilityModels.Components.SFRs._8BitProcessor;
-using ApplicationBuilder.UIComponents.PeripheralVisualization;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

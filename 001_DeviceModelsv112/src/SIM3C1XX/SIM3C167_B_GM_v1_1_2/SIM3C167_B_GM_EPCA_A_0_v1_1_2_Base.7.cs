@@ -12,7 +12,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
     /// groups repeat the same calls and differ only in BasePtr, so a change to one group's call
     /// names or flags has to be copied into every other group, or the channels will disagree.
     /// </summary>
-    public abstract class SIM3C167_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
+    public abstract partial class SIM3C167_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         /// <summary>
         /// Initial active phase for channel 0. The fourth AppBuilderEnum argument is true on

@@ -1,8 +1,5 @@
 using System.ComponentModel.Design;
 
-using SiLabs.Firmware;
-using SiLabs.ProjectProperties;
-using SiLabs.Utility.Events;
 
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;

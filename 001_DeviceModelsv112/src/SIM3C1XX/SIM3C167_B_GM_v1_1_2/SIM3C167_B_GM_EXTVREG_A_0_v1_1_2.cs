@@ -3,10 +3,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.ViewModel.Common;
-    using PropertyTools.DataAnnotations;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Model;
     using System;
     using System.Runtime.Serialization;
 

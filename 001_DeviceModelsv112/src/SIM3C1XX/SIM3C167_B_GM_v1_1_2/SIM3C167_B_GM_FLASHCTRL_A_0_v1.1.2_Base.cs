@@ -5,7 +5,6 @@ using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.ToolStrip;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.AddInUtilities.ControllerProcessorManagement;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ProjectDataBase.ControllerProcessorVariant;
 using System.Runtime.Serialization.Json;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;

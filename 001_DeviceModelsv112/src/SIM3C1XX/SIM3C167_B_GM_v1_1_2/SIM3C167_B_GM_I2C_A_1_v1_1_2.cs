@@ -1,11 +1,7 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.InfrastructureServices.FileServices;
-using ApplicationBuilder.Controller.Viewer.CodeViewer;
 using ApplicationBuilder;
-using SiLabsComponents.QsInterface;
 using System.Collections.Concurrent;
-using SiLabsComponents.AddInUtilities.ControllerProcessorManagement;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

@@ -3,9 +3,7 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ApplicationBuilder.Controller.Viewer.CodeViewer;
 using ApplicationBuilder;
-using ApplicationBuilder.InfrastructureServices;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

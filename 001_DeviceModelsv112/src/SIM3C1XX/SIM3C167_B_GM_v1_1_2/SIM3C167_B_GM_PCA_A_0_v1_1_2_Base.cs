@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ApplicationData;
-using ApplicationBuilder.Services;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using System.Xml.XPath;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 
 

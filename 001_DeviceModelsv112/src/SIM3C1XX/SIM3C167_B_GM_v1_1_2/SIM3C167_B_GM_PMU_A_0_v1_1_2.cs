@@ -4,23 +4,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {
     using System.ComponentModel;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Contribution.Extensions;
-    using ApplicationBuilder.Controller;
-    using ApplicationBuilder.Controller.Connection;
-    using ApplicationBuilder.Controller.Extensions;
-    using ApplicationBuilder.Controller.Layout;
-    using ApplicationBuilder.Controller.Logging;
-    using ApplicationBuilder.Controller.Model;
-    using ApplicationBuilder.Controller.OutputView;
-    using ApplicationBuilder.Controller.Project;
-    using ApplicationBuilder.Controller.Rendering;
-    using ApplicationBuilder.Controller.UI;
-    using ApplicationBuilder.Contribution;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Stdlib;
-    using ApplicationBuilder.Themes.Themes;
-    using ApplicationBuilder.Utilities;
-    using ApplicationBuilder.VisualComponents.Controls.Icons;
     using Microsoft.Win32;
     using PropertyTools.Wpf;
     

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CodeGeneratorInterface;
 using SiLabsComponents;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2;
 	

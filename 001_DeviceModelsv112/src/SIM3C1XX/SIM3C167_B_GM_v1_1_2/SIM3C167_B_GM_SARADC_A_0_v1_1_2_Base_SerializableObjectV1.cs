@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CodeGeneratorInterface;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 

@@ -1,11 +1,10 @@
-using ApplicationBuilder.Common.Attributes;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System;
 using DeviceModels.v1_1_2.Shared;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Common.Attributes;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.Shared;
@@ -6,7 +5,7 @@ using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System;
 using System.ComponentModel;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

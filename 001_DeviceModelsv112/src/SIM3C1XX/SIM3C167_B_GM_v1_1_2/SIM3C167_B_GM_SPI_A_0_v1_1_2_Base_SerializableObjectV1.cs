@@ -1,5 +1,4 @@
 using System;
-using SiLabsComponents.Attributes;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents;
-using SiLabsComponents.Attributes;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using System.Runtime.Serialization;

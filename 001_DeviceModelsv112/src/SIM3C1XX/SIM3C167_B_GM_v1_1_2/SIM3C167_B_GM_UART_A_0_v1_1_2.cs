@@ -1,10 +1,8 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Foundation.Collections;
 using PropertyTools.Wpf;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Foundation.Component;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2

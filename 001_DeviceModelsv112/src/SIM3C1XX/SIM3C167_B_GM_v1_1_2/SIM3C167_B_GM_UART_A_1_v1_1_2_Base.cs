@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
     using System.ComponentModel;
     using System.Windows.Controls;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Graphics;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Peripherals;

@@ -8,8 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 
     using ApplicationBuilder;
     using ApplicationBuilder.Infrastructure;
-    using ApplicationBuilder.Bindings;
-    using ApplicationBuilder.WinformsUI;
     
 
 	/// <summary>

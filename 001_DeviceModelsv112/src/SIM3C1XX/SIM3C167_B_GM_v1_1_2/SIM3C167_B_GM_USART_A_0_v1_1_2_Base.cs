@@ -6,9 +6,7 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
-using SiLabsComponents.Common;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.Common;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

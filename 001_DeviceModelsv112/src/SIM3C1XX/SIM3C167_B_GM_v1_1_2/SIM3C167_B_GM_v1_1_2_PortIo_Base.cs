@@ -2,10 +2,8 @@ using ApplicationBuilder.Model;
 using System;
 using System.Linq;
 using ApplicationBuilder;
-using ApplicationBuilder.Utility.Extensions;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ApplicationBuilder.Utility;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 
 using System.Diagnostics.CodeAnalysis;
 

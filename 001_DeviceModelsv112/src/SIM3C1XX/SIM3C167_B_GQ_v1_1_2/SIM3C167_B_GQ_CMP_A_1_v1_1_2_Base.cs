@@ -3,7 +3,7 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;

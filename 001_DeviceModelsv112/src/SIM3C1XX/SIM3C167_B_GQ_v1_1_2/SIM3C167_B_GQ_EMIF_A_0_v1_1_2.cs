@@ -1,11 +1,6 @@
 using System.ComponentModel.Composition;
-using SiLabsComponents.Extensions;
-using NotifyPropertyChanged = SiLabsComponents.Extensions.NotifyPropertyChanged;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Extensions;
 using SiLabsComponents.Infrastructure;
-using RuleEngine = ApplicationBuilder.Infrastructure.RuleEngine;
-using SiLabsComponents.Infrastructure.Interfaces;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {
     using Peripheral = SIM3C167_B_GQ_EMIF_A_0_v1_1_2;

@@ -5,20 +5,9 @@ using System.Windows.Controls;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Service;
-using ApplicationBuilder.TruthTable.ViewModel;
-using ApplicationBuilder.View;
-using ApplicationBuilder.ViewModel;
 
-using ValmeRix.Model;
-using ValmeRix.Project.Controls;
-using ValmeRix.TargetDevices.Service;
-using ValmeRix.TargetDevices.Common;
-using ValmeRix.Services;
 
-using ValmeRixComponents.Utilities;
-using ValmeRixComponents.Model;
-using ValmeRixComponents.Service;
+using SiLabsComponents.Utilities;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2

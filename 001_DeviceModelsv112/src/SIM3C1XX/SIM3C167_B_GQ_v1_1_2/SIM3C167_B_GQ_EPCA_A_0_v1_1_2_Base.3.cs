@@ -1,11 +1,8 @@
-using Common.ValmeRix.Mvvm;
 using System;
 using System.Linq;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.View;
-using ApplicationBuilder.Converters;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Markup;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.v0_0_1.section_header;
 using System.ComponentModel;
  
 

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
-using BradeFen.DeviceModels.v1_1_2;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Utils;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {
     /// <summary>

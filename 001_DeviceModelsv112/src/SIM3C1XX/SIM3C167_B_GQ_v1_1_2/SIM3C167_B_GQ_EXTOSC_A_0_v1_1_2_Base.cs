@@ -10,14 +10,8 @@ using System.Windows;
 using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using NameSpaceSearch;
-using PinoutView;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Utility;
-using SDKUtil.Filesystem;
-using SiLabsComponents.Platform;
-using SDKUtil;
 
 using DeviceModels.v1_1_2.Common.Clocks;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2;

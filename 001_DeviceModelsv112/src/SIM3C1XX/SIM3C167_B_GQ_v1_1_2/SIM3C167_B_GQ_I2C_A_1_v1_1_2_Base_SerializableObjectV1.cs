@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Peripherals.Base;
-using DeviceModels.v1_1_2.Common.Peripherals.Base.V2;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

@@ -1,9 +1,6 @@
-using DeviceModels.v1_1_2.Common.Settings;
-using ApplicationBuilder.Model.ComponentImplementation.CSharp;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Validation;
 using System.Windows.Controls;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,9 +1,6 @@
-using DeviceModels.v1_1_2.Common.Settings;
 using System.Xml.Serialization;
-using ApplicationBuilder.Model.ComponentImplementation.CSharp;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Validation;
 
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 

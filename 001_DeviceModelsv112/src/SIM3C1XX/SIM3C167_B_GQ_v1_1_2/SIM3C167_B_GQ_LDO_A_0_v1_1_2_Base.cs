@@ -1,10 +1,7 @@
-using DeviceModels.v1_1_2.Common.Settings;
 using System.ComponentModel;
-using ApplicationBuilder.Model.ComponentImplementation.CSharp;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Validation;
 using System.Windows.Controls;
 using PropertyTools.Wpf;
 

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2

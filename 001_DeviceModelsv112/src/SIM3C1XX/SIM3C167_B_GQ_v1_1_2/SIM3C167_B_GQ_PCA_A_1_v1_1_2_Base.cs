@@ -6,7 +6,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents;
-using ApplicationBuilder.Model.Interface;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2

@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
     using System.Xml.Serialization;
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Communication;
     using SiLabsComponents.Infrastructure;
 
     /// <summary>

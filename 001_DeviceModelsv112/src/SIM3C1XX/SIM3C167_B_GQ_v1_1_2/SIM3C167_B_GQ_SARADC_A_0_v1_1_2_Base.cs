@@ -11,7 +11,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ.Properties;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {
 	/// <summary>

@@ -1,13 +1,9 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using System;
-using SiLabsComponents.Notification;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Components.GraphicSymbols;
-using SiLabsComponents.XmlDependencies;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.Tools;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {

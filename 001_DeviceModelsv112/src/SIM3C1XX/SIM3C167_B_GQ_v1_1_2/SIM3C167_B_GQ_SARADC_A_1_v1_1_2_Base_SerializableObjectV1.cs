@@ -1,7 +1,5 @@
-using ApplicationBuilder.Interfaces;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ;
 using DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -6,7 +6,6 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using System.Windows;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Contracts.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;

@@ -1,7 +1,7 @@
 // This is serializable object for design data.  ***DO NOT MODIFY***
 using System;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 {

@@ -1,11 +1,7 @@
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Properties;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces.PropertyTools;
 using System.ComponentModel.DataAnnotations;
-using ApplicationBuilder.Views.XmlViewDefinition;
-using ApplicationBuilder.Infrastructure.DataTypeResolver;
 using ApplicationBuilder.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 {

@@ -1,16 +1,7 @@
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.DataTypeResolver;
-using ApplicationBuilder.Infrastructure.XmlConfiguration;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Views.Common;
-using ApplicationBuilder.Views.CommonWpfControls;
-using ApplicationBuilder.Views.XmlViewDefinition;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Implementation.PropertyTools.Controls;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces.GeckoControlFramework.Enums;
-using SiLabsComponents.Interfaces.PropertyTools;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

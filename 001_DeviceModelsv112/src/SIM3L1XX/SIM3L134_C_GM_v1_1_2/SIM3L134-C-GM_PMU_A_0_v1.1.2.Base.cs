@@ -740,7 +740,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
         {
             this.AddSystemIncludeName("SI32_PMU_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SimplicityStudio);
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Initialization priority 0 for this peripheral when code is generated.
             this.InitializationPriority = 0;
             this.Revision = "A";

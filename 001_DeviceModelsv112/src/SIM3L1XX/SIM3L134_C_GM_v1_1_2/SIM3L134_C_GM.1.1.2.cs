@@ -68,11 +68,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 
       // Each signal declares the pin direction its pin must support: TX and RTS drive outputs,
       // while RX, CTS and UCLK are inputs.
-      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.OutputEnabled });
-      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.InputEnabled });
-      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.OutputEnabled });
-      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.InputEnabled });
-      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.InputEnabled });
+      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       // The single USART0_IRQHandler dispatches to the second-level handlers added below, using
       // their pending and enabled check functions.

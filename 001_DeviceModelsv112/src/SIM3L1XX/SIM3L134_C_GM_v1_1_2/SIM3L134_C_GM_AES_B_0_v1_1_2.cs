@@ -7,7 +7,6 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.Infrastructure.TypeUtilities;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 {

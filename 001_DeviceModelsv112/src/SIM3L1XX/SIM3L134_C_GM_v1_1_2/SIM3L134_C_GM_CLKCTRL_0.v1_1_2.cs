@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using ApplicationBuilder.Parsers.CMSIS;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 

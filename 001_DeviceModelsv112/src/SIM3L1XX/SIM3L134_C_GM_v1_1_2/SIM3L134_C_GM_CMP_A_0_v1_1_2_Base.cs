@@ -229,8 +229,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_0";
             // Each output signal requires its pin in digital output mode, while the inputs below
             // require analog mode.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOutput });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOutput });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // One first-level handler, CMP0_IRQHandler, dispatches to the two edge handlers added
             // to it.
             FirstLevelInterruptHandler fliHandler = new FirstLevelInterruptHandler(this);
@@ -260,7 +260,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
         /// <summary>
         /// Every option in this list requires its pin in analog mode.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -304,7 +304,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
         /// Same rules as the positive list: analog pins, one default marked true, and empty pin
         /// names for internal sources.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB0.1")]

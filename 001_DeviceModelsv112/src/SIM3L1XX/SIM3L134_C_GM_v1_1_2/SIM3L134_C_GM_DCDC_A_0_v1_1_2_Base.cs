@@ -1,13 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Project;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Signals;
 using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2

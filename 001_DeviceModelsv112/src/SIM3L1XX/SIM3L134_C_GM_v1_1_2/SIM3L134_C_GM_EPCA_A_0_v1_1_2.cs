@@ -1,7 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Utilities;
-    using PropertyTools.DataAnnotations;
     using SiLabsComponents.Infrastructure;
     using System;
     using System.ComponentModel;

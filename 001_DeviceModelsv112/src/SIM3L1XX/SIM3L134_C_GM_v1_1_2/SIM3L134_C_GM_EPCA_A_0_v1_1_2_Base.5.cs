@@ -2,16 +2,8 @@ using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows;
 
-using BradeFen.ApplicationBuilder.Components.Core;
-using BradeFen.ApplicationBuilder.Components.Core.Helpers;
-using BradeFen.ApplicationBuilder.Components.Core.Helpers.Extension;
-using BradeFen.ApplicationBuilder.DeviceModels.Properties;
 
-using DeviceModels.v1_1_2.Common.Registers.Field;
-using DeviceModels.v1_1_2.Common.Registers.Registry;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Signals;
-using Registry_Model_v1_1_7 = BradeFen.ApplicationBuilder.DeviceModels.V1_1.Registry_Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 {

@@ -2,10 +2,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
 
-    using ApplicationBuilder.ViewModels.OutputHandlers;
     using DeviceModels.v1_1_2.Common.Peripherals;
 
-    using ExtensionMethods;
 
     public abstract partial class SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
     {
@@ -196,7 +194,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Only the ECI signal carries a required pin mode, which is digital input. The CEX
             // signals set none here.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalIn });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All fourteen second-level handlers hang off this single first-level handler. The
             // generated EPCA0_IRQHandler is therefore the one entry point for every EPCA0

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 {
@@ -336,7 +336,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
       // Signals
       AddSignal(new Signal(this, "IDAC0_T0")
         {
-          RequiredIOMode = PinIOMode.Input
+          RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         });
 
       // Interrupts

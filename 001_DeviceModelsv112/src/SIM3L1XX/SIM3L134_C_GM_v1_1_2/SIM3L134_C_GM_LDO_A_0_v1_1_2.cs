@@ -326,7 +326,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             // source.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
             // The LOCK model uses -1 here.
             InitializationPriority = 0;

@@ -136,7 +136,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // "\\\\" in a regular string literal yields two backslash characters in the stored
             // path.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // This is lower than the LDO model's 0.
             InitializationPriority = -1;

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Infrastructure;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

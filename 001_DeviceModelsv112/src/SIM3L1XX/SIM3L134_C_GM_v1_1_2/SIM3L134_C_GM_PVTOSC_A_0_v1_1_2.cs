@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Infrastructure;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

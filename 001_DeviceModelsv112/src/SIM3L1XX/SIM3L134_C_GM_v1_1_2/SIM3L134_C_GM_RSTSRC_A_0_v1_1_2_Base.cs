@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

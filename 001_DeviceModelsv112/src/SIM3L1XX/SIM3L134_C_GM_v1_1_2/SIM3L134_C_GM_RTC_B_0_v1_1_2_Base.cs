@@ -194,7 +194,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             Revision = "B";
             // Declares the RTC0_OUT signal, which needs its pin set to output mode.
             AddSignal( new ApplicationBuilder.Model.Signal( this, "RTC0_OUT" )
-                {                    RequiredIOMode = PinIOMode.Output
+                {                    RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 }
             );
 

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utility;
-using SiLabsComponents.Logger;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ApplicationBuilder.Types;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -32,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             
             // The T15 signal is added as an input. It is the same input the last
             // start-of-conversion choice selects.
-            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // The name "SARADC0" must match the first argument of the
             // AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attributes

@@ -5,9 +5,6 @@ using System.Windows;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Commands;
-using ApplicationBuilder.Dialogs;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;

@@ -276,10 +276,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "B";
             BasePtrAddress = "SI32_UART_0";
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.InputDigital });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.InputDigital });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             
             // One first-level routine, UART0_IRQHandler, dispatches to the four second-level

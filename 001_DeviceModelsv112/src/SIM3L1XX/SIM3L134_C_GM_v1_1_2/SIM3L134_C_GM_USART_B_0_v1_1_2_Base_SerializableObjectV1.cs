@@ -3,12 +3,8 @@ using System.Runtime.Serialization;
 using System.Dynamic;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SpecializedCollections;
-using SiLabsComponents.Infrastructure.Serialization;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.DataTypes;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2

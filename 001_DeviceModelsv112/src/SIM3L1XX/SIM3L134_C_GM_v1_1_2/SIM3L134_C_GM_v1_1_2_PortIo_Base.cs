@@ -47,9 +47,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
 		    // EnablePortMatch, Low for PortMatchValue, false for EnablePulseGenerator and High for
 		    // OutputLatchValue. When a value is added to a property, keep exactly one true per
 		    // property.
-		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+		    crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 		    // Both Skipped values map to the same write function, as do EnablePortMatch,
 		    // PortMatchValue and EnablePulseGenerator. For these the value is passed through a
 		    // single write call, not chosen by picking between two functions.
@@ -107,9 +107,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
 		    crossbar0.PortBanks[1].AddPin(7);
 		    // Banks 1 to 3 repeat bank 0's property table exactly. A change to one bank's table
 		    // has to be made in all four, or banks will behave differently in the generated code.
-		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+		    crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 		    crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 		    crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 		    crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
@@ -155,9 +155,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
 		    crossbar0.PortBanks[2].AddPin(13);
 		    crossbar0.PortBanks[2].AddPin(14);
 		    crossbar0.PortBanks[2].AddPin(15);
-		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+		    crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 		    crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 		    crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 		    crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
@@ -216,9 +216,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
 		    crossbar0.PortBanks[3].AddPin(13);
 		    crossbar0.PortBanks[3].AddPin(14);
 		    crossbar0.PortBanks[3].AddPin(15);
-		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+		    crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 		    crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 		    crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 		    crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);

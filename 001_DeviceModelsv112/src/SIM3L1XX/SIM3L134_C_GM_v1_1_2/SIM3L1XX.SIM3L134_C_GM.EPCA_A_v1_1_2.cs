@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 {
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using PropertyTools.DataAnnotations;
     using System.ComponentModel.Composition;
     public abstract partial class SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
     {

@@ -3,11 +3,9 @@ using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.Common.ComponentLibrary;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2 {
 	/// <summary>
 	/// Device-specific model of AES instance 0: fixes revision "B" and the base pointer name, and

@@ -8,8 +8,6 @@ using System.Windows.Ink;
 using System.Windows.Threading;
 
 
-using DeviceModelBase = DeviceModels.v1_1_2.Common.Peripherals.DeviceModel_v1_1_2;
-using PeripheralModelBase = DeviceModels.v1_1_2.Common.Peripherals.Peripheral_v1_1_2;
 
 #endregion
 

@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelGenerator;
-using ApplicationBuilder.TypeGeneralization;
-using ApplicationBuilder.Utilities;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
@@ -39,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// The external clock input is the only signal that demands a digital input pin mode;
 			// the CEX signals leave the mode open.
-			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			//Interrupts
 			var firstLevelHandler = new FirstLevelInterruptHandler(this);

@@ -1,10 +1,4 @@
 using System.ComponentModel.Composition;
-using SiliconLabs.Components;
-using SiliconLabs.API;
-using SiliconLabs.ApplicationBuilder;
-using SiliconLabs.ApplicationBuilder.Common.CodeGeneration;
-using SiliconLabs.DeviceSupport.Common;
-using SiliconLabs.DeviceSupport.Common.GeneratedCode;
 using Step = SiliconLabs.API.Step;
 using StepGroup = SiliconLabs.API.StepGroup;
 

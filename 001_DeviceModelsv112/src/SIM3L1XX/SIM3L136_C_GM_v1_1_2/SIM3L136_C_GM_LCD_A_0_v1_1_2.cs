@@ -1,16 +1,11 @@
 using System;
-using ValmeRix.PLMicros;
-using ValmeRix.PLMicros.Peripherals;
 using PropertyTools.Wpf;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.STYardstick;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure.STYardstick.Tokens;
-using ApplicationBuilder.ModelBinding;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 {

@@ -1,17 +1,12 @@
 using System;
-using ValmeRix.PLMicros;
-using ValmeRix.PLMicros.Peripherals;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.STYardstick;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure.STYardstick.Tokens;
-using ApplicationBuilder.ModelBinding;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 {
@@ -380,7 +375,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             // source path is tied to the SimplicityV2 toolchain.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SimplicityV2);
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             
 			// Priority 0 orders the regulators between the LOCK at -1 and the LCD at 1.
 			this.InitializationPriority = 0;

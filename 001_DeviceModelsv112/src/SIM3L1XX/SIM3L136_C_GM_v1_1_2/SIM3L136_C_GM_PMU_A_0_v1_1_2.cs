@@ -5,14 +5,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Attributes;
     using ApplicationBuilder.Model;
     using ApplicationBuilder.Common;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common;
-    using DeviceModels.v1_1_2.Common.Properties;
     using DeviceModels.v1_1_2.Common.Validators;
-    using DeviceModels.v1_1_2.Common.Messages;
 
     /// <summary>
     /// Concrete PMU0 model for this device; settings, saving and loading live in the base class,

@@ -5,15 +5,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Attributes;
     using ApplicationBuilder.Model;
     using ApplicationBuilder.Common;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Properties;
     using DeviceModels.v1_1_2.Common.Validators;
-    using DeviceModels.v1_1_2.Common.Messages;
 
     /// <summary>
     /// Adds only device-specific identity to the shared PVTOSC model; InitializationPriority 0,

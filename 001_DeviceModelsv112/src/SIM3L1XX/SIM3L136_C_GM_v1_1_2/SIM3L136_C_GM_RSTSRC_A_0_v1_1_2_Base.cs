@@ -6,14 +6,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Attributes;
     using ApplicationBuilder.Model;
     using ApplicationBuilder.Common;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common;
-    using DeviceModels.v1_1_2.Common.Properties;
     using DeviceModels.v1_1_2.Common.Validators;
-    using DeviceModels.v1_1_2.Common.Messages;
 
     /// <summary>
     /// Reset-source model: six on/off reset sources, each tied to a pair of HAL enable/disable
@@ -28,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The source file is added for the IAR, Keil and GCC toolchains together.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.IAR_C_RPGCTR | AssociatedToolchain.Keil_C_RPGCTR | AssociatedToolchain.GCC_C_RPGCTR); 
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All); 
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_RSTSRC_0";

@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 		Revision = "B";
 		// The RTC output pin requires push-pull output mode, so any pin assigned to RTC0_OUT has
 		// to be configured that way.
-		AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT"){RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OutputPushPull});
+		AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT"){RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
 		#region Interrupts
 		FirstLevelInterruptHandler fHandler = null;
 		InterruptHandler sHandler = null;

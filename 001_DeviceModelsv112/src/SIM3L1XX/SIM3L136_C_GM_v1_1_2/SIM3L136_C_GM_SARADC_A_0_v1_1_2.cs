@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.HardwareDefinition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Types;
 using ApplicationBuilder.Model;
-using SiLabsComponents.ToolInfrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 {

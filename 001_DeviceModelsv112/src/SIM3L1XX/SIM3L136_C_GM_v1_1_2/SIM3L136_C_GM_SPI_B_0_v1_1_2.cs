@@ -1,9 +1,6 @@
-using SiLabsComponents.HardwareDefinition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Types;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using SiLabsComponents.ToolInfrastructure;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2

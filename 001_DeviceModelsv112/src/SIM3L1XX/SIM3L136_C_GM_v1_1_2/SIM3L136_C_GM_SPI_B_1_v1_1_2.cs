@@ -1,4 +1,3 @@
-using ApplicationBuilder.Connections;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2.Device.SIM3L1XX.Plugin;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 
@@ -278,7 +277,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
             AddSignal(new Signal(this, "TIMER2_EX"));
             // Only the CT signal demands an IO mode. EX adds no RequiredIOMode.
-            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region Interrupts
             // The timer has two first level vectors, TIMER2L and TIMER2H, each with two second

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2.Device.SIM3L1XX.Plugin;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 
@@ -270,11 +269,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
             BasePtrAddress = "SI32_UART_0";
 
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RX and CTS demand open drain, while TX and RTS demand push pull.
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region Interrupts
             // One vector, UART0, dispatches to four second level handlers. The name and labels

@@ -10,7 +10,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
 
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using System.Windows;
     using Lazy = System.Lazy<ApplicationBuilder.Controls.ValidationWrapper>;

@@ -26,8 +26,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             // and the Pk51 entry uses a C startup file instead of assembly.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Pk51);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.IarArm);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The system source is registered for every toolchain, so it is included whichever one
             // is chosen.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", ApplicationBuilder.Model.AssociatedToolchain.All);

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
         /// Every member below is a pin choice checked as a digital input; the flags on this
         /// attribute control how those pins are validated.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

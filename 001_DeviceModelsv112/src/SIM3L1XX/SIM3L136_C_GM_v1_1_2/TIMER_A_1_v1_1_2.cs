@@ -1,15 +1,12 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Common.HALCommon;
-using SiLabsComponents.SiLabsDevice;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Windows.Controls;
-using AppBuilder_Sdk_Infrastructure;
 
 #region Base Class
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
@@ -249,7 +246,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 			// The TIMER1_CT signal requires push-pull output mode on its pin. TIMER1_EX sets no
 			// mode.
 			AddSignal(new Signal(this, "TIMER1_CT")
-				{RequiredIOMode = PinIOMode.PushPullOut});
+				{RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
 			FirstLevelInterruptHandler flih;
 			InterruptHandler secondary;

@@ -5,11 +5,7 @@ using System.ComponentModel.Design;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Windows;
-using ApplicationBuilder.Helper;
-using ApplicationBuilder.Services;
 using PropertyTools.Wpf;
-using Microsoft.Practices.Prism.Events;
-using ApplicationBuilder.Views.Utility.ConverterBuilderForm;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
@@ -291,7 +287,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
                   AddSignal(new Signal(this, "TIMER0_EX") { });
                   // Only the CT pin needs input mode. The EX pin is added without any IO
                   // requirement.
-                  AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.Input });
+                  AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
             // Add Interrupt Handler

@@ -8,10 +8,7 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Instances;
-using DeviceModels.v1_1_2.Common.Signals;
 #endregion Using Statements
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

@@ -4,7 +4,6 @@ using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;
 using SiLabsComponents.Utilities;
-using ApplicationBuilder.Util;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 {

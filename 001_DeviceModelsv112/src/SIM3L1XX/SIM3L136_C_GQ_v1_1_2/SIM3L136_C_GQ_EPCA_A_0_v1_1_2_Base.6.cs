@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
    using System.Linq;
    using System.Text.RegularExpressions;
    using ApplicationBuilder.Model;
-   using ApplicationBuilder.Model.Enumerations;
    
    
    // This class was auto-generated, any manual modifications to this file will be lost.
@@ -179,7 +178,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
            // Studio toolchain only, so other toolchains do not receive it from this call.
            AddSystemIncludeName("SI32_EPCACH_A_Type.h");
    
-           AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SimplicityStudio);
+           AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
    
            // An initialization priority of zero is used when the tool orders the initialization of
            // peripherals relative to each other.
@@ -201,7 +200,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
            AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
            // The external clock input signal is the only one with a required pin mode, so a pin
            // routed to it must be configured as an input.
-           AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+           AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
    
            // All eight second level handlers below hang off this single first level handler, so
            // the generated EPCA0_IRQHandler has to check each source's pending state to find which

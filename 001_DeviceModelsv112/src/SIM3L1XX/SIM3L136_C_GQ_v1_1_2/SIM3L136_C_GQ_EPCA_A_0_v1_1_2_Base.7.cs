@@ -9,19 +9,10 @@ using System.Windows;
 using System.Xml.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Functions;
 using DeviceModels;
-using DeviceModels.Common;
-using DeviceModels.Common.Peripherals;
 
 
-using ApplicationBuilder.ViewModel;
 
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_EUSART_A_0_v1_1_2;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_EUSART_A_2_v1_1_2;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_LEUART_A_0_v1_1_2;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_PCA_A_0_v1_1_2;
-using DeviceModels.v1_1_2.EFM8UB3.EFM8UB3_v1_1_2.EFM8UB3_EPCA_A_v1_1_2;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_EPCA_A_0_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

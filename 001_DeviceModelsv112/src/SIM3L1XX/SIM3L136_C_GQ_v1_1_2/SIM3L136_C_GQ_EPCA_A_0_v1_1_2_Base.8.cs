@@ -3,11 +3,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 	using System;
 	using System.ComponentModel;
 
-	using ApplicationBuilder.DataItems;
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Naming;
 
 	public abstract partial class SIM3L136_C_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
 	{

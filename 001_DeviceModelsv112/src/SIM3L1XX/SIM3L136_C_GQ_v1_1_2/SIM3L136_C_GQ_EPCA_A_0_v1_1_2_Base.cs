@@ -1,10 +1,6 @@
 #region
 
-using DeviceModels.v1_1_2.Common.Interfaces;
-using DeviceModels.v1_1_2.Common.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Modules.Device.DeviceModel.Interfaces.DriverInterface;
-using ApplicationBuilder.Modules.Device.DeviceModel.Peripherals.Interfaces;
 
 #endregion
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

@@ -1,10 +1,8 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 {
-	using ApplicationBuilder.DataItems;
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Naming;
 
 	/// <summary>
 	/// PeripheralBase Class

@@ -335,7 +335,7 @@ string _FIFO_Empty_Handler;
             this.BasePtrAddress = "SI32_IDAC_0";
             
             // Default pin direction is set
-            this.AddSignal(new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.OpenDrainPullUp});
+            this.AddSignal(new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             
             // There is one first-level handler, IDAC0_IRQHandler, and three second-level handlers.
             // Each second-level handler has its own pending check, enabled check, and enable and

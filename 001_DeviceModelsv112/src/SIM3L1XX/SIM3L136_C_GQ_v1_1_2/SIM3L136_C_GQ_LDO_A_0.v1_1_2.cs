@@ -331,7 +331,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim-free literal yield two backslash characters
             // in the stored path.
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", (ApplicationBuilder.Model.AssociatedToolchain.Keil_v5 | ApplicationBuilder.Model.AssociatedToolchain.Gecko_process_sdk_v4));
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", (ApplicationBuilder.Model.AssociatedToolchain.All));
             // The LOCK model uses -1 here, so the two peripherals get different initialization
             // priorities.
             this.InitializationPriority = 0;

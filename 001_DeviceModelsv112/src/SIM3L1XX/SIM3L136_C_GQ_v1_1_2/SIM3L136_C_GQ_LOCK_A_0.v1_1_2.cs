@@ -108,7 +108,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
         {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", (ApplicationBuilder.Model.AssociatedToolchain.Keil_v5 | ApplicationBuilder.Model.AssociatedToolchain.Gecko_process_sdk_v4));
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", (ApplicationBuilder.Model.AssociatedToolchain.All));
             // -1 gives this model a different initialization priority from the LDO model, which
             // uses 0.
             this.InitializationPriority = -1;

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Application;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

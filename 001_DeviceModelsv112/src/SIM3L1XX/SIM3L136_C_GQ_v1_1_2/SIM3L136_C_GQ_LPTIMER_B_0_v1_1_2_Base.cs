@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Application;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
@@ -32,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// Every value here is checked as a digital input pin, and the pin is also marked as
 		/// skipped.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			/// <summary>

@@ -2,10 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.DeviceModel;
-    using SiLabsComponents.Infrastructure.DeviceModel.Types;
-    using SiLabsComponents.Infrastructure.HardwareResourceModel;
-    using SiLabsComponents.Infrastructure.Peripheral;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common.Peripherals;
     

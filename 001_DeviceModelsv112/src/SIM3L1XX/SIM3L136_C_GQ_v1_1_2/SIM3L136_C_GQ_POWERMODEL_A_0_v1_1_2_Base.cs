@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller.Main;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.SIM3L1XX.Common;
 using DeviceModels.v1_1_2.Common.Power;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

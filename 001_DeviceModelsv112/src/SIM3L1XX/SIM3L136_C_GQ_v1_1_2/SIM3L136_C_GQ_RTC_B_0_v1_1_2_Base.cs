@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             this.Revision = "B";
             // The RTC0_OUT pin must be set to digital push-pull. Pin assignment uses this signal's
             // required mode.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // All three alarms share the RTC0ALRM vector. Each alarm is a second-level handler
             // that is told apart by its pending-check function.

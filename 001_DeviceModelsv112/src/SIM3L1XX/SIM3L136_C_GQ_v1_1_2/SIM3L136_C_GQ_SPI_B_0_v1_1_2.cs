@@ -1,12 +1,8 @@
 using System;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 
-using SiLabsComponents.UserSettings;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Ide.Views;
 using PropertyTools;
-using PropertyTools.DataAnnotations;
 
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;

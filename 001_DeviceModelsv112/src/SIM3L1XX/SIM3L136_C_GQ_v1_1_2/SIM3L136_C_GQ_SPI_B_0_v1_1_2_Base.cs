@@ -1,15 +1,11 @@
 using System;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.UserSettings;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Ide.Views;
 using System.Runtime.Serialization;
 using PropertyTools;
-using PropertyTools.DataAnnotations;
 
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2

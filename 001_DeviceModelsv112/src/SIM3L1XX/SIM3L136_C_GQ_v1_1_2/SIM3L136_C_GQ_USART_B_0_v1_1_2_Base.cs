@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Windows;
@@ -281,11 +280,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             Revision = "B";
             BasePtrAddress = "SI32_USART_0";
             // TX and RTS drive pins and require push-pull. RX, CTS and UCLK are input only.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.InputOnly });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             FirstLevelInterruptHandler firstLevelHandler;
             InterruptHandler handler;
             // A single first-level handler, USART0_IRQHandler, dispatches to five second-level

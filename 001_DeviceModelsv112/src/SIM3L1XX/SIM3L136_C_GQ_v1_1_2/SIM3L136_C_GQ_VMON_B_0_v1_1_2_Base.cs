@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
 using Microsoft.Win32;
 using System.Windows;
 using PropertyTools.Wpf;

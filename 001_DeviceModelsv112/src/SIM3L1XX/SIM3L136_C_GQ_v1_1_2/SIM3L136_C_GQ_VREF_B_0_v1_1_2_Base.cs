@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Windows;

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Windows;

@@ -31,13 +31,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             
             // Startup sources are picked per toolchain; each of Keil, GNU and IAR gets exactly one
             // startup file, and only Keil also gets the retarget source.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.KEIL);
-                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", AssociatedToolchain.KEIL);
-                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", AssociatedToolchain.GNU);
-                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
+                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);
+                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
                     				// The system source is flagged for all three toolchains at
                     				// once by combining the flags.
-                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", AssociatedToolchain.GNU|AssociatedToolchain.KEIL|AssociatedToolchain.IAR);
+                    				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", AssociatedToolchain.All);
                                         // Initialize ClockControl
             ClockControl = new DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.Clocks.SIM3L136_C_GQ_CLKCTRL_0_v1_1_2(this);
                                         // Initialize Power

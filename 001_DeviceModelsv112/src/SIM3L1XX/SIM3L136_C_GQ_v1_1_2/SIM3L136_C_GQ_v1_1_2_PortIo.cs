@@ -3,11 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
     using System.ComponentModel.Composition;
     using System.Windows;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
-    using ApplicationBuilder.ViewModel.Windows;
-    using ApplicationBuilder.ViewModel.Assignments.Pin;
-    using SiLabsComponents.WindowsForms.Controls;
-    using System.Windows.Forms;
     using SiLabsComponents.Infrastructure;
 
     /// <summary>

@@ -121,12 +121,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[0].AddPin(11);
 
             // Add Pin-level properties and functions
-            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
             // Each pin property gets one entry per value. In every pair or triple, exactly one
             // entry passes true as the fourth argument; for IOMode that is Digital_Input. Keep
             // exactly one true per property when adding values.
-            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            myCrossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 
             // Both Skipped values map to the same write function. The value written comes from the
             // pin setting, not from the function name.
@@ -247,10 +247,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[1].AddPin(10);
 
             // Add Pin-level properties and functions
-            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
             // Bank 1 uses the same property table as bank 0. Only its base pointer differs.
-            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            myCrossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -372,10 +372,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[2].AddPin(15);
 
             // Add Pin-level properties and functions
-            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
             // The same property table is used for bank 2.
-            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            myCrossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -516,11 +516,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[3].AddPin(15);
 
             // Add Pin-level properties and functions
-            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
             // The same property table is used for bank 3, which has 16 pins, of which 12 are
             // usable.
-            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            myCrossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -842,11 +842,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             PB4.AddSystemIncludeName("SI32_PBGP_A_Type.h");
 
             // Add Pin-level properties and functions
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBGP_A_set_pins_analog", false, 0);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBGP_A_set_pins_analog", false, 0);
             // The flags follow the same pattern as the standard banks: Digital_Input, low drive
             // strength, High latch and the false/Low port-match entries carry true.
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBGP_A_set_pins_digital_input", true, 0);
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBGP_A_set_pins_push_pull_output", false, 0);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBGP_A_set_pins_digital_input", true, 0);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBGP_A_set_pins_push_pull_output", false, 0);
 
             PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBGP_A_set_pins_low_drive_strength", true, 0);
             PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBGP_A_set_pins_high_drive_strength", false, 0);

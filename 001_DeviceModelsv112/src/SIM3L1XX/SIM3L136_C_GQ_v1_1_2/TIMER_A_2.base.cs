@@ -1,18 +1,10 @@
 using System;
 //-:cnd:noEmit
-using SiLabs.MCU.ProductData.Device;
-using SiLabs.MCU.ProductData.MPN;
 //+:cnd:noEmit
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CommonModelElements;
-using ApplicationBuilder.ModelView;
 using PropertyTools.Wpf;
-using SiLabs.Driver;
-using SiLabs.Infrastructure.Diagnostics;
-using SiLabs.Infrastructure;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
-using SiLabsComponents.Graphics;
 using System.Runtime.Serialization;
 //+:cnd:noEmit
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -47,7 +39,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             AppBuilderSignalPropertyEditor clockTableInput = new AppBuilderSignalPropertyEditor(this)
             {
                 Name = "TIMER2_CT",
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             }; 
             AddSignal(clockTableInput);
             

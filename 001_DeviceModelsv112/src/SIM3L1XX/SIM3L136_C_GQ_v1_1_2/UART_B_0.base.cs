@@ -1,18 +1,10 @@
 using System;
 //-:cnd:noEmit
-using SiLabs.MCU.ProductData.Device;
-using SiLabs.MCU.ProductData.MPN;
 //+:cnd:noEmit
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CommonModelElements;
-using ApplicationBuilder.ModelView;
 using PropertyTools.Wpf;
-using SiLabs.Driver;
-using SiLabs.Infrastructure.Diagnostics;
-using SiLabs.Infrastructure;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
-using SiLabsComponents.Graphics;
 using System.Runtime.Serialization;
 //+:cnd:noEmit
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -38,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             AppBuilderSignalPropertyEditor txSignal = new AppBuilderSignalPropertyEditor(this)
             {
                 Name = "UART0_TX",
-                RequiredIOMode = PinIOMode.DigitalOutput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             };
             // TX and RTS require a digital output pin mode, while RX and CTS require a digital
             // input pin mode.
@@ -49,21 +41,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             txSignal = new AppBuilderSignalPropertyEditor(this)
             {
                 Name = "UART0_RX",
-                RequiredIOMode = PinIOMode.DigitalInput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             };
             AddSignal(txSignal);
             
             txSignal = new AppBuilderSignalPropertyEditor(this)
             {
                 Name = "UART0_RTS",
-                RequiredIOMode = PinIOMode.DigitalOutput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             };
             AddSignal(txSignal);
             
             txSignal = new AppBuilderSignalPropertyEditor(this)
             {
                 Name = "UART0_CTS",
-                RequiredIOMode = PinIOMode.DigitalInput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             };
             AddSignal(txSignal);
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.SdkInfrastructure.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 {

@@ -602,11 +602,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             // RequiredIOMode.
             this.AddSignal(new Signal(this, "I2C0_SDA")
                         {
-                            RequiredIOMode = PinIOMode.OpenDrain_PullUp
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                         });
             this.AddSignal(new Signal(this, "I2C0_SCL")
                         {
-                            RequiredIOMode = PinIOMode.OpenDrain_PullUp
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                         });
             // The single vector I2C0_IRQHandler is the first-level handler. The ten sources below
             // hang under it as second-level handlers, each with its own pending check, enabled

@@ -26,11 +26,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             {
                 // Signals are registered here, before the derived constructor calls
                 // ExpandBaseSignals, so they already exist when that call runs.
-                Signal signal = new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.OpenDrainOut };
+                Signal signal = new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO };
                 AddSignal(signal);
             }
             {
-                Signal signal = new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.OpenDrainOut };
+                Signal signal = new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO };
                 AddSignal(signal);
             }
             // First Level Interrupts
@@ -245,7 +245,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
         /// Every input of both enums must be an analog input. The enum values are what get saved,
         /// so renumbering a member changes what older project files load as.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.1", true)]
@@ -286,7 +286,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             [Description("Analog LDO Output")]
             Analog_LDO_Output = 10,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>

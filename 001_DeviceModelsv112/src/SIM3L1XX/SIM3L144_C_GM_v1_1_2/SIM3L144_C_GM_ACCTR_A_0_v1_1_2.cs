@@ -3,10 +3,7 @@
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.RegisterFields;
-using DeviceModelsInterfaces;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2

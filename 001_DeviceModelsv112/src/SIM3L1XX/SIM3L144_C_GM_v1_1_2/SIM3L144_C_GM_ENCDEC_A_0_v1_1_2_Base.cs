@@ -4,10 +4,8 @@
 
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Registers;
 using System.Windows;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;

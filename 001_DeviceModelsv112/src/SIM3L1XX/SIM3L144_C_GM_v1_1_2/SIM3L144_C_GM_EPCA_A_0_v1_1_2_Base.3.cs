@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using PropertyTools.Wpf;

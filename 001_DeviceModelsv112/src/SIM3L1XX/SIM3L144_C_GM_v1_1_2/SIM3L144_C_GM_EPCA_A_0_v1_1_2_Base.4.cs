@@ -1,7 +1,6 @@
 using System;
 
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using DisplayNameAttribute = System.ComponentModel.DisplayNameAttribute;
 using CategoryAttribute = System.ComponentModel.CategoryAttribute;
 using SortOrderAttribute = PropertyTools.Wpf.SortOrderAttribute;
@@ -9,9 +8,7 @@ using BrowsableAttribute = System.ComponentModel.BrowsableAttribute;
 using ReadOnlyAttribute = System.ComponentModel.ReadOnlyAttribute;
 
 using ApplicationBuilder;
-using DeviceModel.v15;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 {

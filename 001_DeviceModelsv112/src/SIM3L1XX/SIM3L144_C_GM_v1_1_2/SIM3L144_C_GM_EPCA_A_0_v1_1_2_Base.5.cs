@@ -1,8 +1,5 @@
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ValmeRix.PlatformApplications.SDK_1_1_X.ApplicationBuilder;
-using ValmeRix.PlatformApplications.SDK_1_1_X.MicroModelsAPI;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 {

@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
     using System.Xml.Serialization;
     using System.Windows;
     using System.Windows.Controls;
-    using SiLabs.AppBuilder.Common;
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
     
@@ -175,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             // The doubled escapes in this C# literal put two backslash characters between each
             // path part. The string holds si32Hal, then two backslashes, then SI32_Modules, then
             // two backslashes, then the file name. The source is tied to the KEIL toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The initialization priority is set to 0 for this peripheral.
             this.InitializationPriority = 0;
             this.Revision = "A";
@@ -193,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             // The external clock input is the only signal here that must be a digital input.
             this.AddSignal(new Signal(this, "EPCA0_ECI") 
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput,
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
             });
             
             // One first-level handler carries the single EPCA0_IRQHandler entry point. Every

@@ -1,9 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Enumerations;
-using SiLabsComponents.PropertyReaders;
-using SiLabsComponents.PropertyWriters;
-using SiLabsComponents.Registers;
-using SiLabsComponents.Signals;
 using System.ComponentModel;
 using System.Windows.Controls;
 

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
     using ApplicationBuilder;
     using ApplicationBuilder.Properties;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Services;
     using SiLabsComponents.Infrastructure;
 
     /// <summary>

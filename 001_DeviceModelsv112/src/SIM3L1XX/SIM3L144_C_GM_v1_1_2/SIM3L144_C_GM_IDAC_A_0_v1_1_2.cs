@@ -1,11 +1,6 @@
-using ApplicationBuilder.Configuration;
-using ApplicationBuilder.Generation;
-using ApplicationBuilder.Globalization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Common;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
@@ -295,7 +290,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 			
 			// The IDAC0_T0 signal requires push-pull output mode on whatever pin it is assigned
 			// to.
-			AddSignal(new Signal(this, @"IDAC0_T0") { RequiredIOMode = PinIOMode.OutputPushPull, });
+			AddSignal(new Signal(this, @"IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
 
 
 			/* Add Interrupt Handlers */

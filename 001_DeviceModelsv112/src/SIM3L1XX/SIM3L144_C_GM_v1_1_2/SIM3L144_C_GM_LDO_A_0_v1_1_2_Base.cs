@@ -315,7 +315,7 @@ public abstract class SIM3L144_C_GM_LDO_A_0_v1_1_2_Base  : PeripheralBase
         AddSystemIncludeName("si32_device.h");
         // In a regular C# literal "\\\\" becomes two backslash characters, so the stored path
         // holds doubled separators, as in si32Hal\\sim3l1xx\\SI32_LDO_A_Type.c.
-        AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.KEIL_8051);
+        AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
         // This block is set to 0, while the LOCK block is set to -1. The relative order of the two
         // blocks is decided by these values.
         InitializationPriority = 0;

@@ -103,7 +103,7 @@ public abstract class SIM3L144_C_GM_LOCK_A_0_v1_1_2_Base  : PeripheralBase
     {
         AddSystemIncludeName("SI32_LOCK_A_Type.h");
         AddSystemIncludeName("si32_device.h");
-        AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.KEIL_8051);
+        AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
         // This is one below the LDO block's 0, which places the two blocks in a fixed relative
         // order.
         InitializationPriority = -1;

@@ -2,11 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
-using ApplicationBuilder.Infrastructure.Services;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Definition;
-using ApplicationBuilder.Model.Generator;
-using ApplicationBuilder.Utilities;
 using ApplicationBuilder.Infrastructure;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
@@ -45,7 +41,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 		public const string Settings_EXT_Trigger_Source_Name = "Settings_EXT_Trigger_Source";
 		[PinEnum(
 		ValidateIOMode = true,
-		IOMode = PinIOMode.Cached,
+		IOMode = PinIOMode.DigitalOpenDrainInput,
 		ValidateIsSkipped = true,
 		IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum

@@ -7,7 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 	using System.Runtime.Serialization;
 	using System.Runtime.Serialization.Json;
 	using System.ComponentModel.Composition;
-	using PropertyTools.DataAnnotations;
 	using System.Windows;
 	using System.ComponentModel.DataAnnotations;
 	using SiLabsComponents.Infrastructure;

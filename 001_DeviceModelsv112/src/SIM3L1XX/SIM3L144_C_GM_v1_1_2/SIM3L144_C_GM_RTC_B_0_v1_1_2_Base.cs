@@ -157,7 +157,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2 {
             // The RTC output pin requires push-pull mode, which constrains which pin
             // configurations are valid for it.
             AddSignal(new Signal(this, "RTC0_OUT") {
-                RequiredIOMode = PinIOMode.PushPull});
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // All three alarms share one vector; the child order matches alarm 0, 1 and 2, each
             // with its own pending and enabled check and enable and disable functions.
             FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this);

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.BaseTypes;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2

@@ -3,9 +3,7 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using DeviceModels.Common.BaseV1;
 using System.Runtime.Serialization;
-using DeviceModels.Common.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -331,11 +329,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 		#region Signals
 		// Each signal fixes the pin direction it needs. TX, RTS and UCLK are not all outputs: UCLK
 		// is set up as an input.
-		AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalOut });
-		AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalIn });
-		AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalOut });
-		AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalIn });
-		AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalIn });
+		AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 		#endregion
 
 		#region Interrupts

@@ -2,8 +2,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using DeviceModels.Common.BaseV1;
-using DeviceModels.Common.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

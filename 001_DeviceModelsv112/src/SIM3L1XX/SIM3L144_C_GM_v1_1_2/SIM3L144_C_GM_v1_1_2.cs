@@ -3,8 +3,6 @@ using System.ComponentModel.Composition;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Adapters;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Runtime.Serialization.Formatters.Binary;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2;
 

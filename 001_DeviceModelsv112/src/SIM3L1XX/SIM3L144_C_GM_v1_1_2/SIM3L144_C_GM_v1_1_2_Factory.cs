@@ -5,7 +5,6 @@ using System.ComponentModel.Composition;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Adapters;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2 
 { 

@@ -58,9 +58,9 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		// Each property maps every enum or bool value to a driver routine. Exactly one value per
 		// property is given the extra trailing true argument, and the other banks repeat the same
 		// set.
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		// Both values of Skipped use the same write routine, and only the value passed differs.
 		// The same holds for EnablePortMatch, PortMatchValue and EnablePulseGenerator.
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
@@ -104,9 +104,9 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[1].AddPin(5);
 		crossbar_crossbar0.PortBanks[1].AddPin(6);
 		crossbar_crossbar0.PortBanks[1].AddPin(7);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
@@ -150,9 +150,9 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[2].AddPin(13);
 		crossbar_crossbar0.PortBanks[2].AddPin(14);
 		crossbar_crossbar0.PortBanks[2].AddPin(15);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
@@ -204,9 +204,9 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[3].AddPin(13);
 		crossbar_crossbar0.PortBanks[3].AddPin(14);
 		crossbar_crossbar0.PortBanks[3].AddPin(15);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Wpf.TypeConverters;
     using System;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;

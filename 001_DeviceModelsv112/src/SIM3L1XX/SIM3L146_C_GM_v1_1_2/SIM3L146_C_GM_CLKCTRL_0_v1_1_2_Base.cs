@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using ApplicationBuilder;
 using System.ComponentModel;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 

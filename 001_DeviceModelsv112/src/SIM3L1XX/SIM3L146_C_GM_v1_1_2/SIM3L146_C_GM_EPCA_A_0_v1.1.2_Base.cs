@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             // EPCA0_ECI is the only signal given a required pin mode. The channel CEX signals are
             // left without one.
             signal = new Signal(this, "EPCA0_ECI");
-            signal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput;
+            signal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
             // All second-level handlers below share this single EPCA0 vector, and the generated
             // EPCA0_IRQHandler dispatches to them using their pending checks.

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.Common.Converters;
-using DeviceModels.v1_1_2.Common.SettingsModel;
-using Framework.Core.ServiceBaseClasses;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
     public abstract partial class SIM3L146_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2 {
         #region Ch2_Capture_Compare_Control_Initial_X_Phase_State

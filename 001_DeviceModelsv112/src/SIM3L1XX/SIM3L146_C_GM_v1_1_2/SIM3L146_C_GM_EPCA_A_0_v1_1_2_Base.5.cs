@@ -1,16 +1,4 @@
-using PropertyTools.DataAnnotations;
 
-using BradeFen.ComponentModel;
-using BradeFen.Modeling;
-using BradeFen.Modeling.DataModel.PeripheralModel;
-using BradeFen.Modeling.Linking;
-using BradeFen.Modeling.Generation;
-using BradeFen.Modeling.Nodes;
-using BradeFen.Schema.Modeling.PeripheralModel;
-using BradeFen.Schema.Modeling.CoreModel;
-using BradeFen.Schema.Modeling.RegistrationMap;
-using BradeFen.Utilities.Common;
-using BradeFen.Modeling.Security.Control;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

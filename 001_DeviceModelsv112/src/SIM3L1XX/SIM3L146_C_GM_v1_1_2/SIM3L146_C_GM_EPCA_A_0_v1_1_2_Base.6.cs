@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
     using ApplicationBuilder;
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Validation;
     using DeviceModels.v1_1_2.Common.Peripherals;
     
     public abstract partial class SIM3L146_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2

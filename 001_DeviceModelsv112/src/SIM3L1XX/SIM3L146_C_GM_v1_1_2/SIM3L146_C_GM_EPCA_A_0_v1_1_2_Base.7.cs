@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Helpers;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 {

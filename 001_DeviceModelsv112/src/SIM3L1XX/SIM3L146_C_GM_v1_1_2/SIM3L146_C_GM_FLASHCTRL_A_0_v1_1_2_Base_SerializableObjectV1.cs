@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Infrastructure.Helpers;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2

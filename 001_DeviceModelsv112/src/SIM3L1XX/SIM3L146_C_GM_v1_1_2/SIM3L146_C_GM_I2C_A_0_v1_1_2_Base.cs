@@ -530,8 +530,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
             // Both signals require open-drain with pull-up mode, which I2C needs because devices
             // on the bus only pull lines low.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // Every source below is attached to this one handler, so they all share the
             // I2C0_IRQHandler vector.
             var handler_1_0 = new FirstLevelInterruptHandler(this);

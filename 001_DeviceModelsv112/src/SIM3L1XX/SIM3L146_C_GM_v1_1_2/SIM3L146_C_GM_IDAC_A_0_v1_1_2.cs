@@ -1,14 +1,8 @@
 using System;
-using ApplicationBuilder.BoardFiles;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Ide.Infrastructure;
-using ApplicationBuilder.ComponentFiles;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.HwDataAccess.Families;
-using ApplicationBuilder.Ide.Infrastructure;
 using System.Runtime.Serialization;
 using PropertyTools;
-using SiLabsComponents.Infrastructure.Log;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

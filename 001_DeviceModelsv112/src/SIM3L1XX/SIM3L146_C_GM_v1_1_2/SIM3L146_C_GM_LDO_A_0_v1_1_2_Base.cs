@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using SiliconLabs.FileGeneration.Model;
-using SiliconLabs.FileGeneration.Model.Dom;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -337,7 +335,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // Backslashes are doubled in the literal so the path keeps escaped separators, as it
             // is presumably written into generated C text.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             // Initialisation order value; the LOCK block uses -1 against this 0.
             InitializationPriority = 0;
             Revision = "A";

@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using SiliconLabs.FileGeneration.Model;
-using SiliconLabs.FileGeneration.Model.Dom;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -117,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
         {
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // Lower than the LDO's 0, so this block is ordered apart from it during
             // initialisation.
             InitializationPriority = -1;

@@ -1,4 +1,3 @@
-using ApplicationBuilder.CodeGeneration.TemplateManager;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
 using SiLabsComponents.Infrastructure;

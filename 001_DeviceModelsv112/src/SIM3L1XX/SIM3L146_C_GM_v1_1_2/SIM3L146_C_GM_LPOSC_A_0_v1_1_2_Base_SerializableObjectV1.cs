@@ -1,5 +1,4 @@
 using System;
-using ApplicationBuilder.CodeGeneration.TemplateManager;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
 using SiLabsComponents.Infrastructure;

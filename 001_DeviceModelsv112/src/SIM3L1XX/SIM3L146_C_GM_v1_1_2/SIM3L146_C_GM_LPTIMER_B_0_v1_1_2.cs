@@ -43,7 +43,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
         /// Every member must stay an input pin. The attribute is what makes the pin list validate
         /// the mode and the skip flag for this choice.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IOMode=PinIOMode.Input, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -1,4 +1,3 @@
-using ApplicationBuilder.CodeGeneration.TemplateManager;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2;

@@ -728,7 +728,7 @@ power if these RAM locations do not need to be retained.")]
         // Both headers are registered as system includes.
         AddSystemIncludeName("si32_device.h");
         // SourceNames
-        AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.ALL);
+        AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
         // InitPriority
         InitializationPriority = 0;
         // Revision and BasePtrAddress are plain strings passed on to the base class, and nothing

@@ -1,4 +1,3 @@
-using ApplicationBuilder.CodeGeneration.TemplateManager;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
 using PropertyTools.Wpf;
@@ -201,7 +200,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             this.Revision = "B";
             
             // RTC0_OUT needs the pin in push-pull mode; the pin mapping enforces this.
-            base.AddSignal( new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull } );
+            base.AddSignal( new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 
             //Interrupt Handlers
             FirstLevelInterruptHandler Handler = new FirstLevelInterruptHandler(this);

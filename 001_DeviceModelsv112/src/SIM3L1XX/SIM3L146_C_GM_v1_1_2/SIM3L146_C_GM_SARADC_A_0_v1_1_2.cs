@@ -12,7 +12,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2;
 	using DeviceModels.v1_1_2.SIM3L1XX;
-	using DeviceModels.v1_1_2.SIM3L1XX.Peripherals;
 
 	/// <summary>
 	/// Snapshot of the ADC base settings written into the project file. Only the members marked

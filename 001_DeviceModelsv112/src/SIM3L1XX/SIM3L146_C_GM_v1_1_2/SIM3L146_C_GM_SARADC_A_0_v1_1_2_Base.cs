@@ -988,7 +988,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 		    BasePtrAddress = "SI32_SARADC_0";
 
 		    // Signals
-		    AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.In });
+		    AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 		    // Create first level interrupt handlers
 

@@ -11,7 +11,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2;
 	using DeviceModels.v1_1_2.SIM3L1XX;
-	using DeviceModels.v1_1_2.SIM3L1XX.Peripherals;
 
 /// <summary>
 /// SPI0 model for this part. It adds eight interrupt sources, each with an enable flag and a

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Services;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2

@@ -266,7 +266,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 							BasePtrAddress = "SI32_TIMER_0";
 			AddSignal(new Signal(this, "TIMER0_EX") );
       // Only the CT signal requires push-pull output mode; EX sets no IO mode.
-      AddSignal(new Signal(this, "TIMER0_CT") {RequiredIOMode=PinIOMode.PushPull});
+      AddSignal(new Signal(this, "TIMER0_CT") {RequiredIOMode=PinIOMode.DigitalPushPullOutput});
       var Low_timer = new FirstLevelInterruptHandler(this) { Name = "TIMER0L", Function = "TIMER0L_IRQHandler" };
       // The third argument is false for all four sources, so each second-level handler starts in
       // the same state as the false enable properties above.

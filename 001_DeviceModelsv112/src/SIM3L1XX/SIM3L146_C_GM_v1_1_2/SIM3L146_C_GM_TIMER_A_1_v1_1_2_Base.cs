@@ -254,7 +254,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 							BasePtrAddress = "SI32_TIMER_1";
 			AddSignal(new Signal(this, "TIMER1_EX") );
       // CT requires push-pull mode; EX is left with no required mode.
-      AddSignal(new Signal(this, "TIMER1_CT") {RequiredIOMode=PinIOMode.PushPull});
+      AddSignal(new Signal(this, "TIMER1_CT") {RequiredIOMode=PinIOMode.DigitalPushPullOutput});
       var Low_timer = new FirstLevelInterruptHandler(this) { Name = "TIMER1L", Function = "TIMER1L_IRQHandler" };
       var InterruptHandler1 = new InterruptHandler("Low Timer Extra", "TIMER1L_low_extra_handler", false);
       InterruptHandler1.AddPendingCheckFunction("SI32_TIMER_A_is_low_extra_interrupt_pending", "", -1);

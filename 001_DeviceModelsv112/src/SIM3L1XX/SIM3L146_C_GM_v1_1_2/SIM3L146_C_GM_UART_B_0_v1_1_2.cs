@@ -147,11 +147,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 
 
             // Initialize signals
-            AddSignal(new Signal(this,"UART0_TX"){RequiredIOMode = PinIOMode.Output});
+            AddSignal(new Signal(this,"UART0_TX"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // Each line gets a required direction: TX and RTS are outputs, RX and CTS are inputs.
-            AddSignal(new Signal(this,"UART0_RX"){RequiredIOMode = PinIOMode.Input});
-            AddSignal(new Signal(this,"UART0_RTS"){RequiredIOMode = PinIOMode.Output});
-            AddSignal(new Signal(this,"UART0_CTS"){RequiredIOMode = PinIOMode.Input});
+            AddSignal(new Signal(this,"UART0_RX"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this,"UART0_RTS"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this,"UART0_CTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 
             // Initialize first level interrupt handlers

@@ -1,6 +1,5 @@
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.Utilities;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.Utilities;

@@ -178,7 +178,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 		// ************
 		// Enumerations
 		// ************
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>
@@ -205,7 +205,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 			[Description("Memory LDO Output"), AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, "", false)] Memory_LDO_Output,
 			[Description("Analog LDO Output"), AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, "", false)] Analog_LDO_Output,
 		}
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -275,8 +275,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_CMP_1";
 
 			// Signals - these map out the signals needed from other peripherals.
-			this.AddSignal(new Signal(this, "CMP1_A"){ RequiredIOMode=PinIOMode.DigitalOutput});
-			this.AddSignal(new Signal(this, "CMP1_S"){ RequiredIOMode=PinIOMode.DigitalOutput});
+			this.AddSignal(new Signal(this, "CMP1_A"){ RequiredIOMode=PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "CMP1_S"){ RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 
 		// Interrupt Handler - used to collect the 2 stage interrupt handler hierarchy and populate the configuration dialog structures.
 			var CMP1_fl_interrupt_handler_CMP1 = new FirstLevelInterruptHandler(this);

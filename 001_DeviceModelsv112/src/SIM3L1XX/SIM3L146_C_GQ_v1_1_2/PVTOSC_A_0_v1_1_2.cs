@@ -2,11 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using PropertyTools.Wpf;
-using ConfigurationWizards;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2

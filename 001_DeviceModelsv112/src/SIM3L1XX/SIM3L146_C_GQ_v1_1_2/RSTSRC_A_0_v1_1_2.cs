@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using PropertyTools.Wpf;
-using ConfigurationWizards;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
@@ -24,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
       AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
       AddSystemIncludeName("si32_device.h");
       // This HAL source is added only for the IAR toolchain.
-      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.IAR);
+      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
       InitializationPriority = 0;
       Revision = "A";
       BasePtrAddress = "SI32_RSTSRC_0";

@@ -179,8 +179,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 
 			// Both comparator output signals require push-pull pins, which pin validation checks
 			// against.
-			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.PushPull, });
-			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.PushPull, });
+			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
+			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
 
 
 			{
@@ -222,7 +222,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 		/// Only pin-backed choices are validated as inputs; entries with an empty pin name are
 		/// internal sources and occupy no package pin.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>
@@ -264,7 +264,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 		}
 		#endregion // Inputs_Positive_Input_Enum
 		#region Inputs_Negative_Input_Enum
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>

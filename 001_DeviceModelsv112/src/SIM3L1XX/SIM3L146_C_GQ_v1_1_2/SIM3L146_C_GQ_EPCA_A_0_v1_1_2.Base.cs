@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Utility;
 using System;
 using SiLabsComponents;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 {

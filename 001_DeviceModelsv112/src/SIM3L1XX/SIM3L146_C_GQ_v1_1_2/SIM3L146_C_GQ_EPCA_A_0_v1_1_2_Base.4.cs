@@ -8,8 +8,6 @@ using System.Windows;
 using PropertyTools.Wpf;
 using Model = ApplicationBuilder.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
-using ApplicationBuilder.Model.ModelEvents;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Logic;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
@@ -176,7 +175,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 				// The four-backslash literal becomes two backslash characters between each path
 				// part at runtime. Any change to this path has to keep the same escaping depth.
 				// The file is tied to both the IAR and Keil toolchains.
-				this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.IarAndKeil);
+				this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
          // Priority 0 is used for this model's initialization order among the other models.
          this.InitializationPriority = 0;
          // Revision of module
@@ -197,7 +196,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 			// unset.
 			this.AddSignal(new Signal(this, "EPCA0_ECI")
 				{
-					RequiredIOMode = PinIOMode.Input
+					RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 				});
 
 

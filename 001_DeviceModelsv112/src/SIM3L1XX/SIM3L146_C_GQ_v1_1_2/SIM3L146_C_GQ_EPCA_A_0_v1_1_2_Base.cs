@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 
 using DeviceModels.v1_1_2.Common;
-using DeviceModels.v1_1_2.Common.Devices;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2

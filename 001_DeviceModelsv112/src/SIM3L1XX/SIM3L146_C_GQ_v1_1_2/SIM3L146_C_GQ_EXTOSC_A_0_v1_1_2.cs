@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Windows.Controls;
-using ApplicationBuilder.Utility;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;

@@ -1,5 +1,4 @@
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Utility;
+using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
@@ -368,7 +367,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
       AddSystemIncludeName("si32_device.h");
       // The doubled backslashes in the literal give two backslash characters per separator in the
       // string itself.
-      AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.No_Compiler);
+      AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
       // Set to 0 here, while the lock block uses -1.
       InitializationPriority = 0;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
@@ -119,7 +118,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
     {
       AddSystemIncludeName("SI32_LOCK_A_Type.h");
       AddSystemIncludeName("si32_device.h");
-      AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.No_Compiler);
+      AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
       // Priority -1, below the LDO block's 0.
       InitializationPriority = -1;
 

@@ -7,10 +7,7 @@ using System.Runtime.Serialization;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Integration;
-using ApplicationBuilder.Device;
 
-using SiLabs.Infrastructure;
 
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2;
 

@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Windows.Controls;
-using ApplicationBuilder.Utility;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;
@@ -104,7 +102,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
       var signal_RTC_OUT = new Signal(this, @"RTC0_OUT");
       // RTC0_OUT must be configured as open-drain; pin setup is expected to enforce this mode on
       // whatever pin the signal is routed to.
-      signal_RTC_OUT.RequiredIOMode = PinIOMode.OpenDrain;
+      signal_RTC_OUT.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
       AddSignal(signal_RTC_OUT);
 
       // All three alarms share this one first-level handler and vector. The generated code must

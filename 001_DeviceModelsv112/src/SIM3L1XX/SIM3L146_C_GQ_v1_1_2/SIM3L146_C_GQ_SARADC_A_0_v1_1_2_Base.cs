@@ -1404,7 +1404,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
             // The single signal T15 requires an input pin mode.
             this.AddSignal(new Signal(this, "SARADC0_T15")
             {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             // One first-level handler, SARADC0_IRQHandler, serves all five interrupt sources. They
             // are attached as second-level handlers at the end.

@@ -2,8 +2,6 @@
 #pragma warning disable 179
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using SiLabsComponents.Code;
-using SiLabsComponents.Database;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2

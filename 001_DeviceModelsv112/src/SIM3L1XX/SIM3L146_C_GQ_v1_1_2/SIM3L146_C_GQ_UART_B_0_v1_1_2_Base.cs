@@ -7,8 +7,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using SiLabsComponents.Database;
-using SiLabsComponents.Code;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 {		
@@ -269,10 +267,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 			this.BasePtrAddress="SI32_UART_0";
 			// Each pin signal declares the IO mode it requires: TX and RTS are push-pull outputs,
 			// RX and CTS are push-pull inputs.
-			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode=PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode=PinIOMode.PushPullInput });
-			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode=PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode=PinIOMode.PushPullInput });
+			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
 
 			// This is the one vector for all UART0 sources. Each second-level handler below is
 			// dispatched from UART0_IRQHandler.

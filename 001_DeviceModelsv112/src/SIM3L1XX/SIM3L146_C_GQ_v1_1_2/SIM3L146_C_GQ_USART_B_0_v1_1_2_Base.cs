@@ -307,13 +307,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 
             // Base Signals
 
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Input signals (RX, CTS, UCLK) require digital input mode, and output signals (TX,
             // RTS) require push-pull mode.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // The one hardware vector USART0_IRQHandler dispatches to five second-level handlers.
             // The same variable is reused for each one, and each is added to the first-level

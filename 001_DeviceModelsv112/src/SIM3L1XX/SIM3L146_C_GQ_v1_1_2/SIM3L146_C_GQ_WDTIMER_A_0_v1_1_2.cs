@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2;
 
-using SiLabs.Infrastructure;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2 {
     using ApplicationBuilder.Model;
     using System.ComponentModel;
     using System.ComponentModel.Composition;
-    using PropertyTools.DataAnnotations;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;

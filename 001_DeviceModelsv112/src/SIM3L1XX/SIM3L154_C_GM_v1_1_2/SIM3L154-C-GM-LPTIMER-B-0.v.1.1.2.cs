@@ -3,7 +3,6 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -218,7 +217,7 @@ Timer_Compare_0_Handler = serializableObject.Timer_Compare_0_Handler;
 		/// <summary>
 		/// Every choice is a digital input pin, except Comparator_0, which has an empty pin name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]public enum Settings_EXT_Trigger_Source_Enum
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]public enum Settings_EXT_Trigger_Source_Enum
 {
 	[Description("PB0.6")]
 	[AppBuilderPin("SI32_LPTIMER_B_select_timer_source", "0", 1, "PB0.6", true)]PB0_6,

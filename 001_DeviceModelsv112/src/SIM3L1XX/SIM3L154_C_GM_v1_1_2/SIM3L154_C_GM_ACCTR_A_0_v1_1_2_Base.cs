@@ -7,8 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Models;
-    using SiLabsComponents.Infrastructure.Types;
 
     
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
-using ApplicationBuilder.Common.ViewModel;
-using ApplicationBuilder.Common.Interfaces;
 using ApplicationBuilder.Model;
-using DeviceModels.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using BradeFen.Application;
-using BradeFen.Application.SiLabsComponents;
 using System.ComponentModel;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2

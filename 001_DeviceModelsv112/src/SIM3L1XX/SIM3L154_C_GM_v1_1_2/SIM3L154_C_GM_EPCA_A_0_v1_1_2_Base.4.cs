@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Timers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Parser;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Registers;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using BradeFen.DeviceModelingKit.v1_1_2;
 using System.Windows;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2

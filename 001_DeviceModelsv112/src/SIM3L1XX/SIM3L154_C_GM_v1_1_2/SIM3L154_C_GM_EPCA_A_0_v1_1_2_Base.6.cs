@@ -1,8 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.SignalModels;
-using ApplicationBuilder.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Updaters;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 {
@@ -163,7 +160,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             // In a regular C# literal "\\\\" is two backslash characters, so each separator in the
             // stored path is a doubled backslash. The file is tied to the SimplicityStudio
             // toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             // Sets the peripheral's initialization priority value. Revision "A" matches the EPCA_A
             // and EPCACH_A names used by the functions registered below.
@@ -185,7 +182,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             // be a digital input.
             AddSignal(new Signal(this, "EPCA0_ECI")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
 
             // A single first-level handler, EPCA0_IRQHandler, fronts every EPCA0 interrupt source.

@@ -4,8 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
     using System.Xml.Linq;
 
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.v2;
-    using ApplicationBuilder.Model.v2.Config;
 
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;

@@ -496,8 +496,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
             // Both I2C lines require open-drain output mode, because the bus shares each line
             // among several devices.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainOutput });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainOutput });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One first-level handler, I2C0_IRQHandler, serves the port, and each second-level
             // handler below is a source it dispatches to.

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Recommendations;
-using ApplicationBuilder.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 {
@@ -290,7 +288,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 			// The IDAC0_T0 signal must be routed to a pin in open-drain mode.
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 			// One first-level handler, IDAC0_IRQHandler, dispatches to the three second-level
 			// handlers below by checking each one's pending and enabled functions.

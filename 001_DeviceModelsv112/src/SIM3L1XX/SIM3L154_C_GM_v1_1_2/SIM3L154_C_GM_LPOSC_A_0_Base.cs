@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;

@@ -662,7 +662,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in this C# regular literal produce two literal backslashes
             // in the path string.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.AT_ToolchainSimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // Set property values
             this.InitializationPriority = 0;

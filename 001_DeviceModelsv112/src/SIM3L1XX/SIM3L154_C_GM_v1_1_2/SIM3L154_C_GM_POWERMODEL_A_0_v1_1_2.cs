@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Infrastructure;
 using System.Runtime.Serialization;
 
 using DeviceModels.v1_1_2.Common.Power;

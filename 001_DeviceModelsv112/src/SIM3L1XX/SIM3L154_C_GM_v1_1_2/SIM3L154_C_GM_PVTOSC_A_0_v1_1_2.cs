@@ -1,11 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.AssociatedSignalTypes;
-using ApplicationBuilder.Services.Generation.Frameworks;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Services.Notification;
-using DeviceModels.v1_1_2.Common.Signals;
-using DeviceModels.v1_1_2.Common.ValidationRules;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -1,10 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.AssociatedSignalTypes;
-using ApplicationBuilder.Services.Generation.Frameworks;
-using DeviceModels.v1_1_2.Common.Services.Notification;
-using DeviceModels.v1_1_2.Common.Signals;
-using DeviceModels.v1_1_2.Common.ValidationRules;
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;
@@ -284,7 +278,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The source file is added only for the listed toolchain; the doubled backslashes are
             // literal in the stored path.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.SegmentSimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0 puts reset configuration among the first peripherals to initialize.
             InitializationPriority = 0;
             Revision = "A";

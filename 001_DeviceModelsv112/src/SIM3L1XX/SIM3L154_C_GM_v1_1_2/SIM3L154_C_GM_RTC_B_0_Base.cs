@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
@@ -188,7 +187,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             this.Priority = 0;
             this.Revision = "B";
             // RTC0_OUT is the only signal on these clock sources, and it requires a push-pull pin.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.Push_Pull });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             FirstLevelInterruptHandler temp_s_irq =  new FirstLevelInterruptHandler(this);
             // The three blocks below attach the alarm handlers in order 0, 1, 2 under this single
             // vector.

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 
@@ -246,10 +245,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 
       // TX and RTS are driven outputs, so they require push-pull mode; RX and CTS require input
       // mode.
-      AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.Input });
-      AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.Input });
+      AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       //########## Generate the FirstLevelInterruptHandler UART0 ##########//
 

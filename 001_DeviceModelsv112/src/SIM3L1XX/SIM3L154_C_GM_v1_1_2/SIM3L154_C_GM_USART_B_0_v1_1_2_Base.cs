@@ -359,31 +359,31 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 			// open-drain. The pin planner checks assigned pins against these modes.
 			this.AddSignal(new Signal(this, "USART0_TX")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             }
 			  );
 
 			this.AddSignal(new Signal(this, "USART0_RX")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             }
 			  );
 
 			this.AddSignal(new Signal(this, "USART0_RTS")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             }
 			  );
 
 			this.AddSignal(new Signal(this, "USART0_CTS")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             }
 			  );
 
 			this.AddSignal(new Signal(this, "USART0_UCLK")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             }
 			  );
 

@@ -2,11 +2,9 @@ using System;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Infrastructure;
 using System.Runtime.Serialization;
 
 
-using DeviceModels.v1_1_2.Common.Timers;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 {

@@ -23,11 +23,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             // Each startup or support source is tagged with the toolchains that get it. Rowley,
             // Raisonance and IAR each have their own startup file, but all three share
             // system_sim3l1xx.c through the combined flags.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Rowley);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Rowley);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Raisonance);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.IAR);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", ApplicationBuilder.Model.AssociatedToolchain.Rowley | ApplicationBuilder.Model.AssociatedToolchain.Raisonance | ApplicationBuilder.Model.AssociatedToolchain.IAR);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The clock and power models receive this device, so they are built before the
             // peripherals that may depend on them.
             this.ClockControl = new SIM3L154_C_GM_CLKCTRL_0_v1_1_2(this);

@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.Common;
-using DeviceModels.Common.Peripherals;
 using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;
@@ -26,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             
             AddSignal(new Signal(this, "TIMER1_EX"));
             // The CT pin must be an input. The EX pin carries no IO-mode requirement.
-            AddSignal(new Signal(this, "TIMER1_CT"){RequiredIOMode = PinIOMode.Input});
+            AddSignal(new Signal(this, "TIMER1_CT"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             
             // The vector Name TIMER1L must match the first argument of the interrupt attributes on
             // the properties below.

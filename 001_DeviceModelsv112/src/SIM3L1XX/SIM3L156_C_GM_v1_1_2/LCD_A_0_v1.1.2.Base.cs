@@ -2,17 +2,9 @@ using System;
 using System.Xml.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Generation.Services.Settings;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Generation;
-using ApplicationBuilder.Generation.Base;
-using ApplicationBuilder.Generation.Services;
-using ApplicationBuilder.Generation.Services.BuildSettings;
-using ApplicationBuilder.Generation.Services.Headers;
-using SiLabsComponents.xmlclient;
-using ApplicationBuilder.Generation.Context;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 {

@@ -298,8 +298,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             this.BasePtrAddress = "SI32_I2C_0";
             // SDA and SCL both carry data in two directions on an I2C bus, so each pin must be
             // usable as both input and output.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.InputOutput,}); 
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.InputOutput,}); 
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO,}); 
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO,}); 
 
             // One first-level handler, I2C0_IRQHandler, serves the whole peripheral; the
             // second-level handlers below are attached to it.

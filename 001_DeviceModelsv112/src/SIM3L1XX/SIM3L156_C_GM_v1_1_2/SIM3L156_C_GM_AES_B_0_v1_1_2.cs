@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

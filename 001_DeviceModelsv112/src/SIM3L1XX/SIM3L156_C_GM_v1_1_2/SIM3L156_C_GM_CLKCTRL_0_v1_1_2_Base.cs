@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Core;
 using PropertyTools.Wpf;
 
 // This file is marked as NoWarn since it is auto-generated

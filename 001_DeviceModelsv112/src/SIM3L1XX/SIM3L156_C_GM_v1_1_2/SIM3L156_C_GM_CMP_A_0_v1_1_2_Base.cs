@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
@@ -17,7 +16,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         // Enums
 
         [PinEnum(
-            ValidateIOMode = true, IOMode = PinIOMode.Analog,
+            ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true, IsSkipped = true
             )]
         public enum Inputs_Positive_Input_Enum
@@ -97,7 +96,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         /// them is checked against those settings.
         /// </summary>
         [PinEnum(
-            ValidateIOMode = true, IOMode = PinIOMode.Analog,
+            ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true, IsSkipped = true
             )]
         public enum Inputs_Negative_Input_Enum
@@ -403,8 +402,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_0";   
 
             // Both comparator output signals require push-pull digital pins.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPull });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // CMP0_IRQHandler is the one vector for this peripheral. It dispatches to each
             // second-level handler after checking that handler's pending and enabled functions.

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         /// and for being skipped by the crossbar.
         /// </summary>
         [PinEnum(
-            IOMode = PinIOMode.AnalogInput,
+            IOMode = PinIOMode.AnalogIO,
             IsSkipped = true,
             ValidateIOMode = true,
             ValidateIsSkipped = true)]
@@ -113,7 +113,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             }
         }
         [PinEnum(
-            IOMode = PinIOMode.AnalogInput,
+            IOMode = PinIOMode.AnalogIO,
             IsSkipped = true,
             ValidateIOMode = true,
             ValidateIsSkipped = true)]

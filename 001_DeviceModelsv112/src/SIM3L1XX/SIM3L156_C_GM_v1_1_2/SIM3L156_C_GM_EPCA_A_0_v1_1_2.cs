@@ -2,8 +2,6 @@ using SiLabsComponents.Infrastructure;
 using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilder.Services;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

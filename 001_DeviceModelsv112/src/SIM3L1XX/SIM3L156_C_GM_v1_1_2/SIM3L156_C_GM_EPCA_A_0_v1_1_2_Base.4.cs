@@ -1,11 +1,7 @@
 using System.ComponentModel;
 
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Annotations;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.Interface;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

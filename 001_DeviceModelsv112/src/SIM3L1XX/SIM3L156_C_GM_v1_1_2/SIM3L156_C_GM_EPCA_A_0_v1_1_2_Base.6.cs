@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelGui;
-using DeviceModels.Common.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 
@@ -167,7 +165,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
          AddSystemIncludeName("SI32_EPCACH_A_Type.h");
          // The C# literal gives two backslash characters at each separator in the resulting
          // string. The path is registered only for the SiMCU toolchain.
-         AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SiMCU);
+         AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
          InitializationPriority = 0;
          Revision = "A";
          // Module-level enable and disable calls in generated code use this base pointer. Channel
@@ -185,7 +183,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
          AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
          // The external clock input is the only signal that requires a pin mode, and that mode is
          // digital input.
-         AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+         AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
          // setup interrupts
          var firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = "EPCA0", Function = "EPCA0_IRQHandler" };

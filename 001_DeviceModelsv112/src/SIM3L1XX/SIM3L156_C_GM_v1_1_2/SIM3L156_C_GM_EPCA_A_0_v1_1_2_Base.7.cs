@@ -8,7 +8,6 @@ using ApplicationBuilder;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 {

@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Abstraction;
 using DeviceModels.v1_1_2.Common.Clocks;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -1,9 +1,7 @@
 using System;
 using ApplicationBuilder.Model;
-using Interface.AppPkg;
 using System.Linq;
 using System.ComponentModel;
-using Utility.Strings;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2;
 using System.ComponentModel.Composition;

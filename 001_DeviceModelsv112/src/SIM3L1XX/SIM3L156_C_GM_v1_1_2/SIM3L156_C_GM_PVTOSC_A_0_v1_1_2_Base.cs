@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using Microsoft.Win32;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using Microsoft.Win32;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 
 

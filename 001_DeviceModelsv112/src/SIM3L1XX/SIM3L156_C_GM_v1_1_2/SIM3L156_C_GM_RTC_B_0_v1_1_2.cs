@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Abstraction;
 using DeviceModels.v1_1_2.Common.Clocks;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
@@ -88,7 +87,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             Revision = "B";
 
             // Add signals that this module can produce.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Initialize interrupt handling
             var level1Handler = new FirstLevelInterruptHandler(this);

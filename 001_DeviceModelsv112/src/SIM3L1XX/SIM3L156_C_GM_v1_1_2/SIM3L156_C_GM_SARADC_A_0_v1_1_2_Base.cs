@@ -1282,7 +1282,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             this.BasePtrAddress="SI32_SARADC_0";
             // This signal is declared as a GPIO input. It is the pin that the
             // ADCnT15_routed_through_crossbar start-of-conversion choice refers to.
-            this.AddSignal(new Signal(this, "SARADC0_T15"){RequiredIOMode = PinIOMode.GPIO_Input});
+            this.AddSignal(new Signal(this, "SARADC0_T15"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // All five SARADC interrupts share this one first-level handler. Its Name must equal
             // the first argument of the AppBuilderInterruptHandler attributes on the properties.
             FirstLevelInterruptHandler firstLevelInterruptHandler=new FirstLevelInterruptHandler(this);

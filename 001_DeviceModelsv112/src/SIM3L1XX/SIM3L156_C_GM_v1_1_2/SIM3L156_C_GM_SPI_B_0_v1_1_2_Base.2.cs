@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;

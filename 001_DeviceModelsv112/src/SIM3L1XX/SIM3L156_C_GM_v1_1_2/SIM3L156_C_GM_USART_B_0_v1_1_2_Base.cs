@@ -363,11 +363,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0";
 
             // Create signals
-            AddSignal(new Signal(this, "USART0_TX"){ RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_RX"){ RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART0_RTS"){ RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_CTS"){ RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART0_UCLK"){ RequiredIOMode = PinIOMode.InputOnly });
+            AddSignal(new Signal(this, "USART0_TX"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Create first level interrupt handlers
             FirstLevelInterruptHandler firstLevelH0 = new FirstLevelInterruptHandler(this);

@@ -13,7 +13,6 @@
 // -----------------------------------------------------------------------------
 
 using SiLabsComponents;
-using SiLabsComponents.Model;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2

@@ -7,7 +7,6 @@
 // -----------------------------------------------------------------------------
 
 using SiLabsComponents;
-using SiLabsComponents.Model;
 
 using ApplicationBuilder.Model;
 using System;

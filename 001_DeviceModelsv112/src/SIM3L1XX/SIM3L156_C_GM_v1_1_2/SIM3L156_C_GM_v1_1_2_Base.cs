@@ -27,11 +27,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		  AddSystemIncludeName("sim3l1xx_Types.h");
             // Each source is added only for the toolchain named in its last argument, so Keil
             // projects get the retarget file and the ARM startup file.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.KeilUv4);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.KeilUv4);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.SimplicityStudio);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.IARStudio);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.GNUCPP);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.All);
 			// Clock control and power are built before PortIo because they take this device in
 			// their constructors.
 			ClockControl = new SIM3L156_C_GM_CLKCTRL_0_v1_1_2(this);

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2 {
   // Includes
   
   using DeviceModels.v1_1_2.Common.Peripherals;
-  using BradeFen.ApplicationBuilder;
   using System.Runtime.Serialization;
   using System.ComponentModel;
   using System.ComponentModel.Composition;

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SerializableDataContractTypes;
 
 using System.Runtime.Serialization;
-using SiLabsComponents.DataConversion;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
@@ -341,11 +339,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
             // Outputs are push-pull and inputs have no pull, so pin configuration is taken from
             // RequiredIOMode.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OutputWithPushPull });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputWithNoPull });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OutputWithPushPull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputWithNoPull });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputWithNoPull });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             #endregion
 

@@ -2,9 +2,7 @@ using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SerializableDataContractTypes;
 
-using SiLabsComponents.DataConversion;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2

@@ -5,7 +5,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Devices;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 {

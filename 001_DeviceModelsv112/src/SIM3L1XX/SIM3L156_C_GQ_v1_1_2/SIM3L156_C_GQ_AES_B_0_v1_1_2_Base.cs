@@ -1,15 +1,12 @@
 using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.CodeParser;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 
-using DeviceModels.v1_1_2.Common.Devices;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 {

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilderCommon.ServiceImplementationsImpl.Device;
-using ATLog = AT.Log.Log;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
@@ -28,11 +25,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,
 			});
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,
 			});
 
 			// The handler names here ("CMP1", "Falling Edge Interrupt", "Rising Edge Interrupt")
@@ -72,7 +69,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 		/// inputs carry a port pin label; the VREF Pin and VBAT members have none. Only PB0.2
 		/// passes true as the last argument.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -126,7 +123,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 			}
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilderCommon.ServiceImplementationsImpl.Device;
-using ATLog = AT.Log.Log;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

@@ -1,8 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilderCommon.ServiceImplementationsImpl.Device;
-using ATLog = AT.Log.Log;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 {

@@ -200,7 +200,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 			//Added 'targetConfiguration.addSignal'
 			this.AddSignal(new Signal(this, @"EPCA0_ECI")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// 'peripheralTypeConfiguration.firstLevelInterruptHandler'1st Level Interrupt Block (main)
 			FirstLevelInterruptHandler _firstLevelInterruptHandler_52_2 = new FirstLevelInterruptHandler(this);

@@ -53,7 +53,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
         /// <summary>
         /// Every choice is validated as an input pin; the attribute also marks the pin as skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)] 
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)] 
         public enum Settings_EXT_Trigger_Source_Enum 
         { 
             [Description("PB0.7")]

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             this.AddSystemIncludeName(@"si32_device.h");
 
             // if the source file has been fully migrated to App Builder, update this file accordingly
-            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.GCC);
+            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // Zero is the initialization priority this peripheral takes relative to others in
             // generated startup code.

@@ -211,7 +211,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // Adds the HAL C source for the SIM3L1XX family; the doubled backslash in the literal
             // becomes two backslashes in the stored path.
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.CSourceFile);
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0, the same slot as the oscillator model, so their relative order is not
             // fixed here.
             InitializationPriority = 0; 

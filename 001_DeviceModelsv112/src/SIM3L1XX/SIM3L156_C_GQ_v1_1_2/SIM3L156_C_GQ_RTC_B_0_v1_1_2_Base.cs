@@ -205,7 +205,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             Revision = "B";
 
             // The RTC0_OUT signal needs its pin in push-pull mode.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // alarm_0_Handler is the one shared RTC0ALRM vector. All three alarm handlers are
             // attached to it, including alarm 1 and alarm 2 below.
             var alarm_0_Handler = new

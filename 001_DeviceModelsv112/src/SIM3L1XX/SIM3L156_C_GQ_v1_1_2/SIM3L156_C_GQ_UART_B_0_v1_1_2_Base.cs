@@ -417,19 +417,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
       // Transmit and RTS are driven outputs and are marked push-pull; receive and CTS are marked
       // as inputs.
       Signal _UART0_TX= new Signal(this, "UART0_TX");
-      _UART0_TX.RequiredIOMode = PinIOMode.PushPull;
+      _UART0_TX.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
       AddSignal(_UART0_TX);
 
       Signal _UART0_RX= new Signal(this, "UART0_RX");
-      _UART0_RX.RequiredIOMode = PinIOMode.Input;
+      _UART0_RX.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
       AddSignal(_UART0_RX);
 
       Signal _UART0_RTS= new Signal(this, "UART0_RTS");
-      _UART0_RTS.RequiredIOMode = PinIOMode.PushPull;
+      _UART0_RTS.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
       AddSignal(_UART0_RTS);
 
       Signal _UART0_CTS= new Signal(this, "UART0_CTS");
-      _UART0_CTS.RequiredIOMode = PinIOMode.Input;
+      _UART0_CTS.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
       AddSignal(_UART0_CTS);
       // All four UART interrupts share one first-level handler named UART0, matching the first
       // argument of the interrupt attributes on the properties.

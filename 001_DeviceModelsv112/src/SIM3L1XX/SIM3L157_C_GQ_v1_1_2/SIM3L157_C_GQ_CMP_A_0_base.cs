@@ -305,8 +305,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
         #endregion
 
         // Both output signals require open-drain pin mode.
-        AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.OpenDrain});
-        AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.OpenDrain});
+        AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+        AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
         {
             // A single first-level handler, CMP0_IRQHandler, passes control to the edge handlers
             // added below.
@@ -340,7 +340,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
     /// dropdown, while the MUX constant in its attribute picks the hardware input, and the two do
     /// not always line up.
     /// </summary>
-    [PinEnum(IsSkipped = true,ValidateIsSkipped = true,ValidateIOMode=true,IOMode=PinIOMode.Analog)]
+    [PinEnum(IsSkipped = true,ValidateIsSkipped = true,ValidateIOMode=true,IOMode=PinIOMode.AnalogIO)]
     public enum Inputs_Negative_Input_Enum
     {
         /// <summary>
@@ -381,7 +381,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
         [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1 , "",false)]        
         VBAT = 9,
     }
-    [PinEnum(IsSkipped = true,ValidateIsSkipped = true,ValidateIOMode=true,IOMode=PinIOMode.Analog)]
+    [PinEnum(IsSkipped = true,ValidateIsSkipped = true,ValidateIOMode=true,IOMode=PinIOMode.AnalogIO)]
     public enum Inputs_Positive_Input_Enum
     {
         [Description("PB0.0")]

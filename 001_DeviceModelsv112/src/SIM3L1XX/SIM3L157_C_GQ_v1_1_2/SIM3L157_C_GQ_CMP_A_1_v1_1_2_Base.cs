@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 	    /// Every choice must be an analog pin. Members with an empty signal name are internal
 	    /// sources rather than package pins, and only the first member is marked as required.
 	    /// </summary>
-	    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+	    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             // The AppBuilderPinAttribute convention is (Property, Value (Define), Priority, SignalName, IsRequired).
@@ -129,7 +129,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 	    /// This uses the same pin rules as the positive input. Zero, PB0.3, is the default and the
 	    /// only member marked as required.
 	    /// </summary>
-	    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+	    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             // The AppBuilderPinAttribute convention is (Property, Value (Define), Priority, SignalName, IsRequired).

@@ -253,7 +253,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSystemSourceName(
                 "SiM3xxxx",
                 "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c",
-                AssociatedToolchain.IAR_ARM | AssociatedToolchain.KEIL_C51 | AssociatedToolchain.KEIL_ARM);
+                AssociatedToolchain.All);
             // Priority 0, revision "A" and the base pointer name are fixed for this instance,
             // EPCA0.
             InitializationPriority = 0;
@@ -271,7 +271,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             // a digital input.
             AddSignal(new Signal(this, "EPCA0_ECI")
             {
-                RequiredIOMode = PinIOMode.D_IN
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             // The single hardware vector for the whole peripheral. All second-level handlers below
             // hang off it and are dispatched through their pending checks.

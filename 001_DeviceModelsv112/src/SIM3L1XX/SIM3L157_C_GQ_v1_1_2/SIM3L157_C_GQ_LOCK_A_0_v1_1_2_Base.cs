@@ -118,7 +118,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             
             // Specify name(s) of the #include source files
-            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // Property setup
             this.InitializationPriority = -1;

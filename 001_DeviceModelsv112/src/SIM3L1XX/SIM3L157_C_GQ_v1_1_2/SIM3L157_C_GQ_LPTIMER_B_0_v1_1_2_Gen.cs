@@ -242,7 +242,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2 {
         /// This applies to every pin choice in the enum. Each pin is checked as a digital input and
         /// marked as skipped.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum {
             
             /// <summary>

@@ -182,7 +182,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 			Priority = 0;
 			Revision = "B";
 			// RTC0_OUT can only be routed to a pin set up for digital output.
-			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOut });
+			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
 
 			// One vector serves all three alarms; its function checks each alarm's pending and

@@ -690,7 +690,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
       BasePtrAddress = "SI32_SARADC_0";
       // The T15 signal is registered as an input, matching the start-of-conversion choice that
       // routes ADCnT15 through the crossbar.
-      AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Input });
+      AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
       // One first-level handler covers the whole converter; the five sources below share it as
       // second-level handlers.
       ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelInterruptHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

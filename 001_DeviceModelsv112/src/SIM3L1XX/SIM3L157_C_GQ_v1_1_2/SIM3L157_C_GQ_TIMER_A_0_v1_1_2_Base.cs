@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             // such requirement.
             this.AddSignal(new Signal(this, "TIMER0_CT")
                         {
-                            RequiredIOMode = PinIOMode.OpenDrainPullUp
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                         });
             
             // Declare InterruptHandlers

@@ -278,7 +278,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             // The capture pin needs open-drain with pull-up; the extra pin has no required mode.
             this.AddSignal(new Signal(this, "TIMER1_CT")
                         {
-                            RequiredIOMode = PinIOMode.OpenDrainPullUp
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                         });
             
             // Declare InterruptHandlers

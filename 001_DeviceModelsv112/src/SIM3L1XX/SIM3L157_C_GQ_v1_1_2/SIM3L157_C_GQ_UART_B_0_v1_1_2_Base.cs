@@ -292,7 +292,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_TX")
             {
                 
-                RequiredIOMode = PinIOMode.OpenDrainHigh
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 
             });
            
@@ -300,7 +300,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_RX")
             {
                 
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                 
             });
 
@@ -309,7 +309,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_RTS")
             {
                 
-                RequiredIOMode = PinIOMode.OpenDrainHigh
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 
             });
            
@@ -317,7 +317,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_CTS")
             {
                 
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                 
             });
 

@@ -306,13 +306,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             BasePtrAddress = "SI32_USART_0";
 
             //Add Base Signal Info
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Every pin gets an IO mode to match its direction. TX and RTS are driven as push-pull
             // outputs, while RX, CTS and UCLK are inputs.
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, the USART0_IRQHandler vector, sends each event to five
             // second-level handlers. Their names must match the attribute strings above.

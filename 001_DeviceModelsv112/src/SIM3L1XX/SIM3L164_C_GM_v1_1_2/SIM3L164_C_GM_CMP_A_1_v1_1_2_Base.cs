@@ -76,7 +76,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
         /// Both input enums are validated as analog pins and marked as skipped. The selected pin is
         /// therefore expected to be reserved for analog use, not for general digital routing.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -133,7 +133,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             Analog_LDO_Output
         };
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -325,8 +325,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO });
 
             FirstLevelInterruptHandler flih;
             InterruptHandler ih;

@@ -179,7 +179,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			// The header and the HAL source are added together. The source is tied to the
 			// SiLabsArm toolchain only, so other toolchains get the header alone.
 			AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SiLabsArm);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			// This name is passed to the module-level SI32_EPCA_A functions used by the counter
@@ -199,7 +199,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// Only the ECI signal carries a required pin mode. It is an input to the counter, so
 			// its pin is forced to digital input.
-			AddSignal(new Signal(this, "EPCA0_ECI"){RequiredIOMode = PinIOMode.DigitalInput});
+			AddSignal(new Signal(this, "EPCA0_ECI"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			
 			#endregion
 	

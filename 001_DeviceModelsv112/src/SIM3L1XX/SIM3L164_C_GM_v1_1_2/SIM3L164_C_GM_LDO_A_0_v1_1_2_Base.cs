@@ -366,7 +366,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // The verbatim string keeps both backslashes of each pair, so the stored path contains
             // doubled separators.
-            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.ARM_ToolChain_x4_2_x);
+            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             // The LOCK peripheral uses -1 here, against 0 for this peripheral.
             this.InitializationPriority = 0;
             this.Revision = "A";

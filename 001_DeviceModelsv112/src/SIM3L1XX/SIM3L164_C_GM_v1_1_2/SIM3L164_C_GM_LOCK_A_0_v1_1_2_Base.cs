@@ -120,7 +120,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
         {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.ARM_ToolChain_x4_2_x);
+            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // The priority here is -1, against 0 for the LDO peripheral.
             this.InitializationPriority = -1;
             this.Revision = "A";

@@ -12,7 +12,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// <summary>
 		/// Each entry is checked as a digital input pin that is skipped, per the flags given here.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			/// <summary>

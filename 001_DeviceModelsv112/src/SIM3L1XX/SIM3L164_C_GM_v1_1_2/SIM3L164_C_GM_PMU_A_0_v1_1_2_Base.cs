@@ -744,7 +744,7 @@ power if these RAM locations do not need to be retained.")]
             this.AddSystemIncludeName(@"si32_device.h");
             // The path is a verbatim string, so each doubled backslash stays as two characters in
             // the stored path.
-            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SiliconLabs);
+            this.AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // 0 is the initialization priority given to this peripheral.
             this.InitializationPriority = 0;
             this.Revision = "A";

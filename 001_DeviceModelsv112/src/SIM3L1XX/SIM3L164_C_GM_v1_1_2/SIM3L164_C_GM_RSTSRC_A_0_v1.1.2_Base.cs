@@ -308,7 +308,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The backslashes are doubled once more inside the C# string, so the stored path keeps
             // escaped separators for whatever later emits it.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.ArmCompiler);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             InitializationPriority =0;
             Revision = "A";
             // The register block symbol that the generated calls will operate on.

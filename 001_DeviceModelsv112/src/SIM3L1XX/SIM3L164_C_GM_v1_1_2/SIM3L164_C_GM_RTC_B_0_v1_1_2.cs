@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             Revision = "B";
 
             // The output pin must be configured push-pull when this signal is routed.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One first-level handler serves all alarms; the second-level handlers below tell them
             // apart by pending and enabled checks.

@@ -550,7 +550,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
       this.Revision = "A";
       this.BasePtrAddress = "SI32_SARADC_0";
       // The constructor registers the single trigger signal this converter exposes, as an input.
-      this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+      this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       FirstLevelInterruptHandler firstLevelHandler;
       InterruptHandler secondLevelHandler;
       firstLevelHandler = new FirstLevelInterruptHandler(this);

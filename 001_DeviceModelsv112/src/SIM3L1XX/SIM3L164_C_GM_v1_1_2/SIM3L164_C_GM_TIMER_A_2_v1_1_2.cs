@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			
 			// The counter pin is the only timer signal that requires push-pull mode; the external
 			// pin leaves the mode free.
-			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
 			{
 				var topLevel = new FirstLevelInterruptHandler(this)

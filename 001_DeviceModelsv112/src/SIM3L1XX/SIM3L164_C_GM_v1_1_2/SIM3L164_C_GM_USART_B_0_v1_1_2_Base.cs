@@ -26,13 +26,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0";
 
             // Add signals
-            base.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
+            base.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Receive, clear-to-send and clock pins are inputs, while transmit and request-to-send
             // drive the line as push-pull outputs.
-            base.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-            base.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            base.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
-            base.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalInput });
+            base.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            base.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            base.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            base.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Add interrupt handlers
             FirstLevelInterruptHandler flih = new FirstLevelInterruptHandler(this);

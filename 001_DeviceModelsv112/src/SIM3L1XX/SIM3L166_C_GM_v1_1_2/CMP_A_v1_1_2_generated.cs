@@ -67,7 +67,7 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
     /// Choices are analog pins; the attribute marks them skipped so they are not driven as ordinary
     /// digital I/O.
     /// </summary>
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Inputs_Positive_Input_Enum
     {
         /// <summary>
@@ -148,7 +148,7 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
     } // Inputs_Positive_Input
 
     public const string Inputs_Negative_Input_Name = "Inputs_Negative_Input";
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Inputs_Negative_Input_Enum
     {
         [Description("PB0.1")]
@@ -312,8 +312,8 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
         this.BasePtrAddress = "SI32_CMP_0";
         // The analog signal carries the comparator input; the digital one must sit on a pin in
         // digital mode.
-        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Analog });
-        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Digital } );
+        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
+        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
 
         // One top-level CMP0_IRQHandler serves both edges; it dispatches to the second-level
         // handlers below.

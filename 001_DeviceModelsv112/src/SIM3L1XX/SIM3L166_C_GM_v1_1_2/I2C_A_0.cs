@@ -25,11 +25,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             // prefix, which ties them to instance 0 of this peripheral.
             AddSignal(new Signal(this, "I2C0_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrainWithPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "I2C0_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrainWithPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // The single first-level handler that the nine second-level sources below hang off.

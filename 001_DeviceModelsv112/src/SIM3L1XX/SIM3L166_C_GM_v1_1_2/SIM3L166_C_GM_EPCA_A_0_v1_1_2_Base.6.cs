@@ -168,7 +168,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             // In this C# literal each "\\\\" becomes two backslash characters in the string, so
             // the stored path holds doubled separators. The file is tied to the toolchain value
             // passed as the third argument.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.STANDARD_8051);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The priority is set at peripheral level, which places this instance among the other
             // peripherals wherever initialization order is taken from this value.
             this.InitializationPriority = InitPriority.PERIPHERAL;
@@ -187,7 +187,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
             // The ECI signal is the only one that requires a pin IO mode, and it must be a digital
             // input.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // EPCA0 level 1 handlers
             ApplicationBuilder.Model.FirstLevelInterruptHandler level1Handler_EPCA0 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             // The name identifies this interrupt vector, and the function is the C handler symbol

@@ -404,7 +404,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             AddSystemIncludeName(@"si32_device.h");
             // The doubled backslashes in this regular string leave two literal backslashes in each
             // path separator.
-            AddSystemSourceName(@"SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SiliconLabs);
+            AddSystemSourceName(@"SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             // Priority 0 here against -1 for the LOCK block orders the two blocks during
             // initialization.
             InitializationPriority = 0;

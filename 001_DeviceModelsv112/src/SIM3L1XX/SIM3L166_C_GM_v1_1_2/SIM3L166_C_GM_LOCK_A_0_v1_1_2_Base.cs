@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
         {
             AddSystemIncludeName(@"SI32_LOCK_A_Type.h");
             AddSystemIncludeName(@"si32_device.h");
-            AddSystemSourceName(@"SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.SiliconLabs);
+            AddSystemSourceName(@"SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // -1 sorts this block apart from the LDO block at 0 when initialization is ordered.
             InitializationPriority = -1;
             Revision = "A";

@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
         /// Members of this enum are pins used as inputs; the attribute asks that the I/O mode and
         /// skip flag be checked for whichever pin is chosen.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -671,7 +671,7 @@ power if these RAM locations do not need to be retained.")]
 			// The source path is a verbatim string, so each "\\" stays as two backslash characters
 			// in the name passed on; it is registered only for the SIM3L1XX family and the named
 			// toolchain.
-			AddSystemSourceName(@"SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.GeckoStudio_v3_200_0);
+			AddSystemSourceName(@"SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			// Priority 0 is stored for this peripheral's initialization order relative to other
 			// peripherals.
 			InitializationPriority = 0;

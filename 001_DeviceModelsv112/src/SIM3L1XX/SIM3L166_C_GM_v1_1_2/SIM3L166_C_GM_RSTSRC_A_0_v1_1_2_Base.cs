@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2{
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in the verbatim-free literal give two backslash characters
 			// per separator in the stored path.
-			this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.KEIL_able);
+			this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			// Name of the peripheral instance pointer used in generated code.

@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2 {
             Revision = "B";
             // RTC0_OUT is the only output signal in these parts. Its pin must be driven push-pull.
             AddSignal(new Signal(this, "RTC0_OUT") {
-                RequiredIOMode = PinIOMode.PushPull,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
 
             // One IRQ handler, "RTC0ALRM_IRQHandler", checks and dispatches all three alarms.

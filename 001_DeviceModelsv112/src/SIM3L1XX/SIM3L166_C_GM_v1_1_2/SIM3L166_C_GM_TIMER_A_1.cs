@@ -306,7 +306,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 			AddSignal(new Signal(this, "TIMER1_EX"));
 			// Only the CT signal requires push-pull output mode. The EX signal leaves its mode
 			// unconstrained.
-			AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			 
 			var low = new FirstLevelInterruptHandler(this);
 			low.Name = "TIMER1L";

@@ -16,7 +16,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             // The EX signal is added without a RequiredIOMode, while CT needs an open-drain pin
             // with a pull-up.
             this.AddSignal(new Signal(this, "TIMER2_EX"));
-            this.AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.OpenDrainWithPullup });
+            this.AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Both variables are reused for every handler block below. Each block must be added to
             // its parent before the variable is reassigned.

@@ -12,10 +12,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 
             // The TX and RTS pins are push-pull outputs; the RX and CTS pins are open-drain inputs
             // with a pull-up.
-            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
-            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrainWithPullup });
-            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrainWithPullup });
+            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             FirstLevelInterruptHandler fliHandler;
             InterruptHandler secondLevelHandler;

@@ -75,23 +75,23 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
          // outputs, while RX, CTS and UCLK are inputs.
          AddSignal(new Signal(this,"USART0_TX")
          {
-            RequiredIOMode = PinIOMode.PushPullOut
+            RequiredIOMode = PinIOMode.DigitalPushPullOutput
          });
          AddSignal(new Signal(this,"USART0_RX")
          {
-            RequiredIOMode = PinIOMode.OpenDrainIn
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
          });
          AddSignal(new Signal(this,"USART0_RTS")
          {
-            RequiredIOMode = PinIOMode.PushPullOut
+            RequiredIOMode = PinIOMode.DigitalPushPullOutput
          });
          AddSignal(new Signal(this,"USART0_CTS")
          {
-            RequiredIOMode = PinIOMode.OpenDrainIn
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
          });
          AddSignal(new Signal(this,"USART0_UCLK")
          {
-            RequiredIOMode = PinIOMode.OpenDrainIn
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
          });
          // All five interrupt sources share the single USART0_IRQHandler entry; each second-level
          // handler names the check functions used to tell which source fired.

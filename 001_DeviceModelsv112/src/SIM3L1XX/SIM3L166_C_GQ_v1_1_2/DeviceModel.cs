@@ -114,7 +114,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         /// Both enums carry the same pin validation flags, so every choice is checked as a pin used
         /// for input.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.0", true)]
@@ -202,7 +202,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         #region Inputs_Negative_Input Property & Enum
         public const string Inputs_Negative_Input_Name = "Inputs_Negative_Input";
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.1", true)]
@@ -409,8 +409,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_0";
             // Both comparator outputs require an open drain pin mode.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One vector, CMP0_IRQHandler, fans out to the falling edge and rising edge handlers,
             // each with its own pending check, enabled check and enable and disable functions.

@@ -613,10 +613,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             // shared lines.
             this.AddSignal(new Signal(this, "I2C0_SDA")
             {
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp});
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             this.AddSignal(new Signal(this, "I2C0_SCL")
             {
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp});
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // Every source below is attached to this one first level handler, and the handler is
             // registered only at the end, after all ten sources are added.
             FirstLevelInterruptHandler i2c0IrqHandler = new FirstLevelInterruptHandler(this);

@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         /// Every choice must be an analog-mode pin. Choices with an empty pin string select an
         /// internal source, so no package pin is claimed for them.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -52,7 +52,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         /// </summary>
         public const string Inputs_Positive_Input_Name = "Inputs_Positive_Input";
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -321,8 +321,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             // Both output signals require push-pull mode, which is separate from the analog mode
             // required for the input pins.
-            AddSignal(new Signal(this, "CMP1_A"){RequiredIOMode = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "CMP1_S"){RequiredIOMode = PinIOMode.PushPull});
+            AddSignal(new Signal(this, "CMP1_A"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "CMP1_S"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             FirstLevelInterruptHandler FirstLevelInterruptHandler;
             FirstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
             FirstLevelInterruptHandler.Name = "CMP1";

@@ -42,7 +42,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// Only the ECI signal requires digital IO mode. The six CEX signals are added without
 			// a RequiredIOMode.
-			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Digital });
+			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// Peripheral-level interrupt handler
 			FirstLevelInterruptHandler superHandler = new FirstLevelInterruptHandler(this);

@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
       
       // The string is verbatim, so the doubled backslashes reach AddSystemSourceName as two
       // characters each, not as one escaped backslash.
-      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Silicon_Labs);
+      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
 
       // The LOCK block uses -1 here. Change the two priorities together if their relative order

@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
       
       // Verbatim string, so each doubled backslash is passed on as two characters.
-      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Silicon_Labs);
+      AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
 
       // Lower than the LDO block's 0. Change both priorities together if their relative order

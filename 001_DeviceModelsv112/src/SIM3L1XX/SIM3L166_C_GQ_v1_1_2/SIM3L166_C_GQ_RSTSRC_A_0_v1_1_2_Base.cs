@@ -195,7 +195,7 @@ AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
 AddSystemIncludeName("si32_device.h");
 // This source file is attached only for the toolchain given here. The doubled backslashes are
 // passed through exactly as written.
-AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.KEIL_8051);
+AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 
             // The ordering value, revision letter and base pointer symbol are emitted into the
             // generated initialisation.

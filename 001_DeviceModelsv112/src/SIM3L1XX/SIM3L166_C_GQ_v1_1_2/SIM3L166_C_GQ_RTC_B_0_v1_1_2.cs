@@ -199,7 +199,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             this.Revision = "B";
  
             //Signals
-			AddSignal( new Signal( this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrainDigital } );
+			AddSignal( new Signal( this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 		
 			// Interrupt Handlers:
 			

@@ -152,7 +152,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX") { });
 			// Only the CT signal demands output mode; EX sets no required mode.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler fH;
 			InterruptHandler sH;
 

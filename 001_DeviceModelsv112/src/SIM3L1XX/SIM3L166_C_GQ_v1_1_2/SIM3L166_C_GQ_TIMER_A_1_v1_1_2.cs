@@ -142,7 +142,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX") { });
 			// Only the CT signal requires output mode.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler fH;
 			InterruptHandler sH;
 

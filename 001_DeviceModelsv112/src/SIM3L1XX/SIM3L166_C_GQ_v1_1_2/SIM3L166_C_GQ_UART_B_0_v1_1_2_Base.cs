@@ -274,14 +274,14 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
             // Signals
             this.AddSignal(new Signal(this, "UART0_TX")
-            { RequiredIOMode = PinIOMode.OpenDrainWithPullUp });
+            { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // RX and CTS are inputs. TX and RTS are declared as open drain with pull-up.
             this.AddSignal(new Signal(this, "UART0_RX")
-            { RequiredIOMode = PinIOMode.Input });
+            { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             this.AddSignal(new Signal(this, "UART0_RTS")
-            { RequiredIOMode = PinIOMode.OpenDrainWithPullUp });
+            { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             this.AddSignal(new Signal(this, "UART0_CTS")
-            { RequiredIOMode = PinIOMode.Input });
+            { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Main irq handler
             FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);

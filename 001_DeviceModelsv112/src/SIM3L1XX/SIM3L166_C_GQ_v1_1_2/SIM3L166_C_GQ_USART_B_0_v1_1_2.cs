@@ -409,11 +409,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             this.BasePtrAddress = "SI32_USART_0";
             // Each pin signal is tied to the IO mode its pin needs: TX and RTS drive the pin,
             // while RX, CTS and UCLK read it.
-            this.AddSignal(new Signal(this, "USART0_TX") {RequiredIOMode = PinIOMode.DigitalOutput});
-            this.AddSignal(new Signal(this, "USART0_RX") {RequiredIOMode = PinIOMode.DigitalInput});
-            this.AddSignal(new Signal(this, "USART0_RTS") {RequiredIOMode = PinIOMode.DigitalOutput});
-            this.AddSignal(new Signal(this, "USART0_CTS") {RequiredIOMode = PinIOMode.DigitalInput});
-            this.AddSignal(new Signal(this, "USART0_UCLK") {RequiredIOMode = PinIOMode.DigitalInput});
+            this.AddSignal(new Signal(this, "USART0_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            this.AddSignal(new Signal(this, "USART0_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            this.AddSignal(new Signal(this, "USART0_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            this.AddSignal(new Signal(this, "USART0_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            this.AddSignal(new Signal(this, "USART0_UCLK") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // One shared USART0 vector handler dispatches to the five second-level handlers added
             // below. Its Name must match the "USART0" string in the property attributes above.
             FirstLevelInterruptHandler USART0_handler = new FirstLevelInterruptHandler(this);

@@ -35,13 +35,13 @@ public abstract class SIM3L166_C_GQ_v1_1_2_Base : DeviceBase
         AddSystemIncludeName("sim3l1xx_Types.h");
         // Each source is tagged with the toolchains that build it; only one startup file per
         // toolchain should match, so Keil, GNU and IAR each get their own startup file here.
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.KEILV5);
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", AssociatedToolchain.KEILV5);
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", AssociatedToolchain.GNU);
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", AssociatedToolchain.IAR);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
         // The system file is shared, so its toolchain flags are OR-ed together rather than added
         // once per toolchain.
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", AssociatedToolchain.KEILV5 | AssociatedToolchain.GNU | AssociatedToolchain.IAR);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", AssociatedToolchain.All);
 
 
         // The clock and power models take this device, so they are created before the peripherals

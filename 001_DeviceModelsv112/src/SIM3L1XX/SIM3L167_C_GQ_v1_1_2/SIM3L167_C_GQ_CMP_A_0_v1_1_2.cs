@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 		/// <summary>
 		/// Enum for Inputs positive input
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>
@@ -87,7 +87,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 		/// <summary>
 		/// Enum for Inputs negative input
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			[Description("PB0.1")]  [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.1", true )] PB0_1,
@@ -270,8 +270,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 			BasePtrAddress = "SI32_CMP_0";	
 			// Both comparator output signals are declared push-pull, which differs from the analog
 			// mode required of the input pins.
-			AddSignal(new Signal(this, "CMP0_A")     { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPull});
-			AddSignal(new Signal(this, "CMP0_S")     { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPull});	
+			AddSignal(new Signal(this, "CMP0_A")     { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "CMP0_S")     { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});	
 
 
 			// One first-level handler serves the CMP0 vector, and both edge handlers hang off it

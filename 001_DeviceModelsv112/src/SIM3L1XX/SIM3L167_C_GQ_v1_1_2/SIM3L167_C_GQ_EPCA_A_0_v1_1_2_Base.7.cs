@@ -165,7 +165,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The source is tied to no particular toolchain, so it is added whichever toolchain
             // the project uses.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.NotApplicable);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             // Initialization priority, revision and base pointer are fixed in the constructor, so
             // every instance of this class describes the same module instance, EPCA0.
             InitializationPriority = 0;
@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             // The external clock input is the only signal with a required pin direction. It is
             // forced to input mode, while the six CEX signals leave the direction to pin
             // configuration.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // All channel and module interrupts share this one first-level vector. Each source is
             // checked through its own second-level handler below, so the generated interrupt
             // routine must test pending flags to find which source fired.

@@ -565,10 +565,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
 
             // Configure Signals	
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // SDA and SCL both need open-drain with pull-up, because I2C lines are wired-AND and
             // are driven only low.
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 				// Interrupt
 

@@ -684,9 +684,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 		        // The doubled backslashes in this verbatim-less string produce two literal
 		        // backslashes per separator in the path passed on.
 		        AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c",
-		            AssociatedToolchain.IAR_ARM_CM3 |
-		            AssociatedToolchain.Keil_ARM_CM3 |
-		            AssociatedToolchain.GCC_CM3);
+		            AssociatedToolchain.All);
 			// A priority of 0 sets this peripheral's place in the initialization order used by
 			// code generation.
 			InitializationPriority=0;

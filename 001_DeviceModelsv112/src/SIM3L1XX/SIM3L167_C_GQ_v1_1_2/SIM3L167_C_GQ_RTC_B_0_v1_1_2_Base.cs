@@ -326,7 +326,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 
 
 		    // The RTC output signal asks for a push-pull pin mode when routed to a pin.
-		    AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.PushPull});
+		    AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
  
 		    // All three alarms share the single RTC0ALRM vector; the firmware handler tells them
 		    // apart by the pending checks.

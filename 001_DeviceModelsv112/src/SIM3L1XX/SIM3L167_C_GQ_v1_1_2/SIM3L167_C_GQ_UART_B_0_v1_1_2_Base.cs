@@ -260,10 +260,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 
 			// TX and RTS are driven as push-pull outputs, and RX and CTS are read as digital
 			// inputs.
-			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
 			FirstLevelInterruptHandler ret1;

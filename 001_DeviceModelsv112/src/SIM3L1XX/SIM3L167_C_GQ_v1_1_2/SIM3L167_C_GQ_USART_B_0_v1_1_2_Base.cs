@@ -262,11 +262,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 
             // Transmit and RTS require open-drain mode, while receive, CTS and clock require
             // digital input.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalIn });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalIn });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalIn });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, USART0_IRQHandler, dispatches to the five second-level
             // handlers below, in the order they are added.

@@ -271,7 +271,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         /// Mux selections are tied to pins: the pin must be in analog IO mode and marked skipped,
         /// and validation checks both.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

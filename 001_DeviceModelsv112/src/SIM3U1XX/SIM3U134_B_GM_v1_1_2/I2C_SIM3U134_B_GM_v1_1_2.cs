@@ -644,10 +644,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_1";
             // I2C lines are shared and pulled up, so both pins require open-drain digital mode.
             AddSignal(new Signal
-                (this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrainDigital }
+                (this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO }
             );
             AddSignal(new Signal
-                (this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrainDigital }
+                (this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO }
             );
             
             // Single vector for the bus. Every source below is reached through this function, and

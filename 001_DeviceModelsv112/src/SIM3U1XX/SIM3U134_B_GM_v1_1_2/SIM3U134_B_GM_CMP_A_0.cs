@@ -1,17 +1,12 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsComponents.Environment;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ToolsAndEngine.ProjectModel;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Model.Serialization;
-using ApplicationBuilder.Model.Validation;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using SiLabsComponents.Components.Base;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
@@ -338,11 +333,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             // on the input enums.
             this.AddSignal(new Signal(this, "CMP0_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIn,
+                RequiredIOMode = PinIOMode.AnalogIO,
             });
             this.AddSignal(new Signal(this, "CMP0_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIn,
+                RequiredIOMode = PinIOMode.AnalogIO,
             });
 
             // The first-level handler named "CMP0" groups the edge handlers; the "CMP0" argument

@@ -2,26 +2,7 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Xml.Schema;
-using SiliconLabs.ApplicationModel.Services;
-using Microsoft.Practices.ServiceLocation;
-using SiLabsComponents.ProjectSaveInterface.v1_0_0;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
-using ApplicationBuilder.Services.v1_0_0;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.UI;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -39,12 +39,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 
         #region Generated Properties
 
-		/// <summary>
-		/// This enum is nested in this class, so Ch2, Ch3 and Ch4 each have their own type even
-		/// where the members are the same. A value of one channel's enum cannot be assigned to
-		/// another channel's property without a cast.
-		/// </summary>
-		public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum { Reset, Set }
         /// <summary>
         /// Reset is the first member and the starting value. A fresh model therefore shows Reset
         /// until it is set.
@@ -78,7 +72,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Low, High }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Low;
         [SortOrder(100)]
         [Category("Ch2|Capture/Compare Control")]
@@ -205,12 +198,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         }
 
 
-		/// <summary>
-		/// The Ch3 group starts here. The enum's first member, pca_mode, is both the default and
-		/// the value the field starts with, so reordering the members changes which one is shown
-		/// and written as the default.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum { pca_mode, standard_IO }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Modes_Output_Function_Select_Enum.pca_mode;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Modes")]
@@ -288,12 +275,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         }
 
 
-		/// <summary>
-		/// The default, software_timer, is the first member. The PWM members skip 9 bits, so the
-		/// position of a member in this list does not equal its bit width. For example, _10_bit_pwm
-		/// is the fifth member, not the tenth.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum { software_timer, high_speed_output, frequency_output, _8_bit_pwm, _10_bit_pwm, _11_bit_pwm, _12_bit_pwm, _13_bit_pwm, _14_bit_pwm, _15_bit_pwm, _16_bit_pwm, capture_input_mode, edge_aligned_n_bit_pwm, powered_off }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum.software_timer;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Modes")]
@@ -394,11 +375,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// Reset is the starting value of the Y phase. No driver-call attribute is attached to it
-		/// in this file.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Reset, Set }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Reset;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Control")]
@@ -419,11 +395,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// The list covers Channel_0 to Channel_7 and starts at Channel_0. No driver-call attribute
-		/// is attached to this setting in this file.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum { Channel_0, Channel_1, Channel_2, Channel_3, Channel_4, Channel_5, Channel_6, Channel_7 }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum.Channel_0;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Control")]
@@ -444,11 +415,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// Reset is the starting value of the X phase for CH3. It is kept apart from the Ch2 enum
-		/// of the same shape.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum { Reset, Set }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum.Reset;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Control")]
@@ -469,10 +435,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// Low is the first member and therefore the starting output state.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Low, High }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Low;
         [SortOrder(100)]
         [Category("Ch3|Capture/Compare Control")]
@@ -582,11 +544,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         }
 
 
-		/// <summary>
-		/// The Ch4 group repeats the Ch3 layout, with BasePtr set to SI32_EPCA_0_CH4. Changes to
-		/// one channel's settings usually need the same change in the others.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum { pca_mode, standard_IO }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Modes_Output_Function_Select_Enum.pca_mode;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Modes")]
@@ -654,11 +611,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         }
 
 
-		/// <summary>
-		/// The members are the same as in the Ch3 mode enum but form a separate type. The default
-		/// is software_timer.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum { software_timer, high_speed_output, frequency_output, _8_bit_pwm, _10_bit_pwm, _11_bit_pwm, _12_bit_pwm, _13_bit_pwm, _14_bit_pwm, _15_bit_pwm, _16_bit_pwm, capture_input_mode, edge_aligned_n_bit_pwm, powered_off }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum.software_timer;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Modes")]
@@ -746,7 +698,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Reset, Set }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Reset;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Control")]
@@ -767,10 +718,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// The list runs from Channel_0 to Channel_7 and starts at Channel_0 for CH4.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum { Channel_0, Channel_1, Channel_2, Channel_3, Channel_4, Channel_5, Channel_6, Channel_7 }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum.Channel_0;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Control")]
@@ -791,7 +738,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum { Reset, Set }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum.Reset;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Control")]
@@ -812,11 +758,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             }
         }
 
-		/// <summary>
-		/// Low is the default. Unlike Ch3, CH4 has no DMA or sync flags after this setting in this
-		/// class.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Low, High }
         private SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State = SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base.Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Low;
         [SortOrder(100)]
         [Category("Ch4|Capture/Compare Control")]

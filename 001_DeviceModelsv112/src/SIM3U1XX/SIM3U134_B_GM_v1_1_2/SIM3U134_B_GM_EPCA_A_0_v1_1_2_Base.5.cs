@@ -1,6 +1,4 @@
 using System.Windows;
-using SiliconLabs.Windows.DataModel;
-using SiliconLabs.Windows.DataModel.Types;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 {
     public abstract partial class SIM3U134_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2

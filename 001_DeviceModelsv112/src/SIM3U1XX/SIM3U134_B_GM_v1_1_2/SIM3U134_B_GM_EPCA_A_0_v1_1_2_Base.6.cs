@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 
@@ -176,7 +175,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // Because the string is verbatim, each "\\" stays two backslash characters rather than
             // one. The path therefore reaches the tool exactly as written.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil_8051);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 
             // Every instance of this type starts with initialization priority 0.
             InitializationPriority = 0;
@@ -193,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Only the ECI signal is restricted, and it requires a digital input pin mode.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.InputDigital });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // A single first-level handler covers the whole peripheral. Every second-level handler
             // must be attached to it before it is registered at the end of the constructor.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rendering;
 
 /* BaseType="EPCA_A_v1_1_2" Version="v1_1_2" */
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2 {

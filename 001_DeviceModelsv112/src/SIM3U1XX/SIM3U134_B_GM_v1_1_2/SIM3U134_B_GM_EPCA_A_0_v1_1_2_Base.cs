@@ -1,23 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using Indexer = System.Int32;
-using DRI = Silabs.Studios.Framework.Attributes.DirectRegisterInterfaceAttribute;
-using SFR = Silabs.Studios.Framework.Attributes.SpecialFunctionRegisterAttribute;
-using SFRF = Silabs.Studios.Framework.Attributes.SpecialFunctionRegisterFieldAttribute;
-using SVD = Silabs.Studios.Framework.Attributes.SystemViewDescriptionAttribute;
-using Utilities = Silabs.Studios.Framework.Utilities;
-using ASB = Silabs.Studios.Framework.ApplicationSnippetBuilder;
-using Silabs.Studios.Framework.Attributes;
-using Silabs.Studios.Framework.Commands;
-using Silabs.ApplicationBuilder.RemoteAccess;
-using Silabs.ApplicationBuilder.DataModel;
-using Silabs.Studios.Framework.Properties;
-using Silabs.ApplicationBuilder.Common.Frameworks;
-using Silabs.Studios.Framework.Utilities.TypeConverters; 
-using Silabs.Studios.Framework.Bundles;
-using Silabs.ApplicationBuilder.Common.Collections;
-using Silabs.ApplicationBuilder.Common;
-using Silabs.Studios.Framework.Navigation;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 {
@@ -323,63 +306,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 		/// <summary> This constant defines the name of the binding for the Ch4_Capture_Compare_Control_Initial_Channel_Output_State property
 		/// </summary>
 		public const string Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch4_Capture_Compare_Control_Initial_Channel_Output_State";	
-		/// <summary> This constant defines the name of the binding for the Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request property
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";	
-		/// <summary> This constant defines the name of the binding for the Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal property
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";	
-		/// <summary> This constant defines the name of the binding for the Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request property
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";	
-		/// <summary> This constant defines the name of the binding for the Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal property
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Modes_Output_Function_Select property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Modes_Differential_Signal_Generator property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Modes_Channel_Operating_Mode property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Capture_Compare_Value property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Initial_Y_Phase_State property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Initial_Active_Channel property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Initial_X_Phase_State property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Initial_Channel_Output_State property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";	
-		/// <summary> This constant defines the name of the binding for the Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal property
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";	
 		
 		/// <summary>
 		/// Module-wide interrupt settings come first. The counter flow limit and halt input sources
@@ -537,78 +463,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 		private long _Ch2_Capture_Compare_Control_Capture_Compare_Value;
 		private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
 		private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel;
-		private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
-		private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
-		private bool _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-		/// <summary>
-		/// Channel 3 follows the same 15-field order with Ch3 enum types.
-		/// </summary>
-		private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
-		private long _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-		private bool _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
-		private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
-		private bool _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		private bool _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		private long _Ch3_Capture_Compare_Control_Capture_Compare_Value;
-		private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
-		private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
-		private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
-		private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
-		private bool _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-		/// <summary>
-		/// Channel 4 follows the same 15-field order with Ch4 enum types.
-		/// </summary>
-		private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
-		private long _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-		private bool _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
-		private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
-		private bool _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		private bool _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		private long _Ch4_Capture_Compare_Control_Capture_Compare_Value;
-		private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
-		private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
-		private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
-		private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-		/// <summary>
-		/// Channel 5 is the last of the six channel runs and uses Ch5 enum types. Adding or
-		/// removing a field means changing all six runs, the matching interrupt fields and the
-		/// binding constants together, or the channels will stop lining up.
-		/// </summary>
-		private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-		/// <summary>
-		/// As with every channel, this width is a long and is bounded here only by its type.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-		private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-		private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-		private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		/// <summary>
-		/// As with every channel, this value defaults to 0 and is bounded here only by its type.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-		private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-		private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-		private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-		private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		/// <summary>
-		/// This final per-channel flag closes channel 5's run. The 28 interrupt fields plus 90
-		/// channel fields give 118 backing fields, each matching one binding-name constant.
-		/// </summary>
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
     }
 }

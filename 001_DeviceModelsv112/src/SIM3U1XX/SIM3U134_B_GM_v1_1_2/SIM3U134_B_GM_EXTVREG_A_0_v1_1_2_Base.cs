@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rendering;
 
 /* BaseType="EXTVREG_A_v1_1_2" Version="v1_1_2" */
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2 {

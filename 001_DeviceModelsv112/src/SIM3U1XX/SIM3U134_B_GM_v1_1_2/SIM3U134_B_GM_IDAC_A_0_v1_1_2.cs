@@ -266,7 +266,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
 			// The trigger input signal needs the pin in GPIO mode.
-			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.GPIO });
+			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			// All three FIFO sources share this one first-level vector. Each second-level handler
 			// below supplies the pending and enabled checks the dispatcher uses to pick a source.
 			FirstLevelInterruptHandler idacInterrupt = new FirstLevelInterruptHandler(this);

@@ -149,7 +149,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
 
             // Toolchains.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil);
 
             // Initialization Priority.
             InitializationPriority = -1;

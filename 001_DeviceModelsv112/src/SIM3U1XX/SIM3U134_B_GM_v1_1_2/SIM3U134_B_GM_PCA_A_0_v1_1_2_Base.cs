@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.DE_SIM3U1XX.Peripherals;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2.Peripherals;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 
@@ -891,7 +889,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             AddSignal(new Signal(this, "PCA0_CEX0"));
             AddSignal(new Signal(this, "PCA0_CEX1"));
             // Only this signal is forced to input mode.
-            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             {
                 FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this);
                 // This name must equal the first argument of every

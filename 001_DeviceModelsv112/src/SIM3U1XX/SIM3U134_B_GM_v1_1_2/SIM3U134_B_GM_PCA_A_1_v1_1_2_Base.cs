@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 
 			// This source file is registered only for the toolchain named here. Any other
 			// toolchain association has to be added separately.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\SI32_Modules\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.mdk_8051_v910);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\SI32_Modules\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 
 			// Priority 0 is set explicitly here rather than left to the base constructor.
 			this.InitializationPriority = 0;
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			// ECI is the only signal here that requires digital input mode.
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, PCA_A_v1_1_2.Signal_PCA1_ECI_Name) 
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Digital_In,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
 			});
 		
 

@@ -4,11 +4,8 @@
 using System.Runtime.Serialization.Json;
 using System.ComponentModel.Composition;
 
-using PropertyTools.DataAnnotations;
 
-using ApplicationBuilder.DataAnnotations;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Exceptions;
 
 using SiLabsComponents.Infrastructure;
 

@@ -263,7 +263,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			// add signal information
 			this.AddSignal(new Signal(this,"RTC0_OUT")
 			{
-				RequiredIOMode = PinIOMode.PushPullOut
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			// add clock source information
 			this.SetClockSourceName("RTC", "RTC0");

@@ -706,7 +706,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 
             // The trigger input is registered as a signal requiring digital-input mode,
             // independent of whether the pin trigger source is currently selected.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler named SARADC0 dispatches to the five second-level handlers
             // below. Its name matches the first argument of the interrupt attributes on the

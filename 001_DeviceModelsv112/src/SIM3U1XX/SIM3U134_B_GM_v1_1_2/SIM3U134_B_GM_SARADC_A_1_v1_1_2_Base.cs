@@ -40,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             // The trigger pin is registered as a signal that needs analog input mode.
             // Start_of_Conversion_Source member PB0_13 names the pin "PB0.13" in its attribute, so
             // the two describe the same physical input.
-            this.AddSignal(new Signal(this, "SARADC1_T15"){RequiredIOMode = PinIOMode.AnalogInput});
+            this.AddSignal(new Signal(this, "SARADC1_T15"){RequiredIOMode = PinIOMode.AnalogIO});
 
             //First-Level Interrupt Handlers
             FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this);
@@ -141,28 +141,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "0",  1,  "", true)]
             _On_Demand_by_writing_1_to_ADBUSY = 0,
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "1",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "1",  1, "")]
             Timer_0_Low_Overflow = 1,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "2",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "2",  1, "")]
             Timer_0_High_Overflow = 2,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "3",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "3",  1, "")]
             Timer_1_Low_Overflow = 3,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "4",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "4",  1, "")]
             Timer_1_High_Overflow = 4,
             [Description("EPCA0 synchronization pulse")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "5",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "5",  1, "")]
             EPCA0_synchronization_pulse = 5,
             [Description("I2C0 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "6",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "6",  1, "")]
             I2C0_Timer_overflow = 6,
             [Description("I2C1 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "7",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "7",  1, "")]
             I2C1_Timer_overflow = 7,
             [Description("SSG phase defined by ADSP bits")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "8",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source",  "8",  1, "")]
             SSG_phase_defined_by_ADSP_bits = 8,
             /// <summary>
             /// Here the enum value, 9, and the register code, "15", differ. Codes 9 to 14 are not
@@ -229,22 +229,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             /// above, so they carry no pin requirement of their own.
             /// </summary>
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             /// <summary>
             /// END is the last member, with value 17 and register code "31". Any input added later
@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             /// shifts what older saved projects load for END.
             /// </summary>
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -296,25 +296,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -358,25 +358,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -420,25 +420,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -482,25 +482,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -544,25 +544,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -606,25 +606,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel",  "31",  1, "")]
             END = 17
         }
 
@@ -668,25 +668,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "15",  1,  "PB0.9")]
             PB0_9 = 10,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "16",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "16",  1, "")]
             IVC0_1_Output_IVC0C1 = 11,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "17",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "17",  1, "")]
             Voltage_at_VREGIN_4 = 12,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "18",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "18",  1, "")]
             EXTVREG0_Current_Sense = 13,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "19",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "19",  1, "")]
             VIO = 14,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "20",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "20",  1, "")]
             Temperature_Sensor_Output = 15,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "21",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "21",  1, "")]
             Voltage_at_VIOHD_4 = 16,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "31",  1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel",  "31",  1, "")]
             END = 17
         }
         #endregion

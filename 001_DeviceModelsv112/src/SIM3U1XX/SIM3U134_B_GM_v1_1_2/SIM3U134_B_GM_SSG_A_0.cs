@@ -47,10 +47,10 @@
                 this.BasePtrAddress = "SI32_SSG_0";
                 // RequiredIOMode Analog makes the pin router configure each routed pin for analog
                 // use rather than digital.
-                this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Analog });
-                this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Analog });
-                this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Analog });
-                this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Analog });
+                this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.AnalogIO });
+                this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.AnalogIO });
+                this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.AnalogIO });
+                this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.AnalogIO });
             }
         }
     

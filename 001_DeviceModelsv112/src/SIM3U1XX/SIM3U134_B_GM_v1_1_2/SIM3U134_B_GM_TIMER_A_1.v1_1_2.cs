@@ -1,5 +1,4 @@
 using System;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -8,7 +7,6 @@ using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Properties;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 {
@@ -242,7 +240,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			
 			AddSignal(new Signal(this, "TIMER1_EX"));
 			// The CT pin must be in open-drain digital mode; EX places no requirement on the pin.
-			AddSignal(new Signal(this, "TIMER1_CT") {  RequiredIOMode=PinIOMode.OpenDrainDigital });
+			AddSignal(new Signal(this, "TIMER1_CT") {  RequiredIOMode=PinIOMode.DigitalOpenDrainIO });
 			
 			FirstLevelInterruptHandler flih;
 			

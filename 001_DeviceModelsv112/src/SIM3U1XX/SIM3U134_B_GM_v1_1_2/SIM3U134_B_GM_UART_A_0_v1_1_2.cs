@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Core;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.PluginContracts;
-using SI32.DeviceSpecificAttributes;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 {
@@ -288,10 +285,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			BasePtrAddress = "SI32_UART_0";
 			// TX and RTS are driven by this peripheral, so they need push-pull outputs. RX and CTS
 			// are read, so they need digital inputs.
-			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });			
+			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });			
 			// All five interrupt sources share the one top-level UART0 vector. Each one below
 			// becomes a second-level handler inside it and is identified by its pending-check
 			// function.

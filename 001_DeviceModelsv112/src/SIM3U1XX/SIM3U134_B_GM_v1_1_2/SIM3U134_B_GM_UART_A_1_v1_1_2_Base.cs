@@ -29,12 +29,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             BasePtrAddress = "SI32_UART_1";
 
             // Signals
-			AddSignal(new Signal(this, @"UART1_TX") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, @"UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// Inputs are requested as open-drain with pull-up so an undriven line idles high; the
 			// outputs TX and RTS need push-pull to drive the line.
-			AddSignal(new Signal(this, @"UART1_RX") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-			AddSignal(new Signal(this, @"UART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, @"UART1_CTS") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+			AddSignal(new Signal(this, @"UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, @"UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, @"UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             
             // Interrupts
             var irq_UART1 = new FirstLevelInterruptHandler(this);

@@ -266,11 +266,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         
         // TX and RTS are outputs driven by the peripheral, so they need push-pull. RX, CTS and
         // UCLK are configured as open-drain.
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
         // A single USART0_IRQHandler is the hardware vector. The second-level handlers added below
         // are the per-source handlers that are told apart inside it by their pending-check

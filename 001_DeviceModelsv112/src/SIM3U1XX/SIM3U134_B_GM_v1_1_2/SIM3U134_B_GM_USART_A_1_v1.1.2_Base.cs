@@ -26,11 +26,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 
             // The five USART1 pins, each with the I/O mode its pin must be set to: TX and RTS
             // drive the line, while RX, CTS and UCLK only read it.
-            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.InputOnly });
-            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.InputOnly });
+            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One shared USART1_IRQHandler entry; each event below is a second-level handler under
             // it, with its own pending check and enable/disable calls.
             FirstLevelInterruptHandler firstLevelUSART1_A = new FirstLevelInterruptHandler(this) 

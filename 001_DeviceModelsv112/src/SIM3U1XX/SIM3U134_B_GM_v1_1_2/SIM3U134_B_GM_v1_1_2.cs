@@ -1,4 +1,3 @@
-using ApplicationBuilder.Model.Packages;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Collections.Generic;
@@ -38,16 +37,16 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			// Each backslash is written as four characters in the C# source, so the stored path
 			// holds two backslashes per separator. Keep this form consistent across all source
 			// names.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c" ,AssociatedToolchain.tc_arm_61 );
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c" ,AssociatedToolchain.Keil );
 			// Each toolchain gets its own startup file: an assembly file for tc_arm_61 and tc_iar,
 			// and a C file for tc_sidekick.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s" ,AssociatedToolchain.tc_arm_61);
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.tc_sidekick);
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",AssociatedToolchain.tc_iar);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s" ,AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",AssociatedToolchain.Iar);
 			// The toolchain flags are combined with a bitwise OR, so this one system source is
 			// shared by all three toolchains. A new toolchain needs its flag added here as well as
 			// its own startup entry.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c" ,AssociatedToolchain.tc_arm_61|AssociatedToolchain.tc_sidekick|AssociatedToolchain.tc_iar);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c" ,AssociatedToolchain.Keil|AssociatedToolchain.Gcc|AssociatedToolchain.Iar);
 			// The constructor passes "this" while construction is still in progress. Code in the
 			// derived device's constructor has not run yet at this point.
 			ClockControl=new SIM3U134_B_GM_CLKCTRL_0_v1_1_2(this);

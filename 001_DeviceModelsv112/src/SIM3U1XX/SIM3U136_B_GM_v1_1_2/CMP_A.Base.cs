@@ -187,10 +187,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2 {
 
       // Add custom signals
 
-      AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+      AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
       // Both comparator signals require open-drain with pull-up I/O mode.
-      AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+      AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
       // Add FirstLevelInterruptHandlers
 
@@ -231,7 +231,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2 {
     }
 
     // Enum Types
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Negative_Input_Enum {
       /// <summary>
       /// Only the first pin of each enum has true as its final pin-attribute argument; PB2_2 is
@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2 {
     /// <summary>
     /// The PinEnum attribute asks for a check that the chosen pin is in analog I/O mode.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Positive_Input_Enum {
       [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]
       [Description("PB2.3")]

@@ -11,11 +11,9 @@ using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Common;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Pins;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
@@ -328,10 +326,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
 			// TX and RTS require push-pull pins, while RX and CTS require open-drain pins. These
 			// modes are what the signals declare as their required IO mode.
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.OpenDrain });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.OpenDrain });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 			// Builds one first-level handler, UART1_IRQHandler, with five second-level handlers in
 			// the order they are added. The interrupt attributes on the properties repeat the

@@ -8,7 +8,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
@@ -40,7 +39,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 		/// Every mux choice claims its pin in open-drain mode and marks it skipped, so pin
 		/// validation checks both for the chosen pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.OpenDrain)]
+		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
 		public enum Channel_Config_Mux_Channel_Select_Enum : int
 		{
 			/// <summary>
@@ -334,28 +333,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to CSBUSY")]
 			_On_Demand_by_writing_1_to_CSBUSY = 0,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1, "")]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow = 1,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1, "")]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow = 2,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1, "")]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow = 3,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1, "")]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow = 4,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1, "")]
 			[Description("I2C0 Timer Byte 1 Overflow")]
 			I2C0_Timer_Byte_1_Overflow = 5,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1, "")]
 			[Description("I2C0 Timer Byte 3 Overflow")]
 			I2C0_Timer_Byte_3_Overflow = 6,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1, "")]
 			[Description("I2C1 Timer Byte 1 Overflow")]
 			I2C1_Timer_Byte_1_Overflow = 7,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1, "")]
 			[Description("I2C1 Timer Byte 3 Overflow")]
 			I2C1_Timer_Byte_3_Overflow = 8,
 		}

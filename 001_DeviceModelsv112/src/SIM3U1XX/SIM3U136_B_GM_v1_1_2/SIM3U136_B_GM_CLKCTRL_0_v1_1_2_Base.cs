@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using CustomExtensions;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

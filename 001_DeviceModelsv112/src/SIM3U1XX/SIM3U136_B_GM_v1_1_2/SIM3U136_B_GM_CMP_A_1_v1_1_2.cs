@@ -2,17 +2,11 @@
 #pragma warning disable 0109
 
 using System.Drawing.Design;
-using SiliconLabs.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Helpers;
-using ApplicationBuilder.Model.EditorControls;
 using System.Windows.Controls;
 using System.Windows;
-using ApplicationBuilder.App.Extensions;
-using ApplicationBuilder.Model.Attributes;
 using PropertyTools.Wpf;
-using Enums = SIM3U136_B_GM_registers.v1_0_0.enums;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

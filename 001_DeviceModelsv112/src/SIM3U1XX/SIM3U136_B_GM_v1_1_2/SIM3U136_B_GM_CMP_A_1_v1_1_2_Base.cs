@@ -4,17 +4,11 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
-using SiliconLabs.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Helpers;
-using ApplicationBuilder.Model.EditorControls;
 using System.Windows.Controls;
 using System.Windows;
-using ApplicationBuilder.App.Extensions;
-using ApplicationBuilder.Model.Attributes;
 using PropertyTools.Wpf;
-using Enums = SIM3U136_B_GM_registers.v1_0_0.enums;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
@@ -24,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
         // Positive Input Selection
         #region Positive Input Enum
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.GPD)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -104,7 +98,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
         // Negative Input Selection
         #region Negative Input Enum
 
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.GPD)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -324,8 +318,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             // One signal needs an analog pin and the other a digital pin; the pin checks use these
             // modes.
-            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.Analog });
-            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.Digital });
+            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this) { Name = "CMP1", Function = "CMP1_IRQHandler" };
             // The false argument is the same for both edge handlers, so they start alike.
             InterruptHandler secondLevelHandler0 = new InterruptHandler("Falling Edge Interrupt", "CMP1_falling_edge_handler", false);

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiliconLabsAppBuilder;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

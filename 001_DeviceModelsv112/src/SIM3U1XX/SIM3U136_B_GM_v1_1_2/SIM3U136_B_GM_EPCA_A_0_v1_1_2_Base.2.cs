@@ -2,15 +2,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
     using System.ComponentModel;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Annotations;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Peripherals.Embedded;
-    using DeviceModels.v1_1_2.Common.Peripherals.FunctionalBlocks;
-    using DeviceModels.v1_1_2.Common.Peripherals.FunctionalBlocks.Helpers;
-    using DeviceModels.v1_1_2.Common.Peripherals.Pins;
     using DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2;
     using PropertyTools.Wpf;
-    using Valmerix.Models.Si32_SiMcuApiDescriptions;
     
     
     public abstract partial class SIM3U136_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2

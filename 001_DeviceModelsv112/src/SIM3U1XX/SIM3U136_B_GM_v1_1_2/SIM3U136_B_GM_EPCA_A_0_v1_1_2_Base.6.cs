@@ -1,11 +1,6 @@
 #region using
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
-using SiLabs.ApplicationBuilder;
-using SiLabs.ApplicationBuilder.v1;
-using SiLabs.ApplicationBuilder.Properties;
-using SiLabs.ApplicationBuilder.Components;
-using SiLabs.ApplicationBuilder.Components.Implementation;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
-using ApplicationBuilder.Exporters;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
@@ -180,7 +178,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // The doubled escapes in the literal give two backslash characters between each path
             // part in the stored string. This source file is registered only for the Keil_4078
             // toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil_4078);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 
             InitializationPriority = 0x0;
             Revision = "A";
@@ -201,7 +199,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // The ECI signal is the only one here forced to Input. Pin assignment must not route
             // it as an output.
             Signal signal_EPCA0_ECI = new Signal(this, "EPCA0_ECI");
-            signal_EPCA0_ECI.RequiredIOMode = PinIOMode.Input;
+            signal_EPCA0_ECI.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal_EPCA0_ECI);
 
             // All fourteen second-level handlers hang off this single first-level handler. The

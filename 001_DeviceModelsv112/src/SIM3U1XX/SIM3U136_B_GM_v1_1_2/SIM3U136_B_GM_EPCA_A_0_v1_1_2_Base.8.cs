@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 /// only the per-channel value lists below, so each channel's choices live here rather than in the
 /// common class.
 /// </summary>
-public abstract class SIM3U136_B_GM_EPCA_A_0_v1_1_2_Base:DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
+public abstract partial class SIM3U136_B_GM_EPCA_A_0_v1_1_2_Base:DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
 {
 	// ENUMERATIONS
 

@@ -5,15 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ComponentModel.Composition; // Must reference System.ComponentModel.Composition.dll
-    using PropertyManagement;
-    using DeviceModel;
-    using Communication;
-    using Validation;
-    using SiLabsDevice;
-    using GeckoSDK;
-    using IO;
-    using IO.Views;
-    using IO.Models;
 
     /// <summary>
     /// 

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 
-using System.Windows.Forms;
 
 
 
@@ -14,10 +12,8 @@ using System.Runtime.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Schema;
-using SiLabsComponents.DataSources;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Util;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

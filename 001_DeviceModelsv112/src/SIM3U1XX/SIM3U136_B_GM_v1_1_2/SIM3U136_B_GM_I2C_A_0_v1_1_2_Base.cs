@@ -2,9 +2,7 @@ using System.Xml.Serialization;
 
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 
-using System.Windows.Forms;
 
 
 
@@ -12,10 +10,8 @@ using System.ComponentModel;
 
 using SiLabsComponents;
 using System.Xml.Schema;
-using SiLabsComponents.DataSources;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Util;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
@@ -678,9 +674,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // SDA and SCL both require open-drain mode, as the I2C bus lines are wired-AND and
             // pulled up externally.
             AddSignal(new Signal(this, @"I2C0_SDA")
-			{ RequiredIOMode = PinIOMode.OpenDrain });
+			{ RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             AddSignal(new Signal(this, @"I2C0_SCL")
-			{ RequiredIOMode = PinIOMode.OpenDrain });
+			{ RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One first-level handler, I2C0_IRQHandler, serves the whole peripheral. Each
             // interrupt source below becomes a second-level handler under it, found through its

@@ -5,8 +5,6 @@ using Xml = System.Xml.Serialization;
 using PropertyTools;
 using PropertyTools.Wpf;
 using System.Windows;
-using ApplicationBuilder.Model.Components.Interfaces;
-using DeviceModels.v1_1_2.Common.DeviceResources;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 
@@ -616,8 +614,8 @@ Revision = "A" ;
 BasePtrAddress = "SI32_I2C_1" ;
 
 // Both bus lines require open drain digital mode, since the bus is driven by pulling lines low.
-AddSignal( new Signal(this,"I2C1_SDA"){ RequiredIOMode = PinIOMode.OpenDrainDigital } );
-AddSignal( new Signal(this,"I2C1_SCL"){ RequiredIOMode = PinIOMode.OpenDrainDigital } );
+AddSignal( new Signal(this,"I2C1_SDA"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+AddSignal( new Signal(this,"I2C1_SCL"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 // A single first level handler bound to the I2C1 vector receives every source of this peripheral
 // and dispatches to the second level handlers attached below.
 FirstLevelInterruptHandler flh = new FirstLevelInterruptHandler(this) { Name="I2C1", Function = "I2C1_IRQHandler" };

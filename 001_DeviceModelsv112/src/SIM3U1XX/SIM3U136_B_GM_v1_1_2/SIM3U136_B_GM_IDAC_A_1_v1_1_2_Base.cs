@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
@@ -355,7 +354,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_IDAC_1";
             {
                 // The IDAC1_T0 signal asks for an open-drain pull-up pin mode.
-                Signal tempSignal = new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.OpenDrainPullUp };
+                Signal tempSignal = new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO };
                 this.AddSignal(tempSignal);
             }
             {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

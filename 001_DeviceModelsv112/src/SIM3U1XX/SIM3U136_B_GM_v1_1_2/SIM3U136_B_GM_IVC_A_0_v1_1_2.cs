@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

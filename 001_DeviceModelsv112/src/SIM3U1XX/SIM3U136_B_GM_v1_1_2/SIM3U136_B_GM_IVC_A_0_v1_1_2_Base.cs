@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;

@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
@@ -105,7 +104,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 			// generated projects.
 			this.AddSystemIncludeName("SI32_LDO_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
-			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.ARM);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Global;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2

@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
         /// Pin choices are validated as inputs; Comparator_0_Output has an empty pin name, so it
         /// uses no port pin.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             [Description("PB3.2")]

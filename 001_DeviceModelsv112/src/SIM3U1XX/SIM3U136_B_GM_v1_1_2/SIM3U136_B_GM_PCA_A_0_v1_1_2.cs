@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using PropertyTools.DataAnnotations;
-using ApplicationBuilder.Utilities;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2

@@ -1,14 +1,9 @@
 using System;
-using ApplicationBuilder.View;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Utilities;
-using ApplicationBuilder.View.Utilities;
-using ApplicationBuilder.View.ViewModel;
 using System.Windows.Controls;
 using System.Windows;
 

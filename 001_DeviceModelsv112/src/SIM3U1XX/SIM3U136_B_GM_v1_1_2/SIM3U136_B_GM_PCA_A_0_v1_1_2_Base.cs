@@ -891,7 +891,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // only for the Keil SiM3xxxx toolchain.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil_SiM3xxxx);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 
             InitializationPriority = 0;
 
@@ -908,7 +908,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // an input.
             AddSignal(new Signal(this, "PCA0_ECI")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             
             {

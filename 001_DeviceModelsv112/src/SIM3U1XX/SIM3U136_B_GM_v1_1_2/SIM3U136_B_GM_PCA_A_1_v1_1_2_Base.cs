@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ApplicationBuilder;
-using ApplicationBuilder.Model.Metadata;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel.Design;
@@ -884,7 +883,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
 			//Serialization Source names
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR_FAMILY);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
 
 			// A priority of 0 sets where this peripheral's initialization falls relative to the
 			// others.
@@ -901,7 +900,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_CEX1"));
 			// Only the external clock input is forced to input mode; the two channel signals leave
 			// the pin direction open.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 	  
 			//needed for general interrupts
 			FirstLevelInterruptHandler flih ;

@@ -485,7 +485,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
          this.AddSystemIncludeName("si32_device.h");
          // The doubled backslashes stay literal inside a verbatim string, so the stored path
          // contains them as written.
-         this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.SiliconLabsArmLinker);
+         this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
          // Priority 0 and the base pointer name feed generated code; the base pointer must name
          // the device instance the HAL calls expect.
          this.InitializationPriority = 0;

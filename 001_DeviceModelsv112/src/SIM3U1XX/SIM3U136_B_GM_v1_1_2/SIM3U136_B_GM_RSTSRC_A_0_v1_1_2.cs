@@ -1,7 +1,6 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsDataModel.Builder_1_0_0;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2

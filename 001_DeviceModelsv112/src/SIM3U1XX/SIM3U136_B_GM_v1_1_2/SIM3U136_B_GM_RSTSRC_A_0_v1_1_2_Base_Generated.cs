@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsDataModel.Builder_1_0_0;
 using SiLabsComponents;
-using SiLabsComponents.Peripherals;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2

@@ -1,6 +1,5 @@
 using System.Xml.XPath;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Model.Devices;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.StudioVersion;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 
@@ -1053,7 +1051,7 @@ this.InitializationPriority = -2;
 // handler must all name the same converter instance.
 this.BasePtrAddress = "SI32_SARADC_0";
 // The one signal this model adds is SARADC0_T15, which must be configured as an input pin.
-this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input});
+this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 // All five second-level handlers hang off this one first-level handler, so the generated
 // SARADC0_IRQHandler is the single entry point that dispatches to them through their pending and

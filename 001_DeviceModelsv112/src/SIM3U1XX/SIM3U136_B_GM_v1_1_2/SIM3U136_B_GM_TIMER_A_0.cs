@@ -2,17 +2,11 @@ using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.UndoRedo;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents;
-using SiLabsComponents.Attributes;
-using SiLabsComponents.Controls.ReadOnlyComboBox;
 using SiLabsComponents.Controls;
-using SiLabsComponents.Devices;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
@@ -36,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             // signals will not bind to pins.
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // The CT signal requires push-pull output mode. The EX signal sets no required mode.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.PushPull });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The low half of the timer gets its own first-level route. The Name given here is the
             // key that the AppBuilderInterruptHandler attributes on the properties below refer to.

@@ -2,17 +2,11 @@ using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.UndoRedo;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents;
-using SiLabsComponents.Attributes;
-using SiLabsComponents.Controls.ReadOnlyComboBox;
 using SiLabsComponents.Controls;
-using SiLabsComponents.Devices;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
@@ -31,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
             this.AddSignal(new Signal(this, "TIMER1_EX"));
             // The CT signal requires push-pull output mode. The EX signal sets no required mode.
-            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.PushPull });
+            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The route Name must match the first argument of the interrupt attributes on this
             // class's properties.

@@ -5,16 +5,10 @@ using SiLabsComponents.Infrastructure;
 
 using System.Windows;
 using ApplicationBuilder;
-using ApplicationBuilder.Infrastructure.UndoRedo;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
-using SiLabsComponents.Attributes;
-using SiLabsComponents.Controls.ReadOnlyComboBox;
 using SiLabsComponents.Controls;
-using SiLabsComponents.Devices;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

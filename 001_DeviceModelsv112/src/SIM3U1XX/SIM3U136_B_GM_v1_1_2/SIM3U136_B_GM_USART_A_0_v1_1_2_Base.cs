@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ProjectServices;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.Common.Drivers;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.USART;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2;
 using ApplicationBuilder;
 using PropertyTools.Wpf;
@@ -275,13 +272,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0"; 
 
             // Signal Descriptions
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Push_Pull });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Receive, clear-to-send and clock signals are inputs, while transmit and
             // request-to-send are driven push-pull outputs.
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Push_Pull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // First Level Interrupt Handler: USART0
             FirstLevelInterruptHandler flih_0 = new FirstLevelInterruptHandler(this) { Name = "USART0", Function = "USART0_IRQHandler" };

@@ -338,11 +338,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
 			// The pin modes are requirements that a routed pin must satisfy. Outputs are
 			// push-pull, and the receive, clear-to-send and clock-in lines are digital inputs.
-			AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.OutputPushPull });
-			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.InputDigital });
-			AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.OutputPushPull });
-			AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.InputDigital });
-			AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.InputDigital });
+			AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             #endregion // Peripheral Signals
 
             #region Peripheral Interrupts Configuration

@@ -8,7 +8,6 @@ using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.Common.Clocks;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {

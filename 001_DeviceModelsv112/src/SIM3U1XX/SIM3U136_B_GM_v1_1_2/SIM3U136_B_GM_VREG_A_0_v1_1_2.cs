@@ -2,7 +2,6 @@
 
 using ApplicationBuilder.Model;
 
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 {
     using System.Windows;
     using ApplicationBuilder.Model;
-    using Application = ApplicationBuilder.Application;
     using PropertyTools.Wpf;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
     using System.Linq;
     using System.Windows;
     using ApplicationBuilder.Model;
-    using Application = ApplicationBuilder.Application;
     using PropertyTools.Wpf;
 
     public abstract partial class SIM3U136_B_GM_v1_1_2_PortIo_Base : PortIoBase

@@ -211,7 +211,7 @@ public abstract class SIM3U136_B_GM_RTC_A_0_v1_1_2_Base : RTC_A_v1_1_2 {
 		// The RTC exposes one output signal, and the pin it is routed to is required to be in
 		// open-drain mode.
 		AddSignal(new Signal(this,"RTC0_OUT") {
-			RequiredIOMode = PinIOMode.OpenDrain 
+			RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
 		} );
 		
 		// All three alarms share a single first-level handler, RTC0ALRM_IRQHandler; each alarm is

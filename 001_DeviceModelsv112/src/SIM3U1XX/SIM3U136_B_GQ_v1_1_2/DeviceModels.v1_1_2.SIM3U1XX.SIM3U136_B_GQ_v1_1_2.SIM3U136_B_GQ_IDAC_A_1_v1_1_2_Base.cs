@@ -338,7 +338,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             Revision="A";
             BasePtrAddress="SI32_IDAC_1";
             // The IDAC1_T0 signal requires its pin to be in digital input mode.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode=PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
 
             FirstLevelInterruptHandler firstLevelHandler=new FirstLevelInterruptHandler(this);
             firstLevelHandler.Name="IDAC1";

@@ -287,22 +287,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             // TX drives the line, so it requires push-pull output.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_TX")
                         {
-                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.PushPull)
+                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)
                         });
             // RX requires open-drain mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RX")
                         {
-                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.OpenDrain)
+                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO)
                         });
             // RTS is an output driven by this port, so it requires push-pull.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RTS")
                         {
-                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.PushPull)
+                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)
                         });
             // CTS requires open-drain mode, like RX.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_CTS")
                         {
-                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.OpenDrain)
+                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO)
                         });
             // There is one first-level handler for the whole port. All five sources below are
             // attached to it as second-level handlers.

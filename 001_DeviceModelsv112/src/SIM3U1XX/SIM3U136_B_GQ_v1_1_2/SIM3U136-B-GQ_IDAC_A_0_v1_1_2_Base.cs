@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Validation;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -43,7 +42,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			Signal _IDAC0_T0 = new Signal(this, "IDAC0_T0");
 			// The trigger signal asks the pin model for open-drain-high mode; pin validation
 			// depends on this requirement.
-			_IDAC0_T0.RequiredIOMode = PinIOMode.OpenDrainHigh;
+			_IDAC0_T0.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			// The signal must be registered before the derived constructor calls
 			// ExpandBaseSignals, which works on signals already added.
 			AddSignal(_IDAC0_T0);

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.IOPins;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Interrupts;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
   /// <summary>
   /// Model of the SPI2 unit: four bus signals, one first-level interrupt "SPI2" and eight

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.IOPins;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Interrupts;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
   /// <summary>
   /// Model of the SSG0 signal-generator unit. It has no interrupts and no editable properties of
@@ -41,10 +38,10 @@ if (serializableObject == null) {
       BasePtrAddress = "SI32_SSG_0";
       // All four outputs require analog pin mode, unlike the SPI signals, which set no required
       // mode.
-      AddSignal( new Signal( this, "SSG0_EX0"){ RequiredIOMode = PinIOMode.Analog } );
-      AddSignal( new Signal( this, "SSG0_EX1"){ RequiredIOMode = PinIOMode.Analog } );
-      AddSignal( new Signal( this, "SSG0_EX2"){ RequiredIOMode = PinIOMode.Analog } );
-      AddSignal( new Signal( this, "SSG0_EX3"){ RequiredIOMode = PinIOMode.Analog } );
+      AddSignal( new Signal( this, "SSG0_EX0"){ RequiredIOMode = PinIOMode.AnalogIO } );
+      AddSignal( new Signal( this, "SSG0_EX1"){ RequiredIOMode = PinIOMode.AnalogIO } );
+      AddSignal( new Signal( this, "SSG0_EX2"){ RequiredIOMode = PinIOMode.AnalogIO } );
+      AddSignal( new Signal( this, "SSG0_EX3"){ RequiredIOMode = PinIOMode.AnalogIO } );
 			}
 	}
 	public class SIM3U136_B_GQ_SSG_A_0_v1_1_2 : SIM3U136_B_GQ_SSG_A_0_v1_1_2_Base {

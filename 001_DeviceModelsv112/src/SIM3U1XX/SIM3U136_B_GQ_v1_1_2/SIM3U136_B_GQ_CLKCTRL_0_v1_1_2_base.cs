@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.ViewModel.Attributes;
-using ApplicationBuilder.ViewModel.Editors;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.Interfaces;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Framework;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 {

@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// The pin-enum attribute sets analog IO mode validation for whatever pin is chosen, and it
         /// also marks that pin as skipped.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog,
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// This enum works the same way as the positive-input enum. The first member is the zero
         /// value and the default.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog,
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
@@ -330,10 +330,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_CMP_0";
 
             // Add the signals        
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // Both comparator signals require digital input mode, even though the selectable
             // inputs are validated as analog.
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Add First Level Interrupt Handler
             FirstLevelInterruptHandler rootHandler7 = new FirstLevelInterruptHandler(this);

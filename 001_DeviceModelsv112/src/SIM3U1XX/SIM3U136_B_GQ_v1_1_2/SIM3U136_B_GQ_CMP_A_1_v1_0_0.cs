@@ -6,10 +6,8 @@ using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using BltsOption = ApplicationBuilder.Model.SoftwareSetting.BltsOption;
 using Category = System.ComponentModel.CategoryAttribute;
 using DisplayName = System.ComponentModel.DisplayNameAttribute;
-using InstanceDescription = ApplicationBuilder.Model.SoftwareSetting.InstanceDescription;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
@@ -17,7 +15,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
     public abstract class SIM3U136_B_GQ_CMP_A_1_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.CMP_A_v1_1_2
     {
         
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.OutputPushPull, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum 
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.2", true)]
@@ -67,7 +65,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             }
         }
         
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.OutputPushPull, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum 
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]
@@ -283,8 +281,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		    // END APPBUILDER ID SIM3U136_B_GQ_CMP_A.BasePointerAddress (do not edit or remove this comment)
 
             //BEGIN APPBUILDER ID SIM3U136_B_GQ_CMP_A.Signals (do not edit or remove this comment)
-			AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.Output });
-			AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.Output });
+			AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             //END APPBUILDER ID SIM3U136_B_GQ_CMP_A.Signals (do not edit or remove this comment)
             
 			

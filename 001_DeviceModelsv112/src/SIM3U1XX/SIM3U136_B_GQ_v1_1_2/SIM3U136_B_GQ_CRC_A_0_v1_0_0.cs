@@ -6,10 +6,8 @@ using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using BltsOption = ApplicationBuilder.Model.SoftwareSetting.BltsOption;
 using Category = System.ComponentModel.CategoryAttribute;
 using DisplayName = System.ComponentModel.DisplayNameAttribute;
-using InstanceDescription = ApplicationBuilder.Model.SoftwareSetting.InstanceDescription;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2

@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 
 using SiLabsComponents;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Model;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2

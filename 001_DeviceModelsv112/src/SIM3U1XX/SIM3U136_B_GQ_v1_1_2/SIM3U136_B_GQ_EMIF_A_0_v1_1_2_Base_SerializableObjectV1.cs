@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Infrastructure.Factory;
 using SiLabsComponents;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;

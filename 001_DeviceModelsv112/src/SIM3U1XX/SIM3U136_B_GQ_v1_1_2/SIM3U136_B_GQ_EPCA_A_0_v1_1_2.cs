@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Documentation;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Struct;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3U1XX;
 

@@ -9,16 +9,7 @@ using SortOrderAttribute = PropertyTools.Wpf.SortOrderAttribute;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 {
 	public abstract partial class SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
-	{public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum {
-			/// <summary>
-			/// The labels map high to 0 and low to 1. This is the reverse of the output-state enum
-			/// further down, where low is 0.
-			/// </summary>
-			[Display(Name = "high")]
-			high = 0,
-			[Display(Name = "low")]
-			low = 1,
-		}
+	{
 		#region Ch2_Capture_Compare_Control_Initial_X_Phase_State
 		/// <summary>
 		/// The setter raises its change notice with this name. It must stay equal to the property
@@ -54,16 +45,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Here low is 0 and high is 1, the opposite order to the X and Y phase enums. Don't share
-		/// one enum between them.
-		/// </summary>
-		public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum {
-			[Display(Name = "low")]
-			low = 0,
-			[Display(Name = "high")]
-			high = 1,
-		}
 		#region Ch2_Capture_Compare_Control_Initial_Channel_Output_State
 		public const string Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch2_Capture_Compare_Control_Initial_Channel_Output_State";
 		Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State = ((Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum)4);
@@ -185,26 +166,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Each member's number is what the setting holds and compares. Keep the numbers fixed when
-		/// adding or reordering labels, so existing values keep their meaning.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum {
-			[Display(Name = "no_functionality")]
-			no_functionality = 0,
-			[Display(Name = "frequency_output")]
-			frequency_output = 1,
-			[Display(Name = "square_wave")]
-			square_wave = 2,
-			[Display(Name = "Invalid_PCA_configuration")]
-			Invalid_PCA_configuration = 3,
-			[Display(Name = "pwm_output")]
-			pwm_output = 4,
-			[Display(Name = "hardware_controlled_pwm_output")]
-			hardware_controlled_pwm_output = 5,
-			[Display(Name = "reset")]
-			reset = 6,
-		}
 		#region Ch3_Capture_Compare_Modes_Output_Function_Select
 		public const string Ch3_Capture_Compare_Modes_Output_Function_Select_Name = "Ch3_Capture_Compare_Modes_Output_Function_Select";
 		/// <summary>
@@ -286,16 +247,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Output mode is 0 and input mode is 1. Channel 4 uses a separate enum with the same
-		/// numbers.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum {
-			[Display(Name = "output_mode")]
-			output_mode = 0,
-			[Display(Name = "input_mode")]
-			input_mode = 1,
-		}
 		#region Ch3_Capture_Compare_Modes_Channel_Operating_Mode
 		public const string Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch3_Capture_Compare_Modes_Channel_Operating_Mode";
 		/// <summary>
@@ -398,15 +349,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Like the X phase enum, high is 0 and low is 1.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum {
-			[Display(Name = "high")]
-			high = 0,
-			[Display(Name = "low")]
-			low = 1,
-		}
 		#region Ch3_Capture_Compare_Control_Initial_Y_Phase_State
 		public const string Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_Y_Phase_State";
 		Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State = ((Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum)4);
@@ -477,15 +419,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Channel 3 X phase: high is 0 and low is 1, matching channel 2's X phase enum.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum {
-			[Display(Name = "high")]
-			high = 0,
-			[Display(Name = "low")]
-			low = 1,
-		}
 		#region Ch3_Capture_Compare_Control_Initial_X_Phase_State
 		public const string Ch3_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_X_Phase_State";
 		Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State = ((Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum)4);
@@ -508,15 +441,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Channel 3 output state: low is 0 and high is 1.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum {
-			[Display(Name = "low")]
-			low = 0,
-			[Display(Name = "high")]
-			high = 1,
-		}
 		#region Ch3_Capture_Compare_Control_Initial_Channel_Output_State
 		public const string Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch3_Capture_Compare_Control_Initial_Channel_Output_State";
 		Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State = ((Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum)4);
@@ -635,26 +559,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Numbered 0 to 6 like channel 3's list. The two enums are separate types, so a value must
-		/// be converted to move between channels.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum {
-			[Display(Name = "no_functionality")]
-			no_functionality = 0,
-			[Display(Name = "frequency_output")]
-			frequency_output = 1,
-			[Display(Name = "square_wave")]
-			square_wave = 2,
-			[Display(Name = "Invalid_PCA_configuration")]
-			Invalid_PCA_configuration = 3,
-			[Display(Name = "pwm_output")]
-			pwm_output = 4,
-			[Display(Name = "hardware_controlled_pwm_output")]
-			hardware_controlled_pwm_output = 5,
-			[Display(Name = "reset")]
-			reset = 6,
-		}
 		#region Ch4_Capture_Compare_Modes_Output_Function_Select
 		public const string Ch4_Capture_Compare_Modes_Output_Function_Select_Name = "Ch4_Capture_Compare_Modes_Output_Function_Select";
 		/// <summary>
@@ -735,15 +639,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Same numbering as channel 3's operating mode enum.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum {
-			[Display(Name = "output_mode")]
-			output_mode = 0,
-			[Display(Name = "input_mode")]
-			input_mode = 1,
-		}
 		#region Ch4_Capture_Compare_Modes_Channel_Operating_Mode
 		public const string Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch4_Capture_Compare_Modes_Channel_Operating_Mode";
 		/// <summary>
@@ -845,15 +740,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Channel 4 Y phase: high is 0 and low is 1.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum {
-			[Display(Name = "high")]
-			high = 0,
-			[Display(Name = "low")]
-			low = 1,
-		}
 		#region Ch4_Capture_Compare_Control_Initial_Y_Phase_State
 		public const string Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_Y_Phase_State";
 		Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State = ((Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum)4);
@@ -922,15 +808,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Channel 4 X phase: high is 0 and low is 1.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum {
-			[Display(Name = "high")]
-			high = 0,
-			[Display(Name = "low")]
-			low = 1,
-		}
 		#region Ch4_Capture_Compare_Control_Initial_X_Phase_State
 		public const string Ch4_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_X_Phase_State";
 		Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State = ((Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum)4);
@@ -953,15 +830,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			}
 		}
 		#endregion
-		/// <summary>
-		/// Channel 4 output state: low is 0 and high is 1.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum {
-			[Display(Name = "low")]
-			low = 0,
-			[Display(Name = "high")]
-			high = 1,
-		}
 		#region Ch4_Capture_Compare_Control_Initial_Channel_Output_State
 		public const string Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch4_Capture_Compare_Control_Initial_Channel_Output_State";
 		Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State = ((Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum)4);

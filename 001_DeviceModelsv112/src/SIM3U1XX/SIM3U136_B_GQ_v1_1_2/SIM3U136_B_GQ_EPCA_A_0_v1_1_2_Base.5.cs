@@ -8,85 +8,36 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
     public abstract partial class SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         
-        /// <summary>
-        /// These name constants must match the property names exactly, because each setter passes
-        /// one of them to RaisePropertyChanged and any listener or binding matches on that string;
-        /// renaming a property without renaming its constant leaves listeners waiting on a name
-        /// that is never raised.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
         
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
         
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
         
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
         
-        /// <summary>
-        /// The Ch4 group above covers only the DMA and sync outputs, while Ch5 below carries the
-        /// full set of mode and control settings, so adding a Ch5 setting does not imply a matching
-        /// Ch4 one here.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
         
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
         
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
         
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
         
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
         
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
         
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
         
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
         
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
         
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
         
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
         
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
         
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
         
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
         
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
         
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         
         private SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
 
-        /// <summary>
-        /// Kept as a long although the range attribute on this property caps it at 15; nothing in
-        /// the setter enforces that range, so a caller outside the property grid can store any
-        /// value and it will be passed on as is.
-        /// </summary>
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
         
         private SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
         
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
         
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
         
-        /// <summary>
-        /// Held in a long because the range attribute on this property allows up to 4294967295,
-        /// which is past the top of int but fits comfortably in a long; a negative value is
-        /// accepted by the setter even though the attribute's lower bound is 0.
-        /// </summary>
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
         
         private SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
         
@@ -96,13 +47,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         
         private SIM3U136_B_GQ_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
         
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
         
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         /// <summary>
         /// Enables/disables the output signal to the DMA controller when a capture/compare match occurs in channel 4.

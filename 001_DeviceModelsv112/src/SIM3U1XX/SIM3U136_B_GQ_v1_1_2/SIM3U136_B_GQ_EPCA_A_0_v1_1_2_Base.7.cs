@@ -1,13 +1,6 @@
-using ApplicationBuilder.Helpers.Hardware;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Utility;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Services;
-using DeviceModels.v1_1_2.Common.Services.BuiltIn;
-using DeviceModels.v1_1_2.Common.Services.BuiltIn.Conversions;
-using DeviceModels.v1_1_2.Common.Services.BuiltIn.Validations;
-using DeviceModels.v1_1_2.Common.Utilities;
 using DeviceModels.v1_1_2;
 using System.Windows;
 using System.Xml.Serialization;
@@ -200,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Only the external clock input states a required pin mode, digital input. The CEX
             // signals leave pin mode to other configuration.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All fourteen interrupt sources share this single first-level handler,
             // "EPCA0_IRQHandler". Each source is attached as a second-level handler with its own

@@ -5,11 +5,6 @@
 using System.ComponentModel;
 
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Adapters.WPF;
-using ApplicationBuilder.Common.Providers;
-using ApplicationBuilder.Common.Libraries;
-using ApplicationBuilder.Common.Maps;
-using ApplicationBuilder.Common.Properties;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Properties;
 
@@ -281,18 +276,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none",    "",    -1,    false,    false,	 BasePtr="SI32_EPCA_0_CH2")]
 			None = 3
 		}
-		/// <summary>
-		/// These are the channel 3 copies, with BasePtr SI32_EPCA_0_CH3.
-		/// </summary>
-		public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum : int
-		{
-			[Description("Y Phase")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase",    "",    -1,    true,    false,	 BasePtr="SI32_EPCA_0_CH3")]
-			Y_Phase = 0,
-			[Description("X Phase")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase",    "",    -1,    false,    false,	 BasePtr="SI32_EPCA_0_CH3")]
-			X_Phase = 1
-		}
 		public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum : int
 		{
 			[Description("Low")]
@@ -352,18 +335,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			[Description("None")]
 			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none",    "",    -1,    false,    false,	 BasePtr="SI32_EPCA_0_CH3")]
 			None = 3
-		}
-		/// <summary>
-		/// These are the channel 4 copies, with BasePtr SI32_EPCA_0_CH4.
-		/// </summary>
-		public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum : int
-		{
-			[Description("Y Phase")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase",    "",    -1,    true,    false,	 BasePtr="SI32_EPCA_0_CH4")]
-			Y_Phase = 0,
-			[Description("X Phase")]
-			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase",    "",    -1,    false,    false,	 BasePtr="SI32_EPCA_0_CH4")]
-			X_Phase = 1
 		}
 		public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum : int
 		{

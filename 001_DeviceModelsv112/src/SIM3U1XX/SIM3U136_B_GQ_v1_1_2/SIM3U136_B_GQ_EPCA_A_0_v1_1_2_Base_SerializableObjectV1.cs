@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Struct;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;

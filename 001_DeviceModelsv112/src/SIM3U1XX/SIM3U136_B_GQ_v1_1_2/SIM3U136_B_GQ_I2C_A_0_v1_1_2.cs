@@ -1,7 +1,5 @@
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
@@ -501,11 +499,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
       // routed to pins.
       AddSignal(new Signal(this, "I2C0_SDA")
       {
-        RequiredIOMode = PinIOMode.Digital
+        RequiredIOMode = PinIOMode.DigitalOpenDrainIO
       });
       AddSignal(new Signal(this, "I2C0_SCL")
       {
-        RequiredIOMode = PinIOMode.Digital
+        RequiredIOMode = PinIOMode.DigitalOpenDrainIO
       });
 
       // First Level interrupt handlers

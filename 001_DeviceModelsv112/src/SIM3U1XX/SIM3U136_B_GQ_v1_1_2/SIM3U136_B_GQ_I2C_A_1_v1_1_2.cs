@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 {
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.ViewModel;
 
   /// <summary>
   /// Concrete I2C1 peripheral built on the base model.

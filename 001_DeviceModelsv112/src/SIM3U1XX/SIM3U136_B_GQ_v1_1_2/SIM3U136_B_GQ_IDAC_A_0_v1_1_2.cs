@@ -2,7 +2,6 @@
 
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Validation;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -45,7 +45,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// <summary>
         /// Pins listed here are checked as digital I/O and flagged as skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Digital, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

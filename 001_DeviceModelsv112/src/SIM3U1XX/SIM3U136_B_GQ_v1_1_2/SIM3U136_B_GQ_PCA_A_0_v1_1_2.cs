@@ -1,11 +1,7 @@
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Settings;
-using SiLabsComponents.DataElement;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2

@@ -2,12 +2,8 @@ using System;
 using System.Linq;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Settings;
-using SiLabsComponents.DataElement;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 {

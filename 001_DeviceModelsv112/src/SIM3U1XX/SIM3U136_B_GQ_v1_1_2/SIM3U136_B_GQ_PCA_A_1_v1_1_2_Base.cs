@@ -177,7 +177,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// Only the external clock input requires digital-input mode. The two channel signals
 			// leave their pin mode unset.
-			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			#endregion
 			#region Interrupts
 

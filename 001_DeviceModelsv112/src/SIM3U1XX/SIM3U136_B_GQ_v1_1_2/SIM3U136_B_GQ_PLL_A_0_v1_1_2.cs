@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Clocks;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
     using System.Runtime.Serialization;
 
 

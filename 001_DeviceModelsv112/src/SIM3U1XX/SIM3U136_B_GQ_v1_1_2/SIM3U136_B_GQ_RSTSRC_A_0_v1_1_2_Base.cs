@@ -227,7 +227,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		{
 			AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Any);
+			AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			// Priority zero places this peripheral in the initialization order the generator uses.
 			InitializationPriority = 0;
 			Revision = "A";

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Clocks;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
     using System.Runtime.Serialization;
 
 
@@ -231,7 +230,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
             // This declares the RTC0_OUT output signal and requires its pin to be push-pull.
             this.AddSignal(new Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             // Setup the interrupts.
             FirstLevelInterruptHandler RTC0ALRMIntHandler = new FirstLevelInterruptHandler(this) {

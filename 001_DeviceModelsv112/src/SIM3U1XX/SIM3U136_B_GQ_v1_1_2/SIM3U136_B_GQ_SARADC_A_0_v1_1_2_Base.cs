@@ -602,7 +602,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             #region Signals
 
             // The one routed signal is fixed as an input pin.
-            AddSignal( new ApplicationBuilder.Model.Signal( this, "SARADC0_T15" ) { RequiredIOMode = PinIOMode.Input } );
+            AddSignal( new ApplicationBuilder.Model.Signal( this, "SARADC0_T15" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
             #endregion
 
             #region Interrupt Handlers

@@ -1,9 +1,5 @@
-using ApplicationBuilder.ApplicationModel.Events;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Signals;
-using ApplicationBuilder.ViewModel.ViewCommandManager;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel.Composition;

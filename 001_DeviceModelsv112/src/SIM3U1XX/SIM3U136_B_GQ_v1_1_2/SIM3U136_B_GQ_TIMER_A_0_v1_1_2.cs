@@ -1,14 +1,8 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
 	using System.ComponentModel.Composition;
 	using System.Windows;
-	using ApplicationBuilder.Core.Extensibility;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.ViewModel.Infrastructure;
-	using ApplicationBuilder.ViewModel.Screens;
-	using ApplicationBuilder.ViewModel.Session;
-	using DeviceModels.v1_1_2.Common.IO;
 	using DeviceModels.v1_1_2.Common.Peripherals;
-	using DeviceModels.v1_1_2.Common.Radio;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Infrastructure;
 	using Microsoft.Win32;

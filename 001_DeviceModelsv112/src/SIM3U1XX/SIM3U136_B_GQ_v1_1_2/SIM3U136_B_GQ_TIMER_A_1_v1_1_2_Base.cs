@@ -4,14 +4,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
 	using System.ComponentModel.Composition;
 	using System.Runtime.Serialization;
 	using System.Windows;
-	using ApplicationBuilder.Core.Extensibility;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.ViewModel.Infrastructure;
-	using ApplicationBuilder.ViewModel.Screens;
-	using ApplicationBuilder.ViewModel.Session;
-	using DeviceModels.v1_1_2.Common.IO;
 	using DeviceModels.v1_1_2.Common.Peripherals;
-	using DeviceModels.v1_1_2.Common.Radio;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Infrastructure;
 	using Microsoft.Win32;
@@ -225,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2 {
 			AddSignal(new Signal(this, "TIMER1_EX"));
 			// The CT signal requires a push-pull pin. The EX signal sets no required IO mode.
 			Signal signal_2 = new Signal(this, "TIMER1_CT");
-			signal_2.RequiredIOMode = PinIOMode.PushPull;
+			signal_2.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			AddSignal(signal_2);
 			FirstLevelInterruptHandler firstLevelHandler_4 = new FirstLevelInterruptHandler(this);
 			firstLevelHandler_4.Name = "TIMER1L";

@@ -311,13 +311,13 @@ AddStateObject(typeof(SIM3U136_B_GQ_UART_A_0_v1_1_2_Base).FullName, serializable
             BasePtrAddress = "SI32_UART_0";
 
             // Add Signals
-            AddSignal(new Signal((IAppBuilderObject)this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal((IAppBuilderObject)this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 // The receive input needs an open-drain pin with pull-up, while the outputs (TX, RTS) need
 // push-pull.
-AddSignal(new Signal((IAppBuilderObject)this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-AddSignal(new Signal((IAppBuilderObject)this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
+AddSignal(new Signal((IAppBuilderObject)this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+AddSignal(new Signal((IAppBuilderObject)this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 // CTS is an input, so like RX it takes an open-drain pin with pull-up.
-AddSignal(new Signal((IAppBuilderObject)this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+AddSignal(new Signal((IAppBuilderObject)this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // Add Interrupt Handlers
             FirstLevelInterruptHandler newFirstLevelInterruptHandler = new FirstLevelInterruptHandler((IAppBuilderObject)this);
 // A single first-level handler, UART0_IRQHandler, fans out to the five second-level handlers added

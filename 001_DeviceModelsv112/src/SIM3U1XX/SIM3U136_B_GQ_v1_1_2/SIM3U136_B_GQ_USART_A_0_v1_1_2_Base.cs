@@ -2,16 +2,10 @@ using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;
 using System.Linq;
-using ApplicationBuilder.Application;
-using ApplicationBuilder.Common.Files;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Checks;
-using ApplicationBuilder.Model.Enums;
 using SiLabsComponents.Infrastructure;
 using System.Linq;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Parts;
-using DeviceModels.v1_1_2.CommonLibrary;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 {
@@ -33,11 +27,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             BasePtrAddress = "SI32_USART_0";
             // Outputs are declared open-drain and inputs digital-input-only; the pin checks use
             // RequiredIOMode to match each signal against how its pin is set up.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalInputOnly });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalInputOnly });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalInputOnly });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler stands for the single USART0 vector; the five sources below
             // are dispatched from it.

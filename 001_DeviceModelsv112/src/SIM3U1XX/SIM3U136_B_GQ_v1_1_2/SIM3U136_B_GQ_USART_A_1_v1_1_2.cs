@@ -344,11 +344,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_USART_1";
 			// Outputs (TX, RTS) need push-pull pins and inputs (RX, CTS, UCLK) need digital-input
 			// pins, and the pin configuration is checked against these modes.
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 			ApplicationBuilder.Model.FirstLevelInterruptHandler FirstLevelInterruptHandler_Instance;
 			ApplicationBuilder.Model.InterruptHandler SecondLevelInterruptHandler_Instance;
 

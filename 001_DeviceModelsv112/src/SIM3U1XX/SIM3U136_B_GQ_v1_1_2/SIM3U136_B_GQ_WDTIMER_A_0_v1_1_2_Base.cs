@@ -2,13 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Utils;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.DeviceDrivers.Utils;
-using ApplicationBuilder.Device;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Device.Infrastructure;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

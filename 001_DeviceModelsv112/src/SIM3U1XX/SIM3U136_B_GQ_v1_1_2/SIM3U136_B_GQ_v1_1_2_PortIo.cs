@@ -9,14 +9,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 	public abstract partial class SIM3U136_B_GQ_v1_1_2_PortIo_Base : PortIoBase
 	{
 		/// <summary>
-		/// The device object is only handed on to PortIoBase.
-		/// </summary>
-		public SIM3U136_B_GQ_v1_1_2_PortIo_Base(IDevice mode)
-		: base(mode)
-		{
-		}
-
-		/// <summary>
 		/// Collects every editable setting of this block into one state object for the project.
 		/// </summary>
 		protected override void SaveState()

@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
 
 using SiLabsComponents.Infrastructure;
 

@@ -1,7 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.View;
-using ApplicationBuilder.Utilities;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 

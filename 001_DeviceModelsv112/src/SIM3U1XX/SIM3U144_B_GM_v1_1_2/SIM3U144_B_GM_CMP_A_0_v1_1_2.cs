@@ -3,23 +3,12 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows.Markup;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Controls;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Analog;
-using DeviceModels.v1_1_2.Analog.Peripherals;
-using DeviceModels.v1_1_2.Analog.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.ViewModel;
-using DeviceModels.v1_1_2.SIM3U1XX.Peripherals;
-using DeviceModels.v1_1_2.SIM3U1XX.ViewModel;
-using DeviceModels.v1_1_2.Pins;
-using DeviceModels.v1_1_2.Pins.Model;
 using DeviceModels.v1_1_2.SIM3U1XX;
 using PropertyTools;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Windows.Common.Converters;
-using SiLabsComponents.Windows.Common.Infrastructure.Controls;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {
@@ -32,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
     /// <summary>
     /// Both input enums require the chosen pin to be in analog mode and marked as skipped.
     /// </summary>
-    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)] 
+    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
     public enum Inputs_Negative_Input_Enum
     {
       /// <summary>
@@ -53,7 +42,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
       [Description("VREF"), AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, @"", false)]
       VREF
     }
-    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)] 
+    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
     public enum Inputs_Positive_Input_Enum
     {
       [Description("PB1.2"), AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, @"PB1.2", true)]
@@ -266,8 +255,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
       this.Revision = "A";
       this.BasePtrAddress = "SI32_CMP_0";
       // Both comparator signals need analog pins.
-      this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Analog } );
-      this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Analog } );
+      this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO } );
+      this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO } );
       FirstLevelInterruptHandler intHandler;
       // One first-level handler named CMP0 dispatches to the two edge handlers, each with its own
       // pending, enabled, enable and disable functions.

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
         /// Every member of this enum is validated as an analog pin and may be marked skipped; only
         /// the first member carries true in its last pin argument.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB1.2", true)]
@@ -88,7 +88,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
         /// Same rules as the positive input; only PB1_3 has true in the last pin argument, and the
         /// last two members have no package pin.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true)]
@@ -280,8 +280,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_CMP_1";
             
             // Both output signals require push-pull digital mode, unlike the analog inputs above.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPull });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPull });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             
             var interruptHandler1 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name = "CMP1", Function="CMP1_IRQHandler" };
             var interruptHandlerChild1 = new ApplicationBuilder.Model.InterruptHandler("Falling Edge Interrupt", "CMP1_falling_edge_handler", false);

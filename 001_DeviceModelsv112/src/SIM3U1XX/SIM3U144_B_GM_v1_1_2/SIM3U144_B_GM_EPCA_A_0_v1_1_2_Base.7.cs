@@ -172,7 +172,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The source file is tied only to the SimplicityStudio toolchain, so other toolchains
             // do not receive it through this call.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // This name is written into the generated calls that act on the whole timer.
@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal declared with a required pin mode. It
             // must be a digital input, whereas the CEX signals leave their mode to other settings.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // All events of this timer share one vector, EPCA0_IRQHandler. The second-level
             // handlers added below are checked from that single routine, each using its own
             // pending and enabled tests to decide whether its handler runs.

@@ -4,10 +4,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.DataStructures;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using SIM3U144_B_GM_v1_1_2;
 
     /// <summary>
     /// Saved form of the EPCA0 settings; every property carrying DataMember is written to and read

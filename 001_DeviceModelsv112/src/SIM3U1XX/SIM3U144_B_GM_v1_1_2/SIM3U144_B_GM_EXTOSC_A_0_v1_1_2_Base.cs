@@ -1,4 +1,3 @@
-using ApplicationBuilder.Views;
 using DeviceModels.v1_1_2.Common.Clocks;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;

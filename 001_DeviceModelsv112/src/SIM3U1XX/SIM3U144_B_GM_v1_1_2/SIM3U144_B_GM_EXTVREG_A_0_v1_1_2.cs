@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.DataStructures;
     using SiLabsComponents.Infrastructure;
-    using DeviceModels.v1_1_2.Common.Modules;
     using DeviceModels.v1_1_2.Common.Peripherals;
 
     /// <summary>

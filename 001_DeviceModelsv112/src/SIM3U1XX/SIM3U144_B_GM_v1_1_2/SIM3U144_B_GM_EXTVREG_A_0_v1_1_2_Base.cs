@@ -1,9 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using SiLabsComponents.DataStructures;
     using SiLabsComponents.Infrastructure;
-    using DeviceModels.v1_1_2.Common.Modules;
     using DeviceModels.v1_1_2.Common.Peripherals;
     /// <summary>
     /// Generated base for the external regulator, with peripheral-specific state kept in its own

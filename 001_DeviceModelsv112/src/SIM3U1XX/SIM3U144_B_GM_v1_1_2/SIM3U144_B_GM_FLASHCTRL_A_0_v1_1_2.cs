@@ -1,14 +1,9 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using System;
 using SiLabsComponents.Infrastructure;
 using System.Windows.Controls;
 using System.Xml.Serialization;
-using SiLabsComponents.Components.Shared.v20120208;
-using SiLabsComponents.Components.Shared.Infrastructure.v20120208;
-using SiLabsComponents.Infrastructure.ModelValidation;
 using System.ComponentModel.Composition;
-using Noris.LS.Parser.Function;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {

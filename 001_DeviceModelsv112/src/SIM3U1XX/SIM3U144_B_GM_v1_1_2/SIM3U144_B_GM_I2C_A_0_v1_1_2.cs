@@ -1,15 +1,10 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using System.Windows.Controls;
 using System.Xml.Serialization;
 
-using Noris.LS.Parser.Function;
-using SiLabsComponents.Components.Shared.Infrastructure.v20120208;
-using SiLabsComponents.Components.Shared.v20120208;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.ModelValidation;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2

@@ -1,17 +1,10 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using SiLabsComponents.Infrastructure;
 using System.Windows.Controls;
 using System.Xml.Serialization;
-using SiLabsComponents.Components.Shared.v20120208;
-using SiLabsComponents.Components.Shared.Infrastructure.v20120208;
-using SiLabsComponents.Infrastructure.ModelValidation;
 using System.ComponentModel.Composition;
-using Noris.LS.Parser.Function;
 using System.ComponentModel;
-using ApplicationBuilder.Infrastructure.Resources;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.Infrastructure.Models.PeripheralTypes;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {
@@ -598,8 +591,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			 BasePtrAddress = "SI32_I2C_0";
 			 // Both SDA and SCL require open-drain with pull-up, which matches how I2C lines are
 			 // driven: devices only pull low and the pull-up restores the high level.
-			 AddSignal(new Signal(this, "I2C0_SDA"){RequiredIOMode = PinIOMode.OpenDrainPullUp});
-			 AddSignal(new Signal(this, "I2C0_SCL"){RequiredIOMode = PinIOMode.OpenDrainPullUp});
+			 AddSignal(new Signal(this, "I2C0_SDA"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			 AddSignal(new Signal(this, "I2C0_SCL"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			 // One first-level entry, "I2C0" with function I2C0_IRQHandler, owns all ten
 			 // second-level handlers below.
 			 ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelInterruptHandler0 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

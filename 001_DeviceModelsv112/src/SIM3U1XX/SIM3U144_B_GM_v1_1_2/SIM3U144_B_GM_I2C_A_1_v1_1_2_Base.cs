@@ -603,14 +603,14 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 				
 				// I2C lines are wired-AND buses, so both pins are required to be open-drain and
 				// are never driven high.
-				newSignal.RequiredIOMode = PinIOMode.OpenDrain;
+				newSignal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				
 				AddSignal(newSignal);
 			}
 			{
 				Signal newSignal = new Signal(this, "I2C1_SCL");
 				
-				newSignal.RequiredIOMode = PinIOMode.OpenDrain;
+				newSignal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				
 				AddSignal(newSignal);
 			}

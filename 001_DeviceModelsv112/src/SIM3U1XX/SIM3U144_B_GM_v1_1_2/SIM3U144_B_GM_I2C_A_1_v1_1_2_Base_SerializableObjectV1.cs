@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 {       
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System.Runtime.Serialization;
     using DeviceModels.v1_1_2.Common;
     /// For use by DataContractSerializer to serialize class fields.

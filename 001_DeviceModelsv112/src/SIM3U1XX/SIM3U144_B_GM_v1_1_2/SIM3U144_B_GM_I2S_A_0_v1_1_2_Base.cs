@@ -4,7 +4,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
     using System.ComponentModel;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System.Runtime.Serialization;
     using DeviceModels.v1_1_2.Common;
 /// <summary>

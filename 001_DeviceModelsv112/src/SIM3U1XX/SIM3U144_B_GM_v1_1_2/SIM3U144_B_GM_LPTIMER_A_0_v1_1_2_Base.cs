@@ -6,11 +6,9 @@ using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validators;
 
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.DeviceComponents.Common.Peripherals;
 using PropertyTools.Wpf;
 
 //
@@ -50,7 +48,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
         /// The PinEnum attribute makes the chosen pin subject to input-mode and skip validation in
         /// the pin checks.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Shared;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Properties;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2;
@@ -139,7 +137,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// The source file is registered for the IAR, GCC and Keil ARM toolchains. A toolchain
 			// left out of this mask would not get the file.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR_ARM | AssociatedToolchain.GCC_ARM | AssociatedToolchain.Keil_ARM);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc | AssociatedToolchain.Keil);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_PCA_0";
@@ -147,7 +145,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			AddSignal(new Signal(this, "PCA0_CEX1"));
 			// Only the external clock input requires a digital input mode. The two channel signals
 			// leave the pin mode unset.
-			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Digital_Input });
+			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler, PCA0_IRQHandler, dispatches to the five second-level
 			// handlers added below. Each of those handlers has its own pending check.
 			var pca0 = new FirstLevelInterruptHandler(this) { Name = "PCA0", Function = "PCA0_IRQHandler" };

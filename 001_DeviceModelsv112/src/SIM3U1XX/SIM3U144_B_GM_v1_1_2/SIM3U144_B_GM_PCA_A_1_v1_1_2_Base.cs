@@ -755,7 +755,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// The source file is tied to the Keil C toolchain only.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KeilC);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 
 			InitializationPriority = 0;
 			Revision = "A";
@@ -766,7 +766,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// Only the ECI signal sets RequiredIOMode, and it sets it to Analog. The CEX signals
 			// leave it unset.
-			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Analog });
+			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.AnalogIO });
 			// PCA1_IRQHandler is the single entry point. It checks the pending function of each
 			// second-level handler added below.
 			var firstLevelHandler0 = new FirstLevelInterruptHandler(this) { Name = "PCA1", Function = "PCA1_IRQHandler" };

@@ -187,7 +187,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             Priority = 0;
             Revision = "A";
 			// RTC0_OUT needs push-pull mode on whatever pin it is routed to.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });;
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });;
 			// All three alarms share this one first-level handler, which tells them apart through
 			// their pending checks.
 			FirstLevelInterruptHandler RTC0ALRM_IRQHandler_handler = new FirstLevelInterruptHandler(this) {Name = "RTC0ALRM", Function = "RTC0ALRM_IRQHandler"};

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Fields;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 

@@ -36,28 +36,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
             _On_Demand_by_writing_1_to_ADBUSY,
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
             Timer_0_Low_Overflow,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
             Timer_0_High_Overflow,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
             Timer_1_Low_Overflow,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
             Timer_1_High_Overflow,
             [Description("EPCA0 synchronization pulse")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
             EPCA0_synchronization_pulse,
             [Description("I2C0 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
             I2C0_Timer_overflow,
             [Description("I2C1 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "")]
             I2C1_Timer_overflow,
             [Description("SSG phase defined by ADSP bits")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "")]
             SSG_phase_defined_by_ADSP_bits,
             /// <summary>
             /// This is the only trigger option that names a pin (the fourth argument), so choosing
@@ -129,28 +129,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             /// argument, so no pin is claimed for them.
             /// </summary>
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             /// <summary>
             /// "END" carries value "31", separated from the other channels by the gap after 21.
             /// </summary>
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_0_Channel_Enum _Timeslot_Settings_Timeslot_0_Channel;
@@ -205,25 +205,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_1_Channel_Enum _Timeslot_Settings_Timeslot_1_Channel;
@@ -272,25 +272,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_2_Channel_Enum _Timeslot_Settings_Timeslot_2_Channel;
@@ -339,25 +339,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_3_Channel_Enum _Timeslot_Settings_Timeslot_3_Channel;
@@ -406,25 +406,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_4_Channel_Enum _Timeslot_Settings_Timeslot_4_Channel;
@@ -473,25 +473,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_5_Channel_Enum _Timeslot_Settings_Timeslot_5_Channel;
@@ -540,25 +540,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_6_Channel_Enum _Timeslot_Settings_Timeslot_6_Channel;
@@ -607,25 +607,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB0.9")]
             PB0_9,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "")]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "")]
             VSS,
             [Description("1.8 V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "")]
             _1_8_V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "")]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "")]
             Temperature_Sensor_Output,
             [Description("Voltage at VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "")]
             Voltage_at_VIOHD_4,
             [Description("END")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
             END,
         }
         private Timeslot_Settings_Timeslot_7_Channel_Enum _Timeslot_Settings_Timeslot_7_Channel;
@@ -973,7 +973,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             BasePtrAddress = "SI32_SARADC_0";
             // The "SARADC0_T15" signal is registered as a pin input. Value 15 is also the code of
             // the PB0.12 trigger option.
-            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             {
                 // A single first-level handler, "SARADC0_IRQHandler", dispatches to all five
                 // second-level handlers added below. Each is added in turn and registered once

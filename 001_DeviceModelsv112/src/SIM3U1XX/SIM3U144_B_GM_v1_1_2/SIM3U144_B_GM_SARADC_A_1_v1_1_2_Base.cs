@@ -5,8 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
    using ApplicationBuilder.Model;
    using System.ComponentModel;
    using System.Windows;
-   using ApplicationBuilder.Utilities.Embedded;
-   using ApplicationBuilder.Model.Commands;
    using PropertyTools.Wpf;
 
 public abstract class SIM3U144_B_GM_SARADC_A_1_v1_1_2_Base : SARADC_A_v1_1_2
@@ -1649,7 +1647,7 @@ public abstract class SIM3U144_B_GM_SARADC_A_1_v1_1_2_Base : SARADC_A_v1_1_2
          signal = new Signal(this, "SARADC1_T15");
          // This signal needs its pin in push-pull mode. The setting is made before AddSignal, so
          // the signal is registered with the requirement already in place.
-         signal.RequiredIOMode = PinIOMode.PushPull;
+         signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
          this.AddSignal(signal);
          signal = null;
       }                        

@@ -218,7 +218,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
             this.BasePtrAddress = "SI32_TIMER_0";
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // Only the CT signal demands push-pull output; EX keeps the default I/O mode.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode=PinIOMode.PushPull });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
             // One vector, TIMER0L, is shared by two sources; the generated first-level handler
             // tells them apart through each pending-check function.
             FirstLevelInterruptHandler low_irq_first_level = new FirstLevelInterruptHandler(this);

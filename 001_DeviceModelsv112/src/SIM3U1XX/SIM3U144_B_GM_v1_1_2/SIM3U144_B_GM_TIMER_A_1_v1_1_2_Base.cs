@@ -209,7 +209,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
             this.BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new Signal(this, "TIMER1_EX"));
             // CT requires push-pull; EX keeps the default mode.
-            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode=PinIOMode.PushPull });
+            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
             // Both low sources share the TIMER1L vector and are told apart by their pending-check
             // functions.
             FirstLevelInterruptHandler low_irq_first_level = new FirstLevelInterruptHandler(this);

@@ -317,11 +317,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             this.Revision = "A";
             // Names the register block the generated code passes to the library calls below.
             this.BasePtrAddress = "SI32_UART_0";
-            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_TX") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.PushPullOut });
+            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_TX") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Input pins ask for open-drain input mode, output pins for push-pull output.
-            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_RX") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.OpenDrainIn });
-            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_RTS") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.PushPullOut });
-            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_CTS") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.OpenDrainIn });
+            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_RX") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_RTS") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "UART0_CTS") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // Build interrupts
             global::ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelHandler0 = new global::ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             firstLevelHandler0.Name = "UART0";

@@ -331,22 +331,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			// Transmit and RTS need push-pull output; receive and CTS are floating inputs.
 			this.AddSignal(new Signal(this, "UART1_TX")
 			{
-				RequiredIOMode = PinIOMode.OutputPushPull
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			
 			this.AddSignal(new Signal(this, "UART1_RX")
 			{
-				RequiredIOMode = PinIOMode.InputFloating
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			
 			this.AddSignal(new Signal(this, "UART1_RTS")
 			{
-				RequiredIOMode = PinIOMode.OutputPushPull
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			
 			this.AddSignal(new Signal(this, "UART1_CTS")
 			{
-				RequiredIOMode = PinIOMode.InputFloating
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			
 			// One top-level handler serves the whole block, and each interrupt source below is

@@ -326,11 +326,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0";
             // Transmit and request-to-send pins require open-drain mode; receive, clear-to-send
             // and clock pins require input mode.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // A single first-level handler named USART0 dispatches to the second-level handlers
             // added below. Each group uses the same name as the "Interrupts|..." category and the
             // attributes on the matching Enable and Handler properties.

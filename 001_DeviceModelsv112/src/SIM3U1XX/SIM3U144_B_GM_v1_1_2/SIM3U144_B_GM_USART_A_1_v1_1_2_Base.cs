@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Application.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -369,23 +368,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			// Output lines such as TX and RTS need push-pull; RX, CTS and the clock line are
 			// registered as digital inputs.
 			tempSignal = new Signal( this, "USART1_TX" );
-			tempSignal.RequiredIOMode = PinIOMode.PushPull;
+			tempSignal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			this.AddSignal( tempSignal );
 
 			tempSignal = new Signal( this, "USART1_RX" );
-			tempSignal.RequiredIOMode = PinIOMode.DigitalInput;
+			tempSignal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 			this.AddSignal( tempSignal );
 
 			tempSignal = new Signal( this, "USART1_RTS" );
-			tempSignal.RequiredIOMode = PinIOMode.PushPull;
+			tempSignal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			this.AddSignal( tempSignal );
 
 			tempSignal = new Signal( this, "USART1_CTS" );
-			tempSignal.RequiredIOMode = PinIOMode.DigitalInput;
+			tempSignal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 			this.AddSignal( tempSignal );
 
 			tempSignal = new Signal( this, "USART1_UCLK" );
-			tempSignal.RequiredIOMode = PinIOMode.DigitalInput;
+			tempSignal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 			this.AddSignal( tempSignal );
 
 			FirstLevelInterruptHandler firstLevelInterruptHandler;

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Application.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -8,7 +8,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using ComponentKey = System.String;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
@@ -66,11 +65,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			this.AddSystemIncludeName("sim3u1xx_Types.h");
 			// Only the Keil toolchain gets this extra retarget file alongside its assembly startup
 			// file.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.KEIL_Uv4);
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.KEIL_Uv4);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
 			// Each toolchain gets exactly one startup file: assembly for Keil and IAR, C for GCC.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.GCC);
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.IAR);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
 			// The system source file is shared by every toolchain.
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.All);
 

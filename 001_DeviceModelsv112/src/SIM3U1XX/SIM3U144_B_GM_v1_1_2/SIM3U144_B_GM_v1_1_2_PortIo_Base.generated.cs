@@ -53,9 +53,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 
 				#region Pin Properties
 					#region CrossbarPin property functions
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0); 
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
 				
 					crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0); 
 					crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0); 
@@ -165,9 +165,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
                 
                 #region Pin Properties
                     #region CrossbarPin property functions
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0); 
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
                 
                     crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0); 
                     crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0); 
@@ -542,9 +542,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 
 				#region Pin Properties
 					#region CrossbarPin property functions
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0); 
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
-					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
+					crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
 				
 					crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0); 
 					crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0); 
@@ -615,9 +615,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
                 
                 #region Pin Properties
                     #region CrossbarPin property functions
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0); 
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
-                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0); 
+                    crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0); 
                 
                     crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0); 
                     crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0); 
@@ -870,9 +870,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 			standalonePortBank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 
 			#region Port Bank Properties
-			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0); 
-			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBHD_A_set_pins_digital_input", true, 0); 
-			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBHD_A_set_pins_push_pull_output", false, 0); 
+			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0); 
+			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0); 
+			standalonePortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0); 
 			standalonePortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0); 
 			standalonePortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0); 
 			standalonePortBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0); 
@@ -903,8 +903,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 
 			standalonePortBank.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1, 0);
 			standalonePortBank.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1, 0);
-			standalonePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchDisabled, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
-			standalonePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchEnabled, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
+			standalonePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
+			standalonePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
 			#endregion
 
 			#region Pin Properties
@@ -937,22 +937,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 					standalonePortBank.StandalonePins[3].InputFunctions.Add(signalInputFunction);
 					signalInputFunction = new PinSignalInputFunction("UART1_RX", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_UART", 1, false);
 					standalonePortBank.StandalonePins[3].InputFunctions.Add(signalInputFunction);
-					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Tristate, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveHigh, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveLow, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSignal, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Tristate, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveHigh, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveLow, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSignal, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Tristate, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveHigh, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveLow, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSignal, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Tristate, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveHigh, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.DriveLow, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSignal, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+					standalonePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+					standalonePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+					standalonePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+					standalonePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 				#endregion
 			#endregion
 			AddStandalonePortBank(standalonePortBank);
@@ -963,7 +963,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2 {
 			package.Name="40 pin QFN";
 			package.Subtitle="(Top View)";
 			package.PadDescription="VSS";
-			package.FirstPinIndicatorPosition=PinPackageCorner.TOPLEFT;
+			package.FirstPinIndicatorPosition=PinPackageCorner.TopLeft;
 			package.LeftPins.Add(new PackagePin(){AssociatedPin=GetPin(new PinPosition(4,3)),Description="PB4.3",Name="1"});
 			package.LeftPins.Add(new PackagePin(){Description="VSSHD",Name="2"});
 			package.LeftPins.Add(new PackagePin(){Description="VIOHD",Name="3"});

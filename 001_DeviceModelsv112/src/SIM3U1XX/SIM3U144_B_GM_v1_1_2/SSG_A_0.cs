@@ -48,13 +48,13 @@ public abstract class SIM3U144_B_GM_SSG_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
 
 		//Peripheral Signals
 		AddSignal(new Signal(this, "SSG0_EX0")
-			{RequiredIOMode=PinIOMode.OpenDrain});
+			{RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
 		AddSignal(new Signal(this, "SSG0_EX1")
-			{RequiredIOMode=PinIOMode.OpenDrain});
+			{RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
 		AddSignal(new Signal(this, "SSG0_EX2")
-			{RequiredIOMode=PinIOMode.OpenDrain});
+			{RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
 		AddSignal(new Signal(this, "SSG0_EX3")
-			{RequiredIOMode=PinIOMode.OpenDrain});
+			{RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
 
 		//Initial priority
 		InitializationPriority = 0;

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PluginFramework;
 using DeviceModels.v1_1_2.Common.Clocks;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

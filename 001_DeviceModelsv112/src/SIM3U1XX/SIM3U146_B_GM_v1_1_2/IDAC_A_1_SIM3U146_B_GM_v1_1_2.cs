@@ -355,7 +355,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			InitializationPriority = 0;
 			Revision = "A";
             BasePtrAddress = "SI32_IDAC_1";
-            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // "IDAC1" here must match the first argument of the AppBuilderInterruptHandler
             // attributes on the interrupt properties.
             FirstLevelInterruptHandler FLIH0 = new FirstLevelInterruptHandler(this) { Name = "IDAC1", Function="IDAC1_IRQHandler" };

@@ -253,7 +253,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // resolved under the toolchain's Si32 directory.
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c" , ApplicationBuilder.Model.AssociatedToolchain.Si32Dir);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c" , ApplicationBuilder.Model.AssociatedToolchain.All);
             // Set to 0 in this class; its effect depends on how PeripheralBase uses it.
             InitializationPriority = 0;
             Revision = "A";

@@ -4,11 +4,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.ValueTypes;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using pinset = ApplicationBuilder.Model.pinset;
 
     // Base class of SIM3U146_B_GM_CAPSENSE_A_0.
     public abstract class SIM3U146_B_GM_CAPSENSE_A_0_v1_1_2_Base : CAPSENSE_A_v1_1_2
@@ -149,7 +147,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// port pin the choice uses; the numbering skips pins absent from this list, such as PB1.0
         /// and PB1.1.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Skipped)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             

@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.v1_0_0.HWConnections;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {

@@ -10,12 +10,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {
     using DeviceModels.v1_1_2.Common.Peripherals;
     using ApplicationBuilder;
-    using ApplicationBuilder.ComponentDesigner.MasterSlaveCommunication;
     using System.ComponentModel;
     using PropertyTools.Wpf;
-    using SiLabsComponents.SharedFiles;
-    using SiLabsComponents.Peripherals;
-    using SiLabsComponents.Services;
     
     
     /// <summary>
@@ -26,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// <summary>
         /// Enums for Inputs_Positive_Input
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             
@@ -98,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// <summary>
         /// Enums for Inputs_Negative_Input
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             
@@ -411,10 +407,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // Both comparator output signals require push-pull digital mode on any pin they are
             // routed to.
             Signal CMP0_A = new Signal(this, "CMP0_A");
-            CMP0_A.RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPull);
+            CMP0_A.RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput);
             this.AddSignal(CMP0_A);
             Signal CMP0_S = new Signal(this, "CMP0_S");
-            CMP0_S.RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPull);
+            CMP0_S.RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput);
             this.AddSignal(CMP0_S);
             // One first-level handler, CMP0_IRQHandler, dispatches to the two edge handlers
             // registered below.

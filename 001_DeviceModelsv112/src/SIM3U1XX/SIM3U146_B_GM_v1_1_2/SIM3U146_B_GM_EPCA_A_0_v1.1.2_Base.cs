@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Interop.Logical;
-using DeviceModels.v1_1_2.Common.Parameters;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Common;

@@ -2,8 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {
     using System.ComponentModel;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Controller;
-    using ApplicationBuilder.Controller.I8051;
     using DeviceModels.v1_1_2.Common.Peripherals;
     public abstract partial class SIM3U146_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {

@@ -1,12 +1,6 @@
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Parameters;
-using ApplicationBuilder.Interrupts;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2.TargetParameters;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2.ApplicationParameters;
-using SiliconLabs.PeripheralsComponents.App.Common.Models;
 
 #if PROPERTYGRID_1_0_3
-using PropertyTools.DataAnnotations;
 #else
 using System.ComponentModel.DataAnnotations;
 #endif

@@ -10,61 +10,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {
 	public abstract partial class SIM3U146_B_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	{
-		/// <summary>
-		/// These strings are the names passed to RaisePropertyChanged, so each must match its
-		/// property's identifier exactly or bound grid editors and listeners will not refresh.
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-		public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-		public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-		public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-		public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-		public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-		public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-		public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-		public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-		public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-		public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-		/// <summary>
-		/// Backing fields start at the type defaults (false, 0, and the enum member with value
-		/// zero), and a setter raises no notification when assigned that same value, so the first
-		/// assignment of a default is silent.
-		/// </summary>
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-		private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-		/// <summary>
-		/// Held as Int64 although the range attribute limits it to 0 through 15, because the same
-		/// AppBuilderRange form is used for the 32-bit compare value below.
-		/// </summary>
-		private Int64 _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-		private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-		private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-		private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		/// <summary>
-		/// Int64 is needed here because the upper bound 4294967295 is the full unsigned 32-bit
-		/// range, which does not fit in a signed Int32.
-		/// </summary>
-		private Int64 _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-		private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-		private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-		private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-		private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
 		/// <summary>
 		/// The part before the bar in the category names the channel and the part after names the

@@ -1,15 +1,10 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2 {
 	using System.ComponentModel.Composition;
 	using System.Windows;
-	using ApplicationBuilder.Controller.Interfaces;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.ViewModel;
-	using ApplicationBuilder.ViewModel.Attributes;
-	using Common.Enums;
 	using Common.Peripherals;
-	using PropertyTools.DataAnnotations;
 	using System.Runtime.Serialization;
-	using ValmeRixComponents.Infrastructure;
+	using SiLabsComponents.Infrastructure;
 
 	public abstract partial class SIM3U146_B_GM_EXTVREG_A_0_v1_1_2_Base : EXTVREG_A_v1_1_2 {
 		/// <summary>

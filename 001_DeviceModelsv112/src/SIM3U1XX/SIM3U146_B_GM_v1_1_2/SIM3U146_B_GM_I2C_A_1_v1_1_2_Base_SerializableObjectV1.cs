@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {
   using SiLabsComponents.Infrastructure;
-  using SiLabsComponents.Infrastructure.CopyHelpers;
   using System;
   using System.Xml.Serialization;
   using System.Runtime.Serialization;

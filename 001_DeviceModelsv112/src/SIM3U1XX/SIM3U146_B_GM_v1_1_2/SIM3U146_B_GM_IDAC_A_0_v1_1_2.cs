@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			base.Revision="A";
 			base.BasePtrAddress="SI32_IDAC_0";
 			AddSignal(new Signal(this,
-			                     "IDAC0_T0"){RequiredIOMode = PinIOMode.OpenDrainOrPushPull}
+			                     "IDAC0_T0"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO}
 			         );
 			var item0 = new FirstLevelInterruptHandler(this){Name="IDAC0",Function="IDAC0_IRQHandler"};
 			var item1 = new InterruptHandler("FIFO Overrun","IDAC0_overrun_handler", false);

@@ -49,26 +49,26 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// <summary>
         /// The pin attributes tie the trigger choice to pin setup as a digital input.
         /// </summary>
-        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Digital)]
+        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
             /// The second argument is the value passed to SI32_LPTIMER_A_select_timer_source: "0"
             /// for PB3.2 up to "3" for the comparator.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", (int)PinIOMode.Digital,"PB3.2", true)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", (int)PinIOMode.DigitalOpenDrainIO,"PB3.2", true)]
             [Description("PB3.2")]
             PB3_2,
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", (int)PinIOMode.Digital, "PB3.8")]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", (int)PinIOMode.DigitalOpenDrainIO, "PB3.8")]
             [Description("PB3.8")]
             PB3_8,
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", (int)PinIOMode.Digital,"PB3.9")]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", (int)PinIOMode.DigitalOpenDrainIO,"PB3.9")]
             [Description("PB3.9")]
             PB3_9,
             /// <summary>
             /// The comparator output names no pin, so no pin is reserved for it.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.Digital)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.DigitalOpenDrainIO)]
             [Description("Comparator 0 Output")]
             Comparator_0_Output
         }

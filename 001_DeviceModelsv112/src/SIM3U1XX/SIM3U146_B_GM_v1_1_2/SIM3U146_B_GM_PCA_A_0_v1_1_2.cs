@@ -12,10 +12,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             /// listed under.
             /// </summary>
             private static PeripheralInfo infoStatic = new PeripheralInfo(
-                basename: "PCA0",
-                type: "PCA",
-                group: "Timers",
-                objectType: typeof(SIM3U146_B_GM_PCA_A_0_v1_1_2));
+                "PCA0",
+                "PCA",
+                "Timers",
+                typeof(SIM3U146_B_GM_PCA_A_0_v1_1_2));
             public static PeripheralInfo Info
             {
                 get { return infoStatic; }

@@ -6,9 +6,6 @@ using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Toolchains;
-using DeviceModels.v1_1_2.Common.ToolchainHandlers;
-using DeviceModels.v1_1_2.Common.Toolchains.C.CSource;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {
@@ -666,7 +663,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 
             // The doubled escapes make the string hold two backslashes between path parts. This
             // source file is added only for the toolchain given as the third argument.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.SimplicityStudioV4IDE);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
 
             #region InitSettings
             Signal signal;
@@ -697,7 +694,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // ECI is given the digital-input mode, so whatever pin it is routed to is expected to
             // be configured that way.
             signal = new Signal(this, "PCA0_ECI");
-            signal.RequiredIOMode = PinIOMode.InputDigital;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
 
             // One first-level handler, "PCA0" with the function PCA0_IRQHandler, serves all five

@@ -1,6 +1,5 @@
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Utilities;
 using SiLabsComponents.Utilities;
 using System.ComponentModel.Composition;
 

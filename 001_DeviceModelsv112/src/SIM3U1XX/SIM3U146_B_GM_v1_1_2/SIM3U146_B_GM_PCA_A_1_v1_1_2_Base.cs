@@ -819,7 +819,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// The C# literal "\\\\" yields two backslash characters in the stored path, not one.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.SimplicityAppBuilder);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
 			// InitializationPriority is set to 0 for this block.
 			InitializationPriority = 0;
 			Revision = "A";
@@ -830,7 +830,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// Only the ECI signal requires an input pin mode. The two CEX signals are added with
 			// no required mode.
-			AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.Input } );
+			AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
 			// All five second-level handlers share this single first-level entry, PCA1_IRQHandler.
 			var interrupt = new FirstLevelInterruptHandler(this);
 			interrupt.Name = "PCA1";

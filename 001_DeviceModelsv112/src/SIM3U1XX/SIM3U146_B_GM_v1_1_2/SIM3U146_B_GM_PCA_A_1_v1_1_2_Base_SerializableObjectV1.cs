@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Utilities;
 using SiLabsComponents.Utilities;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

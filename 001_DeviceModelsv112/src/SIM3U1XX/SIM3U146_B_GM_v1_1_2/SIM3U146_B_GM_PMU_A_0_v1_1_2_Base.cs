@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Utilities;
 using SiLabsComponents.Utilities;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
@@ -391,7 +390,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             
             // The verbatim string keeps both backslashes, so each path separator reaches the build
             // step as a doubled backslash.
-            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.AllToolchains);
+            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 sets where this unit's setup falls relative to other peripherals in the
             // generated start-up order.
             this.InitializationPriority = 0;

@@ -194,7 +194,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			Priority = 0;
 			Revision = "A";
 			// RTC0_OUT must be routed to a pin set as push-pull.
-			AddSignal(new Signal(this,"RTC0_OUT"){RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this,"RTC0_OUT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			{
 				// All three alarms share the RTC0ALRM_IRQHandler vector; each second-level handler
 				// checks its own pending and enabled flags to decide whether it runs.

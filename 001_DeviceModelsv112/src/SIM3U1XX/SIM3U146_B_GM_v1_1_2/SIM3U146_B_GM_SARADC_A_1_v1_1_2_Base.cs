@@ -1209,7 +1209,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             this.BasePtrAddress = @"SI32_SARADC_1";
             // The single signal is registered with the input-output mode required, and it is the
             // only signal this block adds.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputOutput });
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
             // interrupt handlers
             var interrupt_handler0 = new FirstLevelInterruptHandler(this)

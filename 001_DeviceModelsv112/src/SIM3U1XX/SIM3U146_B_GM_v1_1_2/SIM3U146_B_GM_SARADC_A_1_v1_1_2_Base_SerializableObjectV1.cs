@@ -4,12 +4,10 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Linq;
 using PropertyTools;
-using PropertyTools.DataAnnotations;
 
 using DataContractAttribute  = System.Runtime.Serialization.DataContractAttribute; 
 using DataMemberAttribute  = System.Runtime.Serialization.DataMemberAttribute; 
 using SiLabsComponents.Infrastructure;
-using DeviceModels.Common;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 {

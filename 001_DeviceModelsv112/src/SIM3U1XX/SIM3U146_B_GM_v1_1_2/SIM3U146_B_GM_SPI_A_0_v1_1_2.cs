@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using PropertyTools;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
-using DeviceModels.Common;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2

@@ -2,8 +2,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Stacks.SilabsDotNet;
-using Silicon.SILABS_MCU_Project;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using PropertyTools;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -42,10 +42,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			BasePtrAddress = "SI32_SSG_0";
 			// Each of the four outputs requires the pin to be in open-drain output mode. Any
 			// change must be made to all four alike.
-			AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.OpenDrainOut } );
-			AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.OpenDrainOut } );
-			AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.OpenDrainOut } );
-			AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.OpenDrainOut } );
+			AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 		}
 
 		#endregion // Methods

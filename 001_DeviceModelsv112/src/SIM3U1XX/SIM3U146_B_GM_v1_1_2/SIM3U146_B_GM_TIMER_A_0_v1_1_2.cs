@@ -269,7 +269,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2 {
 	   	    this.AddSignal(new Signal(this, "TIMER0_EX"));
 		    // The CT pin alone asks for open-drain with pull-up; the EX pin keeps the default
 		    // mode.
-		    this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.OpenDrainWithPullUp });
+		    this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // The first-level Function name is the vector routine name that generated code uses
             // for this interrupt.
@@ -326,10 +326,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2 {
     public class SIM3U146_B_GM_TIMER_A_0_v1_1_2 : SIM3U146_B_GM_TIMER_A_0_v1_1_2_Base
     {
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "TIMER0",
-            peripheralType: "TIMER",
-            displayName: "Timers",
-            type: typeof(SIM3U146_B_GM_TIMER_A_0_v1_1_2));
+            "TIMER0",
+            "TIMER",
+            "Timers",
+            typeof(SIM3U146_B_GM_TIMER_A_0_v1_1_2));
 
 		
         public static PeripheralInfo Info { get { return infoStatic; } }

@@ -256,7 +256,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2 {
 
 	   	    this.AddSignal(new Signal(this, "TIMER1_EX"));
 		    // The CT pin alone asks for open-drain with pull-up.
-		    this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.OpenDrainWithPullUp });
+		    this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             FirstLevelInterruptHandler handler15 = new FirstLevelInterruptHandler(this)
             {
@@ -305,10 +305,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2 {
     public class SIM3U146_B_GM_TIMER_A_1_v1_1_2 : SIM3U146_B_GM_TIMER_A_1_v1_1_2_Base
     {
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "TIMER1",
-            peripheralType: "TIMER",
-            displayName: "Timers",
-            type: typeof(SIM3U146_B_GM_TIMER_A_1_v1_1_2));
+            "TIMER1",
+            "TIMER",
+            "Timers",
+            typeof(SIM3U146_B_GM_TIMER_A_1_v1_1_2));
 
 		
         public static PeripheralInfo Info { get { return infoStatic; } }

@@ -327,10 +327,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             #region Signal Definitions
             // RequiredIOMode sets the pin mode each signal needs: push-pull output for the TX and
             // RTS outputs, pulled input for the RX and CTS inputs.
-            AddSignal(new Signal(this, "UART1_TX") {RequiredIOMode = PinIOMode.PushPullOutput});
-            AddSignal(new Signal(this, "UART1_RX") {RequiredIOMode = PinIOMode.PullInput});
-            AddSignal(new Signal(this, "UART1_RTS") {RequiredIOMode = PinIOMode.PushPullOutput});
-            AddSignal(new Signal(this, "UART1_CTS") {RequiredIOMode = PinIOMode.PullInput});
+            AddSignal(new Signal(this, "UART1_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "UART1_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "UART1_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "UART1_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             #endregion Signal Definitions
 
  

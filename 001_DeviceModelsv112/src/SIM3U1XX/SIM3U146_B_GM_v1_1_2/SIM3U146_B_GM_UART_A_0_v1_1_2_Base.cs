@@ -336,19 +336,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // Create signals from the signal info objects to this instance
             AddSignal(new Signal(this, "UART0_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_RX")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             AddSignal(new Signal(this, "UART0_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_CTS")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 
             // Create interrupt handlers and sub-interrupt handlers for this instance

@@ -484,27 +484,27 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // drain with pull-up.
             AddSignal(new Signal(this, "USART0_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             AddSignal(new Signal(this, "USART0_RX")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             AddSignal(new Signal(this, "USART0_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             AddSignal(new Signal(this, "USART0_CTS")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             AddSignal(new Signal(this, "USART0_UCLK")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // All five sources share one vector, so a single first-level handler dispatches to the

@@ -290,23 +290,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			// can drive an output or read a digital input.
 			AddSignal(new Signal(this, @"USART1_TX")
 			{
-				RequiredIOMode = PinIOMode.OutputPushPull
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, @"USART1_RX")
 			{
-				RequiredIOMode = PinIOMode.InputDigitalOnly
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			AddSignal(new Signal(this, @"USART1_RTS")
 			{
-				RequiredIOMode = PinIOMode.OutputPushPull
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, @"USART1_CTS")
 			{
-				RequiredIOMode = PinIOMode.InputDigitalOnly
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			AddSignal(new Signal(this, @"USART1_UCLK")
 			{
-				RequiredIOMode = PinIOMode.InputDigitalOnly
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// One first-level handler, USART1_IRQHandler, serves all five sources; it dispatches
 			// to a second-level handler for each source.

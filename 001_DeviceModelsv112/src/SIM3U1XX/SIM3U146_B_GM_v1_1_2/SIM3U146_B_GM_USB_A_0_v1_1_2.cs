@@ -4,11 +4,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.ValueTypes;
     using DeviceModels.v1_1_2.Common.Clocks;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using pinset = ApplicationBuilder.Model.pinset;
 	using System.Runtime.Serialization;
 
     // Base class of SIM3U146_B_GM_USB_A_0.

@@ -3,11 +3,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_1_2.Common.Devices;
-    using SiLabsComponents.Signals;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.ExpressionEvaluator.Library;
-    using SiLabs.Spreadsheet;
     using SiLabsComponents.Infrastructure;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

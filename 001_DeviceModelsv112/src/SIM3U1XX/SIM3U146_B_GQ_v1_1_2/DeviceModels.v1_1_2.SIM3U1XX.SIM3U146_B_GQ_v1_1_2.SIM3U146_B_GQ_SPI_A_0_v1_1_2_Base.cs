@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -2,7 +2,6 @@ using System;
 
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -3,8 +3,6 @@ using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Abstractions;
-using ApplicationBuilder.Model.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {
@@ -156,7 +154,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             // The source is registered for the SIM3U1XX family and for all three listed
             // toolchains.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.KEIL | AssociatedToolchain.IAR | AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
 
             // Sets this block's place in the initialization ordering relative to other
             // peripherals.

@@ -3,8 +3,6 @@ using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Abstractions;
-using ApplicationBuilder.Model.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
@@ -22,20 +20,20 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         /// The attribute asks for pin checks against the Unlocked IO mode, with skipped pins
         /// flagged as valid.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.Unlocked, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
             /// The second argument, "0" through "3", is the source value written by
             /// SI32_LPTIMER_A_select_timer_source. The last flag marks PB3.2 as the default.
             /// </summary>
-            [Description("PB3.2")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", (int)PinIOMode.Unlocked, "PB3.2", true)]PB3_2,
-            [Description("PB3.8")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", (int)PinIOMode.Unlocked, "PB3.8", false)]PB3_8,
-            [Description("PB3.9")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", (int)PinIOMode.Unlocked, "PB3.9", false)]PB3_9,
+            [Description("PB3.2")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", (int)PinIOMode.DigitalOpenDrainIO, "PB3.2", true)]PB3_2,
+            [Description("PB3.8")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", (int)PinIOMode.DigitalOpenDrainIO, "PB3.8", false)]PB3_8,
+            [Description("PB3.9")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", (int)PinIOMode.DigitalOpenDrainIO, "PB3.9", false)]PB3_9,
             /// <summary>
             /// This source uses no package pin, so its pin name is empty.
             /// </summary>
-            [Description("Comparator 0 Output")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.Unlocked, "", false)]Comparator_0_Output,
+            [Description("Comparator 0 Output")] [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.DigitalOpenDrainIO, "", false)]Comparator_0_Output,
         } // enum Settings_EXT_Trigger_Source_Enum
 
         Settings_EXT_Trigger_Source_Enum _Settings_EXT_Trigger_Source;

@@ -46,10 +46,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             #region Pins & Signals
             // All four SSG0 outputs require their pins to be in analog IO mode.
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.AnalogIO });
             #endregion
         }
 	}

@@ -1,8 +1,5 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.V1;
-using ApplicationBuilder.Plugins;
-using DeviceModels.v1_0;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -59,28 +56,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
             [Description(@"""On Demand"" by writing 1 to ADBUSY")]
             _On_Demand_by_writing_1_to_ADBUSY = 0,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
             [Description(@"Timer 0 Low Overflow")]
             Timer_0_Low_Overflow = 1,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
             [Description(@"Timer 0 High Overflow")]
             Timer_0_High_Overflow = 2,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
             [Description(@"Timer 1 Low Overflow")]
             Timer_1_Low_Overflow = 3,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
             [Description(@"Timer 1 High Overflow")]
             Timer_1_High_Overflow = 4,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
             [Description(@"EPCA0 synchronization pulse")]
             EPCA0_synchronization_pulse = 5,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
             [Description(@"I2C0 Timer overflow")]
             I2C0_Timer_overflow = 6,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "")]
             [Description(@"I2C1 Timer overflow")]
             I2C1_Timer_overflow = 7,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "")]
             [Description(@"SSG phase defined by ADSP bits")]
             SSG_phase_defined_by_ADSP_bits = 8,
             /// <summary>
@@ -166,29 +163,29 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
             /// <summary>
             /// END maps to "31", far from the other selector values. It is an ordinary member and
             /// is not filtered out anywhere in this class.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -262,25 +259,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -344,25 +341,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -426,25 +423,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -508,25 +505,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -590,25 +587,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -672,25 +669,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -754,25 +751,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1")]
             [Description(@"PB1.1")]
             PB1_1 = 12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "")]
             [Description(@"IVC0.0 Output (IVC0C0)")]
             IVC0_0_Output_IVC0C0 = 13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "")]
             [Description(@"VSS")]
             VSS = 14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "")]
             [Description(@"1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "")]
             [Description(@"VDD")]
             VDD = 16,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "")]
             [Description(@"Temperature Sensor Output")]
             Temperature_Sensor_Output = 17,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "")]
             [Description(@"Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 18,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
             [Description(@"END")]
             END = 19
         }
@@ -1015,7 +1012,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // suffix matches the selector value of the PB1_6 trigger.
             AddSignal(new Signal(this, "SARADC0_T15")
             {
-                RequiredIOMode = PinIOMode.Digital
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             #endregion

@@ -3,8 +3,6 @@ using PropertyTools.Wpf;
 using System;
 using System.Runtime.Serialization;
 
-using VSXBDeviceModel;
-using DeviceModels.v1_1_2.Common.Constraints;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using VSXBDeviceModel;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

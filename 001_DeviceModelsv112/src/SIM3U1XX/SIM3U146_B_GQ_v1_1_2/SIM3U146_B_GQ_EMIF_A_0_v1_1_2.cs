@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PresentationModel;
 using System.Windows.Controls;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

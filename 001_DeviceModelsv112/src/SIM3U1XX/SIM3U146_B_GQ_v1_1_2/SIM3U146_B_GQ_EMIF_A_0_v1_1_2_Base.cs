@@ -1,19 +1,9 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using DeviceModels.v1_1_2.Common.ViewModels.Behavior;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using ApplicationBuilder.SystemSerialization;
-using SiLabsDevice;
-using ApplicationBuilder.Model.SimplifiedDataModel;
-using ApplicationBuilder.Model.SimplifiedDataTypes;
-using ApplicationBuilder.Model.SimplifiedDataTypes.ModelDependencyExpressions;
 using System.Xml.Serialization;
-using SiLabsLogging;
-using CompilerErrorHandling;
-using Microsoft.Practices.ServiceLocation;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
   /// <summary>
@@ -195,8 +185,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
       AddSystemIncludeName("SI32_PBCFG_A_Type.h");
       
       // Add source files for this module and any device/chip specific dependencies
-      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.AC6);
-      AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.AC6);
+      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Keil);
+      AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
       
       // Set initialization priority
       InitializationPriority = 0;

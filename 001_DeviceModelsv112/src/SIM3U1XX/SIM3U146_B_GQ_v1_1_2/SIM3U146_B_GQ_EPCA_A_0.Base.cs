@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

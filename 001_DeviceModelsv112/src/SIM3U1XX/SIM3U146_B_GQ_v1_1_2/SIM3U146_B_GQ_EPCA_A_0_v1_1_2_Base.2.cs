@@ -3,10 +3,7 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using SiliconLabs.Xml.Serialization;
-using DeviceModels.v1_1_2.Common.Devices;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Functions;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 
 {

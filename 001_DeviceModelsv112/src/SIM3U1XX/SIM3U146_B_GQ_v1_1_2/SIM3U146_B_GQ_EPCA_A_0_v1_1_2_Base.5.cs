@@ -2,8 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {
     #region
 
-    using BradeFen.DeviceApplicationBuilder.Contracts;
-    using DeviceModels.v1_1_2.Common.Contracts;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2;
     using DeviceModels.v1_1_2;

@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // Counterstd ch5 digital crossbar
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Counterstd counter source input signal 0
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Defining first level interrupts and handlers for this instance
 

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
-using ApplicationBuilder.Model.MetaData.PropertyTools;
 using System.Windows;
 using System.Windows.Controls;
 using DeviceModels.v1_1_2.Common.Peripherals;

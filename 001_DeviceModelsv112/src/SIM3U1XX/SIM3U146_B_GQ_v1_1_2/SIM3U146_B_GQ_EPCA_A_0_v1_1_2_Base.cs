@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 
 

@@ -1,12 +1,7 @@
 using System;
-using ApplicationBuilder.Events;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Verification;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Key;
-using SiLabsComponents.Tooling;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

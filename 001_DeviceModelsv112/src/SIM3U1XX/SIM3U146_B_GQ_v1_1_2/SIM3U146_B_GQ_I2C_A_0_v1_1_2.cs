@@ -1,12 +1,7 @@
 using System;
-using ApplicationBuilder.Events;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Verification;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Key;
-using SiLabsComponents.Tooling;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -36,11 +31,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 			////Signals
 			AddSignal(new Signal(this, "I2C0_SDA")
 			{
-				RequiredIOMode = PinIOMode.PushPull,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			AddSignal(new Signal(this, "I2C0_SCL")
 			{
-				RequiredIOMode = PinIOMode.PushPull,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			
 			////Interrupts

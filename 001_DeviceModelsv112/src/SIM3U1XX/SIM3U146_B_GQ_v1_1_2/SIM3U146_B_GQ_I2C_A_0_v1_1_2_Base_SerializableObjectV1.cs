@@ -1,7 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rs5_V2_3Plus;
-using SiLabsComponents.Common;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

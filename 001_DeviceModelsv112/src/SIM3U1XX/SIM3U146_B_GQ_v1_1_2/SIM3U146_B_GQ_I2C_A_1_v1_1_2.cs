@@ -1,11 +1,7 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabs.Uc.Model;
-using SiLabs.Uc.Model.V2_12_5;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rs5_V2_3Plus;
-using SiLabs.PeripheralModel.V1_5_34;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2

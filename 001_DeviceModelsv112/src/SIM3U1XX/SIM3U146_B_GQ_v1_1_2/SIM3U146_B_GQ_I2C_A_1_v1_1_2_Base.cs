@@ -1,14 +1,8 @@
 using System.Linq;
-using SiLabsComponents.Rs5;
-using SiLabsComponents.Common;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabs.Uc.Model;
-using SiLabs.Uc.Model.V2_12_5;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rs5_V2_3Plus;
-using SiLabs.PeripheralModel.V1_5_34;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -710,11 +704,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // only and released to float high.
             base.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrainWeakPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             base.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrainWeakPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // Adding the interrupt handlers to the peripheral. 
             FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) { Name = "I2C1", Function = "I2C1_IRQHandler" };

@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
     using System.ComponentModel;
     using PropertyTools.Wpf;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Compatibility;
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.BaseTypes;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ObsoleteAttribute = SiLabsComponents.Infrastructure.ObsoleteAttribute;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

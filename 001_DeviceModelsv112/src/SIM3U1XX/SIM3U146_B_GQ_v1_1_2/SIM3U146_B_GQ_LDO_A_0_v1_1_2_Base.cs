@@ -2,8 +2,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using ObsoleteAttribute = SiLabsComponents.Infrastructure.ObsoleteAttribute;
-using SiLabsComponents.Infrastructure.BaseTypes;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {
@@ -99,7 +97,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // The doubled backslashes in the source path are kept in the string literally.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3U1XX" , "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.KEIL_4_74_0);
+            AddSystemSourceName("SIM3U1XX" , "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

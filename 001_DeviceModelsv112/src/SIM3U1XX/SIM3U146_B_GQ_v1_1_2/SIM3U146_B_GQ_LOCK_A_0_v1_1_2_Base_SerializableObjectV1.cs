@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System;
-using ApplicationBuilder.Model.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

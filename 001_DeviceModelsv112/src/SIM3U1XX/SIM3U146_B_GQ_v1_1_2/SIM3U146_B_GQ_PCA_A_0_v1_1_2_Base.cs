@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.SIM3U1XX.SIM3U1XX_v1_1_2;
     using PropertyTools.Wpf;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
@@ -60,7 +59,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // This header and the Keil source below are the driver files the generated project
             // will include for the channel type.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName( "SiM3xxxx" , "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c" , AssociatedToolchain.Keil_Soc);
+            this.AddSystemSourceName( "SiM3xxxx" , "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c" , AssociatedToolchain.Keil);
             // The initialization priority is 0 and the revision is "A" for this peripheral. The
             // meaning of these values is defined by the base types.
             this.InitializationPriority = 0;
@@ -74,7 +73,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "PCA0_CEX0"));
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
             // ECI is the only signal that demands an input pin.
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // The handlers are registered last, after the signals and base pointer have been set.
             this.InitializeInterruptHandlers();
         }

@@ -980,7 +980,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             // The type header and source are registered per model. The source path keeps doubled
             // backslashes as written, and it is tied to the Simplicity toolchain only.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Simplicity);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
             // All settings of this model share one initialization priority value.
             InitializationPriority = 0;
             Revision = "A";
@@ -994,7 +994,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         	AddSignal(new Signal(this, "PCA1_CEX1"));
         	// ECI is the only signal given a required pin direction, Input. The CEX signals leave
         	// the direction unset.
-        	AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input });
+        	AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// Interrupts                        
 			var pca1_ISR = new FirstLevelInterruptHandler(this);

@@ -3,7 +3,7 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using DeviceModels.v1_1_2.Common.Clocks;
 

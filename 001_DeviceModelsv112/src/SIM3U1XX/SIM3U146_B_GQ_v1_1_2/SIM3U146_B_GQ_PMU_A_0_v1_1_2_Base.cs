@@ -372,7 +372,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in the verbatim source path stay in the string; they are
 			// literal characters, not escapes.
-			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.ALL);
+			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			// A priority of 0 means no prerequisites, so this peripheral is not ordered after any
 			// other during initialization.
 			InitializationPriority = 0;		// By default this peripheral has no prerequisites

@@ -3,7 +3,7 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using DeviceModels.v1_1_2.Common.Clocks;
 
@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             Priority = 0;
             Revision = "A";
             // The RTC0_OUT signal needs its pin in push-pull mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One first-level handler serves all three alarms; each alarm is added to it as a
             // second-level handler.

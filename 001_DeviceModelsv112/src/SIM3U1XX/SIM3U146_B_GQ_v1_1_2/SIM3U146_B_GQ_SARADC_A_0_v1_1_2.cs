@@ -1,8 +1,6 @@
 using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interfaces;
-using ApplicationBuilder.Model.ViewModel;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interfaces;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2

@@ -1,12 +1,10 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 {    
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Ffw.ErrorHandling;
     using System.ComponentModel.Composition;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using SiLabsComponents.Infrastructure;
     using PropertyTools.Wpf;
-    using SiLabsComponents.Device;
 
     public abstract partial class SIM3U146_B_GQ_SARADC_A_1_v1_1_2_Base : SARADC_A_v1_1_2
     {

@@ -1240,7 +1240,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             // The signal is declared as input-only. Its name follows the same "SARADC1" prefix as
             // the interrupt handlers below.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // The Name "SARADC1" must equal the first argument of every
             // AppBuilderInterruptHandlerEnable/Function attribute above, and each second-level

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             AddSignal(new Signal(this, "TIMER0_EX"));
             // Only the CT pin demands push-pull; EX is added with no required IO mode.
-            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The low half of the timer has its own vector, TIMER0L, whose entry function is the
             // IRQ handler named on the next lines.

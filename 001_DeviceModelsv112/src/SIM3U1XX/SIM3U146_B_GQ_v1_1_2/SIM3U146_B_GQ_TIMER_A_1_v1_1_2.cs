@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             AddSignal(new Signal(this, "TIMER1_EX"));
             // CT requires push-pull and EX has no required mode, the same as on TIMER0.
-            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             FirstLevelInterruptHandler flIntHandlerLowTimer = new FirstLevelInterruptHandler(this);
             flIntHandlerLowTimer.Name = "TIMER1L";

@@ -351,10 +351,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_UART_0";
             // Four signals are declared: TX and RTS as push-pull outputs, RX and CTS as input
             // only. Pin assignment uses these modes when a pin is routed to the signal.
-            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull  });
-            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.InputOnly   });
-            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull  });
-            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.InputOnly  });
+            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput  });
+            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput   });
+            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput  });
+            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput  });
             // One first-level handler, UART0_IRQHandler, serves all five sources below. Each
             // second-level entry gives a display name, a default handler name, the function calls
             // to check whether it is pending and enabled, and the calls to enable or disable it.

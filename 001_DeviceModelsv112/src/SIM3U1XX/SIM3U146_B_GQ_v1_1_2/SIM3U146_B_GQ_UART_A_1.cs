@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -179,10 +179,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
       // TX and RTS are driven by the port and need push-pull output. RX and CTS are read and need
       // digital input.
-      AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-      AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+      AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
       { // UART1 Interrupt Group

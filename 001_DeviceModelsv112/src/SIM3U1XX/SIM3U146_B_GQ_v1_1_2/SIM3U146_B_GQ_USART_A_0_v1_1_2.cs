@@ -1,8 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Module.Core.Configuration;
-using ApplicationBuilder.Module.Core.Transformation;
-using ApplicationBuilder.Wpf;
-using ApplicationBuilder.Wpf.Wizards;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2

@@ -1,9 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Module.Core.Configuration;
-using ApplicationBuilder.Module.Core.Transformation;
-using ApplicationBuilder.Wpf;
-using ApplicationBuilder.Wpf.Wizards;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
@@ -397,13 +393,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 			BasePtrAddress = "SI32_USART_0";
 
 			// Initialize peripheral-specific Signals
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX"){RequiredIOMode = PinIOMode.OpenDrainOut});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			// Each signal states the pin mode it needs: the transmit and request-to-send lines are
 			// open-drain outputs, the others digital inputs.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX"){RequiredIOMode = PinIOMode.DigitalIn});
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS"){RequiredIOMode = PinIOMode.OpenDrainOut});
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS"){RequiredIOMode = PinIOMode.DigitalIn});
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK"){RequiredIOMode = PinIOMode.DigitalIn});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 			// Initialize peripheral-specific Interrupt Handlers
 			FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = "USART0", Function = "USART0_IRQHandler" };

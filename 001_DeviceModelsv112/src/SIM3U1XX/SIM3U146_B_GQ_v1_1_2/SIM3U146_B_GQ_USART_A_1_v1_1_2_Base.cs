@@ -334,11 +334,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 
             // Outputs require push-pull mode and inputs require input mode; pin assignment uses
             // RequiredIOMode for each signal.
-            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All five USART1 sources share the one first-level handler USART1_IRQHandler; each
             // sub-handler is dispatched by its pending check.

@@ -54,9 +54,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             crossbarPortBank.AddPin(14);
             crossbarPortBank.AddPin(15);
             // IOMode has three values, each with its own call. DigitalInput is the flagged one.
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             // Skipped, EnablePortMatch, PortMatchValue, LockPinSettings and EnablePulseGenerator
             // each map both values to a single write call. The chosen value decides what is
             // written, not which function is emitted.
@@ -69,16 +69,16 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             // PullDownPortMatch is the flagged port-match value, while EnablePortMatch itself is
             // flagged false. A pin therefore only gets a match compare once port match is turned
             // on.
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullDownPortMatch, "SI32_PBSTD_A_write_pm", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullUpPortMatch, "SI32_PBSTD_A_write_pm", false);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
             // In the standard banks, Set is the flagged output latch value. In bank 4 below, Set
             // is flagged as well.
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Set, "SI32_PBSTD_A_write_pins_high", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Clear, "SI32_PBSTD_A_write_pins_low", false);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
             // Pull-ups are configured per bank, not per pin, which is why they go through
             // AddPortBankPropertyFunction. Here the flag sits on enable. The high-drive bank flags
             // disable instead.
@@ -185,23 +185,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             crossbarPortBank.AddPin(13);
             crossbarPortBank.AddPin(14);
             crossbarPortBank.AddPin(15);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullDownPortMatch, "SI32_PBSTD_A_write_pm", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullUpPortMatch, "SI32_PBSTD_A_write_pm", false);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Set, "SI32_PBSTD_A_write_pins_high", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Clear, "SI32_PBSTD_A_write_pins_low", false);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);
 
@@ -643,23 +643,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             crossbarPortBank.AddPin(12);
             crossbarPortBank.AddPin(13);
             crossbarPortBank.AddPin(14);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullDownPortMatch, "SI32_PBSTD_A_write_pm", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullUpPortMatch, "SI32_PBSTD_A_write_pm", false);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Set, "SI32_PBSTD_A_write_pins_high", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Clear, "SI32_PBSTD_A_write_pins_low", false);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);
 
@@ -713,23 +713,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             crossbarPortBank.AddPin(9);
             crossbarPortBank.AddPin(10);
             crossbarPortBank.AddPin(11);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbarPortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbarPortBank.AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbarPortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullDownPortMatch, "SI32_PBSTD_A_write_pm", true);
-            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PullUpPortMatch, "SI32_PBSTD_A_write_pm", false);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbarPortBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbarPortBank.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbarPortBank.AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Set, "SI32_PBSTD_A_write_pins_high", true);
-            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Clear, "SI32_PBSTD_A_write_pins_low", false);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbarPortBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             crossbarPortBank.AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);
 
@@ -1027,15 +1027,15 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             obj.AddSystemIncludeName("SI32_PBHD_A_Type.h");
             // The pin calls here use the SI32_PBHD_A family, not SI32_PBSTD_A. The standard-bank
             // tables cannot simply be copied.
-            obj.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false);
-            obj.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-            obj.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
+            obj.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false);
+            obj.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+            obj.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
             obj.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
             obj.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false);
             obj.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false);
             obj.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true);
-            obj.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Set, "SI32_PBHD_A_write_pins_high", true);
-            obj.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Clear, "SI32_PBHD_A_write_pins_low", false);
+            obj.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true);
+            obj.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low", false);
             // The N-channel driver, P-channel driver and current limit are each set per pin, and
             // each is flagged false. Pins come up with all three disabled.
             obj.AddPinPropertyFunction("EnableNChannelDriver", true, "SI32_PBHD_A_enable_n_channel_drivers", false);
@@ -1068,8 +1068,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             // comes from the property itself when code is generated.
             obj.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
             obj.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-            obj.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.NoSafeState, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            obj.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.PplSafeState, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            obj.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            obj.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
 
             {Pin pin = (Pin)obj.StandalonePins[0];
             {PinInputFunction pinFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1083,10 +1083,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
 
             // Every pin gets four safe states. Only the high-impedance entry carries the extra 1,
             // 0, true arguments, making it the flagged safe state.
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHigh, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateLow, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateIgnore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
 
             {Pin pin = (Pin)obj.StandalonePins[1];
             {PinInputFunction pinFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1098,10 +1098,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             {PinInputFunction pinFunction = new PinSignalInputFunction("EPCA0_CEX1", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_EPCA");
             pin.InputFunctions.Add(pinFunction);}
 
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHigh, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateLow, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateIgnore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
 
             {Pin pin = (Pin)obj.StandalonePins[2];
             {PinInputFunction pinFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1116,10 +1116,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             {PinInputFunction pinFunction = new PinSignalInputFunction("UART1_TX", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_UART");
             pin.InputFunctions.Add(pinFunction);}
 
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHigh, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateLow, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateIgnore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
 
             {Pin pin = (Pin)obj.StandalonePins[3];
             {PinInputFunction pinFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1134,10 +1134,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             {PinInputFunction pinFunction = new PinSignalInputFunction("UART1_RX", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_UART");
             pin.InputFunctions.Add(pinFunction);}
 
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHigh, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateLow, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateIgnore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
+            pin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");}
 
             // The standalone bank is registered after all four pins are configured and before the
             // package is built. The package looks up PB4.x pins through GetPin.
@@ -1146,11 +1146,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2 {
             // JTAG claims PB0.15 (TDI) and PB0.14 (TDO/SWV). Serial Wire Debug claims only PB0.14.
             // Both use the same enable and disable calls, so the interface type chosen decides
             // which pins are reserved.
-            this.SetInterface(CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
-            this.SetInterface(CrossbarInterfaceType.SerialWireDebug, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
+            this.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
+            this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
 
             {QuadFlat package = new QuadFlat();
-            package.PackageType = QuadFlat.PackageTypes.TQFP;
+            package.PackageType = QuadFlat.PackageTypes.QFP;
             package.Name = "64 pin TQFP";
             package.Subtitle = "(Top View)";
             package.PadDescription = "";

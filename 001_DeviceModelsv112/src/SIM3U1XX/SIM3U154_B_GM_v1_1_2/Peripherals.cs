@@ -631,8 +631,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_I2C_1";
             // I2C data and clock lines are open-drain on the bus, so the pin mapper must give both
             // signals that mode.
-            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One vector function, I2C1_IRQHandler, serves the whole port. The sources listed
             // below are the second-level handlers it dispatches to.

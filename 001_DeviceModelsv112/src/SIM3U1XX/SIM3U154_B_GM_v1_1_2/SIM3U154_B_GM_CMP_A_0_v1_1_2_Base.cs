@@ -225,8 +225,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_0";
 
             // Both output signals require open-drain IO mode on whatever pin they end up on.
-            AddSignal(new Signal(this, "CMP0_A"){ RequiredIOMode = PinIOMode.OpenDrain, });
-            AddSignal(new Signal(this, "CMP0_S"){ RequiredIOMode = PinIOMode.OpenDrain, });
+            AddSignal(new Signal(this, "CMP0_A"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
+            AddSignal(new Signal(this, "CMP0_S"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
 
 			// One first-level handler, CMP0_IRQHandler, dispatches to two second-level handlers;
 			// their display names must match the strings in the interrupt attributes on the
@@ -260,7 +260,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
         #region Enum definitions for Properties
         
         /*! Defines choices for Inputs_Positive_Input property */
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -304,7 +304,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
         };
         
         /*! Defines choices for Inputs_Negative_Input property */
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB1.3")]

@@ -3,7 +3,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.Infrastructure.Directory;
 using System;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2

@@ -2,7 +2,6 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.RegisterBlocks;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;

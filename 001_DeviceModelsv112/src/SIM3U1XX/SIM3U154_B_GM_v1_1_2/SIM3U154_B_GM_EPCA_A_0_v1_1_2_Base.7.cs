@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
-using PropertyTools.DataAnnotations;
 
 #pragma warning disable CS0108
 
@@ -188,7 +187,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             // input.
             AddSignal(new Signal(this, "EPCA0_ECI")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
             // All module and channel interrupts share this single first-level vector. Each

@@ -1,8 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 {
-    using DeviceModels.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using PropertyTools.DataAnnotations;
     using System.ComponentModel;
     using ApplicationBuilder.Model;
 

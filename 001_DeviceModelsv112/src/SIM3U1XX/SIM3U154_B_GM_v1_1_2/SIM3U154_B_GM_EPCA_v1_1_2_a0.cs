@@ -47,10 +47,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 		/// category "Timers" classify this peripheral.
 		/// </summary>
 		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			Module				:	"EPCA0",
-			PeripheralType		:	"EPCA",
-			UICategory			:	"Timers",
-			PeripheralClass		:	typeof(SIM3U154_B_GM_EPCA_A_0_v1_1_2));
+			"EPCA0",
+			"EPCA",
+			"Timers",
+			typeof(SIM3U154_B_GM_EPCA_A_0_v1_1_2));
 
 		public static PeripheralInfo Info
 		{

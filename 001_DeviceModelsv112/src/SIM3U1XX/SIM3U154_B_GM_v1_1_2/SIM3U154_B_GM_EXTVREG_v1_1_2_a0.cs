@@ -61,10 +61,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 		/// "EXTVREG0".
 		/// </summary>
 		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			Module				:	"EXTVREG0",
-			PeripheralType		:	"EXTVREG",
-			UICategory			:	"Power",
-			PeripheralClass		:	typeof(SIM3U154_B_GM_EXTVREG_A_0_v1_1_2));
+			"EXTVREG0",
+			"EXTVREG",
+			"Power",
+			typeof(SIM3U154_B_GM_EXTVREG_A_0_v1_1_2));
 
 		public static PeripheralInfo Info
 		{

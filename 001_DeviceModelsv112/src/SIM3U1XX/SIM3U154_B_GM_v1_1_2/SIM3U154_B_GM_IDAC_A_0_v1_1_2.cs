@@ -1,20 +1,9 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Drivers;
-    using ApplicationBuilder.Model.Partition;
-    using ApplicationBuilder.Model.Schema;
-    using DeviceModels.v1_1_2.Common.Parts;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Legacy.Parts;
-    using SiLabsComponents.Legacy.Parts.Common.Signals;
-    using SiLabsComponents.Peripherals;
-    using SiLabsComponents.Properties;
     using System.Security.Cryptography;
-    using SiLabsComponents.Properties.PropertyTypes;
     
     public class SIM3U154_B_GM_IDAC_A_0_v1_1_2 : SIM3U154_B_GM_IDAC_A_0_v1_1_2_Base {
         

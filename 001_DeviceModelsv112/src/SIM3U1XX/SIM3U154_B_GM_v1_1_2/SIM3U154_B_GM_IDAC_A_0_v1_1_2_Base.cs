@@ -1,21 +1,10 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Drivers;
-    using ApplicationBuilder.Model.Partition;
-    using ApplicationBuilder.Model.Schema;
-    using DeviceModels.v1_1_2.Common.Parts;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Legacy.Parts;
-    using SiLabsComponents.Legacy.Parts.Common.Signals;
-    using SiLabsComponents.Peripherals;
-    using SiLabsComponents.Properties;
     using System.ComponentModel;
     using System.Security.Cryptography;
-    using SiLabsComponents.Properties.PropertyTypes;
     
     /// <summary>
     /// Base model for the IDAC0 peripheral of this part. It holds the output trigger, the edge
@@ -241,7 +230,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
             this.BasePtrAddress = "SI32_IDAC_0";
             // The IDAC0_T0 signal needs the pin in analog mode.
             this.AddSignal(new Signal(this, "IDAC0_T0") {
-                        RequiredIOMode = new PinIOMode?(PinIOMode.Analog)});
+                        RequiredIOMode = new PinIOMode?(PinIOMode.AnalogIO)});
             // One first-level handler, IDAC0_IRQHandler, dispatches to three second-level
             // handlers. Each second-level handler has its own pending check, enabled check, and
             // enable and disable functions.
@@ -288,31 +277,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
             /// members would change which constant is chosen.
             /// </summary>
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
             Timer_0_Low_Overflow = 0,
             
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
             Timer_0_High_Overflow = 1,
             
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
             Timer_1_Low_Overflow = 2,
             
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
             Timer_1_High_Overflow = 3,
             
             [Description("Rising Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
             Rising_Edge = 4,
             
             [Description("Falling Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
             Falling_Edge = 5,
             
             [Description("Any Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
             Any_Edge = 6,
             
             /// <summary>
@@ -355,7 +344,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
             /// constant suffix do not match here. It also carries no pin name argument.
             /// </summary>
             [Description("SSG0 EX2")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "")]
             SSG0_EX2 = 4,
         }
     }

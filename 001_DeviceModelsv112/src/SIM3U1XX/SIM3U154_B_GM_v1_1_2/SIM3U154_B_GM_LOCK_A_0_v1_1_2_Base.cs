@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
          // peripheral; the source is tied to the SIM3U1XX family, not to one package.
          this.AddSystemIncludeName(@"SI32_LOCK_A_Type.h");
          this.AddSystemIncludeName(@"si32_device.h");
-         this.AddSystemSourceName(@"SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Uncommon);
+         this.AddSystemSourceName(@"SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
          // Set to -1, while the timer model sets 0; the value must stay consistent with how the
          // base class orders initialization across peripherals.

@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -241,7 +241,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
      /// <summary>
      /// List of available properties for HW Settings_EXT_Trigger_Source.
      /// </summary>
-     [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+     [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
      public enum Settings_EXT_Trigger_Source_Enum 
      {
         /// <summary>

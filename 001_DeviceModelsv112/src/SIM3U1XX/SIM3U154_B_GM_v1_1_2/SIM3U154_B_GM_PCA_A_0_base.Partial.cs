@@ -1,4 +1,3 @@
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.Windows;
@@ -599,7 +598,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The double backslashes inside a verbatim string stay as two characters each in the
             // path. The source is registered only for the KEIL toolchain.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             InitializationPriority = 0;
             Revision = "A";
             // This base pointer is used for the PCA-level HAL calls in the interrupt checks below.
@@ -611,7 +610,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             AddSignal(new Signal(this,"PCA0_CEX1"));
             // ECI is tied to digital input, so a pin assigned to it has to be set up as a digital
             // input.
-            AddSignal(new Signal(this,"PCA0_ECI") {RequiredIOMode = PinIOMode.DigitalInput});
+            AddSignal(new Signal(this,"PCA0_ECI") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // All five interrupt sources share one vector, PCA0_IRQHandler. The second-level
             // handlers below are told apart by their pending-check functions.
             FirstLevelInterruptHandler loc_firstLevelInterruptHandler0 = new FirstLevelInterruptHandler(this);

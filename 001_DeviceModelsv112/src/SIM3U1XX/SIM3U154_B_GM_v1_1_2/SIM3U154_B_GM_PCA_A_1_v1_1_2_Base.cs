@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
       AddSystemIncludeName ("SI32_PCACH_A_Type.h");
       // The doubled backslashes in this regular string literal yield two backslash characters per
       // separator in the stored path.
-      AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil_8051);
+      AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 
             InitializationPriority = 0;
 
@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // Only the external clock input carries a required pin mode; the two channel signals
             // leave their IO mode unset.
-            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Interrupts
             FirstLevelInterruptHandler pca1_handler = new FirstLevelInterruptHandler(this);

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Application;
-using ApplicationBuilder.Persistence;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using Category = System.ComponentModel.CategoryAttribute;

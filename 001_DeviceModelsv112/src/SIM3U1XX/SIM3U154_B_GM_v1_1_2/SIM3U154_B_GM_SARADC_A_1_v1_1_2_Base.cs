@@ -2109,7 +2109,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 			this.BasePtrAddress = "SI32_SARADC_1";
 
 			// The signal requires the Input IO mode on whatever pin it is routed to.
-			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.Input });
+			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// The first-level Name "SARADC1" is the key that every AppBuilderInterruptHandler
 			// attribute on this class refers to.

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2.Devices;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;

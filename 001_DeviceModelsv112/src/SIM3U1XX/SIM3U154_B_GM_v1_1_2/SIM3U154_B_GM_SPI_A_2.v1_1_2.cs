@@ -7,11 +7,9 @@ using PropertyGridUtilities = PropertyTools.Wpf.PropertyGridUtilities;
 using System.Windows.Controls;using System.Windows;
 #endif
 using System.Runtime.Serialization;
-using SiLabsComponents.Data;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using SiLabsComponents.View;using ApplicationBuilder.Common;
+using ApplicationBuilder.Common;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -6,11 +6,9 @@ using PropertyGridUtilities = PropertyTools.Wpf.PropertyGridUtilities;
 using System.Windows.Controls;using System.Windows;
 #endif
 using System.Runtime.Serialization;
-using SiLabsComponents.Data;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using SiLabsComponents.View;using ApplicationBuilder.Common;
+using ApplicationBuilder.Common;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
@@ -28,10 +26,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = @"SI32_SSG_0";
-			AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Analog });
-			AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Analog });
-			AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Analog });
-			AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Analog });
+			AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.AnalogIO });
 		}
 		#endregion
 

@@ -1,11 +1,7 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Persistence;
 using PropertyTools.Wpf;
-using SiLabsComponents.Persistence.Serializers.SerializerFunctions;
-using SiLabsComponents.Extensions;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Persistence;
 using SiLabsComponents;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {

@@ -1,12 +1,8 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Persistence;
 using PropertyTools.Wpf;
-using SiLabsComponents.Persistence.Serializers.SerializerFunctions;
 using System.ComponentModel;
-using SiLabsComponents.Extensions;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Persistence;
 using SiLabsComponents;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
@@ -31,13 +27,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2 {
 
             // Pin modes follow data direction: TX and RTS drive the line as push-pull outputs,
             // while RX and CTS are read as digital inputs.
-            AddSignal(new Signal(this,"UART1_TX"){RequiredIOMode = PinIOMode.PushPullOutput});
+            AddSignal(new Signal(this,"UART1_TX"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
-            AddSignal(new Signal(this,"UART1_RX"){RequiredIOMode = PinIOMode.DigitalInput});
+            AddSignal(new Signal(this,"UART1_RX"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
-            AddSignal(new Signal(this,"UART1_RTS"){RequiredIOMode = PinIOMode.PushPullOutput});
+            AddSignal(new Signal(this,"UART1_RTS"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
-            AddSignal(new Signal(this,"UART1_CTS"){RequiredIOMode = PinIOMode.DigitalInput});
+            AddSignal(new Signal(this,"UART1_CTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             #endregion
 

@@ -35,11 +35,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             #region Pin definition
             // Outputs (TX, RTS) need push-pull drive; inputs (RX, CTS, UCLK) use a weak pull-up so
             // they hold a level when nothing drives them.
-            this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-            this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.WeakPullUp });
-            this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.WeakPullUp });
-            this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.WeakPullUp });
+            this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             #endregion
 
             #region Interrupt Handling

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Dialogs;
     using DeviceModels.v1_1_2;
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;

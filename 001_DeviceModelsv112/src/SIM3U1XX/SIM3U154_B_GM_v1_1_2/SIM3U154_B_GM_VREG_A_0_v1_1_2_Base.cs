@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Utilities;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2;
 using SiLabsComponents.Infrastructure;

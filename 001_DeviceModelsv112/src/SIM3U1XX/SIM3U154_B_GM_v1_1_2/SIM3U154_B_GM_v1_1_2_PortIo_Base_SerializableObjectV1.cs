@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 
-using PropertyTools.DataAnnotations;
 
 #endregion 
 

@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             // The output pin must be open drain; pin assignment checks against RequiredIOMode.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
 
             var mFirstLevelHandler10 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows;
 using Common = DeviceModels.v1_1_2.Common;
-using ApplicationBuilder = ApplicationBuilder;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Composite;
-using ApplicationBuilder.Infrastructure.TemplateProcessor;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
@@ -243,7 +239,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
             // The CT output requires push-pull mode, so a pin it is mapped to must support that
             // mode; EX has no such requirement.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             
             // Each first-level handler groups the sources sharing one interrupt vector; its Name
             // is the key that the property attributes refer to.

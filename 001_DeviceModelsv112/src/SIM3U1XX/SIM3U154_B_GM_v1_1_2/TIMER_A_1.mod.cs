@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Windows;
 using Common = DeviceModels.v1_1_2.Common;
-using ApplicationBuilder = ApplicationBuilder;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Composite;
-using ApplicationBuilder.Infrastructure.TemplateProcessor;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
@@ -224,7 +220,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             // Assigns signals that users may map to I/O pins.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             // A pin carrying CT must be set to push-pull.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             
             // The Name here is the key that the property attributes for the low line use.
             var irq1 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

@@ -696,8 +696,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_I2C_0";
             // Both bus lines require open-drain pin mode, since lines on a two-wire bus are shared
             // and must not be driven high. Pin assignment is expected to respect RequiredIOMode.
-            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             #endregion Abstract Component Constructor
 
             // Code after this function is copy persisted.

@@ -1,7 +1,5 @@
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsComponents.Metadata.RegisterBlockLoader;
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

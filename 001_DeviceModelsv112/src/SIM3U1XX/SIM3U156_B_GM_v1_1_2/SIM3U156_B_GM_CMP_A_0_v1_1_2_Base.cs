@@ -77,11 +77,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
       // Both comparator signals require open-drain pin mode.
       AddSignal(new Signal(this, "CMP0_A")
       {
-        RequiredIOMode = PinIOMode.OpenDrain
+        RequiredIOMode = PinIOMode.DigitalOpenDrainIO
       });
       AddSignal(new Signal(this, "CMP0_S")
       {
-        RequiredIOMode = PinIOMode.OpenDrain
+        RequiredIOMode = PinIOMode.DigitalOpenDrainIO
       });
       // CMP0_IRQHandler is the single first-level vector. It dispatches to the falling-edge and
       // rising-edge handlers below through their pending and enabled check functions.
@@ -116,7 +116,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
     /// Every choice is validated against analog pin mode. The trailing true argument in the
     /// attribute marks only the first member, PB2.2.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Negative_Input_Enum
     {
       [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE",
@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
     /// <summary>
     /// The same rules apply as for the negative input. Here PB2.3 is the only member flagged true.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Positive_Input_Enum
     {
       [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE",

@@ -238,8 +238,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
             
-            AddSignal(new Signal(this, "CMP1_A") {RequiredIOMode = PinIOMode.Digital});
-            AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.Digital});
+            AddSignal(new Signal(this, "CMP1_A") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             
             {
                 var firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) {Name = "CMP1", Function = "CMP1_IRQHandler"};
@@ -266,7 +266,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             }
         }
         #region Value Converters
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB2.2")]
@@ -294,7 +294,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "", false)]
             VREF = 7,
         };
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [Description("PB2.3")]

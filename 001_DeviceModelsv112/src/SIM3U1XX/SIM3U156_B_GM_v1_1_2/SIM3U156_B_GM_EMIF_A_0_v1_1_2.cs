@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Settings;
 using Microsoft.Win32;
-using ApplicationBuilder.Utilities;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

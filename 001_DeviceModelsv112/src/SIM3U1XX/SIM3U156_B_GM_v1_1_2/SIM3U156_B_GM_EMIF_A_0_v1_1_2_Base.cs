@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using System.Linq;using System.Text;using PropertyTools.DataAnnotations;using ApplicationBuilder.Model;using DeviceModels.v1_1_2.Common.Interfaces;using ApplicationBuilder.Contracts;using System.Windows;using System.ComponentModel.Composition;using System.IO;
+using System;using System.Collections.Generic;using System.Linq;using System.Text;using ApplicationBuilder.Model;using System.Windows;using System.ComponentModel.Composition;using System.IO;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2{public abstract class SIM3U156_B_GM_EMIF_A_0_v1_1_2_Base:DeviceModels.v1_1_2.Common.Peripherals.EMIF_A_v1_1_2{
 /// <summary>
 /// The enum is nested per interface, so IF0 and IF1 each have their own type even though the
@@ -1229,8 +1229,8 @@ public SIM3U156_B_GM_EMIF_A_0_v1_1_2_Base() :
     this.AddSystemIncludeName("SI32_PBCFG_A_Type.h");
     // These sources are registered only for the IAR ARM toolchain. Builds for any other toolchain
     // get no source entry from this call.
-    this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.IarArm);
-    this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.IarArm);
+    this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Iar);
+    this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Iar);
     // The initialization priority is fixed at zero here. A subclass that needs a different order
     // must set it after this base constructor runs.
     this.InitializationPriority = 0;

@@ -170,7 +170,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The source path is tied to the given toolchain setting. The doubled backslashes sit
             // inside a verbatim string, so they stay doubled in the value.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Release12Plus);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Sets the order in which this peripheral's startup code runs among the other
             // peripherals.
             this.InitializationPriority = 0;
@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal that demands a pin mode. The tool must
             // configure its pin as a digital input.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // One first-level handler serves every interrupt source of this peripheral. In the
             // generated EPCA0_IRQHandler, its second-level handlers are dispatched by checking
             // each pending function.

@@ -10,64 +10,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 	public abstract partial class SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
 	{
         
-        /// <summary>
-        /// Each name constant must match its property name exactly, because it is the string passed
-        /// to RaisePropertyChanged; a mismatch would leave bound editors showing a stale value.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
-        /// <summary>
-        /// The Ch5 "Modes" constants pair with properties in the "Ch5|Capture/Compare Modes"
-        /// category; the "Control" constants further down pair with the "Ch5|Capture/Compare
-        /// Control" category.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
 
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request = false;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal = false;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = false;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = false;
-        /// <summary>
-        /// Enum-typed fields have no initializer, so they start at the enum's zero value, which may
-        /// not be a named member if the enum defines none at zero.
-        /// </summary>
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        /// <summary>
-        /// The attribute declares a range of 0 to 15 for the emitted width call, but the setter
-        /// below does not clamp or reject values, so any long is stored and raised as is.
-        /// </summary>
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 0;
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator = false;
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture = false;
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture = false;
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value = 0;
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private SIM3U156_B_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request = false;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal = false;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = false;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = false;
 	
 		/// <summary>
 		/// The same enable and disable driver calls are reused for channel 5 below; only BasePtr

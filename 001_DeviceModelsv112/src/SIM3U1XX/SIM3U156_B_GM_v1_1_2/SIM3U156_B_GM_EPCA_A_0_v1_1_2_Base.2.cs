@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabs.Framework;
-using SiLabs.Framework.Downloader;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 {

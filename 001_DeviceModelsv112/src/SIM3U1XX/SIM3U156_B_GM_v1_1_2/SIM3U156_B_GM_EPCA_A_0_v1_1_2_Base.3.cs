@@ -1,10 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using WPF = System.Windows.Controls;
-using BradeFen.DeviceModelApi;
-using BradeFen.DeviceGui;
-using BradeFen.DeviceModelApi.Hal.Implementation;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel.Composition;
 
-using BradeFen.DeviceModelFramework;
-using BradeFen.WizardFramework;
-using BradeFen.Arduino.CoreComponents;
 using System.ComponentModel.DataAnnotations;
 
-using DeviceModels.v1_1_2.Common.Interfaces;
-using DeviceModels.v1_1_2.Common.ModelContracts;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

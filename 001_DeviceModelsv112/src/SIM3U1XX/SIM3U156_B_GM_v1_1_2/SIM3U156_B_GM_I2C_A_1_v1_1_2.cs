@@ -3,7 +3,6 @@ using System.Windows;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
-using ApplicationBuilder.ViewModels;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -11,98 +10,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 {
-  /// <summary>
-  /// Flat data-contract snapshot of the twenty interrupt settings: an Enable flag and a Handler
-  /// name for each of the ten sources. Every member here must have a matching field in SaveState
-  /// and a matching assignment in LoadState, or that setting silently stops persisting.
-  /// </summary>
-  [DataContract]
-  public class SIM3U156_B_GM_I2C_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
-  {
-    
-    /// <summary>
-    /// The getter always returns a constant and the setter discards its input. Whatever a stored
-    /// file holds for Name is ignored on read, and the constant is what gets written.
-    /// </summary>
-    [DataMember]
-    public string Name
-    {
-      get { return "SIM3U156_B_GM_I2C_A_0_v1_1_2_Base"; }
-      set { }
-    }
-    
-    /// <summary>
-    /// Fixed at 1 in the same way as Name. A value read from storage never replaces it.
-    /// </summary>
-    [DataMember]
-    public int Version
-    {
-      get { return 1; }
-      set { }
-    }
-    
-    #region Defines
-    [DataMember]
-    public bool Transmit_Complete_Enable { get; set; }
-    
-    [DataMember]
-    public string Transmit_Complete_Handler { get; set; }
-    
-    [DataMember]
-    public bool Receive_Complete_Enable { get; set; }
-    
-    [DataMember]
-    public string Receive_Complete_Handler { get; set; }
-    
-    [DataMember]
-    public bool Acknowledge_Enable { get; set; }
-    
-    [DataMember]
-    public string Acknowledge_Handler { get; set; }
-    
-    [DataMember]
-    public bool Stop_Enable { get; set; }
-    
-    [DataMember]
-    public string Stop_Handler { get; set; }
-    
-    [DataMember]
-    public bool Start_Enable { get; set; }
-    
-    [DataMember]
-    public string Start_Handler { get; set; }
-    
-    [DataMember]
-    public bool Arbitration_Lost_Enable { get; set; }
-    
-    [DataMember]
-    public string Arbitration_Lost_Handler { get; set; }
-    
-    [DataMember]
-    public bool Timer_byte_0_overflow_Enable { get; set; }
-    
-    [DataMember]
-    public string Timer_byte_0_overflow_Handler { get; set; }
-    
-    [DataMember]
-    public bool Timer_byte_1_overflow_Enable { get; set; }
-    
-    [DataMember]
-    public string Timer_byte_1_overflow_Handler { get; set; }
-    
-    [DataMember]
-    public bool Timer_byte_2_overflow_Enable { get; set; }
-    
-    [DataMember]
-    public string Timer_byte_2_overflow_Handler { get; set; }
-    
-    [DataMember]
-    public bool Timer_byte_3_overflow_Enable { get; set; }
-    
-    [DataMember]
-    public string Timer_byte_3_overflow_Handler { get; set; }
-    #endregion
-  }
   /// <summary>
   /// Abstract base for the I2C1 instance. It holds the ten interrupt sources as Enable/Handler
   /// property pairs shown in the property grid under "Interrupts|&lt;source&gt;". It also persists
@@ -662,10 +569,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
       // Both bus pins are declared with a required push-pull mode. A subclass turns them into
       // concrete signals through ExpandBaseSignals.
       signal = new Signal(this, "I2C1_SDA");
-      signal.RequiredIOMode = PinIOMode.PushPull;
+      signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
       this.AddSignal(signal);
       signal = new Signal(this, "I2C1_SCL");
-      signal.RequiredIOMode = PinIOMode.PushPull;
+      signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
       this.AddSignal(signal);
       // One first-level entry, named "I2C1" with vector function I2C1_IRQHandler, owns all ten
       // sources as second-level handlers.

@@ -564,11 +564,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // lines low.
             AddSignal(new Signal(this, "I2C0_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "I2C0_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // One top-level handler, I2C0_IRQHandler, serves the whole peripheral; each source
             // below is added to it as a second-level handler with its own pending check, enable

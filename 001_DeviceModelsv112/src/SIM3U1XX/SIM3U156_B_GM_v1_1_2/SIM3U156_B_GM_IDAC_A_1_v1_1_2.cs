@@ -1,6 +1,4 @@
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Routing;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
 

@@ -1,6 +1,4 @@
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Routing;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel;
@@ -368,7 +366,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_IDAC_1";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC1_T0")
                         {
-                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.PushPull)
+                            RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)
                         });
             // A single IDAC1_IRQHandler dispatches the three FIFO sources. Each source is added as
             // a second-level handler that has its own pending check, enabled check, enable call

@@ -1,6 +1,4 @@
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Routing;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

@@ -1,6 +1,4 @@
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Routing;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel;
@@ -116,7 +114,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes inside the C# literal give two backslash characters in the
             // stored path string.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.GNU_ARM_v461);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -118,7 +118,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The path uses doubled backslashes, presumably so the generated text keeps escaped
             // separators; keep the doubling when adding source paths here.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.C8051);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // Negative priority here versus 0 for LPTIMER0, so the lock unit is ordered
             // differently from the timer during initialization.
             InitializationPriority = -1;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ToolInterface;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

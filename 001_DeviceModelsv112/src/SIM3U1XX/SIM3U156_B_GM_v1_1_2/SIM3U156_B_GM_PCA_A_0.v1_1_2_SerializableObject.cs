@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.ToolInterface;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

@@ -1,9 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 {
-    using ApplicationBuilder.Configurator.v1;
-    using ApplicationBuilder.Configurator.v1.ToolboxControls.v1;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Services.v1;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
     using System.ComponentModel;
@@ -21,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
             // The ARM toolchain association limits this source file to builds with that toolchain.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.ARM);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             
             // Priority 0 and revision "A" are fixed for this peripheral instance; the base pointer
             // name below is reused as the BasePtr for channel calls as SI32_PCA_0_CH0 and
@@ -34,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
             // The external clock input is pinned to input mode; the two channel outputs carry no
             // required mode.
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             var _FirstLevelInterruptHandler0 = new FirstLevelInterruptHandler(this);
             _FirstLevelInterruptHandler0.Name = "PCA0";

@@ -12,7 +12,6 @@ using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.ViewModels;
 
-using SiLabsComponents.Utility;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 {

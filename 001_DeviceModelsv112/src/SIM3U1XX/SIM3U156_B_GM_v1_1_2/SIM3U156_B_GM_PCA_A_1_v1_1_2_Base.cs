@@ -762,7 +762,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 			// PCA1_ECI is registered as a pin that must be configured as a digital input.
 			AddSignal(new Signal(this, "PCA1_ECI")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 
 			// One first-level handler, PCA1_IRQHandler, dispatches to the five second-level

@@ -1,7 +1,5 @@
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsComponents.Metadata.RegisterBlockLoader;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -195,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
            Priority = 0;
            Revision =  "A";
            // The output signal needs push-pull mode on whatever pin it is routed to.
-           AddSignal(new Signal (this,"RTC0_OUT") {RequiredIOMode = PinIOMode.PushPull});
+           AddSignal(new Signal (this,"RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
            // One vector, RTC0ALRM_IRQHandler, serves all three alarms; each second-level handler
            // below is chosen by its own pending and enabled checks.
            var  first_level_handler_rtc0alrm_irq =new FirstLevelInterruptHandler(this){Name="RTC0ALRM",Function="RTC0ALRM_IRQHandler"};

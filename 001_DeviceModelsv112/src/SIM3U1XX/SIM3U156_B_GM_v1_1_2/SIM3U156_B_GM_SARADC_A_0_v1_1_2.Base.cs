@@ -916,7 +916,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2 {
 			
 			// The signal name and the input mode are what this model declares for its pin. How the
 			// pin is assigned is left to the tool.
-			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// Every second-level handler added below is dispatched from this one first-level
 			// function.
 			FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = "SARADC0", Function = "SARADC0_IRQHandler" };

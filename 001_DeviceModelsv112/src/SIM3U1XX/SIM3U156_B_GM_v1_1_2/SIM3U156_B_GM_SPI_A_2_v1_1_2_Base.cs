@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel.Infrastructure.ObjectParameters;
 using SiLabsComponents.Infrastructure;
 
-using DeviceModels.v1_1_2.Common.Objects;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2

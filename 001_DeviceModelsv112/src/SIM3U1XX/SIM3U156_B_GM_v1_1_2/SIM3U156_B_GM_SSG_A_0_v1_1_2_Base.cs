@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel.Infrastructure.ObjectParameters;
 using SiLabsComponents.Infrastructure;
 
-using DeviceModels.v1_1_2.Common.Objects;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
@@ -24,10 +22,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 
             // All four outputs require open-drain mode, which limits how the pins they are
             // assigned to can be configured.
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             #endregion
 

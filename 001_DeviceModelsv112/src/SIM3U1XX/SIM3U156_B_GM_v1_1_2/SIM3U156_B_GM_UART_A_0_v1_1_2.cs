@@ -1,17 +1,8 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ArchitectureTab;
-using ApplicationBuilder.Model.Exceptions;
-using ApplicationBuilder.Model.Peripherals;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.ArchitectureTabs;
-using ApplicationBuilder.ViewModel.Documents;
-using ApplicationBuilder.ViewModel.SessionServices;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using SiLabsComponents.Architecture;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Interfaces;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 {

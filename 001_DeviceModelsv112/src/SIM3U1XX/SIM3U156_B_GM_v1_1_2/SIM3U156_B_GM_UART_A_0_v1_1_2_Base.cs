@@ -3,18 +3,9 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.ArchitectureTabs;
-using ApplicationBuilder.ViewModel.Documents;
-using ApplicationBuilder.ViewModel.SessionServices;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Model.ArchitectureTab;
-using ApplicationBuilder.Model.Peripherals;
-using SiLabsComponents.Architecture;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Interfaces;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Exceptions;
 using DeviceModels.v1_1_2.Common;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
@@ -316,10 +307,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 			
             // TX and RTS are driven outputs, so they require push-pull; RX and CTS are only read,
             // so they require input-only mode.
-            AddSignal(new Signal(this, "UART0_TX")	{RequiredIOMode    = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "UART0_RX")	{RequiredIOMode    = PinIOMode.InputOnly});
-            AddSignal(new Signal(this, "UART0_RTS")	{RequiredIOMode    = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "UART0_CTS")	{RequiredIOMode    = PinIOMode.InputOnly});
+            AddSignal(new Signal(this, "UART0_TX")	{RequiredIOMode    = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "UART0_RX")	{RequiredIOMode    = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "UART0_RTS")	{RequiredIOMode    = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "UART0_CTS")	{RequiredIOMode    = PinIOMode.DigitalOpenDrainInput});
 			
             // One first-level interrupt, UART0_IRQHandler, dispatches to the second-level handlers
             // added below; each one is chosen by its pending check.

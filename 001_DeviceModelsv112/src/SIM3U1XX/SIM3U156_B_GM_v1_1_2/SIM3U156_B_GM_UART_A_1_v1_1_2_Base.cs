@@ -38,19 +38,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
 
 

@@ -5,7 +5,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Runtime;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
@@ -281,11 +280,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0";
             // Outputs need push-pull mode and inputs plain input; TX and RTS are outputs, RX, CTS
             // and UCLK inputs.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Output_PushPull });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input});
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Output_PushPull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             //Interrupts
 
             var firstLevelHandler = new FirstLevelInterruptHandler(this) 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using PropertyTools.Wpf;
 using System;
-using DeviceModels.v1_1_2.Common.Utility;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
@@ -308,23 +307,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 			// require digital-input mode.
 			this.AddSignal(new Signal(this, "USART1_TX")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			this.AddSignal(new Signal(this, "USART1_RX")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			this.AddSignal(new Signal(this, "USART1_RTS")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			this.AddSignal(new Signal(this, "USART1_CTS")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			this.AddSignal(new Signal(this, "USART1_UCLK")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			
 			#region Interrupt Handlers

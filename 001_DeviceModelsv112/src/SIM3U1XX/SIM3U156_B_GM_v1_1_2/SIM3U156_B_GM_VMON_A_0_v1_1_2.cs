@@ -1,5 +1,4 @@
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Utility;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;

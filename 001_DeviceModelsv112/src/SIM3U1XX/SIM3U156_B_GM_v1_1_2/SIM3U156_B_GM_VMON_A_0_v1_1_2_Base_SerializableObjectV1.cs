@@ -1,6 +1,5 @@
 using PropertyTools.Wpf;
 using System;
-using DeviceModels.v1_1_2.Common.Utility;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PropertyEditors;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 

@@ -6,7 +6,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
     /// Pin and port model for this device variant. The whole model is built in the constructor, and
     /// the class is abstract, so a derived type must supply the rest.
     /// </summary>
-    public abstract class SIM3U156_B_GM_v1_1_2_PortIo_Base : PortIoBase
+    public abstract partial class SIM3U156_B_GM_v1_1_2_PortIo_Base : PortIoBase
     {
 
         /// <summary>
@@ -87,12 +87,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             crossbar0.PortBanks[0].AddPin(15);
 
             // Add Port Bank powerup functions.
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
             // These entries map each value of a pin property to the generated call that applies
             // it. Two values of one property can share a function name (pbskipen, pmen, pm,
             // pblock, pbpgmask); in that case the value itself, not the name, tells them apart.
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             // "Skipped" and "EnablePortMatch" are registered only on crossbar banks here. Port 4
             // has neither, so a high-drive pin never offers them.
             crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
@@ -101,8 +101,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm", true);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm", false);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -110,8 +110,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 
             // For OutputLatchValue, the true flag sits on OutputHigh, not on the first entry
             // listed. Ordering within a property does not decide which entry carries the flag.
-            crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high", true);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low", false);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
 
             // Add Port Bank powerup functions.
             crossbar0.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -216,24 +216,24 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             crossbar0.PortBanks[1].AddPin(15);
 
             // Add Port Bank powerup functions.
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm", true);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm", false);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 
-            crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high", true);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low", false);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
 
             // Add Port Bank powerup functions.
             crossbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -1624,24 +1624,24 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             crossbar1.PortBanks[0].AddPin(14);
 
             // Add Port Bank powerup functions.
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm", true);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm", false);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 
-            crossbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high", true);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low", false);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
 
             // Add Port Bank powerup functions.
             crossbar1.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -1705,24 +1705,24 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             crossbar1.PortBanks[1].AddPin(11);
 
             // Add Port Bank powerup functions.
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             crossbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm", true);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm", false);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
             crossbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 
-            crossbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high", true);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low", false);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
 
             // Add Port Bank powerup functions.
             crossbar1.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -2638,18 +2638,18 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             hdplport4.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 
             // Add powerup functions.
-            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false);
+            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false);
             // High-drive pins register the PBHD variants of the pin properties. They also register
             // N-channel, P-channel and current-limit enables, where the true flag sits on the
             // disable entry.
-            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
+            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+            hdplport4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
             hdplport4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
             hdplport4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false);
             hdplport4.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false);
             hdplport4.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true);
-            hdplport4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBHD_A_write_pins_high", true);
-            hdplport4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBHD_A_write_pins_low", false);
+            hdplport4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true);
+            hdplport4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low", false);
             hdplport4.AddPinPropertyFunction("EnableNChannelDriver", true, "SI32_PBHD_A_enable_n_channel_drivers", false);
             hdplport4.AddPinPropertyFunction("EnableNChannelDriver", false, "SI32_PBHD_A_disable_n_channel_drivers", true);
             hdplport4.AddPinPropertyFunction("EnablePChannelDriver", true, "SI32_PBHD_A_enable_p_channel_drivers", false);
@@ -2677,7 +2677,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
                 );
             hdplport4.AddPortBankPropertyFunction(
                 "SlewRate",
-                HighDrivePortBank.HighDrivePortBankSlewRate.Fast,
+                HighDrivePortBank.HighDrivePortBankSlewRate.Faster,
                 "SI32_PBHD_A_select_slew_rate",
                 false,
                 "SI32_PBHD_A_SLEW_FASTER",
@@ -2685,7 +2685,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.AddPortBankPropertyFunction(
                 "SlewRate",
-                HighDrivePortBank.HighDrivePortBankSlewRate.Slow,
+                HighDrivePortBank.HighDrivePortBankSlewRate.Slower,
                 "SI32_PBHD_A_select_slew_rate",
                 false,
                 "SI32_PBHD_A_SLEW_SLOWER",
@@ -2713,14 +2713,14 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // constant string, and DeglitchFourOscillatorCycles carries the true flag.
             hdplport4.AddPortBankPropertyFunction(
                 "SafeStateSignalMode",
-                HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchFourOscillatorCycles,
+                HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,
                 "SI32_PBHD_A_disable_kill_signal_deglitch",
                 true,
                 ""
             );
             hdplport4.AddPortBankPropertyFunction(
                 "SafeStateSignalMode",
-                HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitch,
+                HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,
                 "SI32_PBHD_A_enable_kill_signal_deglitch",
                 false,
                 ""
@@ -2865,7 +2865,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // select function and the values 1 and 0. HighImpedance is the only one with true.
             hdplport4.StandalonePins[0].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyHigh,
+                HighDrivePinSafeState.High,
                 "SI32_PBHD_A_select_pin0_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_HIGH",
                 1,
@@ -2874,7 +2874,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[0].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyLow,
+                HighDrivePinSafeState.Low,
                 "SI32_PBHD_A_select_pin0_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_LOW",
                 1,
@@ -2883,7 +2883,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[0].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.Ignore,
+                HighDrivePinSafeState.Unchanged,
                 "SI32_PBHD_A_select_pin0_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_IGNORE",
                 1,
@@ -2901,7 +2901,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[1].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyHigh,
+                HighDrivePinSafeState.High,
                 "SI32_PBHD_A_select_pin1_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_HIGH",
                 1,
@@ -2910,7 +2910,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[1].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyLow,
+                HighDrivePinSafeState.Low,
                 "SI32_PBHD_A_select_pin1_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_LOW",
                 1,
@@ -2919,7 +2919,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[1].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.Ignore,
+                HighDrivePinSafeState.Unchanged,
                 "SI32_PBHD_A_select_pin1_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_IGNORE",
                 1,
@@ -2937,7 +2937,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[2].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyHigh,
+                HighDrivePinSafeState.High,
                 "SI32_PBHD_A_select_pin2_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_HIGH",
                 1,
@@ -2946,7 +2946,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[2].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyLow,
+                HighDrivePinSafeState.Low,
                 "SI32_PBHD_A_select_pin2_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_LOW",
                 1,
@@ -2955,7 +2955,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[2].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.Ignore,
+                HighDrivePinSafeState.Unchanged,
                 "SI32_PBHD_A_select_pin2_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_IGNORE",
                 1,
@@ -2973,7 +2973,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[3].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyHigh,
+                HighDrivePinSafeState.High,
                 "SI32_PBHD_A_select_pin3_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_HIGH",
                 1,
@@ -2982,7 +2982,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[3].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.SafelyLow,
+                HighDrivePinSafeState.Low,
                 "SI32_PBHD_A_select_pin3_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_LOW",
                 1,
@@ -2991,7 +2991,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             );
             hdplport4.StandalonePins[3].AddPropertyFunction(
                 "SafeState",
-                HighDrivePinSafeState.Ignore,
+                HighDrivePinSafeState.Unchanged,
                 "SI32_PBHD_A_select_pin3_safe_state",
                 "SI32_PBHD_A_SAFE_STATE_IGNORE",
                 1,
@@ -3004,7 +3004,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 
             // Add non-standard interface that modifies the crossbar.
             SetInterface(
-                CrossbarInterfaceType.Legacy,
+                CrossbarInterfaceType.Jtag,
                 "SI32_PBCFG_A_enable_jtag",
                 "SI32_PBCFG_A_disable_jtag",
                 "PB0.15",
@@ -3016,7 +3016,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // added in ascending number, right and top in descending number (48 down to 33, 64
             // down to 49). Power, USB, reset and SWD pins have no AssociatedPin.
             SetInterface(
-                CrossbarInterfaceType.DebugInterface,
+                CrossbarInterfaceType.Swv,
                 "SI32_PBCFG_A_enable_jtag",
                 "SI32_PBCFG_A_disable_jtag",
                 "PB0.14"
@@ -3029,7 +3029,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             package.Name = "64 pin QFN";
             package.Subtitle = "(Top View)";
 			package.PadDescription = "VSS";
-            package.FirstPinIndicatorPosition = PinPackageCorner.UpperLeft;
+            package.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
 
             // Create pins and add them to the package
             package.LeftPins.Add(new PackagePin() { Name = "1", AssociatedPin = this.GetPin(new PinPosition(4, 3)), Description = "PB4.3" });

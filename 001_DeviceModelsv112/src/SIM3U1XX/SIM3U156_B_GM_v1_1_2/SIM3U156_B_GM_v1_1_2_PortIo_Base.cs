@@ -3,14 +3,10 @@
 using System.ComponentModel.Composition;
 using System.Drawing.Design;
 
-using PropertyTools.DataAnnotations;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.RoutedCommands;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2;
-using SiliconLaboratories.CommonEditors;
-using SiliconLaboratories.PeripheralDrivers.PortIo;
 
 #endregion
 

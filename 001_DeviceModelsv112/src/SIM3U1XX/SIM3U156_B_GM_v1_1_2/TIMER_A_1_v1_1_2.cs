@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -249,7 +248,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             });
             // The CT pin must be an input; EX has no mode requirement.
             AddSignal(new Signal(this, "TIMER1_CT") {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             
             // Add first-level interrupt handler

@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 {
     using System.Runtime.Serialization;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
 
     /// <summary>
     /// Stored settings for the touch-sense peripheral. Each property mirrors one user setting, so

@@ -3,8 +3,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	using System.Xml.Serialization;
 	using ApplicationBuilder.Model;
 	using PropertyTools.Wpf;
-	using ValmeRixComponents;
-	using ValmeRixComponents.Infrastructure;
+	using SiLabsComponents;
+	using SiLabsComponents.Infrastructure;
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	
     /// <summary>

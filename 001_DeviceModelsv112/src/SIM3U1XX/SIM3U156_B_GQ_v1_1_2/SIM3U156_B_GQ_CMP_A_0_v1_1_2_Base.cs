@@ -4,8 +4,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	using System.Xml.Serialization;
 	using ApplicationBuilder.Model;
 	using PropertyTools.Wpf;
-	using ValmeRixComponents;
-	using ValmeRixComponents.Infrastructure;
+	using SiLabsComponents;
+	using SiLabsComponents.Infrastructure;
 	using DeviceModels.v1_1_2.Common.Peripherals;
 
 
@@ -49,7 +49,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         /// ordinal 6 but selects CMPNP8. Generated code must use the AppBuilderPin value name,
         /// never the integer. Reordering or inserting members changes those integers.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -130,7 +130,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         /// <summary>
         /// The negative mux also skips codes: PB3_9 is CMPNN5, then VDD jumps to CMPNN8.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB2.2")]
@@ -336,10 +336,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		    BasePtrAddress = "SI32_CMP_0";
 		    
 		    // Add signals that are required by this peripheral
-		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.Analog});
-		    // Both signals require analog pins, which matches the PinIOMode.Unknown pin enums that
+		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.AnalogIO});
+		    // Both signals require analog pins, which matches the PinIOMode.DigitalOpenDrainIO pin enums that
 		    // skip IO-mode checks.
-		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.Analog});
+		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.AnalogIO});
 		    
 		    // Add first level interrupt handlers
             FirstLevelInterruptHandler level_1__1 = new FirstLevelInterruptHandler(this);

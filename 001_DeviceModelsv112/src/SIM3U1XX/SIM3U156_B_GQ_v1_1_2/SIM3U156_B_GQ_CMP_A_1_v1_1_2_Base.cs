@@ -1,15 +1,12 @@
 using System.Diagnostics.CodeAnalysis;
 
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 
 
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using PartsRUs.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using SiLabsComponents.Icons;
 using System.Resources;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
@@ -189,8 +186,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
             // SIGNALS
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.OutputPushPull});
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.OutputPushPull});
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             
             // INTERRUPTS
             FirstLevelInterruptHandler cMP1_INTERRUPT_HANDLER = new FirstLevelInterruptHandler(this);
@@ -232,7 +229,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         /// ValidateIOMode expects the selected pin in input mode, and IsSkipped asks that it be
         /// skipped by the crossbar. The true on the first member marks it as the default pin entry.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input","SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE",1,"PB2.2",true)]    [Description("PB2.2")] PB2_2,
@@ -251,7 +248,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		#endregion
 
 		#region Enumerations
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>

@@ -1,14 +1,11 @@
 using System.Diagnostics.CodeAnalysis;
 
-using PropertyTools.DataAnnotations;
 
 
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using PartsRUs.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using SiLabsComponents.Icons;
 using System.Resources;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

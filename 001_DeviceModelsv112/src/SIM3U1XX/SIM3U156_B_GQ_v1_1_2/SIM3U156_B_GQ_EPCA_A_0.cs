@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.DataAnnotations;
@@ -65,10 +64,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
     /// documentation category.
     /// </summary>
     private static PeripheralInfo infoStatic = new PeripheralInfo(
-      id: "EPCA0",
-      name: "EPCA",
-      docCategory: "Timers",
-      type: typeof(SIM3U156_B_GQ_EPCA_A_0_v1_1_2)
+      "EPCA0",
+      "EPCA",
+      "Timers",
+      typeof(SIM3U156_B_GQ_EPCA_A_0_v1_1_2)
     );
 
     #region IPeripheral members

@@ -2,14 +2,7 @@
 
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Services.ProjectGeneration;
-using ApplicationBuilder.Model.CustomComponents;
-using Applications.Services;
 using PropertyTools.Wpf;
-using DeviceModels.Common;
-using DeviceModels.Common.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

@@ -13,9 +13,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	using global::System.ComponentModel.Composition;
 	
 	using global::ApplicationBuilder.Model;
-	using global::ApplicationBuilder.Model.Common;
-	using global::ApplicationBuilder.Model.V2;
-	using global::ApplicationBuilder.ViewModel;
 	
 	using global::DeviceDatabase.V2;
 	
@@ -23,7 +20,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	using global::BradeFen.StringExtensions;
 	
 	using global::PropertyTools.Wpf;
-	using global::SiLabsComponents.V1.Controls;
 	
 	public abstract partial class SIM3U156_B_GQ_EPCA_A_0_v1_1_2_Base : global::DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
 	{

@@ -8,12 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
     public abstract partial class SIM3U156_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         /// <summary>
-        /// Every setting keeps its property name as a public constant so that handlers elsewhere
-        /// can match change notices without repeating the string.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name  = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        /// <summary>
         /// Each boolean maps to a pair of calls: the enable call when true, the disable call when
         /// false, both against the channel 4 base pointer. Neither call takes a parameter, which is
         /// why both parameter names are empty.
@@ -39,12 +33,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        /// <summary>
-        /// The display name carries a trailing space, as the channel 5 twin does; changing it
-        /// alters what the grid shows.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name  = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         [SortOrder(100)]
         [DisplayName("Capture/Compare Sync Signal ")]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal",-1,"SI32_EPCACH_A_disable_capture_compare_sync_signal",-1,false,BasePtr="SI32_EPCA_0_CH4",TrueParamName="",FalseParamName="")]
@@ -62,8 +50,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name  = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         /// <summary>
         /// Channel 4 and channel 5 use the same driver calls and differ only in base pointer, so
         /// copying a setting between channels means changing BasePtr as well as the names.
@@ -85,8 +71,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name  = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal",-1,"SI32_EPCACH_A_disable_intermediate_overflow_sync_signal",-1,false,BasePtr="SI32_EPCA_0_CH4",TrueParamName="",FalseParamName="")]
         [DisplayName("Intermediate Overflow Sync Signal")]
         [Category("Ch4|" + "Capture/Compare Control")]
@@ -104,12 +88,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        /// <summary>
-        /// This enum has no driver mapping attribute of its own, so how it reaches the generated
-        /// code is decided outside this property.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name  = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
         /// <summary>
         /// SortOrder is 100 on every setting, so the order within a category is not fixed by these
         /// values.
@@ -130,8 +108,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name  = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         /// <summary>
         /// Only values 0 to 0xF are accepted here, and they are written through the n-bit
         /// edge-aligned PWM width call on channel 5; the property itself does no range check, so a
@@ -154,8 +130,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name  = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
         /// <summary>
         /// The differential signal generator follows the same true/false mapping to an enable or
         /// disable call on channel 5.
@@ -178,12 +152,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         }
 
         /// <summary>
-        /// The operating mode is an enum without a mapping attribute, like the output function
-        /// select.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name  = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        /// <summary>
         /// The Category string uses a bar to nest the channel above its group, so
         /// "Ch5|Capture/Compare Modes" appears under Ch5 in the grid.
         /// </summary>
@@ -203,8 +171,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name  = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
         /// <summary>
         /// Positive and negative edge capture are independent flags; both may be on together, and
         /// nothing here stops that or enforces an order between them.
@@ -226,8 +192,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name  = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
         /// <summary>
         /// This is the negative edge twin of the flag above, on the same channel 5 base pointer.
         /// </summary>
@@ -248,8 +212,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name  = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
         /// <summary>
         /// The range runs from 0 to 0xFFFFFFFF, which is the full unsigned 32-bit span, so the
         /// backing field is a long rather than an int: 0xFFFFFFFF is 4294967295 and would not fit
@@ -272,12 +234,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        /// <summary>
-        /// The four initial state settings that follow are enums with no mapping attribute, so
-        /// their default is the enum member whose value is zero, since no initializer is given.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name  = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
         [SortOrder(100)]
         [DisplayName("Initial Y Phase State")]
         [Category("Ch5|" + "Capture/Compare Control")]
@@ -294,12 +250,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        /// <summary>
-        /// The initial active channel sits among the initial states but is a separate enum type
-        /// from them.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name  = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
         [SortOrder(100)]
         [DisplayName("Initial Active Channel")]
         [Category("Ch5|" + "Capture/Compare Control")]
@@ -316,8 +266,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name  = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
         [DisplayName("Initial X Phase State")]
         [SortOrder(100)]
         [Category("Ch5|" + "Capture/Compare Control")]
@@ -334,8 +282,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name  = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
         [DisplayName("Initial Channel Output State")]
         [Category("Ch5|" + "Capture/Compare Control")]
         [SortOrder(100)]
@@ -352,8 +298,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name  = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
         /// <summary>
         /// This maps to the same calls as the channel 4 DMA request, with the channel 5 base
         /// pointer.
@@ -375,8 +319,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name  = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         /// <summary>
         /// The attribute order differs from one property to another, but that has no effect,
         /// because attributes are read by type and not by position.
@@ -398,8 +340,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name  = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         /// <summary>
         /// This maps to the intermediate overflow DMA enable and disable calls on channel 5.
         /// </summary>
@@ -420,8 +360,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name  = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         /// <summary>
         /// This maps to the intermediate overflow sync enable and disable calls on channel 5. Every
         /// boolean here defaults to false, which for each of them selects the disable call.

@@ -2,10 +2,7 @@ using System.Windows;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using System.Windows.Threading;
-using SiM3U156_GQ;
-using VALMERIX_EFM8_UART_v1_2;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using VALMERIX_COMMON_INTERFACES;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	/// restore and the fixed registration of files, signals and interrupts for this part on top of
 	/// EPCA_A_v1_1_2.
 	/// </summary>
-	public abstract class SIM3U156_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
+	public abstract partial class SIM3U156_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	{
        
 		#region  Save/Load State
@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// The external clock input is the only signal here that forces its pin to input mode.
-			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 			// One handler variable is reused for every source. Each instance must be passed to
 			// AddSecondLevelHandlers before the variable is given a new one, or that source is

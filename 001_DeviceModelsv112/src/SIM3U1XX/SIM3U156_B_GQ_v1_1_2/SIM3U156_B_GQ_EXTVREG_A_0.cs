@@ -4,7 +4,6 @@ using System.Windows;
 using System.ComponentModel.Composition;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.DataAnnotations;
@@ -63,10 +62,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
   public class SIM3U156_B_GQ_EXTVREG_A_0_v1_1_2 : SIM3U156_B_GQ_EXTVREG_A_0_v1_1_2_Base
   {
     private static PeripheralInfo infoStatic = new PeripheralInfo(
-      id: "EXTVREG0",
-      name: "EXTVREG",
-      docCategory: "Power",
-      type: typeof(SIM3U156_B_GQ_EXTVREG_A_0_v1_1_2)
+      "EXTVREG0",
+      "EXTVREG",
+      "Power",
+      typeof(SIM3U156_B_GQ_EXTVREG_A_0_v1_1_2)
     );
 
     #region IPeripheral members

@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Services;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

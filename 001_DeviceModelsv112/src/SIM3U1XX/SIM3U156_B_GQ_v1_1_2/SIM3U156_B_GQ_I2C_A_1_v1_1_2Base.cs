@@ -675,7 +675,7 @@ public abstract class SIM3U156_B_GQ_I2C_A_1_v1_1_2_Base : I2C_A_v1_1_2
                 this,
                 "I2C1_SDA")
                 {
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 }
 		);
 
@@ -684,7 +684,7 @@ public abstract class SIM3U156_B_GQ_I2C_A_1_v1_1_2_Base : I2C_A_v1_1_2
                 this,
                 "I2C1_SCL")
                 {
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 }
 		);
 

@@ -1,8 +1,7 @@
 using System;
 
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.Types;
+using SiLabsComponents.Infrastructure;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

@@ -97,7 +97,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // listed toolchains.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.KeilC51 | AssociatedToolchain.KeilARM | AssociatedToolchain.SimplicityStudio );
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Gcc );
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

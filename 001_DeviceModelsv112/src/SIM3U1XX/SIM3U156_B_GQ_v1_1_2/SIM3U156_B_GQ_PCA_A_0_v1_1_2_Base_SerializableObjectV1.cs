@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using Bindings = ApplicationBuilder.Model.Bindings;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;

@@ -258,7 +258,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // to.
             AddSignal(new Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalPushPull)
+                RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)
             });
             // All three alarms share one vector, RTC0ALRM_IRQHandler, which tells them apart
             // through the pending and enabled check functions.

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Meta;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

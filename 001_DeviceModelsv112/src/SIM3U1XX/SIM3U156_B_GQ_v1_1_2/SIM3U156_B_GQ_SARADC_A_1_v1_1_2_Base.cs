@@ -53,7 +53,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // source "15" in the start-of-conversion list, and as timeslot channel "4".
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "SARADC1_T15")
             {
-                RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalInput,
+                RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
             });
 
             global::ApplicationBuilder.Model.FirstLevelInterruptHandler interruptSARADC1 = new global::ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

@@ -3,11 +3,8 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2.Peripherals;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Graphics;
-using SiLabsComponents.Utils;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 {

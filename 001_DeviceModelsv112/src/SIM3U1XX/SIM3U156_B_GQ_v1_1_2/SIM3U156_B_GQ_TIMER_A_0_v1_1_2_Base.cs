@@ -271,7 +271,7 @@ public SIM3U156_B_GQ_TIMER_A_0_v1_1_2_Base()
     {
     Signal signal_TIMER0_CT;
     signal_TIMER0_CT = new Signal(this, "TIMER0_CT");
-    signal_TIMER0_CT.RequiredIOMode = PinIOMode.PushPullOut;
+    signal_TIMER0_CT.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
     this.AddSignal(signal_TIMER0_CT);
     }
 

@@ -257,7 +257,7 @@ public SIM3U156_B_GQ_TIMER_A_1_v1_1_2_Base()
     Signal signal_TIMER1_CT;
     signal_TIMER1_CT = new Signal(this, "TIMER1_CT");
     // Only TIMER1_CT requires push-pull output.
-    signal_TIMER1_CT.RequiredIOMode = PinIOMode.PushPullOut;
+    signal_TIMER1_CT.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
     this.AddSignal(signal_TIMER1_CT);
     }
 

@@ -325,19 +325,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // values.
             this.AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             this.AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             #endregion
             #region Interrupts initialisation

@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 {
-    using DeviceModels.Common;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using ApplicationBuilder.Model;
     using SiLabsComponents;
@@ -43,10 +42,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 
             // TX and RTS are driven as push-pull outputs, while RX and CTS are inputs configured
             // as open-drain.
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull, });
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrain, });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull, });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrain, });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
 
             FirstLevelInterruptHandler fli;
 

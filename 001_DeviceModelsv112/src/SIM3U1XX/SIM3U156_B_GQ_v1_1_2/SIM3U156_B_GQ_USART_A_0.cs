@@ -10,29 +10,9 @@ using PropertyTools;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Logging;
-using SiLabsComponents.Infrastructure.Commands;
-using SiLabsComponents.Infrastructure.Modules;
-using SiLabsComponents.Infrastructure.Threading;
-using SiLabsComponents.Infrastructure.Regions;
-using SiLabsComponents.Infrastructure.Serialization;
-using SiLabsComponents.Infrastructure.Serialization.Serializers;
-using SiLabsComponents.Infrastructure.ToolBar;
-using SiLabsComponents.Infrastructure.ToolBar.Commands;
-using SiLabsComponents.Infrastructure.ToolBar.Models;
-using SiLabsComponents.Infrastructure.Events;
 
-using ApplicationBuilder.Interfaces;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Serialization;
-using ApplicationBuilder.Serialization;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Documents;
-using ApplicationBuilder.ViewModel.Regions;
-using ApplicationBuilder.ViewModel.Tools;
-using ApplicationBuilder.ViewModel.ToolBar.Commands;
 
-using DeviceModels.Common.Peripherals;
 
 /// **************************************************************************
 ///  @file      SIM3U1XX/USART_A_1_0_x/SIM3U156_B_GQ_USART_A_0.cs
@@ -201,11 +181,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 
 			// Outputs require push-pull mode and inputs require input with pull-up; the signal
 			// names are the pin functions the tool assigns.
-			this.AddSignal( new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull } );
-			this.AddSignal( new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.InputPullUp } );
-			this.AddSignal( new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull } );
-			this.AddSignal( new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.InputPullUp } );
-			this.AddSignal( new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.InputPullUp } );
+			this.AddSignal( new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			this.AddSignal( new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+			this.AddSignal( new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			this.AddSignal( new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+			this.AddSignal( new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
 			// All five second-level handlers share this one first-level handler, so they are
 			// dispatched from the single USART0_IRQHandler entry.
 			var firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = "USART0", Function = "USART0_IRQHandler" };

@@ -3,7 +3,7 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3U1XX;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2;
@@ -319,15 +319,15 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // Each pin signal declares the I/O mode its pin must use. TX and RTS drive the line as
             // outputs, while RX, CTS and UCLK only receive.
             AddSignal( new Signal( this, "USART1_TX" ) 
-              { RequiredIOMode = PinIOMode.OutputPushPull });
+              { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal( new Signal( this, "USART1_RX" ) 
-              { RequiredIOMode = PinIOMode.InputOnly });
+              { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             AddSignal( new Signal( this, "USART1_RTS" ) 
-              { RequiredIOMode = PinIOMode.OutputPushPull });
+              { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal( new Signal( this, "USART1_CTS" ) 
-              { RequiredIOMode = PinIOMode.InputOnly });
+              { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             AddSignal( new Signal( this, "USART1_UCLK" ) 
-              { RequiredIOMode = PinIOMode.InputOnly });
+              { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
                   
 			// One hardware vector, USART1_IRQHandler, serves all five sources. The second-level
 			// handlers below each have pending checks that pick out which source fired.

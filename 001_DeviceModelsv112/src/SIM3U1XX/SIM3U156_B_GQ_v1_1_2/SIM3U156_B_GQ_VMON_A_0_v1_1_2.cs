@@ -3,7 +3,7 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3U1XX;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2;

@@ -1,4 +1,3 @@
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.ModelFramework;
     using ApplicationBuilder.Model;
     
     /// <summary>
@@ -55,16 +54,16 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             AddSystemIncludeName("sim3u1xx_Types.h");
     
             // Static Generated Device System Source Files
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             // Each toolchain gets its own startup file: KEIL takes the .s file with
             // retarget_arm.c, SDCC the _p32.c file, and IAR the _iar.s file.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.KEIL);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.SDCC);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
             // One entry carries the OR of three toolchain flags, so system_sim3u1xx.c goes into
             // KEIL, SDCC and IAR builds alike, while each startup file above is tied to a single
             // toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.KEIL | AssociatedToolchain.SDCC | AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar);
     
             // Instantiate the Clock Control
             ClockControl = new SIM3U156_B_GQ_CLKCTRL_0_v1_1_2(this);

@@ -56,16 +56,16 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       // This list of pin property functions is repeated word for word for banks 1, 2 and 3. A
       // change to one bank's list must be copied to the others, or banks will generate different
       // code for the same setting.
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
       // Both values of Skipped, EnablePortMatch, PortMatchValue, LockPinSettings and
       // EnablePulseGenerator name the same write function. Only the flag differs, so these entries
       // are told apart by value, not by function name.
       cb.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);                                              // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);                                              // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);                                          // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);                                          // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);                    // Pin function auto call
@@ -150,13 +150,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       cb.PortBanks[1].AddPin(13);                                                                                     // P1.13
       cb.PortBanks[1].AddPin(14);                                                                                     // P1.14
       cb.PortBanks[1].AddPin(15);                                                                                     // P1.15
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);                                              // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);                                              // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);                                          // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);                                          // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);                    // Pin function auto call
@@ -514,13 +514,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       // Bank 2 stops at pin 14, giving 15 pins (0 to 14). CrossbarPins therefore runs from index 0
       // to 14.
       cb.PortBanks[0].AddPin(14);                                                                                     // P2.14
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);                                              // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);                                              // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
-      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
+      cb.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);                                          // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);                                          // Pin function auto call
       cb.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);                    // Pin function auto call
@@ -576,13 +576,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       cb.PortBanks[1].AddPin(9);                                                                                      // P3.9
       cb.PortBanks[1].AddPin(10);                                                                                     // P3.10
       cb.PortBanks[1].AddPin(11);                                                                                     // P3.11
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                                 // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                      // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);                                              // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);                                              // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
-      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);  // Pin function auto call
+      cb.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);                                          // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);                                          // Pin function auto call
       cb.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);                    // Pin function auto call
@@ -810,11 +810,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       // The high-drive bank uses SI32_PBHD functions. It has no Skipped, port match or pulse
       // generator properties, but adds driver, current-limit, power, slew, bias and tracking
       // properties.
-      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);               // Pin function auto call
-      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);    // Pin function auto call
-      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0); // Pin function auto call
-      hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0); // Pin function auto call
-      hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
+      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);               // Pin function auto call
+      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);    // Pin function auto call
+      hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0); // Pin function auto call
+      hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0); // Pin function auto call
+      hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0); // Pin function auto call
       hdpb.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0);                     // Pin function auto call
       hdpb.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true, 0);                     // Pin function auto call
       hdpb.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true, 0); // Pin function auto call
@@ -849,8 +849,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       hdpb.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1, 0); // Port bank function auto call
       // The safe-state signal mode passes "" instead of null as the constant, with -1 as the
       // argument index.
-      hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.NoDeglitch, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0); // Port bank function auto call
-      hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.UseDeglitch, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0); // Port bank function auto call
+      hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0); // Port bank function auto call
+      hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0); // Port bank function auto call
       // Each high-drive pin lists its selectable input functions. GPIO is first and is the only
       // one with true.
       PinInputFunction inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); // Pin override auto inline function
@@ -888,36 +888,36 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
       hdpb.StandalonePins[3].InputFunctions.Add(inputFunction);
       // Each pin has four safe states set through its own selectN_safe_state function. High
       // impedance carries true on every pin.
-      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedence, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
-      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Source, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Sink, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedence, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
-      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Source, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Sink, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedence, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
-      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Source, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Sink, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeStateHighImpedence, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
-      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Source, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Sink, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
-      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
+      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
+      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
+      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true); // Pin override function auto inline function
+      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false); // Pin override function auto inline function
+      hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false); // Pin override function auto inline function
       AddStandalonePortBank(hdpb);
       // The pin names "PB0.15" and "PB0.14" must match the labels on package pins 42 and 43 below.
       // Serial Wire reuses only PB0.14, and both interfaces call the same enable and disable
       // functions.
       SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14"); // JTAG debug Xbar0 Xbar1
-      SetInterface(CrossbarInterfaceType.SerialWire, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14"); // Serial Wire debug Xbar1
+      SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14"); // Serial Wire debug Xbar1
       // The package has four sides of 16 pins, which gives the 64 pins. Each side list is filled
       // in the order the pins are drawn, starting from the first-pin mark at the upper left.
       QuadFlat qfPin = new QuadFlat();
-      qfPin.PackageType = QuadFlat.PackageTypes.Tqfp;                                                                 // Package Type (QFN, TSSOP, WLCSP, etc.)
+      qfPin.PackageType = QuadFlat.PackageTypes.QFP;                                                                 // Package Type (QFN, TSSOP, WLCSP, etc.)
       qfPin.Name = "64 pin TQFP";                                                                                     // Name
       qfPin.Subtitle = "(Top View)";                                                                                  // Subtitle
       qfPin.PadDescription = "";                                                                                      // Pad Description
-      qfPin.FirstPinIndicatorPosition = PinPackageCorner.UpperLeftCorner;                                             // First Pin Position
+      qfPin.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;                                             // First Pin Position
       // GetPin is only given positions that were added above. Bank 4 covers 0 to 3, bank 3 covers
       // 0 to 9, and bank 2 covers 0 to 3. A position outside those would look up a pin that does
       // not exist.

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in this verbatim-free string produce two literal backslashes
 			// in each path separator.
-			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.IAR | AssociatedToolchain.MDK_ARM | AssociatedToolchain.Simplicity);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
 
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -1,6 +1,4 @@
 using System;
-using SiLabsComponents.Infrastructure.Host;
-using SiLabsComponents.Infrastructure.Logging;
 using ApplicationBuilder.Model;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;

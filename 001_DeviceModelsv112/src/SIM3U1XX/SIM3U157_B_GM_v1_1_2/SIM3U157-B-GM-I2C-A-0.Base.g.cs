@@ -1,5 +1,3 @@
-using SiLabsComponents.Infrastructure.Host;
-using SiLabsComponents.Infrastructure.Logging;
 using ApplicationBuilder.Model;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -521,8 +519,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 		{
 			this.InitializationPriority = 0;
 			this.Revision = "A";
-			this.BasePtrAddress = "SI32_I2C_0";	var sda = new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrainDigital};
-	var scl = new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrainDigital};
+			this.BasePtrAddress = "SI32_I2C_0";	var sda = new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO};
+	var scl = new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO};
 	this.AddSignal(sda);
 	this.AddSignal(scl);{
 				var firstLevelHandler = new FirstLevelInterruptHandler(this);

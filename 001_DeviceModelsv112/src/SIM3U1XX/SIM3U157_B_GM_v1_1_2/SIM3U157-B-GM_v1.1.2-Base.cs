@@ -28,13 +28,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			AddSystemIncludeName(@"sim3u1xx_Types.h");
 			// Paths are verbatim strings, so each doubled backslash stays as two characters in the
 			// stored path.
-			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", global::ApplicationBuilder.Model.AssociatedToolchain.KeilMdkArm);
-			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.KeilMdkArm);
-			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.GnuArmCompilerP32);
-			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.IarArmCompiler);
+			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.Iar);
 			// The system source is tied to no single toolchain, unlike the startup files above,
 			// which are chosen per toolchain.
-			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", global::ApplicationBuilder.Model.AssociatedToolchain.Ignore);
+			this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", global::ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Clock control is created before the peripherals and port I/O, and it receives this
 			// device while its constructor is still running.
 			base.ClockControl = new SIM3U157_B_GM_CLKCTRL_0_v1_1_2(this);

@@ -1,8 +1,6 @@
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Windows.Documents;
-using TextRange = ApplicationBuilder.ViewModel.TextRange;
 using System.Runtime.CompilerServices;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {

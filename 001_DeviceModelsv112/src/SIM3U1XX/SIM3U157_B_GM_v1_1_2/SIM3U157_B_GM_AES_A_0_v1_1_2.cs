@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using SiLabsComponents.HWTools;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;

@@ -4,8 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
     using System.ComponentModel;
     using ApplicationBuilder.Model;
     using M = ApplicationBuilder.Model;
-    using E = ApplicationBuilder.Model.ErrorLevel;
-    using R = ApplicationBuilder.Properties.Resources;
     using PropertyTools.Wpf;
         
     

@@ -13,7 +13,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
         /// Every positive input is an analog-in pin choice; entries with an empty pin name select
         /// an internal source instead of a port pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -74,7 +74,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
         /// Negative inputs follow the same scheme as the positive ones, with the pin choices first
         /// and the internal sources after them.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -297,8 +297,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 
             // This name is used as the peripheral base pointer when code is generated.
             BasePtrAddress = "SI32_CMP_0";
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Analog});
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Analog});
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO});
             #endregion
 
             #region Add First Level Interrupt Handlers

@@ -22,8 +22,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             // Both output signals require push-pull mode, so a pin they are routed to is expected
             // to be configured that way.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             // One first-level handler, CMP1_IRQHandler, fans out to the two edge handlers added
             // below through their pending and enabled checks.
@@ -64,7 +64,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
         /// </summary>
         [ApplicationBuilder.Model.PinEnum(
             ValidateIOMode = true,
-            IOMode = PinIOMode.Analog,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
@@ -112,7 +112,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 
         [ApplicationBuilder.Model.PinEnum(
             ValidateIOMode = true,
-            IOMode = PinIOMode.Analog,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum

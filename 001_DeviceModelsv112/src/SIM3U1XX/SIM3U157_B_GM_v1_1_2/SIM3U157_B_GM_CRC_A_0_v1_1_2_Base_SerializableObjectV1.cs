@@ -1,8 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.Messaging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View.Pinout.ViewModels;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {

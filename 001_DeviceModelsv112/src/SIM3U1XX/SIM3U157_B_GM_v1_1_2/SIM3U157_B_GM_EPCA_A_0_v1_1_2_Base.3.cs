@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ApplicationBuilder.Model.ProjectModel;
 
 using DeviceModels.v1_1_2.Common;
 using PropertyTools.Wpf;

@@ -1,6 +1,3 @@
-using ApplicationBuilder.ModuleSupport;
-using ApplicationBuilder.ModuleSupport.Transformation;
-using ApplicationBuilder.ModuleSupport.CodeGeneration;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder;
 

@@ -6,10 +6,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using DeviceModels.Properties;
-using PropertyTools.DataAnnotations;
-using PropertyTools.DataModels;
-using ApplicationBuilder.Model.Types;
 
 #endregion // Using Directives
 

@@ -5,10 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
   using System.Xml.Serialization;
   using ApplicationBuilder.Model;
   using SiLabsComponents.Infrastructure;
-  using SiLabsComponents.ModelAttributes.Common;
-  using SiLabsComponents.ModelAttributes.Radio;
-  using SiLabsComponents.ModelAttributes.Ranges;
-  using SiLabsComponents.ModelAttributes.Shared;
   
 #region PeripheralBase
   

@@ -596,8 +596,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_1";
             // Both I2C lines are required to be open-drain. The pin configuration must honour this
             // for these signals.
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             #region I2C1 Interrupt Handler Options -----------------------------------------------------------
             // One first-level handler, I2C1_IRQHandler, serves the whole peripheral. Each source
             // below is a second-level handler inside it.

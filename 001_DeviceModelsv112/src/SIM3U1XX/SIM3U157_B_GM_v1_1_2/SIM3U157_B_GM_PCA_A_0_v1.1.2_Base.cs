@@ -825,7 +825,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
             // Add Source Names
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL_MDK_ARM | AssociatedToolchain.SILABS_8051 | AssociatedToolchain.GNU_TOOLCHAIN);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Gcc);
             
             // Properties
             InitializationPriority = 0;
@@ -839,7 +839,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             // Channel outputs CEX0 and CEX1 take no I/O mode requirement here.
             AddSignal(new Signal(this, "PCA0_CEX1"));
             // ECI is the only signal that forces a pin mode, and it forces Input.
-            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // Add First Level Interrupt Handlers
             var firstLevelInterruptHandler = new FirstLevelInterruptHandler(this)

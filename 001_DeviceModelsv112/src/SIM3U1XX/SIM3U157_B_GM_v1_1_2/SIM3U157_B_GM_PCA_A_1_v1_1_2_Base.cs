@@ -780,7 +780,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2 {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
             // Array of system sources
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.SiLabs_8051);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             // InitializationPriority
             InitializationPriority = 0;
@@ -798,7 +798,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2 {
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // Only the ECI signal pins its IO mode, requiring a digital input. The CEX signals
             // leave the mode unset.
-            AddSignal(new Signal(this, "PCA1_ECI"){RequiredIOMode = PinIOMode.DigitalInput});
+            AddSignal(new Signal(this, "PCA1_ECI"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             {
             // A single first-level handler, named "PCA1" with function PCA1_IRQHandler, collects

@@ -2,11 +2,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {
     using System;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Exceptions;
     using System.Windows;
     using System.ComponentModel;
     using System.Reflection;
-    using SiLabsComponents.ExtensionMethods;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
 
@@ -243,7 +241,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes stay literal in a verbatim string, so the path holds two
             // backslashes per separator.
-            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SiliconLabsIDE);
+            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             #endregion
 
             #region Base Signal Assignment

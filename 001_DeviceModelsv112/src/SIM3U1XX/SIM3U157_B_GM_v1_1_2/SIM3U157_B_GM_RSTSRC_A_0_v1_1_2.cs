@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {
     using System;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Exceptions;
     using System.Windows;
-    using SiLabsComponents.ExtensionMethods;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using System.Runtime.Serialization;

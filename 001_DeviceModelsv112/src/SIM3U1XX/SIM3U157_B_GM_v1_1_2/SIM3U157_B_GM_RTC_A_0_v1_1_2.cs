@@ -185,7 +185,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             Revision = "A";
 
             // The RTC0_OUT signal requires its pin to be set to open-drain with pull-up.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // One vector, RTC0ALRM_IRQHandler, serves all three alarms. Each alarm gets its own
             // second-level handler, with its own pending, enabled, enable and disable functions.
             FirstLevelInterruptHandler rTC0ALRM = new FirstLevelInterruptHandler(this) { Name = "RTC0ALRM", Function = "RTC0ALRM_IRQHandler" };

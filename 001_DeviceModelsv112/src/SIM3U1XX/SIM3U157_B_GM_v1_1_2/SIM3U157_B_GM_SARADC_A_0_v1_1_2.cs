@@ -3,7 +3,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Tooling.Infrastructure.Reporting;
 
     public class SIM3U157_B_GM_SARADC_A_0_v1_1_2 : SIM3U157_B_GM_SARADC_A_0_v1_1_2_Base
     {

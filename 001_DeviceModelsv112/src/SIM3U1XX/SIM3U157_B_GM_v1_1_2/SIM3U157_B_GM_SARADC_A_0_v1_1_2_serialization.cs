@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {
     using System;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Tooling.Infrastructure.Reporting;
     using System.Runtime.Serialization;
 
     /// <summary>

@@ -6,10 +6,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using help = DeviceModels.v1_1_2.Help;
-using ApplicationBuilder.Model.Validation;
-using ApplicationBuilder.Win.Extension;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 // -----------------------------------------------------------------------------
 //

@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using help = DeviceModels.v1_1_2.Help;
-using ApplicationBuilder.Model.Validation;
-using ApplicationBuilder.Win.Extension;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 // -----------------------------------------------------------------------------
 //
@@ -65,12 +62,12 @@ public abstract class SIM3U157_B_GM_SSG_A_0_v1_1_2_Base
 		BasePtrAddress = "SI32_SSG_0";
 
 		// Signals
- 		AddSignal( new Signal( this, "SSG0_EX0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.GPIO } );
+ 		AddSignal( new Signal( this, "SSG0_EX0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO } );
 		// Each of the four outputs requires GPIO mode on its pin, unlike the SPI signals, which
 		// set no required mode.
-		AddSignal( new Signal( this, "SSG0_EX1") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.GPIO } );
-		AddSignal( new Signal( this, "SSG0_EX2") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.GPIO } );
-		AddSignal( new Signal( this, "SSG0_EX3") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.GPIO } );
+		AddSignal( new Signal( this, "SSG0_EX1") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO } );
+		AddSignal( new Signal( this, "SSG0_EX2") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO } );
+		AddSignal( new Signal( this, "SSG0_EX3") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO } );
 
 	}
 }

@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Serialization;
-using DeviceModels.Common.SVD.v1_4.Model.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;
@@ -388,7 +386,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             AddSignal(new Signal(this, "TIMER0_EX"));
 
             // The CT pin is required to be an input; the EX pin has no mode requirement.
-            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
            
            #endregion

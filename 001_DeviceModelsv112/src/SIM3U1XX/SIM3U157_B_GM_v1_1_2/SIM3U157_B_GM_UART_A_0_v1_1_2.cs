@@ -1,12 +1,10 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.HelperClasses;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
-using DeviceModels.v1_1_2.Common.HelperClasses;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
@@ -364,19 +362,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             // TX and RTS are push-pull outputs, while RX and CTS are inputs.
             AddSignal(new Signal(this, "UART0_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_RX")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             AddSignal(new Signal(this, "UART0_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_CTS")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 
             // All five sub-handlers hang off this one first-level handler, which is named "UART0"

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Analysis;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using PropertyTools.Wpf;
@@ -70,10 +69,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			BasePtrAddress = "SI32_UART_1";
 			// Each signal fixes the pin direction the pin configuration must provide: transmit and
 			// RTS drive the pin, receive and CTS read it.
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.Output });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.Input });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.Output });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One top-level vector for UART1; the five handlers added below are dispatched from
 			// it, each gated by its pending check and, where present, its enabled check.
 			var firstLevelInterrupt = new FirstLevelInterruptHandler(this);

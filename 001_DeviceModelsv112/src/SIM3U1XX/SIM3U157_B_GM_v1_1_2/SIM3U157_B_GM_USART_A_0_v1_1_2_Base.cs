@@ -1,6 +1,5 @@
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Functions;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
@@ -393,25 +392,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
       // Add Signals
       AddSignal(new Signal(this as IAppBuilderObject, "USART0_TX")
       {
-        RequiredIOMode = PinIOMode.PushPull
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
       });
       // Each signal declares the pin mode its pin must be set to: outputs driven by the port need
       // push-pull, lines it reads need input.
       AddSignal(new Signal(this as IAppBuilderObject, "USART0_RX")
       {
-        RequiredIOMode = PinIOMode.Input
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
       AddSignal(new Signal(this as IAppBuilderObject, "USART0_RTS")
       {
-        RequiredIOMode = PinIOMode.PushPull
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
       });
       AddSignal(new Signal(this as IAppBuilderObject, "USART0_CTS")
       {
-        RequiredIOMode = PinIOMode.Input
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
       AddSignal(new Signal(this as IAppBuilderObject, "USART0_UCLK")
       {
-        RequiredIOMode = PinIOMode.Input
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
 
       // Add interrupts

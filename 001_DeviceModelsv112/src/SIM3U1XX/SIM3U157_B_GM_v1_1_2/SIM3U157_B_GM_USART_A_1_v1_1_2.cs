@@ -260,11 +260,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
       this.Revision = "A";
       this.BasePtrAddress = "SI32_USART_1";
       // TX and RTS are declared as push-pull outputs; RX, CTS and UCLK as open-drain.
-      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.OpenDrain });
-      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.OpenDrain });
-      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.OpenDrain });
+      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
       // One first-level handler, "USART1" calling "USART1_IRQHandler", dispatches to five
       // second-level handlers in the order they are added below.
       FirstLevelInterruptHandler usartInterruptHandler1 = new FirstLevelInterruptHandler(this);

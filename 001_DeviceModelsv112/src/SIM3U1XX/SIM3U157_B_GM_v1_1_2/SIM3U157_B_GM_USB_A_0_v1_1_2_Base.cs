@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using SiLabsComponents.HWTools;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Clocks;

@@ -594,9 +594,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             crossbar0.PortBanks[0].AddPin(0xE);
             crossbar0.PortBanks[0].AddPin(0xF);
             // Pins default to digital input. Analog and push-pull output are the other two modes.
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.Digital, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.PushPull, "SI32_PBSTD_A_set_pins_push_pull_output");
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             // Both values map to the same mask-write function. The value chosen only decides
             // whether the pin's bit is set in the mask written.
             crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
@@ -723,9 +723,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             crossbar0.PortBanks[1].AddPin(0xD);;
             crossbar0.PortBanks[1].AddPin(0xE);
             crossbar0.PortBanks[1].AddPin(0xF);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.Digital, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.PushPull, "SI32_PBSTD_A_set_pins_push_pull_output");
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
@@ -1301,9 +1301,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             crossbar1.PortBanks[0].AddPin(0xC);;
             crossbar1.PortBanks[0].AddPin(0xD);;
             crossbar1.PortBanks[0].AddPin(0xE);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.Digital, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.PushPull, "SI32_PBSTD_A_set_pins_push_pull_output");
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
@@ -1411,9 +1411,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             crossbar1.PortBanks[1].AddPin(0x9);
             crossbar1.PortBanks[1].AddPin(0xA);
             crossbar1.PortBanks[1].AddPin(0xB);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.Digital, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.PushPull, "SI32_PBSTD_A_set_pins_push_pull_output");
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             crossbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
@@ -1792,9 +1792,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             portBank4.AddSystemIncludeName("si32_device.h");
             portBank4.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             portBank4.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog");
-            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Digital, "SI32_PBHD_A_set_pins_digital_input", true);
-            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPull, "SI32_PBHD_A_set_pins_push_pull_output");
+            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
+            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, "SI32_PBHD_A_set_pins_digital_input", true);
+            portBank4.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
             portBank4.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
             portBank4.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");
             portBank4.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock");
@@ -1830,8 +1830,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             portBank4.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
             // The safe-state deglitch options pass an empty constant string and default to
             // Disable.
-            portBank4.AddPortBankPropertyFunction("SafeStateSignalMode", Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Disable, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            portBank4.AddPortBankPropertyFunction("SafeStateSignalMode", Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Enable, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            portBank4.AddPortBankPropertyFunction("SafeStateSignalMode", Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            portBank4.AddPortBankPropertyFunction("SafeStateSignalMode", Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
             {
                 // GPIO is the default input function of each high-drive pin, marked by the
                 // trailing true.
@@ -1936,38 +1936,38 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             // Every high-drive pin defaults to the high-impedance safe state, marked by the
             // trailing true. High, Low and Ignore are the alternatives, each using the same
             // per-pin select function.
-            portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hiz, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            portBank4.StandalonePins[0x4].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            portBank4.StandalonePins[0x5].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
             this.AddStandalonePortBank(portBank4);
             // Port I/O Interfaces
-            this.SetInterface(Model.CrossbarInterfaceType.SWJTAGports, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.4", "PB1.2", "PB1.3");
+            this.SetInterface(Model.CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.4", "PB1.2", "PB1.3");
             // The trace port reserves PB1.5 to PB1.9 with its own enable and disable calls.
-            this.SetInterface(Model.CrossbarInterfaceType.ETMports, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB1.9", "PB1.6", "PB1.8", "PB1.7", "PB1.5");
+            this.SetInterface(Model.CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB1.9", "PB1.6", "PB1.8", "PB1.7", "PB1.5");
             // The TPIU interface uses the same JTAG enable and disable calls as the serial-wire
             // interface, and claims PB1.3. That pin is also in the SW/JTAG list.
-            this.SetInterface(Model.CrossbarInterfaceType.TPIUports, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.3");
+            this.SetInterface(Model.CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.3");
             // First Level Interrupt Handlers
             Model.FirstLevelInterruptHandler firstLevelHandlerPBETXT0 = new Model.FirstLevelInterruptHandler(this);
             // The Name must equal the key "PBEXT0" in the External_Interrupt_INT0 attributes.

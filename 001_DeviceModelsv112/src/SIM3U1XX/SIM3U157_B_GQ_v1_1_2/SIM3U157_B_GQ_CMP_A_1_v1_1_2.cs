@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.Reflection;
 using System.ComponentModel.Composition;
@@ -28,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
       /// Every member of this enum inherits the pin rules given here; the selected pin is checked
       /// to be disabled for I/O and skipped, since the comparator reads it as an analog input.
       /// </summary>
-      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Positive_Input_Enum
       {
         /// <summary>
@@ -149,7 +148,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
       /// The negative mux follows the same pin rules as the positive one, but has only ten choices,
       /// numbered 0 to 9.
       /// </summary>
-      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Negative_Input_Enum
       {
         /// <summary>
@@ -549,8 +548,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
         // The two comparator signals are declared as outputs; ExpandBaseSignals in the derived
         // constructor runs after this list is filled.
-        AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.Output});
-        AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.Output});
+        AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+        AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
         #endregion
 

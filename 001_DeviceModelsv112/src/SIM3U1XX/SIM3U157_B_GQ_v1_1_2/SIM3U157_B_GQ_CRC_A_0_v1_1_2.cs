@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Linq;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.Reflection;
 using System.ComponentModel.Composition;

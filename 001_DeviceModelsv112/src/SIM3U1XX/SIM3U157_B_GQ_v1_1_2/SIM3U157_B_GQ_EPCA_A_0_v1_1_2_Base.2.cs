@@ -4,9 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
     using System.Windows;
     using System.Xml.Serialization;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ExtensionMethods;
-    using PropertyTools.DataAnnotations;
-    using DeviceModels.v1_1_2.Common.DataAnnotations;
 
 
     public abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using BradeFen.ApplicationBuilder.ExpertMode.Models;
-using BradeFen.ApplicationBuilder.ExpertMode.ExtensionMethods;
-using SiLabs.ComponentInterfaces.General;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {
 public abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2

@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using System.Linq;
 using System.Xml.Serialization;
-using DeviceModels.v1_1_1.Common.Enums;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Enums;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2  
 { 
@@ -181,7 +179,7 @@ this.Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = myState.Ch5
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal forced to input mode.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // Interrupt handler base objects
             FirstLevelInterruptHandler epca0_irqhandler = new FirstLevelInterruptHandler(this);
             // A single first-level vector, EPCA0_IRQHandler, serves the whole module. The fourteen

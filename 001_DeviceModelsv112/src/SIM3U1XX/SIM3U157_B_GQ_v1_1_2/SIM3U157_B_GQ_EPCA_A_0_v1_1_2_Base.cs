@@ -1,7 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {
-    using DeviceModels.Common.Peripherals;
-    using DeviceModels.Support;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2;
     using System;
@@ -247,170 +245,85 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         /// </summary>
         private Int64 _Ch0_Capture_Compare_Control_Capture_Compare_Value;
 
-        /// <summary>
-        /// The initial Y phase, active channel, X phase and output state are each a separate enum
-        /// type for each channel. A value of one channel's enum cannot be assigned to another
-        /// channel's field without an explicit cast.
-        /// </summary>
-        private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
 
-        private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel;
 
-        private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
 
-        private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State;
 
-        /// <summary>
-        /// The DMA request and sync signal for the capture/compare event are separate flags from
-        /// the two for the intermediate overflow event. All four start false.
-        /// </summary>
-        private Boolean _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request;
 
-        private Boolean _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 
-        /// <summary>
-        /// The intermediate overflow flags pair with the overflow interrupt enable above but are
-        /// stored apart from it. Setting one does not change the other.
-        /// </summary>
-        private Boolean _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 
-        private Boolean _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         // Ch1_Capture_Compare_Modes Signal Properties
 
-        private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select;
 
-        /// <summary>
-        /// This field matches the channel 0 width field. It is an Int64 that starts at 0 and has no
-        /// range check here.
-        /// </summary>
-        private Int64 _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 
-        private Boolean _Ch1_Capture_Compare_Modes_Differential_Signal_Generator;
 
-        private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode;
 
         // Ch1_Capture_Compare_Control Signal Properties
 
-        private Boolean _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture;
 
-        private Boolean _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture;
 
-        /// <summary>
-        /// This field matches the channel 0 capture/compare value. It is an Int64 that starts at 0
-        /// and has no range check here.
-        /// </summary>
-        private Int64 _Ch1_Capture_Compare_Control_Capture_Compare_Value;
 
-        private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State;
 
-        private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel;
 
-        private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State;
 
-        private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State;
 
-        private Boolean _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request;
 
-        private Boolean _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 
-        private Boolean _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 
-        private Boolean _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         // Ch2_Capture_Compare_Modes Signal Properties
 
-        private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select;
 
-        private Int64 _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 
-        private Boolean _Ch2_Capture_Compare_Modes_Differential_Signal_Generator;
 
-        private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode;
 
         // Ch2_Capture_Compare_Control Signal Properties
 
-        private Boolean _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture;
 
-        private Boolean _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture;
 
-        private Int64 _Ch2_Capture_Compare_Control_Capture_Compare_Value;
 
-        private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
 
-        private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel;
 
-        private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
 
-        private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
 
-        private Boolean _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
 
-        private Boolean _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 
-        private Boolean _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 
-        private Boolean _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         // Ch3_Capture_Compare_Modes Signal Properties
 
-        private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
 
-        private Int64 _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 
-        private Boolean _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
 
-        private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
 
         // Ch3_Capture_Compare_Control Signal Properties
 
-        private Boolean _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
 
-        private Boolean _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
 
-        private Int64 _Ch3_Capture_Compare_Control_Capture_Compare_Value;
 
-        private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
 
-        private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
 
-        private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
 
-        private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
 
-        private Boolean _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
 
-        private Boolean _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 
-        private Boolean _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 
-        private Boolean _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         // Ch4_Capture_Compare_Modes Signal Properties
 
-        private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
 
-        private Int64 _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 
-        private Boolean _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
 
-        private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
 
         // Ch4_Capture_Compare_Control Signal Properties
 
-        private Boolean _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
 
-        private Boolean _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
 
-        private Int64 _Ch4_Capture_Compare_Control_Capture_Compare_Value;
 
-        private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
 
-        private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
 
-        private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
 
-        private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
 
         private Boolean _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
 

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.PeripheralComponents;
-using DeviceModels.Common;
-using DeviceModels.Common.Signals;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {
 	//-----------------------------------------------------------------

@@ -516,11 +516,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_I2C_0";
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SDA")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO,
 			});
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SCL")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO,
 			});
 			ApplicationBuilder.Model.FirstLevelInterruptHandler I2C0_Handler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this)
 			{

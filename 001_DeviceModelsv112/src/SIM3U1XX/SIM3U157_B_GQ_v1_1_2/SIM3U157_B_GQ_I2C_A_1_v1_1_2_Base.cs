@@ -1,9 +1,7 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Models;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.Formula;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
@@ -387,8 +385,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
             // I2C lines must be open drain, so each pin carries this mode as a requirement on
             // whatever port pin it is routed to.
-            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One vector for the whole peripheral. The generated I2C1_IRQHandler checks each
             // second-level source in turn.

@@ -355,7 +355,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2 {
             this.BasePtrAddress = "SI32_IDAC_1";
 
             //Endpoint Initialization
-            AddSignal(new Signal(this, "IDAC1_T0"){RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrainOutput});
+            AddSignal(new Signal(this, "IDAC1_T0"){RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
             
             //First level interrupt handler initialization
             FirstLevelInterruptHandler flihtmpTypeName = new FirstLevelInterruptHandler(this);

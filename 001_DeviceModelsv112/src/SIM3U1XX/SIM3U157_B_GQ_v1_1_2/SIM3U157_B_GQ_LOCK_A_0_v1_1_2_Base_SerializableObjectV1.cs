@@ -40,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
 		// Peripheral Locking Registers
 		[DataMember]
-		public SIM3U157_B_GQ_v1_1_2.SIM3U157_B_GQ_LOCK_A_0_v1_1_2_Base.Key_Peripheral_Locking_Registers_Enum Key_Peripheral_Locking_Registers 
+		public SIM3U157_B_GQ_LOCK_A_0_v1_1_2_Base.Key_Peripheral_Locking_Registers_Enum Key_Peripheral_Locking_Registers 
 		{ 
 			get; set; 
 		}
@@ -48,7 +48,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
 		// All Modules
 		[DataMember]
-		public SIM3U157_B_GQ_v1_1_2.SIM3U157_B_GQ_LOCK_A_0_v1_1_2_Base.Usage_All_Modules_Enum Usage_All_Modules 
+		public SIM3U157_B_GQ_LOCK_A_0_v1_1_2_Base.Usage_All_Modules_Enum Usage_All_Modules 
 		{ 
 			get; set; 
 		}

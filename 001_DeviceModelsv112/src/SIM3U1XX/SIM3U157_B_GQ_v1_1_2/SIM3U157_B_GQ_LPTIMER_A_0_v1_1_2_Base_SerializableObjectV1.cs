@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2 {
 
         // EXT Trigger Source
         [DataMember]
-        public SIM3U157_B_GQ_v1_1_2.SIM3U157_B_GQ_LPTIMER_A_0_v1_1_2_Base.Settings_EXT_Trigger_Source_Enum Settings_EXT_Trigger_Source { get; set; }
+        public SIM3U157_B_GQ_LPTIMER_A_0_v1_1_2_Base.Settings_EXT_Trigger_Source_Enum Settings_EXT_Trigger_Source { get; set; }
         /// <summary>
         /// Handler names can be null and are stored as they are.
         /// </summary>

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Utils;
 using SiLabsComponents;
 using System.Xml.Serialization;
 

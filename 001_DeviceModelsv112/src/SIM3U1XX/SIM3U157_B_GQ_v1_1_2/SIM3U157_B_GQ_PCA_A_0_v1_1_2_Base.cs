@@ -748,7 +748,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_CEX1"));
             // Only the ECI signal has a pin mode set, digital input. The CEX signals leave the pin
             // direction unset.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_ECI") {RequiredIOMode=PinIOMode.DigitalIn});
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_ECI") {RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
             
             // All five interrupt sources share the single PCA0_IRQHandler vector. The second-level
             // handlers added below are checked inside it through their pending functions.

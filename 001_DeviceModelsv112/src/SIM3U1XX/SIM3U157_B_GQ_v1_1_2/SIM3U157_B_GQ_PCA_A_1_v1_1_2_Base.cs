@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // The external clock input is the only signal given a required pin mode. The two CEX
             // outputs leave the mode to the pin configuration.
-            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // The Name "PCA1" is the first argument of every AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attribute in this class. If it is renamed here,
             // the attributes must be renamed too, or those properties no longer match this

@@ -1,17 +1,8 @@
 using System.ComponentModel;
 using System.Runtime.Serialization.Json;
 
-using ApplicationBuilder.Common.SL.CustomNodes;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Controller.Event;
-using ApplicationBuilder.Infrastructure.Controller.Utility;
-using ApplicationBuilder.Infrastructure.DataService.Result;
-using ApplicationBuilder.Infrastructure.Service.ExportDocument;
-using ApplicationBuilder.Infrastructure.Service.PackageExplorer;
-using ApplicationBuilder.Infrastructure.Service.WebApi;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Utility;
-using ApplicationBuilder.Utility.LinqHelper;
 
 using SiLabsComponents.Infrastructure;
 

@@ -237,7 +237,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			// The RTC0_OUT signal requires a push-pull pin.
 			this.AddSignal(new Signal(this, "RTC0_OUT")
 			{
-				RequiredIOMode = PinIOMode.PushPull,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			FirstLevelInterruptHandler interrupt_handler_l1;
 			InterruptHandler interrupt_handler;

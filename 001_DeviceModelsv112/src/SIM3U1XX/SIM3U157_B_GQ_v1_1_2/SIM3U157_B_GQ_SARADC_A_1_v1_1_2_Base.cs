@@ -5,7 +5,6 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using ApplicationBuilder;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Controls;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
@@ -1200,7 +1199,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_SARADC_" + "1";
             
 			//Signals
-			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.Output });
+			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
 			//First Level Interrupts
 			FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);

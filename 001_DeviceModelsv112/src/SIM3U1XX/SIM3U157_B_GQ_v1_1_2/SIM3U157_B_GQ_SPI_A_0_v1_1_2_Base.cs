@@ -1,17 +1,7 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using SiLabsComponents.Claims;
-using SiLabsComponents.Code;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Actions;
-using SiLabsComponents.Devices;
-using SiLabsComponents.PinMath;
-using SiLabsComponents.Properties;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Properties;
-using ApplicationBuilder.CodeSubstitutionManager;
-using ApplicationBuilder.HardwareValidation;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 #pragma warning disable 1591

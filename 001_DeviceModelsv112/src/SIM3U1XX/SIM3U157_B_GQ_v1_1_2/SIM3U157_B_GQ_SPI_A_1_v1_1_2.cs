@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Automation;
-using ApplicationBuilder.Infrastructure.ProgrammingModel.Interfaces;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;

@@ -1,8 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Automation;
-using ApplicationBuilder.Infrastructure.ProgrammingModel.Interfaces;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -4,7 +4,7 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {

@@ -2,7 +2,7 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {
@@ -46,10 +46,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             BasePtrAddress = "SI32_SSG_0";
             // All four generator pins are marked as outputs, so pin assignment must put them in
             // output mode.
-            AddSignal(new Signal(this, "SSG0_EX0") {RequiredIOMode = PinIOMode.Output});
-            AddSignal(new Signal(this, "SSG0_EX1") {RequiredIOMode = PinIOMode.Output});
-            AddSignal(new Signal(this, "SSG0_EX2") {RequiredIOMode = PinIOMode.Output});
-            AddSignal(new Signal(this, "SSG0_EX3") {RequiredIOMode = PinIOMode.Output});
+            AddSignal(new Signal(this, "SSG0_EX0") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX1") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX2") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX3") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
         }
     }
 

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using SiLabsComponents.Helpers;
 using SiLabsComponents.Infrastructure;
 
 using System;
@@ -124,7 +123,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_TIMER_0";
             AddSignal(new Signal(this, "TIMER0_EX"));
             // The CT signal requires a push-pull pin, and the EX signal has no IO mode set here.
-            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             //-------------------------------------------------------------------------------------
             FirstLevelInterruptHandler flHandler;

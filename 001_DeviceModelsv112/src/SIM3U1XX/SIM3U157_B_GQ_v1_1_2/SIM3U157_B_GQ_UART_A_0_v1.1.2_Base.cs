@@ -283,12 +283,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_UART_0";
 
             // Add Signals
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RequiredIOMode fixes the pin direction: TX and RTS are driven outputs, while RX and
             // CTS are inputs.
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Add first level interrupt handlers
             FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this);

@@ -3,15 +3,12 @@ using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Util;
-using SiLabsComponents.Model;
 
 using PropertyTools.Wpf;
 
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using SiLabsComponents.Infrastructure.IO.Util;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 
@@ -368,19 +365,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             // added below, are read, so they require digital input mode.
             this.AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             this.AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             // One first-level handler, UART1_IRQHandler, is shared by the five second-level
             // sources below. Each source is added in the order shown.

@@ -318,13 +318,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             Revision = "A";
 
             BasePtrAddress = "SI32_USART_0";
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RX is open-drain with pull-up so the line idles high when nothing drives it; TX and
             // RTS are driven push-pull. CTS and UCLK take the same pull-up mode as RX.
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode =  PinIOMode.PushPull });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode =  PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // All five sources share this one first-level handler, so the name "l1tx" also covers
             // the receive handlers added below.

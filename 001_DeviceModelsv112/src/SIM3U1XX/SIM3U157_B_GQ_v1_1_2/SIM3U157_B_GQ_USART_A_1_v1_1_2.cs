@@ -1,7 +1,6 @@
 #pragma warning disable
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -420,19 +419,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
       // Signals
       // Signal: tx
-      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull} );
+      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput} );
 
       // Signal: rx
-      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.OpenDrainPullUp} );
+      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 
       // Signal: rts
-      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull} );
+      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput} );
 
       // Signal: cts
-      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.OpenDrainPullUp} );
+      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 
       // Signal: uclk
-      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.OpenDrainPullUp} );
+      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 
       // Add all the First Level Interrupt Handlers
       FirstLevelInterruptHandler pTempFirstLevelInterruptHandler;

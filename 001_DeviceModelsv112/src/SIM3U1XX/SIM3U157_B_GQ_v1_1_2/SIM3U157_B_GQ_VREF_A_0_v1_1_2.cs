@@ -1,7 +1,6 @@
 #pragma warning disable
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
-using SiLabsComponents.Services;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2

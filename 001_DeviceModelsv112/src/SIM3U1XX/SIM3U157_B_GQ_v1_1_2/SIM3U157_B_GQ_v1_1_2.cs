@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Library;
-using SiLabsComponents.Network.Model;
 
 using ApplicationBuilder.Model;
 
@@ -37,13 +35,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
 			// Each source is tagged with the toolchains that build it. The verbatim strings keep
 			// both backslashes, so the stored paths hold doubled separators.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.MdkUV4);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.MdkUV4);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.SimplicityStudio);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.IarEW);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
 			// The system file is shared by all three toolchains, so the flags are combined. Only
 			// the startup files differ per toolchain.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.IarEW | AssociatedToolchain.MdkUV4 | AssociatedToolchain.SimplicityStudio);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
 			// The clock control object is created before the peripheral list and the port I/O, and
 			// it receives this partly built device.
 			ClockControl = new SIM3U157_B_GQ_CLKCTRL_0_v1_1_2(this);

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.CodeGeneration;
     using System.ComponentModel.Composition;
     using System.Windows;
     using DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2;

@@ -52,17 +52,17 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			// Pin properties map each value of a property to the driver call generated for it. The
 			// third argument set to true marks the single flagged value of each property. For
 			// IOMode that is DigitalInput, and for DriveStrength it is LowDrive.
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.Analog,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.PushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			// Both values of Skipped, and likewise of EnablePortMatch, PortMatchValue,
 			// LockPinSettings and EnablePulseGenerator, use the same write function. The property
 			// value, not the function name, tells the pins apart. Changing the function for one
 			// value only would split a property that is written as a whole.
 			xbar0.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.LowDrive,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.HighDrive,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen",false,0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen",true,0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue",PinPortMatchValue.Low,"SI32_PBSTD_A_write_pm",true,0);
@@ -185,13 +185,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			xbar0.PortBanks[1].AddPin(13);
 			xbar0.PortBanks[1].AddPin(14);
 			xbar0.PortBanks[1].AddPin(15);
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.Analog,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.PushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.LowDrive,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.HighDrive,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen",true,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue",PinPortMatchValue.Low,"SI32_PBSTD_A_write_pm",true,0);
@@ -639,13 +639,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			xbar1.PortBanks[0].AddPin(12);
 			xbar1.PortBanks[0].AddPin(13);
 			xbar1.PortBanks[0].AddPin(14);
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.Analog,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.PushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.LowDrive,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.HighDrive,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen",true,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue",PinPortMatchValue.Low,"SI32_PBSTD_A_write_pm",true,0);
@@ -752,13 +752,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			xbar1.PortBanks[1].AddPin(9);
 			xbar1.PortBanks[1].AddPin(10);
 			xbar1.PortBanks[1].AddPin(11);
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.Analog,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.PushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.LowDrive,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.HighDrive,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen",true,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue",PinPortMatchValue.Low,"SI32_PBSTD_A_write_pm",true,0);
@@ -1060,11 +1060,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			hda.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 			// The high-drive bank has no Skipped, port-match or pulse-generator properties. It
 			// adds driver, current-limit and safe-state controls instead.
-			hda.AddPinPropertyFunction("IOMode",PinIOMode.Analog,"SI32_PBHD_A_set_pins_analog",false,0);
-			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalInput,"SI32_PBHD_A_set_pins_digital_input",true,0);
-			hda.AddPinPropertyFunction("IOMode",PinIOMode.PushPullOutput,"SI32_PBHD_A_set_pins_push_pull_output",false,0);
-			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.LowDrive,"SI32_PBHD_A_set_pins_low_drive_strength",true,0);
-			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.HighDrive,"SI32_PBHD_A_set_pins_high_drive_strength",false,0);
+			hda.AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBHD_A_set_pins_analog",false,0);
+			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBHD_A_set_pins_digital_input",true,0);
+			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBHD_A_set_pins_push_pull_output",false,0);
+			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBHD_A_set_pins_low_drive_strength",true,0);
+			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBHD_A_set_pins_high_drive_strength",false,0);
 			hda.AddPinPropertyFunction("LockPinSettings",true,"SI32_PBHD_A_write_pblock",false,0);
 			hda.AddPinPropertyFunction("LockPinSettings",false,"SI32_PBHD_A_write_pblock",true,0);
 			hda.AddPinPropertyFunction("OutputLatchValue",PinOutputLatchValue.High,"SI32_PBHD_A_write_pins_high",true,0);
@@ -1098,8 +1098,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			// the constant, unlike the enumerated properties.
 			hda.AddPortBankPropertyFunction("NChannelCurrentLimit",null,"SI32_PBHD_A_select_nchannel_current_limit",false,null,1);
 			hda.AddPortBankPropertyFunction("PChannelCurrentLimit",null,"SI32_PBHD_A_select_pchannel_current_limit",false,null,1);
-			hda.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.No_Kill_Delay,"SI32_PBHD_A_disable_kill_signal_deglitch",true,"");
-			hda.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.With_Kill_Delay,"SI32_PBHD_A_enable_kill_signal_deglitch",false,"");
+			hda.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,"SI32_PBHD_A_disable_kill_signal_deglitch",true,"");
+			hda.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,"SI32_PBHD_A_enable_kill_signal_deglitch",false,"");
 			
 			// Each high-drive pin has a list of input functions all written through its own
 			// select_pinN_function call. GPIO is the only one created with the final flag set to
@@ -1165,44 +1165,44 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			// Each pin has four safe states written by its own select_pinN_safe_state call. High
 			// impedance is the flagged value on every pin. The pin number in the function name
 			// must match the StandalonePins index.
-			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			hda.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			hda.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 			// The standalone bank is registered after its pins and properties are set and before
 			// the package looks up PB4 pins.
 			this.AddStandalonePortBank(hda);
 			
 			// Debug pins are named by text in the "PBbank.pin" form, the same form used for the
 			// package descriptions. JTAG claims PB1.4, PB1.3 and PB1.2.
-			this.SetInterface(CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB1.4", "PB1.3", "PB1.2" });
+			this.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB1.4", "PB1.3", "PB1.2" });
 			// ETM claims the five pins PB1.5 to PB1.9, which the package labels ETM0 to ETM3 and
 			// TRACECLK.
-			this.SetInterface(CrossbarInterfaceType.ETM, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] { "PB1.9", "PB1.8", "PB1.7", "PB1.6", "PB1.5" });
+			this.SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] { "PB1.9", "PB1.8", "PB1.7", "PB1.6", "PB1.5" });
 			// SWD uses the same enable and disable functions as JTAG, and its single pin PB1.3 is
 			// also in the JTAG list. The two interfaces cannot be switched on hardware separately
 			// through these calls.
-			this.SetInterface(CrossbarInterfaceType.SWD, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB1.3" });
+			this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB1.3" });
 			// Package map: 20 pins per side, 80 in total. 65 entries are linked to port pins: PB0
 			// 16, PB1 16, PB2 15, PB3 12, PB4 6. The other 15 are supply, reset, USB and debug
 			// clock/data pads with no AssociatedPin. Left and bottom are listed in ascending pin
@@ -1211,7 +1211,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 			// PinPosition must name a pin added earlier, for example (2,14) is the last PB2 pin
 			// and (3,11) the last PB3 pin.
 			var package = new QuadFlat();
-			package.PackageType = QuadFlat.PackageTypes.TQFP;
+			package.PackageType = QuadFlat.PackageTypes.QFP;
 			package.Name = "80 pin TQFP";
 			package.Subtitle="(Top View)";
 			package.PadDescription="";

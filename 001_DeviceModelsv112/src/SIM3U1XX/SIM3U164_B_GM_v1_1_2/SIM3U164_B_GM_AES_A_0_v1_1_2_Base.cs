@@ -11,9 +11,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Validation;
-    using ApplicationBuilder.Services.MicroController.API;
-    using ApplicationBuilder.Services.MicroController.API.Component;
 
     using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

@@ -1,15 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Core;
-using ApplicationBuilder.Interfaces.Device;
-using ApplicationBuilder.Interfaces.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Ui.ViewModel.DevicePinoutView;
-using DeviceModels.v1_1_2.Common.Enums;
-using DeviceModels.v1_1_2.Common.Models.Base;
-using DeviceModels.v1_1_2.Common.Models.Mef;
-using DeviceModels.v1_1_2.Common.Models.ModelUtilities;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2;
 using PropertyTools.Wpf;
@@ -28,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         /// <summary>
         /// PinEnum marks selected pins as inputs and checks that they are not skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -71,7 +63,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             Voltage_at_VIOHD_4
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true)]
@@ -106,13 +98,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             AddSignal(
                 new Signal((IAppBuilderObject) this, "CMP0_A")
                 {
-                    RequiredIOMode = PinIOMode.Analog
+                    RequiredIOMode = PinIOMode.AnalogIO
                 });
 
             AddSignal(
                 new Signal((IAppBuilderObject) this, "CMP0_S")
                 {
-                    RequiredIOMode = PinIOMode.Analog
+                    RequiredIOMode = PinIOMode.AnalogIO
                 });
             var irqHandler =
                 new FirstLevelInterruptHandler((IAppBuilderObject)this)

@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
     using DeviceModels.v1_1_2.Common;
     using DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Model;
     using PropertyTools.Wpf;
 
     public abstract partial class SIM3U164_B_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
@@ -156,7 +155,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			// The C# literal "\\\\" yields two backslash characters, so the stored path reads
 			// si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c. The file is registered for both
 			// toolchains.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Both);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// These three values identify this peripheral instance to the model. The class is
 			// abstract, so they take effect through derived classes.
 			this.InitializationPriority = 0;
@@ -175,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
 			// Only the ECI signal carries an IO-mode constraint, and pin assignment is limited to
 			// digital input for it. The CEX signals are left unconstrained.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInputOnly });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler covers the whole peripheral as EPCA0_IRQHandler. The
 			// second-level handlers attached to it are told apart by their pending-check
 			// functions.

@@ -2,7 +2,6 @@ using System;
 using BaseType=System.Int64;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SerDes;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2

@@ -1,6 +1,4 @@
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Common;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2

@@ -1,12 +1,10 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
-	using ApplicationBuilder.Infrastructure.Logging;
 	using ApplicationBuilder.Infrastructure;
 	using ApplicationBuilder.Model;
 
 	using System;
 
-	using SiLabsComponents.Infrastructure.ArrayBuilder;
     
 	/// <summary>
 	/// Concrete flash controller model for this device, registered as "FLASHCTRL0" under the

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 	using ApplicationBuilder.Model;
 	using ApplicationBuilder.Infrastructure;
 
-    using SiLabsComponents.Infrastructure.ArrayBuilder;
 	using SiLabsComponents.Infrastructure;
 
     

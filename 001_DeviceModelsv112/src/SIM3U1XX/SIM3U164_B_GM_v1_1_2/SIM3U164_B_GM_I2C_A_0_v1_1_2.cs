@@ -1,11 +1,9 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
-	using ApplicationBuilder.Infrastructure.Logging;
 	using ApplicationBuilder.Infrastructure;
 	using ApplicationBuilder.Model;
 
 
-	using SiLabsComponents.Infrastructure.ArrayBuilder;
     
 	/// <summary>
 	/// Concrete I2C0 model for this device, listed under "Communications".

@@ -7,7 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 	using ApplicationBuilder.Model;
 	using ApplicationBuilder.Infrastructure;
 
-    using SiLabsComponents.Infrastructure.ArrayBuilder;
 	using SiLabsComponents.Infrastructure;
 
     
@@ -508,8 +507,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_I2C_0";
             // Both I2C lines require open-drain pins; pin assignment is expected to honour this
             // mode.
-            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain});
-            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain});
+            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             
             // A single first-level handler "I2C0_IRQHandler" fans out to ten second-level
             // handlers, one per interrupt source.

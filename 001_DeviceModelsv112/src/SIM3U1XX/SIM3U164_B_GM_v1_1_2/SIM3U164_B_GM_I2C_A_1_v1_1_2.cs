@@ -1,13 +1,8 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PadConfig;
-using ApplicationBuilder.Model.Routing;
-using ApplicationBuilder.Utilities;
 using Infrastructure = SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Validation;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Model.PadConfigEditor;
 using PropertyTools.Wpf;
 
 using System.Runtime.Serialization; using System.Windows.Input; // Used for serialization.
@@ -617,8 +612,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // Both I2C lines need open-drain pins, because the bus is wired-AND and devices only
             // pull the lines low. A push-pull pin would drive against other devices on the shared
             // line.
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // Single first-level entry for the port's shared interrupt vector. Generated code runs
             // the I2C1_IRQHandler function, which then checks each source below.
             FirstLevelInterruptHandler handler = new FirstLevelInterruptHandler(this);

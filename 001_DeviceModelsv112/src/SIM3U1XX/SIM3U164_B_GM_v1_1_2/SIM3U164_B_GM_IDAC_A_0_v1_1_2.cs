@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Utility;
-using ApplicationBuilder.Utility.Logging;
-using ApplicationBuilder.Utility.Extenders;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -34,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // The only signal of this peripheral; it needs its pin in output mode.
             this.AddSignal(new Signal(this, "IDAC0_T0")
             {
-			    RequiredIOMode = PinIOMode.Output,
+			    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             #endregion
             #region First level interrupt handlers definition
@@ -84,25 +81,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         public enum Settings_Output_Update_Trigger_Enum
         {
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
             Timer_0_Low_Overflow,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
             Timer_0_High_Overflow,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
             Timer_1_Low_Overflow,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
             Timer_1_High_Overflow,
             [Description("Rising Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
             Rising_Edge,
             [Description("Falling Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
             Falling_Edge,
             [Description("Any Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
             Any_Edge,
             [Description("Data register")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]

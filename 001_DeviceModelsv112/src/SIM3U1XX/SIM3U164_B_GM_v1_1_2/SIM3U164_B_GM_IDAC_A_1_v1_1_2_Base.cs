@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Properties;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
@@ -337,7 +336,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // The IDAC1_T0 signal demands push-pull output mode from whatever pin it is routed to.
             this.AddSignal(
                 new Signal(this, "IDAC1_T0") {
-                    RequiredIOMode = PinIOMode.OutputPushPull,
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                 }
                 );
             // FirstLevelInterruptHandler

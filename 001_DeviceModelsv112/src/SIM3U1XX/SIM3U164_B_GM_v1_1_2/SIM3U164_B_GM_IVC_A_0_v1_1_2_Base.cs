@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Properties;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;

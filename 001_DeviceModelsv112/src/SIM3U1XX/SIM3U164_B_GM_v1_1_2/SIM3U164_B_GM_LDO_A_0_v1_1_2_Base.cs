@@ -1,7 +1,6 @@
 using System.Linq;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
-using DeviceModels.v1_1_2.Common.Properties;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using PropertyGridEnumWrapper;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {

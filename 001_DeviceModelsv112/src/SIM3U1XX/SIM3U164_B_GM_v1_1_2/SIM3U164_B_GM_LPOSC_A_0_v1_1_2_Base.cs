@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2

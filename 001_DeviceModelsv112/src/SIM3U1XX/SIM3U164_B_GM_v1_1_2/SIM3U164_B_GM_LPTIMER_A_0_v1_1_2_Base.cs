@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using PropertyGridEnumWrapper;
 using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
@@ -58,7 +57,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         /// All of this enum's pin options are marked with IO mode Disabled and skipped, as the
         /// attribute flags give them.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -78,7 +77,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             /// The comparator source has no pin name, so choosing it claims no port pin.
             /// </summary>
             [Description("Comparator 0 Output")]
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, "")]
             Comparator_0_Output,
         }
         /// <summary>

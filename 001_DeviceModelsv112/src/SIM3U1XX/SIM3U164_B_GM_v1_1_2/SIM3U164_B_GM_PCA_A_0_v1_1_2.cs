@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.EmbeddedUI.Resources;
-using ApplicationBuilder.EmbeddedUI.Resources.DialogServices;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Framework;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 
@@ -600,7 +599,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // System Headers
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // System Source
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.SiLabsIde);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             // Initialization Priority
             InitializationPriority = 0;
@@ -615,7 +614,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             AddSignal(new Signal(this, "PCA0_CEX1"));
             // The ECI signal must be used as an input. The two CEX signals have no I/O mode
             // requirement set.
-            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, PCA0_IRQHandler, serves all four sources. Its second-level
             // handlers are added in the order counter overflow, channel 0 capture/compare, channel
             // 0 intermediate overflow, channel 1 capture/compare, channel 1 intermediate overflow.

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// The HAL channel source is tied to one toolchain, so the file is only added for
 			// builds that use that toolchain.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.SiLabsXuDeveloper);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			// Base pointer used by calls on the counter array as a whole; per-channel calls use
@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			this.AddSignal(new Signal(this, "PCA1_CEX1"));
 			// The external clock input is the only signal constrained to input mode; the two
 			// channel signals may be driven either way.
-			this.AddSignal(new Signal(this, "PCA1_ECI") {RequiredIOMode = PinIOMode.Input});
+			this.AddSignal(new Signal(this, "PCA1_ECI") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 			// Interrupt handler
 			FirstLevelInterruptHandler interruptHandler = new FirstLevelInterruptHandler(this);

@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // doubled backslashes in the path are kept as they appear.
             this.AddSystemIncludeName("SI32_PMU_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.ALL);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // The initialization priority is 0 for this peripheral. The tool uses it when ordering
             // the generated initialization calls.
             this.InitializationPriority = 0;

@@ -5,7 +5,6 @@ using ApplicationBuilder.Model;
 using System.Windows;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;    
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;     
 using System.ComponentModel.Composition;

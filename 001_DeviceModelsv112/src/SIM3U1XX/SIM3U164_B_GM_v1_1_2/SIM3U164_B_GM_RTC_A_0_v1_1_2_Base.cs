@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             this.Revision = "A";
 
             // Add signals
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Add interrupt handlers
             FirstLevelInterruptHandler RTC0ALRM_IRQHandler_obj = new FirstLevelInterruptHandler(this);

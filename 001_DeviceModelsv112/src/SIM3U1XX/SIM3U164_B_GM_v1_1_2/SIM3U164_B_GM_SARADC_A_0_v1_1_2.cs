@@ -1,10 +1,6 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SilabsComponents;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Project;
-using ApplicationBuilder.Services.Project;
-using ApplicationBuilder.Services.Projects.Interfaces;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
@@ -15,10 +11,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
     public class SIM3U164_B_GM_SARADC_A_0_v1_1_2 : SIM3U164_B_GM_SARADC_A_0_v1_1_2_Base
     {
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name  : "SARADC0", 
-            title : "SARADC", 
-            group : "Analog", 
-            type  : typeof(SIM3U164_B_GM_SARADC_A_0_v1_1_2));
+            "SARADC0", 
+            "SARADC", 
+            "Analog", 
+            typeof(SIM3U164_B_GM_SARADC_A_0_v1_1_2));
             
         public static PeripheralInfo Info { get { return infoStatic; } }
 

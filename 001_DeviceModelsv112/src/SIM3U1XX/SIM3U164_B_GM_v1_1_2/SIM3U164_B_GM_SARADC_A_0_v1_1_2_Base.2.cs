@@ -3,13 +3,8 @@ using System;
 using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SilabsComponents;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Project;
-using ApplicationBuilder.Services.Project;
-using ApplicationBuilder.Services.Projects.Interfaces;
-using ApplicationBuilder.ViewModel.ProjectPeripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Components;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
   using ApplicationBuilder.Model;
   using SiLabsComponents.Infrastructure;
   using DeviceModels.v1_1_2.Common.Peripherals;
-  using DeviceModels.v1_1_2.Common.Pins;
   using System.ComponentModel;
   using PropertyTools.Wpf;
   using System.Xml.Serialization;

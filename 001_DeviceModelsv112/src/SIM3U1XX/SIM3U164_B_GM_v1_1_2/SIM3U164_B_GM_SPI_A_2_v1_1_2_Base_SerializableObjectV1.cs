@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
   using System;
   using System.Runtime.Serialization;
   using SiLabsComponents.Infrastructure;
-  using CommonUtils;
 
   #region State SIM3U164_B_GM_SPI_A_2_v1_1_2_Base_SerializableObjectV1 class
   /// <summary>

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
   using ApplicationBuilder.Model;
   using SiLabsComponents.Infrastructure;
   using DeviceModels.v1_1_2.Common.Peripherals;
-  using DeviceModels.v1_1_2.Common.Pins;
   using PropertyTools.Wpf;
   using System.Xml.Serialization;
 
@@ -52,11 +51,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 
       // Signals
 
-      this.AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.DigitalOpenDrain } );
+      this.AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
       // Each output requires DigitalOpenDrain, which constrains the mode its pin can be assigned.
-      this.AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.DigitalOpenDrain } );
-      this.AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.DigitalOpenDrain } );
-      this.AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.DigitalOpenDrain } );
+      this.AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+      this.AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+      this.AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
     }
   }
 

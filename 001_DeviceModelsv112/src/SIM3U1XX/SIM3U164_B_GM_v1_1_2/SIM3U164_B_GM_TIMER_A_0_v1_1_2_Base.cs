@@ -384,7 +384,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             ApplicationBuilder.Model.Signal signalct = new ApplicationBuilder.Model.Signal(
                 this, "TIMER0_CT");
             // The CT signal needs push-pull output mode; EX is added with no mode requirement.
-            signalct.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull;
+            signalct.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
             this.AddSignal(signalct);
 
             #region Interrupt Handlers

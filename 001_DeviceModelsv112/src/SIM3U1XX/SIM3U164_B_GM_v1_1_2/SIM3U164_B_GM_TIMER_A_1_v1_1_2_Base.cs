@@ -364,7 +364,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             ApplicationBuilder.Model.Signal signalct = new ApplicationBuilder.Model.Signal(
                 this, "TIMER1_CT");
             // CT needs push-pull output mode; EX has no mode requirement.
-            signalct.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull;
+            signalct.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
             this.AddSignal(signalct);
 
             #region Interrupt Handlers

@@ -9,8 +9,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
     using global::ApplicationBuilder.Model;
     using global::PropertyTools.Wpf;
     using global::SiLabsComponents.Infrastructure;
-    using global::SiLabsComponents.Architecture;
-    using global::SiLabsComponents.Builder.Interfaces;
 
     using Peripheral = DeviceModels.v1_1_2.Common.Peripherals;
     

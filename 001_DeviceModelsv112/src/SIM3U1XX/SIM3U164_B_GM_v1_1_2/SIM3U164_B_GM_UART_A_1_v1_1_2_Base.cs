@@ -9,8 +9,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
     using global::ApplicationBuilder.Model;
     using global::PropertyTools.Wpf;
     using global::SiLabsComponents.Infrastructure;
-    using global::SiLabsComponents.Architecture;
-    using global::SiLabsComponents.Builder.Interfaces;
 
     using Peripheral = DeviceModels.v1_1_2.Common.Peripherals;
     
@@ -393,10 +391,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 				this.BasePtrAddress = "SI32_UART_1";
 				// TX and RTS are outputs driven by the UART, so they need push-pull; RX and CTS
 				// are inputs held high by a pull-up when idle.
-				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_TX") {RequiredIOMode = PinIOMode.PushPull});
-				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_RX") {RequiredIOMode = PinIOMode.OpenDrainPullUp});
-				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_RTS") {RequiredIOMode = PinIOMode.PushPull});
-				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_CTS") {RequiredIOMode = PinIOMode.OpenDrainPullUp});
+				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+				this.AddSignal(new Signal((IAppBuilderObject) this, "UART1_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 				
 				// One first-level handler, named by Function, is the vector entry for the whole
 				// peripheral; it dispatches to the second-level handlers added below.

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ApplicationBuilder.Model.Common;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
@@ -314,11 +313,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         BasePtrAddress = "SI32_USART_0";
       // RequiredIOMode fixes each pin's direction: TX and RTS drive out, RX, CTS and UCLK are read
       // in.
-      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Output });
-      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Output });
-      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       // One variable is reused for each source; each is added to the first-level handler before
       // the variable is given the next one.
       FirstLevelInterruptHandler first_level_handler;

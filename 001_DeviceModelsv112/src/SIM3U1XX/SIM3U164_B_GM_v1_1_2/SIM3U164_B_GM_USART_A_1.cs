@@ -298,11 +298,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             BasePtrAddress = "SI32_USART_1";
             // TX and RTS are outputs and take PushPull; RX, CTS and UCLK are given
             // DisabledSkippedCrossbar.
-            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DisabledSkippedCrossbar });
-			AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DisabledSkippedCrossbar });
-			AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DisabledSkippedCrossbar });
+            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			// All five second-level handlers below share the single USART1_IRQHandler entry, which
 			// uses their pending and enabled checks to choose among them.
 			FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this) { Name = "USART1", Function = "USART1_IRQHandler" };

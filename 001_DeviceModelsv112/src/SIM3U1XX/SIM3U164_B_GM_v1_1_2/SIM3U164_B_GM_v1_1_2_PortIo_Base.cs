@@ -105,25 +105,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2 {
 				#region Port Bank Functions
 				// Each property value maps to a setter function. The trailing true marks the reset
 				// default, which generated code need not write.
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				// The true and false entries use the same function. The chosen value decides which
 				// pin mask bit the function writes.
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighStrength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelHigh, "SI32_PBSTD_A_write_pm",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelLow, "SI32_PBSTD_A_write_pm");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("LockPinSettings",true,"SI32_PBSTD_A_write_pblock");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("LockPinSettings",false,"SI32_PBSTD_A_write_pblock", true);
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator",true,"SI32_PBSTD_A_write_pbpgmask");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator",false,"SI32_PBSTD_A_write_pbpgmask", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateHigh, "SI32_PBSTD_A_write_pins_high",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateLow, "SI32_PBSTD_A_write_pins_low");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 				// This is a bank-wide setting rather than a per-pin one. Pull-ups enabled is the
 				// default.
 				toBeAdded.PortBanks[0].AddPortBankPropertyFunction("EnablePullups",true,"SI32_PBSTD_A_enable_pullup_resistors",true);
@@ -209,23 +209,23 @@ toBeAdded.PortBanks[0].CrossbarPins[15].Functions.Add(new PinFunction(){Name="GP
 				toBeAdded.PortBanks[1].AddPin(15);
 				#endregion
 				#region Port Bank Functions
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighStrength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelHigh, "SI32_PBSTD_A_write_pm",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelLow, "SI32_PBSTD_A_write_pm");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("LockPinSettings",true,"SI32_PBSTD_A_write_pblock");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("LockPinSettings",false,"SI32_PBSTD_A_write_pblock", true);
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator",true,"SI32_PBSTD_A_write_pbpgmask");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator",false,"SI32_PBSTD_A_write_pbpgmask", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateHigh, "SI32_PBSTD_A_write_pins_high",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateLow, "SI32_PBSTD_A_write_pins_low");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 				toBeAdded.PortBanks[1].AddPortBankPropertyFunction("EnablePullups",true,"SI32_PBSTD_A_enable_pullup_resistors",true);
 				toBeAdded.PortBanks[1].AddPortBankPropertyFunction("EnablePullups",false,"SI32_PBSTD_A_disable_pullup_resistors");
 				#endregion
@@ -896,23 +896,23 @@ toBeAdded.PortBanks[1].CrossbarPins[15].Available=false;
 				toBeAdded.PortBanks[0].AddPin(14);
 				#endregion
 				#region Port Bank Functions
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighStrength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelHigh, "SI32_PBSTD_A_write_pm",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelLow, "SI32_PBSTD_A_write_pm");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("LockPinSettings",true,"SI32_PBSTD_A_write_pblock");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("LockPinSettings",false,"SI32_PBSTD_A_write_pblock", true);
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator",true,"SI32_PBSTD_A_write_pbpgmask");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator",false,"SI32_PBSTD_A_write_pbpgmask", true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateHigh, "SI32_PBSTD_A_write_pins_high",true);
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateLow, "SI32_PBSTD_A_write_pins_low");
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 				toBeAdded.PortBanks[0].AddPortBankPropertyFunction("EnablePullups",true,"SI32_PBSTD_A_enable_pullup_resistors",true);
 				toBeAdded.PortBanks[0].AddPortBankPropertyFunction("EnablePullups",false,"SI32_PBSTD_A_disable_pullup_resistors");
 				#endregion
@@ -988,23 +988,23 @@ toBeAdded.PortBanks[0].CrossbarPins[14].Available=false;
 				toBeAdded.PortBanks[1].AddPin(11);
 				#endregion
 				#region Port Bank Functions
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighStrength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",true,"SI32_PBSTD_A_write_pmen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePortMatch",false,"SI32_PBSTD_A_write_pmen", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelHigh, "SI32_PBSTD_A_write_pm",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLevelLow, "SI32_PBSTD_A_write_pm");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("LockPinSettings",true,"SI32_PBSTD_A_write_pblock");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("LockPinSettings",false,"SI32_PBSTD_A_write_pblock", true);
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator",true,"SI32_PBSTD_A_write_pbpgmask");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator",false,"SI32_PBSTD_A_write_pbpgmask", true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateHigh, "SI32_PBSTD_A_write_pins_high",true);
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateLow, "SI32_PBSTD_A_write_pins_low");
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 				toBeAdded.PortBanks[1].AddPortBankPropertyFunction("EnablePullups",true,"SI32_PBSTD_A_enable_pullup_resistors",true);
 				toBeAdded.PortBanks[1].AddPortBankPropertyFunction("EnablePullups",false,"SI32_PBSTD_A_disable_pullup_resistors");
 				#endregion
@@ -1447,15 +1447,15 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				toBeAdded.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 				// Unlike the standard banks, the high-drive bank has its own PBHD setter set and
 				// no skip, port match or pulse-generator properties.
-				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog");
-				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
-				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowStrength, "SI32_PBHD_A_set_pins_low_drive_strength",true);
-				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighStrength, "SI32_PBHD_A_set_pins_high_drive_strength");
+				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
+				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
+				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength",true);
+				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");
 				toBeAdded.AddPinPropertyFunction("LockPinSettings",true,"SI32_PBHD_A_write_pblock");
 				toBeAdded.AddPinPropertyFunction("LockPinSettings",false,"SI32_PBHD_A_write_pblock", true);
-				toBeAdded.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateHigh, "SI32_PBHD_A_write_pins_high",true);
-				toBeAdded.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.StateLow, "SI32_PBHD_A_write_pins_low");
+				toBeAdded.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high",true);
+				toBeAdded.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low");
 				// Both N- and P-channel drivers default to disabled, so a push-pull output on this
 				// bank also needs these enabled.
 				toBeAdded.AddPinPropertyFunction("EnableNChannelDriver",true,"SI32_PBHD_A_enable_n_channel_drivers");
@@ -1472,10 +1472,10 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				toBeAdded.AddPortBankPropertyFunction("EnableLowPowerMode",false,"SI32_PBHD_A_select_normal_power_port_mode", true);
 				// The slew-rate entries share one function and differ only in the constant passed.
 				// Slew3, the fastest, is the default.
-				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slew3,"SI32_PBHD_A_select_slew_rate",true,"SI32_PBHD_A_SLEW_FASTEST",1);
-				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slew2,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_FASTER",1);
-				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slew1,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_SLOWER",1);
-				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slew0,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_SLOWEST",1);
+				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Fastest,"SI32_PBHD_A_select_slew_rate",true,"SI32_PBHD_A_SLEW_FASTEST",1);
+				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Faster,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_FASTER",1);
+				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slower,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_SLOWER",1);
+				toBeAdded.AddPortBankPropertyFunction("SlewRate",HighDrivePortBank.HighDrivePortBankSlewRate.Slowest,"SI32_PBHD_A_select_slew_rate",false,"SI32_PBHD_A_SLEW_SLOWEST",1);
 				toBeAdded.AddPortBankPropertyFunction("EnablePortBias",true,"SI32_PBHD_A_enable_bias");
 				toBeAdded.AddPortBankPropertyFunction("EnablePortBias",false,"SI32_PBHD_A_disable_bias", true);
 				toBeAdded.AddPortBankPropertyFunction("EnablePortDrive",true,"SI32_PBHD_A_enable_drivers");
@@ -1488,8 +1488,8 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				toBeAdded.AddPortBankPropertyFunction("PChannelCurrentLimit",null,"SI32_PBHD_A_select_pchannel_current_limit",false,null,1);
 				// The empty constant means no argument constant is passed to the deglitch
 				// functions.
-				toBeAdded.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Disabled,"SI32_PBHD_A_disable_kill_signal_deglitch",true,"");
-				toBeAdded.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Enabled,"SI32_PBHD_A_enable_kill_signal_deglitch",false,"");
+				toBeAdded.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,"SI32_PBHD_A_disable_kill_signal_deglitch",true,"");
+				toBeAdded.AddPortBankPropertyFunction("SafeStateSignalMode",HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,"SI32_PBHD_A_enable_kill_signal_deglitch",false,"");
 				{
 					PinInputFunction pinInputFunction;
 					PinPmlsInputFunction pinPmlsInputFunction;
@@ -1532,22 +1532,22 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				}
 				// The safe state each pin takes when the kill signal is active. High impedance is
 				// the default. The extra 0 argument appears only on the default entry.
-				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.Value_Z,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
+				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.HighImpedance,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
 				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.High,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_HIGH",1);
 				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.Low,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_LOW",1);
-				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.Ignore_Pulse,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
-				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.Value_Z,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
+				toBeAdded.StandalonePins[0].AddPropertyFunction("SafeState",HighDrivePinSafeState.Unchanged,"SI32_PBHD_A_select_pin0_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
+				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.HighImpedance,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
 				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.High,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_HIGH",1);
 				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.Low,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_LOW",1);
-				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.Ignore_Pulse,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
-				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.Value_Z,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
+				toBeAdded.StandalonePins[1].AddPropertyFunction("SafeState",HighDrivePinSafeState.Unchanged,"SI32_PBHD_A_select_pin1_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
+				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.HighImpedance,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
 				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.High,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_HIGH",1);
 				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.Low,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_LOW",1);
-				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.Ignore_Pulse,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
-				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.Value_Z,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
+				toBeAdded.StandalonePins[2].AddPropertyFunction("SafeState",HighDrivePinSafeState.Unchanged,"SI32_PBHD_A_select_pin2_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
+				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.HighImpedance,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_HIZ",1,0,true);
 				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.High,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_HIGH",1);
 				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.Low,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_LOW",1);
-				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.Ignore_Pulse,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
+				toBeAdded.StandalonePins[3].AddPropertyFunction("SafeState",HighDrivePinSafeState.Unchanged,"SI32_PBHD_A_select_pin3_safe_state","SI32_PBHD_A_SAFE_STATE_IGNORE",1);
 				// The bank is registered before the package so that GetPin can resolve positions
 				// 4.0–4.3.
 				AddStandalonePortBank(toBeAdded);
@@ -1561,7 +1561,7 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				PackageToBeAdded.Name = "40 pin QFN";
 				PackageToBeAdded.Subtitle="(Top View)";
 				PackageToBeAdded.PadDescription = "VSS";
-				PackageToBeAdded.FirstPinIndicatorPosition=PinPackageCorner.upperLeft;
+				PackageToBeAdded.FirstPinIndicatorPosition=PinPackageCorner.TopLeft;
 				//Left Pins
 				{
 				// The left side runs down from pin 1. Entries without AssociatedPin are supply or

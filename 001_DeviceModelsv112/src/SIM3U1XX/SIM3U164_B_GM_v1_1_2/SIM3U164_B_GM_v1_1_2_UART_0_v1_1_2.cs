@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
@@ -322,10 +320,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // The generated code uses this name to refer to the peripheral's registers.
             BasePtrAddress = "SI32_UART_0";
             // Signals and Connections
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One top-level handler, UART0_IRQHandler, serves all five sources. It dispatches to
             // the second-level handlers added below.
             FirstLevelInterruptHandler irqHeader = new FirstLevelInterruptHandler(this);

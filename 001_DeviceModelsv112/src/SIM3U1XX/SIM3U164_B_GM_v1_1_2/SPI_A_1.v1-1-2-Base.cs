@@ -1,24 +1,15 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using SiLabsComponents.GeneratedCodeTools;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Interfaces;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_2.Common;
 using ApplicationBuilder;
 using SiLabsComponents;
 using System.ComponentModel.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Globals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Infrastructure;
-using DataValidationTools.RuleObjects;
-using ApplicationBuilder.Model.IConcreteBuilder;
-using OfficeOpenXml;
-using OfficeOpenXml.Style;
-using SiLabsComponents.Infrastructure.Controls.RearrangeableObjectList.ViewModel;
-using ConstraintWorkbenchInfrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Signals;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2.Signals;
 using SiLabsComponents.Infrastructure;
 using System;
 using ApplicationBuilder.Model;

@@ -3,15 +3,11 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.ToolInterface;
-using ApplicationBuilder.ToolInterface.BackChannel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PropertyBuilders;
-using ApplicationBuilder.ToolInterface;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2

@@ -27,8 +27,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_CMP_0";
 
             // Both comparator signals require open-drain mode on whatever pin they are routed to.
-            AddSignal(new Signal(this,"CMP0_A"){RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this,"CMP0_S"){RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this,"CMP0_A"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this,"CMP0_S"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             // One first-level routine, CMP0_IRQHandler, fans out to the falling and rising
             // second-level handlers below. The name "CMP0" must match the first argument of the
@@ -67,7 +67,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// </summary>
         [PinEnum(
             ValidateIOMode= true,
-            IOMode= PinIOMode.Input,
+            IOMode= PinIOMode.DigitalOpenDrainInput,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
@@ -130,7 +130,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// </summary>
         [PinEnum(
             ValidateIOMode = true,
-            IOMode = PinIOMode.Input,
+            IOMode = PinIOMode.DigitalOpenDrainInput,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum

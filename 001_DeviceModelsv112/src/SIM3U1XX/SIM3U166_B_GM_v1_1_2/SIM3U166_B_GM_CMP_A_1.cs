@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.Component;
 using ApplicationBuilder.Model;
-using SiLabsPeripheralDescription;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

@@ -2,9 +2,7 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Component;
 using ApplicationBuilder.Model;
-using SiLabsPeripheralDescription;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
@@ -322,9 +320,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
 
-            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
-            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The first-level handler is the vector-level routine; each edge is a second-level
             // handler found through its pending and enabled check functions.
@@ -362,7 +360,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// IsSkipped and ValidateIsSkipped are set, and IOMode is Disabled, so pin IO-mode checks
         /// for these input selections are set up differently from the signals' push-pull mode.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -399,7 +397,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             VREF,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>

@@ -1,9 +1,7 @@
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Component;
 using ApplicationBuilder.Model;
-using SiLabsPeripheralDescription;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

@@ -1,8 +1,7 @@
 using System.ComponentModel.Composition;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.Controls;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

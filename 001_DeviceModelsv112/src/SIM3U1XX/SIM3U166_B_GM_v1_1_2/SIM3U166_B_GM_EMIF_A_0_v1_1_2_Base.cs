@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using DeviceModels;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using DeviceDefinitions.SIM3U1XX.SIM3U166_v1_1_2;
-using SiLabsComponents.MCU;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {
@@ -1225,9 +1222,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // this peripheral.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            // Each source is tied to the Ride toolchain through AssociatedToolchain.Ride.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Ride);
-            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Ride);
+            // Each source is tied to the Ride toolchain through AssociatedToolchain.All.
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is stored for the generator to order initialization against other
             // peripherals. Changing it can move where this block appears in generated code.
             InitializationPriority = 0;

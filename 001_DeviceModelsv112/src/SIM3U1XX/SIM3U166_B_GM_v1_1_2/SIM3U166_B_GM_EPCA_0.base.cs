@@ -1,8 +1,6 @@
-using OpenSource.Core;
 using System;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using Common = DeviceModels.v1_1_2.SIM3U1XX.Common;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2;
 
 /// -------------------------------------------------------------------------------------------------

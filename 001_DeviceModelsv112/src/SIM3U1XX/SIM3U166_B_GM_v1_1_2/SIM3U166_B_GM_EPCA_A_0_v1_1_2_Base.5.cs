@@ -206,7 +206,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // ECI is the only signal that requires its pin to be in input mode.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // A single first-level handler covers the whole module. Every interrupt source below
             // is attached to it as a second-level handler, so all of them share the one vector

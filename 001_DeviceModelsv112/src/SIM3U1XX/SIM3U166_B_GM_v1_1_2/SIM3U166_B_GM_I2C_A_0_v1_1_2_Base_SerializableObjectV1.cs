@@ -1,15 +1,9 @@
 using System;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Common.ProjectModel;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Repository;
-using ApplicationBuilder.ViewModel.Interfaces;
-using ApplicationBuilder.Common.BaseTypes;
-using ApplicationBuilder.Infrastructure.SpecialConditions;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

@@ -1,14 +1,8 @@
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Common.ProjectModel;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Repository;
-using ApplicationBuilder.ViewModel.Interfaces;
-using ApplicationBuilder.Common.BaseTypes;
-using ApplicationBuilder.Infrastructure.SpecialConditions;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
@@ -632,11 +626,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // constructor has run.
             AddSignal(new Signal(this, "I2C1_SDA")
                 {
-                    RequiredIOMode = PinIOMode.PushPull,
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                 });
             AddSignal(new Signal(this, "I2C1_SCL")
                 {
-                    RequiredIOMode = PinIOMode.PushPull,
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                 });
 
 	    // A single first-level handler, I2C1_IRQHandler, serves all ten sources. It dispatches to

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2 {
     using System;
     using System.Runtime.Serialization;
-    using ApplicationBuilder.Core;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Peripherals;

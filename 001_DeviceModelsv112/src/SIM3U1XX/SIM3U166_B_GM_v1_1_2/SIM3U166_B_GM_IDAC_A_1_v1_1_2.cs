@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.Pins;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

@@ -5,7 +5,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controls.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 
@@ -335,7 +334,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_1";
 			// The trigger signal is registered with its IO mode disabled.
-			AddSignal(new Signal(this, "IDAC1_T0"){RequiredIOMode = PinIOMode.Disabled});
+			AddSignal(new Signal(this, "IDAC1_T0"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			FirstLevelInterruptHandler interrupt = new FirstLevelInterruptHandler(this);
 			interrupt.Name = "IDAC1";
 			interrupt.Function = "IDAC1_IRQHandler";

@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controls.Model;
 using SiLabsComponents.Infrastructure;
 
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -4,7 +4,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controls.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controls.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 
@@ -121,7 +120,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in the verbatim string are deliberate, so the path reaches
 			// the output escaped. The source is added only for the ARMGCC toolchain.
-			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.ARMGCC);
+			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_LDO_0";

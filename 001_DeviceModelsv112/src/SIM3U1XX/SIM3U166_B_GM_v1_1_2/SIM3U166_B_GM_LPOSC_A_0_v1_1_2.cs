@@ -3,16 +3,12 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.ToolInterface;
-using ApplicationBuilder.ToolInterface.BackChannel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PropertyBuilders;
-using ApplicationBuilder.ToolInterface;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Clocks;
 

@@ -1,9 +1,5 @@
-using ApplicationBuilder.Logic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2.Properties;
 using Microsoft.Win32;
 using ApplicationBuilder.Shell;
 

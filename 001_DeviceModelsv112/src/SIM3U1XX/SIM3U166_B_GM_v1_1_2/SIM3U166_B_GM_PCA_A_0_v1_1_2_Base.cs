@@ -774,7 +774,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The verbatim-free literal "\\\\" puts two backslash characters into each path
             // separator of the stored string.
-            AddSystemSourceName(familyName:"SiM3xxxx", sourceName:"si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", toolchain:AssociatedToolchain.LPC);
+            AddSystemSourceName(familyName:"SiM3xxxx", sourceName:"si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", toolchain:AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // The per-channel base pointers used in the attributes and handlers below
@@ -784,7 +784,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
             // Only the external clock input carries an I/O mode requirement; the two channel
             // signals leave it unset.
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, "PCA0_IRQHandler", dispatches to all five second-level
             // handlers below. It is registered only after all of them are attached.

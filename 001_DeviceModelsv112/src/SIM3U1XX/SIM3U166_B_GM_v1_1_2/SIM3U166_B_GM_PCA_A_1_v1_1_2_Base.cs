@@ -638,7 +638,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 	
 			// Add system sources
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.SimplicityStudio_v4);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
 
 			// Initialization
 			InitializationPriority = 0;
@@ -659,7 +659,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 			// configuration.
 			AddSignal(new Signal(this, "PCA1_ECI")
 			{
-				RequiredIOMode = PinIOMode.OpenDrainPullUp
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			// One first-level handler serves the whole peripheral; the five sources below are
 			// dispatched from it by checking each one's pending flag in the order they are added.

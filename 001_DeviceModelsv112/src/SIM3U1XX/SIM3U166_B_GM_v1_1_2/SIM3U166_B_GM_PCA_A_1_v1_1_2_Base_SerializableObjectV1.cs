@@ -3,10 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Peripherals.Signals;
-using ApplicationBuilder.ViewModels.Events;
-using ApplicationBuilder.ViewModels.Frameworks;
-using SiLabsComponents.Frameworks;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModels.Peripherals.Signals;
-using ApplicationBuilder.ViewModels.Events;
-using ApplicationBuilder.ViewModels.Frameworks;
-using SiLabsComponents.Frameworks;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
@@ -471,7 +467,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
             // The regular string "\\\\" holds two backslash characters, so the stored path reads
             // si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c. The file is tied to the Keil toolchain only.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.KeilCompiler);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
 
             // Gets initialization priority 0, and "SI32_PMU_0" is recorded as the base pointer
             // name for the generated calls.

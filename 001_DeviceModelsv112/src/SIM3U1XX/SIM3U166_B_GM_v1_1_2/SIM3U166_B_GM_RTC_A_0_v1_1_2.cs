@@ -3,16 +3,12 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.ToolInterface;
-using ApplicationBuilder.ToolInterface.BackChannel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PropertyBuilders;
-using ApplicationBuilder.ToolInterface;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Clocks;
 
@@ -227,7 +223,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             Priority = 0;
             Revision = "A";
             // The RTC output is declared as a signal that requires open-drain pin mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler intHandlerGroup;
             // One interrupt vector, RTC0ALRM_IRQHandler, serves all three alarms, each through its
             // own second-level handler.

@@ -1,12 +1,8 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SourceModel;
-using SiLabsComponents.SourceModel.Signals;
 using System.ComponentModel.DataAnnotations;
 using DataAnnotations = System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using DeviceDB.Infrastructure;
 using ApplicationBuilder.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2

@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
 			// The signal must be an input. The PB1_6 start-of-conversion choice also refers to a
 			// pin, by its own name.
-			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 			// The Name "SARADC0" here must match the first argument of every interrupt property
 			// attribute in this class. The function name is the top-level handler entry.

@@ -1,14 +1,10 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SourceModel;
-using SiLabsComponents.SourceModel.Signals;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using ApplicationBuilder.Model;
 using DataAnnotations = System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
-using DeviceDB.Infrastructure;
 using ApplicationBuilder.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2

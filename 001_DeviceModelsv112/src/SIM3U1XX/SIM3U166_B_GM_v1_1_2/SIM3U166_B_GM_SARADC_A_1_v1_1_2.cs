@@ -1,9 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Configurator;
-using ApplicationBuilder.Configurator.codesnippets;
-using ApplicationBuilder.Model.SimplicityExport;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2 {

@@ -34,10 +34,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_SSG_0";
             // All four outputs require open-drain pin mode. Pin setup must honour this when
             // assigning the signals.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX0"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.OpenDrain});
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX1"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.OpenDrain});
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX2"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.OpenDrain});
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX3"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.OpenDrain});
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX0"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX1"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX2"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this,"SSG0_EX3"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
         }
     }
 }

@@ -62,7 +62,7 @@ public abstract class SIM3U166_B_GM_TIMER_A_0_v1_1_2_Base : TIMER_A_v1_1_2
         // APB Signals
         AddSignal(new Signal(this, "TIMER0_EX"));
         // Only the CT signal asks for push-pull output; EX keeps whatever mode its pin is given.
-        AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.PushPull });
+        AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         
         // Interrupt Section
         //--------------------

@@ -62,7 +62,7 @@ public abstract class SIM3U166_B_GM_TIMER_A_1_v1_1_2_Base : TIMER_A_v1_1_2
         // APB Signals
         AddSignal(new Signal(this, "TIMER1_EX"));
         // Only the CT signal requires push-pull output.
-        AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.PushPull });
+        AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         
         // Interrupt Section
         //--------------------

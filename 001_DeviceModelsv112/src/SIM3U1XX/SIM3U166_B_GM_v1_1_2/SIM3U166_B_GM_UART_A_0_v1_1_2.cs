@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.Common.Signals;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using System;
@@ -27,10 +26,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_UART_0";
 
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             FirstLevelInterruptHandler handler = new FirstLevelInterruptHandler(this);
             handler.Name = "UART0";

@@ -356,23 +356,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // (RX, CTS, UCLK) require digital input.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
             AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
             AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
             });
 
             // One first-level handler owns the USART0 vector function; each second-level handler

@@ -381,23 +381,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
     // UCLK is declared as an input here.
     AddSignal(new Signal(this, "USART1_TX")
  {
-       RequiredIOMode = PinIOMode.Output,
+       RequiredIOMode = PinIOMode.DigitalPushPullOutput,
  });
     AddSignal(new Signal(this, "USART1_RX")
  {
-       RequiredIOMode = PinIOMode.Input,
+       RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
  });
     AddSignal(new Signal(this, "USART1_RTS")
  {
-       RequiredIOMode = PinIOMode.Output,
+       RequiredIOMode = PinIOMode.DigitalPushPullOutput,
  });
     AddSignal(new Signal(this, "USART1_CTS")
  {
-       RequiredIOMode = PinIOMode.Input,
+       RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
  });
     AddSignal(new Signal(this, "USART1_UCLK")
  {
-       RequiredIOMode = PinIOMode.Input,
+       RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
  });
 
 

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.Conditions;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 {

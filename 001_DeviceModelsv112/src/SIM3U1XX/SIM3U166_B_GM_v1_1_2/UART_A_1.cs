@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using LogSeverity = ApplicationBuilder.Model.LogSeverity;
-using Log = ApplicationBuilder.Model.Log<ApplicationBuilder.Model.ComponentControllerLogContext>;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using ApplicationBuilder.Model.Validation;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
@@ -310,10 +306,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
             // Each pin signal declares the IO mode its pin must be configured in: TX and RTS drive
             // the line, RX and CTS read it.
-            this.AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalOutput });
-            this.AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-            this.AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalOutput });
-            this.AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             FirstLevelInterruptHandler interruptHandler0 = new FirstLevelInterruptHandler(this);
             interruptHandler0.Name = "UART1";

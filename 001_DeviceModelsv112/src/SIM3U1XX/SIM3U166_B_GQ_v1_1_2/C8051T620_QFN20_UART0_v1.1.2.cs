@@ -2,11 +2,10 @@ using System;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using PropertyTools.Wpf.Utilities;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel.Composition;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 {
@@ -326,13 +325,13 @@ Receive_Error_Handler=serialized.Receive_Error_Handler;
          this.BasePtrAddress = @"SI32_UART_0";
          // Output signals require push-pull mode and input signals require input with pull-up.
          this.AddSignal(
-new Signal(this, "UART0_TX") {RequiredIOMode = PinIOMode.PushPullOutput });
+new Signal(this, "UART0_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 this.AddSignal(
-new Signal(this, "UART0_RX") {RequiredIOMode = PinIOMode.InputPullup });
+new Signal(this, "UART0_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 this.AddSignal(
-new Signal(this, "UART0_RTS") {RequiredIOMode = PinIOMode.PushPullOutput });
+new Signal(this, "UART0_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 this.AddSignal(
-new Signal(this, "UART0_CTS") {RequiredIOMode = PinIOMode.InputPullup });
+new Signal(this, "UART0_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
          // The first-level handler is registered with the peripheral only after all five
          // second-level handlers are attached.

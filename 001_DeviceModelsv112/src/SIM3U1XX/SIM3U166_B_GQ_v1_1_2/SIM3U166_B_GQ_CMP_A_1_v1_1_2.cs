@@ -1,10 +1,7 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PeripheralComponents.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.StateManagement;
-using SiLabsComponents.Infrastructure.Views;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,10 +1,7 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PeripheralComponents.ViewModels;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.StateManagement;
-using SiLabsComponents.Infrastructure.Views;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -32,7 +29,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 				/// Every member maps to a register mux value; members with an empty pin string
 				/// select an internal source rather than a package pin.
 				/// </summary>
-				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 				public enum Inputs_Positive_Input_Enum
 				{
 								/// <summary>
@@ -81,7 +78,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 				}
 				
 				
-				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 				public enum Inputs_Negative_Input_Enum
 				{
 								[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1,  "PB2.2",  true)]
@@ -348,14 +345,14 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 								AddSignal(new Signal(this,"CMP1_A")
 								
 								{
-								    RequiredIOMode = PinIOMode.Digital,
+								    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 								});
 									
 								
 								AddSignal(new Signal(this,"CMP1_S")
 								
 								{
-								    RequiredIOMode = PinIOMode.Digital,
+								    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 								});
 									
 

@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
       this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
       // The doubled backslashes sit inside a verbatim string, so the stored path keeps both
       // backslashes of each pair as written.
-      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Source);
+      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
       // Explicitly set the initialization priority to the default value to
       // ensure proper initialization ordering.
@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
       this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
       // Only the external clock input is restricted to input mode; the channel signals leave the
       // pin direction unset here.
-      this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+      this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       //--------------------------------------------
       // Interrupts

@@ -2,12 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.Commands;
-using DeviceModels.Common.Attributes;
-using DeviceModels.Common.MCU;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.Common.Register;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 {
 	public abstract partial class SIM3U166_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.Controller.Interrupt;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using IPeripheralInfo = ApplicationBuilder.Model.IPeripheralInfo;
 using Type = System.String;

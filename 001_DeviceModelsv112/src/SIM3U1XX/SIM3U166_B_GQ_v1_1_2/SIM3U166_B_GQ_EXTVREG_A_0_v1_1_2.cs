@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using ApplicationBuilder.Controller.Interrupt;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using IPeripheralInfo = ApplicationBuilder.Model.IPeripheralInfo;
 using Type = System.String;

@@ -548,11 +548,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			// Both I2C lines require open-drain digital pins.
 			AddSignal(new Signal(this, "I2C0_SDA")
 				{
-					RequiredIOMode = PinIOMode.OpenDrainDigital
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 				});
 			AddSignal(new Signal(this, "I2C0_SCL")
 				{
-					RequiredIOMode = PinIOMode.OpenDrainDigital
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 				});
 			// One first-level handler, I2C0_IRQHandler, dispatches to the nine second-level
 			// sources added below.

@@ -465,12 +465,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
 			// Set up peripheral signals
 			AddSignal(new Signal(this, "I2C1_SDA") {
-				RequiredIOMode = PinIOMode.OpenDrainPullUp
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			// Both bus lines need open-drain with pull-up, since I2C devices only pull SDA and SCL
 			// low.
 			AddSignal(new Signal(this, "I2C1_SCL") {
-				RequiredIOMode = PinIOMode.OpenDrainPullUp
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 
 			// Set up handlers

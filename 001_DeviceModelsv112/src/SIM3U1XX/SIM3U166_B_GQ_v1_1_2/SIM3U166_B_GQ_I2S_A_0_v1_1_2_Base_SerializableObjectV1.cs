@@ -1,4 +1,3 @@
-using ApplicationBuilder.Addins.IDE.Interface.Model;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -1,10 +1,8 @@
 using System;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Peripherals.IDAC;
 using System.ComponentModel;
 using ApplicationBuilder;
-using DeviceModels.v1_1_2.Middlewares.GSDKML;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Infrastructure;
@@ -25,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
             // The edge trigger input is exposed as a signal that requires open-drain mode on
             // whatever pin it is routed to.
-            this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             FirstLevelInterruptHandler flh;
             InterruptHandler ih;

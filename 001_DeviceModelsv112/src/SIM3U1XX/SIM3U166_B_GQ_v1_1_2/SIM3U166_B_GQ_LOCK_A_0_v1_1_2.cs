@@ -1,10 +1,8 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Pin;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
@@ -151,7 +149,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         {
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.SDCC);
+            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // This peripheral gets priority -1, while LPTIMER0 gets 0.
             InitializationPriority = -1;
             Revision = "A";

@@ -1,11 +1,9 @@
 using System;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Pin;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
@@ -50,7 +48,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         /// The selected trigger pin is checked for input-pullup IO mode and marked as skipped.
         /// Comparator_0_Output has an empty pin name, so it ties up no port pin.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.InputPullUp, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

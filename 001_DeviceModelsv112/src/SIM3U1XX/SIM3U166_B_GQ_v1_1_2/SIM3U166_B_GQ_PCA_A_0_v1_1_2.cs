@@ -3,7 +3,6 @@
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // This source is tied to the IAR ARM toolchain only. The string is verbatim, so each
             // backslash pair is kept exactly as written.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR_ARM);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
 
             // Initialization priority for this peripheral relative to others in the generated
             // start-up code.
@@ -45,7 +45,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             // mode. The CEX pins are left free because a channel can either drive or capture.
             this.AddSignal(new Signal(this, "PCA0_ECI")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
             // All PCA0 interrupt sources share this one vector. The second-level handlers below

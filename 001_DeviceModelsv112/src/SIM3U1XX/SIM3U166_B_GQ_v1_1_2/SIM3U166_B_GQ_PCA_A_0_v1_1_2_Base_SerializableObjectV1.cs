@@ -8,7 +8,6 @@ using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using ApplicationBuilder.Model;
 
-using PropertyTools.DataAnnotations;
 
 #endregion
 

@@ -838,7 +838,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			// In this regular string literal each pair of backslashes becomes one backslash. The
 			// path therefore keeps two backslashes between segments, which is the form the
 			// consumer receives. The file is registered only for the Keil toolchain.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KeilIDE);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 			InitializationPriority = 0;
 			Revision = "A";
 			// The channel-level calls below use SI32_PCA_1_CH0 and SI32_PCA_1_CH1 as their base
@@ -848,7 +848,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// Only the ECI signal demands a digital-input pin mode. The two CEX signals leave the
 			// pin mode unconstrained.
-			AddSignal(new Signal(this, "PCA1_ECI"){RequiredIOMode = PinIOMode.DigitalInput});
+			AddSignal(new Signal(this, "PCA1_ECI"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			// One first-level handler, PCA1_IRQHandler, owns all five sources below. Each
 			// second-level handler is told apart by its own pending check.
 			FirstLevelInterruptHandler interruptHandler0 = new FirstLevelInterruptHandler(this);

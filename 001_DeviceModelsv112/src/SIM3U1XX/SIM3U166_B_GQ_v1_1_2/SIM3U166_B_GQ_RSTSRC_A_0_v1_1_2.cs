@@ -18,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
       public SIM3U166_B_GQ_RSTSRC_A_0_v1_1_2_Base() {
           AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
           AddSystemIncludeName("si32_device.h");
-          AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Silabs);
+          AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
           // Priority 0 places this peripheral's initialization at the front of any ordering by
           // priority.
           InitializationPriority = 0;

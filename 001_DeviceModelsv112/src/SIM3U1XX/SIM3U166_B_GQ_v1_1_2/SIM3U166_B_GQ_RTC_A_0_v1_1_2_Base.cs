@@ -276,7 +276,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			//======================================================
             // SIGNALS BEGIN
             //======================================================
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			//======================================================
             // SIGNALS END
             //======================================================

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Windows.Controls;
 using System.Windows;
-using SiLabsComponents.Common;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 {
@@ -30,35 +29,35 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("\"On Demand\" by writing 1 to ADBUSY")]    _On_Demand_by_writing_1_to_ADBUSY = 0,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
 [Description("Timer 0 Low Overflow")]    Timer_0_Low_Overflow = 1,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
 [Description("Timer 0 High Overflow")]    Timer_0_High_Overflow = 2,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
 [Description("Timer 1 Low Overflow")]    Timer_1_Low_Overflow = 3,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
 [Description("Timer 1 High Overflow")]    Timer_1_High_Overflow = 4,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
 [Description("EPCA0 synchronization pulse")]    EPCA0_synchronization_pulse = 5,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
 [Description("I2C0 Timer overflow")]    I2C0_Timer_overflow = 6,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "")]
 [Description("I2C1 Timer overflow")]    I2C1_Timer_overflow = 7,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "")]
 [Description("SSG phase defined by ADSP bits")]    SSG_phase_defined_by_ADSP_bits = 8,
 
 
@@ -170,27 +169,27 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             /// From here on the entries pass no pin name. These choices are internal sources, not
             /// package pins, and so are not tied to any pin.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
@@ -198,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             /// END is attribute value "31", far past the last source at "21". Keep it as the final
             /// member when adding choices.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -292,31 +291,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -397,31 +396,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -502,31 +501,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -607,31 +606,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -712,31 +711,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -817,31 +816,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -922,31 +921,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 [Description("PB1.1")]    PB1_1 = 12,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "")]
 [Description("IVC0.0 Output (IVC0C0)")]    IVC0_0_Output_IVC0C0 = 13,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "")]
 [Description("VSS")]    VSS = 14,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "")]
 [Description("1.8 V Output of LDO")]    _1_8_V_Output_of_LDO = 15,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "")]
 [Description("VDD")]    VDD = 16,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "")]
 [Description("Temperature Sensor Output")]    Temperature_Sensor_Output = 17,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "")]
 [Description("Voltage at VIOHD / 4")]    Voltage_at_VIOHD_4 = 18,
 
 
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31")]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
 [Description("END")]    END = 19,
         }
 
@@ -1307,7 +1306,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
                 // The one signal declared here must be driven as an input. PB1_6 in the
                 // conversion-source list names the pin this signal is expected on.
                 Signal signal = new Signal(this, "SARADC0_T15");
-                signal.RequiredIOMode = PinIOMode.Input;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                 this.AddSignal(signal);
             }
             {

@@ -1,9 +1,6 @@
 using System;
 using Library=DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ConfigurationModel;
-using ApplicationBuilder.Configuration.FeatureModel;
-using ApplicationBuilder.Configuration.FeatureModel.Values;
 using System.Runtime.Serialization;
 
 

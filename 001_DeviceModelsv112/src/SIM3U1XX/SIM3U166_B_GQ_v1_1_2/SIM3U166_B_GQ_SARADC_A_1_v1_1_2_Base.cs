@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
       Revision = "A";
       BasePtrAddress = "SI32_SARADC_1";
       // SARADC1_T15 is declared as an input signal.
-      AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.Input });
+      AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       // One first-level handler, named "SARADC1", owns all five second-level handlers. The
       // "SARADC1" and event-name strings in the AppBuilderInterruptHandler attributes below must
       // match these names exactly, or the property is not tied to its handler.

@@ -45,16 +45,16 @@ public abstract class SIM3U166_B_GQ_SSG_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
         // Each output requires open-drain pin mode, which constrains how the pin can be configured
         // when the signal is routed.
         AddSignal(new Signal(this, "SSG0_EX0") {
-            RequiredIOMode = PinIOMode.OpenDrain,
+            RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
         });
         AddSignal(new Signal(this, "SSG0_EX1") {
-            RequiredIOMode = PinIOMode.OpenDrain,
+            RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
         });
         AddSignal(new Signal(this, "SSG0_EX2") {
-            RequiredIOMode = PinIOMode.OpenDrain,
+            RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
         });
         AddSignal(new Signal(this, "SSG0_EX3") {
-            RequiredIOMode = PinIOMode.OpenDrain,
+            RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
         });
     }
 }

@@ -363,10 +363,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             BasePtrAddress = "SI32_UART_1";
             // TX and RTS are outputs and need push-pull pins; RX and CTS are inputs and only need
             // digital mode.
-            AddSignal(new Signal(this, "UART1_TX" ) { RequiredIOMode = PinIOMode.PushPull } );
-            AddSignal(new Signal(this, "UART1_RX" ) { RequiredIOMode = PinIOMode.Digital } );
-            AddSignal(new Signal(this, "UART1_RTS" ) { RequiredIOMode = PinIOMode.PushPull } );
-            AddSignal(new Signal(this, "UART1_CTS" ) { RequiredIOMode = PinIOMode.Digital } );
+            AddSignal(new Signal(this, "UART1_TX" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART1_RX" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+            AddSignal(new Signal(this, "UART1_RTS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART1_CTS" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
             #endregion
             // One first-level handler owns the single UART1 vector, and the five second-level
             // handlers below are dispatched from it by their pending checks.

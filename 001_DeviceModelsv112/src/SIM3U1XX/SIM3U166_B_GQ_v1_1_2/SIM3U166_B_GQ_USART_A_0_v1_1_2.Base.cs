@@ -42,13 +42,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
 
             // Add Signals to Model
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull } );
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
             // Inputs use DigitalInput and outputs PushPull; the tool checks pin assignments
             // against RequiredIOMode, so swapping them would mis-configure the pin.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalInput } );
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull } );
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput } );
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalInput } );
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
             
 
             // One first-level handler ("USART0") dispatches to the five second-level handlers

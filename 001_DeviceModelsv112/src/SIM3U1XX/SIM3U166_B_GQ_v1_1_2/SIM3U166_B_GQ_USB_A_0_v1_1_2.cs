@@ -1,10 +1,8 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 {
-    using ApplicationBuilder.Infrastructure.ExtensionMethodGroups;
     using System.ComponentModel.Composition;
     using System.Linq;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Verification;
     using Common;
     using Common.Clocks;
     using SiLabsComponents.Infrastructure;

@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 {
     using System.ComponentModel;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Verification;
     using Common.Clocks;
-    using ApplicationBuilder.Infrastructure.ExtensionMethodGroups;
     using SiLabsComponents.Infrastructure;
 
    /// <summary>

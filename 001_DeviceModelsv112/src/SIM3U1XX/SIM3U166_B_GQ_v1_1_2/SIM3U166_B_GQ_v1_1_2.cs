@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
-using ApplicationBuilder.Framework;
-using ApplicationBuilder.Framework.AppBuilderPropertyDescriptors;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Editor;
-using ApplicationBuilder.Contracts;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
@@ -50,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         /// Every member maps to a PMUX value name and a pin label; members with an empty label are
         /// internal sources that need no package pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
 
@@ -131,7 +127,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
 
@@ -319,8 +315,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
             // Both comparator signals ask for open-drain mode, while the input pins ask for
             // analog.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 
             // One hardware vector, CMP0_IRQHandler, dispatches to the two edge handlers attached

@@ -60,24 +60,24 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			
 			// --Source files
 			
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_KEIL);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
 			
 			// Keil gets two sources, the retarget file and this assembly startup; GCC uses a C
 			// startup and IAR its own assembly startup. Each startup is tied to exactly one
 			// toolchain flag, so a project never gets two startup files.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_KEIL);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
 			
 			// The C startup file is the GCC-only entry; the flags are single bits so they can be
 			// combined with bitwise OR.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_GCC);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
 			
 			// IAR-only assembly startup; adding a new toolchain needs its own startup line here as
 			// well as a flag on the shared system file.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_IAR);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
 			
 			// The system source is shared by all three toolchains, so all three flags are OR-ed
 			// together.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_KEIL | AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_GCC | AssociatedToolchain.ToolchainControl_TARGET_TOOLCHAIN_IAR);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
 
 
 			// --AvailableComponents

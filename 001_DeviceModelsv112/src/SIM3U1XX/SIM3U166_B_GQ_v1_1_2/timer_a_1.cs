@@ -8,10 +8,8 @@ using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Controls;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.CommonTimers;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common;
-using IDE;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2 
 {
@@ -284,7 +282,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
             // Only the CT signal demands output mode; the EX signal is added with no required I/O
             // mode.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.Output });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The first-level name must match the first argument of the
             // AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attributes

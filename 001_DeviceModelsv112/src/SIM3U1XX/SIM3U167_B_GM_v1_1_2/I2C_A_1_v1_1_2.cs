@@ -4,95 +4,6 @@ using System.ComponentModel;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 {
     /// <summary>
-    /// Data contract holding the saved interrupt settings. Each Enable/Handler pair mirrors one
-    /// property pair on the peripheral model below.
-    /// </summary>
-    [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3U167_B_GM_I2C_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
-    {
-        /// <summary>
-        /// Fixed identity string. The setter discards its value, so a deserialized Name never
-        /// replaces it.
-        /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Name { get { return "SIM3U167_B_GM_I2C_A_0_v1_1_2_Base"; } set { } }
-        /// <summary>
-        /// Fixed schema version. The empty setter means a loaded object always reports 1, whatever
-        /// the stored value was.
-        /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Version { get { return 1; } set { } }
-
-        /// <summary>
-        /// A missing boolean deserializes as false, so an interrupt absent from saved data loads as
-        /// disabled.
-        /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Transmit_Complete_Enable { get; set; }
-
-        /// <summary>
-        /// A missing handler string deserializes as null, and LoadState copies that null into the
-        /// model.
-        /// </summary>
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Transmit_Complete_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Receive_Complete_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Receive_Complete_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Acknowledge_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Acknowledge_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Stop_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Stop_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Start_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Start_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Arbitration_Lost_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Arbitration_Lost_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Timer_byte_0_overflow_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Timer_byte_0_overflow_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Timer_byte_1_overflow_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Timer_byte_1_overflow_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Timer_byte_2_overflow_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Timer_byte_2_overflow_Handler { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Timer_byte_3_overflow_Enable { get; set; }
-
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Timer_byte_3_overflow_Handler { get; set; }
-    }
-
-    /// <summary>
     /// Model of the I2C1 instance. The constructor declares its pins and a single first-level
     /// interrupt that fans out to ten second-level sources. Each source has a user-editable Enable
     /// flag and Handler name, which are persisted through SaveState and LoadState.
@@ -111,11 +22,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
                 // pin mode. A push-pull pin here could drive against other devices on the bus.
                 AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SDA")
                 {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrain,
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO,
                 });
                 AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SCL")
                 {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrain,
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO,
                 });
                 // One first-level handler object and one reused second-level variable. Each
                 // second-level object is handed to the handler before the variable is reassigned,

@@ -7,8 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
     using global::ApplicationBuilder;
     using global::ApplicationBuilder.Model;
-    using global::ApplicationBuilder.PluginTypes;
-    using global::PropertyTools.DataAnnotations;
     using global::PropertyTools.Wpf;
     
 
@@ -318,7 +316,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             BasePtrAddress = "SI32_IDAC_1";
             // The IDAC1_T0 output is declared as requiring open-drain mode, so pin assignment must
             // honour that IO mode.
-            AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // One first-level vector, IDAC1_IRQHandler, dispatches to three second-level handlers,
             // each checked by its pending and enabled HAL functions before its function is called.
             FirstLevelInterruptHandler FirstLevelInterruptHandler_0 = new FirstLevelInterruptHandler(this);

@@ -6,8 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
     using global::ApplicationBuilder;
     using global::ApplicationBuilder.Model;
-    using global::ApplicationBuilder.PluginTypes;
-    using global::PropertyTools.DataAnnotations;
     using global::PropertyTools.Wpf;
     
 

@@ -6,8 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
     using SiLabsComponents.Infrastructure;
     using global::ApplicationBuilder;
     using global::ApplicationBuilder.Model;
-    using global::ApplicationBuilder.PluginTypes;
-    using global::PropertyTools.DataAnnotations;
     using global::PropertyTools.Wpf;
     
 
@@ -37,7 +35,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         /// True generates a call to SI32_LDO_A_enable_bias and false a call to
         /// SI32_LDO_A_disable_bias, both with empty parameter names.
         /// </summary>
-        [Category("Properties|Settings"), DisplayName("LDO Analog Enable"), SortOrder(100), AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", TrueParamName = "", FalseParamName = "")]
+        [Category("Properties|Settings"), DisplayName("LDO Analog Enable"), SortOrder(100), AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, true, TrueParamName = "", FalseParamName = "")]
         public virtual bool Settings_LDO_Analog_Enable
         {
             get
@@ -110,7 +108,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             // The source path is a verbatim string that still contains doubled backslashes, so the
             // path passes on with both characters of each pair; it is tied to the SIM3U1XX family
             // and the Keil_51_802 toolchain value.
-            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil_51_802);
+            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

@@ -8,7 +8,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;
@@ -232,21 +231,21 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             /// </summary>
             [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "0", 1, "", true), Description("\"On Demand\" by writing 1 to CSBUSY")]
             _On_Demand_by_writing_1_to_CSBUSY,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1), Description("Timer 0 Low Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1, ""), Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1), Description("Timer 0 High Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1, ""), Description("Timer 0 High Overflow")]
             Timer_0_High_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1), Description("Timer 1 Low Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1, ""), Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1), Description("Timer 1 High Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1, ""), Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1), Description("I2C0 Timer Byte 1 Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1, ""), Description("I2C0 Timer Byte 1 Overflow")]
             I2C0_Timer_Byte_1_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1), Description("I2C0 Timer Byte 3 Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1, ""), Description("I2C0 Timer Byte 3 Overflow")]
             I2C0_Timer_Byte_3_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1), Description("I2C1 Timer Byte 1 Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1, ""), Description("I2C1 Timer Byte 1 Overflow")]
             I2C1_Timer_Byte_1_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1), Description("I2C1 Timer Byte 3 Overflow")]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1, ""), Description("I2C1 Timer Byte 3 Overflow")]
             I2C1_Timer_Byte_3_Overflow,
         } // Control_Start_of_Conversion_Mode_Enum
 
@@ -254,7 +253,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         /// Mux selections are not validated against I/O mode or skip state. The pin name in each
         /// attribute names the port pin that the channel selects.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.None, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

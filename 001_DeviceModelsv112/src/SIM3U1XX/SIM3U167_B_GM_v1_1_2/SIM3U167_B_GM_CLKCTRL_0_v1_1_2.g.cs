@@ -4,12 +4,7 @@ using System.Linq;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using DeviceModels.v1_1_2.Common.Signals;
 using DeviceModels.v1_1_2.Common.Clocks;
-using DeviceModels.v1_1_2.Common.Gpio;
-using DeviceModels.v1_1_2.Common.Interrupts;
-using DeviceModels.v1_1_2.Common.SystemFeatures;
-using DeviceModels.v1_1_2.Common.Main;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2

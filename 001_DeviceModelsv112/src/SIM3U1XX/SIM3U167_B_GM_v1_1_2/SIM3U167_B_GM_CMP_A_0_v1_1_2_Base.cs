@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         /// Pins listed here must be in analog mode and skipped; the entries after PB3.10 are
         /// internal sources and have an empty pin name.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -90,7 +90,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             Voltage_at_VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -346,8 +346,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 
             // Both comparator signals need analog pins, in line with the PinEnum rules on the
             // input enums.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Analog });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Analog });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
 
 			#endregion /Add Signal(s)
 

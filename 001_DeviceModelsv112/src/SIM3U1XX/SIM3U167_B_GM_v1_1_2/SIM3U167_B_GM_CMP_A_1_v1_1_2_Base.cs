@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.PluginInfrastructure;
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.SIM3U1XX;
-using DeviceModels.SIM3U1XX.SIM3U167_B_GM;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
@@ -29,8 +26,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 	        BasePtrAddress = "SI32_CMP_1";
 	        // Both output signals demand push-pull digital mode, so a pin assigned to either is
 	        // checked against that mode rather than the analog mode used by the inputs.
-	        AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPull });
-	        AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPull });
+	        AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+	        AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // NVIC interrupt handlers (Level 1)
             	FirstLevelInterruptHandler intr0 = new FirstLevelInterruptHandler(this);
@@ -94,7 +91,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 		private string _Rising_Edge_Interrupt_Handler;
 		
 		// Settings: Positive Input
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum {
 			/// <summary>
 			/// Each member names the selection function, the mode value to pass, then 1, the
@@ -170,7 +167,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 		}
 
 		// Settings: Negative Input
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum {
 			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true)]
 			[Description("PB2.12")]

@@ -1,13 +1,10 @@
 using System;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.PluginInfrastructure;
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_2.SIM3U1XX;
-using DeviceModels.SIM3U1XX.SIM3U167_B_GM;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2

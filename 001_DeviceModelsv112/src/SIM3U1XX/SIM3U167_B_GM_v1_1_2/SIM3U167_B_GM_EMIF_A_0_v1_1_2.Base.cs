@@ -19,8 +19,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             // named toolchain.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.KEIL_MDK5);
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.KEIL_MDK5);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
             // Priority 0 places this peripheral's initialization code relative to other
             // peripherals in generated output.
             this.InitializationPriority = 0;

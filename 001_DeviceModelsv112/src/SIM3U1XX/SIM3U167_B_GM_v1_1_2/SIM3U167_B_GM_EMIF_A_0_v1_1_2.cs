@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using Common;
 using System.Xml.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using Common;
 using System.Xml.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

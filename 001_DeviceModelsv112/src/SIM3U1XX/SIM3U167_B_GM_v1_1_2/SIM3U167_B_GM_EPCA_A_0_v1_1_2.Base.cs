@@ -70,7 +70,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare DMA Request")]
         [Category("Ch2|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", order: -1, FalseString: "SI32_EPCACH_A_disable_capture_compare_dma_request", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH2", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request
         {
             get
@@ -93,7 +93,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare Sync Signal ")]
         [Category("Ch2|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", order: -1, FalseString: "SI32_EPCACH_A_disable_capture_compare_sync_signal", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH2", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal
         {
             get
@@ -116,7 +116,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow DMA Request")]
         [Category("Ch2|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", order: -1, FalseString: "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH2", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         {
             get
@@ -139,7 +139,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow Sync Signal")]
         [Category("Ch2|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", order: -1, FalseString: "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH2", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         {
             get
@@ -185,7 +185,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("PWM N-Bit Mode Width")]
         [Category("Ch3|Capture/Compare Modes")]
         [SortOrder(100)]
-        [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", order: 1, Min: 0, Max: 15, Default: 0, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3")]
+        [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr = "SI32_EPCA_0_CH3")]
         public virtual long Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         {
             get
@@ -210,7 +210,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Differential Signal Generator")]
         [Category("Ch3|Capture/Compare Modes")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", order: -1, FalseString: "SI32_EPCACH_A_disable_differential_signal_generator", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Modes_Differential_Signal_Generator
         {
             get
@@ -255,7 +255,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Positive Edge Input Capture")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", order: -1, FalseString: "SI32_EPCACH_A_disable_positive_edge_input_capture", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture
         {
             get
@@ -274,7 +274,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Negative Edge Input Capture")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", order: -1, FalseString: "SI32_EPCACH_A_disable_negative_edge_input_capture", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture
         {
             get
@@ -298,7 +298,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare Value")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderRange("SI32_EPCACH_A_write_ccapv", order: 1, Min: 0, Max: 4294967295, Default: 0, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3")]
+        [AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr = "SI32_EPCA_0_CH3")]
         public virtual long Ch3_Capture_Compare_Control_Capture_Compare_Value
         {
             get
@@ -397,7 +397,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare DMA Request")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", order: -1, FalseString: "SI32_EPCACH_A_disable_capture_compare_dma_request", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request
         {
             get
@@ -416,7 +416,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare Sync Signal ")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", order: -1, FalseString: "SI32_EPCACH_A_disable_capture_compare_sync_signal", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal
         {
             get
@@ -435,7 +435,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow DMA Request")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", order: -1, FalseString: "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         {
             get
@@ -454,7 +454,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow Sync Signal")]
         [Category("Ch3|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", order: -1, FalseString: "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH3", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH3", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         {
             get
@@ -499,7 +499,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("PWM N-Bit Mode Width")]
         [Category("Ch4|Capture/Compare Modes")]
         [SortOrder(100)]
-        [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", order: 1, Min: 0, Max: 15, Default: 0, Overwrite: false, BasePtr: "SI32_EPCA_0_CH4")]
+        [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr = "SI32_EPCA_0_CH4")]
         public virtual long Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         {
             get
@@ -521,7 +521,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Differential Signal Generator")]
         [Category("Ch4|Capture/Compare Modes")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", order: -1, FalseString: "SI32_EPCACH_A_disable_differential_signal_generator", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH4", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch4_Capture_Compare_Modes_Differential_Signal_Generator
         {
             get
@@ -561,7 +561,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Positive Edge Input Capture")]
         [Category("Ch4|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", order: -1, FalseString: "SI32_EPCACH_A_disable_positive_edge_input_capture", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH4", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture
         {
             get
@@ -580,7 +580,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Negative Edge Input Capture")]
         [Category("Ch4|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", order: -1, FalseString: "SI32_EPCACH_A_disable_negative_edge_input_capture", FalseRegValue: -1, Overwrite: false, BasePtr: "SI32_EPCA_0_CH4", TrueParamName: "", FalseParamName: "")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
         public virtual bool Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture
         {
             get
@@ -603,7 +603,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         [DisplayName("Capture/Compare Value")]
         [Category("Ch4|Capture/Compare Control")]
         [SortOrder(100)]
-        [AppBuilderRange("SI32_EPCACH_A_write_ccapv", order: 1, Min: 0, Max: 4294967295, Default: 0, Overwrite: false, BasePtr: "SI32_EPCA_0_CH4")]
+        [AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr = "SI32_EPCA_0_CH4")]
         public virtual long Ch4_Capture_Compare_Control_Capture_Compare_Value
         {
             get

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Compiler;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Serialization;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Windows;
-using System.Windows.Interactivity;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
@@ -16,18 +15,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 	public abstract partial class SIM3U167_B_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	{
 		
-		/// <summary>
-		/// This partial base holds the channel 4 and channel 5 settings of the EPCA block. Each
-		/// setting follows the same pattern: a public name constant, a private backing field, and a
-		/// virtual property whose attributes give its editor group, its label and the driver call
-		/// the code generator emits for it.
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-		/// <summary>
-		/// The backing field starts at false, so a fresh model reports the DMA request as disabled
-		/// until something sets it.
-		/// </summary>
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
 		/// <summary>
 		/// Settings whose category string is exactly the same appear together in one group. A
 		/// change in spelling or spacing moves a setting into a separate group.
@@ -56,8 +43,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 		/// <summary>
 		/// The Ch4 and Ch5 blocks use the same driver call names and differ only in BasePtr. When a
 		/// block is copied for another channel, BasePtr must be changed too, or the emitted calls
@@ -82,8 +67,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 		[Category("Ch4|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow DMA Request"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
@@ -103,8 +86,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 		[Category("Ch4|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow Sync Signal"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
@@ -124,12 +105,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// This enum setting, like the other enum settings below, has no AppBuilder tag here. The
-		/// generator therefore gets no driver call for it from this declaration.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-		private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
 		[Category("Ch5|Capture/Compare Modes")]
         [DisplayName("Output Function Select"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Modes_Output_Function_Select_Enum Ch5_Capture_Compare_Modes_Output_Function_Select
@@ -148,12 +123,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-		/// <summary>
-		/// The field is a long to match the long bounds in the range tag, even though the allowed
-		/// widths are small.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 		/// <summary>
 		/// The range tag allows widths 0 through 15, with 0 as the default. For example, a width of
 		/// 8 is inside the range and is passed as the single argument of the set-width call.
@@ -179,11 +148,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// True emits the enable call for channel 5, and false emits the disable call.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-		private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
 		[Category("Ch5|Capture/Compare Modes")]
         [DisplayName("Differential Signal Generator"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -203,8 +167,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-		private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
 		[Category("Ch5|Capture/Compare Modes")]
         [DisplayName("Channel Operating Mode"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode
@@ -223,13 +185,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// The positive edge and negative edge capture flags are separate settings, each with its
-		/// own enable and disable call. Setting both to true is therefore expressed as two
-		/// independent calls, not as one combined mode.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-		private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Positive Edge Input Capture"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -249,8 +204,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-		private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Negative Edge Input Capture"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -270,12 +223,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-		/// <summary>
-		/// The field is a long because the upper bound 4294967295 (2^32 - 1) is the largest
-		/// unsigned 32-bit value, and that does not fit in an int.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
 		/// <summary>
 		/// The range tag covers the full unsigned 32-bit span from 0 to 4294967295, with a default
 		/// of 0. A value of 65535, for example, is passed unchanged as the one argument of the
@@ -302,13 +249,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// The initial X and Y phase states, the initial active channel and the initial output
-		/// state are separate enum settings. Each one raises its own notice, so a listener that
-		/// needs all four must handle four separate events.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-		private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Initial Y Phase State"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State
@@ -327,8 +267,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-		private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Initial Active Channel"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum Ch5_Capture_Compare_Control_Initial_Active_Channel
@@ -347,8 +285,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-		private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Initial X Phase State"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_X_Phase_State
@@ -367,8 +303,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-		private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Initial Channel Output State"), SortOrder(100)]
 		public virtual Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State
@@ -387,13 +321,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// The channel 5 DMA and sync settings repeat the channel 4 ones with BasePtr
-		/// SI32_EPCA_0_CH5. A listener tells the two apart only by the name constant, since the
-		/// display labels are the same for both channels.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Capture/Compare DMA Request"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -413,12 +340,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// The category here is Ch5, so this setting is grouped under channel 5 even though its
-		/// label matches the channel 4 setting.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Capture/Compare Sync Signal "), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -438,8 +359,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow DMA Request"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
@@ -459,13 +378,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			}
 		}
 		
-		/// <summary>
-		/// This is the last channel 5 setting in this part of the class. Because it is virtual, a
-		/// derived device model can override any of these properties, and the override then decides
-		/// whether the notice is still raised.
-		/// </summary>
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 		[Category("Ch5|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow Sync Signal"), SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]

@@ -157,7 +157,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The path string holds two backslash characters at each separator, and this source
 			// file is registered only for the IAR toolchain, not for any other.
-			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.IAR);
+			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Iar);
 			// Priority, revision and base pointer name are fixed for this block and not read from
 			// saved state.
 			base.InitializationPriority = 0;
@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			// above leave the IO mode unset.
 			base.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPull
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
 			});
 			// One first-level handler owns the whole vector; each condition below becomes a
 			// second-level handler under it.

@@ -6,9 +6,7 @@ using System.Windows;
 
 using Common = DeviceModels.v1_1_2.Common;
 using Peripherals = DeviceModels.v1_1_2.Common.Peripherals;
-using Cores = DeviceModels.v1_1_2.Common.Cores;
 
-using Logger = BradeFen.Logging.Logger;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 {

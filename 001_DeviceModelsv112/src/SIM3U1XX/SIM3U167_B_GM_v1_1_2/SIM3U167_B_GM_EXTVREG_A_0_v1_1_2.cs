@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Compiler;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2

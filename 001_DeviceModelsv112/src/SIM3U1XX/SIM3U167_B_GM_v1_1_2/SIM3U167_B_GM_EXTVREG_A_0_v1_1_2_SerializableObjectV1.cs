@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Compiler;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Serialization;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
@@ -500,11 +500,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             // assignment refers to.
             AddSignal(new Signal(this, "I2C0_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "I2C0_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             #endregion
 

@@ -8,8 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 	
 	using ApplicationBuilder.Model;
 	using PropertyTools.Wpf;
-	using SiLabsComponents.Codegen_v1_1_2;
-	using SiLabsComponents.Codegen_v1_1_2.Model;
 
 	using SiLabsComponents.Infrastructure;
 

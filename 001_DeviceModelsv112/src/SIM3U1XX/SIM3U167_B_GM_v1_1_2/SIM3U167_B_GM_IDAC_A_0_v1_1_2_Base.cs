@@ -356,7 +356,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_IDAC_0";
             // The trigger input must be taken in digital mode on whatever pin it is routed to.
             Signal tmpSignal0 = new Signal(this, "IDAC0_T0");
-            tmpSignal0.RequiredIOMode = PinIOMode.Digital;
+            tmpSignal0.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
             this.AddSignal(tmpSignal0);
             FirstLevelInterruptHandler tmpInterrupt0 = new FirstLevelInterruptHandler(this);
             tmpInterrupt0.Name = "IDAC0";

@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			// This is a normal string, not a verbatim one, so each "\\\\" becomes two backslash
 			// characters at run time. The path therefore holds doubled separators, and they are
 			// kept as written.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.ARM_v430);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 			InitializationPriority = (System.Int32)0;
 			Revision = (System.String)("A");
 			BasePtrAddress = (System.String)("SI32_PCA_0");
@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			// CEX signals carry no required mode.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_ECI")
 			{
-				RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.Input)
+				RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput)
 			});
 			// All five second-level handlers below hang off this single first-level handler. The
 			// name "PCA0" must match the first argument of every AppBuilderInterruptHandler

@@ -6,11 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
     using System.ComponentModel.Composition;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Exceptions;
-    using ApplicationBuilder.Framework;
-    using ApplicationBuilder.SDK;
-    using ApplicationBuilder.SDK.Utilities.DictionaryDefine;
-    using ApplicationBuilder.SDK.Utilities.GeneratedPropertiesGenerator.UnitTest;
 
 /// <summary>
 /// Concrete PCA1 model that ties the shared PCA base to its peripheral type information; the

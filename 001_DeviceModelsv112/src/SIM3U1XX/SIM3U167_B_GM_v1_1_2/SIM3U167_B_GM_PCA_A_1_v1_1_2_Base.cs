@@ -656,7 +656,7 @@ public abstract class SIM3U167_B_GM_PCA_A_1_v1_1_2_Base : PCA_A_v1_1_2
 		AddSignal(new Signal(this, "PCA1_CEX1"));
 		// Only the ECI signal restricts its pin mode, here to digital input. The CEX signals leave
 		// RequiredIOMode unset.
-		AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputDigital });
+		AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 		// The five sources of PCA1 share this one first-level entry, PCA1_IRQHandler. Each
 		// second-level handler identifies its own source through its pending-check function.
 		FirstLevelInterruptHandler firstLevelHandler_0 = new FirstLevelInterruptHandler(this);

@@ -4,16 +4,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
     using System.ComponentModel;
     using System.Windows;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.SDK;
-    using ApplicationBuilder.SDK.Utilities.Validation;
-    using ApplicationBuilder.Framework;
     using System.ComponentModel.Composition;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.SDK.Utilities.Extensions;
-    using SiLabsComponents.Infrastructure.Enumerables;
-    using SiLabsComponents.Infrastructure.Exceptions;
-    using ApplicationBuilder.SDK.Utilities.DictionaryDefine;
-    using ApplicationBuilder.SDK.Utilities.GeneratedPropertiesGenerator.UnitTest;
 
 /// <summary>
 /// PMU settings model: each property carries its grid label, group, order and the code-generation
@@ -394,7 +386,7 @@ public abstract class SIM3U167_B_GM_PMU_A_0_v1_1_2_Base : PeripheralBase
             AddSystemIncludeName("SI32_PMU_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The PMU source file is added only to the Keil project for the SIM3U1XX family.
-            AddSystemSourceName("SIM3U1XX",@"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c",AssociatedToolchain.KeilProject);
+            AddSystemSourceName("SIM3U1XX",@"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c",AssociatedToolchain.Keil);
             // Priority 0 sets where this peripheral falls in the order of initialization.
             InitializationPriority = 0;
             Revision = "A";

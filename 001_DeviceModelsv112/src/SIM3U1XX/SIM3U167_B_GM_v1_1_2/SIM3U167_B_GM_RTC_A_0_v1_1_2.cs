@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             Revision = "A";
             // RTC0_OUT is the only signal this part declares, and its pin must be set to push-pull
             // mode.
-            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.PushPull});
+            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             {
                 // A single first-level handler, RTC0ALRM_IRQHandler, serves all three alarms. Each
                 // alarm is a second-level handler with its own pending and enabled checks.

@@ -1,12 +1,7 @@
-using SiLabsComponents.ComponentModel;
-using SiLabsComponents.Extensions;
-using SiLabsComponents.Interfaces;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Palettes;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interfaces;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 
-using SiLabsComponents.Interfaces;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interfaces;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 {

@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             // The extra-event signal is registered with no IO mode requirement.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
             // The CT signal requires a push-pull pin, unlike the EX signal.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // This is the first of two first-level handlers: the low half of the timer, "TIMER0L".
             // Its Function is the vector function name.
             ApplicationBuilder.Model.FirstLevelInterruptHandler interrupt = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name = "TIMER0L", Function = "TIMER0L_IRQHandler" };

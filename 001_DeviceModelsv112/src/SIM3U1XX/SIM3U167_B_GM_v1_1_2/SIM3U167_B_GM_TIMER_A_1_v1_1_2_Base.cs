@@ -264,7 +264,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             // The CT signal requires a push-pull pin.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Each first-level handler is registered only after both of its second-level handlers
             // are added.
             ApplicationBuilder.Model.FirstLevelInterruptHandler interrupt = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name = "TIMER1L", Function = "TIMER1L_IRQHandler" };

@@ -1,8 +1,5 @@
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Validation;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Infrastructure.SettingsManager;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization.Json;
 using SiLabsComponents.Infrastructure;

@@ -275,12 +275,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             BasePtrAddress = "SI32_UART_1";
 
             // Signals - Definition of signals
-            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
+            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Input signals must be DigitalInput and output signals PushPullOutput; pin assignment
             // is checked against RequiredIOMode.
-            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Interrupts - Definition of interrupts
             FirstLevelInterruptHandler fh;
@@ -294,7 +294,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
                 // Handler attributes, or the property pair will not bind to this interrupt source.
                 h = new InterruptHandler("Transmit Complete", "UART1_tx_complete_handler")
                 {
-                    Priority = false, 
+                    Enabled = false, 
                 };
 
                 h.AddPendingCheckFunction("SI32_UART_A_is_tx_complete");
@@ -306,7 +306,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             {
                 h = new InterruptHandler("Transmit Data Request", "UART1_tx_data_req_handler")
                 {
-                    Priority = false, 
+                    Enabled = false, 
                 };
 
                 h.AddPendingCheckFunction("SI32_UART_A_is_tx_data_request_interrupt_pending");
@@ -318,7 +318,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             {
                 h = new InterruptHandler("Transmit Error", "UART1_tx_error_handler")
                 {
-                    Priority = false, 
+                    Enabled = false, 
                 };
 
                 // Unlike the transmit handlers above, this one registers no enabled check
@@ -331,7 +331,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             {
                 h = new InterruptHandler("Receive Data Request", "UART1_rx_data_req_handler")
                 {
-                    Priority = false, 
+                    Enabled = false, 
                 };
 
                 h.AddPendingCheckFunction("SI32_UART_A_is_rx_data_request_interrupt_pending");
@@ -343,7 +343,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             {
                 h = new InterruptHandler("Receive Error", "UART1_rx_error_handler")
                 {
-                    Priority = false, 
+                    Enabled = false, 
                 };
 
                 // Like Transmit Error, this one has no enabled check function, and it checks only

@@ -280,11 +280,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 
 		// Outputs (TX, RTS) require push-pull mode and inputs (RX, CTS, UCLK) require input mode.
 		// This is the mode a pin must have to carry the signal.
-		AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-		AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-		AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-		AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-		AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+		AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 		// There is one first-level handler, the "USART0_IRQHandler" function. The five
 		// second-level handlers below are attached to it in this order.

@@ -265,13 +265,13 @@ public abstract class SIM3U167_B_GM_USART_A_1_v1_1_2_Base : DeviceModels.v1_1_2.
 		BasePtrAddress = "SI32_USART_1";
 
 		// Define valid signals ======================
-		AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull});
+		AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		// Input pins are RX, CTS and UCLK; output pins are TX and RTS, and they need push-pull
 		// mode.
-		AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.Input });
-		AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull});
-		AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.Input });
-		AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.Input});
+		AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+		AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 		// Define interrupt handler ======================
 

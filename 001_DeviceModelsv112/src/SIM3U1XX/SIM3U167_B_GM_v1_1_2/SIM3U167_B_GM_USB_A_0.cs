@@ -8,7 +8,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;

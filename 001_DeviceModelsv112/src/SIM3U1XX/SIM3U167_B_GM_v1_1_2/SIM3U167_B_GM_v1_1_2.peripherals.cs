@@ -1,9 +1,6 @@
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Validation;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
-using SiLabsComponents.Infrastructure.SettingsManager;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization.Json;
 using SiLabsComponents.Infrastructure;
@@ -30,10 +27,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             
             // TX and RTS are driven outputs and take push-pull, while RX and CTS are inputs and
             // take open-drain.
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPull } );
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrain } );
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPull } );
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrain } );
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
             FirstLevelInterruptHandler interruptHandler;
             InterruptHandler innerInterruptHandler;
             interruptHandler = new FirstLevelInterruptHandler(this);

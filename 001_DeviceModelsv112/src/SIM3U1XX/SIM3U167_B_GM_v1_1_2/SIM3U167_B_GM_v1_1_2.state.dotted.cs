@@ -1,9 +1,6 @@
 using System;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Validation;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Infrastructure.SettingsManager;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization.Json;

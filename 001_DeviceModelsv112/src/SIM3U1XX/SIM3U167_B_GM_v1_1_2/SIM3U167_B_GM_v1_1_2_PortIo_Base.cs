@@ -559,16 +559,16 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			xbar.PortBanks[0].AddPin(13);
 			xbar.PortBanks[0].AddPin(14);
 			xbar.PortBanks[0].AddPin(15);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			// Both values of Skipped go through the same write function. Only the flag marking the
 			// false entry differs. The same pairing is used for EnablePortMatch, LockPinSettings
 			// and EnablePulseGenerator.
 			xbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
 			xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true);
@@ -619,13 +619,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			xbar.PortBanks[1].AddPin(13);
 			xbar.PortBanks[1].AddPin(14);
 			xbar.PortBanks[1].AddPin(15);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
 			xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true);
@@ -940,13 +940,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			xbar.PortBanks[0].AddPin(12);
 			xbar.PortBanks[0].AddPin(13);
 			xbar.PortBanks[0].AddPin(14);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
 			xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
 			xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true);
@@ -990,13 +990,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			xbar.PortBanks[1].AddPin(9);
 			xbar.PortBanks[1].AddPin(10);
 			xbar.PortBanks[1].AddPin(11);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBSTD_A_set_pins_digital_input", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
 			xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
 			xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true);
@@ -1198,11 +1198,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			standalonePortBank0.AddSystemIncludeName("si32_device.h");
 			standalonePortBank0.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
 			standalonePortBank0.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false);
-			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.Digital_Input, "SI32_PBHD_A_set_pins_digital_input", true);
-			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.Push_Pull_Output, "SI32_PBHD_A_set_pins_push_pull_output", false);
-			standalonePortBank0.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBHD_A_set_pins_low_drive_strength", true);
-			standalonePortBank0.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBHD_A_set_pins_high_drive_strength", false);
+			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false);
+			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+			standalonePortBank0.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
+			standalonePortBank0.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
+			standalonePortBank0.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false);
 			standalonePortBank0.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false);
 			standalonePortBank0.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true);
 			standalonePortBank0.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true);
@@ -1235,8 +1235,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			// constant, unlike the enumerated properties around them.
 			standalonePortBank0.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
 			standalonePortBank0.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-			standalonePortBank0.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Disable_Deglitch_Standard, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-			standalonePortBank0.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Enable_Setting_Deglitch_With_CK_AHB, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+			standalonePortBank0.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+			standalonePortBank0.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
 			// Each pin's input functions all share that pin's select function and differ by
 			// constant. Only GPIO is flagged true. The PMLS entry for pin n passes (2, n).
 			standalonePortBank0.StandalonePins[0].InputFunctions.Add(new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true));
@@ -1266,37 +1266,37 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			standalonePortBank0.StandalonePins[5].InputFunctions.Add(new PinSignalInputFunction("LPTIMER0_OUT", "SI32_PBHD_A_select_pin5_function", "SI32_PBHD_A_FUNCTION_LPTIMER", 1));
 			// Each of the six pins gets the same four safe states through its own select function.
 			// HiZ is the only state flagged true.
-			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			standalonePortBank0.StandalonePins[4].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin4_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			standalonePortBank0.StandalonePins[5].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin5_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 			AddStandalonePortBank(standalonePortBank0);
 			// Debug interface pins are given as "PBbank.pin" strings on bank 1. These must name
 			// pins that exist on Crossbar0 bank 1.
-			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.4", "PB1.2", "PB1.3");
-			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.ETM, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB1.9", "PB1.6", "PB1.8", "PB1.7", "PB1.5");
+			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.4", "PB1.2", "PB1.3");
+			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB1.9", "PB1.6", "PB1.8", "PB1.7", "PB1.5");
 			// ETM_Only reuses the JTAG enable and disable functions, with a single pin.
-			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.ETM_Only, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.3");
+			SetInterface(ApplicationBuilder.Model.CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB1.3");
 			var fli0 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
 			fli0.Name = "PBEXT0";
 			fli0.Function = "PBEXT0_IRQHandler";

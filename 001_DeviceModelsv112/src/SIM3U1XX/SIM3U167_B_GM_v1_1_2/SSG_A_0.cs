@@ -49,10 +49,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 	
 	        // All four output pins require push-pull mode; pin assignment must honor this for each
 	        // one.
-	        this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.PushPull });
-	        this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.PushPull });
-	        this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.PushPull });
-	        this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.PushPull });
+	        this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+	        this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+	        this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+	        this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 	}
     }
 

@@ -12,74 +12,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {
    /***********************************/
-   //## LAST SAVED STATE
-   [DataContract]
-   public class SIM3U167_B_GQ_I2C_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
-   {
-      [DataMember]
-      public string Name
-      {
-         // The name is fixed. The setter exists only so the serializer has something to call, and
-         // it discards whatever value was read back.
-         get { return "SIM3U167_B_GQ_I2C_A_0_v1_1_2_Base"; }
-         set { }
-      }
-
-      [DataMember]
-      public int Version
-      {
-         // The version always reads back as 1 because the setter discards the deserialized value.
-         // A change of format would need a new object type rather than a different number here.
-         get { return 1; }
-         set { }
-      }
-
-      /// <summary>
-      /// These member names form the saved project format. Renaming one means a value saved under
-      /// the old name is no longer read back into it.
-      /// </summary>
-      [DataMember] public bool Transmit_Complete_Enable { get; set; }
-
-      [DataMember] public string Transmit_Complete_Handler { get; set; }
-
-      [DataMember] public bool Receive_Complete_Enable { get; set; }
-
-      [DataMember] public string Receive_Complete_Handler { get; set; }
-
-      [DataMember] public bool Acknowledge_Enable { get; set; }
-
-      [DataMember] public string Acknowledge_Handler { get; set; }
-
-      [DataMember] public bool Stop_Enable { get; set; }
-
-      [DataMember] public string Stop_Handler { get; set; }
-
-      [DataMember] public bool Start_Enable { get; set; }
-
-      [DataMember] public string Start_Handler { get; set; }
-
-      [DataMember] public bool Arbitration_Lost_Enable { get; set; }
-
-      [DataMember] public string Arbitration_Lost_Handler { get; set; }
-
-      [DataMember] public bool Timer_byte_0_overflow_Enable { get; set; }
-
-      [DataMember] public string Timer_byte_0_overflow_Handler { get; set; }
-
-      [DataMember] public bool Timer_byte_1_overflow_Enable { get; set; }
-
-      [DataMember] public string Timer_byte_1_overflow_Handler { get; set; }
-
-      [DataMember] public bool Timer_byte_2_overflow_Enable { get; set; }
-
-      [DataMember] public string Timer_byte_2_overflow_Handler { get; set; }
-
-      [DataMember] public bool Timer_byte_3_overflow_Enable { get; set; }
-
-      [DataMember] public string Timer_byte_3_overflow_Handler { get; set; }
-   }
-   
-   /***********************************/
    //## BASE CLASS
    
    public abstract class SIM3U167_B_GQ_I2C_A_1_v1_1_2_Base : I2C_A_v1_1_2
@@ -480,8 +412,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
          this.BasePtrAddress = "SI32_I2C_1";
          // Both I2C bus lines need an open-drain pin mode, so each signal carries that requirement
          // for pin configuration.
-         this.AddSignal(new Signal(this,"I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-         this.AddSignal(new Signal(this,"I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+         this.AddSignal(new Signal(this,"I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+         this.AddSignal(new Signal(this,"I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
          // A single first-level handler, I2C1_IRQHandler, serves the port. The ten second-level
          // handlers added below hang off it.

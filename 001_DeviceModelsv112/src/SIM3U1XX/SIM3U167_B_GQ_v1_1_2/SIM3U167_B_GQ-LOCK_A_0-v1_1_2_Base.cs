@@ -107,7 +107,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		{
 			this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
-			this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.COMMON); 
+			this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All); 
 			// Set to -1, below the 0 used by LPTIMER0.
 			this.InitializationPriority = -1;
 			this.Revision = "A"; 
@@ -126,10 +126,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		}
 
 		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			peripheralName : "LOCK0",
-			description : "LOCK",
-			group : "Other",
-			type : typeof(SIM3U167_B_GQ_LOCK_A_0_v1_1_2)
+			"LOCK0",
+			"LOCK",
+			"Other",
+			typeof(SIM3U167_B_GQ_LOCK_A_0_v1_1_2)
 		);
 
 		public SIM3U167_B_GQ_LOCK_A_0_v1_1_2()

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		/// The pin attribute applies to the listed pins; Comparator_0_Output gives an empty pin
 		/// name, so it is the one choice tied to no pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum {
 			/// <summary>
 			/// The second attribute argument is the value passed to
@@ -225,10 +225,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		}
 
 		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			peripheralName : "LPTIMER0",
-			description : "LPTIMER",
-			group : "Timers",
-			type : typeof(SIM3U167_B_GQ_LPTIMER_A_0_v1_1_2)
+			"LPTIMER0",
+			"LPTIMER",
+			"Timers",
+			typeof(SIM3U167_B_GQ_LPTIMER_A_0_v1_1_2)
 		);
 
 		public SIM3U167_B_GQ_LPTIMER_A_0_v1_1_2()

@@ -13,8 +13,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		/// The type's data is shared by every instance, and analogFunction "Other" sets it apart
 		/// from analog peripherals such as CAPSENSE0.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(name: "AES0", description: "AES", analogFunction: "Other",
-			peripheralModelType: typeof (SIM3U167_B_GQ_AES_A_0_v1_1_2));
+		private static PeripheralInfo infoStatic = new PeripheralInfo("AES0", "AES", "Other",
+			typeof (SIM3U167_B_GQ_AES_A_0_v1_1_2));
 
 
 		public static PeripheralInfo Info

@@ -13,8 +13,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		/// analogFunction "Analog" puts this peripheral with the analog ones, consistent with the
 		/// Analog I/O mode required on its mux pins.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(name: "CAPSENSE0", description: "CAPSENSE", analogFunction: "Analog",
-			peripheralModelType: typeof (SIM3U167_B_GQ_CAPSENSE_A_0_v1_1_2));
+		private static PeripheralInfo infoStatic = new PeripheralInfo("CAPSENSE0", "CAPSENSE", "Analog",
+			typeof (SIM3U167_B_GQ_CAPSENSE_A_0_v1_1_2));
 
 
 		public static PeripheralInfo Info

@@ -84,7 +84,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		/// <summary>
 		/// Enumeration type for <see cref="Channel_Config_Mux_Channel_Select"/>.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped=true)]
 		public enum Channel_Config_Mux_Channel_Select_Enum
 		{
 			/// <summary>

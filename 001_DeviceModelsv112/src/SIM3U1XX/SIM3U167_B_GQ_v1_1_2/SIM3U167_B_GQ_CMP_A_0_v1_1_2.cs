@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2 
 {
     using ApplicationBuilder.Model;
-    using SimplicityStudio;
 
     using PropertyTools.Wpf;
     using System.Xml.Serialization;

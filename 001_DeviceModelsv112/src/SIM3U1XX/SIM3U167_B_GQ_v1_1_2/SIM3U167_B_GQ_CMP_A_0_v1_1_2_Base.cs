@@ -23,8 +23,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 
             // Both comparator signals require open-drain with pull-up; the pin checker compares
             // against this mode, so changing it changes which pin setups pass.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 
             // One first-level handler, CMP0_IRQHandler, is shared by both edge interrupts; the
@@ -64,7 +64,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// Voltage_at_VIOHD_4 = 14. Saved settings hold these numbers, so reordering or renumbering
         /// members changes what an existing project loads.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Digital, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
             public enum Inputs_Positive_Input_Enum
             {
                 /// <summary>
@@ -109,7 +109,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             /// Same layout as the positive list: PB2_12 = 0 up to VREF = 9, with 8 and 9 internal
             /// and tied to no pin.
             /// </summary>
-            [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Digital, ValidateIsSkipped = true, IsSkipped = true)]
+            [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
             public enum Inputs_Negative_Input_Enum
             {
                 [AppBuilderPin("SI32_CMP_A_select_negative_input","SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true), Description("PB2.12")]

@@ -218,8 +218,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
 
             // Both comparator pins require open-drain mode.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.OpenDrain });
-		AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+		AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 		FirstLevelInterruptHandler interruptHandler;
 		// One first-level handler, CMP1_IRQHandler, serves the whole peripheral and sends work to
 		// the second-level handlers added below.
@@ -258,7 +258,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 /// No physical pin is reserved with a fixed IO mode for these choices; ValidateIOMode and IsSkipped
 /// are set for the whole enum.
 /// </summary>
-[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
 public enum Inputs_Negative_Input_Enum
 {
 	/// <summary>
@@ -309,7 +309,7 @@ public enum Inputs_Negative_Input_Enum
 	VREF,
 }
 
-[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
 public enum Inputs_Positive_Input_Enum
 {
 	/// <summary>

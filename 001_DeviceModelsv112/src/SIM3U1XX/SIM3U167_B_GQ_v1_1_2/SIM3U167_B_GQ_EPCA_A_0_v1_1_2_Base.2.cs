@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.v1_0_1;
-using ApplicationBuilder.v1_0_1.Experimental;
-using ApplicationBuilder.v1_0_1.DeviceCommon;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {

@@ -6,15 +6,8 @@ using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 
-using Device.Attributes;
-using ApplicationBuilder.Model.BackedEntities;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 
-using 
-ApplicationBuilder.Attributes;
-using Device.Attributes;
-using PropertyAttributes = PropertyTools.DataAnnotations;
 
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;

@@ -2,9 +2,7 @@ using System.ComponentModel.Composition;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
-using SiliconLaboratories.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {

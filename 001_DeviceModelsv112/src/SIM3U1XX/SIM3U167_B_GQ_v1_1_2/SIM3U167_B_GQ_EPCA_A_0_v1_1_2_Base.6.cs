@@ -1,6 +1,4 @@
-using ApplicationBuilder.Logic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utility;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 
@@ -10,7 +8,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
     /// Package-specific EPCA instance 0. The constructor fixes its files, signals and interrupt
     /// tree, and LoadState reapplies the user's saved choices on top of them.
     /// </summary>
-    public abstract class SIM3U167_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
+    public abstract partial class SIM3U167_B_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
     {
         /// <summary>
         /// This restores the saved interrupt choices and per-channel register settings after the
@@ -229,7 +227,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Only the ECI signal carries a required pin mode, and it is forced to digital input.
             // The six CEX signals leave the mode unset, so it is not fixed by this class.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All twelve second-level handlers hang off this single first-level entry, so they
             // share the one function named here. The generated handler names below must stay

@@ -1,4 +1,3 @@
-using BradeFen.DeviceBuilder.v1_2_0;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2

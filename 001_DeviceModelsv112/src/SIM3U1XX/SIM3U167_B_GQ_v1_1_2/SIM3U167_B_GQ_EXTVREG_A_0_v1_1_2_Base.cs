@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {
     using System;
     using System.Runtime.Serialization;
-    using DeviceModels.v1_1_2.Common.Structures;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;

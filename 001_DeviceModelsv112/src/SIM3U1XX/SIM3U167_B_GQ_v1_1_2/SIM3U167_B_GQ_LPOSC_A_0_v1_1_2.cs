@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using OpCode;
-using OpCode.AddressMap;
 using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;

@@ -2,7 +2,6 @@
 
 using System;
 
-using ApplicationBuilder.ErrorLogging;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;

@@ -3,7 +3,6 @@
 using System;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ErrorLogging;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 		AddSystemIncludeName("SI32_PCACH_A_Type.h");
 		// The source file is registered for the Atollic TrueSTUDIO toolchain only. Other
 		// toolchains get nothing from this call.
-		AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.ATOLLIC_TRUESTUDIO);
+		AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
 		InitializationPriority = 0;
             Revision = "A";
             // The generator uses BasePtrAddress for block-level calls. Channel-level calls instead
@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             AddSignal(new Signal(this, "PCA0_CEX1"));
             // Only the ECI signal is forced to input mode. CEX0 and CEX1 carry no required IO mode
             // here, since a channel can either drive or capture on them.
-            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.INPUT });
+            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, PCA0_IRQHandler, fronts all five second-level handlers
             // added below. Each second-level handler is found by its pending check inside that
             // shared vector.

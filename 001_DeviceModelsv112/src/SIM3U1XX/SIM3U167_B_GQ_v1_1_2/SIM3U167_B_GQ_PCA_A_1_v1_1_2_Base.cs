@@ -585,7 +585,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // generated project include the channel module's type definitions. The source is tied
             // to the KEIL51 toolchain only, so other toolchains do not get it from this call.
             this.AddSystemIncludeName(@"SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL51);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Every generated call that has no BasePtr of its own is aimed at this peripheral
@@ -602,7 +602,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // mode, so the pin configuration may set their direction either way.
             this.AddSignal(new Signal(this, "PCA1_ECI")
             {
-                RequiredIOMode = PinIOMode.Input,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 
             // Setup First Level Interrupt Handler.

@@ -1,8 +1,6 @@
 using System;
 
-using ApplicationBuilder.Attributes.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.SdkLink.Services;
 
 using System.ComponentModel;
 using System.ComponentModel.Composition;
@@ -12,9 +10,7 @@ using System.Xml.Serialization;
 
 using PropertyTools.Wpf;
 
-using SiLabsComponents.Ide.Core.Infrastructure;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Serializable;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {
@@ -398,7 +394,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
       {
                         this.AddSystemIncludeName( "SI32_RSTSRC_A_Type.h");
 		         this.AddSystemIncludeName( "si32_device.h");
-				 this.AddSystemSourceName( "SIM3U1XX",  @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.KEIL_TOOLSET);
+				 this.AddSystemSourceName( "SIM3U1XX",  @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
 				 // Initialization priority 0 places this block relative to other peripherals when
 				 // initialization code is ordered.
 				 this.InitializationPriority = (int)0;

@@ -1,8 +1,6 @@
 using System;
 
-using ApplicationBuilder.Attributes.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.SdkLink.Services;
 
 using System.ComponentModel.Composition;
 
@@ -11,9 +9,7 @@ using System.Xml.Serialization;
 
 using PropertyTools.Wpf;
 
-using SiLabsComponents.Ide.Core.Infrastructure;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Serializable;
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 {

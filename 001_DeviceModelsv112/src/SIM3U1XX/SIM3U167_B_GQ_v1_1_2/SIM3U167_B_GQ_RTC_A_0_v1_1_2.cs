@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using OpCode;
-using OpCode.AddressMap;
 using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;
@@ -41,7 +39,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			Priority = 0;
 			Revision = "A";
 			// RTC0_OUT requires push-pull digital mode on whatever pin it is routed to.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			// All three alarms share the "RTC0ALRM_IRQHandler" vector and are told apart by their
 			// pending and enabled check functions.

@@ -1,11 +1,8 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.DataTypes;
-using DeviceModels.v1_1_2.Common.Instances;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.Common;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;

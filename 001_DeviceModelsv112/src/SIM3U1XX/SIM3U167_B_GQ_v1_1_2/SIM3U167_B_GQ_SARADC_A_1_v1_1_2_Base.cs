@@ -1,9 +1,5 @@
 using System.Windows.Controls;
 
-using ApplicationBuilder.Extensions.UserType.ValueConverter;
-using ApplicationBuilder.Extensions.UserType.WpfEditor.TypeEditor.ComboBox;
-using ApplicationBuilder.Extensions.UserType.WpfEditor.TypeEditor.Spinner;
-using ApplicationBuilder.Extensions.UserType.WpfEditor.TypeEditor.Text;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
@@ -1343,7 +1339,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_SARADC_1";
 
             // Initialize signals
-            this.AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode = PinIOMode.Input});
+            this.AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // Initialize first level interrups handlers
             FirstLevelInterruptHandler SARADC1IRQHandler = new FirstLevelInterruptHandler(this);

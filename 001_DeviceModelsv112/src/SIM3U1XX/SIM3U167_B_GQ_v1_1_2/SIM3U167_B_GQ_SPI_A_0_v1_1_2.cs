@@ -1,10 +1,7 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.DataTypes;
-using DeviceModels.v1_1_2.Common.Instances;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Common;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -79,12 +79,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			//------------------------------------------------------
 			// UI Signal Initialization
 			//------------------------------------------------------
-			AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.OpenDrain } );
+			AddSignal( new Signal( this, "SSG0_EX0" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 			// Every SSG0 output signal requires open-drain pin mode, so pin setup has to honour
 			// RequiredIOMode for each of the four pins.
-			AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.OpenDrain } );
-			AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.OpenDrain } );
-			AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.OpenDrain } );
+			AddSignal( new Signal( this, "SSG0_EX1" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "SSG0_EX2" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "SSG0_EX3" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
 			//-- BEGIN TOPIC Pre-Build Constructor End
 			//-- END TOPIC

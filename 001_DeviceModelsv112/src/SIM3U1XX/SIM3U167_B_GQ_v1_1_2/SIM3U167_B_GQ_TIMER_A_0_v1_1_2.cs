@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
@@ -42,7 +41,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// constructor ("TIMER0L"), and the description must equal the second-level handler's name,
         /// or the enable flag pairs with no interrupt.
         /// </summary>
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER0L", description: "Low Timer Extra")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER0L", "Low Timer Extra")]
         [Category("Interrupts|Low Timer Extra")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -65,7 +64,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// Pairs with Low_Timer_Extra_Enable through the same peripheralName and description, so
         /// both rows land under one "Interrupts|Low Timer Extra" category.
         /// </summary>
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER0L", description: "Low Timer Extra")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER0L", "Low Timer Extra")]
         [Category("Interrupts|Low Timer Extra")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -84,7 +83,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER0L", description: "Low Timer Overflow")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER0L", "Low Timer Overflow")]
         [Category("Interrupts|Low Timer Overflow")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -101,7 +100,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER0L", description: "Low Timer Overflow")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER0L", "Low Timer Overflow")]
         [Category("Interrupts|Low Timer Overflow")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -121,7 +120,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// <summary>
         /// High-half sources point at "TIMER0H", the second first-level handler, not at "TIMER0L".
         /// </summary>
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER0H", description: "High Timer Extra")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER0H", "High Timer Extra")]
         [Category("Interrupts|High Timer Extra")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -138,7 +137,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER0H", description: "High Timer Extra")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER0H", "High Timer Extra")]
         [Category("Interrupts|High Timer Extra")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -155,7 +154,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER0H", description: "High Timer Overflow")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER0H", "High Timer Overflow")]
         [Category("Interrupts|High Timer Overflow")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -172,7 +171,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER0H", description: "High Timer Overflow")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER0H", "High Timer Overflow")]
         [Category("Interrupts|High Timer Overflow")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -256,7 +255,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // The CT signal requires an open-drain digital pin mode, while EX takes no mode
             // constraint.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.OpenDrainDigital });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             //
             // Defines all the interrupt objects.
@@ -274,7 +273,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 
             // Second-level handlers are dispatched from inside the vector by checking their
             // pending function; prioritization is off because they share one vector.
-            h = new InterruptHandler("Low Timer Extra", "TIMER0L_low_extra_handler", supportsPrioritization: false);
+            h = new InterruptHandler("Low Timer Extra", "TIMER0L_low_extra_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_low_extra_interrupt_pending");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_low_extra_interrupt";
             h.EnabledFunctionName = "SI32_TIMER_A_enable_low_extra_interrupt";
@@ -282,7 +281,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 
             // Unlike the extra source, overflow also registers an enabled-check, so dispatch can
             // test both enabled and pending for it.
-            h = new InterruptHandler("Low Timer Overflow", "TIMER0L_low_overflow_handler", supportsPrioritization: false);
+            h = new InterruptHandler("Low Timer Overflow", "TIMER0L_low_overflow_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_low_overflow_interrupt_pending");
             h.AddEnabledCheckFunction(functionName: "SI32_TIMER_A_is_low_overflow_interrupt_enabled");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_low_overflow_interrupt";
@@ -299,13 +298,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 
             // Same layout as the low half, with the high-half driver functions and the TIMER0H
             // vector.
-            h = new InterruptHandler("High Timer Extra", "TIMER0H_high_extra_handler", supportsPrioritization: false);
+            h = new InterruptHandler("High Timer Extra", "TIMER0H_high_extra_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_high_extra_interrupt_pending");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_high_extra_interrupt";
             h.EnabledFunctionName = "SI32_TIMER_A_enable_high_extra_interrupt";
             i.AddSecondLevelHandlers(new[] { h });
 
-            h = new InterruptHandler("High Timer Overflow", "TIMER0H_high_overflow_handler", supportsPrioritization: false);
+            h = new InterruptHandler("High Timer Overflow", "TIMER0H_high_overflow_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_high_overflow_interrupt_pending");
             h.AddEnabledCheckFunction(functionName: "SI32_TIMER_A_is_high_overflow_interrupt_enabled");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_high_overflow_interrupt";

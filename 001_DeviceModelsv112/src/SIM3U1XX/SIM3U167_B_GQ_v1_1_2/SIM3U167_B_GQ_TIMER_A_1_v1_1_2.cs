@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
@@ -41,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// The peripheralName must equal the first-level handler Name "TIMER1L" built in the
         /// constructor, and the description must equal the second-level handler's name.
         /// </summary>
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER1L", description: "Low Timer Extra")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER1L", "Low Timer Extra")]
         [Category("Interrupts|Low Timer Extra")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -59,7 +58,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER1L", description: "Low Timer Extra")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER1L", "Low Timer Extra")]
         [Category("Interrupts|Low Timer Extra")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -77,7 +76,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER1L", description: "Low Timer Overflow")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER1L", "Low Timer Overflow")]
         [Category("Interrupts|Low Timer Overflow")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -94,7 +93,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER1L", description: "Low Timer Overflow")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER1L", "Low Timer Overflow")]
         [Category("Interrupts|Low Timer Overflow")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -114,7 +113,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// <summary>
         /// High-half sources point at "TIMER1H", not at "TIMER1L".
         /// </summary>
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER1H", description: "High Timer Extra")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER1H", "High Timer Extra")]
         [Category("Interrupts|High Timer Extra")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -131,7 +130,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER1H", description: "High Timer Extra")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER1H", "High Timer Extra")]
         [Category("Interrupts|High Timer Extra")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -148,7 +147,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerEnableAttribute(peripheralName: "TIMER1H", description: "High Timer Overflow")]
+        [AppBuilderInterruptHandlerEnableAttribute("TIMER1H", "High Timer Overflow")]
         [Category("Interrupts|High Timer Overflow")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -165,7 +164,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             }
         }
 
-        [AppBuilderInterruptHandlerFunctionAttribute(peripheralName: "TIMER1H", description: "High Timer Overflow")]
+        [AppBuilderInterruptHandlerFunctionAttribute("TIMER1H", "High Timer Overflow")]
         [Category("Interrupts|High Timer Overflow")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -244,7 +243,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             //
             this.AddSignal(new Signal(this, "TIMER1_EX"));
             // The CT pin must be configured as open-drain digital.
-            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.OpenDrainDigital });
+            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             //
             // Defines all the interrupt objects.
@@ -261,13 +260,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 
             // The extra source has only a pending check, while the overflow source below also has
             // an enabled check.
-            h = new InterruptHandler("Low Timer Extra", "TIMER1L_low_extra_handler", supportsPrioritization: false);
+            h = new InterruptHandler("Low Timer Extra", "TIMER1L_low_extra_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_low_extra_interrupt_pending");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_low_extra_interrupt";
             h.EnabledFunctionName = "SI32_TIMER_A_enable_low_extra_interrupt";
             i.AddSecondLevelHandlers(new[] { h });
 
-            h = new InterruptHandler("Low Timer Overflow", "TIMER1L_low_overflow_handler", supportsPrioritization: false);
+            h = new InterruptHandler("Low Timer Overflow", "TIMER1L_low_overflow_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_low_overflow_interrupt_pending");
             h.AddEnabledCheckFunction(functionName: "SI32_TIMER_A_is_low_overflow_interrupt_enabled");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_low_overflow_interrupt";
@@ -283,13 +282,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             };
 
             // Same layout as the low half, using the high-half driver functions.
-            h = new InterruptHandler("High Timer Extra", "TIMER1H_high_extra_handler", supportsPrioritization: false);
+            h = new InterruptHandler("High Timer Extra", "TIMER1H_high_extra_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_high_extra_interrupt_pending");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_high_extra_interrupt";
             h.EnabledFunctionName = "SI32_TIMER_A_enable_high_extra_interrupt";
             i.AddSecondLevelHandlers(new[] { h });
 
-            h = new InterruptHandler("High Timer Overflow", "TIMER1H_high_overflow_handler", supportsPrioritization: false);
+            h = new InterruptHandler("High Timer Overflow", "TIMER1H_high_overflow_handler", false);
             h.AddPendingCheckFunction(functionName: "SI32_TIMER_A_is_high_overflow_interrupt_pending");
             h.AddEnabledCheckFunction(functionName: "SI32_TIMER_A_is_high_overflow_interrupt_enabled");
             h.DisabledFunctionName = "SI32_TIMER_A_disable_high_overflow_interrupt";

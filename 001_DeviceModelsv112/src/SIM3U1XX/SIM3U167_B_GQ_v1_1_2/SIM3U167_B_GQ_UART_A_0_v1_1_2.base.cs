@@ -21,19 +21,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			
 			// UART0_TX
 			// Defines the signal name of the UART0_TX signal in the UART
-			AddSignal(new Signal(this, "UART0_TX") {RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "UART0_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			
 			// UART0_RX
 			// Defines the signal name of the UART0_RX signal in the UART
-			AddSignal(new Signal(this, "UART0_RX") {RequiredIOMode = PinIOMode.InputDigital});
+			AddSignal(new Signal(this, "UART0_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			
 			// UART0_RTS
 			// Defines the signal name of the UART0_RTS signal in the UART
-			AddSignal(new Signal(this, "UART0_RTS") {RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "UART0_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			
 			// UART0_CTS
 			// Defines the signal name of the UART0_CTS signal in the UART
-			AddSignal(new Signal(this, "UART0_CTS") {RequiredIOMode = PinIOMode.InputDigital});
+			AddSignal(new Signal(this, "UART0_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			
 			#endregion
 		

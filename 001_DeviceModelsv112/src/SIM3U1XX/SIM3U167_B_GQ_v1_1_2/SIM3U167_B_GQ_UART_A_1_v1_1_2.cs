@@ -318,10 +318,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // TX and RTS drive the line, so they require push-pull outputs. RX and CTS are
             // sampled, so they require digital inputs. The signal names must keep the UART1_
             // prefix that matches this unit.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.InputDigital });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.InputDigital });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, UART1_IRQHandler, owns the vector. The five second-level
             // handlers below are attached to it in the order written.

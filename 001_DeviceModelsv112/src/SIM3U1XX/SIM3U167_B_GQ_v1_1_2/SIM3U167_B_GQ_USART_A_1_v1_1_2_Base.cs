@@ -303,27 +303,27 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // resistor.
             AddSignal(new Signal(this,"USART1_TX")
             {
-                RequiredIOMode=PinIOMode.Digital_Out_PushPull
+                RequiredIOMode=PinIOMode.DigitalPushPullOutput
             
             });
             AddSignal(new Signal(this,"USART1_RX")
             {
-                RequiredIOMode=PinIOMode.Digital_In_NoPull
+                RequiredIOMode=PinIOMode.DigitalOpenDrainInput
             
             });
             AddSignal(new Signal(this,"USART1_RTS")
             {
-                RequiredIOMode=PinIOMode.Digital_Out_PushPull
+                RequiredIOMode=PinIOMode.DigitalPushPullOutput
             
             });
             AddSignal(new Signal(this,"USART1_CTS")
             {
-                RequiredIOMode=PinIOMode.Digital_In_NoPull
+                RequiredIOMode=PinIOMode.DigitalOpenDrainInput
             
             });
             AddSignal(new Signal(this,"USART1_UCLK")
             {
-                RequiredIOMode=PinIOMode.Digital_In_NoPull
+                RequiredIOMode=PinIOMode.DigitalOpenDrainInput
             
             });
             // A single first-level handler, USART1_IRQHandler, fans out to five second-level

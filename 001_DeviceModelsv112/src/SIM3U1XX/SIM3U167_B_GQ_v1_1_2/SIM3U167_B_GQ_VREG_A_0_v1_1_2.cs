@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using Debug = System.Diagnostics.Debug;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2

@@ -6,8 +6,6 @@
  * @version 1.1.2
  ******************************************************************************/
 using ApplicationBuilder.Model;
-using SiLabsComponents.Peripherals.v1_1_2.ExternalInterrupt.ExternalInterrupt_NVIC_Software_Common_v1_1_2;
-using SiLabsComponents.Peripherals.v1_1_2.PortMatch.PortMatch_NVIC_Software_Common_v1_1_2;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2;
 
 using PropertyTools.Wpf;

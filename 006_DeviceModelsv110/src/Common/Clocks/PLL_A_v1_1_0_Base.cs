@@ -375,7 +375,7 @@ namespace DeviceModels.v1_1_0.Common.Clocks
 			AddSystemIncludeName("si32_device.h" );
 			
 			// System sources:
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.MCU);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.All);
 			
 			// Submenu revision
 			Revision = "A";

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_0.Common.Clocks
             this.AddSystemIncludeName("si32_device.h");
             // The verbatim string keeps the doubled backslashes as two characters each, so the
             // stored path contains "\\" between segments.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.SiLabsToolchain);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
 
             this.Revision = "A";
             // Each poll function pairs a display name with a driver call and the literal "true".

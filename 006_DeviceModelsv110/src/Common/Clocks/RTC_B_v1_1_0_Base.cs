@@ -8,7 +8,6 @@
 	    using ApplicationBuilder;
 	    using ApplicationBuilder.Model;
 	    using System.Reflection;
-	    using ApplicationBuilder.Wpf.Framework;
 	    using System.Runtime.InteropServices;
 	
 	    /// <summary>

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       AddSystemIncludeName( "si32_device.h" );
       // The doubled backslashes in this C# literal give two backslash characters in the stored
       // path string, not one.
-      AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.Standard );
+      AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.All );
       Revision = "A";
       // Registers "SI32_ACCTR_A_is_write_in_progress" as a poll function with the string "false".
       // The constant is passed as text, not as a bool.

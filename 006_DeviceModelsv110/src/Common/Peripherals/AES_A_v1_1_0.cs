@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("SI32_AES_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The driver source is added only for the KEIL toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.Keil);
             Revision = "A";
         }
         #endregion

@@ -395,7 +395,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // source file is tied to the Keil toolchain only.
             AddSystemIncludeName("SI32_CMP_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.Keil);
             Revision = "A";
         }
     }

@@ -53,7 +53,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// AppBuilderBool pairs the call used when the value is true with the call used when it is
         /// false.
         /// </summary>
-        [AppBuilderBool("SI32_DCDC_A_enable_module", -1, "SI32_DCDC_A_disable_module", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_module", -1, "SI32_DCDC_A_disable_module", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("DC-DC Converter Enable")]
         [SortOrder(100)]
@@ -76,7 +76,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
         }
         
-        [AppBuilderBool("SI32_DCDC_A_enter_bypass_mode", -1, "SI32_DCDC_A_exit_bypass_mode", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enter_bypass_mode", -1, "SI32_DCDC_A_exit_bypass_mode", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Bypass Enable")]
         [SortOrder(100)]
@@ -96,7 +96,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
         }
         
-        [AppBuilderBool("SI32_DCDC_A_enter_auto_bypass_mode", -1, "SI32_DCDC_A_exit_auto_bypass_mode", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enter_auto_bypass_mode", -1, "SI32_DCDC_A_exit_auto_bypass_mode", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Automatic Bypass Enable")]
         [SortOrder(100)]
@@ -119,7 +119,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// <summary>
         /// False does not mean "off" here: it maps to the call that enables synchronous mode.
         /// </summary>
-        [AppBuilderBool("SI32_DCDC_A_enable_async_mode", -1, "SI32_DCDC_A_enable_sync_mode", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_async_mode", -1, "SI32_DCDC_A_enable_sync_mode", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Asynchronous Mode Enable")]
         [SortOrder(100)]
@@ -177,7 +177,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
         }
         
-        [AppBuilderBool("SI32_DCDC_A_enable_interrupt", -1, "SI32_DCDC_A_disable_interrupt", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_interrupt", -1, "SI32_DCDC_A_disable_interrupt", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Module Interrupts Enable")]
         [SortOrder(100)]
@@ -225,7 +225,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
         }
         
-        [AppBuilderBool("SI32_DCDC_A_enable_adc_clock_inversion", -1, "SI32_DCDC_A_disable_adc_clock_inversion", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_adc_clock_inversion", -1, "SI32_DCDC_A_disable_adc_clock_inversion", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("ADC Clock Inversion Enable")]
         [SortOrder(100)]
@@ -245,7 +245,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
         }
         
-        [AppBuilderBool("SI32_DCDC_A_enable_converter_clock_inversion", -1, "SI32_DCDC_A_disable_converter_clock_inversion", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_converter_clock_inversion", -1, "SI32_DCDC_A_disable_converter_clock_inversion", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Converter Clock Inversion Enable")]
         [SortOrder(100)]
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// <summary>
         /// True selects synchronous ADC mode and false selects asynchronous mode.
         /// </summary>
-        [AppBuilderBool("SI32_DCDC_A_select_adc_synchronous_mode", -1, "SI32_DCDC_A_select_adc_asynchronous_mode", -1)]
+        [AppBuilderBool("SI32_DCDC_A_select_adc_synchronous_mode", -1, "SI32_DCDC_A_select_adc_asynchronous_mode", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("ADC Synchronization Enable")]
         [SortOrder(100)]
@@ -330,7 +330,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// Inverted sense: true (disable) maps to the enable-oscillator call and false to the
         /// disable call, as written in the attribute.
         /// </summary>
-        [AppBuilderBool("SI32_DCDC_A_enable_dcdc_oscillator", -1, "SI32_DCDC_A_disable_dcdc_oscillator", -1)]
+        [AppBuilderBool("SI32_DCDC_A_enable_dcdc_oscillator", -1, "SI32_DCDC_A_disable_dcdc_oscillator", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Oscillator Disable")]
         [SortOrder(100)]
@@ -629,7 +629,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             AddSystemIncludeName("SI32_DCDC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_DCDC_A_Type.c", AssociatedToolchain.Any);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_DCDC_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

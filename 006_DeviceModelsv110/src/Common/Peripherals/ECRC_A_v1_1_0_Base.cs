@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			// peripheral; the source is registered for every toolchain.
 			AddSystemIncludeName("SI32_ECRC_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ECRC_A_Type.c", AssociatedToolchain.Everything);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ECRC_A_Type.c", AssociatedToolchain.All);
 
 			// Revision is set again by the chip-specific subclass, whose constructor runs after
 			// this one.

@@ -5,7 +5,6 @@ using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ApplicationBuilder.ViewModel;
 using System.Windows;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
@@ -25,19 +24,19 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		/// </summary>
 		public enum Control_Input_Order_Mode_Enum
 		{
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_input_order_no_change", Selected=true)]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_input_order_no_change", "", -1, true, false)]
 			[Description("No Change")]
 			No_Change = 0,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_input_order_flip_half_word")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_input_order_flip_half_word", "", -1, false, false)]
 			[Description("Flip Half-Word")]
 			Flip_Half_Word = 1,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_input_order_flip_word")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_input_order_flip_word", "", -1, false, false)]
 			[Description("Flip Word")]
 			Flip_Word = 2,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_input_order_flip_lower_three_bytes")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_input_order_flip_lower_three_bytes", "", -1, false, false)]
 			[Description("Flip Lower Three Bytes")]
 			Flip_Lower_Three_Bytes = 3,
 		}
@@ -48,19 +47,19 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		/// </summary>
 		public enum Control_Output_Order_Mode_Enum
 		{
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_output_order_no_change", Selected=true)]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_output_order_no_change", "", -1, true, false)]
 			[Description("No Change")]
 			No_Change = 0,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_output_order_flip_half_word")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_output_order_flip_half_word", "", -1, false, false)]
 			[Description("Flip Half-Word")]
 			Flip_Half_Word = 1,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_output_order_flip_word")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_output_order_flip_word", "", -1, false, false)]
 			[Description("Flip Word")]
 			Flip_Word = 2,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_output_order_flip_lower_three_bytes")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_output_order_flip_lower_three_bytes", "", -1, false, false)]
 			[Description("Flip Lower Three Bytes")]
 			Flip_Lower_Three_Bytes = 3,
 		}
@@ -72,22 +71,22 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		public enum Control_Operation_Mode_Enum
 		{
 			[Description("Manchester Mode")]
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_manchester_mode", Selected=true)]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_manchester_mode", "", -1, true, false)]
 			Manchester_Mode = 0,
 
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_three_out_of_six_mode")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_three_out_of_six_mode", "", -1, false, false)]
 			[Description("Three-out-of-Six Mode")]
 			Three_out_of_Six_Mode = 1,
 		}
 
 		public enum Control_Encode_Decode_Mode_Enum
 		{
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_decode_mode", Selected=true)]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_decode_mode", "", -1, true, false)]
 			[Description("Decode DATAIN data")]
 			Decode_DATAIN_data = 0,
 
 			[Description("Encode DATAIN data")]
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_encode_mode")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_encode_mode", "", -1, false, false)]
 			Encode_DATAIN_data = 1,
 		}
 
@@ -99,11 +98,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		public enum Control_Manchester_Output_Size_Enum
 		{
 			[Description("Encode Half-Word, Decode Byte")]
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_manchester_output_size_small", Selected=true)]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_manchester_output_size_small", "", -1, true, false)]
 			Encode_Half_Word_Decode_Byte = 0,
 
 			[Description("Encode Word, Decode Half-Word")]
-			[AppBuilderEnum(EnumParamName="SI32_ENCDEC_A_select_manchester_output_size_large")]
+			[AppBuilderEnum("SI32_ENCDEC_A_select_manchester_output_size_large", "", -1, false, false)]
 			Encode_Word_Decode_Half_Word = 1,
 		}
 
@@ -178,8 +177,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		[Category("Properties|Control")]
 		[DisplayName("Debug Mode Enable")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueParamName="SI32_ENCDEC_A_enable_stall_in_debug_mode ", 
-			FalseParamName="SI32_ENCDEC_A_disable_stall_in_debug_mode ", DefaultValue=false)]
+		[AppBuilderBool("SI32_ENCDEC_A_enable_stall_in_debug_mode ", -1, 
+			"SI32_ENCDEC_A_disable_stall_in_debug_mode ", -1, false, TrueParamName = "", FalseParamName = "")]
 		virtual public bool Control_Debug_Mode_Enable
 		{
 			set
@@ -199,8 +198,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		[Category("Properties|Control")]
 		[DisplayName("DMA Mode Enable")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueParamName="SI32_ENCDEC_A_enable_dma_mode", 
-			FalseParamName="SI32_ENCDEC_A_disable_dma_mode", DefaultValue=false)]
+		[AppBuilderBool("SI32_ENCDEC_A_enable_dma_mode", -1, 
+			"SI32_ENCDEC_A_disable_dma_mode", -1, false, TrueParamName = "", FalseParamName = "")]
 		virtual public bool Control_DMA_Mode_Enable
 		{
 			set
@@ -220,8 +219,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		[Category("Properties|Control")]
 		[DisplayName("Bypass Encoder/Decoder Operation Enable")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueParamName="SI32_ENCDEC_A_enter_bypass_mode", 
-			FalseParamName="SI32_ENCDEC_A_exit_bypass_mode", DefaultValue=false)]
+		[AppBuilderBool("SI32_ENCDEC_A_enter_bypass_mode", -1, 
+			"SI32_ENCDEC_A_exit_bypass_mode", -1, false, TrueParamName = "", FalseParamName = "")]
 		virtual public bool Control_Bypass_Encoder_Decoder_Operation_Enable
 		{
 			set
@@ -352,7 +351,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The source path is attached only for the named toolchain. The doubled backslashes in
 			// the literal yield a path with double separators.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.RFS_IarmArmM4);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.Iar);
 			Revision = "A";
 		}
 	}

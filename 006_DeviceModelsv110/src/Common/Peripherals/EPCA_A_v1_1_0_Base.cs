@@ -1,7 +1,5 @@
 using SiLabsComponents;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PeripheralComponents;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_0;
@@ -680,7 +678,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // The doubled backslashes in this verbatim-free string leave two literal backslashes
             // between each path segment. The source file is tied to the Code Composer Studio
             // toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.CODE_COMPOSER_STUDIO);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A";
 		}
 	}

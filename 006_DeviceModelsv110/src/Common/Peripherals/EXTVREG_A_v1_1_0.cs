@@ -1,5 +1,4 @@
 using System.Timers;
-using ApplicationBuilder.Common.TypeConverters;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 

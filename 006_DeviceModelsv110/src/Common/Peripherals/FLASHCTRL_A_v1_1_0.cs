@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Timers;
-using ApplicationBuilder.Common.TypeConverters;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -71,11 +70,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 				// warning. For example, 15 MHz with Slow gives a recommendation.
 				if (clockDivider.Frequency < 12000000 && Config_Flash_Read_Timing_Mode == Config_Flash_Read_Timing_Mode_Enum.Fast_AHB_above_20_MHz)
 				{
-					AddPropertyNotification(Config_Flash_Read_Timing_Mode_Name, "Flash read timing mode should be set to SLOW for AHB frequencies below 12 MHz to save power.", NotificationLevel.Recommendation);
+					AddPropertyNotification(Config_Flash_Read_Timing_Mode_Name, "Flash read timing mode should be set to SLOW for AHB frequencies below 12 MHz to save power.", NotificationLevel.Info);
 				}
 				else if (clockDivider.Frequency >= 12000000 && clockDivider.Frequency < 20000000 && Config_Flash_Read_Timing_Mode == Config_Flash_Read_Timing_Mode_Enum.Slow_AHB_below_20_MHz)
 				{
-					AddPropertyNotification(Config_Flash_Read_Timing_Mode_Name, "Flash read timing mode should be set to FAST for AHB frequencies between 12 MHz and 20 MHz to save power.", NotificationLevel.Recommendation);
+					AddPropertyNotification(Config_Flash_Read_Timing_Mode_Name, "Flash read timing mode should be set to FAST for AHB frequencies between 12 MHz and 20 MHz to save power.", NotificationLevel.Info);
 				}
 				else if (clockDivider.Frequency >= 20000000 && Config_Flash_Read_Timing_Mode == Config_Flash_Read_Timing_Mode_Enum.Slow_AHB_below_20_MHz)
 				{

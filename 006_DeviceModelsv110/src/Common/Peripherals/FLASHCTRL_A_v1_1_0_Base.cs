@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Timers;
-using ApplicationBuilder.Common.TypeConverters;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -81,7 +80,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		// Public Properties
 		//************************
 
-		[AppBuilderRange("SI32_FLASHCTRL_A_select_flash_speed_mode", BuilderParameterRangeState.NotEqual, 0, 3, 0, false)]
+		[AppBuilderRange("SI32_FLASHCTRL_A_select_flash_speed_mode", 1, 0L, 3L, 0L, false)]
 		[SortOrder(100)]
 		[Category("Properties|Config")]
 		[DisplayName("Flash Speed Mode")]
@@ -242,7 +241,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes keep escape sequences in the path text itself, for code that
 			// unescapes it once more.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.Simplicity_IDE);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.All);
 			
 			Revision = "A";
 		 

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Generators;
-using ApplicationBuilder.Common.Utilities;
 using ApplicationBuilder.Common.Converters;
 using DeviceModels.v1_1_0.Common.Validators;
 using PropertyTools.Wpf;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Interfaces;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.View;
+using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 using DeviceModels.v1_1_0.Common.Peripherals;
 

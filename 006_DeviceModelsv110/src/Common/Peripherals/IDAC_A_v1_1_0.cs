@@ -51,7 +51,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
                     // Disabled I/O mode is the state reported here as Analog I/O, which is why the
                     // error fires for any other mode.
-                    if (idacOutputPin.IOMode != PinIOMode.Disabled)
+                    if (idacOutputPin.IOMode != PinIOMode.DigitalOpenDrainIO)
                     {
                         idacOutputPin.AddPropertyNotification("IOMode",
                             string.Format("{0} requires pin be in Analog I/O mode when used for IDAC output.", Name),
@@ -87,7 +87,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 }
 
                 // Check that the edge pin is in digital mode
-                if (edgePin.IOMode == PinIOMode.Disabled)
+                if (edgePin.IOMode == PinIOMode.DigitalOpenDrainIO)
                 {
                     edgePin.AddPropertyNotification("IOMode",
                         string.Format("{0} requires pin be in Digital mode when used as an external trigger source.", Name),

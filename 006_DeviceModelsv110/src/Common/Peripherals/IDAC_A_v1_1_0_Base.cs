@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim-free string give two literal backslashes per
             // separator, so the path reaches the build step in that escaped form.
-            AddSystemSourceName(platformPresenceKey: "SiM3xxxx", sourceFile: "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", associatedToolchain: AssociatedToolchain.Keil);
+            AddSystemSourceName(groupName: "SiM3xxxx", fileName: "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", toolchain: AssociatedToolchain.Keil);
             this.Revision = "A";
         }
         public const string Settings_IDAC_Enable_Name = "Settings_IDAC_Enable";
@@ -48,13 +48,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             /// reordering members changes both the initial value and the one assumed to need no
             /// driver call.
             /// </summary>
-            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_0p5ma", "", -1, isCMSISdefault: true)]
+            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_0p5ma", "", -1, true, false)]
             [Description("0.5mA")]
             _0_5mA,
-            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_1ma")]
+            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_1ma", "", -1, false, false)]
             [Description("1mA")]
             _1mA,
-            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_2ma")]
+            [AppBuilderEnum("SI32_IDAC_A_select_output_fullscale_2ma", "", -1, false, false)]
             [Description("2mA")]
             _2mA,
         }
@@ -65,13 +65,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         Settings_Data_Input_Format_Enum _Settings_Data_Input_Format = default(Settings_Data_Input_Format_Enum);
         public enum Settings_Data_Input_Format_Enum
         {
-            [AppBuilderEnum("SI32_IDAC_A_select_1x10bit_input_format", "", -1, isCMSISdefault: true)]
+            [AppBuilderEnum("SI32_IDAC_A_select_1x10bit_input_format", "", -1, true, false)]
             [Description("One 10-bit")]
             One_10_bit,
-            [AppBuilderEnum("SI32_IDAC_A_select_2x10bit_input_format")]
+            [AppBuilderEnum("SI32_IDAC_A_select_2x10bit_input_format", "", -1, false, false)]
             [Description("Two 10-bit")]
             Two_10_bit,
-            [AppBuilderEnum("SI32_IDAC_A_select_4x8bit_input_format")]
+            [AppBuilderEnum("SI32_IDAC_A_select_4x8bit_input_format", "", -1, false, false)]
             [Description("Four 8-bit")]
             Four_8_bit,
         }
@@ -83,10 +83,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         Settings_Data_Justification_Enum _Settings_Data_Justification = default(Settings_Data_Justification_Enum);
         public enum Settings_Data_Justification_Enum
         {
-            [AppBuilderEnum("SI32_IDAC_A_select_left_justification")]
+            [AppBuilderEnum("SI32_IDAC_A_select_left_justification", "", -1, false, false)]
             [Description("Left")]
             Left,
-            [AppBuilderEnum("SI32_IDAC_A_select_right_justification", "", -1, isCMSISdefault: true)]
+            [AppBuilderEnum("SI32_IDAC_A_select_right_justification", "", -1, true, false)]
             [Description("Right")]
             Right,
         }
@@ -97,10 +97,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         Settings_Trigger_Source_Inhibit_Enum _Settings_Trigger_Source_Inhibit = default(Settings_Trigger_Source_Inhibit_Enum);
         public enum Settings_Trigger_Source_Inhibit_Enum
         {
-            [AppBuilderEnum("SI32_IDAC_A_enable_trigger", "", -1, isCMSISdefault: true)]
+            [AppBuilderEnum("SI32_IDAC_A_enable_trigger", "", -1, true, false)]
             [Description("Enable Trigger Source")]
             Enable_Trigger_Source,
-            [AppBuilderEnum("SI32_IDAC_A_disable_trigger")]
+            [AppBuilderEnum("SI32_IDAC_A_disable_trigger", "", -1, false, false)]
             [Description("Disable Trigger Source")]
             Disable_Trigger_Source,
         }
@@ -123,7 +123,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// GUI String: IDAC Enable
         /// Register/Value: IDAC0CN.7, IDAC1CN.7, SI32_IDAC_A_enable_module, SI32_IDAC_A_disable_module
         /// </summary>
-        [AppBuilderBool("SI32_IDAC_A_enable_module", -1, "SI32_IDAC_A_disable_module", -1, isCMSISdefault: false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_IDAC_A_enable_module", -1, "SI32_IDAC_A_disable_module", -1, false, TrueParamName = "", FalseParamName = "")]
         [DisplayName("IDAC Enable")]
         [Category("Properties|Settings")]
         [PropertyTools.Wpf.SortOrder(100)]
@@ -240,7 +240,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// GUI String: Wrap Mode Enable
         /// Register/Value: IDAC0CN.2, IDAC1CN.2, SI32_IDAC_A_enable_buffer_wrap, SI32_IDAC_A_disable_buffer_wrap
         /// </summary>
-        [AppBuilderBool("SI32_IDAC_A_enable_buffer_wrap", -1, "SI32_IDAC_A_disable_buffer_wrap", -1, isCMSISdefault: false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_IDAC_A_enable_buffer_wrap", -1, "SI32_IDAC_A_disable_buffer_wrap", -1, false, TrueParamName = "", FalseParamName = "")]
         [DisplayName("Wrap Mode Enable")]
         [Category("Properties|Settings")]
         [PropertyTools.Wpf.SortOrder(100)]
@@ -264,7 +264,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// GUI String: Debug Mode
         /// Register/Value: IDAC0CN.3, IDAC1CN.3, SI32_IDAC_A_enable_stall_in_debug_mode, SI32_IDAC_A_disable_stall_in_debug_mode
         /// </summary>
-        [AppBuilderBool("SI32_IDAC_A_enable_stall_in_debug_mode", -1, "SI32_IDAC_A_disable_stall_in_debug_mode", -1, isCMSISdefault: false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_IDAC_A_enable_stall_in_debug_mode", -1, "SI32_IDAC_A_disable_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         [DisplayName("Debug Mode")]
         [Category("Properties|Settings")]
         [PropertyTools.Wpf.SortOrder(100)]
@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// GUI String: Load Resistor
         /// Register/Value: IDAC0CN.5, IDAC1CN.5, SI32_IDAC_A_enable_load_resistor, SI32_IDAC_A_disable_load_resistor
         /// </summary>
-        [AppBuilderBool("SI32_IDAC_A_enable_load_resistor", -1, "SI32_IDAC_A_disable_load_resistor", -1, isCMSISdefault: false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_IDAC_A_enable_load_resistor", -1, "SI32_IDAC_A_disable_load_resistor", -1, false, TrueParamName = "", FalseParamName = "")]
         [DisplayName("Load Resistor")]
         [Category("Properties|Settings")]
         [PropertyTools.Wpf.SortOrder(100)]
@@ -311,7 +311,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// GUI String: Output Current Gain Adjust
         /// Register/Value: IDAC0CN.4:0, IDAC1CN.4:0, 31, SI32_IDAC_A_set_output_fullscale_adjust
         /// </summary>
-        [AppBuilderRange("SI32_IDAC_A_set_output_fullscale_adjust", paramIndex: 1, min: 0, max: 31, defaultValue: 0, isCMSISzeroBaseIndex: false)]
+        [AppBuilderRange("SI32_IDAC_A_set_output_fullscale_adjust", 1, 0, 31, 0, false)]
         [DisplayName("Output Current Gain Adjust")]
         [Category("Properties|Settings")]
         [PropertyTools.Wpf.SortOrder(100)]

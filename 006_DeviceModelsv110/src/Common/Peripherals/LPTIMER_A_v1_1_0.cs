@@ -6,7 +6,6 @@ using PropertyTools.Wpf;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.DataBinding;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {
@@ -88,11 +87,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             {
                 foreach (IPin pin in outSignal.AssignedPins)
                 {
-                    if (pin.IOMode == PinIOMode.Analog)
+                    if (pin.IOMode == PinIOMode.AnalogIO)
                     {
                         pin.AddPropertyNotification("IOMode", string.Format("{0} must not be set to Analog I/O mode.", outSignal.Name), NotificationLevel.Error);
                     }
-                    else if (pin.IOMode != PinIOMode.DigitalPushPull)
+                    else if (pin.IOMode != PinIOMode.DigitalPushPullOutput)
                     {
                         pin.AddPropertyNotification("IOMode", string.Format("{0} should be set to Digital Push/Pull Output mode.", outSignal.Name), NotificationLevel.Warning);
                     }

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utility;
-using ApplicationBuilder.Utility.CodeGeneration;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.Common.Clocks;
@@ -38,14 +36,14 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             Free_Run_Mode,
 
             [Description("Rising Edge Increment Mode")]
-            [AppBuilderEnum("SI32_LPTIMER_B_select_rising_edge_increment_mode", "")]
+            [AppBuilderEnum("SI32_LPTIMER_B_select_rising_edge_increment_mode","", -1, false, false)]
             Rising_Edge_Increment_Mode,
 
-            [AppBuilderEnum("SI32_LPTIMER_B_select_falling_edge_increment_mode", "")]
+            [AppBuilderEnum("SI32_LPTIMER_B_select_falling_edge_increment_mode","", -1, false, false)]
             [Description("Falling Edge Increment Mode")]
             Falling_Edge_Increment_Mode,
 
-            [AppBuilderEnum("SI32_LPTIMER_B_select_both_edge_increment_mode", "")]
+            [AppBuilderEnum("SI32_LPTIMER_B_select_both_edge_increment_mode","", -1, false, false)]
             [Description("Both Edge Increment Mode")]
             Both_Edge_Increment_Mode,
         }

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_0.Common.SignalGroups;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

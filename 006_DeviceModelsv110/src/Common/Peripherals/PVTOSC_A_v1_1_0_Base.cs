@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_0.Common.SignalGroups;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;
@@ -220,7 +219,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
                 // The path has doubled backslashes in its value, each written with C# escaping as
                 // four.
-                AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PVTOSC_A_Type.c",AssociatedToolchain.KEIL);
+                AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PVTOSC_A_Type.c",AssociatedToolchain.Keil);
 
 			// The subclass constructor sets Revision again, after this one runs.
 			Revision = "A";

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 
-using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.ServiceLocation;
 
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utils;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {
@@ -1812,7 +1809,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The source file is tied to the IAR ARM toolchain only; the doubled backslashes in
 			// the literal yield two backslashes per separator in the resulting string.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.IarArm);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.Iar);
 
             Revision = "A";
         }

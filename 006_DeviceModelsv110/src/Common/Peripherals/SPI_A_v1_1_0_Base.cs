@@ -15,7 +15,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			// source is added only for the keil toolchain.
 			AddSystemIncludeName("SI32_SPI_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.keil); 
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.Keil); 
 			Revision = "A";
 		}
 		

@@ -503,7 +503,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals {
             AddSystemIncludeName("si32_device.h");
             // In this regular string literal each "\\\\" becomes two backslash characters. The
             // stored path therefore holds doubled backslashes between its parts.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", global::ApplicationBuilder.Model.AssociatedToolchain.ModularTypesLibrary);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", global::ApplicationBuilder.Model.AssociatedToolchain.All);
             this.Revision = "B";
         }
         /// <summary>

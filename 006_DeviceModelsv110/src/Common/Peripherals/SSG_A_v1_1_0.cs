@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 
@@ -342,7 +340,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             AddSystemIncludeName("SI32_SSG_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SILABS_TOOLCHAIN);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             Revision = "A";
         }
 

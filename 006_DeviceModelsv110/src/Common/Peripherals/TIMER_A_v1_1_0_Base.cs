@@ -451,7 +451,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             #endregion
             #region SourceDependency
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_TIMER_A_Type.c", AssociatedToolchain.FSS_V4_IDE );
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_TIMER_A_Type.c", AssociatedToolchain.All );
             #endregion
 
             Revision = "A";

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ComponentModel;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Application;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
@@ -27,7 +26,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // In a C# regular string, "\\\\" yields two literal backslashes, so the stored path
             // keeps doubled separators between folders.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.Keil_v9_53_ARM_Assembler);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.Keil);
             this.Revision = "A";
         }
 

@@ -6,11 +6,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 	using System.ComponentModel;
 	using System.ComponentModel.Composition;
 	using System.Linq;
-	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	
 	using ApplicationBuilder;
-	using ApplicationBuilder.ComponentModel;
 	using ApplicationBuilder.Model;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {

@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // The path uses doubled escaped backslashes, so the string itself holds two backslash
             // characters between parts. Keep that form if the path is edited, because the consumer
             // of this string receives it as written.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.AppBuilder);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.All);
 
             this.Revision = "B";
         }

@@ -2,7 +2,6 @@
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Status;
   using PropertyTools.Wpf;
   using SiLabsComponents.Infrastructure;
   using System;
@@ -20,7 +19,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
     public enum Settings_VBAT_High_Threshold_Enum
     {
-      [AppBuilderEnum("SI32_VMON_B_select_vbat_high_threshold")]
+      [AppBuilderEnum("SI32_VMON_B_select_vbat_high_threshold", "", -1, false, false)]
       [Description("High Threshold")]
       High_Threshold,
 
@@ -125,7 +124,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     {
       AddSystemIncludeName("SI32_VMON_B_Type.h");
       AddSystemIncludeName("si32_device.h");
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.IarStudio);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.Iar);
       Revision = "B";
     }
 

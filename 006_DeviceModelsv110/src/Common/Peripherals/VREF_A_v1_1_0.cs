@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsFramework;
     using PropertyTools.Wpf;
 
     /// <summary>
@@ -22,12 +21,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // This reads Project in the constructor, so a project with an active device factory
             // has to exist before any VREF model is built.
             string device = this.Project.ActiveDeviceFactory.DeviceName;
-            string familyType = DeviceStringParser.GetDeviceNameString(device, DeviceStringPart.SeriesName);
+            string familyType = DeviceStringParser.GetDeviceNameString(device, DeviceStringPart.FeatureSet);
 
             if ((string.Equals(familyType, "sim3u1", StringComparison.InvariantCultureIgnoreCase)) ||
                 (string.Equals(familyType, "sim3c1", StringComparison.InvariantCultureIgnoreCase)))
             {
-                string pinCount = DeviceStringParser.GetDeviceNamePart(device, DeviceStringPart.PackagePinCount);
+                string pinCount = DeviceStringParser.GetDeviceNamePart(device, DeviceStringPart.PinCount);
                 // Package pin counts other than "7", "6" and "4", and device series other than the
                 // ones listed, leave VrefPinPosition at its default value.
                 if (string.Equals(pinCount,"7"))
@@ -46,7 +45,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
             else if (string.Equals(familyType, "sim3l1",StringComparison.InvariantCultureIgnoreCase))
             {
-                string pinCount = DeviceStringParser.GetDeviceNamePart(device, DeviceStringPart.PackagePinCount);
+                string pinCount = DeviceStringParser.GetDeviceNamePart(device, DeviceStringPart.PinCount);
                 // For sim3l1 the pin is always port 0 pin 0, whatever the pin count is.
                 VrefPinPosition = new PinPosition(0, 0);
             }
@@ -62,7 +61,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             {
                 // A pin that is not in analog mode is an error, because the reference needs the
                 // analog pin.
-                if (pin.IOMode != PinIOMode.Analog)
+                if (pin.IOMode != PinIOMode.AnalogIO)
                 {
                     pin.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                 }

@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsFramework;
     using PropertyTools.Wpf;
 
     /// <summary>
@@ -132,7 +131,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddPowerTip("Disable the VREF0 module if it is not in use.");
             AddSystemIncludeName("SI32_VREF_A_Type.h");
             AddSystemIncludeName("si32_device.h");            
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_A_Type.c", AssociatedToolchain.all);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
 

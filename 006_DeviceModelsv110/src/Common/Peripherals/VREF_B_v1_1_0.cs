@@ -17,12 +17,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       // The pin is chosen from the active device name when the object is built, so the device must
       // already be set before any VREF model is created.
       String partName = Project.ActiveDeviceFactory.DeviceName;
-      String partFamily = DeviceStringParser.GetDeviceNameString(partName, DeviceStringPart.PartFamily);
+      String partFamily = DeviceStringParser.GetDeviceNameString(partName, DeviceStringPart.FeatureSet);
 
       if (String.Equals(partFamily, "sim3U1", StringComparison.InvariantCultureIgnoreCase) ||
           String.Equals(partFamily, "sim3C1", StringComparison.InvariantCultureIgnoreCase))
       {
-        String partNumber = DeviceStringParser.GetDeviceNamePart(partName, DeviceStringPart.Specific);
+        String partNumber = DeviceStringParser.GetDeviceNamePart(partName, DeviceStringPart.PinCount);
 
         // For the sim3U1 and sim3C1 families the pin depends on the specific part number: "7"
         // gives port 0 pin 12, "6" gives pin 9, "4" gives pin 3; any other part number leaves the
@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       }
       else if (String.Equals(partFamily, "sim3L1", StringComparison.InvariantCultureIgnoreCase))
       {
-        String partNumber = DeviceStringParser.GetDeviceNamePart(partName, DeviceStringPart.Specific);
+        String partNumber = DeviceStringParser.GetDeviceNamePart(partName, DeviceStringPart.PinCount);
 
         // Every sim3L1 part uses port 0 pin 0; the part number read above has no effect on this
         // choice.
@@ -60,7 +60,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       {
         // A wrong I/O mode is raised only as a warning, so validation still passes and it is left
         // to the user to resolve.
-        if (pin.IOMode != PinIOMode.Analog)
+        if (pin.IOMode != PinIOMode.AnalogIO)
         {
           pin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Warning);
         }

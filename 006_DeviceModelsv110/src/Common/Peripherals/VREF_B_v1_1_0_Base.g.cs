@@ -2,7 +2,6 @@
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Status;
   using PropertyTools.Wpf;
   using SiLabsComponents.Infrastructure;
   using System;
@@ -51,7 +50,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       [Description("1.2 V")]
       _1_2_V,
 
-      [AppBuilderEnum("SI32_VREF_B_select_2p4_volts")]
+      [AppBuilderEnum("SI32_VREF_B_select_2p4_volts", "", -1, false, false)]
       [Description("2.4 V")]
       _2_4_V,
     }
@@ -155,7 +154,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       AddPowerTip("Disable the VREF0 module if it is not in use.");
       AddSystemIncludeName("SI32_VREF_B_Type.h");
       AddSystemIncludeName("si32_device.h");
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.IarStudio);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.Iar);
       Revision = "B";
     }
 

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsFramework;
     using PropertyTools.Wpf;
 
     /// <summary>

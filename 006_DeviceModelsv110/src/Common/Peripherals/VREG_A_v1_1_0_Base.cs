@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsFramework;
     using PropertyTools.Wpf;
 
     /// <summary>
@@ -154,7 +153,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("SI32_VREG_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREG_A_Type.c", AssociatedToolchain.all);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREG_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
 

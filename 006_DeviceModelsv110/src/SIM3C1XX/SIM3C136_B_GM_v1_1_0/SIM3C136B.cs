@@ -38,12 +38,12 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
       // Each startup or support source is tied to the toolchain flags passed with it. Arm gets the
       // assembly startup plus retarget_arm.c, SiStudio gets a C startup, and Iar gets its own
       // assembly startup.
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Arm );
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Arm );
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.SiStudio );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.All );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.All );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.All );
       AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar );
       // The flags are OR-ed, so the shared system source is included for all three toolchains.
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Arm | AssociatedToolchain.SiStudio | AssociatedToolchain.Iar );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.All | AssociatedToolchain.All | AssociatedToolchain.Iar );
 
       // The clock control is created before the peripheral list and the port I/O model, and it
       // receives this device.

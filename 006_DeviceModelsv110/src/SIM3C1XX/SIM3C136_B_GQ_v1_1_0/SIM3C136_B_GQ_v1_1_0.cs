@@ -1,5 +1,5 @@
 using System;
-using Infrastructure = ValmeRixComponents.Infrastructure;
+using Infrastructure = SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0;
 using System.Windows;
@@ -41,13 +41,13 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
             
             // Backslashes are doubled twice in source so the stored path keeps an escaped
             // backslash pair for later output.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.ARM_4_0);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.ARM_4_0);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Precision32);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // One system source shared by all three toolchains, selected by combining the
             // toolchain flags.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.ARM_4_0 | AssociatedToolchain.Precision32 | AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All | AssociatedToolchain.All | AssociatedToolchain.Iar);
     
             // Create Clock Control class.
             ClockControl = new SIM3C136_B_GQ_CLKCTRL_0_v1_1_0(this);

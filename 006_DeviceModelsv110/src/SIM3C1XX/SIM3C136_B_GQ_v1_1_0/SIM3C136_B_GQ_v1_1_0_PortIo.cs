@@ -1,5 +1,5 @@
 using System;
-using Infrastructure = ValmeRixComponents.Infrastructure;
+using Infrastructure = SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Windows;
 using System.Xml.Serialization;

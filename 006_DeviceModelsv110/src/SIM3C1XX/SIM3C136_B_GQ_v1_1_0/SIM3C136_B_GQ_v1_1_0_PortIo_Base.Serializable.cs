@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
     /// empty to let deserialization run without changing them.
     /// </summary>
     [DataContract]
-    public class SIM3C136_B_GQ_v1_1_0_PortIo_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3C136_B_GQ_v1_1_0_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
 
         #region construction

@@ -207,7 +207,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 			Priority = 0;
 			Revision = "A";
 			// The RTC0_OUT signal requires the pin to be set to push-pull output.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			// All three alarms share the single RTC0ALRM_IRQHandler vector and are told apart by
 			// their pending-check functions.
 			FirstLevelInterruptHandler varFirstLevelInterruptHandler0 = new FirstLevelInterruptHandler(this);

@@ -2,9 +2,9 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GQ_v1_1_0
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_0.Shared;
-    using ValmeRixComponents.DeviceModels.Base;
-    using ValmeRixComponents.Infrastructure;
-    using ValmeRixComponents.PropertyControls;
+    using SiLabsComponents.DeviceModels.Base;
+    using SiLabsComponents.Infrastructure;
+    using SiLabsComponents.PropertyControls;
     using System;
     using System.ComponentModel.Composition;
     using System.ComponentModel.Composition.Hosting;

@@ -228,7 +228,7 @@ using PropertyTools.Wpf;
             Revision = "A";
             
             // The RTC output pin has to be configured as push-pull.
-            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.PushPull});
+            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             
             #region Alarm 0
             // One vector serves all three alarms; the generated code checks each alarm's pending

@@ -1,7 +1,7 @@
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
 using DeviceModels.v1_1_0.Common.Clocks;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using System.ComponentModel;
@@ -212,7 +212,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C156_B_GQ_v1_1_0
       Revision = "A";
 
       // RTC0_OUT needs a push-pull output pin. Pin assignment checks rely on this required mode.
-      AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OutputPushPull });
+      AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 
       // Alarm 0 - First Level InterruptHandlers

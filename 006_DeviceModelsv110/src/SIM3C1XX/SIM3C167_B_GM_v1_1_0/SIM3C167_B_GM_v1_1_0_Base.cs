@@ -30,15 +30,15 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             base.AddSystemIncludeName("sim3c1xx_Types.h");
             // Each startup and retarget source is tied to one toolchain, so only the file for the
             // selected compiler is used.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.ARM);
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.ARM);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.All);
             // The P32 startup is a C file while the ARM and IAR ones are assembly, so the
             // extensions differ per toolchain.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.P32);
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The system source is shared, so its toolchains are combined as flags rather than
             // listed once per compiler.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.ARM | AssociatedToolchain.IAR | AssociatedToolchain.P32);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All | AssociatedToolchain.Iar | AssociatedToolchain.All);
             // The clock control takes this device, so the memory layout above is already set when
             // it is built.
             base.ClockControl = new SIM3C167_B_GM_CLKCTRL_0_v1_1_0(this);

@@ -1,7 +1,7 @@
 using System;
 using ApplicationBuilder.Model;
 using PropertyTools.DataAnnotations;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 {

@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GQ_v1_1_0 {
     /// the same set of fields for each.
     /// </summary>
     [DataContract]
-    public class SIM3C167_B_GQ_EMIF_A_0_v1_1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject {
+    public class SIM3C167_B_GQ_EMIF_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject {
 
         /// <summary>
         /// Written out so a loader can tell which model this snapshot belongs to.

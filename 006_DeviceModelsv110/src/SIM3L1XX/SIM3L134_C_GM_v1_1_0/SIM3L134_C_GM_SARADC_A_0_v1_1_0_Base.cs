@@ -84,7 +84,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       BasePtrAddress = "SI32_SARADC_0";
       // Declares the SARADC0_T15 signal as an input pin. This is the pin the
       // ADCnT15_routed_through_crossbar start-of-conversion source refers to.
-      AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.Input});
+      AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
       // All five interrupt sources share this one IRQ entry function. Each second-level handler
       // below is chosen by its own pending-check function.

@@ -221,7 +221,7 @@ public SIM3L136_C_GM_RTC_B_0_v1_1_0_Base()
     // Declaring the RTC0_OUT signal requires its pin to be set up as a digital output.
     this.AddSignal(new Signal(this, "RTC0_OUT")
         {
-        RequiredIOMode = PinIOMode.OutputDigital
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
         });
 
     // Add the first level interrupt handler.

@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0

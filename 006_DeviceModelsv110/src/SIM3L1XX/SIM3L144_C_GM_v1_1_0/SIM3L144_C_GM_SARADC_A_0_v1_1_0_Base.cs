@@ -378,7 +378,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L144_C_GM_v1_1_0
             // "ADCnT15 routed through crossbar" trigger.
             AddSignal(new Signal(this, "SARADC0_T15")
             {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 			
             // One first-level handler owns all five second-level handlers; each source is checked

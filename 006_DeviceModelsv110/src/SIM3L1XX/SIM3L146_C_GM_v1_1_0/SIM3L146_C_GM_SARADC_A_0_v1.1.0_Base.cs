@@ -1665,7 +1665,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
             base.Revision = "A";
             base.BasePtrAddress = "SI32_SARADC_0";
             // Initialize pin signals.
-            base.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+            base.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // Initialize first-level interrupt handler list.
             FirstLevelInterruptHandler firstLevelInterruptHandler;
             // This one variable is reused for each second-level handler. Each handler is

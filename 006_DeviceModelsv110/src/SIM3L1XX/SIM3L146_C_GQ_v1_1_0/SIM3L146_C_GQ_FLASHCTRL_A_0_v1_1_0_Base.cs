@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Controls;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Controls;
+using SiLabsComponents.Infrastructure;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

@@ -234,7 +234,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
             this.Revision = "B";
             // The RTC output signal requires an open-drain pin mode; pin assignment is expected to
             // honour this.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain, });
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
             // A single interrupt vector serves all three alarms; the second-level handlers below
             // tell them apart by their pending-check functions.
             FirstLevelInterruptHandler first_level_handler_0 = new FirstLevelInterruptHandler(this) { Name = "RTC0ALRM", Function = "RTC0ALRM_IRQHandler" };

@@ -43,16 +43,16 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             
 			// Add the startup and other common files required by the selected chip variant.
 			// The Reference identifies the library reference to be used for this must include feature.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.GNU_Arm);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.All);
 			// Each toolchain gets its own startup file. A source is included only for the
 			// toolchain flags passed with it.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.GNU_Arm);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.All);
 			// IAR_P32 uses a C startup file where the other toolchains use assembly.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.IAR_P32);
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.IAR_Arm);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Iar);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
 			// The system file is common to all three toolchains, so the flags are OR-ed together.
 			// A toolchain left out of this mask would build without it.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.GNU_Arm | AssociatedToolchain.IAR_P32 | AssociatedToolchain.IAR_Arm);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.All | AssociatedToolchain.Iar | AssociatedToolchain.Iar);
             
 			// Attach the various functions
             this.ClockControl = new SIM3L154_C_GM_CLKCTRL_0_v1_1_0(this);

@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
 
@@ -183,7 +183,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
     /// SIM3L154_C_GM_v1_1_0_PortIo_Base_SerializableObjectV1: This class represents a Device Model's PORTIO peripheral 
     /// model settings.
     /// </summary>
-    /// <seealso cref="ValmeRixComponents.Infrastructure.ISerializableObject"/>
+    /// <seealso cref="SiLabsComponents.Infrastructure.ISerializableObject"/>
     [DataContract]
     public class SIM3L154_C_GM_v1_1_0_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {

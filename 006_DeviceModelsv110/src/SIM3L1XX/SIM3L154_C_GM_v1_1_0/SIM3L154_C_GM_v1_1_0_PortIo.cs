@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
 
     /// <summary>
     /// SIM3L154_C_GM_v1_1_0_PortIo: This class provides the device specific configuration data for the PORTIO peripheral.

@@ -1301,7 +1301,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             this.BasePtrAddress = "SI32_SARADC_0";
 
             // Declares the trigger input signal as input-only.
-            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Every second-level handler is added before the first-level handler is registered, so
             // it is registered complete.

@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GQ_v1_1_0
 			Priority = 0;
 			this.Revision = "B";
 			// The RTC0_OUT signal asks for push-pull pin mode when it is routed to a pin.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// All three alarms share the single RTC0ALRM vector; each one is told apart by its own
 			// pending-check function.
 			FirstLevelInterruptHandler RTClrm_alarm_IH = new FirstLevelInterruptHandler(this) { Name = 	"RTC0ALRM", Function = "RTC0ALRM_IRQHandler" };

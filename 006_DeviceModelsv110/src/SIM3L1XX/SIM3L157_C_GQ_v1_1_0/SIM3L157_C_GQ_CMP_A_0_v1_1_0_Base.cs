@@ -83,7 +83,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
 			}
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -135,7 +135,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
 			VBAT,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.0", true)]
@@ -344,8 +344,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
 			BasePtrAddress = "SI32_CMP_0";
 
 			// Comparator pins.
-			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			// Falling edge interrupt handler.
 			FirstLevelInterruptHandler interrupt = new FirstLevelInterruptHandler(this);

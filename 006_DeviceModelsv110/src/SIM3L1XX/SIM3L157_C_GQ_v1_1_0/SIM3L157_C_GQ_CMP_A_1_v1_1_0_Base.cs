@@ -231,7 +231,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
         /// <summary>
         /// Pin numbers
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -286,7 +286,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
         /// <summary>
         /// Pin numbers
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -337,9 +337,9 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
             BasePtrAddress = "SI32_CMP_1";
 
             // Construct peripheral signals
-            base.AddSignal( new ApplicationBuilder.Model.Signal( this, "CMP1_A") { RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPull});
+            base.AddSignal( new ApplicationBuilder.Model.Signal( this, "CMP1_A") { RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
             // Both comparator outputs need a digital push-pull pin when routed.
-            base.AddSignal( new ApplicationBuilder.Model.Signal( this, "CMP1_S") { RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPull});
+            base.AddSignal( new ApplicationBuilder.Model.Signal( this, "CMP1_S") { RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
 
             // Construct interrupt handlers
             var firstLevelInterruptHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name="CMP1", Function="CMP1_IRQHandler" };

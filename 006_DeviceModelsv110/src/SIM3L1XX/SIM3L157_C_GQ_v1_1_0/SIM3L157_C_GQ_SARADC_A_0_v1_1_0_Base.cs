@@ -638,7 +638,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
             // Signals
 	        AddSignal( new Signal(this,"SARADC0_T15")
 	        {
-		        RequiredIOMode = PinIOMode.Input
+		        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 	        });
             ////////
 

@@ -3,7 +3,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
     using System;
     using System.ComponentModel;
 
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
 
     using DeviceModels.v1_1_0.Common.Power;

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L164_C_GM_v1_1_0
 			BasePtrAddress = "SI32_SARADC_0";
 			// The T15 trigger signal is declared as a digital input. It pairs with the ADCnT15
 			// start-of-conversion choice.
-			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalInput });
+			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			FirstLevelInterruptHandler first_level_handler = new FirstLevelInterruptHandler(this);
 			((AppBuilderObject)first_level_handler).Name = "SARADC0";
 			first_level_handler.Function = "SARADC0_IRQHandler";

@@ -214,7 +214,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0
 
 // The output pin signal asks for open-drain digital mode, so pin configuration has to allow that
 // mode for RTC0_OUT.
-AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrainDigital });
+AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 
 

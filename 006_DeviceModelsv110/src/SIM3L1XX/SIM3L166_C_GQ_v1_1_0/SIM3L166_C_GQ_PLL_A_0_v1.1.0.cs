@@ -154,7 +154,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
     /// can result in lost settings for users when loading an old settings file.
     /// </remarks>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3L166_C_GQ_PLL_A_0_v1_1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3L166_C_GQ_PLL_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {   
 		/// <summary>
 		/// Gets/Sets what this class represents in the settings file.  This is used for backwards 

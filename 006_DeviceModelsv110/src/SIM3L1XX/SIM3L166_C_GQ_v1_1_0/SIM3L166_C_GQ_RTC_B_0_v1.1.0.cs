@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Hardware;
+using SiLabsComponents.Hardware;
 using DeviceModels.v1_1_0.Common.Clocks;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
 {
@@ -69,7 +69,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
 
             // The output signal requires open-drain digital mode; pin assignment has to honor
             // that.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // All three alarms share one vector, RTC0ALRM, and are told apart by their own
             // pending-check functions.
             FirstLevelInterruptHandler irqHandler = new FirstLevelInterruptHandler(this);
@@ -253,7 +253,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
     /// can result in lost settings for users when loading an old settings file.
     /// </remarks>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3L166_C_GQ_RTC_B_0_v1_1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3L166_C_GQ_RTC_B_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {   
 		/// <summary>
 		/// Gets/Sets what this class represents in the settings file.  This is used for backwards 

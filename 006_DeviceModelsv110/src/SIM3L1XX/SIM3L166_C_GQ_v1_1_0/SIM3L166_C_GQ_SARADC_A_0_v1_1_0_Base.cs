@@ -933,7 +933,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
          BasePtrAddress = "SI32_SARADC_0";
          // Only the named signal is registered, and it requires input mode. Its name matches the
          // ADCnT15 trigger option of the start-of-conversion enum.
-         AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.Input});
+         AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
          // The first-level handler is named "SARADC0". That same string appears in every interrupt
          // attribute in this class, so the two must change together.
          FirstLevelInterruptHandler Irq = new FirstLevelInterruptHandler(this);

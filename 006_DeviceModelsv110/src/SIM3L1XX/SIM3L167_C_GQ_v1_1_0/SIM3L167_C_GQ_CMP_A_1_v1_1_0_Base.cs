@@ -47,7 +47,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         /// <summary>
         /// Selects the input to connect to the positive input of the comparator.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -146,7 +146,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         /// <summary>
         /// Selects the input to connect to the negative input of the comparator.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -455,10 +455,10 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
             // Two output signals are declared on the comparator, and both require a digital
             // push-pull pin.
             var CMP1_A_Signal = new Signal(this, "CMP1_A");
-            CMP1_A_Signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+            CMP1_A_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             this.AddSignal(CMP1_A_Signal);
             var CMP1_S_Signal = new Signal(this, "CMP1_S");
-            CMP1_S_Signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+            CMP1_S_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             this.AddSignal(CMP1_S_Signal);
             // One first-level handler, CMP1_IRQHandler, serves both edges and dispatches to the
             // falling and rising second-level handlers through their pending-check functions.

@@ -41,7 +41,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
 			Revision = "A";
 
 			// The RTC0_OUT signal requires a digital push-pull pin mode wherever it is routed.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			// All three alarms share the first-level function RTC0ALRM_IRQHandler. Each alarm is
 			// told apart by its own pending check.

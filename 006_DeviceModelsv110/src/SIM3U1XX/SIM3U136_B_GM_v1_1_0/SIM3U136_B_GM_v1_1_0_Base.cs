@@ -39,12 +39,12 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
             // file for SilabsGcc.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
 
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.SilabsGcc);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
 
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
 
             // The system file is shared, so all three toolchain flags are combined into one mask.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil|AssociatedToolchain.SilabsGcc|AssociatedToolchain.Iar);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil|AssociatedToolchain.Gcc|AssociatedToolchain.Iar);
 
 // Clock control takes this device, so it is created after the memory map and source lists are set.
 ClockControl = new SIM3U136_B_GM_CLKCTRL_0_v1_1_0(this);

@@ -265,7 +265,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
 			this.Revision = "A";
 
 			// RTC0_OUT must be routed to a pin in output mode.
-			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.Output });
+			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// One vector for all three alarms. At run time each alarm is told apart by its
 			// pending-check function.
 			var _firstLevelInterruptHandler_RTC0ALRM = new FirstLevelInterruptHandler(this);

@@ -31,25 +31,25 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             // Startup code for the supported compilers.
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\CPU\\retarget_arm.c",
-                ApplicationBuilder.Model.AssociatedToolchain.ARM);
+                ApplicationBuilder.Model.AssociatedToolchain.All);
             // Each startup file is tied to one toolchain flag, so only the matching compiler's
             // file goes into a build.
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s",
-                ApplicationBuilder.Model.AssociatedToolchain.ARM);
+                ApplicationBuilder.Model.AssociatedToolchain.All);
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c",
-                ApplicationBuilder.Model.AssociatedToolchain.SDCC);
+                ApplicationBuilder.Model.AssociatedToolchain.All);
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s",
-                ApplicationBuilder.Model.AssociatedToolchain.IAR);
+                ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The system source is shared, so its toolchain flags are OR-ed together rather than
             // added once per compiler.
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\system_sim3u1xx.c",
-                ApplicationBuilder.Model.AssociatedToolchain.ARM |
-                ApplicationBuilder.Model.AssociatedToolchain.SDCC |
-                ApplicationBuilder.Model.AssociatedToolchain.IAR);
+                ApplicationBuilder.Model.AssociatedToolchain.All |
+                ApplicationBuilder.Model.AssociatedToolchain.All |
+                ApplicationBuilder.Model.AssociatedToolchain.Iar);
 
             // The clock control is built before the port I/O, and both receive this device, so
             // they can refer back to it.

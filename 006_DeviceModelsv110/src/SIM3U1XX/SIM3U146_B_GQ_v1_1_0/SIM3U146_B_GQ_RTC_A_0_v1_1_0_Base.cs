@@ -210,7 +210,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
             this.Priority = 0;
             this.Revision = "A";
             // The RTC output signal requires a push-pull pin mode.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPullOutput});
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // All three alarms share this one first-level handler; the handler checks which alarm
             // is pending to dispatch.
             FirstLevelInterruptHandler NewHandler = new FirstLevelInterruptHandler(this);

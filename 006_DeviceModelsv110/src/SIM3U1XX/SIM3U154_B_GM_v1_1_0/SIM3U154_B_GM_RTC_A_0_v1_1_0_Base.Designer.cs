@@ -218,7 +218,7 @@ private bool _Alarm_0_Enable;
             Revision = "A";
 			AddSignal(new Signal(this, "RTC0_OUT")
 				{
-					RequiredIOMode = PinIOMode.OpenDrain,
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 				}
 			);
 			#region First-Level Handlers

@@ -1,7 +1,7 @@
 using ApplicationBuilder.Model;
 
 using ApplicationBuilder.Model.Common;
-using ValmeRixComponents;
+using SiLabsComponents;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
 {

@@ -39,17 +39,17 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\CPU\\\\retarget_arm.c"),
-                AssociatedToolchain.Arm | AssociatedToolchain.Keil);
+                AssociatedToolchain.All | AssociatedToolchain.Keil);
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s"),
-                AssociatedToolchain.Arm | AssociatedToolchain.Keil);
+                AssociatedToolchain.All | AssociatedToolchain.Keil);
             // Raisonance uses a C startup file instead of an assembler one.
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format(
                     "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c"),
-                AssociatedToolchain.Raisonance);
+                AssociatedToolchain.All);
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format(
@@ -60,7 +60,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c"),
-                AssociatedToolchain.GccArm);
+                AssociatedToolchain.Gcc);
 
             #endregion
 

@@ -2,7 +2,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
 {
     using System;
     using System.Runtime.Serialization;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using DeviceModels.Common;
     using DeviceModels.v1_1_0.Common;
     
@@ -308,7 +308,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
     /// SIM3U164_B_GM_EPCA_A_0_v1_1_0_Base_SerializableObject
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3U164_B_GM_EPCA_A_0_v1_1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3U164_B_GM_EPCA_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         
         /// <summary>

@@ -1,6 +1,6 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
 {
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using DeviceModels.Common;
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;

@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
 {
     using System;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using DeviceModels.Common;
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;

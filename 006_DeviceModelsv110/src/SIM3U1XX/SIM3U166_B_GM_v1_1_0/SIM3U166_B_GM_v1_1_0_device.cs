@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
     using System;
     using System.Collections.Generic;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model.Peripherals;
     using ApplicationBuilder.Model.Peripherals.UI;
     using ApplicationBuilder.Model.Peripherals.Signals;
@@ -18,9 +18,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using ValmeRixComponents.Infrastructure.UI;
-    using ValmeRixComponents.Infrastructure.Signals;
-    using ValmeRixComponents.Infrastructure.Settings;
+    using SiLabsComponents.Infrastructure.UI;
+    using SiLabsComponents.Infrastructure.Signals;
+    using SiLabsComponents.Infrastructure.Settings;
     using PropertyTools.DataAnnotations;
     using System.ComponentModel.Composition;
 
@@ -49,11 +49,11 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
             base.UsbFifoSize = 2048;
 
             base.AddSystemIncludeName("sim3u1xx_Types.h");
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.KeilMDK);
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.KeilMDK);
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.Valmerix);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.All);
             base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.KeilMDK | AssociatedToolchain.Valmerix | AssociatedToolchain.Iar);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar);
 
             base.ClockControl = new SIM3U166_B_GM_CLKCTRL_0_v1_1_0(this);
 

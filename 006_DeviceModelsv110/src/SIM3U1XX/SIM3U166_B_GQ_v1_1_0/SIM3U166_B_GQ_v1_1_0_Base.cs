@@ -26,15 +26,15 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0
             base.AddSystemIncludeName("sim3u1xx_Types.h");
             // The verbatim strings keep both backslashes, so each path separator is stored as a
             // doubled backslash exactly as written.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", global::ApplicationBuilder.Model.AssociatedToolchain.kKeil);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
             // Each toolchain gets its own startup file. Keil and IAR use assembly startups, and
             // Simplicity uses a C startup.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.kKeil);
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.kSimplicity);
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.kIAR);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The toolchain values are combined with bitwise OR, so AssociatedToolchain is used as
             // flags. This one system source is shared by all three toolchains.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", (AssociatedToolchain.kKeil | AssociatedToolchain.kSimplicity | AssociatedToolchain.kIAR));
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", (AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar));
             // The clock control is created before the peripheral list and port I/O, receiving this
             // partly constructed device.
             ClockControl = new SIM3U166_B_GQ_CLKCTRL_0_v1_1_0(this) as IClockControl;

@@ -4,7 +4,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GM_v1_1_0 {
     using System.Runtime.Serialization;
     using System.ComponentModel.Composition;
     
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     
 	/// <summary>
 	/// Saved settings record for the PCA base class; only members marked DataMember are written and

@@ -211,7 +211,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
             
         
             // The RTC0_OUT signal requires an open-drain digital pin mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrainDigital } );
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
             // One vector, RTC0ALRM_IRQHandler, serves all alarms. Each second-level handler checks
             // its own pending flag, so several alarms can be handled in one entry.

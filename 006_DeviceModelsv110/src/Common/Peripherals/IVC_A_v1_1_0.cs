@@ -1,0 +1,46 @@
+using System.ComponentModel.Design;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Threading;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Infrastructure.EditorHelpers;
+using SiLabsComponents.PackageDescriptionInfrastructure;
+using SiLabsComponents.Infrastructure.ControlsHelpers;
+using SiLabsComponents.Infrastructure.EventsHelpers;
+using SiLabsComponents.Infrastructure.CommandsHelpers;
+using SiLabsComponents.Infrastructure.AppStudioExecution;
+using SiLabsComponents.ViewBaseInfrastructure;
+using ApplicationBuilder.AppContainer;
+using ApplicationBuilder.AppContainer.EditorHelpers;
+using ApplicationBuilder.APIManagement;
+using ApplicationBuilder.APIManagement.EditorHelpers;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.NonPersistentInfrastructure;
+using ApplicationBuilder.AppBuilderViewPort;
+using ApplicationBuilder.FirmwareGeneration;
+using ApplicationBuilder.Utilities;
+
+namespace DeviceModels.v1_1_0.Common.Peripherals
+{
+    /// <summary>
+    /// Empty layer between the generated base and device classes; Validate only defers to the base.
+    /// </summary>
+    public abstract class IVC_A_v1_1_0 : IVC_A_v1_1_0_Base
+    {
+        #region Bootstrapping tool support.
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        #endregion
+         
+        #region Constructors.
+		/// <summary>
+		/// Protected, since only device-specific subclasses construct it.
+		/// </summary>
+		protected IVC_A_v1_1_0() : base() 
+        {    	
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
+{
+	/// <summary>
+	/// The record holds only Name and Version, because this peripheral saves no settings of its own
+	/// here.
+	/// </summary>
+	[DataContract]
+	public class SIM3C157_B_GQ_CRC_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember] public string Name { get { return "SIM3C157_B_GQ_CRC_A_0_v1_1_0_Base"; } set { } }
+		[DataMember] public int Version { get { return 1; } set { } }
+
+	}
+}
