@@ -1,12 +1,14 @@
 namespace ApplicationBuilder.Output
 {
     using System.Windows.Controls;
+    using GalaSoft.MvvmLight.Messaging;
 
     public partial class DebugOutputView : UserControl
     {
         public DebugOutputView()
         {
             InitializeComponent();
+            Messenger.Default.Register<OutputMessage>(this, m => textBox.AppendText(m.Message + "\n"));
         }
 
         /// <summary>
