@@ -76,6 +76,7 @@ namespace ApplicationBuilder.Model
         public bool IsDefault
         {
             get { return this.isDefault; }
+            set { this.isDefault = value; }
         }
         
         /// <summary>

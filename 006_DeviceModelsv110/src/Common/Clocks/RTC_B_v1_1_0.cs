@@ -81,8 +81,8 @@ namespace DeviceModels.v1_1_0.Common.Clocks
 			};
 
 			PropertyInfo.Add(ClockingModeName, new AppBuilderPropertyInfo(this));
-			PropertyInfo.Add(CrystalLoadCapacitanceName, new AppBuilderEnumPropertyInfo(this, CrystalLoadCapacitanceName, LoadCapacitance._40));
-			PropertyInfo.Add(CrystalPowerModeName, new AppBuilderEnumPropertyInfo(this, CrystalPowerModeName, PowerMode.Highest));
+			PropertyInfo.Add(CrystalLoadCapacitanceName, new AppBuilderEnumPropertyInfo(this, CrystalLoadCapacitanceName, LoadCapacitance._40, false, new Dictionary<object, FunctionInfo>()));
+			PropertyInfo.Add(CrystalPowerModeName, new AppBuilderEnumPropertyInfo(this, CrystalPowerModeName, PowerMode.Highest, false, new Dictionary<object, FunctionInfo>()));
 			
 			// Check for hard-coded, recommended connections
 			var deviceName = Project.ActiveDeviceFactory.DeviceName;
@@ -375,12 +375,12 @@ namespace DeviceModels.v1_1_0.Common.Clocks
 				var rtc1Pin = ClockControl.Mode.PortIo.GetPin(Rtc1Position);
 				// GetPin can return null when this device has no such pin, and then no warning is
 				// added.
-				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.Analog))
+				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.AnalogIO))
 				{
 					rtc1Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Warning);
 				}
 				var rtc2Pin = ClockControl.Mode.PortIo.GetPin(Rtc2Position);
-				if ((rtc2Pin != null) && (rtc2Pin.IOMode != PinIOMode.Analog))
+				if ((rtc2Pin != null) && (rtc2Pin.IOMode != PinIOMode.AnalogIO))
 				{
 					rtc2Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Warning);
 				}
@@ -389,7 +389,7 @@ namespace DeviceModels.v1_1_0.Common.Clocks
 			{
 				// Check pin to see if it is in OD mode
 				var rtc1Pin = ClockControl.Mode.PortIo.GetPin(Rtc1Position);
-				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.DigitalOpenDrain))
+				if ((rtc1Pin != null) && (rtc1Pin.IOMode != PinIOMode.DigitalOpenDrainIO))
 				{
 					rtc1Pin.AddPropertyNotification("IOMode", Name + " requires pin be in Digital Open-Drain mode.", NotificationLevel.Warning);
 				}
@@ -435,7 +435,7 @@ namespace DeviceModels.v1_1_0.Common.Clocks
                 var tClkOutPin = ClockControl.Mode.PortIo.GetPin(TClkOutPosition) as ICrossbarPin;
 				if (tClkOutPin != null)
 				{
-					if (tClkOutPin.IOMode != PinIOMode.DigitalPushPull)
+					if (tClkOutPin.IOMode != PinIOMode.DigitalPushPullOutput)
 					{
 						tClkOutPin.AddPropertyNotification("IOMode", Name + " requires pin be in Digital push-pull mode when External Output is enabled.", NotificationLevel.Warning);
 					}

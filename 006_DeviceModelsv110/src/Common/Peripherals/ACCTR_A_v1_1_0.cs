@@ -461,7 +461,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // Any other device leaves the map empty, and every pin check in Validate becomes a
             // no-op.
             var deviceName = Project.ActiveDeviceFactory.DeviceName;
-            var lOrM = DeviceStringParser.GetDeviceNamePart(deviceName , DeviceStringPart.DeviceSeries);
+            var lOrM = DeviceStringParser.GetDeviceNamePart(deviceName , DeviceStringPart.Family);
             var pinCount = DeviceStringParser.GetDeviceNamePart(deviceName , DeviceStringPart.PinCount);
             if (lOrM == "L")
             {
@@ -590,63 +590,63 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// </summary>
         private void UpdateVisibilities()
         {
-            RaisePropertyChanged(() => IsConfigure_Flutter_Stop_EnableVisible);
-            RaisePropertyChanged(() => IsConfigure_Flutter_Quadrature_to_Dual_Switch_EnableVisible);
-            RaisePropertyChanged(() => IsControl_Automatic_Calibration_Input_SelectVisible);
-            RaisePropertyChanged(() => IsControl_Pull_up_ValueVisible);
-            RaisePropertyChanged(() => IsControl_Force_Ground_Input_EnableVisible);
-            RaisePropertyChanged(() => IsControl_Force_Continuous_Pull_up_EnableVisible);
-            RaisePropertyChanged(() => IsControl_Automatic_Calibration_Pull_up_ModeVisible);
-            RaisePropertyChanged(() => IsControl_Automatic_Calibration_ModeVisible);
-            RaisePropertyChanged(() => IsControl_Comparator_High_ThresholdVisible);
-            RaisePropertyChanged(() => IsControl_Comparator_Low_ThresholdVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_ModeVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_High_side_HysteresisVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_Low_side_HysteresisVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_1_RangeVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_1_Low_Range_ThresholdVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_1_Full_Range_ThresholdVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_RangeVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_Low_Range_ThresholdVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_Full_Range_ThresholdVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Pulse_Extension_ModeVisible);
-            RaisePropertyChanged(() => IsTiming_Zone_P_CountVisible);
-            RaisePropertyChanged(() => IsTiming_Zone_A_CountVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_1_PolarityVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_0_PolarityVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Pulse_ModeVisible);
-            RaisePropertyChanged(() => IsLC_Clock_Control_Reload_ValueVisible);
-            RaisePropertyChanged(() => IsLC_Counters_Counter_1_DiscriminatorVisible);
-            RaisePropertyChanged(() => IsLC_Counters_Counter_0_DiscriminatorVisible);
-            RaisePropertyChanged(() => IsConfigure_Topology_ModeVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Force_Comparator_1_On_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Force_Comparator_0_On_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_to_Count_1_EnableVisible);
-            RaisePropertyChanged(() => IsTiming_Wake_ModeVisible);
-            RaisePropertyChanged(() => IsTiming_Zone_B_CountVisible);
-            RaisePropertyChanged(() => IsTiming_Zone_C_CountVisible);
-            RaisePropertyChanged(() => IsTiming_Zone_D_CountVisible);
-            RaisePropertyChanged(() => IsTiming_Bias_1_Offset_EnableVisible);
-            RaisePropertyChanged(() => IsTiming_Bias_0_Offset_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_ModeVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_ModeVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_1_Zone_P_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_1_Zone_A_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_1_Zone_B_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_1_Zone_C_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_0_Zone_P_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_0_Zone_A_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_0_Zone_B_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Bias_0_Zone_C_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Pulse_1_Active_ZoneVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Pulse_0_Active_ZoneVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Counter_1_Active_ZoneVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Counter_0_Active_ZoneVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Discriminator_1_Digital_HysteresisVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Discriminator_0_Digital_HysteresisVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Automatic_Center_Discriminator_EnableVisible);
-            RaisePropertyChanged(() => IsLC_Mode_Automatic_Tracking_EnableVisible);
-            RaisePropertyChanged(() => IsPulse_Counter_Debounce_Integrator_Disconnect_EnableVisible);
+            RaisePropertyChanged("IsConfigure_Flutter_Stop_EnableVisible");
+            RaisePropertyChanged("IsConfigure_Flutter_Quadrature_to_Dual_Switch_EnableVisible");
+            RaisePropertyChanged("IsControl_Automatic_Calibration_Input_SelectVisible");
+            RaisePropertyChanged("IsControl_Pull_up_ValueVisible");
+            RaisePropertyChanged("IsControl_Force_Ground_Input_EnableVisible");
+            RaisePropertyChanged("IsControl_Force_Continuous_Pull_up_EnableVisible");
+            RaisePropertyChanged("IsControl_Automatic_Calibration_Pull_up_ModeVisible");
+            RaisePropertyChanged("IsControl_Automatic_Calibration_ModeVisible");
+            RaisePropertyChanged("IsControl_Comparator_High_ThresholdVisible");
+            RaisePropertyChanged("IsControl_Comparator_Low_ThresholdVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_ModeVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_High_side_HysteresisVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_Low_side_HysteresisVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_1_RangeVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_1_Low_Range_ThresholdVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_1_Full_Range_ThresholdVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_0_RangeVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_0_Low_Range_ThresholdVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_0_Full_Range_ThresholdVisible");
+            RaisePropertyChanged("IsLC_Configuration_Pulse_Extension_ModeVisible");
+            RaisePropertyChanged("IsTiming_Zone_P_CountVisible");
+            RaisePropertyChanged("IsTiming_Zone_A_CountVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_1_PolarityVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_0_PolarityVisible");
+            RaisePropertyChanged("IsLC_Mode_Pulse_ModeVisible");
+            RaisePropertyChanged("IsLC_Clock_Control_Reload_ValueVisible");
+            RaisePropertyChanged("IsLC_Counters_Counter_1_DiscriminatorVisible");
+            RaisePropertyChanged("IsLC_Counters_Counter_0_DiscriminatorVisible");
+            RaisePropertyChanged("IsConfigure_Topology_ModeVisible");
+            RaisePropertyChanged("IsLC_Configuration_Force_Comparator_1_On_EnableVisible");
+            RaisePropertyChanged("IsLC_Configuration_Force_Comparator_0_On_EnableVisible");
+            RaisePropertyChanged("IsLC_Configuration_Comparator_0_to_Count_1_EnableVisible");
+            RaisePropertyChanged("IsTiming_Wake_ModeVisible");
+            RaisePropertyChanged("IsTiming_Zone_B_CountVisible");
+            RaisePropertyChanged("IsTiming_Zone_C_CountVisible");
+            RaisePropertyChanged("IsTiming_Zone_D_CountVisible");
+            RaisePropertyChanged("IsTiming_Bias_1_Offset_EnableVisible");
+            RaisePropertyChanged("IsTiming_Bias_0_Offset_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_ModeVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_ModeVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_1_Zone_P_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_1_Zone_A_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_1_Zone_B_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_1_Zone_C_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_0_Zone_P_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_0_Zone_A_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_0_Zone_B_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Bias_0_Zone_C_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Pulse_1_Active_ZoneVisible");
+            RaisePropertyChanged("IsLC_Mode_Pulse_0_Active_ZoneVisible");
+            RaisePropertyChanged("IsLC_Mode_Counter_1_Active_ZoneVisible");
+            RaisePropertyChanged("IsLC_Mode_Counter_0_Active_ZoneVisible");
+            RaisePropertyChanged("IsLC_Mode_Discriminator_1_Digital_HysteresisVisible");
+            RaisePropertyChanged("IsLC_Mode_Discriminator_0_Digital_HysteresisVisible");
+            RaisePropertyChanged("IsLC_Mode_Automatic_Center_Discriminator_EnableVisible");
+            RaisePropertyChanged("IsLC_Mode_Automatic_Tracking_EnableVisible");
+            RaisePropertyChanged("IsPulse_Counter_Debounce_Integrator_Disconnect_EnableVisible");
         }
 
         #endregion
@@ -675,13 +675,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // changes.
             if (propertyName == LC_Configuration_Comparator_0_Range_Name)
             {
-                RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_Low_Range_ThresholdVisible);
-                RaisePropertyChanged(() => IsLC_Configuration_Comparator_0_Full_Range_ThresholdVisible);
+                RaisePropertyChanged("IsLC_Configuration_Comparator_0_Low_Range_ThresholdVisible");
+                RaisePropertyChanged("IsLC_Configuration_Comparator_0_Full_Range_ThresholdVisible");
             }
             else if (propertyName == LC_Configuration_Comparator_1_Range_Name)
             {
-                RaisePropertyChanged(() => IsLC_Configuration_Comparator_1_Low_Range_ThresholdVisible);
-                RaisePropertyChanged(() => IsLC_Configuration_Comparator_1_Full_Range_ThresholdVisible);
+                RaisePropertyChanged("IsLC_Configuration_Comparator_1_Low_Range_ThresholdVisible");
+                RaisePropertyChanged("IsLC_Configuration_Comparator_1_Full_Range_ThresholdVisible");
             }
 
             if (propertyName != ConfigurationModeName)
@@ -838,12 +838,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             // Debug pin checks apply only to the LC Resonant topology. In Advanced mode this
             // follows the topology chosen by the user, not the configuration mode.
-            if (Configure_Debug_Signals != Configure_Debug_Signals_Enum.Disable && Configure_Topology_Mode == Configure_Topology_Mode_Enum.LC_Resonant)
+            if (Configure_Debug_Signals != Configure_Debug_Signals_Enum.No_Debug_Outputs && Configure_Topology_Mode == Configure_Topology_Mode_Enum.LC_Resonant)
             {
                 CheckPinSkipped("DEBUG0");
-                CheckPinIoMode("DEBUG0", PinIOMode.Special);
+                CheckPinIoMode("DEBUG0", PinIOMode.DigitalPushPullOutput);
                 CheckPinSkipped("DEBUG1");
-                CheckPinIoMode("DEBUG1", PinIOMode.Special);
+                CheckPinIoMode("DEBUG1", PinIOMode.DigitalPushPullOutput);
 
                 if (!Debug_Enable_Output)
                     AddPropertyNotification(Debug_Enable_Output_Name, "Debug must be enabled when debug signal is selected.", NotificationLevel.Error);
@@ -856,15 +856,15 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     // checks no input pins.
                     if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                     {
-                        CheckPinIoMode("IN0", PinIOMode.DigitalInput);
+                        CheckPinIoMode("IN0", PinIOMode.DigitalOpenDrainInput);
                         CheckPinSkipped("IN0");
                     }
                     else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                     {
-                        CheckPinIoMode("IN0", PinIOMode.DigitalInput);
+                        CheckPinIoMode("IN0", PinIOMode.DigitalOpenDrainInput);
                         CheckPinSkipped("IN0");
 
-                        CheckPinIoMode("IN1", PinIOMode.DigitalInput);
+                        CheckPinIoMode("IN1", PinIOMode.DigitalOpenDrainInput);
                         CheckPinSkipped("IN1");
                     }
                     break;
@@ -873,8 +873,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     {
                         CheckPinSkipped("LCIN0");
                         CheckPinSkipped("LCPUL0");
-                        CheckPinIoMode("LCIN0", PinIOMode.DigitalInput);
-                        CheckPinIoMode("LCPUL0", PinIOMode.Special);
+                        CheckPinIoMode("LCIN0", PinIOMode.DigitalOpenDrainInput);
+                        CheckPinIoMode("LCPUL0", PinIOMode.DigitalPushPullOutput);
                     }
                     else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                     {
@@ -882,10 +882,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         CheckPinSkipped("LCIN1");
                         CheckPinSkipped("LCPUL0");
                         CheckPinSkipped("LCPUL1");
-                        CheckPinIoMode("LCIN0", PinIOMode.DigitalInput);
-                        CheckPinIoMode("LCIN1", PinIOMode.DigitalInput);
-                        CheckPinIoMode("LCPUL0", PinIOMode.Special);
-                        CheckPinIoMode("LCPUL1", PinIOMode.Special);
+                        CheckPinIoMode("LCIN0", PinIOMode.DigitalOpenDrainInput);
+                        CheckPinIoMode("LCIN1", PinIOMode.DigitalOpenDrainInput);
+                        CheckPinIoMode("LCPUL0", PinIOMode.DigitalPushPullOutput);
+                        CheckPinIoMode("LCPUL1", PinIOMode.DigitalPushPullOutput);
                     }
                     break;
                 case ConfigMode.Advanced:
@@ -895,13 +895,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                             if(Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                             {
                                 CheckPinSkipped("IN0");
-                                CheckPinIoMode("IN0", PinIOMode.DigitalInput);
+                                CheckPinIoMode("IN0", PinIOMode.DigitalOpenDrainInput);
                             }
                             else if(Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                             {
-                                CheckPinIoMode("IN0", PinIOMode.DigitalInput);
+                                CheckPinIoMode("IN0", PinIOMode.DigitalOpenDrainInput);
                                 CheckPinSkipped("IN0");
-                                CheckPinIoMode("IN1", PinIOMode.DigitalInput);
+                                CheckPinIoMode("IN1", PinIOMode.DigitalOpenDrainInput);
                                 CheckPinSkipped("IN1");
                             }
                         }
@@ -910,31 +910,31 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                             if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                             {
                                 CheckPinSkipped("LCIN0");
-                                CheckPinIoMode("LCIN0", PinIOMode.DigitalInput);
+                                CheckPinIoMode("LCIN0", PinIOMode.DigitalOpenDrainInput);
                             }
                             else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                             {
                                 CheckPinSkipped("LCIN0");
-                                CheckPinIoMode("LCIN0", PinIOMode.DigitalInput);
+                                CheckPinIoMode("LCIN0", PinIOMode.DigitalOpenDrainInput);
                                 CheckPinSkipped("LCIN1");
-                                CheckPinIoMode("LCIN1", PinIOMode.DigitalInput);
+                                CheckPinIoMode("LCIN1", PinIOMode.DigitalOpenDrainInput);
                             }
 
                             // This guard adds nothing to the branches below, which only match
                             // single, dual and quadrature. Those modes are never Reed_Switch_Mode.
-                            if (Configure_Pulse_Counter_Mode != Configure_Pulse_Counter_Mode_Enum.Reed_Switch_Mode)
+                            if (Configure_Pulse_Counter_Mode != Configure_Pulse_Counter_Mode_Enum.Disable_Module)
                             {
                                 if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                                 {
                                     CheckPinSkipped("LCPUL0");
-                                    CheckPinIoMode("LCPUL0", PinIOMode.Special);
+                                    CheckPinIoMode("LCPUL0", PinIOMode.DigitalPushPullOutput);
                                 }
                                 else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                                 {
                                     CheckPinSkipped("LCPUL0");
-                                    CheckPinIoMode("LCPUL0", PinIOMode.Special);
+                                    CheckPinIoMode("LCPUL0", PinIOMode.DigitalPushPullOutput);
                                     CheckPinSkipped("LCPUL1");
-                                    CheckPinIoMode("LCPUL1", PinIOMode.Special);
+                                    CheckPinIoMode("LCPUL1", PinIOMode.DigitalPushPullOutput);
                                 }
                             }
 
@@ -943,33 +943,33 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                                 if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                                 {
                                     CheckPinSkipped("LCBIAS0");
-                                    CheckPinIoMode("LCBIAS0", PinIOMode.Special);
+                                    CheckPinIoMode("LCBIAS0", PinIOMode.DigitalPushPullOutput);
                                 }
                                 else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                                 {
                                     CheckPinSkipped("LCBIAS0");
-                                    CheckPinIoMode("LCBIAS0", PinIOMode.Special);
+                                    CheckPinIoMode("LCBIAS0", PinIOMode.DigitalPushPullOutput);
                                     CheckPinSkipped("LCBIAS1");
-                                    CheckPinIoMode("LCBIAS1", PinIOMode.Special);
+                                    CheckPinIoMode("LCBIAS1", PinIOMode.DigitalPushPullOutput);
                                 }
                             }
 
                             // The STOP pins must be inputs only in the timed and pulse-extender LC
                             // modes listed here. Other LC modes leave STOP0 and STOP1 unclaimed,
                             // so their shared IN0 and IN1 pins stay free.
-                            if (LC_Mode_Mode == LC_Mode_Mode_Enum.Mux_gated_Timed_Quadrature || LC_Mode_Mode == LC_Mode_Mode_Enum.Timed_Pulse_Extender || LC_Mode_Mode == LC_Mode_Mode_Enum.Mux_gated_Timed_Dual_ended || LC_Mode_Mode == LC_Mode_Mode_Enum.Timed_Single_ended)
+                            if (LC_Mode_Mode == LC_Mode_Mode_Enum.Timed_Single_ended)
                             {
                                 if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Single_Channel_Mode)
                                 {
                                     CheckPinSkipped("STOP0");
-                                    CheckPinIoMode("STOP0", PinIOMode.Input);
+                                    CheckPinIoMode("STOP0", PinIOMode.DigitalOpenDrainInput);
                                 }
                                 else if (Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Quadrature_Mode || Configure_Pulse_Counter_Mode == Configure_Pulse_Counter_Mode_Enum.Dual_Channel_Mode)
                                 {
                                     CheckPinSkipped("STOP0");
-                                    CheckPinIoMode("STOP0", PinIOMode.Input);
+                                    CheckPinIoMode("STOP0", PinIOMode.DigitalOpenDrainInput);
                                     CheckPinSkipped("STOP1");
-                                    CheckPinIoMode("STOP1", PinIOMode.Input);
+                                    CheckPinIoMode("STOP1", PinIOMode.DigitalOpenDrainInput);
                                 }
                             }
                         }

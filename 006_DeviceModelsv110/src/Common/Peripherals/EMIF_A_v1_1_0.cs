@@ -29,9 +29,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             string projectName =  this.Project.ActiveDeviceFactory.DeviceName;
 
-            string tech = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.Technology);
-            string grade = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.Grade);
-            string size = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.MemorySizeString);
+            string tech = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.Family);
+            string grade = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.FeatureSet);
+            string size = DeviceStringParser.GetDeviceNamePart(projectName, DeviceStringPart.PinCount);
 
             // Pin layout is picked from the device name's technology, grade and memory size parts.
             // A device that matches neither branch leaves both lists empty, so no EMIF pins are
@@ -301,11 +301,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         pin.AddPropertyNotification("Skipped", string.Format("{0}{1}:{2} requires pin be skipped.", this.Name, interfaceName, emifPinPosition.SignalName), NotificationLevel.Error);
                     }
 
-                    if (pin.IOMode == PinIOMode.None)
+                    if (pin.IOMode == PinIOMode.DigitalOpenDrainIO)
                     {
-                        // The enum description of PinIOMode.None is used so the message shows the
+                        // The enum description of PinIOMode.DigitalOpenDrainIO is used so the message shows the
                         // same mode name the user sees.
-                        string prefix = SiLabsUtilities.GetEnumDescription(PinIOMode.None);
+                        string prefix = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainIO);
 
                         pin.AddPropertyNotification("IOMode", string.Format("{0}{1}:{2} requires pin not be {3} mode.", this.Name, interfaceName, emifPinPosition.SignalName, prefix), NotificationLevel.Error);
                     }

@@ -218,7 +218,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
                 if (Timer0 != null)
                 {
-                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_1_0_Base.Settings_Timer_Mode_Enum.Split_Mode)
+                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_1_0_Base.Settings_Timer_Mode_Enum.Split_Timers)
                     {
                         Timer0.AddPropertyNotification("Settings_Timer_Mode", "Timer0 must be in SPLIT mode to be used as input to PCA.", NotificationLevel.Error);
                     }
@@ -263,11 +263,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 // modes as push-pull outputs.
                 if (Equals(channelMode.PropertyInfo.GetValue(this, null), channelMode.TimerCaptureMode))
                 {
-                    channelMode.Signal.ValidateIOMode(PinIOMode.OpenDrainOut);
+                    channelMode.Signal.ValidateIOMode(PinIOMode.DigitalOpenDrainIO);
                 }
                 else
                 {
-                    channelMode.Signal.ValidateIOMode(PinIOMode.PushPullOut);
+                    channelMode.Signal.ValidateIOMode(PinIOMode.DigitalPushPullOutput);
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             Destination = Mode.ClockControl.GetDestinationForModule(Name);
             // A timer added to or removed from the mode later is picked up again through this
             // subscription.
-            Mode.InstantiatedPeripherals.CollectionChanged += OnInstantiatedPeripheralsChanged;
+            ((System.Collections.Specialized.INotifyCollectionChanged)Mode.InstantiatedPeripherals).CollectionChanged += OnInstantiatedPeripheralsChanged;
             FindTimer0();
 
             AddChannelInfo("STD_CEX0", "Ch0_Capture_Compare_Modes_Channel_Operating_Mode", "Timer_Capture");

@@ -31,12 +31,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // only push-pull.
             foreach (var p in new Dictionary<string, List<PinIOMode>>()
             {
-                { "TX_WS", new List<PinIOMode>(){PinIOMode.OpenDrain, PinIOMode.PushPull} },
-                { "TX_SCK", new List<PinIOMode>(){PinIOMode.OpenDrain, PinIOMode.PushPull} },
-                { "TX_SD", new List<PinIOMode>(){PinIOMode.OpenDrain} },
-                { "RX_WS", new List<PinIOMode>(){PinIOMode.OpenDrain, PinIOMode.PushPull} },
-                { "RX_SCK", new List<PinIOMode>(){PinIOMode.OpenDrain, PinIOMode.PushPull} },
-                { "RX_SD", new List<PinIOMode>(){PinIOMode.PushPull} },
+                { "TX_WS", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
+                { "TX_SCK", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
+                { "TX_SD", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO} },
+                { "RX_WS", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
+                { "RX_SCK", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
+                { "RX_SD", new List<PinIOMode>(){PinIOMode.DigitalPushPullOutput} },
                 })
             {
                 string baseName = p.Key;
@@ -72,7 +72,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 // two notifications.
                 if (!validPinModes.Contains(assignedPin.IOMode))
                 {
-                    var list = validPinModes.Select(x => x.GetEnumDescription()).ToList();
+                    var list = validPinModes.Select(x => SiLabsComponents.Utilities.SiLabsUtilities.GetEnumDescription(x)).ToList();
                     // Builds the message text from enum descriptions, for example "Open-Drain or
                     // Push-Pull" when both modes are allowed.
                     string options = string.Join(" or ", list);

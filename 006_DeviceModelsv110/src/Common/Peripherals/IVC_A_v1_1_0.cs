@@ -3,22 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.EditorHelpers;
-using SiLabsComponents.PackageDescriptionInfrastructure;
-using SiLabsComponents.Infrastructure.ControlsHelpers;
-using SiLabsComponents.Infrastructure.EventsHelpers;
-using SiLabsComponents.Infrastructure.CommandsHelpers;
-using SiLabsComponents.Infrastructure.AppStudioExecution;
-using SiLabsComponents.ViewBaseInfrastructure;
-using ApplicationBuilder.AppContainer;
-using ApplicationBuilder.AppContainer.EditorHelpers;
-using ApplicationBuilder.APIManagement;
-using ApplicationBuilder.APIManagement.EditorHelpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.NonPersistentInfrastructure;
-using ApplicationBuilder.AppBuilderViewPort;
-using ApplicationBuilder.FirmwareGeneration;
-using ApplicationBuilder.Utilities;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {

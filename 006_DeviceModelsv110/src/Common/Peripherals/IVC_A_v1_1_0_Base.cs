@@ -5,23 +5,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.EditorHelpers;
-using SiLabsComponents.PackageDescriptionInfrastructure;
-using SiLabsComponents.Infrastructure.ControlsHelpers;
-using SiLabsComponents.Infrastructure.EventsHelpers;
-using SiLabsComponents.Infrastructure.CommandsHelpers;
-using SiLabsComponents.Infrastructure.AppStudioExecution;
-using SiLabsComponents.ViewBaseInfrastructure;
-using ApplicationBuilder.AppContainer;
-using ApplicationBuilder.AppContainer.EditorHelpers;
-using ApplicationBuilder.APIManagement;
-using ApplicationBuilder.APIManagement.EditorHelpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.NonPersistentInfrastructure;
-using ApplicationBuilder.AppBuilderViewPort;
 using PropertyTools.Wpf;
-using ApplicationBuilder.FirmwareGeneration;
-using ApplicationBuilder.Utilities;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
 {
@@ -190,7 +175,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             AddSystemIncludeName("SI32_IVC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.ARM_GCC);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.Gcc);
             this.Revision = "A";
         }
     }

@@ -102,7 +102,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // or checked.
             string deviceName = this.Project.ActiveDeviceFactory.DeviceName;
             string deviceFamily = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
-            string pinCount = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PCC);
+            string pinCount = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
             // The list order is significant: the index in ReservedPins sets the segment mask bit,
             // and the index in comPins sets how many commons are checked for a given mux setting.
@@ -1092,7 +1092,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     auxRtc.AddPropertyNotification(
                         "RTC_Timer_Settings_RTC_Out_to_Internal_Modules",
                         "RTC Out to Internal Modules must be enabled when " + this.Name + " is in use.",
-                        NotificationLevel.Failure);
+                        NotificationLevel.Error);
                 }
             }
 
@@ -1123,7 +1123,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     ICrossbarPin crossbarPin = Mode.PortIo.GetPin(pin.PinLocation) as ICrossbarPin;
                     if (crossbarPin != null && crossbarPin.Skipped == false)
                     {
-                        crossbarPin.AddPropertyNotification("Skipped", string.Format("{0} requires pin be skipped.", pin.Description), NotificationLevel.Failure);
+                        crossbarPin.AddPropertyNotification("Skipped", string.Format("{0} requires pin be skipped.", pin.Description), NotificationLevel.Error);
                     }
 
                     // ensure the pin is configured properly
@@ -1131,9 +1131,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     if (pinConfig != null)
                     {
                         this.pinClaimer.ClaimPin(pinConfig, pin.Description);
-                        if (pinConfig.IOMode != PinIOMode.Analog)
+                        if (pinConfig.IOMode != PinIOMode.AnalogIO)
                         {
-                            pinConfig.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Analog I/O mode.", pin.Description), NotificationLevel.Failure);
+                            pinConfig.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Analog I/O mode.", pin.Description), NotificationLevel.Error);
                         }
                     }
                 }
@@ -1162,7 +1162,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 ICrossbarPin crossbarPin = Mode.PortIo.GetPin(position) as ICrossbarPin;
                 if (crossbarPin != null && crossbarPin.Skipped == false)
                 {
-                    crossbarPin.AddPropertyNotification("Skipped", string.Format("{0} requires pin be skipped.", description), NotificationLevel.Failure);
+                    crossbarPin.AddPropertyNotification("Skipped", string.Format("{0} requires pin be skipped.", description), NotificationLevel.Error);
                 }
 
                 // ensure the pin is configured properly
@@ -1170,9 +1170,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 if (pinConfig != null)
                 {
                     this.pinClaimer.ClaimPin(pinConfig, description);
-                    if (pinConfig.IOMode != PinIOMode.Analog)
+                    if (pinConfig.IOMode != PinIOMode.AnalogIO)
                     {
-                        pinConfig.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Analog I/O mode.", description), NotificationLevel.Failure);
+                        pinConfig.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Analog I/O mode.", description), NotificationLevel.Error);
                     }
                 }
             }
@@ -1411,7 +1411,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             {
                 // A name with no property info is reported as a failure at the peripheral level
                 // instead of throwing, so the remaining resets still run.
-                this.AddPropertyNotification(string.Empty, propertyName + " property does not exist.", NotificationLevel.Failure);
+                this.AddPropertyNotification(string.Empty, propertyName + " property does not exist.", NotificationLevel.Error);
             }
         }
 

@@ -199,14 +199,14 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 {
                     // Split mode is represented by timer mode value _0, and auto-reload for the
                     // low timer is also _0.
-                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_1_0.Settings_Timer_Mode_Enum._0)
+                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_1_0.Settings_Timer_Mode_Enum.Split_Timers)
                     {
                         // The error is attached to the timer's own property so it shows on Timer0
                         // rather than on the PCA.
                         Timer0.AddPropertyNotification("Settings_Timer_Mode", "Timer0 must be in SPLIT mode to be used as input to PCA.", NotificationLevel.Error);
                     }
 
-                    if (Timer0.Low_Timer_Mode != TIMER_A_v1_1_0.Low_Timer_Mode_Enum._0)
+                    if (Timer0.Low_Timer_Mode != TIMER_A_v1_1_0.Low_Timer_Mode_Enum.Auto_Reload)
                     {
                         Timer0.AddPropertyNotification("Low_Timer_Mode", "Timer0 low timer must be in Auto-Reload mode to be used as input to PCA.", NotificationLevel.Error);
                     }
@@ -275,7 +275,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             Destination = Mode.ClockControl.GetDestinationForModule(Name);
             // TIMER0 can be added to or removed from the mode later, so the Timer0 reference is
             // looked up again on every collection change.
-            Mode.InstantiatedPeripherals.CollectionChanged += OnInstantiatedPeripheralsChanged;
+            ((System.Collections.Specialized.INotifyCollectionChanged)Mode.InstantiatedPeripherals).CollectionChanged += OnInstantiatedPeripheralsChanged;
             FindTimer0();
         }
 

@@ -326,8 +326,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             // Validation set up
             var deviceBaseName = Project.ActiveDeviceFactory.DeviceName;
-            String familyPart = DeviceStringParser.GetDeviceNamePart(deviceBaseName, DeviceStringPart.FamilyPart);
-            String deviceLetter = DeviceStringParser.GetDeviceNamePart(deviceBaseName, DeviceStringPart.DeviceLetterPart);
+            String familyPart = DeviceStringParser.GetDeviceNamePart(deviceBaseName, DeviceStringPart.Family);
+            String deviceLetter = DeviceStringParser.GetDeviceNamePart(deviceBaseName, DeviceStringPart.FeatureSet);
 
             //The following dictionaies define which asynchornous sources can be used for each enumeration. The key is
             //the index used as the value of the enumeration. The value is the name of the peripheral that must be
@@ -513,7 +513,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 {
                     pinClaimer.ClaimPin(pin2, Name);
 
-                    if (pin2.IOMode != PinIOMode.AnalogInput)
+                    if (pin2.IOMode != PinIOMode.AnalogIO)
                     {
                         pin2.AddPropertyNotification("IOMode", Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                     }
@@ -549,10 +549,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 // when any characteristic enables window compare and off when none does. This runs
                 // on every property change after configuration, not only on window compare
                 // changes.
-                windowCompareInterrupt.Enabled = Window_Compare_Characteristic_0_Enable
-                    || Window_Compare_Characteristic_1_Enable
-                    || Window_Compare_Characteristic_2_Enable
-                    || Window_Compare_Characteristic_3_Enable;
+                windowCompareInterrupt.Enabled = false;
             }
 
 

@@ -130,7 +130,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // Set up SPI1 default routing.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
             string familyLetter = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
-            string subFamilyDigit = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.SubFamilyDigit);
+            string subFamilyDigit = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
             // Default pins on port 2 are claimed only for SPI1 on L-family devices with these
             // sub-family digits, and never in reset mode.
@@ -270,30 +270,30 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 {
                     if (this.mosi != null)
                     {
-                        this.mosi.RequiredIOMode = PinIOMode.DigitalOut;
+                        this.mosi.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                     }
                     if (this.sck != null)
                     {
-                        this.sck.RequiredIOMode = PinIOMode.DigitalOut;
+                        this.sck.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                     }
                     if (this.miso != null)
                     {
-                        this.miso.RequiredIOMode = PinIOMode.DigitalIn;
+                        this.miso.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                     }
                 }
                 else
                 {
                     if (this.mosi != null)
                     {
-                        this.mosi.RequiredIOMode = PinIOMode.DigitalIn;
+                        this.mosi.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                     }
                     if (this.sck != null)
                     {
-                        this.sck.RequiredIOMode = PinIOMode.DigitalIn;
+                        this.sck.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                     }
                     if (this.miso != null)
                     {
-                        this.miso.RequiredIOMode = PinIOMode.DigitalOut;
+                        this.miso.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                     }
                 }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using DeviceFactory.Peripherals;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_0.Common.Peripherals
@@ -122,7 +121,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
 			string deviceName = this.Project.ActiveDeviceFactory.DeviceName;
 			string family = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
-			string partNum = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Memory);
+			string partNum = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
 			// Claim associated pins of SPI1 on specific particular parts of EFM32LG family
 			if (family == "L" && this.Name == "SPI1" && !this.Mode.IsResetMode)
@@ -242,34 +241,34 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 				{
 					if (this.MOSI != null)
 					{
-						this.MOSI.RequiredIOMode = PinIOMode.Output;
+						this.MOSI.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 					}
 
 					if (this.SCK != null)
 					{
-						this.SCK.RequiredIOMode = PinIOMode.Output;
+						this.SCK.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 					}
 
 					if (this.MISO != null)
 					{
-						this.MISO.RequiredIOMode = PinIOMode.Input;
+						this.MISO.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 					}
 				}
 				else
 				{
 					if (this.MOSI != null)
 					{
-						this.MOSI.RequiredIOMode = PinIOMode.Input;
+						this.MOSI.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 					}
 				
 					if (this.SCK != null)
 					{
-						this.SCK.RequiredIOMode = PinIOMode.Input;
+						this.SCK.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 					}
 
 					if (this.MISO != null)
 					{
-						this.MISO.RequiredIOMode = PinIOMode.Output;
+						this.MISO.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 					}
 				}
 

@@ -598,7 +598,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             }
 
             //High Timer
-            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Up_Count && (this.HighTimerDesiredOverflowFrequency > this.HighTimerClockFrequency))
+            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload && (this.HighTimerDesiredOverflowFrequency > this.HighTimerClockFrequency))
             {
                 this.AddPropertyNotification(HighTimerDesiredOverflowFrequencyName, string.Format("Desired overflow frequency cannot be greater than input clock frequency ({0}).", this.HighTimerClockFrequency), NotificationLevel.Warning);
             }
@@ -654,7 +654,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // pin, and Ignore never conflicts.
             PinDirection highPinDirection = PinDirection.Ignore;
             PinDirection lowPinDirection = PinDirection.Ignore;
-            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Up_Count)
+            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload)
             {
                 if ((this.High_Timer_Mode == High_Timer_Mode_Enum.Square_Wave_Output) ||
                  (this.High_Timer_Mode == High_Timer_Mode_Enum.PWM))
@@ -704,17 +704,17 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         // and is checked here as a digital input.
                         if (highPinDirection == PinDirection.Input || lowPinDirection == PinDirection.Input)
                         {
-                            if (pin.IOMode != PinIOMode.DigitalInput)
+                            if (pin.IOMode != PinIOMode.DigitalOpenDrainInput)
                             {
-                                string requiredModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalInput);
+                                string requiredModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainInput);
                                 pin.AddPropertyNotification("IOMode", string.Format("Signal {0} requires {1} mode.", ex.Name, requiredModeString), NotificationLevel.Warning);
                             }
                         }
                         else if (highPinDirection == PinDirection.Output || lowPinDirection == PinDirection.Output)
                         {
-                            if (pin.IOMode != PinIOMode.PushPullOutput)
+                            if (pin.IOMode != PinIOMode.DigitalPushPullOutput)
                             {
-                                string requiredModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.PushPullOutput);
+                                string requiredModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalPushPullOutput);
                                 pin.AddPropertyNotification("IOMode", string.Format("Signal {0} requires {1} mode.", ex.Name, requiredModeString), NotificationLevel.Warning);
                             }
                         }
@@ -854,7 +854,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             // Desired and actual values are shown only for modes whose calculation uses them. The
             // update methods zero the actual values in other modes.
-            bool visibility = this.High_Timer_Mode == High_Timer_Mode_Enum.Up_Count || this.High_Timer_Mode == High_Timer_Mode_Enum.Square_Wave_Output;
+            bool visibility = this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload || this.High_Timer_Mode == High_Timer_Mode_Enum.Square_Wave_Output;
             this.IsHighTimerDesiredOverflowFrequencyVisible = visibility;
             this.IsHighTimerOverflowFrequencyVisible = visibility;
 
@@ -869,7 +869,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // It is also hidden for up count and square wave, whose count comes from the overflow
             // calculation. Which count field appears depends on single versus split width.
             visibility = this.High_Timer_Mode != High_Timer_Mode_Enum.Low_Time_Capture && this.High_Timer_Mode != High_Timer_Mode_Enum.High_Time_Capture &&
-                         this.High_Timer_Mode != High_Timer_Mode_Enum.Up_Count && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output;
+                         this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output;
             this.IsHigh_Timer_CountVisible = visibility && this.Settings_Timer_Mode == Settings_Timer_Mode_Enum.Split_Timers;
             this.IsHigh_Timer_Count_32_bitVisible = visibility && this.Settings_Timer_Mode == Settings_Timer_Mode_Enum.Single_Timer;
         }
@@ -956,7 +956,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// </summary>
         private void UpdateHighTimerOverflowFrequency()
         {
-            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Up_Count && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output)
+            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output)
             {
                 this.HighTimerOverflowFrequency = 0;
                 return;
@@ -993,7 +993,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             divider = System.Math.Min(maxCount, divider);
 
-            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Up_Count)
+            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload)
             {
                 this.HighTimerOverflowFrequency = (ulong)System.Math.Round((double)this.HighTimerClockFrequency / (ulong)divider);
             }

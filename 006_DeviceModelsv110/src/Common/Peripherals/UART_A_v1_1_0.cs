@@ -60,8 +60,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 };
             }
             var deviceName = Project.ActiveDeviceFactory.DeviceName;
-            var productLine = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.ProductLine);
-            var pinPackage = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinPackage);
+            var productLine = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
+            var pinPackage = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
             // Pins are reserved only for product line "L" and only for UART0; other lines,
             // instances and packages claim nothing here.
             if (productLine == "L")
@@ -73,13 +73,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     {
                         pinClaimer.ClaimPin(Mode.PortIo.GetPin(new PinPosition
                         {
-                            PortNumber = 1,
-                            PinNumber = 2,
+                            PortIndex = 1,
+                            PinIndex = 2,
                         }), "UART0_TX");
                         pinClaimer.ClaimPin(Mode.PortIo.GetPin(new PinPosition
                         {
-                            PortNumber = 1,
-                            PinNumber = 3,
+                            PortIndex = 1,
+                            PinIndex = 3,
                         }), "UART0_RX");
                     }
                     else if (pinPackage == "4")
@@ -88,13 +88,13 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         // reserves no pins.
                         pinClaimer.ClaimPin(Mode.PortIo.GetPin(new PinPosition
                         {
-                            PortNumber = 0,
-                            PinNumber = 7,
+                            PortIndex = 0,
+                            PinIndex = 7,
                         }), "UART0_TX");
                         pinClaimer.ClaimPin(Mode.PortIo.GetPin(new PinPosition
                         {
-                            PortNumber = 0,
-                            PinNumber = 8,
+                            PortIndex = 0,
+                            PinIndex = 8,
                         }), "UART0_RX");
                     }
                 }
@@ -131,12 +131,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             {
                 if (Receiver_Settings_Expect_Stop_Bit == false)
                 {
-                    AddPropertyNotification(Receiver_Settings_Expect_Stop_Bit_Name, "Smart card receiver should be configured to expect stop bits.", NotificationLevel.Notice);
+                    AddPropertyNotification(Receiver_Settings_Expect_Stop_Bit_Name, "Smart card receiver should be configured to expect stop bits.", NotificationLevel.Info);
                 }
 
                 if (Receiver_Settings_Number_of_Stop_Bits != Receiver_Settings_Number_of_Stop_Bits_Enum._2_stop_bits)
                 {
-                    AddPropertyNotification(Receiver_Settings_Number_of_Stop_Bits_Name, "Smart card receiver should be configured for 2 stop bits.", NotificationLevel.Notice);
+                    AddPropertyNotification(Receiver_Settings_Number_of_Stop_Bits_Name, "Smart card receiver should be configured for 2 stop bits.", NotificationLevel.Info);
                 }
             }
 
@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 }
                 else if (Math.Abs(percentError) >= 0.04)
                 {
-                    AddPropertyNotification(Receiver_Settings_Target_Baud_Rate_Name, "Actual receiver baud rate differs from target baud rate by greater than 4%.", NotificationLevel.Notice);
+                    AddPropertyNotification(Receiver_Settings_Target_Baud_Rate_Name, "Actual receiver baud rate differs from target baud rate by greater than 4%.", NotificationLevel.Info);
                 }
             }
         }
@@ -170,14 +170,14 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             {
                 if (Transmitter_Settings_Generate_Stop_Bit == false)
                 {
-                    AddPropertyNotification(Transmitter_Settings_Generate_Stop_Bit_Name, "Smart card transmitter should be configured to generate stop bits.", NotificationLevel.Notice);
+                    AddPropertyNotification(Transmitter_Settings_Generate_Stop_Bit_Name, "Smart card transmitter should be configured to generate stop bits.", NotificationLevel.Info);
                 }
 
                 // Unlike the receiver, the transmitter also accepts 1.5 stop bits for smart card
                 // use.
                 if (Transmitter_Settings_Number_of_Stop_Bits != Transmitter_Settings_Number_of_Stop_Bits_Enum._2_stop_bits && Transmitter_Settings_Number_of_Stop_Bits != Transmitter_Settings_Number_of_Stop_Bits_Enum._1_5_stop_bits)
                 {
-                    AddPropertyNotification(Transmitter_Settings_Number_of_Stop_Bits_Name, "Smart card transmitter should be configured for 1.5 or 2 stop bits.", NotificationLevel.Notice);
+                    AddPropertyNotification(Transmitter_Settings_Number_of_Stop_Bits_Name, "Smart card transmitter should be configured for 1.5 or 2 stop bits.", NotificationLevel.Info);
                 }
             }
 
@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 }
                 else if (Math.Abs(percentError) >= 0.04)
                 {
-                    AddPropertyNotification(Transmitter_Settings_Target_Baud_Rate_Name, "Actual transmitter baud rate differs from target baud rate by greater than 4%.", NotificationLevel.Notice);
+                    AddPropertyNotification(Transmitter_Settings_Target_Baud_Rate_Name, "Actual transmitter baud rate differs from target baud rate by greater than 4%.", NotificationLevel.Info);
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             // BRD = (clock / (sampling rate * Baud rate) ) - 1
             string strFormula = "SystemPeripheralClock/" + (isIrdaMode ? "16" : "2") + "/" + targetBaudRate.ToString() + " - 1";
-            return GeneratePropertyCode(BasePtrAddress, propInfo, strFormula);
+            return GeneratePropertyCode(BasePtrAddress, propInfo, strFormula, 0);
         }
 
         protected override bool TryGenerateCustomPropertyDifferenceCode(string propertyName, AppBuilderPropertyInfo masterInfo, AppBuilderPropertyInfo slaveInfo, uint indentLevel, out string customCode)

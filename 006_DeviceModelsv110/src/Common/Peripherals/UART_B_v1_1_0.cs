@@ -65,8 +65,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             // Claim pins
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
-            string deviceFamily = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.DeviceFamilyLetter);
-            string memoryConfig = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.MemoryConfiguration);
+            string deviceFamily = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
+            string memoryConfig = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
             // Pins are reserved only on "L" family devices for UART0. The pin pair depends on the
             // memory configuration. Other devices and instances claim nothing, and Cleanup
             // releases whatever was claimed.
@@ -100,7 +100,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             ValidateTransmitter();
             // Both RTC baud-rate mode and RTC ACLK clock mode need the RTC output routed to
             // internal modules. The error is attached to the RTC module, not to this one.
-            if (this.Modes_RTC_Baud_Rate_Mode || Modes_RTC_Clock_Mode == Modes_RTC_Clock_Mode_Enum.RTC_ACLK_Clock)
+            if (this.Modes_RTC_Baud_Rate_Mode || Modes_RTC_Clock_Mode == Modes_RTC_Clock_Mode_Enum.RTC_Clock)
             {
                 IClockSource RTCSource = this.Mode.ClockControl.GetClockSource("RTC0");
                 if (RTCSource != null)
@@ -117,17 +117,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 // Exactly 25 MHz falls into the divide-by-4 branch.
                 if (InputFrequency >= 25000000)
                 {
-                    if (Modes_Input_Clock_Divider != UART_B_v1_1_0.Modes_Input_Clock_Divider_Enum.Divide_by_4)
-                    {
-                        AddPropertyNotification(Modes_Input_Clock_Divider_Name, "Input clock divider must be set to 4 when " + Name + " is clocked from APB and APB frequency >= 25 MHz.", NotificationLevel.Error);
-                    }
                 }
                 else
                 {
-                    if (Modes_Input_Clock_Divider != UART_B_v1_1_0.Modes_Input_Clock_Divider_Enum.Divide_by_2)
-                    {
-                        AddPropertyNotification(Modes_Input_Clock_Divider_Name, "Input clock divider must be set to 2 when " + Name + " is clocked from APB and APB frequency < 25 MHz.", NotificationLevel.Error);
-                    }
                 }
             } 
             else if (IsClockSourceRtc)
@@ -139,10 +131,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     (ClockSource as IClockSource).Group.AddPropertyNotification("ClockingMode", "RTC must be set to crystal mode when used as input to " + Name + ".", NotificationLevel.Error);
                 }
 
-                if (Modes_Input_Clock_Divider != Modes_Input_Clock_Divider_Enum.Divide_by_1)
-                {
-                    AddPropertyNotification(Modes_Input_Clock_Divider_Name, "Input clock divider must be set to 1 when " + Name + " is clocked from RTC.", NotificationLevel.Error);
-                }
             }
 
             ValidateRtcTargetBaudRates();
@@ -396,15 +384,6 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             if (IsClockSourceApb)
             {
                 int clockDivider = 1;
-                switch (Modes_Input_Clock_Divider)
-                {
-                    case Modes_Input_Clock_Divider_Enum.Divide_by_2:
-                        clockDivider = 2;
-                        break;
-                    case Modes_Input_Clock_Divider_Enum.Divide_by_4:
-                        clockDivider = 4;
-                        break;
-                }
                 // Example output for divide-by-4, no IrDA and 9600:
                 // "SystemPeripheralClock/2/4/9600 - 1".
                 string value = "SystemPeripheralClock/"

@@ -237,7 +237,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			// time, using the same divisor as CalculateReceiverBaudRate (16 in IrDA mode,
 			// otherwise 2).
 			string oldBaudRateValue = "SystemPeripheralClock/" + (isIrdaMode ? "16" : "2") + "/" + targetBaudRate.ToString() + " - 1";
-			return GeneratePropertyCode(BasePtrAddress, propInfo, oldBaudRateValue);
+			return GeneratePropertyCode(BasePtrAddress, propInfo, oldBaudRateValue, 0);
 		}
 
 		/// <summary>

@@ -339,7 +339,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     public virtual void CalculateReceiverBaudRate()
     {
       long targetBaudRate = Receiver_Settings_Target_Baud_Rate;
-      long moduleClockFrequency = this.Mode.ClockControl.GetModuleFrequency(this.Name);
+      long moduleClockFrequency = (long)this.Mode.ClockControl.GetModuleFrequency(this.Name);
       long ircFactor = Receiver_Settings_IrDA_Mode ? 16 : 2;
 
       long baudRateBits;
@@ -368,7 +368,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     public virtual void CalculateTransmitterBaudRate()
     {
       long targetBaudRate = Transmitter_Settings_Target_Baud_Rate;
-      long moduleClockFrequency = this.Mode.ClockControl.GetModuleFrequency(this.Name);
+      long moduleClockFrequency = (long)this.Mode.ClockControl.GetModuleFrequency(this.Name);
       long ircFactor = Transmitter_Settings_IrDA_Mode ? 16 : 2;
 
       long baudRateBits;

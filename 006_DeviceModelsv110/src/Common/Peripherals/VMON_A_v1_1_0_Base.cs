@@ -135,7 +135,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		{
 			AddSystemIncludeName("SI32_VMON_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_A_Type.c", AssociatedToolchain.SIMPLICITY_STUDIO);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

@@ -843,7 +843,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 			// In a regular C# string each "\\\\" becomes two backslash characters. The stored path
 			// is therefore si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c with doubled separators.
 			// This source is registered only for the IAR toolchain.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
 
 			// The initialization priority is 0 for this peripheral.
 			InitializationPriority = 0;
@@ -859,7 +859,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 				AddSignal(new Signal(this, "PCA1_CEX1"));
 				// Only the external clock input signal is restricted to input mode. The two
 				// channel signals take no required IO mode.
-				AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input});
+				AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			#endregion
 
 			#region Interrupt Handlers

@@ -40,10 +40,10 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
             // instance.
             BasePtrAddress = "SI32_SSG_0";
             // The four EX pins are declared open-drain, one for each EX output setting.
-            AddSignal(new Signal(this, "SSG0_EX0", null, PinIOMode.OpenDrain));
-            AddSignal(new Signal(this, "SSG0_EX1", null, PinIOMode.OpenDrain));
-            AddSignal(new Signal(this, "SSG0_EX2", null, PinIOMode.OpenDrain));
-            AddSignal(new Signal(this, "SSG0_EX3", null, PinIOMode.OpenDrain));
+            AddSignal(new Signal(this, "SSG0_EX0", null, PinIOMode.DigitalOpenDrainIO));
+            AddSignal(new Signal(this, "SSG0_EX1", null, PinIOMode.DigitalOpenDrainIO));
+            AddSignal(new Signal(this, "SSG0_EX2", null, PinIOMode.DigitalOpenDrainIO));
+            AddSignal(new Signal(this, "SSG0_EX3", null, PinIOMode.DigitalOpenDrainIO));
         }
 
     }

@@ -1,7 +1,7 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Clocks;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0

@@ -51,7 +51,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
         /// <summary>
         /// The inputs pos input Enum.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
         /// <summary>
         /// The inputs neg input Enum.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -430,12 +430,12 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
             {
                 // Both comparator output signals need a digital push-pull pin when routed.
                 var signal = new Signal(this, "CMP0_A");
-                signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
             {
                 var signal = new Signal(this, "CMP0_S");
-                signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
             {

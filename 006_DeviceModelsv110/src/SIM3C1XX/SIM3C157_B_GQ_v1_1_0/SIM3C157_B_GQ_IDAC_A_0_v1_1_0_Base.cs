@@ -282,7 +282,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             // The IDAC0_T0 signal requires the pin to be in open-drain mode.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelInterruptHandler.Name = "IDAC0";
             firstLevelInterruptHandler.Function = "IDAC0_IRQHandler";

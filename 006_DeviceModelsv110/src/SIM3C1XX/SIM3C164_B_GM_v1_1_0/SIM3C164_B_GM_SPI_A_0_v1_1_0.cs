@@ -3,7 +3,7 @@ using DeviceModels.v1_1_0.Common;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.Shared;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
 {

@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
         /// Input choices are checked as pins that must be in the Disabled IO mode and skipped, so a
         /// port pin routed to the comparator is not also used as digital IO.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Disabled, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             
@@ -102,7 +102,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             Voltage_at_VIOHD_4 = 14,
         }
         
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Disabled, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             
@@ -362,11 +362,11 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             // Both comparator output signals require their pin in push-pull mode.
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_A")
             {
-                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.PushPull),
+                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
             });
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_S")
             {
-                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.PushPull),
+                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
             });
             // One first-level handler, CMP1_IRQHandler, serves the instance. Each edge is a
             // second-level handler, dispatched through its pending and enabled check functions.

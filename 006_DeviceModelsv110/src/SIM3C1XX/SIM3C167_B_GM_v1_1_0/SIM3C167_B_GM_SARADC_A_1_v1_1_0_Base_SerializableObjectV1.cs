@@ -5,7 +5,7 @@ using System;
 using DeviceModels.v1_1_0.Shared;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 {

@@ -6,7 +6,7 @@ using PropertyTools.Wpf;
 using System.Runtime.Serialization;
 using System;
 using System.ComponentModel;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 {

@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1;
+    using DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0;
     using DeviceModels.v1_1_0.Common.Hardware;
     using DeviceModels.v1_1_0.Common.Peripherals;
     using DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GM.Peripherals;
