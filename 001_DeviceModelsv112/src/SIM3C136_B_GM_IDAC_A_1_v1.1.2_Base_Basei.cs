@@ -301,7 +301,7 @@ using DeviceModels.v1_1_2.Common.Peripherals; using System.ComponentModel; using
 				Revision = "A";
 				// The digital input signal IDAC1_T0 is added before the handlers;
 				// ExpandBaseSignals in the subclass runs only after this constructor ends.
-				BasePtrAddress = "SI32_IDAC_1"; AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.InputDigital});
+				BasePtrAddress = "SI32_IDAC_1"; AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 				FirstLevelInterruptHandler        irq = new FirstLevelInterruptHandler(this);
 				irq.Name                            = "IDAC1";
 				irq.Function                        = "IDAC1_IRQHandler";

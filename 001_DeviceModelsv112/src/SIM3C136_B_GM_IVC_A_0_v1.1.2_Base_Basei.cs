@@ -1,4 +1,4 @@
-using System.ComponentModel; using PropertyTools.Wpf; using SiLabsComponents.Infrastructure; using SiLabsComponents.Infrastructure.Interfaces;using ApplicationBuilder.Model; using DeviceModels.v1_1_2.Common.Peripherals; namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
+using System.ComponentModel; using PropertyTools.Wpf; using SiLabsComponents.Infrastructure;using ApplicationBuilder.Model; using DeviceModels.v1_1_2.Common.Peripherals; namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
         /// <summary>
         /// This voltage converter adds no settings of its own, so the state object it saves carries
         /// only its name and version.

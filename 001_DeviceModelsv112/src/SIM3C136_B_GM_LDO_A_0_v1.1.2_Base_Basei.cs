@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.ComponentModel; using PropertyTools.Wpf; using SiLabsComponents.Infrastructure; using SiLabsComponents.Infrastructure.Interfaces;using ApplicationBuilder.Model; namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
+using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.ComponentModel; using PropertyTools.Wpf; using SiLabsComponents.Infrastructure;using ApplicationBuilder.Model; namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
         /// <summary>
         /// Unlike the other two, this regulator derives straight from PeripheralBase, so it adds
         /// its own include and source files.
@@ -10,7 +10,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
 				AddSystemIncludeName("si32_device.h");
 				// The source file is added for the SIM3C1XX family and only for the toolchain
 				// given.
-				AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Raisonance_ARM_8051);
+				AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 				InitializationPriority = 0;
 				Revision = "A";
 				BasePtrAddress = "SI32_LDO_0"; 

@@ -22,7 +22,17 @@ namespace ApplicationBuilder.Tests
             catalog.Catalogs.Add(Catalog(typeof(ApplicationBuilder.Model.Project).Assembly));
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
             {
-                catalog.Catalogs.Add(Catalog(Assembly.LoadFrom(file)));
+                // Like DirectoryCatalog, files that are not assemblies are passed over.
+                Assembly assembly;
+                try
+                {
+                    assembly = Assembly.LoadFrom(file);
+                }
+                catch (BadImageFormatException)
+                {
+                    continue;
+                }
+                catalog.Catalogs.Add(Catalog(assembly));
             }
             CompositionContainer container = new CompositionContainer(catalog);
             AttributedModelServices.ComposeExportedValue<ISaveLoadService>(container, new SaveLoadService());

@@ -321,11 +321,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX
 				this.BasePtrAddress = "SI32_USART_1";
                 // The signal names carry the instance number, and each one states the pin
                 // direction the pin assignment must satisfy.
-                AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.Output });
-                AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.Input });
-                AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.Output });
-                AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.Input });
-                AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.Input });
+                AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+                AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+                AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
                 // One first-level vector serves all five sources, and at run time each
                 // second-level handler is chosen by its pending check.
                 FirstLevelInterruptHandler flh0 = new FirstLevelInterruptHandler(this);

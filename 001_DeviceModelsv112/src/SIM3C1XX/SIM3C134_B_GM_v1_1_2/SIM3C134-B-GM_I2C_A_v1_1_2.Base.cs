@@ -519,11 +519,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // with.
             AddSignal(new Signal(this, "I2C1_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "I2C1_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             #endregion Signals
 

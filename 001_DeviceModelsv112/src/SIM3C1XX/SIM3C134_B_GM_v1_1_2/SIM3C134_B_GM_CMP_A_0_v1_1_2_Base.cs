@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		/// Both pin enums are marked as inputs with IO-mode validation. IsSkipped is set, so the
 		/// pin is probably left out unless a member's attribute overrides it.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{	
 			/// <summary>
@@ -72,7 +72,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			Voltage_at_VIOHD_4	
 		};
 	
-		[PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{	
 			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", Verb = AppBuilderVerb.Set, IsDefault = true, Pin = "PB1.3", IsPinHidden = true)]
@@ -273,8 +273,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			BasePtrAddress = "SI32_CMP_0";
 			// Both signals require a bidirectional IO mode, which differs from the input-only mode
 			// set on the pin enums.
-			AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.Bidirectional});
-			AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.Bidirectional});
+			AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			// One first-level vector, CMP0_IRQHandler, dispatches to both edge handlers. Each
 			// handler supplies pending and enabled checks so the vector can tell which edge fired.
 			FirstLevelInterruptHandler firstLevelInterrupt0 = new FirstLevelInterruptHandler(this) {Name = "CMP0", Function = "CMP0_IRQHandler"};

@@ -160,7 +160,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// With the verbatim string, each doubled backslash stays as two backslash characters
 			// in the stored path. This source file is tied to the KEIL toolchain only.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.KEIL);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			// Generated code refers to the peripheral by this base pointer name. Channel handlers
@@ -176,7 +176,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// Only the clock input is declared with a required pin mode, digital input. The six
 			// CEX outputs are added without one.
-			this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+			this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler, EPCA0_IRQHandler, serves the counter, halt and all twelve
 			// channel handlers. Every second-level handler below is attached to it before it is
 			// registered.

@@ -25,8 +25,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // I2C lines are driven low and pulled high by resistors, so both pins must be
             // open-drain. A pin set to push-pull could fight another device that pulls the same
             // line low.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // All ten interrupt sources below share this single first-level entry,
             // I2C0_IRQHandler. Each InterruptHandler names the driver functions that check whether

@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
         /// The pin attribute marks every choice as an input; the enum default, PB3.0, is the only
         /// member whose last pin argument is true.
         /// </summary>
-        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.Input, ValidateIOMode = true)]
+        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             [Description("PB3.0")]

@@ -809,7 +809,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // The header is added for every toolchain, while the matching source below is tied
             // only to the IAR and Simplicity Studio toolchains.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR | AssociatedToolchain.SimplicityStudio);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
             InitializationPriority = 0;
             Revision = "A";
             // This is the module-level base pointer; the channel-level routines are given
@@ -819,7 +819,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             AddSignal(new Signal(this, "PCA0_CEX1"));
             // Only the external clock input is constrained to digital input; the two CEX signals
             // carry no required pin mode.
-            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             FirstLevelInterruptHandler flItem = null;
 			#region Interrupt FirstLevelHandler  PCA0
 			// One first-level handler, PCA0_IRQHandler, owns all five second-level sources below;

@@ -748,7 +748,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The verbatim-free literal "\\\\" yields two backslash characters in the stored path,
             // not one.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.EFM);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             // The initialization priority is 0 and the revision is "A" for this peripheral
             // instance.
             InitializationPriority = 0;
@@ -761,7 +761,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             // Only the ECI signal requires digital input mode. The two CEX signals put no
             // requirement on the IO mode.
             this.AddSignal(new Signal(this, "PCA1_ECI") {
-                        RequiredIOMode = PinIOMode.DigitalInput});
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // One first-level handler, "PCA1" with the function "PCA1_IRQHandler", owns all five
             // second-level handlers below. They are all attached before it is registered.
             FirstLevelInterruptHandler interruptHandler = new FirstLevelInterruptHandler(this);

@@ -406,7 +406,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             AddSystemIncludeName(@"si32_device.h");
             // The doubled backslashes sit inside a verbatim string, so the path keeps both
             // characters of each pair. This source is added for the Keil851 toolchain only.
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil851);
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
 
             // Priority 0 sets the PMU's place in the initialization order.
             this.InitializationPriority = 0;

@@ -209,7 +209,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             Priority = 0;
             Revision = "A";
             // The RTC0_OUT signal requires the pin it is routed to to be in output mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.Output });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         
             // All three alarms share one first-level handler, RTC0ALRM_IRQHandler.
             FirstLevelInterruptHandler st_IrqHandler = new FirstLevelInterruptHandler(this);

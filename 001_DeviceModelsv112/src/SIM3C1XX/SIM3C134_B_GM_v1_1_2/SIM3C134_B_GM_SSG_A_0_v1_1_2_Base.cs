@@ -69,10 +69,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_SSG_0";
             // Each EX pin requires open-drain mode, so the pin configuration must put the chosen
             // pin in that mode.
-            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         }
         #endregion // Autogen
     }

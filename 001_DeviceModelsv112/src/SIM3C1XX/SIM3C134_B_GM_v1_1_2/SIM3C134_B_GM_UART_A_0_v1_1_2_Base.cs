@@ -14,10 +14,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 
             // The pin modes set here are the ones the pin configuration must satisfy: receive and
             // clear-to-send as inputs, transmit and request-to-send as push-pull outputs.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOutput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOutput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // One top-level vector, UART0_IRQHandler, dispatches to the second-level handlers
             // added below, in the order they are added.

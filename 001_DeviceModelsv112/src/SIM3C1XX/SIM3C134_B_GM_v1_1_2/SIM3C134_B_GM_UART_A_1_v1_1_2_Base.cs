@@ -307,10 +307,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             this.Revision = "A";
             BasePtrAddress = "SI32_UART_1";
 
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOutput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOutput });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "UART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // The names here, "UART1" and each second-level name, are the keys the interrupt
             // attributes on the properties above refer to.

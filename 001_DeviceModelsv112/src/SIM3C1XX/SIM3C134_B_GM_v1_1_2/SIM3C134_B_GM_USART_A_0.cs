@@ -336,27 +336,27 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			// relies on these modes.
 			AddSignal(new Signal(this, "USART0_TX")
 			{
-				RequiredIOMode = PinIOMode.DigitalOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 
 			AddSignal(new Signal(this, "USART0_RX")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 
 			AddSignal(new Signal(this, "USART0_RTS")
 			{
-				RequiredIOMode = PinIOMode.DigitalOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 
 			AddSignal(new Signal(this, "USART0_CTS")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 
 			AddSignal(new Signal(this, "USART0_UCLK")
 			{
-				RequiredIOMode = PinIOMode.DigitalInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 
 			#endregion

@@ -307,11 +307,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			BasePtrAddress = "SI32_USART_1";
 			// Output pins need push-pull mode and input pins need input mode; the required mode
 			// goes with each signal for pin assignment.
-			AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.Push_Pull });
-			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.Push_Pull });
-            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
             // One top-level vector, USART1_IRQHandler, dispatches to five second-level handlers,

@@ -331,19 +331,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // TX and RTS need open-drain mode, while RX and CTS are push-pull inputs.
             AddSignal(new Signal(this, "UART0_TX")
             {
-                RequiredIOMode = PinIOMode.OpenDrain,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
             });
             AddSignal(new Signal(this, "UART0_RX")
             {
-                RequiredIOMode = PinIOMode.PushPullInput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             AddSignal(new Signal(this, "UART0_RTS")
             {
-                RequiredIOMode = PinIOMode.OpenDrain,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
             });
             AddSignal(new Signal(this, "UART0_CTS")
             {
-                RequiredIOMode = PinIOMode.PushPullInput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 			
             // One first-level handler, UART0_IRQHandler, dispatches to the five second-level

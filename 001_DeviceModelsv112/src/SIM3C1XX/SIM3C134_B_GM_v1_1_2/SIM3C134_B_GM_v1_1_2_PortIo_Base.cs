@@ -112,26 +112,26 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempCrossbar.PortBanks[0].AddPin(15);
             // IOMode maps each mode to its own driver call. Of the three, only DigitalInput
             // carries the true flag.
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             // Both values of Skipped use the same write_pbskipen call, and the same holds for
             // PortMatch, Lock and PulseGenerator below. The two entries differ only in their flag,
             // so the value must come through in the generated argument, not in the function name.
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortHigh, "SI32_PBSTD_A_write_pm", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortLow, "SI32_PBSTD_A_write_pm", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchHigh, "SI32_PBSTD_A_write_pins_high", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchLow, "SI32_PBSTD_A_write_pins_low", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);
             // The two trailing values, null and -1, appear wherever no extra argument constant is
             // passed. Compare SlewRate on the high-drive bank, which passes a constant and 1.
             tempCrossbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true, null, -1, 0);
@@ -216,23 +216,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempCrossbar.PortBanks[1].AddPin(13);
             tempCrossbar.PortBanks[1].AddPin(14);
             tempCrossbar.PortBanks[1].AddPin(15);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortHigh, "SI32_PBSTD_A_write_pm", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortLow, "SI32_PBSTD_A_write_pm", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchHigh, "SI32_PBSTD_A_write_pins_high", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchLow, "SI32_PBSTD_A_write_pins_low", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);
             tempCrossbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true, null, -1, 0);
             tempCrossbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false, null, -1, 0);
             tempFunction = new ApplicationBuilder.Model.PinFunction();
@@ -545,23 +545,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempCrossbar.PortBanks[0].AddPin(12);
             tempCrossbar.PortBanks[0].AddPin(13);
             tempCrossbar.PortBanks[0].AddPin(14);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortHigh, "SI32_PBSTD_A_write_pm", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortLow, "SI32_PBSTD_A_write_pm", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchHigh, "SI32_PBSTD_A_write_pins_high", true, 0);
-            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchLow, "SI32_PBSTD_A_write_pins_low", false, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);
+            tempCrossbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);
             tempCrossbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true, null, -1, 0);
             tempCrossbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false, null, -1, 0);
             // Every bank 2 pin is marked unavailable and none gets a GPIO function. No PB2 pin
@@ -598,23 +598,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempCrossbar.PortBanks[1].AddPin(9);
             tempCrossbar.PortBanks[1].AddPin(10);
             tempCrossbar.PortBanks[1].AddPin(11);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortHigh, "SI32_PBSTD_A_write_pm", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.PortLow, "SI32_PBSTD_A_write_pm", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", ApplicationBuilder.Model.PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchHigh, "SI32_PBSTD_A_write_pins_high", true, 0);
-            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchLow, "SI32_PBSTD_A_write_pins_low", false, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);
+            tempCrossbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);
             tempCrossbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true, null, -1, 0);
             tempCrossbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false, null, -1, 0);
             tempFunction = new ApplicationBuilder.Model.PinFunction();
@@ -809,15 +809,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempHDSPB.AddSystemIncludeName("si32_device.h");
             tempHDSPB.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             tempHDSPB.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);
-            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
-            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
-            tempHDSPB.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.LowDrive, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
-            tempHDSPB.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.HighDrive, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
+            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);
+            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
+            tempHDSPB.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
+            tempHDSPB.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
+            tempHDSPB.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
             tempHDSPB.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0);
             tempHDSPB.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true, 0);
-            tempHDSPB.AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchHigh, "SI32_PBHD_A_write_pins_high", true, 0);
-            tempHDSPB.AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.LatchLow, "SI32_PBHD_A_write_pins_low", false, 0);
+            tempHDSPB.AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true, 0);
+            tempHDSPB.AddPinPropertyFunction("OutputLatchValue", ApplicationBuilder.Model.PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low", false, 0);
             tempHDSPB.AddPinPropertyFunction("EnableNChannelDriver", true, "SI32_PBHD_A_enable_n_channel_drivers", false, 0);
             tempHDSPB.AddPinPropertyFunction("EnableNChannelDriver", false, "SI32_PBHD_A_disable_n_channel_drivers", true, 0);
             tempHDSPB.AddPinPropertyFunction("EnablePChannelDriver", true, "SI32_PBHD_A_enable_p_channel_drivers", false, 0);
@@ -832,9 +832,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempHDSPB.AddPortBankPropertyFunction("EnableLowPowerMode", false, "SI32_PBHD_A_select_normal_power_port_mode", true, null, -1, 0);
             // All four slew rates call one function and differ only by the constant passed. Fast
             // is the entry flagged true.
-            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Fast, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1, 0);
-            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Medium, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1, 0);
-            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slow, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Faster, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1, 0);
             tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1, 0);
             tempHDSPB.AddPortBankPropertyFunction("EnablePortBias", true, "SI32_PBHD_A_enable_bias", false, null, -1, 0);
             tempHDSPB.AddPortBankPropertyFunction("EnablePortBias", false, "SI32_PBHD_A_disable_bias", true, null, -1, 0);
@@ -848,8 +848,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempHDSPB.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1, 0);
             // Both entries pass an empty string instead of null, with -1, so no extra argument
             // constant is given. Level_Sensitive is the one flagged true.
-            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Level_Sensitive, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
-            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Edge_Sensitive, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
             // Each high-drive pin lists its selectable functions through one per-pin select call.
             // GPIO is the entry flagged true on every pin.
             tempPIF = new ApplicationBuilder.Model.PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -885,22 +885,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             tempHDSPB.StandalonePins[3].InputFunctions.Add(tempPSIF);
             // Each pin has four safe states through its own select call. Hi_Z is flagged true on
             // all four pins.
-            tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hi_Z, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
             tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-            tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hi_Z, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            tempHDSPB.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
             tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-            tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hi_Z, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            tempHDSPB.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
             tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-            tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Hi_Z, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            tempHDSPB.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
             tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            tempHDSPB.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
             this.AddStandalonePortBank(tempHDSPB);
             // The package lookups below refer to banks registered above with AddCrossbar and
             // AddStandalonePortBank, so this block stays after them.

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 		public const string FIFO_Empty_Enable_Name = "FIFO_Empty_Enable";
 		public const string FIFO_Empty_Handler_Name = "FIFO_Empty_Handler";
 		
-		[PinEnumAttribute()]
+		[PinEnum()]
 		public enum Settings_Output_Update_Trigger_Enum
 		{
 			
@@ -81,7 +81,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			}
 		}
 		
-		[PinEnumAttribute()]
+		[PinEnum()]
 		public enum Settings_Edge_Trigger_Source_Enum
 		{
 			
@@ -309,7 +309,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_0";
-			this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.Output });
+			this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler firstLevelHandler0 = new FirstLevelInterruptHandler(this);
 			firstLevelHandler0.Name = "IDAC0";
 			firstLevelHandler0.Function = "IDAC0_IRQHandler";

@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The regular string literal has each doubled pair unescape to two backslash
 			// characters at runtime, not one. This source file is tied to the Keil toolchain only.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.KEIL);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 			// Zero is the initialization priority given to this peripheral relative to others in
 			// generated code.
 			this.InitializationPriority = 0;
@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// Only the external clock input demands a digital-input pin mode. The six channel
 			// signals leave the required mode unset, so pin configuration decides it.
-			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// A single first-level handler serves the whole peripheral. Each interrupt source is a
 			// second-level handler attached to it, and the generated top-level function named
 			// below dispatches among them.

@@ -731,8 +731,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
             // Both bus pins must be set to open drain. This matches the I2C bus, where devices
             // only pull the lines low.
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             #endregion
 

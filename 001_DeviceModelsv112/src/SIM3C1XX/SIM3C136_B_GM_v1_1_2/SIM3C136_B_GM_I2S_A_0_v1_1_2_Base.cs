@@ -340,7 +340,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 };
             // Add sub map
             var enableBit = 
-                new InterruptHandler(Tx_Underflow_Name, "I2S0_tx_underflow_handler")
+                new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler")
                 {
                 };
             // Each second-level handler names the library calls that test whether its source is
@@ -360,7 +360,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
             // Add sub map
             enableBit = 
-                new InterruptHandler(Tx_Watermark_Name, "I2S0_tx_watermark_handler")
+                new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler")
                 {
                 };
             enableBit.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending");
@@ -384,7 +384,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 };
             // Add sub map
             enableBit = 
-                new InterruptHandler(Rx_Overflow_Name, "I2S0_rx_overflow_handler")
+                new InterruptHandler("Rx Overflow", "I2S0_rx_overflow_handler")
                 {
                 };
             // The receive vector is built the same way as the transmit one, with its own two
@@ -400,7 +400,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
             // Add sub map
             enableBit = 
-                new InterruptHandler(Rx_Watermark_Name, "I2S0_rx_watermark_handler")
+                new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler")
                 {
                 };
             enableBit.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending");

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
             // adds, because channel-level functions are called through separate channel base
             // pointers.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL_v5);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Base pointer for peripheral-wide calls. Channel-level calls use the per-channel
@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
             this.AddSignal(new Signal(this,"PCA0_CEX1"));
             // Only the external clock input carries a required pin mode, digital input. The two
             // channel signals above leave the mode unset.
-            this.AddSignal(new Signal(this,"PCA0_ECI") {RequiredIOMode=PinIOMode.InputDigital});
+            this.AddSignal(new Signal(this,"PCA0_ECI") {RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
             // One first-level handler groups all five peripheral events under the name "PCA0". The
             // property attributes below refer to it by that exact name, together with each
             // second-level handler's display name, such as "Counter Overflow/Limit". Changing

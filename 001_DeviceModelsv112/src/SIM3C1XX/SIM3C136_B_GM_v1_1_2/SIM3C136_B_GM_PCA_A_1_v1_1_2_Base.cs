@@ -738,7 +738,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // The doubled backslashes in this verbatim-free string produce two literal backslashes
             // in the stored path. The path is registered only for the toolchain named in the last
             // argument.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.GECKO);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
             // Initialization priority zero places this module's generated init code according to
             // however the builder orders priorities. Changing it moves where the counter setup
             // runs relative to other modules.
@@ -756,7 +756,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // Only the external clock input signal is forced to digital input. The two channel
             // signals carry no required mode here, since they may be used either for output or for
             // capture.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Add IRQ Handler
 

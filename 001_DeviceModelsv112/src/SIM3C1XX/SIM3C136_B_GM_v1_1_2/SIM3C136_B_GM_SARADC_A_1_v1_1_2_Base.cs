@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_SARADC_1";
             // The signal SARADC1_T15 must be configured as an input.
-            AddSignal(new Signal(this, "SARADC1_T15"){RequiredIOMode = PinIOMode.Input});
+            AddSignal(new Signal(this, "SARADC1_T15"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // One first-level handler, the SARADC1 vector with function SARADC1_IRQHandler, is
             // shared by all five interrupt sources. Each source is attached below as a
@@ -43,9 +43,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // breaks the pairing by name.
             InterruptHandler Conversion_Complete_handler = new InterruptHandler
                 (
-                    functionName: "Conversion Complete",
-                    enableFlagName: "SARADC1_conv_complete_handler",
-                    enableInterruptHandling: false
+                    "Conversion Complete",
+                    "SARADC1_conv_complete_handler",
+                    false
                 )
             {
                 Priority = -1
@@ -62,9 +62,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // use -1, so this is the one handler whose priority differs.
             InterruptHandler Scan_Complete_handler = new InterruptHandler
                 (
-                    functionName: "Scan Complete",
-                    enableFlagName: "SARADC1_scan_done_handler",
-                    enableInterruptHandling: false
+                    "Scan Complete",
+                    "SARADC1_scan_done_handler",
+                    false
                 )
             {
                 Priority = 1
@@ -76,9 +76,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             firstLevelSARADC1_Conversion_Complete_Scan_Complete_FIFO_Overrun_FIFO_Underrun_Window_Compare_Handler.AddSecondLevelHandlers(Scan_Complete_handler);
             InterruptHandler FIFO_Overrun_handler = new InterruptHandler
                 (
-                    functionName: "FIFO Overrun",
-                    enableFlagName: "SARADC1_fifo_overrun_handler",
-                    enableInterruptHandling: false
+                    "FIFO Overrun",
+                    "SARADC1_fifo_overrun_handler",
+                    false
                 )
             {
                 Priority = -1
@@ -90,9 +90,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             firstLevelSARADC1_Conversion_Complete_Scan_Complete_FIFO_Overrun_FIFO_Underrun_Window_Compare_Handler.AddSecondLevelHandlers(FIFO_Overrun_handler);
             InterruptHandler FIFO_Underrun_handler = new InterruptHandler
                 (
-                    functionName: "FIFO Underrun",
-                    enableFlagName: "SARADC1_fifo_underrun_handler",
-                    enableInterruptHandling: false
+                    "FIFO Underrun",
+                    "SARADC1_fifo_underrun_handler",
+                    false
                 )
             {
                 Priority = -1
@@ -104,9 +104,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             firstLevelSARADC1_Conversion_Complete_Scan_Complete_FIFO_Overrun_FIFO_Underrun_Window_Compare_Handler.AddSecondLevelHandlers(FIFO_Underrun_handler);
             InterruptHandler Window_Compare_handler = new InterruptHandler
                 (
-                    functionName: "Window Compare",
-                    enableFlagName: "SARADC1_window_compare_handler",
-                    enableInterruptHandling: false
+                    "Window Compare",
+                    "SARADC1_window_compare_handler",
+                    false
                 )
             {
                 Priority = -1

@@ -29,10 +29,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
             // All four outputs need open-drain mode; the pin setup is expected to honor
             // RequiredIOMode.
-            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
         }
 

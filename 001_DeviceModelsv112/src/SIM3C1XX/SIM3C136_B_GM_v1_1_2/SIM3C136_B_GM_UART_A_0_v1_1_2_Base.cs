@@ -255,13 +255,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
             // Output pins (TX, RTS) require push-pull mode and input pins (RX, CTS) require
             // digital input.
             this.AddSignal(new Signal(this, "UART0_TX") {
-                        RequiredIOMode = PinIOMode.PushPull});
+                        RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "UART0_RX") {
-                        RequiredIOMode = PinIOMode.DigitalInput});
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             this.AddSignal(new Signal(this, "UART0_RTS") {
-                        RequiredIOMode = PinIOMode.PushPull});
+                        RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "UART0_CTS") {
-                        RequiredIOMode = PinIOMode.DigitalInput});
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // One first-level handler, UART0_IRQHandler, dispatches to the five second-level
             // handlers added below.
             FirstLevelInterruptHandler _UART0 = new FirstLevelInterruptHandler(this);

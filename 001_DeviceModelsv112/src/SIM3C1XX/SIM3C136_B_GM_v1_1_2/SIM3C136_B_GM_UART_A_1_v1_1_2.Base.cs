@@ -322,10 +322,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
 				// Pin directions: TX and RTS drive out, RX and CTS read in, so pin assignment must
 				// honour these modes.
-				AddSignal (new Signal(this, "UART1_TX") {RequiredIOMode = PinIOMode.Output} );
-				AddSignal (new Signal(this, "UART1_RX") {RequiredIOMode = PinIOMode.Input} );
-				AddSignal (new Signal(this, "UART1_RTS") {RequiredIOMode = PinIOMode.Output} );
-				AddSignal (new Signal(this, "UART1_CTS") {RequiredIOMode = PinIOMode.Input} );
+				AddSignal (new Signal(this, "UART1_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput} );
+				AddSignal (new Signal(this, "UART1_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
+				AddSignal (new Signal(this, "UART1_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput} );
+				AddSignal (new Signal(this, "UART1_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
 
 				// Add the interrupt handler functions to the peripheral instance
 				FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this);

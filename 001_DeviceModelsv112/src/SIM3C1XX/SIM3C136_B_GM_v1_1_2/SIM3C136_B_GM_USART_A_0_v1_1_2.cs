@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
       // The key is the base type's full name, not GetType(), so the state saved by SaveState is
       // found again when the concrete subclass loads it.
-      ISerializableObject state = GetStateObject(typeof(SIM3C136_B_GM_USART_A_0_v1_1_2_Base).FullName);
+      ISerializableObject state = GetStateObject(typeof(SIM3C136_B_GM_USART_A_0_v1_1_2_Base).FullName) as ISerializableObject;
       SIM3C136_B_GM_USART_A_0_v1_1_2_Base_SerializableObjectV1 serializableObject = state as SIM3C136_B_GM_USART_A_0_v1_1_2_Base_SerializableObjectV1;
       // A missing entry or one of another type leaves every interrupt property at its current
       // value instead of throwing, so a project saved without this state still opens.
@@ -314,27 +314,27 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
       // digital.
       AddSignal(new Signal(this, "USART0_TX")
       {
-        RequiredIOMode = PinIOMode.OutputPushPull
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
       });
 
       AddSignal(new Signal(this, "USART0_RX")
       {
-        RequiredIOMode = PinIOMode.InputDigital
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
 
       AddSignal(new Signal(this, "USART0_RTS")
       {
-        RequiredIOMode = PinIOMode.OutputPushPull
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
       });
 
       AddSignal(new Signal(this, "USART0_CTS")
       {
-        RequiredIOMode = PinIOMode.InputDigital
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
 
       AddSignal(new Signal(this, "USART0_UCLK")
       {
-        RequiredIOMode = PinIOMode.InputDigital
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
       });
       #endregion
 

@@ -31,15 +31,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             AddSystemIncludeName("sim3c1xx_Types.h");
             // The first argument groups these files under one component name. The last argument
             // picks which toolchains the file is generated for.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.IdeCoreARM);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.IdeCoreARM);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             // Each toolchain gets its own startup file. Only one of these three should be selected
             // for any single toolchain.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.IdeAtmelSTudio);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.IdeIAREmbeddedWorkbench);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The toolchain flags are combined with a bitwise OR, so this one system source file
             // is shared by all three toolchains.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.IdeCoreARM | AssociatedToolchain.IdeAtmelSTudio | AssociatedToolchain.IdeIAREmbeddedWorkbench);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             // The clock control is given this device instance, so it is built inside the
             // constructor after the memory layout is set.
             ClockControl = new SIM3C136_B_GM_CLKCTRL_0_v1_1_2(this);

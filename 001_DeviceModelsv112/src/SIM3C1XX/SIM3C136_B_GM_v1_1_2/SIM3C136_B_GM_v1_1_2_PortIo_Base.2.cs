@@ -69,9 +69,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 {
                     // In the pin property tables, the last argument puts the true flag on one
                     // value per property. For IOMode that value is DigitalInput.
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
                     // Both Skipped values map to the same write_pbskipen call. Only the associated
                     // value differs, so the generated code writes a mask rather than calling a
                     // separate set and clear function.
@@ -86,8 +86,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                     // For PortMatchValue the true flag sits on ValueIsLow, while for
                     // OutputLatchValue it sits on High. These flags are set per property and do
                     // not follow one polarity.
-                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsLow, "SI32_PBSTD_A_write_pm", true);
-                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsHigh, "SI32_PBSTD_A_write_pm", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                     temp.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
                     temp.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
                     temp.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -156,17 +156,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 temp.PortBanks[1].AddPin(14);
                 temp.PortBanks[1].AddPin(15);
                 {
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
                     temp.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
                     temp.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
                     temp.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
                     temp.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsLow, "SI32_PBSTD_A_write_pm", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsHigh, "SI32_PBSTD_A_write_pm", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                     temp.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
                     temp.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -217,8 +217,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // A CombinedSignalGroup has one enable and one disable call that cover all its
                 // slots, so TX and RX are switched on together by the single USART0EN bit.
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[0], "Data"));
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0EN", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0EN", 0x01);
                 // PinRange arguments give the start bank and pin, then the end bank and pin. Here
                 // that is bank 0 pin 0 through bank 1 pin 15.
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0], "USART0_TX", new PinRange(0, 0, 1, 15)));
@@ -227,45 +227,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // "Data" must be spelled exactly as on the group created at line 181, or the
                 // dependency will not resolve.
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[0], "Flow Control") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0FCEN", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0FCEN", 0x01);
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1], "USART0_RTS", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[1], "USART0_CTS", new PinRange(0, 0, 1, 15)));
                 // Clock Out is the third functional group, index 2. It also depends on Data, not
                 // on Flow Control.
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[0], "Clock Out") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0CEN", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART0CEN", 0x01);
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[2], "USART0_UCLK", new PinRange(0, 0, 1, 15)));
 
                 // SPI0 uses the same pattern as USART0: Slave Select depends on the exact group
                 // name "Clock / Data".
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SPI0"));
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[1], "Clock / Data"));
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0EN", 0x01);
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0EN", 0x01);
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0], "SPI0_SCK", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0], "SPI0_MISO", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0], "SPI0_MOSI", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[1], "Slave Select") { DependsOn = "Clock / Data" });
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0NSSEN", 0x01);
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_SPI0NSSEN", 0x01);
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[1].FunctionalSignalGroups[1], "SPI0_NSS", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "USART1"));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[2], "Data"));
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1EN", 0x01);
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1EN", 0x01);
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0], "USART1_TX", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0], "USART1_RX", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[2], "Flow Control") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1FCEN", 0x01);
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1FCEN", 0x01);
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1], "USART1_RTS", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[1], "USART1_CTS", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[2], "Clock Out") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1CEN", 0x01);
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_USART1CEN", 0x01);
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[2], "USART1_UCLK", new PinRange(0, 0, 1, 15)));
 
                 // EPCA0's CEX outputs form an IndependentSignalGroup. It has only a disable
@@ -275,7 +275,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // The disable constant ends in _MASK, unlike the combined groups' single-bit
                 // constants. One disable call therefore clears every CEX slot of the group at
                 // once.
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EPCA0EN_MASK", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EPCA0EN_MASK", 0x01);
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0], "EPCA0_STD_CEX0", new PinRange(0, 0, 1, 15)));
                 // Each CEXn slot lists every lower CEX slot as a prerequisite. For example, CEX2
                 // requires CEX0 and CEX1, so the channels can only be taken in order from CEX0
@@ -288,65 +288,65 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // The enable constant for slot n names the whole run CEX0 to CEXn. For example,
                 // enabling EPCA0_STD_CEX3 uses ..._CEX0_3, which matches the prerequisite list
                 // above. Keep the slot names here identical to those given to AddSignalSlot.
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0", 0x01);                
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_1", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX2", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_2", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX3", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_3", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX4", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_4", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlotFunction("EPCA0_STD_CEX5", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_5", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0", 0x01);                
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_1", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX2", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_2", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX3", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_3", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX4", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_4", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).AddSignalSlotFunction("EPCA0_STD_CEX5", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_EPCA0_CEX0_5", 0x01);
 
                 // PCA0 and PCA1 follow the same cumulative scheme as EPCA0, with two channels
                 // each: CEX1 requires CEX0 and is enabled with ..._CEX0_1.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "PCA0"));
                 temp.PeripheralSignalGroups[4].FunctionalSignalGroups.Add(new IndependentSignalGroup(temp.PeripheralSignalGroups[4], "CEX"));
-                temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_PCA0EN_MASK", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_PCA0EN_MASK", 0x01);
                 temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0], "PCA0_CEX0", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0], "PCA0_CEX1", new PinRange(0, 0, 1, 15), new string[] { "PCA0_CEX0" } ));
-                temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].AddSignalSlotFunction("PCA0_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA0_CEX0", 0x01);
-                temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].AddSignalSlotFunction("PCA0_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA0_CEX0_1", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0]).AddSignalSlotFunction("PCA0_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA0_CEX0", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0]).AddSignalSlotFunction("PCA0_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA0_CEX0_1", 0x01);
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "PCA1"));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups.Add(new IndependentSignalGroup(temp.PeripheralSignalGroups[5], "CEX"));
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_PCA1EN_MASK", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_PCA1EN_MASK", 0x01);
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0], "PCA1_CEX0", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0], "PCA1_CEX1", new PinRange(0, 0, 1, 15), new string[] { "PCA1_CEX0" } ));
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlotFunction("PCA1_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA1_CEX0", 0x01);
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlotFunction("PCA1_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA1_CEX0_1", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0]).AddSignalSlotFunction("PCA1_CEX0", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA1_CEX0", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0]).AddSignalSlotFunction("PCA1_CEX1", "SI32_PBCFG_A_enable_xbar0_signal", "SI32_XBAR0_PCA1_CEX0_1", 0x01);
 
                 // The group is named EECI0, but its single slot is EPCA0_ECI. Slot names are the
                 // signal names used elsewhere, so keep them as they are.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "EECI0"));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[6], "EPCA0 ECI"));
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EECI0EN", 0x01);
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EECI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EECI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_EECI0EN", 0x01);
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0], "EPCA0_ECI", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "ECI0"));
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[7], "PCA0 ECI"));
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI0EN", 0x01);
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI0EN", 0x01);
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0], "PCA0_ECI", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "ECI1"));
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[8], "PCA1 ECI"));
-                temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI1EN", 0x01);
-                temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_ECI1EN", 0x01);
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0], "PCA1_ECI", new PinRange(0, 0, 1, 15)));
 
                 // I2S0 transmit is the only I2S group on Crossbar0. The receiver is offered only
                 // on Crossbar1.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2S0 TX"));
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[9], "I2S0 Transmitter"));
-                temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2S0TXEN", 0x01);
-                temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2S0TXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2S0TXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2S0TXEN", 0x01);
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0], "I2S0_TX_WS", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0], "I2S0_TX_SCK", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0], "I2S0_TX_SD", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2C0"));
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[10], "Clock / Data"));
-                temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2C0EN", 0x01);
-                temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2C0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2C0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_I2C0EN", 0x01);
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0], "I2C0_SDA", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0], "I2C0_SCL", new PinRange(0, 0, 1, 15)));
 
@@ -354,42 +354,42 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // bits and no DependsOn, so either can be routed without the other.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Comparator0"));
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[11], "Sync Output"));
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0SEN", 0x01);
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0SEN", 0x01);
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0], "CMP0_S", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[11], "Async Output"));
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0AEN", 0x01);
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0AEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0AEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP0AEN", 0x01);
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[11].FunctionalSignalGroups[1], "CMP0_A", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Comparator1"));
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[12], "Sync Output"));
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1SEN", 0x01);
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1SEN", 0x01);
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0], "CMP1_S", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[12], "Async Output"));
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1AEN", 0x01);
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1AEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1AEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_CMP1AEN", 0x01);
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[12].FunctionalSignalGroups[1], "CMP1_A", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Timer0"));
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[13], "Counter Input"));
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0CTEN", 0x01);
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0CTEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0CTEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0CTEN", 0x01);
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0], "TIMER0_CT", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[13], "Input / Output"));
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0EXEN", 0x01);
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0EXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0EXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR0EXEN", 0x01);
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[13].FunctionalSignalGroups[1], "TIMER0_EX", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Timer1"));
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[14], "Counter Input"));
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1CTEN", 0x01);
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1CTEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1CTEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1CTEN", 0x01);
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0], "TIMER1_CT", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[14], "Input / Output"));
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1EXEN", 0x01);
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1EXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1EXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0l_peripherals", "SI32_PBCFG_A_XBAR0L_TMR1EXEN", 0x01);
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[14].FunctionalSignalGroups[1], "TIMER1_EX", new PinRange(0, 0, 1, 15)));
 
                 // From UART0 onward the enable and disable calls switch from the xbar0l register
@@ -397,13 +397,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // changing its function and constant names.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "UART0"));
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[15], "Data"));
-                temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0EN", 0x01);
-                temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0EN", 0x01);
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0], "UART0_TX", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[15].FunctionalSignalGroups[0], "UART0_RX", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[15], "Flow Control") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0FCEN", 0x01);
-                temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART0FCEN", 0x01);
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1], "UART0_RTS", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[15].FunctionalSignalGroups[1], "UART0_CTS", new PinRange(0, 0, 1, 15)));
 
@@ -411,40 +411,40 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // UART0.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "UART1"));
                 temp.PeripheralSignalGroups[16].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[16], "Data"));
-                temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART1EN", 0x01);
-                temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_UART1EN", 0x01);
                 temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0], "UART1_TX", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[16].FunctionalSignalGroups[0], "UART1_RX", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SPI1"));
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[17], "Clock / Data"));
-                temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1EN", 0x01);
-                temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1EN", 0x01);
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0], "SPI1_SCK", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0], "SPI1_MISO", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[17].FunctionalSignalGroups[0], "SPI1_MOSI", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[17], "Slave Select") { DependsOn = "Clock / Data" });
-                temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1NSSEN", 0x01);
-                temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI1NSSEN", 0x01);
                 temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[17].FunctionalSignalGroups[1], "SPI1_NSS", new PinRange(0, 0, 1, 15)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SPI2"));
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[18], "Clock / Data"));
-                temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2EN", 0x01);
-                temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2EN", 0x01);
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0], "SPI2_SCK", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0], "SPI2_MISO", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[18].FunctionalSignalGroups[0], "SPI2_MOSI", new PinRange(0, 0, 1, 15)));
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[18], "Slave Select") { DependsOn = "Clock / Data" });
-                temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2NSSEN", 0x01);
-                temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_SPI2NSSEN", 0x01);
                 temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[18].FunctionalSignalGroups[1], "SPI2_NSS", new PinRange(0, 0, 1, 15)));
                 // This group's name contains a slash and spaces and is only a display label. Its
                 // single slot is AHB_OUT.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "AHB Clock / 16"));
                 temp.PeripheralSignalGroups[19].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[19], "Clock"));
-                temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_AHBEN", 0x01);
-                temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_AHBEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_AHBEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar0h_peripherals", "SI32_PBCFG_A_XBAR0H_AHBEN", 0x01);
                 temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[19].FunctionalSignalGroups[0], "AHB_OUT", new PinRange(0, 0, 1, 15)));
 
                 // The crossbar must be fully populated before it is registered here. The package
@@ -491,17 +491,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 temp.PortBanks[0].AddPin(13);
                 temp.PortBanks[0].AddPin(14);
                 {
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+                    temp.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
                     temp.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
                     temp.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
                     temp.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
                     temp.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                     temp.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                     temp.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsLow, "SI32_PBSTD_A_write_pm", true);
-                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsHigh, "SI32_PBSTD_A_write_pm", false);
+                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                    temp.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                     temp.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
                     temp.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
                     temp.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -551,17 +551,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 temp.PortBanks[1].AddPin(10);
                 temp.PortBanks[1].AddPin(11);
                 {
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+                    temp.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
                     temp.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
                     temp.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
                     temp.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
                     temp.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsLow, "SI32_PBSTD_A_write_pm", true);
-                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.ValueIsHigh, "SI32_PBSTD_A_write_pm", false);
+                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                    temp.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                     temp.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
                     temp.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
                     temp.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -601,34 +601,34 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // xbar1 functions and an xbar1 _MASK constant for disable.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SSG0"));
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups.Add(new IndependentSignalGroup(temp.PeripheralSignalGroups[0], "Pulse Outputs"));
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SSG0EN_MASK", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SSG0EN_MASK", 0x01);
                 // Crossbar1 ranges run from bank 2 pin 0 to bank 3 pin 11, the full extent of the
                 // two banks created above.
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0], "SSG0_EX0", new PinRange(2, 0, 3, 11)));
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0], "SSG0_EX1", new PinRange(2, 0, 3, 11), new string[] { "SSG0_EX0" }));
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0], "SSG0_EX2", new PinRange(2, 0, 3, 11), new string[] { "SSG0_EX0", "SSG0_EX1" }));
                 temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0], "SSG0_EX3", new PinRange(2, 0, 3, 11), new string[] { "SSG0_EX0", "SSG0_EX1", "SSG0_EX2" }));
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlotFunction("SSG0_EX0", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlotFunction("SSG0_EX1", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_1", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlotFunction("SSG0_EX2", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_2", 0x01);
-                temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0].AddSignalSlotFunction("SSG0_EX3", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_3", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).AddSignalSlotFunction("SSG0_EX0", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).AddSignalSlotFunction("SSG0_EX1", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_1", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).AddSignalSlotFunction("SSG0_EX2", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_2", 0x01);
+                ((IndependentSignalGroup)temp.PeripheralSignalGroups[0].FunctionalSignalGroups[0]).AddSignalSlotFunction("SSG0_EX3", "SI32_PBCFG_A_enable_xbar1_signal", "SI32_XBAR1_SSG0_EX0_3", 0x01);
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Comparator0"));
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[1], "Sync Output"));
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP0SEN", 0x01);
-                temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP0SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP0SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP0SEN", 0x01);
                 temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[1].FunctionalSignalGroups[0], "CMP0_S", new PinRange(2, 0, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "Comparator1"));
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[2], "Sync Output"));
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP1SEN", 0x01);
-                temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP1SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP1SEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_CMP1SEN", 0x01);
                 temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[2].FunctionalSignalGroups[0], "CMP1_S", new PinRange(2, 0, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SPI1"));
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[3], "Clock / Data"));
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1EN", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1EN", 0x01);
                 // The start of the range varies per peripheral on this crossbar. SPI1 starts at
                 // bank 2 pin 2, RTC0 at pin 5, SPI2 and USART1 at pin 6, and UART0 and I2S0 TX at
                 // pin 11, so a signal cannot be placed before its start pin.
@@ -636,72 +636,72 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0], "SPI1_MISO", new PinRange(2, 2, 3, 11)));
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[3].FunctionalSignalGroups[0], "SPI1_MOSI", new PinRange(2, 2, 3, 11)));
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[3], "Slave Select") { DependsOn = "Clock / Data" });
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1NSSEN", 0x01);
-                temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI1NSSEN", 0x01);
                 temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[3].FunctionalSignalGroups[1], "SPI1_NSS", new PinRange(2, 2, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "RTC0"));
                 temp.PeripheralSignalGroups[4].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[4], "Clock Out"));
-                temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_RTC0EN", 0x01);
-                temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_RTC0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_RTC0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_RTC0EN", 0x01);
                 // The start pin 5 lies among the bank 2 pins marked unavailable, so the first
                 // usable place for this signal depends on those flags.
                 temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[4].FunctionalSignalGroups[0], "RTC0_OUT", new PinRange(2, 5, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "SPI2"));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[5], "Clock / Data"));
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2EN", 0x01);
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2EN", 0x01);
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0], "SPI2_SCK", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0], "SPI2_MISO", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[0], "SPI2_MOSI", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[5], "Slave Select") { DependsOn = "Clock / Data" });
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2NSSEN", 0x01);
-                temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2NSSEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_SPI2NSSEN", 0x01);
                 temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[5].FunctionalSignalGroups[1], "SPI2_NSS", new PinRange(2, 6, 3, 11)));
                 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "USART1"));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[6], "Data"));
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1EN", 0x01);
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1EN", 0x01);
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0], "USART1_TX", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[0], "USART1_RX", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[6], "Flow Control") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1FCEN", 0x01);
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1FCEN", 0x01);
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1], "USART1_RTS", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[1], "USART1_CTS", new PinRange(2, 6, 3, 11)));
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[6], "Clock Out") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1CEN", 0x01);
-                temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1CEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_USART1CEN", 0x01);
                 temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[6].FunctionalSignalGroups[2], "USART1_UCLK", new PinRange(2, 6, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "UART0"));
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[7], "Data"));
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0EN", 0x01);
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0EN", 0x01);
                 // The start is bank 2 pin 11, but bank 2 pins 4 to 14 are unavailable. In practice
                 // this signal can land only on bank 3.
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0], "UART0_TX", new PinRange(2, 11, 3, 11)));
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[7].FunctionalSignalGroups[0], "UART0_RX", new PinRange(2, 11, 3, 11)));
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[7], "Flow Control") { DependsOn = "Data" });
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0FCEN", 0x01);
-                temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0FCEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART0FCEN", 0x01);
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1], "UART0_RTS", new PinRange(2, 11, 3, 11)));
                 temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[7].FunctionalSignalGroups[1], "UART0_CTS", new PinRange(2, 11, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2S0 TX"));
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[8], "I2S0 Transmitter"));
-                temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0TXEN", 0x01);
-                temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0TXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0TXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0TXEN", 0x01);
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0], "I2S0_TX_WS", new PinRange(2, 11, 3, 11)));
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0], "I2S0_TX_SCK", new PinRange(2, 11, 3, 11)));
                 temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[8].FunctionalSignalGroups[0], "I2S0_TX_SD", new PinRange(2, 11, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2C0"));
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[9], "Clock / Data"));
-                temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C0EN", 0x01);
-                temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C0EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C0EN", 0x01);
                 // The I2C0, I2S0 RX, LPTIMER0, I2C1, UART1 and PB ranges start in bank 3, so these
                 // signals are never offered on bank 2.
                 temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[9].FunctionalSignalGroups[0], "I2C0_SDA", new PinRange(3, 0, 3, 11)));
@@ -709,29 +709,29 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "UART1"));
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[10], "Data"));
-                temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART1EN", 0x01);
-                temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_UART1EN", 0x01);
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0], "UART1_TX", new PinRange(3, 3, 3, 11)));
                 temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[10].FunctionalSignalGroups[0], "UART1_RX", new PinRange(3, 3, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2S0 RX"));
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[11], "I2S0 Receiver"));
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0RXEN", 0x01);
-                temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0RXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0RXEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2S0RXEN", 0x01);
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0], "I2S0_RX_WS", new PinRange(3, 0, 3, 11)));
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0], "I2S0_RX_SCK", new PinRange(3, 0, 3, 11)));
                 temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[11].FunctionalSignalGroups[0], "I2S0_RX_SD", new PinRange(3, 0, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "LPTIMER0"));
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[12], "Output"));
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_LPT0OEN", 0x01);
-                temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_LPT0OEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_LPT0OEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_LPT0OEN", 0x01);
                 temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[12].FunctionalSignalGroups[0], "LPTIMER0_OUT", new PinRange(3, 1, 3, 11)));
 
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "I2C1"));
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[13], "Clock / Data"));
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C1EN", 0x01);
-                temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C1EN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_I2C1EN", 0x01);
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0], "I2C1_SDA", new PinRange(3, 2, 3, 11)));
                 temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[13].FunctionalSignalGroups[0], "I2C1_SCL", new PinRange(3, 2, 3, 11)));
 
@@ -739,8 +739,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
                 // used by the high-drive bank's safe-state handling configured below.
                 temp.PeripheralSignalGroups.Add(new PeripheralSignalGroup(temp, "PB"));
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups.Add(new CombinedSignalGroup(temp.PeripheralSignalGroups[14], "High Drive Kill"));
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_KILLHDEN", 0x01);
-                temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_KILLHDEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0]).SetEnableFunction("SI32_PBCFG_A_enable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_KILLHDEN", 0x01);
+                ((CombinedSignalGroup)temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0]).SetDisableFunction("SI32_PBCFG_A_disable_xbar1_peripherals", "SI32_PBCFG_A_XBAR1_KILLHDEN", 0x01);
                 temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0].AddSignalSlot(new SignalSlot(temp.PeripheralSignalGroups[14].FunctionalSignalGroups[0], "PB_HDKill", new PinRange(3, 3, 3, 11)));
 
                 // This registers Crossbar1. Bank 4 below is not part of either crossbar and is
@@ -760,9 +760,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // The IOMode, DriveStrength and LockPinSettings tables mirror the standard banks but
             // call the SI32_PBHD_A functions. Skip, port-match and pulse-generator properties are
             // not offered on this bank.
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false);
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-            PB4.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+            PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
             PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
             PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false);
             PB4.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false);
@@ -786,10 +786,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // All four slew-rate values share one select function and differ only by the constant
             // passed to it. The enum member names differ from the Fastest-to-Slowest constants, so
             // match entries by constant, not by enum name.
-            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.x_014_VIO_ns, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1); // Fastest
-            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.x_03_VIO_ns, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1);   // Faster
-            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.x_10_VIO_ns, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1);   // Slower
-            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.x_95_VIO_ns, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1);  // Slowest
+            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1); // Fastest
+            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Faster, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1);   // Faster
+            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Slower, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1);   // Slower
+            PB4.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1);  // Slowest
             PB4.AddPortBankPropertyFunction("EnablePortBias", true, "SI32_PBHD_A_enable_bias", false, null);
             PB4.AddPortBankPropertyFunction("EnablePortBias", false, "SI32_PBHD_A_disable_bias", true, null);
             PB4.AddPortBankPropertyFunction("EnablePortDrive", true, "SI32_PBHD_A_enable_drivers", false, null);
@@ -800,8 +800,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             // call. They do not list one entry per value like the other properties.
             PB4.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
             PB4.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-            PB4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DoNotFilterGlitches, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            PB4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.FilterShortGlitches, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            PB4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            PB4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
             {
                 // Each bank-4 pin gets its own list of selectable functions, each tied to that
                 // pin's select_pinN_function call. GPIO is the entry marked true.
@@ -879,42 +879,42 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
             }
             // Each pin's safe state uses its own select_pinN_safe_state call. HIZ is the entry
             // marked true on all four pins.
-            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedenceState, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighOutputState, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.LowOutputState, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            PB4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
             
-            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedenceState, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighOutputState, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.LowOutputState, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            PB4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
             
-            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedenceState, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighOutputState, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.LowOutputState, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            PB4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 
-            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedenceState, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighOutputState, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.LowOutputState, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            PB4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
             // Bank 4 must be registered before the package pins below ask for PinPosition(4, n).
             this.AddStandalonePortBank(PB4);
 
             // The interface pins are given as "PBbank.pin" text. These two lines set up the JTAG
             // and Serial Wire debug interfaces, and the package labels for PB0.14 and PB0.15 carry
             // the matching TDO/SWV and TDI names.
-            this.SetInterface(CrossbarInterfaceType.JTAGSerialWireIII, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
+            this.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
             // The Serial Wire variant names only PB0.14, while the JTAG variant also names PB0.15.
             // Both use the same enable and disable jtag calls.
-            this.SetInterface(CrossbarInterfaceType.SerialWireIII, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
+            this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
 
             // Pins are drawn in the order they are added to each side. The left side runs 1 to 16,
             // the bottom 17 to 32, the right is added from 48 down to 33, and the top from 64 down
             // to 49, so each side's add order, not the Name number, controls placement. Entries
             // without AssociatedPin are supply, reset or debug pads with no configurable pin.
             QuadFlat package = new QuadFlat();
-            package.PackageType = QuadFlat.PackageTypes.MLP;
+            package.PackageType = QuadFlat.PackageTypes.QFN;
             package.Name = "64 pin QFN";
             package.Subtitle = "(Top View)";
             package.PadDescription = "VSS";

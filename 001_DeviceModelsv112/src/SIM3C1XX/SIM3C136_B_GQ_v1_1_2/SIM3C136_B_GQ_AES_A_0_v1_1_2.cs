@@ -171,13 +171,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			firstLevelInterruptHandler.Function = "AES0_IRQHandler";
 			// "AES0_error_handler" is the default handler name; readOnly false lets the user
 			// rename it through the Handler property.
-			InterruptHandler item = new InterruptHandler("Error Interrupt", "AES0_error_handler", readOnly: false);
+			InterruptHandler item = new InterruptHandler("Error Interrupt", "AES0_error_handler", false);
 			item.AddPendingCheckFunction("SI32_AES_A_is_error_interrupt_pending", "");
 			item.AddEnabledCheckFunction("SI32_AES_A_is_error_interrupt_enabled", "");
 			item.DisabledFunctionName = "SI32_AES_A_disable_error_interrupt";
 			item.EnabledFunctionName = "SI32_AES_A_enable_error_interrupt";
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Operation Complete Interrupt", "AES0_operation_complete_handler", readOnly: false);
+			item = new InterruptHandler("Operation Complete Interrupt", "AES0_operation_complete_handler", false);
 			item.AddPendingCheckFunction("SI32_AES_A_is_operation_complete_interrupt_pending", "");
 			item.AddEnabledCheckFunction("SI32_AES_A_is_operation_complete_interrupt_enabled", "");
 			item.DisabledFunctionName = "SI32_AES_A_disable_operation_complete_interrupt";

@@ -43,35 +43,35 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			[Description("\"On Demand\" by writing 1 to CSBUSY")]
 			_On_Demand_by_writing_1_to_CSBUSY = 0,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1, "")]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow = 1,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1, "")]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow = 2,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1, "")]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow = 3,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1, "")]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow = 4,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1, "")]
 			[Description("I2C0 Timer Byte 1 Overflow")]
 			I2C0_Timer_Byte_1_Overflow = 5,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1, "")]
 			[Description("I2C0 Timer Byte 3 Overflow")]
 			I2C0_Timer_Byte_3_Overflow = 6,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1, "")]
 			[Description("I2C1 Timer Byte 1 Overflow")]
 			I2C1_Timer_Byte_1_Overflow = 7,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1, "")]
 			[Description("I2C1 Timer Byte 3 Overflow")]
 			I2C1_Timer_Byte_3_Overflow = 8
 		}
@@ -79,7 +79,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 		/// <summary>
 		/// The attribute asks for checks that the chosen pin is a digital input and is skipped.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Channel_Config_Mux_Channel_Select_Enum
 		{
 
@@ -88,30 +88,30 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			/// PB1_11 = 14 writes "15"; keep this offset when adding or reordering members.
 			/// </summary>
 			[Description("PB0.0")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "1", 1, pinName: "PB0.0")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "1", 1, "PB0.0")]
 			PB0_0 = 0,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "2", 1, pinName: "PB0.1")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "2", 1, "PB0.1")]
 			[Description("PB0.1")]
 			PB0_1 = 1,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "3", 1, pinName: "PB0.2")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "3", 1, "PB0.2")]
 			[Description("PB0.2")]
 			PB0_2 = 2,
 
 			[Description("PB0.3")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "4", 1, pinName: "PB0.3")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "4", 1, "PB0.3")]
 			PB0_3 = 3,
 
 			[Description("PB0.4")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "5", 1, pinName: "PB0.4")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "5", 1, "PB0.4")]
 			PB0_4 = 4,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "6", 1, pinName: "PB0.5")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "6", 1, "PB0.5")]
 			[Description("PB0.5")]
 			PB0_5 = 5,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "7", 1, pinName: "PB0.6")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "7", 1, "PB0.6")]
 			[Description("PB0.6")]
 			PB0_6 = 6,
 
@@ -119,36 +119,36 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			/// The pin list jumps from PB0.6 to PB1.2 and again from PB1.3 to PB1.6, while the enum
 			/// values and mux arguments stay consecutive, so the pin name does not give the value.
 			/// </summary>
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "8", 1, pinName: "PB1.2")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "8", 1, "PB1.2")]
 			[Description("PB1.2")]
 			PB1_2 = 7,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "9", 1, pinName: "PB1.3")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "9", 1, "PB1.3")]
 			[Description("PB1.3")]
 			PB1_3 = 8,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "10", 1, pinName: "PB1.6")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "10", 1, "PB1.6")]
 			[Description("PB1.6")]
 			PB1_6 = 9,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "11", 1, pinName: "PB1.7")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "11", 1, "PB1.7")]
 			[Description("PB1.7")]
 			PB1_7 = 10,
 
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "12", 1, pinName: "PB1.8")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "12", 1, "PB1.8")]
 			[Description("PB1.8")]
 			PB1_8 = 11,
 
 			[Description("PB1.9")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "13", 1, pinName: "PB1.9")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "13", 1, "PB1.9")]
 			PB1_9 = 12,
 
 			[Description("PB1.10")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "14", 1, pinName: "PB1.10")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "14", 1, "PB1.10")]
 			PB1_10 = 13,
 
 			[Description("PB1.11")]
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "15", 1, pinName: "PB1.11")]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", "15", 1, "PB1.11")]
 			PB1_11 = 14
 		}
 
@@ -383,7 +383,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
 			firstLevelInterruptHandler.Name = "CAPSENSE0";
 			firstLevelInterruptHandler.Function = "CAPSENSE0_IRQHandler";
-			InterruptHandler item = new InterruptHandler("Conversion Done", "CAPSENSE0_conv_complete_handler", readOnly: false);
+			InterruptHandler item = new InterruptHandler("Conversion Done", "CAPSENSE0_conv_complete_handler", false);
 			// The pending check says "conversion_complete" while the enabled check and enable
 			// calls say "conversion_done"; each string must match the driver function name
 			// exactly.
@@ -392,7 +392,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			item.DisabledFunctionName = "SI32_CAPSENSE_A_disable_conversion_done_interrupt";
 			item.EnabledFunctionName = "SI32_CAPSENSE_A_enable_conversion_done_interrupt";
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("End of Scan", "CAPSENSE0_scan_done_handler", readOnly: false);
+			item = new InterruptHandler("End of Scan", "CAPSENSE0_scan_done_handler", false);
 			item.AddPendingCheckFunction("SI32_CAPSENSE_A_is_end_of_scan_interrupt_pending", "");
 			item.AddEnabledCheckFunction("SI32_CAPSENSE_A_is_end_of_scan_interrupt_enabled", "");
 			item.DisabledFunctionName = "SI32_CAPSENSE_A_disable_end_of_scan_interrupt";
@@ -400,7 +400,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
 			// Unlike the other two sources, the threshold enabled check and enable and disable
 			// calls have no "_interrupt" in their names.
-			item = new InterruptHandler("Threshold Comparator", "CAPSENSE0_thresh_compare_handler", readOnly: false);
+			item = new InterruptHandler("Threshold Comparator", "CAPSENSE0_thresh_compare_handler", false);
 			item.AddPendingCheckFunction("SI32_CAPSENSE_A_is_threshold_compare_interrupt_pending", "");
 			item.AddEnabledCheckFunction("SI32_CAPSENSE_A_is_threshold_compare_enabled", "");
 			item.DisabledFunctionName = "SI32_CAPSENSE_A_disable_threshold_compare";

@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The doubled backslashes in the C# literal produce a double-backslash path string.
             // The source file is tied to the Keil_v510 toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil_v510);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
             // Initialization priority 0 for this peripheral; how it orders against other
             // peripherals is decided by the code that reads it.
             InitializationPriority = 0;
@@ -214,7 +214,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // ECI is the only signal here with a required pin mode, forcing digital input. The CEX
             // signals leave the mode to be chosen elsewhere.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Digital_Input });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
 

@@ -576,11 +576,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             // Both bus lines require open-drain with pull-up, the only pin mode set for them here.
             this.AddSignal(new Signal(this, "I2C0_SDA")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2C0_SCL")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // One first-level handler named "I2C0" calls I2C0_IRQHandler; the ten sources below
             // are attached to it as second-level handlers.

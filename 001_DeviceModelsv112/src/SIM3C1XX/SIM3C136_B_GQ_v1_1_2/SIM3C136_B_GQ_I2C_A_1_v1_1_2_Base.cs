@@ -30,10 +30,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             // Signals 
             // ======================================================== 
 
-            AddSignal(new Signal(this, "I2C1_SDA"){RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "I2C1_SDA"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // Both I2C lines require open-drain mode, so pin assignment must give each signal a
             // pin that supports it.
-            AddSignal(new Signal(this, "I2C1_SCL"){RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "I2C1_SCL"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 		    // ======================================================== 
 		    // Interrupt Handlers 
             // ======================================================== 

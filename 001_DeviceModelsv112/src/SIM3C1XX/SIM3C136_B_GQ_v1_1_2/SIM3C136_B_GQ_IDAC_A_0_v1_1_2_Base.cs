@@ -344,7 +344,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			// The IDAC0_T0 output signal needs its pin in analog mode.
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
-				RequiredIOMode = PinIOMode.Analog,
+				RequiredIOMode = PinIOMode.AnalogIO,
 			});
 			#endregion
 			#endregion
@@ -360,26 +360,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			};
 			// EnablePersistence is off, so the state of this handler is kept only through the
 			// *_Enable and *_Handler properties saved in SaveState.
-			var handler = new InterruptHandler("FIFO Overrun") {EnablePersistence = false	};
+			var handler = new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler", false);
 			handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_pending", "", -1);
 			handler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_enabled", "", -1);
 			handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_overrun_interrupt";
 			handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_overrun_interrupt";
-			handler.Function = "IDAC0_overrun_handler";
 			fliHandler.AddSecondLevelHandlers(handler);
-			handler = new InterruptHandler("FIFO Underrun") {EnablePersistence = false	};
+			handler = new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler", false);
 			handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending", "", -1);
 			handler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_enabled", "", -1);
 			handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt";
 			handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt";
-			handler.Function = "IDAC0_underrun_handler";
 			fliHandler.AddSecondLevelHandlers(handler);
-			handler = new InterruptHandler("FIFO Empty") {EnablePersistence = false	};
+			handler = new InterruptHandler("FIFO Empty", "IDAC0_empty_handler", false);
 			handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", "", -1);
 			handler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_enabled", "", -1);
 			handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt";
 			handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt";
-			handler.Function = "IDAC0_empty_handler";
 			fliHandler.AddSecondLevelHandlers(handler);
 			// This is registered only after all three second-level handlers are attached.
 			AddFirstLevelInterruptHandler(fliHandler);

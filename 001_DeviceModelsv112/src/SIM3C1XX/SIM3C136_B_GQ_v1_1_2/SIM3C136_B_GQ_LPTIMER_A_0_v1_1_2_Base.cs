@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 		/// The pin attribute marks these choices as inputs, with skipped-state and IO-mode checks
 		/// enabled on the chosen pin.
 		/// </summary>
-		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Input)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			[AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]

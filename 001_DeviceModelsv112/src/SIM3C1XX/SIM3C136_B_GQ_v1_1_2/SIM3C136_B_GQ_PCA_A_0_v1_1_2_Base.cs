@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
       AddSignal(new Signal(this, "PCA0_CEX1"));
       // ECI is the only signal given a required IO mode. Here it is forced to a digital input,
       // while CEX0 and CEX1 leave the mode unset.
-      AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+      AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       FirstLevelInterruptHandler FirstLevelHandler_PCA0 = new FirstLevelInterruptHandler(this)
       {

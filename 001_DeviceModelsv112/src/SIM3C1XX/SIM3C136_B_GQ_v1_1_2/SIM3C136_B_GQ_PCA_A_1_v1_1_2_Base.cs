@@ -863,7 +863,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			// The external clock input is the only signal restricted to input mode. The two
 			// channel outputs carry no such restriction, so pin assignment may give them either
 			// direction.
-			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 	        // One first-level handler, PCA1_IRQHandler, is shared by all five sources below. Each
 	        // second-level handler has its own pending check so the shared entry can tell which

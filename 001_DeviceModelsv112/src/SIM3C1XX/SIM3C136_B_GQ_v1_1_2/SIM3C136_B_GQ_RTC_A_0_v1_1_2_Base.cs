@@ -195,7 +195,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             Priority = 0;
             Revision = "A";
 
-            AddSignal( new Signal( this, "RTC0_OUT" ) { RequiredIOMode = PinIOMode.OpenDrainDigitalOut } );
+            AddSignal( new Signal( this, "RTC0_OUT" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
             // All three alarms share the first-level handler "RTC0ALRM". Each alarm's label must
             // match its attribute arguments, for example "Alarm 1".
             FirstLevelInterruptHandler firstLevel = new FirstLevelInterruptHandler(this);

@@ -72,7 +72,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             // stands.
             this.AddSignal(new Signal(this, "SARADC1_T15")
             {
-                RequiredIOMode = new PinIOMode?(PinIOMode.Input)
+                RequiredIOMode = new PinIOMode?(PinIOMode.DigitalOpenDrainInput)
             });
             // Builds one first-level handler named "SARADC1" with five second-level children. That
             // name and each child's display name, such as "Conversion Complete", must match the

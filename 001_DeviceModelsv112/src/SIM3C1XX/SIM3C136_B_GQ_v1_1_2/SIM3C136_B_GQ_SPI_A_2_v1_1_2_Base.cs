@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Utilities;
 
 using SiLabsComponents.Infrastructure;
 

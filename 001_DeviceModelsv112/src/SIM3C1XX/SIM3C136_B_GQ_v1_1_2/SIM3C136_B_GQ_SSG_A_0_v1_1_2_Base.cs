@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Utilities;
 
 using SiLabsComponents.Infrastructure;
 
@@ -53,10 +52,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_SSG_0";
             // Each of the four SSG0 pins must be placed in analog mode.
-            AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.Analog});
-            AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.Analog});
-            AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.Analog});
-            AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.Analog});
+            AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.AnalogIO});
         }
 
     }

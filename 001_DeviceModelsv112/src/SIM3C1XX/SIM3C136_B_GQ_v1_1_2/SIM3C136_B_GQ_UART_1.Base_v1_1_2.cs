@@ -325,19 +325,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			// so their pins are required to be in input mode.
 			AddSignal(new Signal(this, "UART1_TX")
 			 {
-				 RequiredIOMode = PinIOMode.PushPull
+				 RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			 });
 			AddSignal(new Signal(this, "UART1_RX")
 			 {
-				 RequiredIOMode = PinIOMode.Input
+				 RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			 });
 			AddSignal(new Signal(this, "UART1_RTS")
 			 {
-				 RequiredIOMode = PinIOMode.PushPull
+				 RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			 });
 			AddSignal(new Signal(this, "UART1_CTS")
 			 {
-				 RequiredIOMode = PinIOMode.Input
+				 RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			 });
 			// One first-level entry owns the shared interrupt vector for this port, and each
 			// second-level handler below is one event dispatched from it by its pending and

@@ -287,10 +287,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_UART_0";
             // The TX and RTS pins must be outputs and the RX and CTS pins inputs; pin assignment
             // can check these modes.
-            AddSignal(new Signal(this, "UART0_TX"){ RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "UART0_RX"){ RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "UART0_RTS"){ RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "UART0_CTS"){ RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "UART0_TX"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_RX"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// "UART0_IRQHandler" is the single vector entry; the five handlers below are
 			// dispatched from it by checking their pending and enabled functions.

@@ -310,11 +310,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
                 this.Revision = "A";
                 this.BasePtrAddress = "SI32_USART_0";
                 // TX and RTS are outputs and need Push_Pull; RX, CTS and UCLK are inputs.
-                this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Push_Pull });
-                this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-                this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Push_Pull });
-                this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-                this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+                this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+                this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+                this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
 				FirstLevelInterruptHandler firstLevelHandler;

@@ -50,19 +50,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             crossbar.PortBanks[0].AddPin(14);
             crossbar.PortBanks[0].AddPin(15);
             // Of the three IOMode values, only DigitalInput carries the true flag.
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPull, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             // Both values of Skipped, and of the later pmen, pm, pblock and pbpgmask pairs, map to
             // the same write function. Only the property value tells the two entries apart.
             crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -109,17 +109,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             crossbar.PortBanks[1].AddPin(13);
             crossbar.PortBanks[1].AddPin(14);
             crossbar.PortBanks[1].AddPin(15);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPull, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -531,17 +531,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             crossbar.PortBanks[0].AddPin(13);
             crossbar.PortBanks[0].AddPin(14);
             // Port 2 has 15 pins, 0 through 14.
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPull, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true);
-            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false);
+            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -582,17 +582,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             crossbar.PortBanks[1].AddPin(9);
             crossbar.PortBanks[1].AddPin(10);
             crossbar.PortBanks[1].AddPin(11);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPull, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true);
-            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false);
+            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            crossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             crossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             crossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
@@ -864,11 +864,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             hdbank.AddSystemIncludeName("si32_device.h");
             hdbank.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             hdbank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false);
-            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPull, "SI32_PBHD_A_set_pins_push_pull_output", false);
-            hdbank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBHD_A_set_pins_low_drive_strength", true);
-            hdbank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBHD_A_set_pins_high_drive_strength", false);
+            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false);
+            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+            hdbank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false);
+            hdbank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
+            hdbank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false);
             hdbank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false);
             hdbank.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true);
             hdbank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true);
@@ -887,10 +887,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             hdbank.AddPortBankPropertyFunction("EnableLowPowerMode", false, "SI32_PBHD_A_select_normal_power_port_mode", true);
             // All four slew rates go through one select function with different constants. Fastest
             // carries the true flag.
-            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.FastestSlewRate, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1);
-            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.FasterSlewRate, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1);
-            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.SlowerSlewRate, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1);
-            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.SlowestSlewRate, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1);
+            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1);
+            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Faster, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1);
+            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Slower, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1);
+            hdbank.AddPortBankPropertyFunction("SlewRate", HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1);
             hdbank.AddPortBankPropertyFunction("EnablePortBias", true, "SI32_PBHD_A_enable_bias", false);
             hdbank.AddPortBankPropertyFunction("EnablePortBias", false, "SI32_PBHD_A_disable_bias", true);
             hdbank.AddPortBankPropertyFunction("EnablePortDrive", true, "SI32_PBHD_A_enable_drivers", false);
@@ -900,8 +900,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             // These two properties take no fixed value or constant, unlike the others.
             hdbank.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
             hdbank.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-            hdbank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Secondary, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            hdbank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitched, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            hdbank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            hdbank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
             {
                // Each high-drive pin lists its input functions, and GPIO carries the true flag.
                PinInputFunction inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -964,37 +964,37 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             }
             // The IgnoreSafeStateKill entries leave out the final flag, so they use the method's
             // default for it. HighImpedanceState is the one marked true.
-            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedanceState, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeHigh, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeLow, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSafeStateKill, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedanceState, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeHigh, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeLow, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSafeStateKill, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedanceState, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeHigh, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeLow, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSafeStateKill, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedanceState, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeHigh, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.SafeLow, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.IgnoreSafeStateKill, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            hdbank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            hdbank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            hdbank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+            hdbank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
             // The high-drive bank is added before the package, whose PB4 pins look it up through
             // GetPin.
             AddStandalonePortBank(hdbank);
          }
          // JTAG/SWD claims PB0.15 and PB0.14 from the crossbar.
-         SetInterface(CrossbarInterfaceType.JtagSwd, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
+         SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
          // SWO shares its enable function with JTAG and claims PB0.14. Turning either interface on
          // or off calls the same functions.
-         SetInterface(CrossbarInterfaceType.Swo, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
+         SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
          {
             // Each side is listed in drawing order, not by pin number. The right side runs from 48
             // down to 33 and the top from 64 down to 49. Pins with no AssociatedPin are power,
             // reset or debug pads with no port bit.
             QuadFlat package = new QuadFlat();
-            package.PackageType = QuadFlat.PackageTypes.TQFP;
+            package.PackageType = QuadFlat.PackageTypes.QFP;
             package.Name = "64 pin TQFP";
             package.Subtitle = "(Top View)";
             package.PadDescription = "";

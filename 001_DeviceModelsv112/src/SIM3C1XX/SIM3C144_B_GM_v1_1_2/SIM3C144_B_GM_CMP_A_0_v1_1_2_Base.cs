@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
         /// Both input enums require analog IO mode on any pin they select; entries with an empty
         /// pin string select an internal source rather than a package pin.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -60,7 +60,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
         /// Only five negative inputs exist, against ten positive ones; the two enums are
         /// independent and any pairing is accepted here.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode=true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true), Description("PB1.3")]
@@ -225,10 +225,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_0";
 
             // Signals
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Both comparator output signals need a push-pull digital pin, unlike the analog
             // inputs.
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPull });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Interrupt Handlers
             var cmp0Interrupt = new FirstLevelInterruptHandler(this){

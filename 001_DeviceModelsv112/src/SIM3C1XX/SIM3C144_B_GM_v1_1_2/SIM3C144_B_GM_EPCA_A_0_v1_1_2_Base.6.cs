@@ -157,7 +157,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // The path keeps doubled backslashes in the string itself, because "\\\\" in a C#
             // literal is two backslash characters. The file is tied only to the Simplicity Studio
             // toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             // The initialization priority is 0, the value the tool uses to order setup of this
             // peripheral among others.
             this.InitializationPriority = 0;
@@ -176,7 +176,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
             // Only the ECI input requires an IO mode, open drain. The six CEX signals leave the
             // pin mode unconstrained.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             
             // All interrupts of this peripheral share one first-level vector, EPCA0_IRQHandler.
             // The second-level entries describe how that handler tells the sources apart by their

@@ -659,7 +659,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // Add Signals
             AddSignal(new Signal(this, "I2C0_SDA") 
             { 
-                RequiredIOMode = PinIOMode.Bidirectional_OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // Both I2C lines require bidirectional open drain pins, since the bus is driven low by
@@ -667,7 +667,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // these signals.
             AddSignal(new Signal(this, "I2C0_SCL") 
             { 
-                RequiredIOMode = PinIOMode.Bidirectional_OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // Interrupt Handlers

@@ -1,4 +1,3 @@
-extern alias model;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

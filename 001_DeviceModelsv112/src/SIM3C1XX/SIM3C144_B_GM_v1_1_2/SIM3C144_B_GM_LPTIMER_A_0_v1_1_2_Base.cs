@@ -43,7 +43,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 		/// <summary>
 		/// Only pins in GPIO input mode are accepted, and the chosen pin is marked as skipped.
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, IOMode=(PinIOMode.GPIOInput), ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=(PinIOMode.DigitalOpenDrainInput), ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			/// <summary>

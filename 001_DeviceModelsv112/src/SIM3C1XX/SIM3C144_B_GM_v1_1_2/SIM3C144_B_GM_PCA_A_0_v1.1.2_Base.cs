@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // Each path separator is written as \\\\ in C# source, so the stored string holds two
             // literal backslashes per separator. The flags are OR'd, so this source is attached
             // only for the IAR_ARM and GCC_ARM toolchains.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR_ARM | AssociatedToolchain.GCC_ARM);
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
 
             base.InitializationPriority = 0;
             base.Revision = "A";
@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             base.AddSignal(new Signal(this, "PCA0_CEX1"));
 
             //PCA counter/timer external clock Input
-            base.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.InputDigital });
+            base.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Add the Counter Overflow/Limit Interrupt Handler
             FirstLevelInterruptHandler pca_interrupt_handler = new FirstLevelInterruptHandler(this);
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             pca_interrupt_handler.Function = "PCA0_IRQHandler";
 
             // This section will check the interrupt flags for each of the submodules
-            InterruptHandler counter_overflow_handler = new InterruptHandler(Counter_Overflow_Limit, "PCA0_counter_overflow_handler", false);
+            InterruptHandler counter_overflow_handler = new InterruptHandler("Counter Overflow/Limit", "PCA0_counter_overflow_handler", false);
 
             // The counter overflow check takes no channel argument, because the flag belongs to
             // the whole module.
@@ -66,7 +66,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             pca_interrupt_handler.AddSecondLevelHandlers(counter_overflow_handler);
 
             // This section will check the interrupt flags for each of the submodules
-            InterruptHandler ch0_capture_handler = new InterruptHandler(PCA0_CH0_Capture_Compare, "PCA0_PCACH0_capture_handler", false);
+            InterruptHandler ch0_capture_handler = new InterruptHandler("Channel 0 Capture/Compare", "PCA0_PCACH0_capture_handler", false);
 
             // The "0" argument picks channel 0 in the module-level pending check. The channel 1
             // handlers pass "1" to the same function.
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             pca_interrupt_handler.AddSecondLevelHandlers(ch0_capture_handler);
 
             // This section will check the interrupt flags for each of the submodules
-            InterruptHandler ch0_intermediate_overflow_handler = new InterruptHandler(PCA0_CH0_Intermediate_Overflow, "PCA0_PCACH0_intermediate_handler", false);
+            InterruptHandler ch0_intermediate_overflow_handler = new InterruptHandler("Channel 0 Intermediate Overflow", "PCA0_PCACH0_intermediate_handler", false);
 
             // This uses the same channel argument convention as the capture/compare check above,
             // but with the intermediate overflow flag.
@@ -96,7 +96,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             pca_interrupt_handler.AddSecondLevelHandlers(ch0_intermediate_overflow_handler);
 
             // This section will check the interrupt flags for each of the submodules
-            InterruptHandler ch1_capture_handler = new InterruptHandler(PCA0_CH1_Capture_Compare, "PCA0_PCACH1_capture_handler", false);
+            InterruptHandler ch1_capture_handler = new InterruptHandler("Channel 1 Capture/Compare", "PCA0_PCACH1_capture_handler", false);
 
             // The channel index is "1" here. Apart from that and the CH1 base pointers, this block
             // matches the channel 0 block.
@@ -110,7 +110,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             pca_interrupt_handler.AddSecondLevelHandlers(ch1_capture_handler);
 
             // This section will check the interrupt flags for each of the submodules
-            InterruptHandler ch1_intermediate_overflow_handler = new InterruptHandler(PCA0_CH1_Intermediate_Overflow, "PCA0_PCACH1_intermediate_handler", false);
+            InterruptHandler ch1_intermediate_overflow_handler = new InterruptHandler("Channel 1 Intermediate Overflow", "PCA0_PCACH1_intermediate_handler", false);
 
             ch1_intermediate_overflow_handler.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1", 1);
 

@@ -883,7 +883,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In a regular C# literal, "\\\\" yields two backslash characters in the stored path.
 			// The file is tied to the KEIL toolchain only.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 			InitializationPriority = 0;
 			Revision = "A";
 			// The channel attributes and handlers use SI32_PCA_1_CH0 and SI32_PCA_1_CH1, which
@@ -895,7 +895,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 			// ECI must be mapped to a pin in input mode.
 			AddSignal(new Signal(this, "PCA1_ECI")
 			{
-				RequiredIOMode = PinIOMode.Input
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// A single first-level handler named PCA1, with the function PCA1_IRQHandler, groups
 			// every second-level handler below.

@@ -198,7 +198,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // output mode.
             AddSignal(new Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode = PinIOMode.Output
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             // Interrupt Handlers
             FirstLevelInterruptHandler FirstLevelInterruptHandler_RTC0ALRM = new FirstLevelInterruptHandler(this);

@@ -908,7 +908,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_SARADC_0";
             // This signal needs the pin in digital I/O mode, unlike the analog channel inputs
             // listed in the timeslot enums.
-            Signal signalSARADC0_T15 = new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Digital };
+            Signal signalSARADC0_T15 = new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO };
             this.AddSignal(signalSARADC0_T15);
             // A single first-level handler, SARADC0_IRQHandler, serves all five sources. The
             // second-level handlers below are dispatched from it using their pending and enabled

@@ -1096,7 +1096,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 			BasePtrAddress = "SI32_SARADC_1";
 			// The signal is registered with the name "SARADC1_T15" and requires open-drain IO
 			// mode.
-			AddSignal( new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.OpenDrain });
+			AddSignal( new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			// The name "SARADC1" matches the first argument of every
 			// AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attribute
 			// above.

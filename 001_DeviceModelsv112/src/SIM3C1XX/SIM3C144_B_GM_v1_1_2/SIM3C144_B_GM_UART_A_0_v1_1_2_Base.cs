@@ -324,10 +324,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_UART_0";
-			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrainIn });
-			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrainIn });
+			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			FirstLevelInterruptHandler flihUART0 = new FirstLevelInterruptHandler(this);
 			flihUART0.Name = "UART0";
 			flihUART0.Function = "UART0_IRQHandler";

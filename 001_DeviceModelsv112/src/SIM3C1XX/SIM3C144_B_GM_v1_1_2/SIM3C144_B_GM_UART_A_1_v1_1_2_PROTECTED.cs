@@ -20,19 +20,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // Transmit and RTS require push-pull drive, while receive and CTS require open-drain.
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // "UART1" is the name that the interrupt attributes on the properties below refer to.
             // Function names the top-level routine, and each source adds its own handler name.

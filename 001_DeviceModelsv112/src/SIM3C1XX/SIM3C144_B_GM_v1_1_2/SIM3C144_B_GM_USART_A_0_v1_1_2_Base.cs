@@ -280,11 +280,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_USART_0";
             // Each signal carries the pin direction it needs. TX and RTS are driven outputs, while
             // RX, CTS and UCLK are inputs.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // The Name "USART0" must match the first argument of the interrupt attributes on the
             // properties above.
             var handler = new FirstLevelInterruptHandler(this) { Name = "USART0", Function = "USART0_IRQHandler" };

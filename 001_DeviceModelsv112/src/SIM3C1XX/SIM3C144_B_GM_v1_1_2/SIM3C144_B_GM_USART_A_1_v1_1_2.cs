@@ -275,27 +275,27 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // instances.
             this.AddSignal(new Signal(this, "USART1_TX")
                         {
-                            RequiredIOMode = PinIOMode.PushPull,
+                            RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                                            }) ;
             
             this.AddSignal(new Signal(this, "USART1_RX")
                         {
-                            RequiredIOMode = PinIOMode.Input,
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                                            }) ;
             
             this.AddSignal(new Signal(this, "USART1_RTS")
                         {
-                            RequiredIOMode = PinIOMode.PushPull,
+                            RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                                            }) ;
             
             this.AddSignal(new Signal(this, "USART1_CTS")
                         {
-                            RequiredIOMode = PinIOMode.Input,
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                                            }) ;
             
             this.AddSignal(new Signal(this, "USART1_UCLK")
                         {
-                            RequiredIOMode = PinIOMode.Input,
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                                            }) ;
             
             // One first-level handler stands for the single "USART1_IRQHandler" vector. The

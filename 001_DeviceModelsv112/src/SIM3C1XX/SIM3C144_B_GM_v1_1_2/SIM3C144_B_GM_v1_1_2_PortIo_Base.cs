@@ -71,8 +71,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       // One function is registered per value of each pin property. Exactly one value per property
       // carries true in the fourth argument: DigitalInput for IOMode, false for Skipped, Low for
       // DriveStrength, and so on.
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
       // Both Skipped values map to the same function and differ only in the flag. This holds for
       // every write_* pair below.
@@ -84,8 +84,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
       // Here the flagged value is PortMatchOne, not the zero value as with the other bool-like
       // properties.
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchOne, "SI32_PBSTD_A_write_pm", true, 0);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchZero, "SI32_PBSTD_A_write_pm", false, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
@@ -167,8 +167,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[1].AddPin(13);
       tempCrossbar.PortBanks[1].AddPin(14);
       tempCrossbar.PortBanks[1].AddPin(15);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -176,8 +176,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchOne, "SI32_PBSTD_A_write_pm", true, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchZero, "SI32_PBSTD_A_write_pm", false, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
@@ -528,8 +528,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[0].AddPin(12);
       tempCrossbar.PortBanks[0].AddPin(13);
       tempCrossbar.PortBanks[0].AddPin(14);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -537,8 +537,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchOne, "SI32_PBSTD_A_write_pm", true, 0);
-      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchZero, "SI32_PBSTD_A_write_pm", false, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+      tempCrossbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
       tempCrossbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
@@ -581,8 +581,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[1].AddPin(9);
       tempCrossbar.PortBanks[1].AddPin(10);
       tempCrossbar.PortBanks[1].AddPin(11);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -590,8 +590,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchOne, "SI32_PBSTD_A_write_pm", true, 0);
-      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchZero, "SI32_PBSTD_A_write_pm", false, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", true, 0);
+      tempCrossbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
       tempCrossbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
@@ -823,8 +823,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempHighDrivePortBank.AddSystemIncludeName("si32_device.h");
       tempHighDrivePortBank.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
       tempHighDrivePortBank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-      tempHighDrivePortBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);
-      tempHighDrivePortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
+      tempHighDrivePortBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);
+      tempHighDrivePortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
       tempHighDrivePortBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
       tempHighDrivePortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
       tempHighDrivePortBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
@@ -863,8 +863,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       tempHighDrivePortBank.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
       // The deglitch entries pass an empty constant and -1, unlike the slew-rate entries, which
       // pass a constant and 1.
-      tempHighDrivePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.NoDeglitch, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1);
-      tempHighDrivePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitch, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1);
+      tempHighDrivePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1);
+      tempHighDrivePortBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1);
 
       // Each high-drive pin lists its selectable functions. GPIO is first and is the only one
       // created with the final true.
@@ -902,24 +902,24 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       // Each pin registers four safe states through its own select function. High impedance is the
       // flagged entry on every pin.
       tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputHigh, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputLow, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 
       tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputHigh, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputLow, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 
       tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputHigh, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputLow, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 
       tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputHigh, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.OutputLow, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
+      tempHighDrivePortBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
       // The bank must be added before the package map below so PB4.x lookups resolve.
       AddStandalonePortBank(tempHighDrivePortBank);
 
@@ -928,11 +928,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
       ***********************************************************************/
 
       quadFlatPackage = new QuadFlat();
-      quadFlatPackage.PackageType = QuadFlat.PackageTypes.qfn40;
+      quadFlatPackage.PackageType = QuadFlat.PackageTypes.QFN;
       quadFlatPackage.Name = "40 pin QFN";
       quadFlatPackage.Subtitle = "(Top View)";
       quadFlatPackage.PadDescription = "VSS";
-      quadFlatPackage.FirstPinIndicatorPosition = PinPackageCorner.UpperRight;
+      quadFlatPackage.FirstPinIndicatorPosition = PinPackageCorner.TopRight;
       // Power, ground, debug and reset pins have a null AssociatedPin. Only PBx.y entries are tied
       // to model pins.
       quadFlatPackage.LeftPins.Add(new PackagePin { Name = "1", Description = "PB4.3", AssociatedPin = GetPin(new PinPosition(4, 3)) });

@@ -56,10 +56,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             BasePtrAddress = "SI32_SSG_0";
 
             // Each of the four signal-generator outputs requires push-pull pin mode.
-            AddSignal(new Signal(this, "SSG0_EX0") {RequiredIOMode = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "SSG0_EX1") {RequiredIOMode = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "SSG0_EX2") {RequiredIOMode = PinIOMode.PushPull});
-            AddSignal(new Signal(this, "SSG0_EX3") {RequiredIOMode = PinIOMode.PushPull});
+            AddSignal(new Signal(this, "SSG0_EX0") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX1") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX2") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "SSG0_EX3") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
         }
     }

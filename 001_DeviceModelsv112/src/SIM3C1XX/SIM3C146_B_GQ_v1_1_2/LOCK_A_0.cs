@@ -117,7 +117,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// Add the system source files.
-			AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Generic);
+			AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 			// This model uses -1 while the low-power timer model uses 0, so the two differ in
 			// initialization order; keep that gap in mind if either value changes.
 			InitializationPriority = -1;

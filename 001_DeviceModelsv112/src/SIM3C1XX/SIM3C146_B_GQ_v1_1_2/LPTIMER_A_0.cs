@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 		/// affect projects saved earlier. PB3_2 is declared first and is therefore the default
 		/// source.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.InputMandatoryPullUpDown, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			[AppBuilderPinAttribute("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]

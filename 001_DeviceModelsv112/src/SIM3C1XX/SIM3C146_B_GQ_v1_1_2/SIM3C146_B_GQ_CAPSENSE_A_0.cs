@@ -255,7 +255,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         /// <summary>
         /// Every channel is checked to be an analog pin.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
         #region Public enum types.  Must have backward compatibility for these type names
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -78,7 +78,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             Voltage_at_VIOHD_4 = 12,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.2", true)]
@@ -303,11 +303,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // input pins picked by the enums.
             AddSignal(new Signal(this, "CMP0_A") 
             { 
-                RequiredIOMode = PinIOMode.DigitalPushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "CMP0_S") 
             { 
-                RequiredIOMode = PinIOMode.DigitalPushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             #endregion

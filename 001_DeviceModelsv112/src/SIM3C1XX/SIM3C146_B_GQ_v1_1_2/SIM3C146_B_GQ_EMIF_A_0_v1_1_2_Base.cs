@@ -1237,8 +1237,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 			// The C# literal "\\\\" puts two backslash characters in the stored string for each
 			// separator. This literal and the SIM3C1XX one below use the same form, so both should
 			// be kept consistent if either is changed.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Everything);
-			this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Everything);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+			this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
 			// The initialization priority is 0 and the base pointer is SI32_EMIF_0. The
 			// per-interface pointers named in the driver attributes, SI32_EMIF_0_IF0 and
 			// SI32_EMIF_0_IF1, start with this name.

@@ -164,7 +164,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // The literal "\\\\" gives two backslash characters in the actual string, so the path
             // is stored as si32Hal, two backslashes, SI32_Modules, two backslashes, then the file
             // name. This source file is tied to the ARM C toolchain only.
-            this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.ARM_C);
+            this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
             // Sets the initialization priority this block reports to the code generator. It is set
             // to zero here.
             this.InitializationPriority = 0;
@@ -183,7 +183,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // Only the external clock input is constrained, and it must be routed as an input pin.
             // The six channel signals leave their direction unset.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
             // All interrupts of this block share one vector, EPCA0_IRQHandler. The second-level

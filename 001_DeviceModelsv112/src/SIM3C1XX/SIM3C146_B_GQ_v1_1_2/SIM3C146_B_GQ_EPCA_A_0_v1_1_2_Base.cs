@@ -195,7 +195,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         private string _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = " ";
 
         // Channel 0 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch0_Capture_Compare_Modes_Output_Function_Select_Enum _Ch0_Capture_Compare_Modes_Output_Function_Select = Ch0_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch0_Capture_Compare_Modes_Output_Function_Select_Enum _Ch0_Capture_Compare_Modes_Output_Function_Select;
         /// <summary>
         /// The PWM width starts at 16 and is held in a long. Nothing in a field initializer limits
         /// the range, so any bound on the width has to be enforced where the value is set.
@@ -206,7 +206,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         /// The operating mode starts at Capture_Compare_Disabled and the output function select at
         /// Disabled. With these defaults a channel does nothing until both are changed.
         /// </summary>
-        private Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch0_Capture_Compare_Modes_Channel_Operating_Mode = Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 0 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         private bool _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = false;
         private bool _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = false;
@@ -220,18 +220,18 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         /// The Y phase default is the enum member One_259_Period_, taken as it stands. Every
         /// channel uses the same member as its default.
         /// </summary>
-        private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State = Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
+        private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
         /// <summary>
         /// Every channel, not only channel 0, defaults its initial active channel to CH0_Share_.
         /// Channels 1 to 5 therefore do not start pointing at themselves.
         /// </summary>
-        private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel = Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
+        private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel;
         /// <summary>
         /// The X phase state and the initial output state both start at Zero. This gives every
         /// channel the same starting output level.
         /// </summary>
-        private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State = Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State = Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State;
         /// <summary>
         /// The DMA request and sync signal flags for both capture/compare and intermediate overflow
         /// start false, so no channel starts any transfer or signal by default.
@@ -246,38 +246,38 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         private bool _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = false;
 
         // Channel 1 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select = Ch1_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select;
         /// <summary>
         /// Channel 1's defaults copy channel 0's field for field: width 16, value 0 and the same
         /// enum members. Changing a default in one channel block does not change it in the others.
         /// </summary>
         private long _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 16;
         private bool _Ch1_Capture_Compare_Modes_Differential_Signal_Generator = false;
-        private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode = Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 1 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         private bool _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture = false;
         private bool _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture = false;
         private long _Ch1_Capture_Compare_Control_Capture_Compare_Value = 0;
-        private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State = Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
+        private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State;
         /// <summary>
         /// Channel 1 also defaults to CH0_Share_ here, as noted for channel 0.
         /// </summary>
-        private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel = Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
-        private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State = Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State = Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State;
         private bool _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request = false;
         private bool _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal = false;
         private bool _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = false;
         private bool _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = false;
 
         // Channel 2 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select = Ch2_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select;
         /// <summary>
         /// Channel 2 starts with width 16, the same as every other channel.
         /// </summary>
         private long _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 16;
         private bool _Ch2_Capture_Compare_Modes_Differential_Signal_Generator = false;
-        private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode = Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 2 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         private bool _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture = false;
         private bool _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture = false;
@@ -285,54 +285,54 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
         /// Channel 2's compare value starts at 0, the same as every other channel.
         /// </summary>
         private long _Ch2_Capture_Compare_Control_Capture_Compare_Value = 0;
-        private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State = Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
-        private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel = Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
-        private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State = Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State = Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
 
         // Channel 3 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select = Ch3_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
         private long _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 16;
-        private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode = Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 3 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         /// <summary>
         /// Channel 3's compare value default is 0, like every other channel's.
         /// </summary>
-        private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State = Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
-        private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel = Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
-        private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State = Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State = Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
 
         // Channel 4 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select = Ch4_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
         private long _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 16;
-        private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode = Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 4 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         /// <summary>
         /// Channel 4 keeps the same 0 default for its compare value.
         /// </summary>
-        private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State = Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
-        private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel = Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
-        private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State = Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State = Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
 
         // Channel 5 PCA CAPTURE/COMPARE MODES REGISTER Properties
-        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select = Ch5_Capture_Compare_Modes_Output_Function_Select_Enum.Disabled;
+        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
         /// <summary>
         /// Channel 5 is the last copy of the register defaults. A new register setting needs a
         /// field in all six blocks and a key constant for each.
         /// </summary>
         private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = 16;
-        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode = Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Capture_Compare_Disabled;
+        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
         // Channel 5 PCA CAPTURE/COMPARE CONTROL REGISTER Properties
         /// <summary>
         /// Channel 5's compare value also starts at 0, so all six channels begin with the same
         /// compare setting.
         /// </summary>
-        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State = Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum.One_259_Period_;
-        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel = Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum.CH0_Share_;
-        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State = Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum.Zero;
-        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State = Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Zero;
+        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
         /// <summary>
         /// This is the last field. The class is abstract and partial, so it is only used through a
         /// derived type, and other parts of it may add more members to this type.

@@ -607,8 +607,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
             // Both bus lines require open-drain pin mode. A pin assigned to one of these signals
             // must support that mode.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One first-level handler stands for the port's single interrupt vector. The function
             // it names checks each source in turn and calls its second-level handler.

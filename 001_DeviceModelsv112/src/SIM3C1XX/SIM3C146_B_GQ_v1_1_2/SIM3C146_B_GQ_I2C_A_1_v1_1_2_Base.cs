@@ -537,8 +537,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
             // Both I2C lines require open-drain pins, since an I2C bus is wired-AND. Pin
             // assignment must honour RequiredIOMode.
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain, });
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain, });
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
 
             #endregion
 

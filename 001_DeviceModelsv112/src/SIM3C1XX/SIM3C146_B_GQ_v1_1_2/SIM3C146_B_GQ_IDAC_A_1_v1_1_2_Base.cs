@@ -329,7 +329,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
          // The IDAC1_T0 signal is registered with its pin I/O mode disabled.
          AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC1_T0")
          {
-            RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Disabled
+            RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
          });
 
          // There is one first-level handler for the whole peripheral. The three FIFO handlers are

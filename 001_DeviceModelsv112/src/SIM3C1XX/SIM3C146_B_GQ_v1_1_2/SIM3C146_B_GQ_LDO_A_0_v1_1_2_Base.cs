@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
          AddSystemIncludeName("si32_device.h");
          // The doubled backslashes in the verbatim literal give four backslashes in the path
          // string at run time, so a later stage is expected to unescape it.
-         AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Precedence2ToolSource);
+         AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
          InitializationPriority = 0;
          Revision = "A";
          BasePtrAddress = "SI32_LDO_0";

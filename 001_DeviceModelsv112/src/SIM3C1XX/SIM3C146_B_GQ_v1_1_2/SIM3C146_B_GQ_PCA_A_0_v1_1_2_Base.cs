@@ -53,7 +53,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // The doubled backslashes in the literal become two backslash characters in the
             // string, so the emitted path keeps escaped separators wherever this text is written
             // out again.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KeilMdk);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             // This sets the initialization priority of this peripheral relative to the other
             // device models. The value is compared by code outside this class, so it is kept as
             // given.
@@ -68,7 +68,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 			this.AddSignal(new Signal(this, "PCA0_CEX1"));
 			// Only the external clock input signal asks for input mode. The two channel signals
 			// can be assigned to pins in either direction.
-			this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+			this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One first-level vector collects all five sources. The second-level handlers added
 			// below are told apart inside it by their pending checks.
 			FirstLevelInterruptHandler interruptHandler = new FirstLevelInterruptHandler(this) { Name = "PCA0", Function = "PCA0_IRQHandler" };

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // SI32_PCACH_A functions named by the attributes below; the double-escaped backslashes
             // leave a literal pair of backslashes in the path string.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");            
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",AssociatedToolchain.SiliconLabs_8051);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",AssociatedToolchain.Gcc);
             
             // Priority zero is this peripheral's place in the generated initialization order
             // relative to other peripherals.
@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // The external counter clock pin is marked input only, so pin configuration cannot
             // assign it an output mode.
-            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector serves the whole peripheral; the second-level handlers added
             // below are dispatched from it by their pending checks.
@@ -70,7 +70,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                         EnabledFunctionBaseAddr = "SI32_PCA_1_CH0",
                         PendingCheckFunctions = 
                         {
-                            new SingleFunctionCheck("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "0",1),
+                            new FunctionInfo("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "0",1),
                         }
                     },
                     
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                         EnabledFunctionBaseAddr = "SI32_PCA_1_CH0",
                         PendingCheckFunctions = 
                         {
-                            new SingleFunctionCheck("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0",1),
+                            new FunctionInfo("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0",1),
                         }
                     },      
                     
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                         EnabledFunctionBaseAddr = "SI32_PCA_1_CH1",
                         PendingCheckFunctions = 
                         {
-                            new SingleFunctionCheck("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1",1),
+                            new FunctionInfo("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1",1),
                         }
                     },
                     
@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                         EnabledFunctionBaseAddr = "SI32_PCA_1_CH1",
                         PendingCheckFunctions = 
                         {
-                            new SingleFunctionCheck("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1",1),
+                            new FunctionInfo("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1",1),
                         }
                     }
                 );

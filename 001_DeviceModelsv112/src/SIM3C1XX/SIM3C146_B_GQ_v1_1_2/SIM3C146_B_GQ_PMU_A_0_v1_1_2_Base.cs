@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
       // The same HAL source file is registered for Keil4, Keil5, GCC and IAR ARM, so every
       // toolchain compiles the PMU driver. InitializationPriority is set to 0 on the same line.
-      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil4 | AssociatedToolchain.Keil5 | AssociatedToolchain.GCC | AssociatedToolchain.IarArm);      InitializationPriority = 0;
+      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);      InitializationPriority = 0;
       Revision = "A";
       // This is the base pointer name passed to the generated driver calls.
       BasePtrAddress = "SI32_PMU_0";

@@ -99,7 +99,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
 
         private string _Window_Compare_Handler;
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Measurement_Control_Start_of_Conversion_Source_Enum {
             
@@ -179,7 +179,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum {
             
@@ -293,7 +293,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum {
             
@@ -393,7 +393,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum {
             
@@ -493,7 +493,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum {
             
@@ -593,7 +593,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum {
             
@@ -693,7 +693,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum {
             
@@ -793,7 +793,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum {
             
@@ -893,7 +893,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             }
         }
 
-        [PinEnumAttribute()]
+        [PinEnum()]
         
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum {
             
@@ -1279,7 +1279,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
             // The signal asks for input mode on whatever pin it is routed to. The signal name is
             // fixed text and is not tied to the trigger source enum.
             this.AddSignal(new Signal(this, "SARADC0_T15") {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 			
             // One first-level handler gathers all five sources. Its Name must equal the first

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // Add Signals
             AddSignal(new Signal(this, "SARADC1_T15") 
                       { 
-                          RequiredIOMode = PinIOMode.Analog_Input
+                          RequiredIOMode = PinIOMode.AnalogIO
                       });
 
 
@@ -106,9 +106,6 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // first-level handler.
             AddFirstLevelInterruptHandler(flih);
 
-            // Add Register Settings - INT0
-            AddRegisterAccess(new RegisterAccess(this, "INT0")
-                             );        
         }
 
         #region PROPERTY NAME STRING FIELDS

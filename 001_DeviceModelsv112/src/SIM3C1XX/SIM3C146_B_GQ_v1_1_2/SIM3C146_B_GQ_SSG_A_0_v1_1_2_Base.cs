@@ -34,10 +34,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             BasePtrAddress = "SI32_SSG_0";
             // Each of the four outputs demands open-drain pin mode, so pin configuration must
             // respect this for every one of them.
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         }
     }
 }

@@ -441,12 +441,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
       this.BasePtrAddress = "SI32_UART_0";
 
       // Signals
-      this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
+      this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
       // Each signal carries the pin IO mode it needs: outputs for TX and RTS, digital inputs for
       // RX and CTS.
-      this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-      this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-      this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
+      this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       // Interrupt-related properties and methods
 

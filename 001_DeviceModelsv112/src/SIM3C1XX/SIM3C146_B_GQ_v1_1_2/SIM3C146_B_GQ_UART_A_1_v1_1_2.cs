@@ -347,22 +347,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // open-drain inputs; the pin configuration uses these required modes.
             this.AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = PinIOMode.PushPullOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             this.AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = PinIOMode.OpenDrainIn
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
             this.AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPullOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             this.AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = PinIOMode.OpenDrainIn 
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput 
             });
             #region UART1
 

@@ -320,11 +320,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
       BasePtrAddress = "SI32_USART_0";
       // Output lines (TX, RTS) require push-pull pins and input lines (RX, CTS, UCLK) require
       // digital input pins.
-      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
-      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalInput });
+      AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       // One first-level handler named USART0 dispatches to five second-level handlers; the names
       // passed to each InterruptHandler must match the interrupt names used in the
       // AppBuilderInterruptHandler attributes so the enable and handler properties bind to them.

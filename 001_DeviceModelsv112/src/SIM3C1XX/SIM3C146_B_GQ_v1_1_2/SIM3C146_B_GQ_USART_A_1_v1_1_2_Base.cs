@@ -246,15 +246,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2 {
 			// Output pins are push-pull and input pins are plain inputs; TX and RTS drive the
 			// line, RX, CTS and UCLK receive.
 			AddSignal(new Signal(this, "USART1_TX") {
-				RequiredIOMode = PinIOMode.PushPull		});
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput		});
 			AddSignal(new Signal(this, "USART1_RX") {
-				RequiredIOMode = PinIOMode.Input		});
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput		});
 			AddSignal(new Signal(this, "USART1_RTS") {
-				RequiredIOMode = PinIOMode.PushPull		});
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput		});
 			AddSignal(new Signal(this, "USART1_CTS") {
-				RequiredIOMode = PinIOMode.Input		});
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput		});
 			AddSignal(new Signal(this, "USART1_UCLK") {
-				RequiredIOMode = PinIOMode.Input		});
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput		});
 			// One first-level vector, USART1_IRQHandler, dispatches to five second-level handlers
 			// added below in this order.
 			FirstLevelInterruptHandler fil1_USART1 = new FirstLevelInterruptHandler(this);

@@ -63,31 +63,31 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                 // Each entry links one value of a pin property to a driver call. The final 0 is
                 // passed through unchanged to the base model. Digital input is marked as the
                 // default I/O mode.
-                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog",false,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog",false,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
                 // Both values of Skipped map to the same write call, and only the boolean default
                 // differs. The generated code writes the whole skip mask at once instead of
                 // setting or clearing single bits. Port match, lock and pulse generator follow the
                 // same pattern.
                 xbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen",true,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen",true,0);
                 // MatchHigh is marked as the default here, unlike most toggles in this list, where
                 // the false or off state is the default.
-                xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm",true,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm",false,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock",true,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask",false,0);
                 xbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask",true,0);
                 // OutputHigh is marked as the default latch value, so an untouched pin is set high
                 // when it is configured as an output.
-                xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high",true,0);
-                xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low",false,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true,0);
+                xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low",false,0);
                 // Pull-ups apply to the whole bank, not to single pins. The enabled state is the
                 // default. The null and -1 arguments mean the call takes no extra argument;
                 // compare this with the slew-rate entries on PB4.
@@ -183,23 +183,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                 xbar0.PortBanks[1].AddPin((byte)13);
                 xbar0.PortBanks[1].AddPin((byte)14);
                 xbar0.PortBanks[1].AddPin((byte)15);
-                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog",false,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog",false,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm",false,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock",true,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask",false,0);
                 xbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high",true,0);
-                xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low",false,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true,0);
+                xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low",false,0);
                 xbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors",true,null,-1,0);
                 xbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors",false,null,-1,0);
                 gpio = new PinFunction();
@@ -853,23 +853,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                 xbar1.PortBanks[0].AddPin((byte)12);
                 xbar1.PortBanks[0].AddPin((byte)13);
                 xbar1.PortBanks[0].AddPin((byte)14);
-                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog",false,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog",false,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm",false,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock",true,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask",false,0);
                 xbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high",true,0);
-                xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low",false,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true,0);
+                xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low",false,0);
                 xbar1.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors",true,null,-1,0);
                 xbar1.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors",false,null,-1,0);
                 gpio = new PinFunction();
@@ -917,23 +917,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                 xbar1.PortBanks[1].AddPin((byte)9);
                 xbar1.PortBanks[1].AddPin((byte)10);
                 xbar1.PortBanks[1].AddPin((byte)11);
-                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog",false,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog",false,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input",true,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength",true,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchHigh, "SI32_PBSTD_A_write_pm",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.MatchLow, "SI32_PBSTD_A_write_pm",false,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm",true,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock",true,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask",false,0);
                 xbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBSTD_A_write_pins_high",true,0);
-                xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBSTD_A_write_pins_low",false,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high",true,0);
+                xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low",false,0);
                 xbar1.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors",true,null,-1,0);
                 xbar1.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors",false,null,-1,0);
                 gpio = new PinFunction();
@@ -1347,18 +1347,18 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
                 // Entries without the trailing boolean and number use the base-class defaults for
                 // those arguments. Here only digital input is marked as the default I/O mode.
-                pb4.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog");
-                pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input",true,0);
-                pb4.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
+                pb4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
+                pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input",true,0);
+                pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
 
-                pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDriveStrength, "SI32_PBHD_A_set_pins_low_drive_strength",true,0);
-                pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDriveStrength, "SI32_PBHD_A_set_pins_high_drive_strength");
+                pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength",true,0);
+                pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");
 
                 pb4.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock");
                 pb4.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock",true,0);
 
-                pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputHigh, "SI32_PBHD_A_write_pins_high",true,0);
-                pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.OutputLow, "SI32_PBHD_A_write_pins_low");
+                pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high",true,0);
+                pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low");
 
                 pb4.AddPinPropertyFunction("EnableNChannelDriver", true, "SI32_PBHD_A_enable_n_channel_drivers");
                 // Both the N-channel and P-channel drivers default to disabled, so a high-drive
@@ -1393,8 +1393,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
                 pb4.AddPortBankPropertyFunction("PChannelCurrentLimit",null, "SI32_PBHD_A_select_pchannel_current_limit",false,null,1,0);
                 // An empty string together with -1 means the call takes no argument. Deglitch is
                 // disabled by default.
-                pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DisableDeglitch, "SI32_PBHD_A_disable_kill_signal_deglitch",true,"",-1);
-                pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.EnableDeglitch, "SI32_PBHD_A_enable_kill_signal_deglitch",false,"",-1);
+                pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch",true,"",-1);
+                pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch",false,"",-1);
                 PinInputFunction gpioIn;
                 PinPmlsInputFunction pmlsIn;
                 PinSignalInputFunction signalIn;
@@ -1450,38 +1450,38 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
                 // Each pin has its own safe-state call, and high-Z is the default. The trailing 0
                 // and true match the pattern used by the other properties.
-                pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
+                pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
                 pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0,false);
                 pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0,false);
-                pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
-                pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
+                pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
+                pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
                 pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0,false);
                 pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0,false);
-                pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
-                pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
+                pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
+                pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
                 pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0,false);
                 pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0,false);
-                pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
-                pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
+                pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
+                pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0,true);
                 pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0,false);
                 pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0,false);
-                pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
+                pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0,false);
                 this.AddStandalonePortBank(pb4);
                 // The second name lists pins taken from the crossbars when the interface is
                 // enabled. JTAG needs PB0.15 and PB0.14, while SWD needs only PB0.14. Both
                 // interfaces use the same enable and disable calls.
-                this.SetInterface(CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
-                this.SetInterface(CrossbarInterfaceType.SWD, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
+                this.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
+                this.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
 
                 QuadFlat QF64 = new QuadFlat();
-                QF64.PackageType = QuadFlat.PackageTypes.TQFP;
+                QF64.PackageType = QuadFlat.PackageTypes.QFP;
                 QF64.Name = "64 pin TQFP";
                 QF64.Subtitle = "(Top View)";
                 QF64.PadDescription = "";
                 // The pins on each side are listed counter-clockwise from pin 1. The right and top
                 // sides are therefore added from the highest number down, and this list order is
                 // what positions the pins in the drawing.
-                QF64.FirstPinIndicatorPosition = PinPackageCorner.Corner1;
+                QF64.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
 
 
                 // Each AssociatedPin is looked up with GetPin from the banks defined above. This

@@ -623,7 +623,7 @@ public abstract class SIM3C146_B_GQ_RTC_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
         Priority = 0;
         Revision = @"A";
         // The RTC0_OUT signal requires its pin to be configured as digital open-drain.
-        AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrain}
+        AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT"){RequiredIOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO}
 );
         // All three alarms share this single RTC0ALRM vector and are told apart by their own
         // pending checks.

@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
         /// <summary>
         /// Comparator Negative Input Select
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum 
         {
             /// <summary>
@@ -78,7 +78,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
         /// <summary>
         /// Comparator Positive Input Select
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum 
         {
             /// <summary>
@@ -386,8 +386,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 
 			// The comparator signals CMP1_A and CMP1_S both require push-pull digital IO mode.
 			BasePtrAddress = "SI32_CMP_1";
-      			AddSignal( new Signal( this, "CMP1_A" ) { RequiredIOMode = PinIOMode.DigitalPushPull } );
-			AddSignal( new Signal( this, "CMP1_S" ) { RequiredIOMode = PinIOMode.DigitalPushPull } );  
+      			AddSignal( new Signal( this, "CMP1_A" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "CMP1_S" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );  
         	// One first-level handler, CMP1_IRQHandler, dispatches to two second-level handlers,
         	// one for each edge.
         	FirstLevelInterruptHandler nestedvicbase = new FirstLevelInterruptHandler(this);

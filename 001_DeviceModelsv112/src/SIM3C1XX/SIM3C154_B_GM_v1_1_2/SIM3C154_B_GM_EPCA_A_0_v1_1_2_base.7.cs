@@ -174,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             // In a verbatim string each doubled backslash stays as two characters in the stored
             // path. The toolchain flags are combined with a bitwise OR, so this source is
             // associated with all three listed toolchains at once.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil_51 | AssociatedToolchain.Raisonance | AssociatedToolchain.IAR_51);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             this.Revision = "A";
             // Priority 0 is passed to the tool as this peripheral's initialization priority.
             InitializationPriority = 0;
@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal that forces the pin into digital input
             // mode.
-            AddSignal(new Signal(this, "EPCA0_ECI") {RequiredIOMode = PinIOMode.Digital_Input});
+            AddSignal(new Signal(this, "EPCA0_ECI") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 		
 			// A single first-level handler, EPCA0_IRQHandler, serves every interrupt source of
 			// this module. The sources are told apart by the pending-check functions attached to

@@ -69,7 +69,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
    /// </summary>
    public abstract class SIM3C154_B_GM_IDAC_A_0_v1_1_2_Base : IDAC_A_v1_1_2
    {
-      [PinEnumAttribute()]
+      [PinEnum()]
       public enum Settings_Output_Update_Trigger_Enum 
       {    
          [Description("Timer 0 Low Overflow")]
@@ -90,7 +90,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
          [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)] Data_register,
       }
 
-      [PinEnumAttribute()]
+      [PinEnum()]
       public enum Settings_Edge_Trigger_Source_Enum 
       {    
          [Description("PB3.0")]
@@ -371,7 +371,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
          {
             Signal signal;
             // The only signal of this converter. It requires a pin that supports open-drain mode.
-            signal = new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.OpenDrainCapable};
+            signal = new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO};
             AddSignal(signal);
          }
          #endregion

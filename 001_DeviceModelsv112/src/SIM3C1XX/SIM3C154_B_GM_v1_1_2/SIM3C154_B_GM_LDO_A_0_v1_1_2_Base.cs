@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             // SimplicityIDE toolchain.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SimplicityIDE);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 
             int configurationPriority = 0;
             this.InitializationPriority = configurationPriority;

@@ -17,9 +17,9 @@ public abstract class SIM3C154_B_GM_PCA_A_1_v1_1_2_Base : PCA_A_v1_1_2
         public SIM3C154_B_GM_PCA_A_1_v1_1_2_Base()
         {            
             // The header and source are registered for every project that includes this
-            // peripheral. AssociatedToolchain.NIL is passed for the source.
+            // peripheral. AssociatedToolchain.All is passed for the source.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.NIL);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // The base pointer names the peripheral instance that this class emits code against.
             // Changing it would retarget every generated call that does not carry its own BasePtr.
             InitializationPriority = 0;
@@ -29,7 +29,7 @@ public abstract class SIM3C154_B_GM_PCA_A_1_v1_1_2_Base : PCA_A_v1_1_2
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // The external clock input pin is the only signal pinned to a specific IO mode. The
             // two CEX pins leave the mode unset here.
-            AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // This Name, "PCA1", is the first string in every AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attribute below. The display names given to each

@@ -206,7 +206,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             this.Revision = "A";
             // RTC0_OUT is declared as a push-pull output, so any pin it is routed to needs that IO
             // mode.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull } );
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput } );
 
             {
                 // One first-level vector for all three alarms; the order they are added in below

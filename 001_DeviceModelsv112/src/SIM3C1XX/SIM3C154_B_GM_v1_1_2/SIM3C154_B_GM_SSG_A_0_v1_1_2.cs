@@ -43,10 +43,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SSG_0";
             // All four outputs must be configured as push-pull pins.
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         }
     }
 

@@ -428,19 +428,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 
     AddSignal(new Signal(this, "UART0_TX")
     {
-      RequiredIOMode = PinIOMode.OutputPushPull
+      RequiredIOMode = PinIOMode.DigitalPushPullOutput
     });
     AddSignal(new Signal(this, "UART0_RX")
     {
-      RequiredIOMode = PinIOMode.DigitalInput
+      RequiredIOMode = PinIOMode.DigitalOpenDrainInput
     });
     AddSignal(new Signal(this, "UART0_RTS")
     {
-      RequiredIOMode = PinIOMode.OutputPushPull
+      RequiredIOMode = PinIOMode.DigitalPushPullOutput
     });
     AddSignal(new Signal(this, "UART0_CTS")
     {
-      RequiredIOMode = PinIOMode.DigitalInput
+      RequiredIOMode = PinIOMode.DigitalOpenDrainInput
     });
     // One first-level handler per vector (UART0_IRQHandler) fans out to the five second-level
     // handlers added below.

@@ -312,10 +312,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 			BasePtrAddress = "SI32_UART_1";
 
 			// TX and RTS are driven outputs, while RX and CTS are inputs configured as open-drain.
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.OpenDrainInput });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.OpenDrainInput });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// --------------------------------
 			// Setup interrupt handlers

@@ -243,11 +243,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
       this.BasePtrAddress = "SI32_USART_0";
       
       //create Signal objects
-      this.AddSignal(new Signal(this, "USART0_TX") {RequiredIOMode = PinIOMode.PushPull_DigitalOutput});
-      this.AddSignal(new Signal(this, "USART0_RX") {RequiredIOMode = PinIOMode.DigitalInput});
-      this.AddSignal(new Signal(this, "USART0_RTS") {RequiredIOMode = PinIOMode.PushPull_DigitalOutput});
-      this.AddSignal(new Signal(this, "USART0_CTS") {RequiredIOMode = PinIOMode.DigitalInput});
-      this.AddSignal(new Signal(this, "USART0_UCLK") {RequiredIOMode = PinIOMode.DigitalInput});
+      this.AddSignal(new Signal(this, "USART0_TX") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      this.AddSignal(new Signal(this, "USART0_RX") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+      this.AddSignal(new Signal(this, "USART0_RTS") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      this.AddSignal(new Signal(this, "USART0_CTS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+      this.AddSignal(new Signal(this, "USART0_UCLK") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
       
       //create InterruptHandler objects
       FirstLevelInterruptHandler flHandler_0 = new FirstLevelInterruptHandler(this);

@@ -350,11 +350,11 @@ public abstract class SIM3C154_B_GM_USART_A_1_v1_1_2_Base : DeviceModels.v1_1_2.
 		BasePtrAddress = "SI32_USART_1";
 		// TX and RTS are outputs and ask for open-drain with pull-up; RX, CTS and UCLK ask for
 		// digital input.
-		AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-		AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-		AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.OpenDrainPullUp });
-		AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
-		AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalInput });
+		AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+		AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+		AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+		AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 					// All five sources share the single USART1_IRQHandler entry point; each
 					// second-level handler names the driver calls that test whether its source is

@@ -386,15 +386,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	// Each pin property maps every value to an API call. Exactly one value per
             	// property carries DefaultFunction, and it marks the reset choice. For IOMode that
             	// is digital input.
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Analog, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Digital_Input, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Push_Pull_Output, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	// Both values of Skipped, and of each boolean pin property below, name the same
             	// write function. The value chosen decides the bit written, not the call.
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
             	// For port match value and output latch, High is the default rather than Low.
@@ -447,13 +447,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[1].AddPin(13);
             	crossbar.PortBanks[1].AddPin(14);
             	crossbar.PortBanks[1].AddPin(15);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Analog, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Digital_Input, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Push_Pull_Output, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
@@ -891,13 +891,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[0].AddPin(12);
             	crossbar.PortBanks[0].AddPin(13);
             	crossbar.PortBanks[0].AddPin(14);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Analog, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Digital_Input, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Push_Pull_Output, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
             	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
@@ -943,13 +943,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[1].AddPin(9);
             	crossbar.PortBanks[1].AddPin(10);
             	crossbar.PortBanks[1].AddPin(11);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Analog, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Digital_Input, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Push_Pull_Output, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High_Drive_Strength, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
             	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
@@ -1235,11 +1235,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
                 // The high-drive bank uses its own API family. Unlike the standard banks, it has
                 // no Skipped, port match or pulse generator properties.
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Analog, ApiName: "SI32_PBHD_A_set_pins_analog");
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Digital_Input, ApiName: "SI32_PBHD_A_set_pins_digital_input", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.Push_Pull_Output, ApiName: "SI32_PBHD_A_set_pins_push_pull_output");
-                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low_Drive_Strength, ApiName: "SI32_PBHD_A_set_pins_low_drive_strength", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High_Drive_Strength, ApiName: "SI32_PBHD_A_set_pins_high_drive_strength");
+                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBHD_A_set_pins_analog");
+                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBHD_A_set_pins_digital_input", DefaultFunction: true);
+                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBHD_A_set_pins_push_pull_output");
+                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBHD_A_set_pins_low_drive_strength", DefaultFunction: true);
+                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBHD_A_set_pins_high_drive_strength");
                 bank.AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBHD_A_write_pblock");
                 bank.AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBHD_A_write_pblock", DefaultFunction: true);
                 bank.AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBHD_A_write_pins_high", DefaultFunction: true);
@@ -1257,10 +1257,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.AddPortBankPropertyFunction(PropertyName: "EnableLowPowerMode", PropertyValue: false, ApiName: "SI32_PBHD_A_select_normal_power_port_mode", DefaultFunction: true);
                 // All four slew rate values call the same function, and only the constant passed
                 // as argument 1 changes. The fastest rate is the default.
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.SLEW_RATE_FASTEST, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunction: true, DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTEST", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.SLEW_RATE_FASTER, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTER", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.SLEW_RATE_SLOWER, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWER", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.SLEW_RATE_SLOWEST, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWEST", DefaultFunctionArgumentIndex: 1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunction: true, DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTEST", DefaultFunctionArgumentIndex: 1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Faster, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTER", DefaultFunctionArgumentIndex: 1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Slower, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWER", DefaultFunctionArgumentIndex: 1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWEST", DefaultFunctionArgumentIndex: 1);
                 bank.AddPortBankPropertyFunction(PropertyName: "EnablePortBias", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_bias");
                 bank.AddPortBankPropertyFunction(PropertyName: "EnablePortBias", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_bias", DefaultFunction: true);
                 bank.AddPortBankPropertyFunction(PropertyName: "EnablePortDrive", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_drivers");
@@ -1273,8 +1273,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.AddPortBankPropertyFunction(PropertyName: "PChannelCurrentLimit", ApiName: "SI32_PBHD_A_select_pchannel_current_limit",DefaultFunctionArgumentIndex: 1);
                 // The safe-state signal mode calls functions without a variable argument. The
                 // argument text is empty and the index is -1.
-                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.REMAPPED_KILL_SIGNAL, ApiName: "SI32_PBHD_A_disable_kill_signal_deglitch", DefaultFunction: true, DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.KILL_SIGNAL_WITH_DEGLITCH, ApiName: "SI32_PBHD_A_enable_kill_signal_deglitch", DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, ApiName: "SI32_PBHD_A_disable_kill_signal_deglitch", DefaultFunction: true, DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
+                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, ApiName: "SI32_PBHD_A_enable_kill_signal_deglitch", DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
                 // Each pin lists its possible functions in order. GPIO is the only one passed
                 // true, and it is the default, matching the default flag pattern used elsewhere.
                 var input_0 = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1313,22 +1313,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.StandalonePins[3].InputFunctions.Add(input_13);
                 // Each pin gets four safe-state entries sharing one per-pin function, with the
                 // state constant as argument 1. Hi-Z is the default.
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIZ, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIGH, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_LOW, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_IGNORE, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIZ, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIGH, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_LOW, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_IGNORE, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIZ, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIGH, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_LOW, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_IGNORE, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIZ, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_HIGH, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_LOW, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.SAFE_STATE_IGNORE, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
+                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
+                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
+                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
+                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
                 // The bank must be added before the package is built, because GetPin(new
                 // PinPosition(4, n)) in the package block needs these pins to exist.
                 AddStandalonePortBank(bank);
@@ -1401,7 +1401,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 };
                 // The enabled and disabled function names are what the generated code calls for
                 // this interrupt.
-                InterruptHandler handler = new InterruptHandler(DisplayName: "External Interrupt INT0", FunctionName: "INT0_handler", EnableByDefault: false)
+                InterruptHandler handler = new InterruptHandler("External Interrupt INT0", "INT0_handler", false)
                 {
                     DisabledFunctionName = "SI32_PBCFG_A_disable_interrupt_0",
                     EnabledFunctionName = "SI32_PBCFG_A_enable_interrupt_0",
@@ -1416,7 +1416,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                     Name = "PBEXT1",
                     Function = "PBEXT1_IRQHandler",
                 };
-                handler = new InterruptHandler(DisplayName: "External Interrupt INT1", FunctionName: "INT1_handler", EnableByDefault: false)
+                handler = new InterruptHandler("External Interrupt INT1", "INT1_handler", false)
                 {
                     DisabledFunctionName = "SI32_PBCFG_A_disable_interrupt_1",
                     EnabledFunctionName = "SI32_PBCFG_A_enable_interrupt_1",
@@ -1429,7 +1429,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                     Name = "PMATCH",
                     Function = "PMATCH_IRQHandler",
                 };
-                handler = new InterruptHandler(DisplayName: "Port Match Interrupt", FunctionName: "PMATCH_handler", EnableByDefault: false)
+                handler = new InterruptHandler("Port Match Interrupt", "PMATCH_handler", false)
                 {
                     DisabledFunctionName = "",
                     EnabledFunctionName = "",

@@ -344,12 +344,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             BasePtrAddress = "SI32_UART_0";
 
             // add all signals
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.Output });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RequiredIOMode records the direction each pin must be set to: TX and RTS drive out,
             // RX and CTS read in.
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // add first level handler
             var firstLevelHandler = new FirstLevelInterruptHandler(this);

@@ -25,28 +25,28 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "0", 1, "", true)]
             [Description("\"On Demand\" by writing 1 to CSBUSY")]
             _On_Demand_by_writing_1_to_CSBUSY,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "1", 1, "")]
             [Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "2", 1, "")]
             [Description("Timer 0 High Overflow")]
             Timer_0_High_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "3", 1, "")]
             [Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "4", 1, "")]
             [Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "5", 1, "")]
             [Description("I2C0 Timer Byte 1 Overflow")]
             I2C0_Timer_Byte_1_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "6", 1, "")]
             [Description("I2C0 Timer Byte 3 Overflow")]
             I2C0_Timer_Byte_3_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "7", 1, "")]
             [Description("I2C1 Timer Byte 1 Overflow")]
             I2C1_Timer_Byte_1_Overflow,
-            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1)]
+            [AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", "8", 1, "")]
             [Description("I2C1 Timer Byte 3 Overflow")]
             I2C1_Timer_Byte_3_Overflow,
         }
@@ -56,7 +56,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// Analog, and the skipped-pin check. The mux value starts at "1" for PB0.0, not 0, and the
         /// numbering runs on past the gaps in pin numbers: PB1.2 is "8" and PB1.6 is "10".
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             [AppBuilderPin("SI32_CAPSENSE_A_write_mux", "1", 1, "PB0.0")]

@@ -20,11 +20,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         // so the two kinds of pin are validated differently.
         AddSignal(new Signal(this, "CMP0_A")
         {
-          RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+          RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
         });
         AddSignal(new Signal(this, "CMP0_S")
         {
-          RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull
+          RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
         });
 
         // Add interrupt handlers

@@ -28,8 +28,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
             // These two source files are registered only for the GCC toolchain. The two headers
             // above are registered with no toolchain restriction.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.ToolchainGcc);
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.ToolchainGcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Gcc);
           
             //Initialize the peripheral model. 
             

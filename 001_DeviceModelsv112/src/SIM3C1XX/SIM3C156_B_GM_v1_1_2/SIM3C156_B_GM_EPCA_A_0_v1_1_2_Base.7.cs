@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
       AddSystemIncludeName("SI32_EPCACH_A_Type.h");
       // The path is a verbatim string, so each "\\" stays as two backslash characters in the
       // stored name. It is registered for every toolchain.
-      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.ToolchainAll);
+      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
       // The initialization priority is taken from the Timer value of DeviceInitializationPriority,
       // cast to int.
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
       AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
       AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
       // The ECI signal is the only one with a required IO mode; it must be a digital input.
-      AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+      AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       // One first-level handler covers the whole peripheral. The fourteen second-level handlers
       // below are attached to it in turn: the counter overflow, the halt input, and then a

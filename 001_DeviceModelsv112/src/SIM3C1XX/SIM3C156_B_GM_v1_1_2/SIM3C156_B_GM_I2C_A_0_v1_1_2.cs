@@ -828,9 +828,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 
             // Both I2C lines require open-drain pin mode, because the bus relies on wired-AND
             // signalling with external pull-ups.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C0_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
             // All ten sources share the single vector I2C0_IRQHandler. The generated dispatcher
             // must test each source's pending and enabled checks to find out which one fired.

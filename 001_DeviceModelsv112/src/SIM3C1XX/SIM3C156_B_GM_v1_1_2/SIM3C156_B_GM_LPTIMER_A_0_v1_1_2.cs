@@ -15,26 +15,26 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         /// The enum-level attribute applies the open-drain, push-pull or pull-up I/O mode check to
         /// the chosen pin and marks the pin as skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode=true , IOMode=PinIOMode.OpenDrainPushPullPullUp , ValidateIsSkipped=true , IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true , IOMode=PinIOMode.DigitalOpenDrainIO , ValidateIsSkipped=true , IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum {
 			 /// <summary>
 			 /// Every option emits the same select_timer_source call; only ConstantValues differs,
 			 /// from 0 for PB3.2 up to 3 for the comparator output.
 			 /// </summary>
-			 [AppBuilderPin(IOMode = PinIOMode.OpenDrainPushPullPullUp , IOQualifier= "PB3.2" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="0" , IsInitializer=true)]
+			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.2" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="0" , IsInitializer=true)]
              [System.ComponentModel.Description("PB3.2")]
 			PB3_2 = 0,
-			 [AppBuilderPin(IOMode = PinIOMode.OpenDrainPushPullPullUp , IOQualifier= "PB3.8" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="1")]
+			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.8" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="1")]
              [System.ComponentModel.Description("PB3.8")]
 			PB3_8 = 1,
-			 [AppBuilderPin(IOMode = PinIOMode.OpenDrainPushPullPullUp , IOQualifier= "PB3.9" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="2")]
+			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.9" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="2")]
              [System.ComponentModel.Description("PB3.9")]
 			PB3_9 = 2,
 			 /// <summary>
 			 /// The comparator output is internal, so its IOQualifier is empty and no package pin
 			 /// is reserved for it.
 			 /// </summary>
-			 [AppBuilderPin(IOMode = PinIOMode.OpenDrainPushPullPullUp , IOQualifier= "" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="3")]
+			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="3")]
              [System.ComponentModel.Description("Comparator 0 Output")]
 			Comparator_0_Output = 3,
         }
@@ -180,9 +180,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
 			isr.Function = "LPTIMER0_IRQHandler";
 			// stopOnHandle false lets the compare check still run after an overflow has been
 			// handled, so both events can be served in one interrupt.
-			var s2 = new InterruptHandler(signalGroup: "Timer Overflow",
-				functionName: "LPTIMER0_overflow_handler",
-				stopOnHandle: false);
+			var s2 = new InterruptHandler("Timer Overflow",
+				"LPTIMER0_overflow_handler",
+				false);
 			// The empty argument string and -1 are passed unchanged to the pending and enabled
 			// checks of both handlers.
 			s2.AddPendingCheckFunction("SI32_LPTIMER_A_is_overflow_interrupt_pending", "", -1);
@@ -192,9 +192,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
 			isr.AddSecondLevelHandlers(s2);
 			// Reusing s2 is safe because the overflow handler was already added to isr just
 			// before.
-			s2 = new InterruptHandler(signalGroup: "Timer Compare",
-				functionName: "LPTIMER0_compare_handler",
-				stopOnHandle: false);
+			s2 = new InterruptHandler("Timer Compare",
+				"LPTIMER0_compare_handler",
+				false);
 			s2.AddPendingCheckFunction("SI32_LPTIMER_A_is_compare_interrupt_pending", "", -1);
 			s2.AddEnabledCheckFunction("SI32_LPTIMER_A_is_compare_interrupt_enabled", "", -1);
 			s2.DisabledFunctionName = "SI32_LPTIMER_A_disable_compare_interrupt";

@@ -771,7 +771,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			// The header and HAL source are registered once per instance, and the source is tied
 			// to both IAR and Keil toolchains.
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.IAR_And_Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Initialization priority 0 and revision "A" are fixed for this device model. The
 			// revision matches the _A suffix on the HAL call names used throughout.
 			InitializationPriority = 0;
@@ -783,7 +783,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_CEX1"));
 			// ECI is the only signal restricted to input mode. The two CEX signals carry no
 			// IO-mode requirement here.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_ECI") {RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Input});
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA0_ECI") {RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
 			
 			// One first-level handler, PCA0_IRQHandler, serves all PCA0 sources. Each second-level
 			// handler below is dispatched inside it by its pending-check function.

@@ -741,7 +741,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			// These register the channel type's header and source with generated code. The doubled
 			// escape produces two literal backslashes in each path separator of the source path.
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.SimplicityStudio);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
 			
 			// This sets the value of InitializationPriority for this peripheral; how it orders
 			// initialisation is decided outside this class.
@@ -758,7 +758,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			// CEX0 and CEX1 are registered with no required I/O mode, unlike ECI below.
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// ECI is the only signal that demands a pin in input mode.
-			AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.Input });
+			AddSignal(new Signal(this, "PCA1_ECI"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// One first-level handler is built for the whole peripheral. Every interrupt source
 			// below is attached to it as a second-level handler.

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             Revision = "A";
 
             // Add signals.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrainHigh });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             
             

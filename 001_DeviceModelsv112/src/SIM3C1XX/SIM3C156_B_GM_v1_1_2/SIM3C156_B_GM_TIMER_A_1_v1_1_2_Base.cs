@@ -245,7 +245,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			this.AddSignal(new Signal(this, "TIMER1_EX"));
 			{
 				Signal signal = new Signal(this, "TIMER1_CT");
-				signal.RequiredIOMode = PinIOMode.DigitalOutput;
+				signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 				this.AddSignal(signal);
 			}
 

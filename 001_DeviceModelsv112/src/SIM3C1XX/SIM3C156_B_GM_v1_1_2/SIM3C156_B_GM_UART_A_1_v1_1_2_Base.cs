@@ -290,10 +290,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			BasePtrAddress = "SI32_UART_1";
 
 			// TX and RTS are driven outputs, while RX and CTS are read as digital inputs.
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode=PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode=PinIOMode.DigitalIn });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode=PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode=PinIOMode.DigitalIn });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
 
 			FirstLevelInterruptHandler flih;
 			InterruptHandler ih;

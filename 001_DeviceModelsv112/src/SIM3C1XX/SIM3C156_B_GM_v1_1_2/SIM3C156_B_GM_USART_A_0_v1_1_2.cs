@@ -374,24 +374,24 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // signals
             AddSignal(new Signal(this, "USART0_TX")
                 {
-                    RequiredIOMode = PinIOMode.PushPull
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
             AddSignal(new Signal(this, "USART0_RX")
                 {
-                    RequiredIOMode = PinIOMode.OpenDrainWithPullUp
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 });
             AddSignal(new Signal(this, "USART0_RTS")
                 {
-                    RequiredIOMode = PinIOMode.PushPull
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
             AddSignal(new Signal(this, "USART0_CTS")
                 {
-                    RequiredIOMode = PinIOMode.OpenDrainWithPullUp
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 });
             // UCLK is declared with the same mode as the input signals, open-drain with pull-up.
             AddSignal(new Signal(this, "USART0_UCLK")
                 {
-                    RequiredIOMode = PinIOMode.OpenDrainWithPullUp
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
                 });
 
             // Interrupt handlers

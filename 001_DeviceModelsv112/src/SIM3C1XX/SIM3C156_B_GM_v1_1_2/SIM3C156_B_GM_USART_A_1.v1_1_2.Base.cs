@@ -278,11 +278,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
          BasePtrAddress = "SI32_USART_1";
          // The output-driven lines (TX, RTS) need push-pull pins; the inputs (RX, CTS, UCLK) need
          // digital input mode.
-         AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-         AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
-         AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalInput });
+         AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+         AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+         AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
          FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) { Name = "USART1", Function = "USART1_IRQHandler" };
          // Every source is registered with the same call sequence: a pending check, an enabled
          // check, then the disable and enable calls.

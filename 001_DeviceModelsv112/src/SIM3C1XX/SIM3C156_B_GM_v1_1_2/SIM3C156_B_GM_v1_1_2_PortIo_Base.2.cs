@@ -58,9 +58,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
                 xbar.PortBanks[0].AddPin(pin);
             }
             // Crossbar 0, Port Bank 0 - Properties
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             // Both Skipped values use the same write function. The chosen value decides what is
             // written for the pin, so the two entries differ only in their value and their default
             // flag.
@@ -70,16 +70,16 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalLow, "SI32_PBSTD_A_write_pm", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalHigh, "SI32_PBSTD_A_write_pm");
+            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
             // Lock is the only pin property that passes an explicit false for its non-default
             // entry. The effect is the same as leaving the flag out, as the other properties do.
             xbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             xbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowVddIo, "SI32_PBSTD_A_write_pins_high", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowGround, "SI32_PBSTD_A_write_pins_low");
+            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_high", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
             // Pull-ups are set per bank, not per pin, and are enabled at reset on the standard
             // banks. The high-drive bank below uses the opposite default.
             xbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -126,23 +126,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
                 xbar.PortBanks[1].AddPin(pin);
             }
             // Crossbar 0, Port Bank 1 - Properties
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalLow, "SI32_PBSTD_A_write_pm", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalHigh, "SI32_PBSTD_A_write_pm");
+            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
             xbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             xbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowVddIo, "SI32_PBSTD_A_write_pins_high", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowGround, "SI32_PBSTD_A_write_pins_low");
+            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_high", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
             xbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             xbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
             
@@ -481,23 +481,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
                 xbar.PortBanks[0].AddPin(pin);
             }
             // Crossbar 1, Port Bank 2 - Properties
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             xbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             xbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalLow, "SI32_PBSTD_A_write_pm", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalHigh, "SI32_PBSTD_A_write_pm");
+            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
             xbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             xbar.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
             xbar.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowVddIo, "SI32_PBSTD_A_write_pins_high", true);
-            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowGround, "SI32_PBSTD_A_write_pins_low");
+            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_high", true);
+            xbar.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
             xbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             xbar.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
             
@@ -536,23 +536,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
                 xbar.PortBanks[1].AddPin(pin);
             }
             // Crossbar 1, Port Bank 3 - Properties
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalLow, "SI32_PBSTD_A_write_pm", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.LogicalHigh, "SI32_PBSTD_A_write_pm");
+            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
             xbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false);
             xbar.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true);
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
             xbar.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowVddIo, "SI32_PBSTD_A_write_pins_high", true);
-            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowGround, "SI32_PBSTD_A_write_pins_low");
+            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_high", true);
+            xbar.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
             xbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
             xbar.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
             
@@ -774,15 +774,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             hdpb.AddSystemIncludeName("si32_device.h");
             hdpb.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             hdpb.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog");
-            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);
-            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
+            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
+            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+            hdpb.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
             hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);
             hdpb.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");
             hdpb.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock");
             hdpb.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true);
-            hdpb.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowVddIo, "SI32_PBHD_A_write_pins_high", true);
-            hdpb.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.LowGround, "SI32_PBHD_A_write_pins_low");
+            hdpb.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_high", true);
+            hdpb.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low");
             hdpb.AddPinPropertyFunction("EnableNChannelDriver", true, "SI32_PBHD_A_enable_n_channel_drivers");
             hdpb.AddPinPropertyFunction("EnableNChannelDriver", false, "SI32_PBHD_A_disable_n_channel_drivers", true);
             hdpb.AddPinPropertyFunction("EnablePChannelDriver", true, "SI32_PBHD_A_enable_p_channel_drivers");
@@ -811,8 +811,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // is generated.
             hdpb.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
             hdpb.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-            hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchEnabled, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchDisabled, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            hdpb.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
 
             // GPIO is the default input function for each high-drive pin. The other options for
             // the pin use the same select function with a different constant, so only one of them
@@ -850,22 +850,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 
             // HiZ is the default safe state for every pin. All four options for a pin share one
             // select call and differ only in the constant passed.
-            hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpb.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpb.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
-            hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpb.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
             hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH");
             hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW");
-            hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
+            hdpb.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE");
 
             // The standalone bank has to be added before the package is built, because package
             // pins 1 and 4 to 6 look up bank 4 pins.
@@ -873,15 +873,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 
             // Debug and SWD use the same enable and disable calls but reserve different pins.
             // Debug holds both PB0.15 and PB0.14, while SWD holds only PB0.14.
-            SetInterface(CrossbarInterfaceType.Debug, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[]{ "PB0.15", "PB0.14" });
-            SetInterface(CrossbarInterfaceType.SWD, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[]{ "PB0.14" });
+            SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[]{ "PB0.15", "PB0.14" });
+            SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[]{ "PB0.14" });
 
             // Each side's list is filled in drawing order, not in numeric order. The left and
             // bottom sides count up from 1 to 32, while the right side runs from 48 down to 33 and
             // the top from 64 down to 49, so pin numbers increase counter-clockwise from the
             // top-left corner.
             QuadFlat qfpPackage = new QuadFlat();
-            qfpPackage.PackageType = QuadFlat.PackageTypes.LeadedQfn;
+            qfpPackage.PackageType = QuadFlat.PackageTypes.QFN;
             qfpPackage.Name = "64 pin QFN";
             qfpPackage.Subtitle = "(Top View)";
             qfpPackage.PadDescription = "VSS";

@@ -177,7 +177,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// number. For example PB3.3 is selector "4". Keep each member paired with its string when
         /// editing.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum External_Interrupt_INT0_INT0_Pin_Enum
         {
             /// <summary>
@@ -331,7 +331,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// Same pin table as INT0 but passed to the interrupt 1 selector call; the two enums are
         /// separate types, so values cannot be assigned across them without a cast.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum External_Interrupt_INT1_INT1_Pin_Enum
         {
             [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "0",1, "PB2.0", true)]

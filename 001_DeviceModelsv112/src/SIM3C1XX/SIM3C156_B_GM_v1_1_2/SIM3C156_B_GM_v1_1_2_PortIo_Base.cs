@@ -2,11 +2,7 @@
 using System; //For Enum.Parse
 using System.Collections.Generic; //For List<>
 using System.Linq; //For OrderBy
-using ApplicationBuilder.Utility; //For ModelDefinition and ModulePin
-using ApplicationBuilder.Editor.Utility; //For SourceWriter
-using ApplicationBuilder.UserInterface; //For SMALL_LABEL_WIDTH
 using ApplicationBuilder.Model; //For getter and setter interfaces
-using ApplicationBuilder.BuilderResources; //For getting resources
 using System.ComponentModel.Composition; //For MEF import/export
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2

@@ -40,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2 {
         /// validated; Comparator_0_Output carries an empty pin name because it is an internal
         /// signal rather than a port pin.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum {
             /// <summary>
             /// The second string is the selector value passed to

@@ -101,7 +101,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2 {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.None);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Priority -1 sits below the LPTIMER's 0 in this document; the value is kept as given.
             this.InitializationPriority = -1;
             this.Revision = "A";

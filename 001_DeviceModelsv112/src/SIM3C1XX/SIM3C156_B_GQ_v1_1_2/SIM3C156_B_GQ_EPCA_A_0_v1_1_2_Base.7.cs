@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // The path is written with doubled backslashes inside a normal string literal, so each
             // separator in the stored value is two backslash characters. The file is tied to the
             // KEIL toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 
             // A priority of 0 is this peripheral's slot in the initialization order used by the
             // tool.
@@ -195,7 +195,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal given a required pin mode, digital
             // input, because it is read rather than driven.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
             // One first-level handler, named EPCA0 and emitted as EPCA0_IRQHandler, serves every

@@ -546,8 +546,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     this.BasePtrAddress = "SI32_I2C_1";
     // Both I2C lines require open-drain with pull-up, because the bus is wired-AND and any device
     // may drive a line low.
-    this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
-    this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
+    this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+    this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
     // All ten sources share this one vector function, and each second-level handler is told apart
     // by its pending check.
     var firstInterrupt = new FirstLevelInterruptHandler(this) { Name =  "I2C1", Function = "I2C1_IRQHandler" };

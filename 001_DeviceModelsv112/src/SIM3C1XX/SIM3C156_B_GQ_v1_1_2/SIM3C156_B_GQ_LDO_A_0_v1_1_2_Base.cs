@@ -115,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // against the LDO driver. The source path applies to the Si32_v4 toolchain.
             AddSystemIncludeName ("SI32_LDO_A_Type.h");
             AddSystemIncludeName ("si32_device.h");
-            AddSystemSourceName ("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Si32_v4);
+            AddSystemSourceName ("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 			InitializationPriority = 0;
             
             Revision = "A";

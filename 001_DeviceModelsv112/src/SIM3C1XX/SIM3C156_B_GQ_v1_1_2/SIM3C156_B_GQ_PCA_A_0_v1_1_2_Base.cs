@@ -1003,7 +1003,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         public SIM3C156_B_GQ_PCA_A_0_v1_1_2_Base()
         {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
             // The peripheral's initialization priority is set to 0.
             InitializationPriority = 0;
             Revision = "A";
@@ -1015,7 +1015,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // input.
             AddSignal(new Signal(this, "PCA0_ECI")
             {
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             // A single first-level handler, PCA0_IRQHandler, dispatches to one second-level
             // handler per interrupt source. Each source has a pending check, plus the names of the

@@ -750,7 +750,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2 {
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_CEX0"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_CEX1"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") {
-                        RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.Input)});
+                        RequiredIOMode = new System.Nullable<ApplicationBuilder.Model.PinIOMode>(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput)});
             // One first-level handler, PCA1_IRQHandler, serves all five sources. Each source
             // becomes a second-level handler, chosen by its pending-check call.
             ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelInterruptHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

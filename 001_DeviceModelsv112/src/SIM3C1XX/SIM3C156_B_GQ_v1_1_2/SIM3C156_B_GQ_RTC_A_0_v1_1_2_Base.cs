@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 
             // The RTC0_OUT signal requires open-drain mode, which limits how the pin it is routed
             // to can be configured.
-            AddSignal(new Signal(this, "RTC0_OUT"){ RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "RTC0_OUT"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             // One vector serves all three alarms. The generated RTC0ALRM_IRQHandler runs the
             // pending and enabled check for each alarm to choose the handler to call.

@@ -60,10 +60,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             BasePtrAddress = "SI32_SSG_0";
 
 
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Analog });
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.AnalogIO });
         }
     }
 

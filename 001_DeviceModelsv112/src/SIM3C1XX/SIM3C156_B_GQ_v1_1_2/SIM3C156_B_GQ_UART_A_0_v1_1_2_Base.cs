@@ -214,7 +214,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
           });
           this.AddSignal(new Signal(this, "UART0_RX")
           {
-            RequiredIOMode = PinIOMode.DigitalInput
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
           });
           this.AddSignal(new Signal(this, "UART0_RTS")
           {
@@ -222,7 +222,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
           });
           this.AddSignal(new Signal(this, "UART0_CTS")
           {
-            RequiredIOMode = PinIOMode.DigitalInput
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
           });
           // One first-level handler, named UART0, dispatches to the five second-level handlers
           // added below. The group name and each handler title must match the strings in the

@@ -320,10 +320,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 
       // TX and RTS drive the pin and RX and CTS read it. RequiredIOMode records the direction each
       // pin must be set to.
-      AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.Output});
-      AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.Input});
-      AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.Output});
-      AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.Input});
+      AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+      AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
       // One first-level handler, UART1_IRQHandler, serves the whole unit. It reaches the five
       // sources below through their pending and enabled check functions.

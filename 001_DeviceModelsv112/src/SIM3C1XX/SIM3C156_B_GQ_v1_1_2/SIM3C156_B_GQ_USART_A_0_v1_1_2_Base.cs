@@ -299,11 +299,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     this.BasePtrAddress = "SI32_USART_0";
     // TX and RTS drive their pins, so they need push-pull; RX, CTS and UCLK are inputs and are
     // left floating.
-    this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.PushPull });
-    this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.InputFloating });
-    this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.PushPull });
-    this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.InputFloating });
-    this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.InputFloating });
+    this.AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+    this.AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+    this.AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+    this.AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+    this.AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
     // The single handler is built up by reusing one variable for each second-level handler, so
     // each must be added before the variable is reassigned.

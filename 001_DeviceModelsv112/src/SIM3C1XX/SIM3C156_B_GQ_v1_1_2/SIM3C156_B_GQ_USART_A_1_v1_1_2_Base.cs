@@ -318,11 +318,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_USART_1";
             #region Signals
-            this.AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-            this.AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            this.AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             #endregion Signals
             #region First Level Interrupt Handlers and Second Level Interrupt Handlers
             FirstLevelInterruptHandler flhandler = new FirstLevelInterruptHandler(this);

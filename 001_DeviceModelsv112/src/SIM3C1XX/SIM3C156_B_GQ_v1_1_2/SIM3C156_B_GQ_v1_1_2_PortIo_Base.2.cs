@@ -44,9 +44,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar0.PortBanks[0].AddPin(13);
         crossbar0.PortBanks[0].AddPin(14);
         crossbar0.PortBanks[0].AddPin(15);
-        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
-        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
+        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
+        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         // Skipped maps both values to the same write_pbskipen call. The selected value decides
         // which bit pattern is written, so a single function name serves both entries. The same
         // holds for write_pmen, write_pm, write_pblock and write_pbpgmask.
@@ -157,9 +157,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar0.PortBanks[1].AddPin(13);
         crossbar0.PortBanks[1].AddPin(14);
         crossbar0.PortBanks[1].AddPin(15);
-        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
-        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
+        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
+        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low,  "SI32_PBSTD_A_set_pins_low_drive_strength",  true,  0);
@@ -609,9 +609,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar1.PortBanks[0].AddPin(12);
         crossbar1.PortBanks[0].AddPin(13);
         crossbar1.PortBanks[0].AddPin(14);
-        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
-        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
+        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
+        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low,  "SI32_PBSTD_A_set_pins_low_drive_strength",  true,  0);
@@ -696,9 +696,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar1.PortBanks[1].AddPin(9);
         crossbar1.PortBanks[1].AddPin(10);
         crossbar1.PortBanks[1].AddPin(11);
-        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
-        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
+        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
+        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low,  "SI32_PBSTD_A_set_pins_low_drive_strength",  true,  0);
@@ -997,9 +997,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         standaloneHDPort4.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 
         #region Port Properties
-        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.Analog,         "SI32_PBHD_A_set_pins_analog",             false, 0);
-        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput,   "SI32_PBHD_A_set_pins_digital_input",       true, 0);
-        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output",    false, 0);
+        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBHD_A_set_pins_analog",             false, 0);
+        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBHD_A_set_pins_digital_input",       true, 0);
+        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output",    false, 0);
         standaloneHDPort4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low,  "SI32_PBHD_A_set_pins_low_drive_strength",  true,  0);
         standaloneHDPort4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
         standaloneHDPort4.AddPinPropertyFunction("LockPinSettings", true,  "SI32_PBHD_A_write_pblock", false, 0);
@@ -1036,8 +1036,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         standaloneHDPort4.AddPortBankPropertyFunction("PChannelCurrentLimit",  null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1, 0);
         // The deglitch properties pass an empty string where the other bank properties pass null,
         // even though neither takes a constant.
-        standaloneHDPort4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Immediate,  "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
-        standaloneHDPort4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitched, "SI32_PBHD_A_enable_kill_signal_deglitch",  false, "", -1, 0);
+        standaloneHDPort4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,  "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
+        standaloneHDPort4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch",  false, "", -1, 0);
         #endregion
 
         #region Pin[4][0] Configuration -------------------------------
@@ -1085,22 +1085,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         #region Pin Properties ----------------------------------------
         // Every high-drive pin has its own safe-state select call with four choices. Hiz is the
         // flagged entry on each pin.
-        standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Hiz,      "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
+        standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance,      "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
         standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High,     "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH",   1, 0, false);
         standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low,      "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW",    1, 0, false);
-        standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore,   "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-        standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Hiz,      "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
+        standaloneHDPort4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged,   "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+        standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance,      "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
         standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High,     "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH",   1, 0, false);
         standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low,      "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW",    1, 0, false);
-        standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore,   "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-        standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Hiz,      "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
+        standaloneHDPort4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged,   "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+        standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance,      "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
         standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High,     "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH",   1, 0, false);
         standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low,      "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW",    1, 0, false);
-        standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore,   "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-        standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Hiz,      "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
+        standaloneHDPort4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged,   "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+        standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance,      "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ",    1, 0, true);
         standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High,     "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH",   1, 0, false);
         standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low,      "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW",    1, 0, false);
-        standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore,   "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+        standaloneHDPort4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged,   "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
         #endregion
 
         this.AddStandalonePortBank(standaloneHDPort4);
@@ -1110,9 +1110,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         // ExtendedJtag reserves both PB0.15 and PB0.14, while plain JTAG reserves only PB0.14. The
         // pin strings use the "PBport.pin" form that the package descriptions use, so a renamed
         // pin must be changed in both places.
-        SetInterface(CrossbarInterfaceType.ExtendedJtag, "SI32_PBCFG_A_enable_jtag", 
+        SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", 
             "SI32_PBCFG_A_disable_jtag", new string[] { "PB0.15", "PB0.14" });
-        SetInterface(CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB0.14" });
+        SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB0.14" });
         #endregion
 
         #region QFP64-Package

@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             AddSignal(new Signal(this, "TIMER0_EX"));
             // Only the CT signal requires push-pull pin mode. The EX signal carries no pin mode
             // requirement.
-            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Each half gets its own first-level handler: "TIMER0L" for the low half and "TIMER0H"
             // for the high half. Their Names must match the attribute groups on the properties

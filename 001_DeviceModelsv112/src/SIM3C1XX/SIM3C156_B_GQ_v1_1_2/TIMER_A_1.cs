@@ -261,7 +261,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 
             AddSignal(new Signal(this, "TIMER1_EX"));
             // Only the CT signal requires push-pull pin mode.
-            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One first-level handler per timer half. Their Names must match the property
             // attribute groups.

@@ -619,8 +619,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2 {
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_I2C_1";
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2C1_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             ApplicationBuilder.Model.FirstLevelInterruptHandler fli = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             fli.Name = "I2C1";
             fli.Function = "I2C1_IRQHandler";

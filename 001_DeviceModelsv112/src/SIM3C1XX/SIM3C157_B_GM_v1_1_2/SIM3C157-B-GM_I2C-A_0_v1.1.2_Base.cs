@@ -364,8 +364,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_I2C_0";
             // Both I2C lines require open-drain digital output, since the bus is wired-AND; pin
             // assignment must honour this mode.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrainDigitalOut });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrainDigitalOut });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // The first-level handler is the vector entry "I2C0_IRQHandler". Second-level handlers
             // are attached in this order, which is also the order they are added below.
             FirstLevelInterruptHandler __h00 = new FirstLevelInterruptHandler(this);

@@ -3,9 +3,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 	using System.ComponentModel;
 	using System.ComponentModel.Composition;
 	using ApplicationBuilder.Model;
-	using global::DeviceModels.v1_1_2.Common.Devices;
 	using global::DeviceModels.v1_1_2.Common.Peripherals;
-	using global::DeviceModels.v1_1_2.Common.Drivers;
 	using PropertyTools.Wpf;
 
 	/// <summary>
@@ -1225,8 +1223,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			this.AddSystemIncludeName(@"SI32_PBCFG_A_Type.h");
 			// The escaped backslashes are inside verbatim strings, so the stored path keeps
 			// doubled separators.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.None);
-			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.None);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
 			// Zero is the initialization priority used when ordering generated setup code among
 			// peripherals.
 			this.InitializationPriority = 0;

@@ -175,7 +175,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The path is a verbatim string, so each \\ stays two backslash characters in the
             // value passed on. The source is tied only to the SiliconLabsIDE toolchain.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.SiliconLabsIDE);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
             base.InitializationPriority = 0;
             base.Revision = "A";
             // This is the symbol written into generated code as the peripheral's base pointer. The
@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             base.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
             // Only the external clock input is pinned to Input mode. The Nullable wrapper is used
             // because RequiredIOMode is left unset on the other signals.
-            base.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = new Nullable<PinIOMode>(PinIOMode.Input) });
+            base.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = new Nullable<PinIOMode>(PinIOMode.DigitalOpenDrainInput) });
             // All fourteen second-level handlers hang off this single first-level handler. It is
             // registered with the model only at the end, after they are all attached.
             FirstLevelInterruptHandler fLIH = new FirstLevelInterruptHandler(this);

@@ -329,7 +329,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_1";
 			// The signal needs a pin in digital I/O mode.
-			AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.Digital });
+			AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			// The single first-level handler, IDAC1_IRQHandler, dispatches to three second-level
 			// handlers. Each one checks its pending and enabled functions and has its own enable
 			// and disable calls.

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
         /// Members are checked as digital inputs. Comparator_0_Output has an empty pin name, so it
         /// takes no pin.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalIn, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /*EnumEntryBlockStart*/

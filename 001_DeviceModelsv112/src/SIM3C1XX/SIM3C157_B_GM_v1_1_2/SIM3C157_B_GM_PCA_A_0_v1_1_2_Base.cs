@@ -725,7 +725,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             AddSystemIncludeName ("SI32_PCACH_A_Type.h");
             // The doubled backslashes in the verbatim-free literal produce two backslash
             // characters in the stored path string. The file is tied to the KEIL toolchain only.
-            AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL);
+            AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             InitializationPriority = 0;
             Revision = "A";
             // Channel-level calls use SI32_PCA_0_CH0 and SI32_PCA_0_CH1 through their own BasePtr
@@ -736,7 +736,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             // Only ECI is required to be a digital input. The CEX0 and CEX1 signals are added with
             // no required IO mode.
             ApplicationBuilder.Model.Signal temp_0 = new ApplicationBuilder.Model.Signal(this, "PCA0_ECI");
-            temp_0.RequiredIOMode = PinIOMode.DigitalInput;
+            temp_0.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal (temp_0);
             
             // There is one first-level handler, PCA0_IRQHandler. The second-level handlers added

@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 
-using Business;                             // Represents the Business Logic namespace
 using DeviceModels.v1_1_2;                  // Represents the Family namespace
 using DeviceModels.v1_1_2.SIM3C1XX;         // Represents the Class(Series) namespace
-using DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM; // Represents the Group namespace
 
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 {
@@ -769,14 +767,14 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
     {
       AddSystemIncludeName("SI32_PCACH_A_Type.h");
       // The source file is registered only for the KEIL toolchain.
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
       InitializationPriority = 0;
       Revision = "A";
       BasePtrAddress = "SI32_PCA_1";
       AddSignal(new Signal(this, "PCA1_CEX0"));
       AddSignal(new Signal(this, "PCA1_CEX1"));
       // ECI is the only signal that requires input mode. CEX0 and CEX1 leave the IO mode unset.
-      AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input });
+      AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       FirstLevelInterruptHandler pca1_InterruptHandler = new FirstLevelInterruptHandler(this);
       pca1_InterruptHandler.Name = "PCA1";
       pca1_InterruptHandler.Function = "PCA1_IRQHandler";

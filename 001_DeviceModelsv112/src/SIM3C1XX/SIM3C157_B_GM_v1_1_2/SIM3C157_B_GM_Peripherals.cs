@@ -545,7 +545,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             // has no fields whose defaults would need restoring.
             if (null == obj)
             {
-                Logging.Log.LogError(
+                System.Diagnostics.Trace.TraceError(
                     "Unexpected error. " +
                     "Could not load SerializableObject SIM3C157_B_GM_EXTVREG_A_0_v1_1_2_Base_SerializableObjectV1. " +
                     "Please contact Northwind Technical Support to report this issue."

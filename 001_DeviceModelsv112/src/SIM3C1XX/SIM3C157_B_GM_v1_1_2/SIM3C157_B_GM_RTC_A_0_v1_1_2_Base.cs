@@ -216,7 +216,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			Revision = "A";
 						// Adds the RTC0_OUT signal, which requires its pin to be configured as
 						// push-pull.
-						this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+						this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler FLIHandler = new FirstLevelInterruptHandler(this);
 			FLIHandler.Name = "RTC0ALRM";
 			FLIHandler.Function = "RTC0ALRM_IRQHandler";

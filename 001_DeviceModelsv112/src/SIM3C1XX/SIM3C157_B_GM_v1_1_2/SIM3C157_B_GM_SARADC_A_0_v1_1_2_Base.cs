@@ -62,7 +62,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             // source.
             this.AddSignal(new Signal(this, "SARADC0_T15")
             {
-                RequiredIOMode = PinIOMode.DigitalInput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 
             FirstLevelInterruptHandler handler;

@@ -763,10 +763,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
         /// signal prefixes used in the base constructor.
         /// </summary>
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-                    name: "SPI1",
-                    type: "SPI",
-                    group: "Communications",
-                    peripheralType: typeof(SIM3C157_B_GM_SPI_A_1_v1_1_2))
+                    "SPI1",
+                    "SPI",
+                    "Communications",
+                    typeof(SIM3C157_B_GM_SPI_A_1_v1_1_2))
         ;
         /// <summary>
         /// Hides the base class Info with "new", so which Info is returned depends on the static

@@ -491,10 +491,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 
             // The SCK, MISO, MOSI and NSS signals are added here, before the derived constructor
             // calls ExpandBaseSignals, which relies on them already being present.
-            this.AddSignal(new Signal("SPI0.SCK", this, "SPI0_SCK"));
-            this.AddSignal(new Signal("SPI0.MISO", this, "SPI0_MISO"));
-            this.AddSignal(new Signal("SPI0.MOSI", this, "SPI0_MOSI"));
-            this.AddSignal(new Signal("SPI0.NSS", this, "SPI0_NSS"));
+            this.AddSignal(new Signal(this, "SPI0_SCK"));
+            this.AddSignal(new Signal(this, "SPI0_MISO"));
+            this.AddSignal(new Signal(this, "SPI0_MOSI"));
+            this.AddSignal(new Signal(this, "SPI0_NSS"));
             
             // One first-level handler stands for the SPI0 interrupt vector, and every SPI0
             // interrupt source below is attached to it as a second-level handler.

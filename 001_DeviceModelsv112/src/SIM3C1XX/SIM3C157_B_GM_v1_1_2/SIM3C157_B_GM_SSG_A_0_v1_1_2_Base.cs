@@ -45,10 +45,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_SSG_0";
 
             // All four SSG0 outputs require open-drain GPIO mode on the pins they are routed to.
-            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.GPIO_Open_Drain });
-            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.GPIO_Open_Drain });
-            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.GPIO_Open_Drain });
-            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.GPIO_Open_Drain });
+            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         }
     }
 

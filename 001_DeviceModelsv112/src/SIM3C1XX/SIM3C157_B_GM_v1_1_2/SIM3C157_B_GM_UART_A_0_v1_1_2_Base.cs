@@ -343,13 +343,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			
 			// Define device signals
 			base.AddSignal(new Signal(this, "UART0_TX") {
-          RequiredIOMode = PinIOMode.PushPull});
+          RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			base.AddSignal(new Signal(this, "UART0_RX") {
-          RequiredIOMode = PinIOMode.DigitalInput});
+          RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			base.AddSignal(new Signal(this, "UART0_RTS") {
-          RequiredIOMode = PinIOMode.PushPull});
+          RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			base.AddSignal(new Signal(this, "UART0_CTS") {
-          RequiredIOMode = PinIOMode.DigitalInput});
+          RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			
 			
 			// Declare first-level interrupt handlers

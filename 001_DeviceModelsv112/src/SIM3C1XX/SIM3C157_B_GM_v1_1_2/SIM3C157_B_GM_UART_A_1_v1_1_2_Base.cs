@@ -296,10 +296,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             BasePtrAddress = "SI32_UART_1";
 			// TX and RTS are outputs and RX and CTS are inputs, so each signal demands the
 			// matching pin mode when routed.
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.GPIO_Push_Pull });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.GPIO_Digital_Input });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.GPIO_Push_Pull });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.GPIO_Digital_Input });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
         
             // One first-level vector, UART1_IRQHandler, serves all five sources; it dispatches to
             // the second-level handlers by polling their pending checks.

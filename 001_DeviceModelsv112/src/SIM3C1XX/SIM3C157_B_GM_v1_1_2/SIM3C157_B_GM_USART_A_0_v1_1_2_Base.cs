@@ -300,23 +300,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
                 // Output lines (TX, RTS) require push-pull drive, while input lines (RX, CTS) and
                 // UCLK require open-drain.
                 AddSignal(new ApplicationBuilder.Model.Signal(this,
-                "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+                "USART0_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             }
             {
                 AddSignal(new ApplicationBuilder.Model.Signal(this,
-                "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+                "USART0_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             }
             {
                 AddSignal(new ApplicationBuilder.Model.Signal(this,
-                "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+                "USART0_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             }
             {
                 AddSignal(new ApplicationBuilder.Model.Signal(this,
-                "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+                "USART0_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             }
             {
                 AddSignal(new ApplicationBuilder.Model.Signal(this,
-                "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+                "USART0_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             }
 
             // Create interrupt handler definition

@@ -354,7 +354,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             //instantiate and add signals
             this.AddSignal(new Signal(this, "USART1_TX")
                 {
-                    RequiredIOMode = PinIOMode.Output,
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                     
                 }
             );
@@ -362,25 +362,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             // TX and RTS are outputs.
             this.AddSignal(new Signal(this, "USART1_RX")
                 {
-                    RequiredIOMode = PinIOMode.Input,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                     
                 }
             );
             this.AddSignal(new Signal(this, "USART1_RTS")
                 {
-                    RequiredIOMode = PinIOMode.Output,
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
                     
                 }
             );
             this.AddSignal(new Signal(this, "USART1_CTS")
                 {
-                    RequiredIOMode = PinIOMode.Input,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                     
                 }
             );
             this.AddSignal(new Signal(this, "USART1_UCLK")
                 {
-                    RequiredIOMode = PinIOMode.Input,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                     
                 }
             );

@@ -248,7 +248,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             //Define Nets
             AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
             // The CT signal asks for open-drain pin mode. EX sets no mode of its own.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
             //Define Interrupts
 

@@ -236,7 +236,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             //Define Nets
             AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             // Open-drain mode is required for the CT pin only.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
 
             //Define Interrupts
 

@@ -97,8 +97,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			// The "VBUS Invalid" name matches the property attributes, which ties this handler to
 			// the Enable and Handler settings.
 			firstLevelHandler.AddSecondLevelHandlers(new InterruptHandler[]{new InterruptHandler("VBUS Invalid", "VREG0_vbus_invalid_handler", true){
-					PendingCheckFunctions = new ItemsCollection<CallbackFunction>{new CallbackFunction("SI32_VREG_A_is_vbus_invalid_interrupt_pending"){PointerIndex = -1,}},
-					EnabledCheckFunctions = new ItemsCollection<CallbackFunction>{new CallbackFunction("SI32_VREG_A_is_vbus_invalid_interrupt_enabled"){PointerIndex = -1,}},
+					PendingCheckFunctions = {new FunctionInfo("SI32_VREG_A_is_vbus_invalid_interrupt_pending", "", -1)},
+					EnabledCheckFunctions = {new FunctionInfo("SI32_VREG_A_is_vbus_invalid_interrupt_enabled", "", -1)},
 					DisabledFunctionName = "SI32_VREG_A_disable_vbus_invalid_interrupt",
 					EnabledFunctionName = "SI32_VREG_A_enable_vbus_invalid_interrupt",
 				}});

@@ -97,8 +97,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 			// Unlike the VREG handler, the third argument here is false; "Early Warning" matches
 			// the property attributes.
 			firstLevelHandler.AddSecondLevelHandlers(new InterruptHandler[]{new InterruptHandler("Early Warning", "WDTIMER0_early_warning_handler", false){
-					PendingCheckFunctions = new ItemsCollection<CallbackFunction>{new CallbackFunction("SI32_WDTIMER_A_is_early_warning_interrupt_pending"){PointerIndex = -1,}},
-					EnabledCheckFunctions = new ItemsCollection<CallbackFunction>{new CallbackFunction("SI32_WDTIMER_A_is_early_warning_interrupt_enabled"){PointerIndex = -1,}},
+					PendingCheckFunctions = {new FunctionInfo("SI32_WDTIMER_A_is_early_warning_interrupt_pending", "", -1)},
+					EnabledCheckFunctions = {new FunctionInfo("SI32_WDTIMER_A_is_early_warning_interrupt_enabled", "", -1)},
 					DisabledFunctionName = "SI32_WDTIMER_A_disable_early_warning_interrupt",
 					EnabledFunctionName = "SI32_WDTIMER_A_enable_early_warning_interrupt",
 				}});

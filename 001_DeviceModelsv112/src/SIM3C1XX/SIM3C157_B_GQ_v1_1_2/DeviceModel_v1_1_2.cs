@@ -582,8 +582,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_I2C_1";
 			// Both I2C lines require open-drain mode with pull-up, because the bus is wired-AND
 			// and a pin driven push-pull would fight other devices holding the line low.
-			AddSignal(new Signal(this,"I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrainUp });
-			AddSignal(new Signal(this,"I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrainUp });
+			AddSignal(new Signal(this,"I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this,"I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			
 			// One first-level handler covers the single vector named by Function. The sources
 			// below are dispatched from it as second-level handlers.

@@ -51,7 +51,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
         /// <summary>
         /// The inputs pos input Enum.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -113,49 +113,49 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             /// <summary>
             /// Description = Voltage at VREGIN / 4
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4 = 8,
 
             /// <summary>
             /// Description = EXTVREG0 Current Sense
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense = 9,
 
             /// <summary>
             /// Description = 1.8 V Output of LDO
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", 1, "")]
             [Description("1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO = 10,
 
             /// <summary>
             /// Description = VDDOSC Supply
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", 1, "")]
             [Description("VDDOSC Supply")]
             VDDOSC_Supply = 11,
 
             /// <summary>
             /// Description = VREF
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", 1, "")]
             [Description("VREF")]
             VREF = 12,
 
             /// <summary>
             /// Description = VIO
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, "")]
             [Description("VIO")]
             VIO = 13,
 
             /// <summary>
             /// Description = Voltage at VIOHD / 4
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4 = 14,
         }
@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
         /// <summary>
         /// The inputs neg input Enum.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -254,14 +254,14 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             /// <summary>
             /// Description = VDD
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", 1, "")]
             [Description("VDD")]
             VDD = 8,
 
             /// <summary>
             /// Description = VREF
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "")]
             [Description("VREF")]
             VREF = 9,
         }
@@ -430,12 +430,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             {
                 // Both comparator output signals need a digital push-pull pin when routed.
                 var signal = new Signal(this, "CMP0_A");
-                signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
             {
                 var signal = new Signal(this, "CMP0_S");
-                signal.RequiredIOMode = PinIOMode.DigitalPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
             {

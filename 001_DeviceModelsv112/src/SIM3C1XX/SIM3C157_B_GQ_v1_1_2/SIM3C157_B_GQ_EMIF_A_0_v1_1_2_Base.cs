@@ -1275,10 +1275,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             this.AddSystemIncludeName("SI32_PBCFG_A_Type.h");
             // The doubled backslashes in this verbatim-free string produce two backslash
             // characters per separator in the stored path, not one.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.AllToolchains);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // This source is registered under the SIM3C1XX family name, while the EMIFIF source
             // above is registered under SiM3xxxx; both are added for every toolchain.
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.AllToolchains);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // This object sets its initialization priority to zero.
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -178,7 +178,7 @@ Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = readVariable.Ch5
 
             // The source is attached only for the toolchain named here and is grouped under the
             // "SiM3xxxx" family key.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.StudioToPlatformBuilder);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
 
             // An initialization priority of zero is set for this peripheral; changing it can
             // change where its setup code lands relative to other peripherals in the generated
@@ -212,7 +212,7 @@ Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = readVariable.Ch5
             AddSignal(new Signal(this, "EPCA0_ECI")
             {
                  
-                RequiredIOMode = PinIOMode.DigitalInput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                               
              });
             

@@ -613,11 +613,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_I2C_0";
             // Signal I2C0_SDA
             this.AddSignal(new Signal(this, "I2C0_SDA") {
-				RequiredIOMode = PinIOMode.OpenDrain});
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             // Signal I2C0_SCL
             this.AddSignal(new Signal(this, "I2C0_SCL") {
-				RequiredIOMode = PinIOMode.OpenDrain});
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             // FirstLevelInterruptHandler I2C0
             FirstLevelInterruptHandler firstLevelInterruptHandler_1 = new FirstLevelInterruptHandler(this);

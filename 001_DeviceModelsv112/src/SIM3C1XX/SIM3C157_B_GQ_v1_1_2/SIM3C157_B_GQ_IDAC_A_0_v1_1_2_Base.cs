@@ -18,25 +18,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2 {
       /// </summary>
       [PinEnum]
       public enum Settings_Output_Update_Trigger_Enum { 
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
         [System.ComponentModel.Description("Timer 0 Low Overflow")]
         Timer_0_Low_Overflow = 0 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
         [System.ComponentModel.Description("Timer 0 High Overflow")]
         Timer_0_High_Overflow= 1 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
         [System.ComponentModel.Description("Timer 1 Low Overflow")]
         Timer_1_Low_Overflow= 2 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
         [System.ComponentModel.Description("Timer 1 High Overflow")]
         Timer_1_High_Overflow= 3 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
         [System.ComponentModel.Description("Rising Edge")]
         Rising_Edge= 4 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
         [System.ComponentModel.Description("Falling Edge")]
         Falling_Edge= 5 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
         [System.ComponentModel.Description("Any Edge")]
         Any_Edge= 6 ,
 	        /// <summary>
@@ -75,7 +75,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2 {
 	        [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel","SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, "PB3.9", false)]
         [System.ComponentModel.Description("PB3.9")]
         PB3_9= 6 ,
-	        [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel","SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE")]
+	        [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel","SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "")]
         [System.ComponentModel.Description("SSG0 EX2")]
         SSG0_EX2= 7 
         
@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2 {
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             // The IDAC0_T0 signal requires the pin to be in open-drain mode.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelInterruptHandler.Name = "IDAC0";
             firstLevelInterruptHandler.Function = "IDAC0_IRQHandler";

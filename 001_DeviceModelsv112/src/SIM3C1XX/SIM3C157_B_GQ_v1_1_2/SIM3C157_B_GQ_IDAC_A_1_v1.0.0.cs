@@ -343,7 +343,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
-            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler parentInterruptHandler = new FirstLevelInterruptHandler(this);
             parentInterruptHandler.Name = "IDAC1";
             parentInterruptHandler.Function = "IDAC1_IRQHandler";

@@ -60,7 +60,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
       /// The pin check wants each chosen pin to be a digital input, and a pin that is marked
       /// skipped.
       /// </summary>
-      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalInput, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Settings_EXT_Trigger_Source_Enum
       {
          /// <summary>

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // This source file is tied to the given toolchain group, so other toolchains do not
             // get it from this call.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.ARM_v5_and_Cortex);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             // Sets where this module falls in the tool's ordering of initialization code.
             this.InitializationPriority = 0;
             this.Revision = @"A";
@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
             // This pin is only ever an input to the counter, so it is marked as requiring digital
             // input mode.
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // There is one first-level handler for the whole module. The five second-level
             // handlers under it tell apart the overflow interrupt and the two interrupts of each
             // channel.

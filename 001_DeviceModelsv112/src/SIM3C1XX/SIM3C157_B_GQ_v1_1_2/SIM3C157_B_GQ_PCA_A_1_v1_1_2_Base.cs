@@ -754,7 +754,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
       // Only the ECI signal states a required pin mode, DigitalInput. The two CEX signals set none
       // here.
       AddSignal(new Signal(this, "PCA1_ECI")
-                    {RequiredIOMode = PinIOMode.DigitalInput});
+                    {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
       // All five sources share this single first-level handler, PCA1_IRQHandler. It is registered
       // only after every second-level handler has been added to it.
       FirstLevelInterruptHandler peripheralInterrupt_1 = new FirstLevelInterruptHandler(this);

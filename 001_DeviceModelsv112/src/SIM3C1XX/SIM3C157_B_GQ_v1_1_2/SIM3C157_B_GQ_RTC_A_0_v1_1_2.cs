@@ -194,7 +194,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 
             this.Revision = "A";
             // RTC0_OUT needs a push-pull digital pin when it is routed.
-            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPull});
+            AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
             // One first level handler serves all three alarms; the pending checks decide which
             // second level handler runs.

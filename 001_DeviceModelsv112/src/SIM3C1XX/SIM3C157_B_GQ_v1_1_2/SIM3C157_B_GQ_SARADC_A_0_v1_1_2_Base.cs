@@ -1381,7 +1381,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 			// This is the only signal this peripheral registers. It is created with no required IO
 			// mode, so it places no pin direction constraint.
 			newsignal = new Signal(this, "SARADC0_T15");
-			newsignal.RequiredIOMode = PinIOMode.NoSpecificIOMode;
+			newsignal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			this.AddSignal(newsignal);
 			// First level interrupt handlers
 			FirstLevelInterruptHandler newFirstLevelHandler;

@@ -1619,7 +1619,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 			// The signal is registered as an input, matching the T15 name and the PB1.14
 			// start-of-conversion source. Its only IO requirement is Input.
 			AddSignal(new Signal(this, "SARADC1_T15")
-            {  RequiredIOMode = PinIOMode.Input});
+            {  RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // There is one first-level handler for the whole peripheral. Every interrupt below is
             // added to it as a second-level handler.
             FirstLevelInterruptHandler firstLevelInterruptHandler0 = new FirstLevelInterruptHandler(this);

@@ -48,10 +48,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 
             // All four outputs require open-drain pin mode. This constrains how the pin
             // configuration may set them.
-            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         }
     }
 }

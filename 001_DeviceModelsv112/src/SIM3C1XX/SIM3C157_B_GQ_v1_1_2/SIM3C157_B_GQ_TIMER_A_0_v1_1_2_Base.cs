@@ -281,7 +281,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             AddSignal(new Signal(this, "TIMER0_EX"));
             AddSignal(new Signal(this, "TIMER0_CT")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPushPull
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // First group, TIMER0L, holds the two low-timer sources under the TIMER0L_IRQHandler

@@ -274,7 +274,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             AddSignal(new Signal(this, "TIMER1_EX"));
             AddSignal(new Signal(this, "TIMER1_CT")
             {
-                RequiredIOMode = PinIOMode.OpenDrainPushPull
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             var interruptGroup = new FirstLevelInterruptHandler(this)

@@ -423,10 +423,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             // These four signals declare the port's pins along with the pin mode each one
             // requires. Transmit and request-to-send pins are push-pull outputs; receive and
             // clear-to-send pins are inputs.
-            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // A single first-level handler, named UART1 with the function UART1_IRQHandler,
             // carries all five interrupt sources below as second-level handlers.
             var Out_Interrupt_3 = new FirstLevelInterruptHandler(this);

@@ -52,23 +52,23 @@ public abstract class SIM3C157_B_GQ_USART_A_0_v1_1_2_Base : USART_A_v1_1_2
         // digital input.
         this.AddSignal(new Signal(this, "USART0_TX")
 {
-    RequiredIOMode = PinIOMode.PushPull,
+    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 });
         this.AddSignal(new Signal(this, "USART0_RX")
 {
-    RequiredIOMode = PinIOMode.DigitalInput,
+    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 });
         this.AddSignal(new Signal(this, "USART0_RTS")
 {
-    RequiredIOMode = PinIOMode.PushPull,
+    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 });
         this.AddSignal(new Signal(this, "USART0_CTS")
 {
-    RequiredIOMode = PinIOMode.DigitalInput,
+    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 });
         this.AddSignal(new Signal(this, "USART0_UCLK")
 {
-    RequiredIOMode = PinIOMode.DigitalInput,
+    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 });
         // The single USART0 vector dispatches to the second-level handlers added below; it is
         // registered with the peripheral only at the end, after all sources are attached.

@@ -254,11 +254,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             s.ModuleName = "PBHD4";
             AddSystemIncludes(s);
             // Pin property functions
-            s.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);
-            s.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
-            s.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
-            s.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
-            s.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
+            s.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);
+            s.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
+            s.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
+            s.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
+            s.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
             // Both lock values call the same write function. The value written distinguishes them.
             s.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0);
             s.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true, 0);
@@ -291,8 +291,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             // from the user setting.
             s.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1, 0);
             s.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1, 0);
-            s.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Normal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
-            s.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitched, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
+            s.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
+            s.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
             // Pin input functions
             string[] uartSignals = { null, null, "UART1_TX", "UART1_RX", "UART1_RTS", "UART1_CTS" };
             // Loops over all six high-drive pins. The bound must match the 6 given when the bank
@@ -332,7 +332,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
                 standalonePin.AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, safeStateFunction, "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
                 standalonePin.AddPropertyFunction("SafeState", HighDrivePinSafeState.High, safeStateFunction, "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
                 standalonePin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, safeStateFunction, "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
-                standalonePin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, safeStateFunction, "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+                standalonePin.AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, safeStateFunction, "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
             }
             // The high-drive bank is registered after its pin functions and safe states are set
             // up.
@@ -354,7 +354,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             // PinPosition.
             QuadFlat qfp = new QuadFlat()
             {
-                PackageType = QuadFlat.PackageTypes.TQFP80,
+                PackageType = QuadFlat.PackageTypes.QFP,
                 Name = "80 pin TQFP",
                 Subtitle = "(Top View)",
                 PadDescription = "",
@@ -541,16 +541,16 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             // The same bank object is used through its IPortBank view to register pin-level and
             // bank-level property functions.
             IPortBank portBank = (IPortBank)bank;
-            portBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            portBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            portBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            portBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            portBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            portBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             // Skipped, EnablePortMatch, PortMatchValue, LockPinSettings and EnablePulseGenerator
             // each map both values to one write function. The value chosen decides what is
             // written, not which function is called.
             portBank.AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             portBank.AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
-            portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             portBank.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             portBank.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
             portBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);

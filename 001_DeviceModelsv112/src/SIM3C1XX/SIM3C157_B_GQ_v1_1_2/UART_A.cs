@@ -298,12 +298,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 			//
 			// Signals
 			//
-			AddSignal(new Signal(this, "UART0_TX"){RequiredIOMode = PinIOMode.OutputPushPull});
+			AddSignal(new Signal(this, "UART0_TX"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			// Receive and clear-to-send are inputs, while transmit and request-to-send drive their
 			// pins push-pull.
-			AddSignal(new Signal(this, "UART0_RX"){RequiredIOMode = PinIOMode.Input});
-			AddSignal(new Signal(this, "UART0_RTS"){RequiredIOMode = PinIOMode.OutputPushPull});
-			AddSignal(new Signal(this, "UART0_CTS"){RequiredIOMode = PinIOMode.Input});
+			AddSignal(new Signal(this, "UART0_RX"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+			AddSignal(new Signal(this, "UART0_RTS"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "UART0_CTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 			FirstLevelInterruptHandler tempFirstLevelInterruptHandler;
 			// Function names the single vector routine shared by every second-level handler added

@@ -295,23 +295,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
             // pin planner checks assigned pins against these modes.
             AddSignal(new Signal(this, "USART1_TX")
             {
-                RequiredIOMode = PinIOMode.PushPullOut,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "USART1_RX")
             {
-                RequiredIOMode = PinIOMode.OpenDrainIn,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             AddSignal(new Signal(this, "USART1_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPullOut,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "USART1_CTS")
             {
-                RequiredIOMode = PinIOMode.OpenDrainIn,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             AddSignal(new Signal(this, "USART1_UCLK")
             {
-                RequiredIOMode = PinIOMode.OpenDrainIn,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             FirstLevelInterruptHandler fH = new FirstLevelInterruptHandler(this);
             fH.Name = "USART1";

@@ -216,12 +216,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // Both signals require open-drain mode on their pins.
             this.AddSignal(new Signal(this, "CMP0_A")
             {
-                RequiredIOMode = PinIOMode.OpenDrain,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
             });
 
             this.AddSignal(new Signal(this, "CMP0_S")
             {
-                RequiredIOMode = PinIOMode.OpenDrain,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
             });
 
 
@@ -260,7 +260,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// <summary>
         /// Every choice is an analog pin, so IO-mode validation expects Analog on the selected pin.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -338,7 +338,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// Same analog-pin rules as the positive input; enum values 0 to 4 are what is saved, so
         /// reordering or renumbering members changes the meaning of saved state.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>

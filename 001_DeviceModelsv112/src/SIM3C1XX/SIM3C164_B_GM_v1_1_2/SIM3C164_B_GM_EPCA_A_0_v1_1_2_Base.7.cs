@@ -205,7 +205,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // The external clock input is the only signal here that sets a required pin mode, and
             // it forces the pin to input.
-            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // Interrupt Handlers
             FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) { Name = "EPCA0", Function="EPCA0_IRQHandler" };

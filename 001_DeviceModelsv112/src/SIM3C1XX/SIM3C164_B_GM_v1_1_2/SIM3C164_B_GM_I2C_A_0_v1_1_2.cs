@@ -604,8 +604,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // The I2C pins are added as open-drain signals. The pin setup relies on RequiredIOMode
             // when it configures the pins.
             this.BasePtrAddress = "SI32_I2C_0";
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 // A single first-level handler, I2C0_IRQHandler, stands for the peripheral's one interrupt vector.
 // The ten second-level handlers below it each pair a pending check and an enabled check with
 // enable and disable function names.

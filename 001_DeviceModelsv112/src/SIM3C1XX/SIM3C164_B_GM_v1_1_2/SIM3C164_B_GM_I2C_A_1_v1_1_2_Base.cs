@@ -23,10 +23,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_1";
 
             // Add Signal Type Signals
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // Both I2C lines must be open drain, since the bus relies on pull-ups and devices only
             // pull the lines low.
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Add First-Level Interrupt Handlers
             FirstLevelInterruptHandler       I2C1_Interrupt_Handler = new FirstLevelInterruptHandler(this);

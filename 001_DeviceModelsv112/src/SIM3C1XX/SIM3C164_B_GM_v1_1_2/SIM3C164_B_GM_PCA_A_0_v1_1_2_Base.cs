@@ -50,7 +50,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The C# literal "\\\\" holds two backslash characters, so the stored path has doubled
             // separators.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil_51);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             // Other peripherals may be ordered against this priority value, so changing it can
             // move this peripheral's place among them.
             this.InitializationPriority = 0;
@@ -63,7 +63,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // forced to digital input.
             this.AddSignal(new Signal(this, "PCA0_CEX0"));
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput});
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // All five sources share the single PCA0_IRQHandler entry. The second-level handlers
             // below are told apart by their pending-check functions.

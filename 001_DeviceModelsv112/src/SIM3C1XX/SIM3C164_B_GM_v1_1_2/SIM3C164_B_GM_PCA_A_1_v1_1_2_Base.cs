@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // Object Properties
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // This HAL source file is registered only for the KEIL toolchain.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             InitializationPriority = 0;
             Revision = "A";
             // Every channel-level base pointer below (SI32_PCA_1_CH0, SI32_PCA_1_CH1) belongs to
@@ -39,7 +39,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "PCA1_CEX1"));
             // The external clock input is the only signal that is forced to digital input. The two
             // channel pins carry no I/O mode requirement here.
-            this.AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // The name "PCA1" is the first argument of every AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attribute in this class. If it changes here, it

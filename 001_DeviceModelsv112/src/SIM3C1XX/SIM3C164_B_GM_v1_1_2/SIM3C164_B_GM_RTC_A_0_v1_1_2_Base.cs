@@ -224,7 +224,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 			
 			base.AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT")
 			{ 
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain 
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO 
 			});
 
 			// Interrupt Enables

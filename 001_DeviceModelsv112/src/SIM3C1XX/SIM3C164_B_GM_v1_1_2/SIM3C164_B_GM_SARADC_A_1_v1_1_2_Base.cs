@@ -1365,7 +1365,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // SARADC_A block.
             this.BasePtrAddress = "SI32_SARADC_1";
             // Signal "SARADC1_T15" asks for digital-input mode on whatever pin it gets routed to.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, "SARADC1_IRQHandler". It fans out to the five second-level
             // handlers added at the end of this constructor. Its Name "SARADC1" is the same string

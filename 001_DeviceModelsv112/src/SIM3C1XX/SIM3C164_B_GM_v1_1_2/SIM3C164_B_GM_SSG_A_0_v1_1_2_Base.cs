@@ -55,10 +55,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             BasePtrAddress = "SI32_SSG_0";
 
             // Add Signals.
-            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
-            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain });
+            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
         }
     }
 

@@ -292,10 +292,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_UART_0";
-            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // A single first-level handler ("UART0_IRQHandler") serves the whole port; each
             // second-level handler below is one interrupt source dispatched from it, in the order
             // added.

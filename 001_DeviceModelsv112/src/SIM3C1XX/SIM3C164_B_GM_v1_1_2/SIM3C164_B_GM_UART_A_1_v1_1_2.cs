@@ -317,19 +317,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             signal = new Signal(this, "UART1_TX");
             // TX and RTS are outputs and are given open-drain mode. RX and CTS are inputs and are
             // given digital-input mode.
-            signal.RequiredIOMode = PinIOMode.OpenDrain;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_RX");
-            signal.RequiredIOMode = PinIOMode.DigitalInput;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_RTS");
-            signal.RequiredIOMode = PinIOMode.OpenDrain;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_CTS");
-            signal.RequiredIOMode = PinIOMode.DigitalInput;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
             #endregion
 

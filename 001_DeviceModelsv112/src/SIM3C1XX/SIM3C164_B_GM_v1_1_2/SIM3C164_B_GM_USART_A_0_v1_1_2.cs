@@ -323,27 +323,27 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // require digital input pins.
             AddSignal(new Signal((IAppBuilderObject)this, "USART0_TX")
             {
-                RequiredIOMode = PinIOMode.Push_Pull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             
             AddSignal(new Signal((IAppBuilderObject)this, "USART0_RX")
             {
-                RequiredIOMode = PinIOMode.Digital_Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             
             AddSignal(new Signal((IAppBuilderObject)this, "USART0_RTS")
             {
-                RequiredIOMode = PinIOMode.Push_Pull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             
             AddSignal(new Signal((IAppBuilderObject)this, "USART0_CTS")
             {
-                RequiredIOMode = PinIOMode.Digital_Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             
             AddSignal(new Signal((IAppBuilderObject)this, "USART0_UCLK")
             {
-                RequiredIOMode = PinIOMode.Digital_Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             
             // One first-level handler named "USART0" collects the five second-level sources below;

@@ -306,23 +306,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // CTS and UCLK are read.
             this.AddSignal(new Signal(this, "USART1_TX")
             {
-                RequiredIOMode = PinIOMode.Output
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "USART1_RX")
             {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             this.AddSignal(new Signal(this, "USART1_RTS")
             {
-                RequiredIOMode = PinIOMode.Output
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "USART1_CTS")
             {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             this.AddSignal(new Signal(this, "USART1_UCLK")
             {
-                RequiredIOMode = PinIOMode.Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
             // One first-level handler "USART1" with routine USART1_IRQHandler; each second-level

@@ -57,14 +57,14 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             this.AddSystemIncludeName("sim3c1xx_Types.h");
             // Backslashes are doubled inside the C# literal, so the stored string holds two
             // backslash characters at each path separator.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.ARM);
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.ARM);
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.P3);
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The system source is shared by all three toolchains, so the flags are combined into
             // one mask instead of being listed once per toolchain. Each startup file above carries
             // a single toolchain flag, so exactly one startup file applies to any given toolchain.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", (AssociatedToolchain.ARM | (AssociatedToolchain.P3 | AssociatedToolchain.IAR)));
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", (AssociatedToolchain.Keil | (AssociatedToolchain.Gcc | AssociatedToolchain.Iar)));
 
             // Clock Control and Port I/O.
             this.ClockControl =

@@ -97,9 +97,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             xbar.PortBanks[0].AddPin(14);
             xbar.PortBanks[0].AddPin(15);
 
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             // Both values of Skipped call the same write function, so the value passed decides the
             // result, not the function name.
             xbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
@@ -239,9 +239,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             xbar.PortBanks[1].AddPin(14);
             xbar.PortBanks[1].AddPin(15);
 
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
@@ -671,9 +671,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // bank.
             xbar.PortBanks[0].AddPin(14);
 
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            xbar.PortBanks[0].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             xbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             xbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
             xbar.PortBanks[0].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
@@ -725,9 +725,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // 3,11 end of every Crossbar1 PinRange.
             xbar.PortBanks[1].AddPin(11);
 
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
-            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
+            xbar.PortBanks[1].AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
             xbar.PortBanks[1].AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
@@ -1012,9 +1012,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             hdpbsa.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             hdpbsa.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 
-            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);
-            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
-            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
+            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);
+            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
+            hdpbsa.AddPinPropertyFunction("IOMode", ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
             hdpbsa.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
             hdpbsa.AddPinPropertyFunction("DriveStrength", ApplicationBuilder.Model.PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
             hdpbsa.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0);
@@ -1049,8 +1049,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // than a fixed enum value.
             hdpbsa.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
             hdpbsa.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
-            hdpbsa.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitch, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-            hdpbsa.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.LessDeglitch, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+            hdpbsa.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+            hdpbsa.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
             // Each high-drive pin picks its function through its own select_pinN_function. GPIO is
             // the entry flagged true.
             hdpbsa.StandalonePins[0].InputFunctions.Add(new ApplicationBuilder.Model.PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true));
@@ -1073,22 +1073,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             hdpbsa.StandalonePins[3].InputFunctions.Add(new ApplicationBuilder.Model.PinSignalInputFunction("UART1_RX", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_UART", 1));
             // High impedance is the SafeState entry with the trailing true, on each of the four
             // pins.
-            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Voltage, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
-            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low_Voltage, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
-            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Voltage, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
-            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low_Voltage, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
-            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Voltage, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
-            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low_Voltage, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
-            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
-            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Impedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
-            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High_Voltage, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
-            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low_Voltage, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
-            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
+            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
+            hdpbsa.StandalonePins[0].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
+            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
+            hdpbsa.StandalonePins[1].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
+            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
+            hdpbsa.StandalonePins[2].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
+            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0);
+            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0);
+            hdpbsa.StandalonePins[3].AddPropertyFunction("SafeState", ApplicationBuilder.Model.HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0);
             // The standalone bank must be added before the package, so that GetPin for bank 4
             // resolves.
             AddStandalonePortBank(hdpbsa);
@@ -1833,7 +1833,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// <summary>
         /// Defines the External_Interrupt_INT0_INT0_Pin_Enum.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnumAttribute]
+        [ApplicationBuilder.Model.PinEnum]
         public enum External_Interrupt_INT0_INT0_Pin_Enum
         {
             /// <summary>
@@ -1887,7 +1887,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// <summary>
         /// Defines the External_Interrupt_INT1_INT1_Pin_Enum.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnumAttribute]
+        [ApplicationBuilder.Model.PinEnum]
         public enum External_Interrupt_INT1_INT1_Pin_Enum
         {
             [System.ComponentModel.Description("PB3.0")]

@@ -262,7 +262,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 			AddSignal(new Signal(this, "TIMER0_EX"));
 			AddSignal(new Signal(this, "TIMER0_CT")
 			{
-				RequiredIOMode = PinIOMode.Digital
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 
 

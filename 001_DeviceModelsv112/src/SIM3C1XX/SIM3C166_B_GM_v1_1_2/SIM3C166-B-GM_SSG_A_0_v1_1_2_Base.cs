@@ -35,10 +35,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
           BasePtrAddress = "SI32_SSG_0";
           // Each of the four external pins requires digital-input mode, which constrains the pin
           // configuration.
-          AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalInput });
-          AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalInput });
-          AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalInput });
-          AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalInput });
+          AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+          AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+          AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+          AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       }
     }
 

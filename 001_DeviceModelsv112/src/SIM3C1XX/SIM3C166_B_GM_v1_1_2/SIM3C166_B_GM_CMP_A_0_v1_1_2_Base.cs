@@ -190,8 +190,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 
 
             // Both comparator signals require tristated pin mode.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Tristated });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Tristated });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // A single first-level handler, CMP0_IRQHandler, dispatches to the falling-edge and
             // rising-edge second-level handlers. Each one is paired with pending, enabled, enable
@@ -227,7 +227,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
         /// constant, a count of 1, the pin name and a default flag. Here only PB2_2 is flagged
         /// true.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB2.2")]
@@ -264,7 +264,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
         /// In this enum only PB2_3 carries the true default flag. The enum value is an index, not
         /// the mux setting, which comes from the constant name.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]

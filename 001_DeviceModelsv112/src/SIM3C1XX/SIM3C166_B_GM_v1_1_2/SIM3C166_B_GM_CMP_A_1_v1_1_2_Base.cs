@@ -192,8 +192,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // The first-level handler names the vector function; each second-level handler gets
             // pending and enabled checks plus enable and disable calls, which the vector uses to
             // pick the edge that fired.
@@ -224,7 +224,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
         /// Every member of this enum shares the pin rules set here, with Push_Pull mode and the pin
         /// marked skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Push_Pull, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -275,7 +275,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             Voltage_at_VIOHD_4 = 12, 
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Push_Pull, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>

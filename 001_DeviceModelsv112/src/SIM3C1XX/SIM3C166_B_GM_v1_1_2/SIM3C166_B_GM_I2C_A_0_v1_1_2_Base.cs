@@ -559,11 +559,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			// lines.
 			AddSignal(new Signal(this, "I2C0_SDA")
 			{
-				RequiredIOMode = PinIOMode.OpenCollector
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2C0_SCL")
 			{
-				RequiredIOMode = PinIOMode.OpenCollector
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 
 			// First-Level Interrupt Handler

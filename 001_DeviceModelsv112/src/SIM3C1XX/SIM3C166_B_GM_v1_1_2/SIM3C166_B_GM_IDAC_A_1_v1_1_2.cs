@@ -231,31 +231,31 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
         {
             
             [System.ComponentModel.Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
             Timer_0_Low_Overflow = 0,
             
             [System.ComponentModel.Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
             Timer_0_High_Overflow = 1,
             
             [System.ComponentModel.Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
             Timer_1_Low_Overflow = 2,
             
             [System.ComponentModel.Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
             Timer_1_High_Overflow = 3,
             
             [System.ComponentModel.Description("Rising Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
             Rising_Edge = 4,
             
             [System.ComponentModel.Description("Falling Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
             Falling_Edge = 5,
             
             [System.ComponentModel.Description("Any Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
             Any_Edge = 6,
             
             [System.ComponentModel.Description("Data register")]
@@ -296,7 +296,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             PB3_9 = 6,
             
             [System.ComponentModel.Description("SSG0 EX3")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "")]
             SSG0_EX3 = 7,
         }
         
@@ -339,7 +339,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.InputPullUp });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             ApplicationBuilder.Model.FirstLevelInterruptHandler idac1FirstLevelHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             idac1FirstLevelHandler.Name = "IDAC1";
             idac1FirstLevelHandler.Function = "IDAC1_IRQHandler";

@@ -190,7 +190,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
         /// <summary>
         /// Specifies the possible pin choices for the Settings_EXT_Trigger_Source property.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -11,10 +11,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
     /// name, class and category.
     /// </summary>
     private static PeripheralInfo infoStatic = new PeripheralInfo( 
-      peripheralInstance: "PCA0",
-      peripheralClass: "PCA",
-      category: "Timers",
-      typeOfModel: typeof( SIM3C166_B_GM_PCA_A_0_v1_1_2 ) );
+      "PCA0",
+      "PCA",
+      "Timers",
+      typeof( SIM3C166_B_GM_PCA_A_0_v1_1_2 ) );
 
     public static PeripheralInfo Info   { get { return infoStatic; } }
 

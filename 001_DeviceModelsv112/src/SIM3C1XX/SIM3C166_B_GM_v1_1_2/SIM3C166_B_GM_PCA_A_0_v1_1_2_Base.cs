@@ -758,7 +758,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			this.AddSystemIncludeName( "SI32_PCACH_A_Type.h" );
 			// The HAL channel source is added only for the toolchains flagged here; the doubled
 			// backslashes are kept as written because the path is emitted into generated text.
-			this.AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR | AssociatedToolchain.SI32 | AssociatedToolchain.VALID );
+			this.AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc | AssociatedToolchain.All );
 			// An initialization priority of zero; its meaning relative to other peripherals is
 			// decided by the caller that orders initialization.
 			this.InitializationPriority = 0;
@@ -773,7 +773,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			// The external clock input is constrained to input mode so pin assignment cannot route
 			// it as an output.
 			this.AddSignal(new Signal( this, "PCA0_ECI" ){
-				RequiredIOMode = PinIOMode.Input
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// All five interrupt sources share one first-level vector named PCA0; the generated
 			// PCA0_IRQHandler dispatches to each second-level handler after its pending check, so

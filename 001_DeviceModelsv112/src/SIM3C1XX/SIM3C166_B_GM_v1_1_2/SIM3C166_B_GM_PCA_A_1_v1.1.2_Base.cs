@@ -933,7 +933,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // In C source the doubled backslashes in this literal become two backslash characters
             // at each path separator.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Simplicity);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Every BasePtr in this class, such as SI32_PCA_1_CH0, is derived from this base
@@ -945,7 +945,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             // required mode set here.
             this.AddSignal(new Signal(this, "PCA1_ECI")
                         {
-                            RequiredIOMode = PinIOMode.DigitalInput
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                         });
             // This is the single top-level handler, PCA1_IRQHandler. The five sources added below
             // hang under it as second-level handlers, in the order they are added.

@@ -415,7 +415,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
           	AddSystemIncludeName("si32_device.h");
             // The verbatim string keeps the doubled backslashes, so the stored path literally
             // contains "\\" separators.
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", SourceLocation.AssociatedToolchain);
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             
             // Priority 0 together with the base pointer name places this module in the generated
             // initialization code.

@@ -161,7 +161,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // This is a verbatim string, so the doubled backslashes stay as two characters each in
             // the stored path. The source is tied only to the SiliconLabsIDE toolchain.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.SiliconLabsIDE);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // The module-wide handlers and generated setup code address the module through this
@@ -177,7 +177,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             // ECI is the only signal declared with a required push-pull pin mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
                         {
-                            RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.PushPull),
+                            RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
                         });
             // This one EPCA0 first-level handler collects every source in the module: two
             // module-wide sources plus two per channel for six channels, 14 second-level handlers

@@ -153,7 +153,7 @@ public abstract class SIM3C166_B_GM_RTC_A_0_v1_1_2_Base : RTC_A_v1_1_2 {
     Priority = 0;
     Revision = "A";
     // RTC0_OUT needs a digital push-pull pin, so pin assignment must give it that mode.
-    AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+    AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
     FirstLevelInterruptHandler handler = new FirstLevelInterruptHandler(this);
     handler.Name = "RTC0ALRM";

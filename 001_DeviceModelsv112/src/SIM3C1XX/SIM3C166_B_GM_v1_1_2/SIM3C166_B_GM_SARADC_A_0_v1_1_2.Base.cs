@@ -1184,7 +1184,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             Signal signal;
             // The signal named SARADC0_T15 is the only signal this model adds.
             signal = new Signal(this, "SARADC0_T15");
-            signal.RequiredIOMode = PinIOMode.InputOutputSkipEnables;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
             this.AddSignal(signal);
             // Adds one first-level handler, SARADC0_IRQHandler, for the whole converter. Five
             // second-level handlers are attached below it, one per interrupt source.

@@ -637,7 +637,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             Signal SARADC1_T15_Signal = new Signal(this, "SARADC1_T15");
             // The signal requires the pin to be an input, so a pin assigned to it cannot also be
             // configured as an output elsewhere.
-            SARADC1_T15_Signal.RequiredIOMode = PinIOMode.Input;
+            SARADC1_T15_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             this.AddSignal(SARADC1_T15_Signal);
             // One first-level handler collects all five second-level sources below, which share a
             // single SARADC1 interrupt vector.

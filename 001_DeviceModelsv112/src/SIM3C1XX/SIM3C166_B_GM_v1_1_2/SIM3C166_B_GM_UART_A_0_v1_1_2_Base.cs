@@ -289,10 +289,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 
             // Outputs need push-pull and inputs need input mode; TX and RTS drive the line, RX and
             // CTS read it.
-            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.Push_Pull });
-            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.Push_Pull });
-            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, UART0_IRQHandler, dispatches to five second-level handlers,
             // one for each interrupt source with a switch above.

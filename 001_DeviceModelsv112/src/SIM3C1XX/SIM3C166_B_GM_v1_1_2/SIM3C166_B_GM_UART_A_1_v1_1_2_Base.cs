@@ -339,11 +339,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             BasePtrAddress = "SI32_UART_1";
 
             //create signals
-            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.OutputPushPull });
+            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RX and CTS are inputs, while TX and RTS require push-pull outputs.
-            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.OutputPushPull });
-            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             //create Interrupt Group
             var UART1FirstLevelIntHandler = new FirstLevelInterruptHandler(this);

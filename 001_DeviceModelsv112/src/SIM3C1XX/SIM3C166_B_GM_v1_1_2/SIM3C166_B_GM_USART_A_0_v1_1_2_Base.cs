@@ -317,23 +317,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             // Outputs ask for push-pull pins, and inputs ask for open-drain with pull-up.
             AddSignal(new Signal(this, "USART0_TX") 
                 { 
-                    RequiredIOMode = PinIOMode.PushPull 
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput 
                 });
             AddSignal(new Signal(this, "USART0_RX") 
                 { 
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp 
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
                 });
             AddSignal(new Signal(this, "USART0_RTS") 
                 { 
-                    RequiredIOMode = PinIOMode.PushPull 
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput 
                 });
             AddSignal(new Signal(this, "USART0_CTS") 
                 { 
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp 
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
                 });
             AddSignal(new Signal(this, "USART0_UCLK") 
                 { 
-                    RequiredIOMode = PinIOMode.OpenDrainPullUp 
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
                 });
             // All five sources share the single "USART0_IRQHandler" entry point, which tells them
             // apart through the pending and enabled check functions listed below.

@@ -322,31 +322,31 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
                 var signal = new Signal(this, "USART1_TX");
                 // Outputs accept open-drain or push-pull pins; inputs below accept open-drain or
                 // digital input.
-                signal.RequiredIOMode = PinIOMode.OpenDrainOrPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
                 AddSignal(signal);
             }
 
             {
                 var signal = new Signal(this, "USART1_RX");
-                signal.RequiredIOMode = PinIOMode.OpenDrainOrDigitalInput;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                 AddSignal(signal);
             }
 
             {
                 var signal = new Signal(this, "USART1_RTS");
-                signal.RequiredIOMode = PinIOMode.OpenDrainOrPushPull;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
                 AddSignal(signal);
             }
 
             {
                 var signal = new Signal(this, "USART1_CTS");
-                signal.RequiredIOMode = PinIOMode.OpenDrainOrDigitalInput;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                 AddSignal(signal);
             }
 
             {
                 var signal = new Signal(this, "USART1_UCLK");
-                signal.RequiredIOMode = PinIOMode.OpenDrainOrDigitalInput;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
                 AddSignal(signal);
             }
 

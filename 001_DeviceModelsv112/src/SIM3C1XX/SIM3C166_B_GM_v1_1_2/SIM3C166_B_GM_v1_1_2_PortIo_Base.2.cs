@@ -60,9 +60,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			// Each pin property lists one entry per value, with the setter that produces it.
 			// Exactly one entry per property carries the trailing true that marks the default. For
 			// IOMode that default is DigitalInput.
-			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
-			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
+			pbCfg0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			// Both values of Skipped call the same write function, so the setting is carried by
 			// the value written rather than by a different function name. EnablePortMatch,
 			// PortMatchValue, LockPinSettings and EnablePulseGenerator follow the same pattern.
@@ -125,9 +125,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			pbCfg0.PortBanks[1].AddPin(13);
 			pbCfg0.PortBanks[1].AddPin(14);
 			pbCfg0.PortBanks[1].AddPin(15);
-			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
-			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
+			pbCfg0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			pbCfg0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			pbCfg0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);	// Default
 			pbCfg0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);	// Default
@@ -502,9 +502,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			pbCfg1.PortBanks[0].AddPin(12);
 			pbCfg1.PortBanks[0].AddPin(13);
 			pbCfg1.PortBanks[0].AddPin(14);
-			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
-			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
+			pbCfg1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			pbCfg1.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			pbCfg1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);	// Default
 			pbCfg1.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);	// Default
@@ -556,9 +556,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			pbCfg1.PortBanks[1].AddPin(9);
 			pbCfg1.PortBanks[1].AddPin(10);
 			pbCfg1.PortBanks[1].AddPin(11);
-			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog");
-			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
-			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
+			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
+			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);	// Default
+			pbCfg1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			pbCfg1.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			pbCfg1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);	// Default
 			pbCfg1.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);	// Default
@@ -805,11 +805,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			highDriveBank.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
 			highDriveBank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
 			// High Drive Port Bank Functions
-			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog");
+			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
 			// Standard banks provide Skipped, port match and pulse generator settings. This bank
 			// provides none of them, only I/O mode, drive, lock, latch and its driver controls.
-			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true);	// Default
-			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
+			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);	// Default
+			highDriveBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
 			highDriveBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true);	// Default
 			highDriveBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");
 			highDriveBank.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock");
@@ -853,8 +853,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			highDriveBank.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
 			// Both deglitch modes pass an empty constant string. Each mode is carried entirely by
 			// its own function name.
-			highDriveBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchDisabled, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");	// Default
-			highDriveBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchEnabled, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+			highDriveBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");	// Default
+			highDriveBank.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
 
 			// Each high-drive pin selects one function through its own select_pinN_function call.
 			// GPIO is listed first and its trailing true marks it as the default.
@@ -908,32 +908,32 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			highDriveBank.StandalonePins[3].InputFunctions.Add(uart0rxInput14);	// HD3 UART1 RX
 			
 			// High Drive Pin Functions
-			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
-			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceHigh, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1);
-			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceLow, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1);
-			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
+			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
+			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1);
+			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1);
+			highDriveBank.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
 
-			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
-			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceHigh, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1);
-			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceLow, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1);
-			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
+			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
+			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1);
+			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1);
+			highDriveBank.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
 
-			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin2_safe_state", 
+			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
-			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceHigh, "SI32_PBHD_A_select_pin2_safe_state", 
+			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_HIGH", 1);
-			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceLow, "SI32_PBHD_A_select_pin2_safe_state", 
+			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_LOW", 1);
-			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", 
+			highDriveBank.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
 
-			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HiZ, "SI32_PBHD_A_select_pin3_safe_state", 
+			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);	// Default
-			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceHigh, "SI32_PBHD_A_select_pin3_safe_state", 
+			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_HIGH", 1);
-			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.ForceLow, "SI32_PBHD_A_select_pin3_safe_state", 
+			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_LOW", 1);
-			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", 
+			highDriveBank.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", 
 				"SI32_PBHD_A_SAFE_STATE_IGNORE", 1);
 					
 			// Add this bank to the standalone port banks
@@ -945,14 +945,14 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.15", "PB0.14");
 			// Serial-wire debug uses the same enable and disable functions as JTAG but claims only
 			// PB0.14. The other debug pins, SWCLK/TCK and SWDIO/TMS, have no port pin.
-			SetInterface(CrossbarInterfaceType.SwDebug, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
+			SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", "PB0.14");
 			// End interfaces
 
 			
 			// Define the package
 			QuadFlat qFlatPackage = new QuadFlat();
 
-			qFlatPackage.PackageType = QuadFlat.PackageTypes.Qfn;
+			qFlatPackage.PackageType = QuadFlat.PackageTypes.QFN;
 			qFlatPackage.Name = "64 pin QFN";
 			qFlatPackage.Subtitle = "(Top View)";
 			qFlatPackage.PadDescription = "VSS";

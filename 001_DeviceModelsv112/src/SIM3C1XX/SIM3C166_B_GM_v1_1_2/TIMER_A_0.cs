@@ -265,7 +265,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
       
       AddSignal(new Signal(this, "TIMER0_EX"));
       // The CT signal requires a pin in output mode. EX carries no mode requirement here.
-      AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.Output });
+      AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
       
       //HANDLER TIMER0L
       FirstLevelInterruptHandler fLevelTIMER0L = new FirstLevelInterruptHandler(this);

@@ -254,7 +254,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
       
       AddSignal(new Signal(this, "TIMER1_EX"));
       // The CT pin must be configured as an output.
-      AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.Output });
+      AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
       
       //HANDLER TIMER1L
       FirstLevelInterruptHandler fLevelTIMER1L = new FirstLevelInterruptHandler(this);

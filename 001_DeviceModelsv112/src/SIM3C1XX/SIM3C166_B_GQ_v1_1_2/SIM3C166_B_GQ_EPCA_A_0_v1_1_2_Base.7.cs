@@ -171,7 +171,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             // In C#, each "\\\\" in this literal stores two backslash characters, so the stored
             // path has double backslashes between its parts. The file is tied to the KEIL
             // toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
             // Priority 0 is the value this peripheral passes to the base class. How it ranks
             // against other peripherals depends on code that reads InitializationPriority.
             this.InitializationPriority = 0;
@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // ECI is the only signal given a required IO mode, here digital input. The CEX0 to
             // CEX5 signals leave the mode unset.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // A single vector, "EPCA0_IRQHandler", serves every interrupt source of this
             // peripheral. Each source is attached below as a second-level handler of that vector.
             FirstLevelInterruptHandler first_level_interrupt = new FirstLevelInterruptHandler(this);

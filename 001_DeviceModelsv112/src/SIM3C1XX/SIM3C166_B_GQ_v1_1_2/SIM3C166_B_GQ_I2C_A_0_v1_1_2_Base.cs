@@ -509,8 +509,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
             // I2C bus lines are open-drain by the bus standard, so both SDA and SCL require that
             // IO mode.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             //implement interrupts
             FirstLevelInterruptHandler i2c = new FirstLevelInterruptHandler(this);
             // This Name is the same "I2C0" string used by the interrupt attributes on the

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
         /// carries an empty pin name because it routes an internal signal rather than a package
         /// pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         { 
             /// <summary>

@@ -806,7 +806,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // This source file is tied to the MDK_CM3 toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.MDK_CM3);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
 
             #endregion System Files
 
@@ -822,7 +822,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // The external clock input signal must be configured as an input pin. The two channel
             // output signals above place no IO mode requirement.
-            AddSignal(new Signal(this, "PCA1_ECI") {RequiredIOMode = PinIOMode.Input});
+            AddSignal(new Signal(this, "PCA1_ECI") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             #endregion Signals
 
             #region Interrupts

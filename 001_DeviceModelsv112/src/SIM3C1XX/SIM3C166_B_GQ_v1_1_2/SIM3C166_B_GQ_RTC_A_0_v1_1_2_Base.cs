@@ -160,7 +160,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             BasePtrAddress = @"SI32_RTC_0";
             Priority = 0;
             Revision = "A";
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             {
             var handler = new FirstLevelInterruptHandler(this);
             handler.Name = @"RTC0ALRM";

@@ -29,28 +29,28 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to ADBUSY")]
 			_On_Demand_by_writing_1_to_ADBUSY,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
 			[Description("EPCA0 synchronization pulse")]
 			EPCA0_synchronization_pulse,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
 			[Description("I2C0 Timer overflow")]
 			I2C0_Timer_overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "")]
 			[Description("I2C1 Timer overflow")]
 			I2C1_Timer_overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "")]
 			[Description("SSG phase defined by ADSP bits")]
 			SSG_phase_defined_by_ADSP_bits,
 			/// <summary>
@@ -131,22 +131,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			/// From here down, members pass no pin name. They select internal sources rather than
 			/// package pins.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
 			/// <summary>
@@ -154,7 +154,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			/// reordering any member above shifts the underlying int of every later member,
 			/// including this one, even when the string values stay the same.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -211,25 +211,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -286,25 +286,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -361,25 +361,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -436,25 +436,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -511,25 +511,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -586,25 +586,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -661,25 +661,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "")]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "")]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "")]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "")]
 			[Description("VIO")]
 			VIO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "")]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "")]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
 			[Description("END")]
 			END,
 		}
@@ -1141,7 +1141,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			this.BasePtrAddress = "SI32_SARADC_1";
 			// The signal name ends in T15, the same number as the string value of the PB1_7
 			// trigger option. It is registered with push-pull IO mode.
-			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.PushPull}); // SARADC: start of conversion source
+			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}); // SARADC: start of conversion source
 			// The Name "SARADC1" must match the first argument of every
 			// AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attribute in
 			// this class. Otherwise the enable flags and handler names would not line up with this

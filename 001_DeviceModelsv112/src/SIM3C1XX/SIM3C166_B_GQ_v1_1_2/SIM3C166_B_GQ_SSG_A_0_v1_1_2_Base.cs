@@ -61,16 +61,16 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
             // Every output requires open-drain pin mode, which constrains how the pin can be
             // configured.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SSG0_EX0") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SSG0_EX1") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SSG0_EX2") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SSG0_EX3") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrain
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             });
             #endregion
 

@@ -25,19 +25,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			// push-pull, inputs (RX, CTS) need input-only.
 			AddSignal(new Signal(this, "UART0_TX")
 			{
-				RequiredIOMode = PinIOMode.PushPullOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, "UART0_RX")
 			{
-				RequiredIOMode = PinIOMode.InputOnly
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 			AddSignal(new Signal(this, "UART0_RTS")
 			{
-				RequiredIOMode = PinIOMode.PushPullOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, "UART0_CTS")
 			{
-				RequiredIOMode = PinIOMode.InputOnly
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
 			// One first-level handler, UART0_IRQHandler, dispatches to the five second-level

@@ -290,10 +290,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2 {
 			BasePtrAddress = "SI32_UART_1";
 
 			//--------------------------------------------------
-			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalIn });
-			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.PushPullOut });
-			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalIn });
+			AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			//--------------------------------------------------
 			FirstLevelInterruptHandler flintUART1 = new FirstLevelInterruptHandler(this) { Name = "UART1", Function = "UART1_IRQHandler" };

@@ -368,23 +368,23 @@ public abstract class SIM3C166_B_GQ_USART_A_0_v1_1_2_Base : USART_A_v1_1_2
         //  The signal information for this module
         AddSignal(new Signal(this,"USART0_TX")
         {
-            RequiredIOMode = PinIOMode.PushPullOut
+            RequiredIOMode = PinIOMode.DigitalPushPullOutput
         });
         AddSignal(new Signal(this,"USART0_RX")
         {
-            RequiredIOMode = PinIOMode.Input
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         });
         AddSignal(new Signal(this,"USART0_RTS")
         {
-            RequiredIOMode = PinIOMode.PushPullOut
+            RequiredIOMode = PinIOMode.DigitalPushPullOutput
         });
         AddSignal(new Signal(this,"USART0_CTS")
         {
-            RequiredIOMode = PinIOMode.Input
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         });
         AddSignal(new Signal(this,"USART0_UCLK")
         {
-            RequiredIOMode = PinIOMode.Input
+            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         });
 
         //  Update each of the module's interrupt handlers to align with the

@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
         /// Input choices are checked as pins that must be in the Disabled IO mode and skipped, so a
         /// port pin routed to the comparator is not also used as digital IO.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Disabled, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             
@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             Voltage_at_VIOHD_4 = 14,
         }
         
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Disabled, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             
@@ -366,11 +366,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             // Both comparator output signals require their pin in push-pull mode.
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_A")
             {
-                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.PushPull),
+                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
             });
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_S")
             {
-                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.PushPull),
+                RequiredIOMode = new global::System.Nullable<global::ApplicationBuilder.Model.PinIOMode>(global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
             });
             // One first-level handler, CMP1_IRQHandler, serves the instance. Each edge is a
             // second-level handler, dispatched through its pending and enabled check functions.

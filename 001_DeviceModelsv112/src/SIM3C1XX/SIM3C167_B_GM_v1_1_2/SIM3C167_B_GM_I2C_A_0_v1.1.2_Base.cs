@@ -562,8 +562,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
            BasePtrAddress = "SI32_I2C_0";
            // Both bus lines require open-drain pins; a pin assigned to either signal has to
            // support that mode.
-           AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.OpenDrain});
-           AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.OpenDrain});
+           AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+           AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // One first-level handler, the I2C0_IRQHandler entry, dispatches to each source
             // through its pending and enabled check functions.
             FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this)

@@ -428,8 +428,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 			this.BasePtrAddress = "SI32_I2C_1";
 			// SDA and SCL both require open-drain I/O. Any pin assigned to these signals must
 			// support that mode.
-			this.AddSignal(new Signal(this, "I2C1_SDA"){ RequiredIOMode = PinIOMode.OpenDrain});
-			this.AddSignal(new Signal(this, "I2C1_SCL"){ RequiredIOMode = PinIOMode.OpenDrain});
+			this.AddSignal(new Signal(this, "I2C1_SDA"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			this.AddSignal(new Signal(this, "I2C1_SCL"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			// One first-level handler stands for the I2C1 vector. Its Function name is the
 			// interrupt entry point placed in generated code.
 			FirstLevelInterruptHandler firstLevelInterrupt = new FirstLevelInterruptHandler(this);

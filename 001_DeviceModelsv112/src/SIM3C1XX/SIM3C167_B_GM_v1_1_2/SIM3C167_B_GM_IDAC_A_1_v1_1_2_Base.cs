@@ -395,7 +395,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             		// to.
             		this.AddSignal(new Signal(this, "IDAC1_T0") 
 		{ 
-			RequiredIOMode = PinIOMode.OpenDrainOut
+			RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 		});
 
             		// One first-level vector, IDAC1_IRQHandler, dispatches to three second-level

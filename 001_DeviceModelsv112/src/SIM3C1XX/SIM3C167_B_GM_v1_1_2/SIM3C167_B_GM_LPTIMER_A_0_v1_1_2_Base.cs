@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 		/// The attribute asks for an input pin check on the pin choices; the comparator entry names
 		/// no pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.IN, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			/// <summary>

@@ -247,7 +247,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2 {
          * The pin name is used for the pin assignment dropdown list, and must be a valid pin name
          * on the selected MCU part number.
          */
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum { 
             /// <summary>
             /// isDefault marks PB2_12 as the default negative input; it is also the first member,
@@ -297,7 +297,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2 {
          * The pin name is used for the pin assignment dropdown list, and must be a valid pin name
          * on the selected MCU part number.
          */
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum { 
             /// <summary>
             /// PB2_11 is both the first member and the one marked isDefault, so a freshly
@@ -373,10 +373,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2 {
             // set up the base variables
             BasePtrAddress = "SI32_CMP_0";
             // instantiate the signal(s)
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOutput });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Both outputs require a digital output pin mode, while the input enums require analog
             // mode, so pin validation treats the comparator's inputs and outputs differently.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOutput });        // instantiate the intr
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });        // instantiate the intr
             ApplicationBuilder.Model.FirstLevelInterruptHandler interruptHandler;
             ApplicationBuilder.Model.InterruptHandler secondLevelInterruptHandler;
             // One first-level handler, CMP0_IRQHandler, serves both edges; each second-level

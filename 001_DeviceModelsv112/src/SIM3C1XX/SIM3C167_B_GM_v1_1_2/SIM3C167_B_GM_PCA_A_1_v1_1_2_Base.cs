@@ -823,7 +823,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             
             // Each doubled backslash in the literal leaves two backslash characters in the runtime
             // string, not one. The path is tied to the Keil C51 toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil_C51);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
             
             InitializationPriority = 0;
             
@@ -836,7 +836,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             AddSignal(new Signal(this, "PCA1_CEX1"));
             // Only the ECI signal sets a required pin mode, and that mode is digital input. The
             // two CEX signals leave their pin mode unset.
-            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region AddFirstLevelInterruptHandler Function
 

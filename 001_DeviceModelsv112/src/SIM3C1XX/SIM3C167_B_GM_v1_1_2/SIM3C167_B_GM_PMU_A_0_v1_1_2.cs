@@ -414,7 +414,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             this.AddSystemIncludeName("si32_device.h");
             // Listed for the SIM3C1XX family and for all toolchains. The doubled backslashes in
             // the verbatim text are kept as written.
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.ALL);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 sets where this peripheral falls in the order of setup calls.
             this.InitializationPriority = 0;
             this.Revision = "A";

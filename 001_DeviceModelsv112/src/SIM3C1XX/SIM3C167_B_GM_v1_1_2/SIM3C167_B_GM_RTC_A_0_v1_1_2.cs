@@ -190,7 +190,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 			Revision = "A";
 			// The RTC0_OUT signal requires open-drain mode, so any pin it is routed to is expected
 			// to be set to that mode.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain} );
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 		    // One vector, RTC0ALRM_IRQHandler, serves all three alarms. Each second-level handler
 		    // is called only when its own pending and enabled checks pass.
 		    var f = new FirstLevelInterruptHandler(this);

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             // instance this class models.
             this.BasePtrAddress = "SI32_SARADC_0";
             // The signal is created with Input as its required pin mode.
-            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input }); 
+            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput }); 
             // The name "SARADC0" here and the first constructor argument of each InterruptHandler
             // below must match the two strings in the AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attributes on the interrupt properties. One

@@ -43,22 +43,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
         // The required IO mode fixes the pin direction: TX and RTS drive out, RX and CTS read in.
         AddSignal(new Signal(this, "UART0_TX")
         {
-          RequiredIOMode = PinIOMode.DigitalOut
+          RequiredIOMode = PinIOMode.DigitalPushPullOutput
         }
         );
         AddSignal(new Signal(this, "UART0_RX")
         {
-          RequiredIOMode = PinIOMode.DigitalIn
+          RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         }
         );
         AddSignal(new Signal(this, "UART0_RTS")
         {
-          RequiredIOMode = PinIOMode.DigitalOut
+          RequiredIOMode = PinIOMode.DigitalPushPullOutput
         }
         );
         AddSignal(new Signal(this, "UART0_CTS")
         {
-          RequiredIOMode = PinIOMode.DigitalIn
+          RequiredIOMode = PinIOMode.DigitalOpenDrainInput
         }
         );
       }

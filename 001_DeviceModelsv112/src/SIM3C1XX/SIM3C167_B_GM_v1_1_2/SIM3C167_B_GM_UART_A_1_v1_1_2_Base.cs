@@ -31,10 +31,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 
             // TX and RTS need a pin configured as an output, RX and CTS a pin configured as an
             // input.
-            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.OutputGpio } );
-            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.Input } );
-            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.OutputGpio } );
-            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.Input } );
+            AddSignal(new Signal(this, "UART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+            AddSignal(new Signal(this, "UART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "UART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
 
             // One first level handler covers the whole port, and each interrupt source below hangs
             // from it as a second level handler.

@@ -310,11 +310,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             BasePtrAddress = "SI32_USART_0";
             // Pin directions follow the data flow: TX and RTS drive out, RX, CTS and the UCLK
             // clock are inputs.
-            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.Output });
-            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One hardware vector, USART0_IRQHandler, is shared by all five sources, and the
             // second-level handlers below tell them apart.

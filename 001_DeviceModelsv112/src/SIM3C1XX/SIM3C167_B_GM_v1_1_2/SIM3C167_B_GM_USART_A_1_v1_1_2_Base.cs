@@ -268,11 +268,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 
       // Output lines such as TX and RTS need push-pull mode, while input lines such as RX, CTS and
       // UCLK need digital input.
-      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalInput });
-      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.PushPull });
-      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalInput });
-      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalInput });
+      AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       {
         // There is one first-level routine, USART1_IRQHandler, and it dispatches to the five
         // second-level handlers added below.

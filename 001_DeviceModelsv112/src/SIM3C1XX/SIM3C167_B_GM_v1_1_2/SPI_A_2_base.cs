@@ -796,9 +796,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             // The name must match the second argument of the AppBuilderInterruptHandler attributes
             // on the matching property pair, or the grid setting and this handler will not pair
             // up.
-            interrupt = new InterruptHandler(name:"Rx FIFO Read Request",
-                                             defaultFunctionName:"SPI2_rx_read_request_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Rx FIFO Read Request",
+                                             "SPI2_rx_read_request_handler",
+                                             false);
             // An empty parameter string with -1 picks the default bit; the same holds for every
             // check below.
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending",
@@ -814,9 +814,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Rx FIFO Overrun
-            interrupt = new InterruptHandler(name:"Rx FIFO Overrun",
-                                             defaultFunctionName:"SPI2_rx_overrun_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Rx FIFO Overrun",
+                                             "SPI2_rx_overrun_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -830,9 +830,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Tx FIFO Write Request
-            interrupt = new InterruptHandler(name:"Tx FIFO Write Request",
-                                             defaultFunctionName:"SPI2_tx_write_request_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Tx FIFO Write Request",
+                                             "SPI2_tx_write_request_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -846,9 +846,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Tx FIFO Overrun
-            interrupt = new InterruptHandler(name:"Tx FIFO Overrun",
-                                             defaultFunctionName:"SPI2_tx_overrun_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Tx FIFO Overrun",
+                                             "SPI2_tx_overrun_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -862,9 +862,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Slave Selected
-            interrupt = new InterruptHandler(name:"Slave Selected",
-                                             defaultFunctionName:"SPI2_slave_selected_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Slave Selected",
+                                             "SPI2_slave_selected_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_slave_selected_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -878,9 +878,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Mode Fault
-            interrupt = new InterruptHandler(name:"Mode Fault",
-                                             defaultFunctionName:"SPI2_mode_fault_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Mode Fault",
+                                             "SPI2_mode_fault_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_mode_fault_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -894,9 +894,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             SPI2.AddSecondLevelHandlers(new InterruptHandler[] { interrupt });
             #endregion
             #region Underrun
-            interrupt = new InterruptHandler(name:"Underrun",
-                                             defaultFunctionName:"SPI2_underrun_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Underrun",
+                                             "SPI2_underrun_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_underrun_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit
@@ -912,9 +912,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             #region Shift Register
             // Registered as "Shift Register" to match the property category, while the default
             // handler and the driver functions use the shift-register-empty names.
-            interrupt = new InterruptHandler(name:"Shift Register",
-                                             defaultFunctionName:"SPI2_empty_handler",
-                                             isUserHookable:false);
+            interrupt = new InterruptHandler("Shift Register",
+                                             "SPI2_empty_handler",
+                                             false);
             interrupt.AddPendingCheckFunction("SI32_SPI_A_is_shift_register_empty_interrupt_pending",
                                                "", // No Pending parameters
                                                -1); // default bit

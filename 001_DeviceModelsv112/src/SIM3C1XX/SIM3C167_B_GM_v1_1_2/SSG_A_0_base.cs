@@ -94,10 +94,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SSG_0";
             // Add Signals
-            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
         }
     }
 }

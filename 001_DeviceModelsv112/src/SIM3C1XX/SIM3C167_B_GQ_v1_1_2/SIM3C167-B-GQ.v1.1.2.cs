@@ -763,12 +763,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
                 Signal signal = new Signal(this, "I2C0_SDA");
                 // I2C lines are open-drain and rely on pull-ups, so the pin must be configured for
                 // that mode and not push-pull.
-                signal.RequiredIOMode = PinIOMode.OpenDrainPullUp;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
                 AddSignal(signal);
             }
             {
                 Signal signal = new Signal(this, "I2C0_SCL");
-                signal.RequiredIOMode = PinIOMode.OpenDrainPullUp;
+                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
                 AddSignal(signal);
             }
 

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			/// bindings on Inputs_Positive_Input will not refresh.
 			/// </summary>
 			public const string Inputs_Positive_Input_Name = "Inputs_Positive_Input";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogMode, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
 
 		{
@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			/// Same naming rule as the positive input: the constant must equal the property name.
 			/// </summary>
 			public const string Inputs_Negative_Input_Name = "Inputs_Negative_Input";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogMode, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
 
 		{
@@ -290,8 +290,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.Revision = "A";
             // Names the register block used in generated code.
             this.BasePtrAddress = "SI32_CMP_1";
-			this.AddSignal(new Signal(this, "CMP1_A"){RequiredIOMode = PinIOMode.OpenDrainMode});
-			this.AddSignal(new Signal(this, "CMP1_S"){RequiredIOMode = PinIOMode.OpenDrainMode});
+			this.AddSignal(new Signal(this, "CMP1_A"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			this.AddSignal(new Signal(this, "CMP1_S"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			// All second-level handlers must be added before the handler is registered with
 			// AddFirstLevelInterruptHandler.
 			FirstLevelInterruptHandler firstLevelInterruptHandlerCMP1 = new FirstLevelInterruptHandler(this);

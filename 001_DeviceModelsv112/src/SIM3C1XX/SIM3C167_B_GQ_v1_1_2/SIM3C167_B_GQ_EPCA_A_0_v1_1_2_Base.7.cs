@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // The path is written with doubled escapes. Each "\\\\" in this C# literal becomes two
             // backslash characters in the stored string, so the value is meant to be escaped again
             // further down the line.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.KeilC51);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
 			
 			// A priority of zero places this block's initialization at the level the code
 			// generator treats as zero. Changing it changes where the EPCA setup falls relative to
@@ -183,7 +183,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
             // ECI is the only signal that forces a pin mode. Whatever pin it is routed to must be
             // configured as a digital input.
-            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+            this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler covers the whole block. The generated EPCA0_IRQHandler
             // dispatches to the second-level handlers below by checking each pending function in

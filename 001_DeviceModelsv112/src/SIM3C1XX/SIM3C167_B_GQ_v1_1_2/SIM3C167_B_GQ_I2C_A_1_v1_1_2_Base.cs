@@ -595,14 +595,14 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			//Add Signals
 			var signal0 = new Signal(this, "I2C1_SDA")
             {
-			    RequiredIOMode = PinIOMode.OpenDrain
+			    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             };
             // Both I2C lines must be open drain so that several devices can share the bus and pull
             // it low. A pin set up as push-pull does not meet RequiredIOMode.
             AddSignal(signal0);
 			var signal1 = new Signal(this, "I2C1_SCL")
             {
-			    RequiredIOMode = PinIOMode.OpenDrain
+			    RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             };
             // The signal names carry the "I2C1" prefix, the same as the interrupt names, and the
             // derived constructor's ExpandBaseSignals works on these signals.

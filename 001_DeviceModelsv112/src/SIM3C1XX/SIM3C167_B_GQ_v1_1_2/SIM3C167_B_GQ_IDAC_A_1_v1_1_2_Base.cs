@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			
             // The trigger pin is requested as push-pull; the pin assignment uses RequiredIOMode
             // when routing IDAC1_T0.
-            base.AddSignal(new Signal (this, @"IDAC1_T0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            base.AddSignal(new Signal (this, @"IDAC1_T0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			// One first-level handler, IDAC1_IRQHandler, dispatches to the three second-level
 			// handlers below. Each one names its pending and enabled checks and its enable and
 			// disable calls for generated code.
@@ -298,31 +298,31 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 		public enum Settings_Output_Update_Trigger_Enum
 		{
 			[Description(@"Timer 0 Low Overflow")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
 			Timer_0_Low_Overflow,
 			
 			[Description(@"Timer 0 High Overflow")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
 			Timer_0_High_Overflow,
 			
 			[Description(@"Timer 1 Low Overflow")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
 			Timer_1_Low_Overflow,
 			
 			[Description(@"Timer 1 High Overflow")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
 			Timer_1_High_Overflow,
 			
 			[Description(@"Rising Edge")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
 			Rising_Edge,
 			
 			[Description(@"Falling Edge")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
 			Falling_Edge,
 			
 			[Description(@"Any Edge")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+			[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
 			Any_Edge,
 			
 			/// <summary>

@@ -115,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
       AddSystemIncludeName("si32_device.h");
       // The doubled backslashes in the verbatim-free literal yield two backslash characters in the
       // path string, not one.
-      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.ALL);
+      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
       // Priority -1 places the lock unit apart from the timer, whose priority is 0; keep this
       // value in mind when reordering initialization.

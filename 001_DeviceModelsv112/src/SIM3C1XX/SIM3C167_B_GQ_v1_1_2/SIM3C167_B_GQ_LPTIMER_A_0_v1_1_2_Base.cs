@@ -15,7 +15,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
     /// Pin choices are validated as open-drain and skipped; Comparator 0 Output has an empty pin
     /// name, so it maps to no pin.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.OpenDrain, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Settings_EXT_Trigger_Source_Enum
     {
       /// <summary>

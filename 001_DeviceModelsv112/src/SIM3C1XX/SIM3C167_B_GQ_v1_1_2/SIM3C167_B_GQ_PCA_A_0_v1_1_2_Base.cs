@@ -734,7 +734,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The source is registered for the three toolchains combined with bitwise OR, so each
             // flag must be a distinct bit.
-            this.AddSystemSourceName(("SiM3xxxx"), (@"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c"), AssociatedToolchain.KEIL_51 | AssociatedToolchain.KEIL_ARM | AssociatedToolchain.IAR_ARM);
+            this.AddSystemSourceName(("SiM3xxxx"), (@"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c"), AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Iar);
             // Priority 0 is passed on as given. How it orders this module's initialization against
             // others is decided outside this class.
             this.InitializationPriority = 0;
@@ -748,7 +748,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "PCA0_CEX1"));
             // Only the ECI signal is restricted to input mode. The two CEX signals leave the I/O
             // mode unset.
-            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
         #region <ApplicationBuilder Interrupt Handler Objects>
             // A single first-level handler, PCA0_IRQHandler, serves all five sources. The
             // second-level handlers below are told apart by their pending checks.

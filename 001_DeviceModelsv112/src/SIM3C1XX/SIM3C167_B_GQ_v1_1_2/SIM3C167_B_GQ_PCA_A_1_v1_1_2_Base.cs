@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
             // The source file is tied to the KEIL toolchain only. Other toolchains get no source
             // entry from this call.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             InitializationPriority = 0;
             base.Revision = "A";
             this.BasePtrAddress = "SI32_PCA_1";
@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.AddSignal(new Signal(this, "PCA1_CEX1"));
             // ECI is the only signal here that forces a pin direction (input). The two CEX signals
             // leave the IO mode at whatever Signal defaults to.
-            this.AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input }
+            this.AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput }
             );
             // The first-level handler name "PCA1" is the same string the interrupt property
             // attributes below use as their first argument. Keep them identical.

@@ -463,7 +463,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             AddSystemIncludeName("si32_device.h");
 
             //adding source file to the generated project from loading directory
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.ALL);
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // Sets the position of this peripheral's setup in the generated initialization order.
             InitializationPriority = 0; //default 0

@@ -203,7 +203,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 				(
 				new Signal(this, "RTC0_OUT")
 					{
-					RequiredIOMode = PinIOMode.OpenDrain,
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 					}
 				);
 

@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
 			// The one signal is registered as push-pull output. Changing RequiredIOMode changes
 			// how the pin is claimed for this converter.
-			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = (PinIOMode.PushPull) });
+			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = (PinIOMode.DigitalPushPullOutput) });
 
 			#endregion //////////////////////////////////////////////////////////
 			#region Interrupts //////////////////////////////////////////////////

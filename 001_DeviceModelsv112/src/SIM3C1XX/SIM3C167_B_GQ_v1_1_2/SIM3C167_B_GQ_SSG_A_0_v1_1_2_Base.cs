@@ -52,22 +52,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			// kept from setting any other mode on them.
 			this.AddSignal(new Signal(this, "SSG0_EX0") 
 				{ 
-					RequiredIOMode = PinIOMode.OpenDrain 
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
 				}
 			);
 			this.AddSignal(new Signal(this, "SSG0_EX1") 
 				{ 
-					RequiredIOMode = PinIOMode.OpenDrain 
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
 				}
 			);
 			this.AddSignal(new Signal(this, "SSG0_EX2") 
 				{ 
-					RequiredIOMode = PinIOMode.OpenDrain 
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
 				}
 			);
 			this.AddSignal(new Signal(this, "SSG0_EX3") 
 				{ 
-					RequiredIOMode = PinIOMode.OpenDrain 
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
 				}
 			);
 		}

@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_TIMER_0";
             // Add signals
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Create and hardcode first-level handler TIMER0L
             ApplicationBuilder.Model.FirstLevelInterruptHandler FirstLevelHandler_TIMER0L = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             FirstLevelHandler_TIMER0L.Name = "TIMER0L";

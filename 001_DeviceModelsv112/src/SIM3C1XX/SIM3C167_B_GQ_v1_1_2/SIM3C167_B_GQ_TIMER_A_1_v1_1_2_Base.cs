@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_TIMER_1";
             // Add signals
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             // Create and hardcode first-level handler TIMER1L
             ApplicationBuilder.Model.FirstLevelInterruptHandler FirstLevelHandler_TIMER1L = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             FirstLevelHandler_TIMER1L.Name = "TIMER1L";

@@ -24,10 +24,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
             // External signals
 
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.OpenDrain_OutputOverrideHigh });
-            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.OpenDrain_Input });
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.OpenDrain_OutputOverrideHigh });
-            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.OpenDrain_Input });
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Interrupt Handlers
             FirstLevelInterruptHandler tempFirstLevel = new FirstLevelInterruptHandler(this);

@@ -47,19 +47,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // so they ask for digital input.
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = PinIOMode.Push_Pull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
-                RequiredIOMode = PinIOMode.Digital_Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = PinIOMode.Push_Pull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {
-                RequiredIOMode = PinIOMode.Digital_Input
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             // One first-level handler, the UART1 IRQ function, that dispatches to the five
             // second-level sources added below. Each source is added on its own right after it is

@@ -302,23 +302,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_USART_0";
             this.AddSignal(new Signal(this, "USART0_TX")
                         {
-                            RequiredIOMode = PinIOMode.OutputPushPull
+                            RequiredIOMode = PinIOMode.DigitalPushPullOutput
                         });
             this.AddSignal(new Signal(this, "USART0_RX")
                         {
-                            RequiredIOMode = PinIOMode.InputDigital
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                         });
             this.AddSignal(new Signal(this, "USART0_RTS")
                         {
-                            RequiredIOMode = PinIOMode.OutputPushPull
+                            RequiredIOMode = PinIOMode.DigitalPushPullOutput
                         });
             this.AddSignal(new Signal(this, "USART0_CTS")
                         {
-                            RequiredIOMode = PinIOMode.InputDigital
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                         });
             this.AddSignal(new Signal(this, "USART0_UCLK")
                         {
-                            RequiredIOMode = PinIOMode.InputDigital
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                         });
             FirstLevelInterruptHandler FirstLevelIrq = new FirstLevelInterruptHandler(this);
             FirstLevelIrq.Name = "USART0";

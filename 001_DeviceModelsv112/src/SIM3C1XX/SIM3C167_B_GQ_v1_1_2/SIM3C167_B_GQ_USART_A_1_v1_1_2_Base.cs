@@ -286,15 +286,15 @@ public abstract class SIM3C167_B_GQ_USART_A_1_v1_1_2_Base : DeviceModels.v1_1_2.
         this.BasePtrAddress = "SI32_USART_1";
         // TX and RTS are outputs and need push-pull pins; RX, CTS and UCLK are inputs.
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_TX") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull});
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RX") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput});
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RTS") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull});
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_CTS") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput});
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_UCLK") {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalInput});
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
         ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
         firstLevelHandler.Name = "USART1";
         firstLevelHandler.Function = "USART1_IRQHandler";

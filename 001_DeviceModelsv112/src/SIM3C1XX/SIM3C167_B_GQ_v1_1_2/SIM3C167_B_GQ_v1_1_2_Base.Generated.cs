@@ -32,13 +32,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 {
             // Each system source carries the toolchains it belongs to. The retarget file and the
             // assembly startup are Arm-only. P32 gets a C startup and IAR gets its own assembly
             // startup.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Arm);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Arm);
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.P32);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The toolchain flags are OR-ed together, so one system file serves all three
             // toolchains.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Arm|AssociatedToolchain.P32|AssociatedToolchain.Iar);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Keil|AssociatedToolchain.Gcc|AssociatedToolchain.Iar);
             // Clock control is set on its own property and is not one of the available peripherals
             // listed below.
             ClockControl = new SIM3C167_B_GQ_CLKCTRL_0_v1_1_2(this);

@@ -78,9 +78,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
 			// Port bank properties and functions
 			// Port bank function to support PortBank::IOMode
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			// Port bank function to support PortBank::Skipped
 			crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			// The true and false entries share one function name, so the value written is taken
@@ -217,9 +217,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
 			// Port bank properties and functions
 			// Port bank function to support PortBank::IOMode
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			// Port bank function to support PortBank::Skipped
 			crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
@@ -917,9 +917,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
 			// Port bank properties and functions
 			// Port bank function to support PortBank::IOMode
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			crossbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			// Port bank function to support PortBank::Skipped
 			crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			crossbar.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
@@ -1030,9 +1030,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 
 			// Port bank properties and functions
 			// Port bank function to support PortBank::IOMode
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false);
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true);
-			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+			crossbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false);
 			// Port bank function to support PortBank::Skipped
 			crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false);
 			crossbar.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
@@ -1500,7 +1500,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPinPropertyFunction
 			(
 				"IOMode",
-				PinIOMode.Analog,
+				PinIOMode.AnalogIO,
 				"SI32_PBHD_A_set_pins_analog",
 				false
 			);
@@ -1509,7 +1509,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPinPropertyFunction
 			(
 				"IOMode",
-				PinIOMode.DigitalInput,
+				PinIOMode.DigitalOpenDrainInput,
 				"SI32_PBHD_A_set_pins_digital_input",
 				true
 			);
@@ -1517,7 +1517,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPinPropertyFunction
 			(
 				"IOMode",
-				PinIOMode.PushPullOutput,
+				PinIOMode.DigitalPushPullOutput,
 				"SI32_PBHD_A_set_pins_push_pull_output",
 				false
 			);
@@ -1778,7 +1778,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				propertyName: "SafeStateSignalMode",
-				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Immediate,
+				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,
 				functionName: "SI32_PBHD_A_disable_kill_signal_deglitch",
 				skipProperty : true,
 				arg1: "",
@@ -1787,7 +1787,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				propertyName: "SafeStateSignalMode",
-				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitched,
+				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,
 				functionName: "SI32_PBHD_A_enable_kill_signal_deglitch",
 				skipProperty : false,
 				arg1: "",
@@ -1867,7 +1867,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -1901,7 +1901,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -1912,7 +1912,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -1945,7 +1945,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -1956,7 +1956,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -1989,7 +1989,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -2000,7 +2000,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -2033,7 +2033,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -2044,7 +2044,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -2077,7 +2077,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -2088,7 +2088,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Hiz,
+				propertyValue: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
 				syncString: 1,
@@ -2121,7 +2121,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Ignore,
+				propertyValue: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
 				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
 				syncString: 1,
@@ -2171,7 +2171,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			// three JTAG pins.
 			SetInterface
 			(
-				CrossbarInterfaceType.Swd,
+				CrossbarInterfaceType.Jtag,
 				"SI32_PBCFG_A_enable_jtag",
 				"SI32_PBCFG_A_disable_jtag",
 				new string[]
@@ -2189,7 +2189,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // Package setup runs after all banks are registered, since GetPin resolves each
             // position against them.
             pinPackage = new QuadFlat();
-            pinPackage.PackageType = QuadFlat.PackageTypes.Tqfp;
+            pinPackage.PackageType = QuadFlat.PackageTypes.QFP;
             pinPackage.Name = "80 pin TQFP";
             pinPackage.Subtitle = "(Top View)";
             // The pad description is empty, so nothing is shown for it.

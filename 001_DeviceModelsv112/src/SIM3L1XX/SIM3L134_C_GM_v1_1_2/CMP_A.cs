@@ -150,7 +150,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 
         #region Enums
 
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             VBAT,
         };
 
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>

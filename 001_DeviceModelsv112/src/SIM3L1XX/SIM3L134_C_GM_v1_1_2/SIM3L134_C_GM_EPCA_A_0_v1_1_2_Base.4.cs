@@ -13,67 +13,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
     {
         #region ----------   Name Strings   ----------------
         
-        /// <summary>
-        /// The Name constants are passed to RaisePropertyChanged. Each one must match its
-        /// property's identifier exactly, because listeners that filter change notices by property
-        /// name will not see a notice sent under any other string. If a property is renamed, its
-        /// constant must be renamed too.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
         #endregion
 
         #region ----------   Member Variables   ------------
         
-	    /// <summary>
-	    /// The bool fields start as false and the long and enum fields start at their zero value
-	    /// until something assigns them. The bool attributes pass false in the position after the
-	    /// disable call, and that argument matches the field default.
-	    /// </summary>
-	    private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-	    private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-	    private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-	    private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-	    /// <summary>
-	    /// This is stored as long to match the long type used for the range settings, even though
-	    /// the 0 to 15 range named on the property would fit in a smaller type.
-	    /// </summary>
-	    private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-	    private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-	    private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-	    private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-	    /// <summary>
-	    /// This is long rather than int so the full unsigned 32-bit range named on the property
-	    /// fits without overflow.
-	    /// </summary>
-	    private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-	    private SIM3L134_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-	    private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-	    private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-	    private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-	    private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         
         #endregion
 

@@ -512,8 +512,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
             // Both bus lines require open-drain mode, so pin configuration must not set either of
             // them to push-pull.
-            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
-            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
             // The single vector I2C0_IRQHandler dispatches to the second-level handlers, and each
             // one runs only when its pending check and its enabled check succeed.

@@ -15,7 +15,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
     /// passes to the setter function named first, so renaming a member does not change the emitted
     /// code but editing the strings does.
     /// </summary>
-    [PinEnumAttribute]
+    [PinEnum]
     public enum Settings_Output_Update_Trigger_Enum
     {
       /// <summary>
@@ -23,31 +23,31 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
       /// changes how existing saved settings load.
       /// </summary>
       [Description("Timer 0 Low Overflow")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
       Timer_0_Low_Overflow = 0,
 
       [Description("Timer 0 High Overflow")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
       Timer_0_High_Overflow = 1,
 
       [Description("Timer 1 Low Overflow")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
       Timer_1_Low_Overflow = 2,
 
       [Description("Timer 1 High Overflow")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
       Timer_1_High_Overflow = 3,
 
       [Description("Rising Edge")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
       Rising_Edge = 4,
 
       [Description("Falling Edge")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
       Falling_Edge = 5,
 
       [Description("Any Edge")]
-      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
       Any_Edge = 6,
 
       /// <summary>
@@ -59,7 +59,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
       Data_register = 7
     }
 
-    [PinEnumAttribute]
+    [PinEnum]
     public enum Settings_Edge_Trigger_Source_Enum
     {
       /// <summary>

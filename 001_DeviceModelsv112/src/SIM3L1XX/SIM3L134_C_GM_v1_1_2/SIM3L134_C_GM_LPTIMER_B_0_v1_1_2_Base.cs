@@ -14,7 +14,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
         /// The pin attribute settings on this enum go to the pin checks; each member maps to an
         /// argument value for the timer-source select call.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

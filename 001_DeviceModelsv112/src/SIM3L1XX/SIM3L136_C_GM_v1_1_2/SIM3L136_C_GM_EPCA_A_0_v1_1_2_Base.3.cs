@@ -6,55 +6,7 @@ using Om = ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2 {
     public abstract partial class SIM3L136_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2 {
-        /// <summary>
-        /// These names are passed to RaisePropertyChanged, so each must stay spelled exactly like
-        /// its property. Renaming a property without its constant leaves listeners bound to a name
-        /// that no longer fires.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
-        /// <summary>
-        /// Backing fields start at the type defaults: false for the flags, 0 for the longs and the
-        /// zero member of each enum. The model's initial state is whatever those defaults mean
-        /// until a setter runs.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         /// <summary>
         /// The enable call is tied to true and the disable call to false. BasePtr "SI32_EPCA_0_CH4"

@@ -93,7 +93,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 			/// DAC0T0 routed through crossbar
 			/// </summary>
 			[Description("DAC0T0 routed through crossbar")]
-			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel" , "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "", true)]
 			DAC0T0_routed_through_crossbar = 0,
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 			/// Data register
 			/// </summary>
 			[Description("Data register")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger" , "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
 			Data_register = 7,
 		}
 		/// <summary>

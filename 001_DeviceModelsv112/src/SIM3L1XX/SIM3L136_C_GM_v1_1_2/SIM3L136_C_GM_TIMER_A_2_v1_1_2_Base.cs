@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
             AddSignal(new Signal(this, "TIMER2_EX"));
             // Only the CT signal demands an IO mode. EX adds no RequiredIOMode.
-            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             #region Interrupts
             // The timer has two first level vectors, TIMER2L and TIMER2H, each with two second

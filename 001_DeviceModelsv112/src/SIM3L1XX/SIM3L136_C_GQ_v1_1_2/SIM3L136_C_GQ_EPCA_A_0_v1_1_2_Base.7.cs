@@ -47,10 +47,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -60,10 +60,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High, 
 		}
@@ -73,10 +73,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High, 
 		}
@@ -86,10 +86,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High, 
 		}
@@ -99,19 +99,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}
@@ -121,16 +121,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_toggle", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Toggle")]
 			Toggle, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_set", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Set")]
 			Set, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_clear", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Clear")]
 			Clear, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_none", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("None")]
 			None, 
 		}
@@ -140,10 +140,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -153,10 +153,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High, 
 		}
@@ -166,10 +166,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High, 
 		}
@@ -179,10 +179,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High, 
 		}
@@ -192,19 +192,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}
@@ -214,16 +214,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch1_Capture_Compare_Modes_Output_Function_Select_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_toggle", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Toggle")]
 			Toggle, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_set", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Set")]
 			Set, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_clear", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Clear")]
 			Clear, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_none", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("None")]
 			None, 
 		}
@@ -233,10 +233,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -246,10 +246,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High, 
 		}
@@ -259,10 +259,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High, 
 		}
@@ -272,10 +272,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High, 
 		}
@@ -285,19 +285,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}
@@ -307,16 +307,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Modes_Output_Function_Select_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_toggle", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Toggle")]
 			Toggle, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_set", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Set")]
 			Set, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_clear", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Clear")]
 			Clear, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_none", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("None")]
 			None, 
 		}
@@ -326,10 +326,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -339,10 +339,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High, 
 		}
@@ -352,10 +352,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High, 
 		}
@@ -365,10 +365,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High, 
 		}
@@ -378,19 +378,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}
@@ -400,16 +400,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_toggle", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Toggle")]
 			Toggle, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_set", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Set")]
 			Set, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_clear", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Clear")]
 			Clear, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_none", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("None")]
 			None, 
 		}
@@ -419,10 +419,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -432,10 +432,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High, 
 		}
@@ -445,10 +445,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High, 
 		}
@@ -458,10 +458,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High, 
 		}
@@ -471,19 +471,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}
@@ -493,16 +493,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_toggle", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Toggle")]
 			Toggle, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_set", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Set")]
 			Set, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_clear", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Clear")]
 			Clear, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_output_mode_none", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("None")]
 			None, 
 		}
@@ -512,10 +512,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_y_phase", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Y Phase")]
 			Y_Phase, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_active_x_phase", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("X Phase")]
 			X_Phase, 
 		}
@@ -525,10 +525,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_clear_output_state", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_set_output_state", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High, 
 		}
@@ -538,10 +538,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_x_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High, 
 		}
@@ -551,10 +551,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_low", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_differential_y_phase_state_high", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High, 
 		}
@@ -564,19 +564,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum 
 		{
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = true, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Center-Aligned")]
 			Center_Aligned, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_timer_capture", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Timer/Capture")]
 			Timer_Capture, 
-			[AppBuilderEnum(C_File = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", H_File = "", Divisor = -1, Selected = false, Expert = false, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned, 
 		}

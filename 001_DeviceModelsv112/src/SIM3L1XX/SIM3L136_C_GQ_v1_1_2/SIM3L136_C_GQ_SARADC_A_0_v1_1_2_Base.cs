@@ -1126,7 +1126,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
                 // through the crossbar.
                 ApplicationBuilder.Model.Signal cfgobj = new ApplicationBuilder.Model.Signal(this, "SARADC0_T15");
                 // The signal requires its pin to be tristated.
-                cfgobj.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+                cfgobj.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
                 this.AddSignal(cfgobj);
             }
             // Configuring Interrupt Handler: SARADC0

@@ -68,7 +68,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2 {
 		/// Each member names the selection function, the mode value passed to it and the pin it
 		/// claims; the last argument is true only on the first member.
 		/// </summary>
-		[PinEnum(IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
+		[PinEnum(IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
 		public enum Inputs_Positive_Input_Enum {
 			/// <summary>
 			/// PB0.0
@@ -137,7 +137,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2 {
 				RaisePropertyChanged(Inputs_Negative_Input_Name);
 			}}
 		}
-		[PinEnum(IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
+		[PinEnum(IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
 		public enum Inputs_Negative_Input_Enum {
 			/// <summary>
 			/// PB0.1

@@ -15,61 +15,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
     public abstract partial class SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base
         : Common.Peripherals.EPCA_A_v1_1_2
     {
-        /// <summary>
-        /// The string in each *_Name constant is the argument passed to RaisePropertyChanged, so it
-        /// must stay equal to the property name it stands for; a mismatch would notify a property
-        /// the editor cannot find and the grid would not refresh.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
-        /// <summary>
-        /// Bool fields start as false and the Int64 fields start as zero, so a new instance begins
-        /// with every enable off and every numeric setting at the bottom of its range until the
-        /// values are assigned.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
-        /// <summary>
-        /// The four Ch5 enum-typed settings carry no AppBuilder attribute here, unlike the bool and
-        /// range settings, so the driver mapping shown in this class covers only the bool and range
-        /// properties.
-        /// </summary>
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        private Int64 _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        private Int64 _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
         /// <summary>
         /// Each setter compares the new value with the stored one and raises the change

@@ -148,11 +148,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			this.BasePtrAddress = "SI32_CMP_1";
 			AddSignal(new Signal(this, "CMP1_A")
 			{
-				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "CMP1_S")
 			{
-				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 
 			FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this);

@@ -73,7 +73,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// PMU_Settings_Pin_Wake_Match_Enable
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_pin_wake", disableFunction: "SI32_PMU_A_disable_pin_wake")]
+      [AppBuilderBool("SI32_PMU_A_enable_pin_wake", -1, "SI32_PMU_A_disable_pin_wake", -1)]
       [DisplayName("Pin Wake Match Enable")]
       [Category("Properties|PMU Settings")]
       [SortOrder(100)]
@@ -95,7 +95,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// PMU_Settings_PMU_Asleep_Pin_Enable
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_asleep_pin_out", disableFunction: "SI32_PMU_A_disable_asleep_pin_out")]
+      [AppBuilderBool("SI32_PMU_A_enable_asleep_pin_out", -1, "SI32_PMU_A_disable_asleep_pin_out", -1)]
       [DisplayName("PMU Asleep Pin Enable")]
       [Category("Properties|PMU Settings")]
       [SortOrder(100)]
@@ -115,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// PMU_Settings_Charge_Pump_Enable
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_low_power_charge_pump", disableFunction: "SI32_PMU_A_disable_low_power_charge_pump")]
+      [AppBuilderBool("SI32_PMU_A_enable_low_power_charge_pump", -1, "SI32_PMU_A_disable_low_power_charge_pump", -1)]
       [DisplayName("Charge Pump Enable")]
       [Category("Properties|PMU Settings")]
       [SortOrder(100)]
@@ -135,7 +135,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// PMU_Settings_Charge_Pump_Load
       /// </summary>
-      [AppBuilderRange(setFunction: "SI32_PMU_A_set_low_power_charge_pump_load", min: 0, max: 3 )]
+      [AppBuilderRange("SI32_PMU_A_set_low_power_charge_pump_load", 1, 0, 3)]
       [DisplayName("Charge Pump Load")]
       [Category("Properties|PMU Settings")]
       [SortOrder(100)]
@@ -192,10 +192,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
         [Description("High-Z")]
         High_Z,
         [Description("VBAT connected to VDRV")]
-        [AppBuilderEnum(name: "SI32_PMU_A_select_vdrv_connected_to_vbat")]
+        [AppBuilderEnum("SI32_PMU_A_select_vdrv_connected_to_vbat")]
         VBAT_connected_to_VDRV,
         [Description("DC-DC output connected to VDRV")]
-        [AppBuilderEnum(name: "SI32_PMU_A_select_vdrv_connected_to_vdc")]
+        [AppBuilderEnum("SI32_PMU_A_select_vdrv_connected_to_vdc")]
         DC_DC_output_connected_to_VDRV,
       }
       
@@ -223,7 +223,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_RTC0_Fail
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_rtc0_fail_wake_event", disableFunction: "SI32_PMU_A_disable_rtc0_fail_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_rtc0_fail_wake_event", -1, "SI32_PMU_A_disable_rtc0_fail_wake_event", -1)]
       [DisplayName("RTC0 Fail")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -243,7 +243,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_RTC0_Alarm
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_rtc0_alarm_wake_event", disableFunction: "SI32_PMU_A_disable_rtc0_alarm_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_rtc0_alarm_wake_event", -1, "SI32_PMU_A_disable_rtc0_alarm_wake_event", -1)]
       [DisplayName("RTC0 Alarm")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -263,7 +263,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_Comparator_0
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_comparator0_wake_event", disableFunction: "SI32_PMU_A_disable_comparator0_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_comparator0_wake_event", -1, "SI32_PMU_A_disable_comparator0_wake_event", -1)]
       [DisplayName("Comparator 0")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -283,7 +283,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_ACCTR0
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_advanced_capture_counter_wake_event", disableFunction: "SI32_PMU_A_disable_advanced_capture_counter_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_advanced_capture_counter_wake_event", -1, "SI32_PMU_A_disable_advanced_capture_counter_wake_event", -1)]
       [DisplayName("ACCTR0")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -303,7 +303,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_LCD_VBAT_Monitor
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_lcd_vbat_monitor_wake_event", disableFunction: "SI32_PMU_A_disable_lcd_vbat_monitor_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_lcd_vbat_monitor_wake_event", -1, "SI32_PMU_A_disable_lcd_vbat_monitor_wake_event", -1)]
       [DisplayName("LCD VBAT Monitor")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -323,7 +323,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_Pin_Wake
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_pin_wake_event", disableFunction: "SI32_PMU_A_disable_pin_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_pin_wake_event", -1, "SI32_PMU_A_disable_pin_wake_event", -1)]
       [DisplayName("Pin Wake")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -343,7 +343,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_LPTIMER0
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_lptimer0_wake_event", disableFunction: "SI32_PMU_A_disable_lptimer0_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_lptimer0_wake_event", -1, "SI32_PMU_A_disable_lptimer0_wake_event", -1)]
       [DisplayName("LPTIMER0")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -363,7 +363,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_UART0
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_uart0_wake_event", disableFunction: "SI32_PMU_A_disable_uart0_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_uart0_wake_event", -1, "SI32_PMU_A_disable_uart0_wake_event", -1)]
       [DisplayName("UART0")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -383,7 +383,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_Charge_Pump_Supply_Fail
       /// </summary>
-      [AppBuilderBool(enableFunction: "SI32_PMU_A_enable_low_power_charge_pump_wake_event", disableFunction: "SI32_PMU_A_disable_low_power_charge_pump_wake_event")]
+      [AppBuilderBool("SI32_PMU_A_enable_low_power_charge_pump_wake_event", -1, "SI32_PMU_A_disable_low_power_charge_pump_wake_event", -1)]
       [DisplayName("Charge Pump Supply Fail")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -403,7 +403,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_Pin_Wake_Pin_Enable
       /// </summary>
-      [AppBuilderRange(setFunction: "SI32_PMU_A_write_pwen", min: 0, max: 0xFFFF )]
+      [AppBuilderRange("SI32_PMU_A_write_pwen", 1, 0, 0xFFFF)]
       [DisplayName("Pin Wake Pin Enable")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]
@@ -425,7 +425,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
       /// <summary>
       /// Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select
       /// </summary>
-      [AppBuilderRange(setFunction: "SI32_PMU_A_write_pwpol", min: 0, max: 0xFFFF )]
+      [AppBuilderRange("SI32_PMU_A_write_pwpol", 1, 0, 0xFFFF)]
       [DisplayName("Pin Wake Pin Polarity Select")]
       [Category("Properties|Wake Event Enable")]
       [SortOrder(100)]

@@ -80,24 +80,24 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				/// </summary>
 				[System.ComponentModel.Description("\"On Demand\" by writing 1 to ADBUSY"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 				_On_Demand_by_writing_1_to_ADBUSY = 0,
-				[System.ComponentModel.Description("Timer 0 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+				[System.ComponentModel.Description("Timer 0 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
 				Timer_0_Low_Overflow = 1,
-				[System.ComponentModel.Description("Timer 0 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+				[System.ComponentModel.Description("Timer 0 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
 				Timer_0_High_Overflow = 2,
-				[System.ComponentModel.Description("Timer 1 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+				[System.ComponentModel.Description("Timer 1 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
 				Timer_1_Low_Overflow = 3,
-				[System.ComponentModel.Description("Timer 1 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+				[System.ComponentModel.Description("Timer 1 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
 				Timer_1_High_Overflow = 4,
-				[System.ComponentModel.Description("EPCA0 synchronization pulse"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+				[System.ComponentModel.Description("EPCA0 synchronization pulse"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
 				EPCA0_synchronization_pulse = 5,
-				[System.ComponentModel.Description("I2C0 Timer overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+				[System.ComponentModel.Description("I2C0 Timer overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
 				I2C0_Timer_overflow = 6,
 				/// <summary>
 				/// The numbering jumps here (6, then 15). Do not make the member's numeric value
 				/// follow the string, and do not renumber the members. Saved state stores the
 				/// member, and its value no longer matches the register field.
 				/// </summary>
-				[System.ComponentModel.Description("ADCnT15 routed through crossbar"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1)]
+				[System.ComponentModel.Description("ADCnT15 routed through crossbar"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "", false)]
 				ADCnT15_routed_through_crossbar = 7,
 		}
 		/// <summary>
@@ -156,26 +156,26 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
 				/// <summary>
 				/// END is a selectable member like the rest and writes "31". It is not a count of
 				/// members, so new members must not be added after it on the assumption that it
 				/// marks the end.
 				/// </summary>
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -219,21 +219,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -277,21 +277,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -335,21 +335,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -393,21 +393,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -451,21 +451,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -509,21 +509,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "", false)]
 				END = 26,
 		}
 		[PinEnum()]
@@ -567,21 +567,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 				PB0_1 = 17,
 				[System.ComponentModel.Description("PB0.2"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "23", 1, "PB0.2", false)]
 				PB0_2 = 18,
-				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "24", 1)]
+				[System.ComponentModel.Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "24", 1, "", false)]
 				VSS = 19,
-				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "25", 1)]
+				[System.ComponentModel.Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "25", 1, "", false)]
 				Digital_LDO_Output = 20,
-				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "26", 1)]
+				[System.ComponentModel.Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "26", 1, "", false)]
 				Memory_LDO_Output = 21,
-				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "27", 1)]
+				[System.ComponentModel.Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "27", 1, "", false)]
 				VDC = 22,
-				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "28", 1)]
+				[System.ComponentModel.Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "28", 1, "", false)]
 				VBAT = 23,
-				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "29", 1)]
+				[System.ComponentModel.Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "29", 1, "", false)]
 				_1_2_Charge_Pump_Output = 24,
-				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "30", 1)]
+				[System.ComponentModel.Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "30", 1, "", false)]
 				Temperature_Sensor_Output = 25,
-				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1)]
+				[System.ComponentModel.Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "", false)]
 				END = 26,
 		}
 

@@ -284,10 +284,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             this.AddSignal(new Signal(this, @"USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Transmit and RTS are outputs and need push-pull pins; receive, CTS and UCLK are
             // marked open-drain.
-            this.AddSignal(new Signal(this, @"USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, @"USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             this.AddSignal(new Signal(this, @"USART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            this.AddSignal(new Signal(this, @"USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            this.AddSignal(new Signal(this, @"USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, @"USART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, @"USART0_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             
                //Create 1st Level INTERRUPT HANDLER
                FirstLevelInterruptHandler fli;

@@ -454,8 +454,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2 {
             BasePtrAddress = "SI32_I2C_0";
             // Both bus lines require open-drain mode, as a two-wire bus needs so that devices can
             // pull the line low without driving against each other.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // All ten sources share this single first-level handler; its Name "I2C0" must match
             // the first argument of every AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attribute above, or the properties will not bind

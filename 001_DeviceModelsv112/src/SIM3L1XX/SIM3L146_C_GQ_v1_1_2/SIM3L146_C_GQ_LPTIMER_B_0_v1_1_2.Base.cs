@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
         /// the comparator entry has an empty pin name, so no pin is tied to it.
         /// </summary>
         [PinEnum(ValidateIOMode = true,
-                IOMode = PinIOMode.DigitalOpenDrainInput,
+                IOMode = PinIOMode.DigitalOpenDrainIO,
                 ValidateIsSkipped = true,
                 IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum

@@ -102,7 +102,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
       var signal_RTC_OUT = new Signal(this, @"RTC0_OUT");
       // RTC0_OUT must be configured as open-drain; pin setup is expected to enforce this mode on
       // whatever pin the signal is routed to.
-      signal_RTC_OUT.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+      signal_RTC_OUT.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
       AddSignal(signal_RTC_OUT);
 
       // All three alarms share this one first-level handler and vector. The generated code must

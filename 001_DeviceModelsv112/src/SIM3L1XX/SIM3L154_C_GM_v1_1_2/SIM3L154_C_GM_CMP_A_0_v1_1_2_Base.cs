@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         private Inputs_Positive_Input_Enum _Inputs_Positive_Input;
         [Category("Properties|Inputs")]
         [DisplayName("Positive Input")]
-        [SortOrder(sortOrder: 100)]
+        [SortOrder(100)]
         public virtual Inputs_Positive_Input_Enum Inputs_Positive_Input {
             get { return _Inputs_Positive_Input; }
             set {
@@ -40,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         /// The pin enum marks the choice as analog-disabled and skipped for digital IO and asks the
         /// tool to check both.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum {
             /// <summary>
             /// Only the first member passes true as the last argument; it is also the default value
@@ -126,7 +126,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         private Inputs_Negative_Input_Enum _Inputs_Negative_Input;
         [Category("Properties|Inputs")]
         [DisplayName("Negative Input")]
-        [SortOrder(sortOrder: 100)]
+        [SortOrder(100)]
         public virtual Inputs_Negative_Input_Enum Inputs_Negative_Input {
             get { return _Inputs_Negative_Input; }
             set {
@@ -140,7 +140,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         /// <summary>
         /// Same pin rules as the positive input, applied to the negative multiplexer.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum {
             [Description("PB0.1")]
             [AppBuilderPin("SI32_CMP_A_select_negative_input",

@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 			// The IDAC0_T0 signal must be routed to a pin in open-drain mode.
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
-				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 			});
 			// One first-level handler, IDAC0_IRQHandler, dispatches to the three second-level
 			// handlers below by checking each one's pending and enabled functions.

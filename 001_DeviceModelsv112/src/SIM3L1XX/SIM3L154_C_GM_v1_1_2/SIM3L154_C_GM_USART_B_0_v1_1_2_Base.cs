@@ -365,7 +365,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 
 			this.AddSignal(new Signal(this, "USART0_RX")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             }
 			  );
 
@@ -377,13 +377,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 
 			this.AddSignal(new Signal(this, "USART0_CTS")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             }
 			  );
 
 			this.AddSignal(new Signal(this, "USART0_UCLK")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             }
 			  );
 

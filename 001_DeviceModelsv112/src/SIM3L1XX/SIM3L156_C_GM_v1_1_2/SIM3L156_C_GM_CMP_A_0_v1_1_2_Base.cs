@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		    /// to CMPNP10, and CMPNP9 is never offered.
 		    /// </summary>
 		    [Description("PB0.0")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", (long) 1, "PB0.0", true)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.0", true)]
 		    PB0_0 = 0,
 
 		    /// <summary>
@@ -35,58 +35,58 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		    /// including the internal sources, passes false.
 		    /// </summary>
 		    [Description("PB0.3")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", (long) 1, "PB0.3", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", 1, "PB0.3", false)]
 		    PB0_3 = 1,
 
 		    [Description("PB1.0")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", (long) 1, "PB1.0", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", 1, "PB1.0", false)]
 		    PB1_0 = 2,
 
 		    [Description("PB1.7")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", (long) 1, "PB1.7", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", 1, "PB1.7", false)]
 		    PB1_7 = 3,
 
 		    [Description("PB2.0")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", (long) 1, "PB2.0", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB2.0", false)]
 		    PB2_0 = 4,
 
 		    [Description("PB2.4")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", (long) 1, "PB2.4", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB2.4", false)]
 		    PB2_4 = 5,
 
 		    [Description("PB3.2")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP6_VALUE", (long) 1, "PB3.2", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP6_VALUE", 1, "PB3.2", false)]
 		    PB3_2 = 6,
 
 		    [Description("PB3.4")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", (long) 1, "PB3.4", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", 1, "PB3.4", false)]
 		    PB3_4 = 7,
 
 		    /// <summary>
 		    /// Internal sources pass an empty pin name, so they have no package pin tied to them.
 		    /// </summary>
 		    [Description("VREF Pin")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", 1, "", false)]
 		    VREF_Pin = 8,
 
 		    [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", 1, "", false)]
 		    Temperature_Sensor_Output = 9,
 
 		    [Description("Low Power Charge Pump Output")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", 1, "", false)]
 		    Low_Power_Charge_Pump_Output = 10,
 
 		    [Description("Digital LDO Output")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", 1, "", false)]
 		    Digital_LDO_Output = 11,
 
 		    [Description("Memory LDO Output")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, "", false)]
 		    Memory_LDO_Output = 12,
 
 		    [Description("Analog LDO Output")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, "", false)]
 		    Analog_LDO_Output = 13,
 
         }
@@ -102,19 +102,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         public enum Inputs_Negative_Input_Enum
         {
 		    [Description("PB0.1")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", (long) 1, "PB0.1", true)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.1", true)]
 		    PB0_1 = 0,
 
 		    [Description("PB0.8")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", (long) 1, "PB0.8", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", 1, "PB0.8", false)]
 		    PB0_8 = 1,
 
 		    [Description("PB1.1")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", (long) 1, "PB1.1", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", 1, "PB1.1", false)]
 		    PB1_1 = 2,
 
 		    [Description("PB1.8")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", (long) 1, "PB1.8", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", 1, "PB1.8", false)]
 		    PB1_8 = 3,
 
 		    /// <summary>
@@ -122,23 +122,23 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		    /// number differ by one up to VBAT, where index 8 maps to CMPNN9.
 		    /// </summary>
 		    [Description("PB2.5")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", (long) 1, "PB2.5", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", 1, "PB2.5", false)]
 		    PB2_5 = 4,
 
 		    [Description("PB3.3")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN6_VALUE", (long) 1, "PB3.3", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN6_VALUE", 1, "PB3.3", false)]
 		    PB3_3 = 5,
 
 		    [Description("PB3.5")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", (long) 1, "PB3.5", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", 1, "PB3.5", false)]
 		    PB3_5 = 6,
 
 		    [Description("VREF Pin")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", 1, "", false)]
 		    VREF_Pin = 7,
 
 		    [Description("VBAT")]
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", (long) 1, "", false)]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "", false)]
 		    VBAT = 8,
 
         }

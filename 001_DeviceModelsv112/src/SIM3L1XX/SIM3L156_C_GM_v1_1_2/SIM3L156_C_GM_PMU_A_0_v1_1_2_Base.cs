@@ -27,13 +27,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         	/// purely through SelectMacro, and all three pass FieldValue=-1.
         	/// </summary>
         	[System.ComponentModel.Description("High-Z")]
-        	[AppBuilderEnum(SelectMacro="SI32_PMU_A_select_vdrv_high_impedence", FieldValue=-1, FieldValueInformsParent=true)]
+        	[AppBuilderEnum("SI32_PMU_A_select_vdrv_high_impedence", "", -1, true)]
         	High_Z,
         	[System.ComponentModel.Description("VBAT connected to VDRV")]
-        	[AppBuilderEnum(SelectMacro="SI32_PMU_A_select_vdrv_connected_to_vbat", FieldValue=-1)]
+        	[AppBuilderEnum("SI32_PMU_A_select_vdrv_connected_to_vbat", "", -1)]
         	VBAT_connected_to_VDRV,
         	[System.ComponentModel.Description("DC-DC output connected to VDRV")]
-        	[AppBuilderEnum(SelectMacro="SI32_PMU_A_select_vdrv_connected_to_vdc", FieldValue=-1)]
+        	[AppBuilderEnum("SI32_PMU_A_select_vdrv_connected_to_vdc", "", -1)]
         	DC_DC_output_connected_to_VDRV,
         }
         #endregion // enum definitions
@@ -151,7 +151,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         /// only on a real change. Assigning the same value is silent.
         /// </summary>
         [SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_pin_wake",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_pin_wake",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_pin_wake", -1, "SI32_PMU_A_disable_pin_wake", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category("Properties|PMU Settings")]
 		[DisplayName("Pin Wake Match Enable")]
 		public virtual bool PMU_Settings_Pin_Wake_Match_Enable {
@@ -172,7 +172,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// Neither call takes a parameter.
 		/// </summary>
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_asleep_pin_out",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_asleep_pin_out",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_asleep_pin_out", -1, "SI32_PMU_A_disable_asleep_pin_out", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category("Properties|PMU Settings")]
 		[DisplayName("PMU Asleep Pin Enable")]
 		public virtual bool PMU_Settings_PMU_Asleep_Pin_Enable {
@@ -191,7 +191,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// emitted on their own, whatever this value is.
 		/// </summary>
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_low_power_charge_pump",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_low_power_charge_pump",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_low_power_charge_pump", -1, "SI32_PMU_A_disable_low_power_charge_pump", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category("Properties|PMU Settings")]
 		[DisplayName("Charge Pump Enable")]
 		public virtual bool PMU_Settings_Charge_Pump_Enable {
@@ -210,7 +210,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// clamp, so any Int64 is stored as given.
 		/// </summary>
 		[SortOrder(100)]
-		[AppBuilderRange(Format="SI32_PMU_A_set_low_power_charge_pump_load",  Minimum=0,  Maximum=3,  FieldValue=1, Default=0)]
+		[AppBuilderRange("SI32_PMU_A_set_low_power_charge_pump_load", 1, 0, 3, 0)]
 		[Category("Properties|PMU Settings")]
 		[DisplayName("Charge Pump Load")]
 		public virtual Int64 PMU_Settings_Charge_Pump_Load {
@@ -229,7 +229,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// Description.
 		/// </summary>
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_low_power_charge_pump_monitor",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_low_power_charge_pump_monitor",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_low_power_charge_pump_monitor", -1, "SI32_PMU_A_disable_low_power_charge_pump_monitor", -1, true, TrueParamName = "", FalseParamName = "")]
 		[Category("Properties|PMU Settings")]
 		[DisplayName("Charge Pump VMON Enable")]
 		[Description("Enables the low power charge pump supply voltage monitor.")]
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// </summary>
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_rtc0_fail_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_rtc0_fail_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_rtc0_fail_wake_event", -1, "SI32_PMU_A_disable_rtc0_fail_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RTC0 Fail")]
 		public virtual bool Wake_Event_Enable_RTC0_Fail {
 		    get {return _Wake_Event_Enable_RTC0_Fail;}
@@ -283,7 +283,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_rtc0_alarm_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_rtc0_alarm_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_rtc0_alarm_wake_event", -1, "SI32_PMU_A_disable_rtc0_alarm_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RTC0 Alarm")]
 		public virtual bool Wake_Event_Enable_RTC0_Alarm {
 		    get {return _Wake_Event_Enable_RTC0_Alarm;}
@@ -298,7 +298,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_comparator0_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_comparator0_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_comparator0_wake_event", -1, "SI32_PMU_A_disable_comparator0_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("Comparator 0")]
 		public virtual bool Wake_Event_Enable_Comparator_0 {
 		    get {return _Wake_Event_Enable_Comparator_0;}
@@ -313,7 +313,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_advanced_capture_counter_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_advanced_capture_counter_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_advanced_capture_counter_wake_event", -1, "SI32_PMU_A_disable_advanced_capture_counter_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("ACCTR0")]
 		public virtual bool Wake_Event_Enable_ACCTR0 {
 		    get {return _Wake_Event_Enable_ACCTR0;}
@@ -328,7 +328,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_lcd_vbat_monitor_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_lcd_vbat_monitor_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_lcd_vbat_monitor_wake_event", -1, "SI32_PMU_A_disable_lcd_vbat_monitor_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("LCD VBAT Monitor")]
 		public virtual bool Wake_Event_Enable_LCD_VBAT_Monitor {
 		    get {return _Wake_Event_Enable_LCD_VBAT_Monitor;}
@@ -347,7 +347,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// </summary>
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_pin_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_pin_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_pin_wake_event", -1, "SI32_PMU_A_disable_pin_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("Pin Wake")]
 		public virtual bool Wake_Event_Enable_Pin_Wake {
 		    get {return _Wake_Event_Enable_Pin_Wake;}
@@ -362,7 +362,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_lptimer0_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_lptimer0_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_lptimer0_wake_event", -1, "SI32_PMU_A_disable_lptimer0_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("LPTIMER0")]
 		public virtual bool Wake_Event_Enable_LPTIMER0 {
 		    get {return _Wake_Event_Enable_LPTIMER0;}
@@ -377,7 +377,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_uart0_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_uart0_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_uart0_wake_event", -1, "SI32_PMU_A_disable_uart0_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("UART0")]
 		public virtual bool Wake_Event_Enable_UART0 {
 		    get {return _Wake_Event_Enable_UART0;}
@@ -392,7 +392,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_low_power_charge_pump_wake_event",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_low_power_charge_pump_wake_event",  FalseFieldValue=-1, DefaultBool=false, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_low_power_charge_pump_wake_event", -1, "SI32_PMU_A_disable_low_power_charge_pump_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("Charge Pump Supply Fail")]
 		public virtual bool Wake_Event_Enable_Charge_Pump_Supply_Fail {
 		    get {return _Wake_Event_Enable_Charge_Pump_Supply_Fail;}
@@ -411,7 +411,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// </summary>
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderRange(Format="SI32_PMU_A_write_pwen",  Minimum=0,  Maximum=65535,  FieldValue=1, Default=0)]
+		[AppBuilderRange("SI32_PMU_A_write_pwen", 1, 0, 65535, 0)]
 		[DisplayName("Pin Wake Pin Enable")]
 		public virtual Int64 Wake_Event_Enable_Pin_Wake_Pin_Enable {
 		    get {return _Wake_Event_Enable_Pin_Wake_Pin_Enable;}
@@ -430,7 +430,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// </summary>
 		[SortOrder(100)]
 		[Category("Properties|Wake Event Enable")]
-		[AppBuilderRange(Format="SI32_PMU_A_write_pwpol",  Minimum=0,  Maximum=65535,  FieldValue=1, Default=0)]
+		[AppBuilderRange("SI32_PMU_A_write_pwpol", 1, 0, 65535, 0)]
 		[DisplayName("Pin Wake Pin Polarity Select")]
 		public virtual Int64 Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select {
 		    get {return _Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select;}
@@ -450,7 +450,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// </summary>
 		[Description("Enable to power RAM block 0 (4 kB addresses from 0x20000000 to\n0x20000FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_0_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_0_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_0_retention", -1, "SI32_PMU_A_disable_ram_0_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 0 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_0_Retention_Enable {
@@ -466,7 +466,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 1 (4 kB addresses from 0x20001000 to\n0x20001FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_1_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_1_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_1_retention", -1, "SI32_PMU_A_disable_ram_1_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 1 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_1_Retention_Enable {
@@ -482,7 +482,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 2 (4 kB addresses from 0x20002000 to\n0x20002FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_2_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_2_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_2_retention", -1, "SI32_PMU_A_disable_ram_2_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 2 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_2_Retention_Enable {
@@ -498,7 +498,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 3 (4 kB addresses from 0x20003000 to\n0x20003FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_3_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_3_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_3_retention", -1, "SI32_PMU_A_disable_ram_3_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 3 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_3_Retention_Enable {
@@ -514,7 +514,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 4 (4 kB addresses from 0x20004000 to\n0x20004FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_4_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_4_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_4_retention", -1, "SI32_PMU_A_disable_ram_4_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 4 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_4_Retention_Enable {
@@ -530,7 +530,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 5 (4 kB addresses from 0x20005000 to\n0x20005FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_5_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_5_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_5_retention", -1, "SI32_PMU_A_disable_ram_5_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 5 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_5_Retention_Enable {
@@ -546,7 +546,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 6 (4 kB addresses from 0x20006000 to\n0x20006FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_6_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_6_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_6_retention", -1, "SI32_PMU_A_disable_ram_6_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 6 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_6_Retention_Enable {
@@ -562,7 +562,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		}
 		[Description("Enable to power RAM block 7 (4 kB addresses from 0x20007000 to\n0x20007FFF). This bit should be cleared to 0 when entering Power Mode 8 to save\npower if these RAM locations do not need to be retained.")]
 		[SortOrder(100)]
-		[AppBuilderBool(TrueSetMacro="SI32_PMU_A_enable_ram_7_retention",  FieldValue=-1, FalseSetMacro="SI32_PMU_A_disable_ram_7_retention",  FalseFieldValue=-1, DefaultBool=true, TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_PMU_A_enable_ram_7_retention", -1, "SI32_PMU_A_disable_ram_7_retention", -1, true, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("RAM 7 Retention Enable")]
 		[Category("Properties|Retention RAM Control")]
 		public virtual bool Retention_RAM_Control_RAM_7_Retention_Enable {

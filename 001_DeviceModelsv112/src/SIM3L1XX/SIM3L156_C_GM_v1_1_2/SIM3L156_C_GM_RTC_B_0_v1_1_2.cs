@@ -87,7 +87,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             Revision = "B";
 
             // Add signals that this module can produce.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Initialize interrupt handling
             var level1Handler = new FirstLevelInterruptHandler(this);

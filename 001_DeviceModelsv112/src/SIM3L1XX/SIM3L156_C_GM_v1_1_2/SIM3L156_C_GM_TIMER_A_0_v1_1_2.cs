@@ -266,7 +266,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             ApplicationBuilder.Model.Signal Signal_TIMER0_CT = new ApplicationBuilder.Model.Signal(this, "TIMER0_CT");
             // The CT signal must be routed to a pin in digital mode. EX has no mode requirement
             // here.
-            Signal_TIMER0_CT.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
+            Signal_TIMER0_CT.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO;
             this.AddSignal(Signal_TIMER0_CT);
             // The low half has one vector, TIMER0L_IRQHandler. Its two sources are told apart by
             // their pending-check functions.

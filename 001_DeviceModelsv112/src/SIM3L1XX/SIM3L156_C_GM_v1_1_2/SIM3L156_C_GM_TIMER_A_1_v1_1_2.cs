@@ -256,7 +256,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             ApplicationBuilder.Model.Signal Signal_TIMER1_CT = new ApplicationBuilder.Model.Signal(this, "TIMER1_CT");
             // The CT pin requires digital IO mode.
-            Signal_TIMER1_CT.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
+            Signal_TIMER1_CT.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO;
             this.AddSignal(Signal_TIMER1_CT);
             // Both low sources share TIMER1L_IRQHandler and are distinguished by their pending
             // checks.

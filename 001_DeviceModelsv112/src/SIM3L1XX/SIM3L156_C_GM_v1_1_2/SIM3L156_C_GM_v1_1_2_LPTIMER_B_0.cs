@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 		/// <summary>
 		/// Available values for Settings_EXT_Trigger_Source
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Settings_EXT_Trigger_Source_Enum
 		{
 			/// <summary>

@@ -753,7 +753,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Selects the Low Power Timer Output 0
             /// </summary>
             [Description("Output 0")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_enable_low_power_timer_output0", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_enable_low_power_timer_output0", "", -1, true)]
             Output_0,
             /// <summary>
             /// Selects the Low Power Timer Output 1
@@ -792,7 +792,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Unlocks the port bank configuration registers
             /// </summary>
             [Description("Unlocked")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_unlock_port_registers", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_unlock_port_registers", "", -1, true)]
             Unlocked,
             /// <summary>
             /// Locks the port bank configuration registers
@@ -980,7 +980,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Configures external interrupt INT0 to be active low
             /// </summary>
             [Description("Active Low")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_0_polarity_low", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_0_polarity_low", "", -1, true)]
             Active_Low,
             /// <summary>
             /// Configures external interrupt INT0 to be active high
@@ -1015,7 +1015,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Configures the external interrupt INT0 to be level sensitive
             /// </summary>
             [Description("Level Sensitive")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_0_level_mode", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_0_level_mode", "", -1, true)]
             Level_Sensitive,
             /// <summary>
             /// Configures the external interrupt INT0 to be rising edge triggered
@@ -1202,7 +1202,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Configures external interrupt INT1 to be active low
             /// </summary>
             [Description("Active Low")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_1_polarity_low", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true)]
             Active_Low,
             /// <summary>
             /// Configures external interrupt INT1 to be active high
@@ -1234,7 +1234,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             /// Configures the external interrupt INT1 to be level sensitive
             /// </summary>
             [Description("Level Sensitive")]
-            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_1_level_mode", true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_1_level_mode", "", -1, true)]
             Level_Sensitive,
             /// <summary>
             /// Configures the external interrupt INT1 to be rising edge triggered

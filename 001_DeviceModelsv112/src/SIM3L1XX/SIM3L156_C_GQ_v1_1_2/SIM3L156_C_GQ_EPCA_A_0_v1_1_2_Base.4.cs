@@ -1,9 +1,7 @@
 using System.Xml.Linq;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Resources;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_2.Common.Viewmodel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

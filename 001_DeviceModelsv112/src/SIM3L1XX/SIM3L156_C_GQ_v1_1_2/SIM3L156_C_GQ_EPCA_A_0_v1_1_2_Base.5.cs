@@ -1,5 +1,3 @@
-using BradeFen.HalGenerationTool.DataTypes;
-using BradeFen.Utility.FileHandling;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 

@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using DD = DeviceDescription.v1_7_3;
-using DevAbs = DeviceAbstraction.v1_2_0;
 using System.ComponentModel;
 using System.Threading;
 using System.Xml.Serialization;

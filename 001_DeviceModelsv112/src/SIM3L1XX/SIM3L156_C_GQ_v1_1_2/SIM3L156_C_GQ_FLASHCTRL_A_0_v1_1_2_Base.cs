@@ -7,7 +7,6 @@ using System.Linq;
 
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Framework.Services.BasePeripheralModel.Peripheral;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -72,8 +72,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             BasePtrAddress = "SI32_I2C_0";
             // Both bus pins require open-drain digital mode, as I2C lines do. The pin assignment
             // must honour this mode.
-            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // One first-level handler, I2C0 with function I2C0_IRQHandler, fans out to ten
             // second-level handlers. Each is checked through its pending and enabled functions, so
             // all sources share a single interrupt entry.

@@ -1,9 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using DeviceModels.v1_1_2.Common.Logic;
-using DeviceModels.v1_1_2.Common.View.Peripherals;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_1_2.Common.Power;
 
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 {
     using ApplicationBuilder.Model;
-    using BaseDevices.SIM3L1XX;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
     using System;

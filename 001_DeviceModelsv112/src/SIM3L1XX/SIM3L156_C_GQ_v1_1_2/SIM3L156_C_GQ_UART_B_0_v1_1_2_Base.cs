@@ -4,16 +4,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
   using System.ComponentModel;
 
   using ApplicationBuilder.Model;
-  using PropertyTools.DataAnnotations;
 
   using SiLabsComponents.Infrastructure;
-  using ApplicationBuilder.Core;
 
   using System.Runtime.Serialization;
   using System.Runtime.Serialization.Json;
   using PropertyTools.Wpf;
 
-  using SiLabsComponents.UserInterface;
 
   /// <summary>
   /// Device model for UART 0

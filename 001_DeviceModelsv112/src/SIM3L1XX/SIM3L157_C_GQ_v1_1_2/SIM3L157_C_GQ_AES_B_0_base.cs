@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;

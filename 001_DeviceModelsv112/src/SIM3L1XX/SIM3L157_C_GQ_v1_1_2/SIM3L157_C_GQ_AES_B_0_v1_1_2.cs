@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
-using Silabs.AppBuilder.Layers.PartLevel.Peripherals;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel; 
 using System.ComponentModel.Composition; 

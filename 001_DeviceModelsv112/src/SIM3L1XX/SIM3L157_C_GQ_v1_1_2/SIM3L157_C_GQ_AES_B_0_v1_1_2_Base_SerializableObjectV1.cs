@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using Silabs.AppBuilder.Layers.PartLevel.Peripherals;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
@@ -305,8 +304,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
         #endregion
 
         // Both output signals require open-drain pin mode.
-        AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
-        AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+        AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+        AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
         {
             // A single first-level handler, CMP0_IRQHandler, passes control to the edge handlers
             // added below.

@@ -9,13 +9,9 @@ using System.Windows.Controls;
 using System.ComponentModel;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.PropetyTableSupport;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Meta;
-using ApplicationBuilder.Model.Meta.Annotations;
 
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

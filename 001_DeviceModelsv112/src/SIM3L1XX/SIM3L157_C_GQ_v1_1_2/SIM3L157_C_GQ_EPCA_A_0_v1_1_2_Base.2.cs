@@ -1,11 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Resources;
-using ApplicationBuilder.ViewModel.Backstage;
-using ApplicationBuilder.ViewModel.Generation.Properties;
-using ApplicationBuilder.ViewModel.Projects;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.lib.register;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

@@ -6,12 +6,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 	using System.Linq;
 	using System.Xml.Serialization;
 	using DeviceModels.v1_1_2.Common;
-	using DeviceModels.v1_1_2.Common.Memory;
-	using DeviceModels.v1_1_2.Common.Interrupts;
 	using DeviceModels.v1_1_2.Common.Peripherals;
-	using DeviceModels.v1_1_2.Common.Pins;
-	using DeviceModels.v1_1_2.Common.ClockControl;
-	using DeviceModels.v1_1_2.Common.SCB;
 	using ApplicationBuilder.Model;
 	using PropertyTools;
 	using PropertyTools.Wpf;
@@ -24,76 +19,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 {
 		// Property name constants
 
-	public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-	/// <summary>
-	/// The Ch4 and Ch5 constants share suffixes but keep the channel prefix, so a handler can tell
-	/// which channel changed from the name alone.
-	/// </summary>
-	public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-	public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-	public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
-	/// <summary>
-	/// Each *_Name constant must spell its property name exactly, because the setters pass it to
-	/// RaisePropertyChanged and listeners match the string against the property. Renaming a
-	/// property without renaming its constant breaks change reporting with no compile error.
-	/// </summary>
-	public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-	public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-	public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-	public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-	public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-	public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-	public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-	public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-	public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-	public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-	public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-	public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-	public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-	public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-	public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
 		// Private property variables
 
-	private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-	/// <summary>
-	/// Ch4 and Ch5 use separate backing fields, so setting a flag on one channel never changes the
-	/// same-named flag on the other.
-	/// </summary>
-	private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-	private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-	private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
-	/// <summary>
-	/// Until a setter runs, each enum field holds its enum's zero value, the bools hold false and
-	/// the longs hold 0. Changing that starting state sends out no change notification.
-	/// </summary>
-	private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-	/// <summary>
-	/// This is stored as a long like the other range-bound values. The 0 to 15 bound for this value
-	/// sits only in its AppBuilderRange attribute, and the setter itself keeps whatever long it is
-	/// given.
-	/// </summary>
-	private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-	private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-	private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-	private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-	private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-	/// <summary>
-	/// This is a long rather than an int because its AppBuilderRange allows up to 4294967295, the
-	/// full unsigned 32-bit span. An int tops out at 2147483647 and could not hold the upper half
-	/// of that range.
-	/// </summary>
-	private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-	private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-	private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-	private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-	private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-	private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-	private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-	private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-	private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
 		#region Public Properties
         // Properties spanning all instances of this peripheral.

@@ -3,11 +3,7 @@ using System.ComponentModel;
 
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ViewModels;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.PropertyTypes;
 
-using DeviceModels.v1_1_2.Common.Peripherals.Properties;
 
 namespace  DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 {

@@ -10,10 +10,7 @@ using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Meta;
-using ApplicationBuilder.Model.Meta.WpfPropertyTools;
 
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

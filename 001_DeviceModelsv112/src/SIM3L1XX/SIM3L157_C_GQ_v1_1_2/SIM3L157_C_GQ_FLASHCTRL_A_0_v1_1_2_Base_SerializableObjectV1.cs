@@ -11,7 +11,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 
-using DeviceModels.v1_1_2.Common.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

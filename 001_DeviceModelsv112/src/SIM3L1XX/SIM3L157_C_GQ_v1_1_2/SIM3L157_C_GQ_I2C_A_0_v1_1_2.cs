@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Infrastructure;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

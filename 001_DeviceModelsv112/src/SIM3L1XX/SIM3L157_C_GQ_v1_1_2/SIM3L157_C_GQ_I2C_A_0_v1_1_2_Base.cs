@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Infrastructure;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Xml.Serialization;
@@ -636,8 +635,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
     BasePtrAddress = "SI32_I2C_0";
     // Both bus lines are required to be open-drain, and the two signal names must match the pin
     // names that the rest of the model uses for I2C0.
-    AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-    AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+    AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+    AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
     FirstLevelInterruptHandler firstLevelHandler_I2C0;
   // There is one first-level handler for the single I2C0 vector, I2C0_IRQHandler. The ten
   // second-level handlers below hang off it, one for each interrupt source.

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Helpers;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;

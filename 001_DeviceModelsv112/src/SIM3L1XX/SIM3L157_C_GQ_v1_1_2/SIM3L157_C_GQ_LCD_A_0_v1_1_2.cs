@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Helpers;
 using System.Runtime.Serialization;
 
 using apb = ApplicationBuilder.Model;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Helpers;
 using System.ComponentModel.Composition;
 using apb = ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -3,7 +3,6 @@ using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Linq;
-using Utilities;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 {

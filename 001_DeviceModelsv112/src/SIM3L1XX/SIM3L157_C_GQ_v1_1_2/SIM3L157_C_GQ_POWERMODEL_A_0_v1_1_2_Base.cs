@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Presentation;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.Diagnostics.CodeAnalysis;

@@ -1,13 +1,9 @@
 using System;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Code;
-using ApplicationBuilder.Model.NavigationItems;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Model.PropertyTools.Wpf.Editors;
-using SiLabsComponents.Infrastructure.Dialogs;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2

@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Messaging;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

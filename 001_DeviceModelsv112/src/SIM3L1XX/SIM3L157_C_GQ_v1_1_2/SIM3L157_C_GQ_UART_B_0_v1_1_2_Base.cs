@@ -3,7 +3,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using PropertyTools.Wpf;
-    using ValmeRixComponents.Infrastructure;
+    using SiLabsComponents.Infrastructure;
     using System.ComponentModel;
     using System.Runtime.Serialization;
 

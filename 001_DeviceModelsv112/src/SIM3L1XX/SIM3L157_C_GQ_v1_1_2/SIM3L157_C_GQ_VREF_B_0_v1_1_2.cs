@@ -3,7 +3,6 @@ using System;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Model.Common;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 {

@@ -1,10 +1,8 @@
 using System;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Presentation;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.Diagnostics.CodeAnalysis;
-using DeviceModels.v1_1_2.Common.Timers;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2 
 {

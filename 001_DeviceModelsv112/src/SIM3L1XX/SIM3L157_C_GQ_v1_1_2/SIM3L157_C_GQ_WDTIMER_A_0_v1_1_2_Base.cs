@@ -2,7 +2,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ApplicationBuilder.Model.Common;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 {

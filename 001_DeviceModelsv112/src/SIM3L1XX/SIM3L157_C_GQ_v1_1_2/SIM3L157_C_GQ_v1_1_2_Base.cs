@@ -1,10 +1,8 @@
-using System.Activities;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 using SiLabsComponents.Infrastructure;
 

@@ -1,9 +1,7 @@
-using System.Activities;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 
 using SiLabsComponents.Infrastructure;
 

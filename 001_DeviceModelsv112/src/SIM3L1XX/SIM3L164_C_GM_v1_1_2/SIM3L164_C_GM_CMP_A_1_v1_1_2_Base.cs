@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2;
 using ApplicationBuilder.Model;

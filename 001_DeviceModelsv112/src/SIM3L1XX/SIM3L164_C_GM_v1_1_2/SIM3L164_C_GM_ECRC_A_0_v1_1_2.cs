@@ -1,5 +1,4 @@
 using System.Windows;
-using DeviceModels.v1_1_2.Common.Interfaces;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;

@@ -7,8 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Interfaces;
-    using ApplicationBuilder.Resources;
     using PropertyTools.Wpf;
     using DeviceModels.v1_1_2.Common.Peripherals;
     using DeviceModels.v1_1_2.Common;

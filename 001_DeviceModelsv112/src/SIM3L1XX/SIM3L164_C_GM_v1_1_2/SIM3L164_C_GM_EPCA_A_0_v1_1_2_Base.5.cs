@@ -11,74 +11,45 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 
 
-		/// <summary>
-		/// Each of these constants must spell its property's name exactly. Change notifications
-		/// pass the name as a string, so a property renamed without its constant still raises the
-		/// old name, and bound views stop updating without any compile error.
-		/// </summary>
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
 
 
-		public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
 
 
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
 
 
-		public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
 
-		public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
 
 
-		public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
 
 
-		public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
 
 
-		public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
 
 
-		public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
 
 
-		public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
 
 
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
 
 
-		public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
 
 
-		public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
 
 
-		public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
 
 
-		public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
 
 
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
 
 
-		public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
 
 
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
 
 
-		public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
 
 		#endregion
 		#region Properties
-		/// <summary>
-		/// Each backing field starts at its type's default, so every bool setting begins as false
-		/// and each numeric setting begins at 0 until it is assigned.
-		/// </summary>
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
 		/// <summary>
 		/// The part before "|" in the category groups settings by channel, and the part after it
 		/// groups them within that channel. All settings here share SortOrder 100, so their order
@@ -108,11 +79,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// The sync-signal and DMA-request flags for the same event are set independently. Enabling
-		/// one does not enable or clear the other.
-		/// </summary>
-		private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 		[Category("Ch4|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Capture/Compare Sync Signal ")]
@@ -130,7 +96,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 		[Category("Ch4|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Intermediate Overflow DMA Request")]
@@ -148,7 +113,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 		[Category("Ch4|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Intermediate Overflow Sync Signal")]
@@ -166,7 +130,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
 		/// <summary>
 		/// Enum settings in this file carry no code-generation hint. Only the bool and range
 		/// settings name a generation routine.
@@ -187,11 +150,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// This is the only Ch5 "Modes" setting held as a number rather than a bool or enum. Keep
-		/// its type in step with the AppBuilderRange arguments.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
 		[Category("Ch5|Capture/Compare Modes")]
 		[SortOrder(100)]
 		[DisplayName("PWM N-Bit Mode Width")]
@@ -209,11 +167,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// Turning this on changes no other setting in this class. Any needed pairing with the
-		/// output function select is left to the caller.
-		/// </summary>
-		private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
 		[Category("Ch5|Capture/Compare Modes")]
 		[SortOrder(100)]
 		[DisplayName("Differential Signal Generator")]
@@ -231,11 +184,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// Changes are compared by enum value. Assigning a number that no named member matches is
-		/// stored and announced like any other value.
-		/// </summary>
-		private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
 		[Category("Ch5|Capture/Compare Modes")]
 		[SortOrder(100)]
 		[DisplayName("Channel Operating Mode")]
@@ -252,11 +200,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// The positive and negative edge captures are independent bools. Both may be on together,
-		/// and nothing here keeps them consistent with the operating mode.
-		/// </summary>
-		private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Positive Edge Input Capture")]
@@ -274,7 +217,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Negative Edge Input Capture")]
@@ -292,11 +234,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// The setter does no range check, so negative values or values above 4294967295 are kept
-		/// and notified as is.
-		/// </summary>
-		private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Capture/Compare Value")]
@@ -314,11 +251,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		/// <summary>
-		/// The X and Y phase states and the active channel are separate settings. Changing one
-		/// never updates another.
-		/// </summary>
-		private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Initial Y Phase State")]
@@ -335,7 +267,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Initial Active Channel")]
@@ -352,7 +283,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Initial X Phase State")]
@@ -369,7 +299,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Initial Channel Output State")]
@@ -386,7 +315,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Capture/Compare DMA Request")]
@@ -404,7 +332,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Capture/Compare Sync Signal ")]
@@ -422,7 +349,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Intermediate Overflow DMA Request")]
@@ -440,7 +366,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			}
 		}
 
-		private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 		[Category("Ch5|Capture/Compare Control")]
 		[SortOrder(100)]
 		[DisplayName("Intermediate Overflow Sync Signal")]

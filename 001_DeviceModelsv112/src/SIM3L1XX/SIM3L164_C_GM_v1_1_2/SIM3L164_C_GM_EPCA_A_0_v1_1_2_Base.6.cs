@@ -2,7 +2,6 @@
 
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using global::DeviceModels.v1_1_2.Common.Peripherals;
 
 #endregion

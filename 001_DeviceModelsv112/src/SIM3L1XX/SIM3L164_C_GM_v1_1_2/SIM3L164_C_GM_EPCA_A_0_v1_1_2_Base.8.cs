@@ -3,13 +3,9 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Views;
 	using DeviceModels.v1_1_2.Common.Peripherals;
 	using System.ServiceModel;
 	using System.ComponentModel;
-	using PropertyTools.DataAnnotations;
-	using SiLabsComponents.PropertyEditors;
-	using Core;
 
 	public abstract partial class SIM3L164_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2
 	{
@@ -26,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// every enum here follows that rule. A new option added at zero, or a reordering that
 			/// moves another member to zero, should move this flag with it.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
@@ -34,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// Text is the hardware-library call generated for this choice. BasePtr names the
 			/// channel instance it is applied to, so here the call targets SI32_EPCA_0_CH0.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -46,11 +42,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High = 1,
 
@@ -63,11 +59,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High = 1,
 
@@ -75,11 +71,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High")]
 			High = 1,
 
@@ -91,19 +87,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
@@ -111,7 +107,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// N-Bit Edge-Aligned is a separate mode with its own generated call. It is not a
 			/// variant selected through Edge_Aligned.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}
@@ -122,15 +118,15 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_toggle", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Toggle")]
 			Toggle = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Set")]
 			Set = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("Clear")]
 			Clear = 2,
 
@@ -138,7 +134,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// None is still given a BasePtr and a call. Choosing it emits code, unlike a blank
 			/// setting.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH0")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH0")]
 			[Description("None")]
 			None = 3,
 		}
@@ -153,11 +149,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// The zero member again carries NoAssociatedChangeNotification, the same as in channel
 			/// 0.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -165,11 +161,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High = 1,
 
@@ -177,11 +173,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High = 1,
 
@@ -189,11 +185,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High")]
 			High = 1,
 
@@ -201,42 +197,42 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}
 
 		public enum Ch1_Capture_Compare_Modes_Output_Function_Select_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_toggle", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Toggle")]
 			Toggle = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Set")]
 			Set = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("Clear")]
 			Clear = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH1")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH1")]
 			[Description("None")]
 			None = 3,
 		}
@@ -247,11 +243,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -259,11 +255,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High = 1,
 
@@ -271,11 +267,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High = 1,
 
@@ -283,11 +279,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High")]
 			High = 1,
 
@@ -295,42 +291,42 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}
 
 		public enum Ch2_Capture_Compare_Modes_Output_Function_Select_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_toggle", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Toggle")]
 			Toggle = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Set")]
 			Set = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("Clear")]
 			Clear = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH2")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH2")]
 			[Description("None")]
 			None = 3,
 		}
@@ -341,11 +337,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -353,11 +349,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High = 1,
 
@@ -365,11 +361,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High = 1,
 
@@ -377,11 +373,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High")]
 			High = 1,
 
@@ -389,42 +385,42 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}
 
 		public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_toggle", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Toggle")]
 			Toggle = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Set")]
 			Set = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("Clear")]
 			Clear = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH3")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH3")]
 			[Description("None")]
 			None = 3,
 		}
@@ -435,11 +431,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -447,11 +443,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High = 1,
 
@@ -459,11 +455,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High = 1,
 
@@ -471,11 +467,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High")]
 			High = 1,
 
@@ -483,42 +479,42 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}
 
 		public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_toggle", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Toggle")]
 			Toggle = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Set")]
 			Set = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("Clear")]
 			Clear = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH4")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", BasePtr = "SI32_EPCA_0_CH4")]
 			[Description("None")]
 			None = 3,
 		}
@@ -528,11 +524,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_y_phase", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Y Phase")]
 			Y_Phase = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("X Phase")]
 			X_Phase = 1,
 
@@ -540,11 +536,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_clear_output_state", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_set_output_state", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High = 1,
 
@@ -552,11 +548,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High = 1,
 
@@ -564,11 +560,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
 		public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_low", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Low")]
 			Low = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High")]
 			High = 1,
 
@@ -580,19 +576,19 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 		/// </summary>
 		public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 		{
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", NoAssociatedChangeNotification = true, BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Edge-Aligned")]
 			Edge_Aligned = 0,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Center-Aligned")]
 			Center_Aligned = 1,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("High-Frequency/Square-Wave")]
 			High_Frequency_Square_Wave = 2,
 
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("Timer/Capture")]
 			Timer_Capture = 3,
 
@@ -600,7 +596,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			/// This is the last member and enum in the region. A new option added to any channel
 			/// should keep its value contiguous with the existing ones.
 			/// </summary>
-			[AppBuilderEnum(Text = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH5")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = "SI32_EPCA_0_CH5")]
 			[Description("N-Bit Edge-Aligned")]
 			N_Bit_Edge_Aligned = 4,
 		}

@@ -3,9 +3,6 @@ using DeviceModels.v1_1_2.Common;
 using System.Windows.Controls;
 using System.Reflection;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ConfigPropertyAttributes = SiliconLabs.Framework.VhoBase.PropertyAttributes;
-using ConfigPropertyCategoryAttribute = SiliconLabs.Framework.VhoBase.PropertyCategoryAttribute;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {

@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
 
-using SiLabsComponents.Device;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {

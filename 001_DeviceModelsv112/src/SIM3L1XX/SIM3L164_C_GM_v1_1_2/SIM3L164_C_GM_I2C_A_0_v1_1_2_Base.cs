@@ -553,8 +553,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
       BasePtrAddress = "SI32_I2C_0";
       // I2C lines are driven low and released to float high. Both pins are therefore required to
       // be open-drain; a push-pull pin would fight other devices on the bus.
-      this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-      this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+      this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+      this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
       // Every I2C0 interrupt source shares this one vector function. The second-level handlers
       // below choose which user handler runs.
       var irqHandler_I2C0 = new FirstLevelInterruptHandler(this) { Name = "I2C0", Function = "I2C0_IRQHandler" };

@@ -1,10 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.MyApplication;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.Utilities;
-using ApplicationBuilder.ViewModels;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2

@@ -2,7 +2,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
-using SiLabsComponents.ApplicationTypes;
 using DeviceModels.v1_1_2.Common.Power;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2

@@ -1,12 +1,8 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {
-    using Common.PM3;
-    using Common.PM3.CommonMcuStates;
     using System.Xml.Serialization;
-    using PropertyTools.DataAnnotations;
     using System.Windows;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.MCUFamilyComponent.BaseMCU;
     using PropertyTools.Wpf;
 
     /// <summary>

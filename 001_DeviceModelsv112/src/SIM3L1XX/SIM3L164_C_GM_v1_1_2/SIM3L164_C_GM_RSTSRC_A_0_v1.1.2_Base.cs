@@ -1,15 +1,11 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {
-    using Common.PM3;
-    using Common.PM3.CommonMcuStates;
     using System;
     using System.Linq;
     using System.Xml.Serialization;
-    using PropertyTools.DataAnnotations;
     using System.ComponentModel;
     using System.Windows;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.MCUFamilyComponent.BaseMCU;
     using PropertyTools.Wpf;
 
     /// <summary>

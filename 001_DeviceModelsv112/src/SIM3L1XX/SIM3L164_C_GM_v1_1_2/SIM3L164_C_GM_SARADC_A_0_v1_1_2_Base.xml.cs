@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 {

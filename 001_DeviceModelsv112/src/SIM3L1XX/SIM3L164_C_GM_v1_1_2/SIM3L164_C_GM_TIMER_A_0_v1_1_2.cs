@@ -254,7 +254,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             AddSignal(new Signal(this, "TIMER0_EX"));
             // This pin is marked as requiring open-drain output; the other pin carries no
             // requirement.
-            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             FirstLevelInterruptHandler irqHandler_0 = new FirstLevelInterruptHandler(this);
             irqHandler_0.Name = "TIMER0L";

@@ -239,7 +239,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             BasePtrAddress = "SI32_TIMER_1";
             AddSignal(new Signal(this, "TIMER1_EX"));
             // The counter pin demands open-drain mode.
-            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             FirstLevelInterruptHandler irqHandler_0 = new FirstLevelInterruptHandler(this);
             irqHandler_0.Name = "TIMER1L";

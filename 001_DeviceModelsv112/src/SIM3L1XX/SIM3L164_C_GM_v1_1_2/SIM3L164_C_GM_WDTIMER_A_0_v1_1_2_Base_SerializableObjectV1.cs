@@ -1,7 +1,6 @@
 using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.ApplicationTypes;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2

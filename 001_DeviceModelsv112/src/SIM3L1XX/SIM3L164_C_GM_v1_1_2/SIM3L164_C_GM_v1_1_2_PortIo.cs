@@ -1,6 +1,4 @@
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Rules;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2

@@ -812,7 +812,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2 {
 		/// <summary>
 		/// This attribute marks the enum as a list of pins rather than plain options.
 		/// </summary>
-		[PinEnumAttribute]
+		[PinEnum]
 		public enum External_Interrupt_INT0_INT0_Pin_Enum {
 			/// <summary>
 			/// The index here equals the pin number within bank 0. Only PB0.0 to PB0.9 are offered,
@@ -837,7 +837,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2 {
 			[AppBuilderEnum("SI32_PBCFG_A_select_interrupt_1_dual_edge_mode", "", -1, false)] [Description("Dual Edge Sensitive")] Dual_Edge_Sensitive,
 		}
 
-		[PinEnumAttribute]
+		[PinEnum]
 		public enum External_Interrupt_INT1_INT1_Pin_Enum {
 			/// <summary>
 			/// The second argument is the selection index passed to the select function. It counts

@@ -1,6 +1,4 @@
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Rules;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 

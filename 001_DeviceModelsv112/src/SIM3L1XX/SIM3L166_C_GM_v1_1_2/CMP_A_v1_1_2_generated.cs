@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
-using SiLabsComponents.ComponentDevelopment.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 {
@@ -313,7 +311,7 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
         // The analog signal carries the comparator input; the digital one must sit on a pin in
         // digital mode.
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
         // One top-level CMP0_IRQHandler serves both edges; it dispatches to the second-level
         // handlers below.

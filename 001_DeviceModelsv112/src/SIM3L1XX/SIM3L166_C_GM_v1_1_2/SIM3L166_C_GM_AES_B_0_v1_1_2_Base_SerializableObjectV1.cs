@@ -4,8 +4,6 @@ using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
-using SiLabsComponents.ComponentDevelopment.Model;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 {

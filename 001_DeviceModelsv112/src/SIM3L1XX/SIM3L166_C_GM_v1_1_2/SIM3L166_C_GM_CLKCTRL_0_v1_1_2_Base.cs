@@ -1,7 +1,5 @@
 using System.Linq;
 using System.ComponentModel;
-using ApplicationBuilder.Project.Hardware;
-using ApplicationBuilder.Devices.Xml.v1_5_0;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
 using PropertyTools.Wpf;

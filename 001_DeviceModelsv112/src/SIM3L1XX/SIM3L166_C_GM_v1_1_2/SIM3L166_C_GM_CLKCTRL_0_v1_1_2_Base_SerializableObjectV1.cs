@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Xml;
 using DeviceModels.v1_1_2.Common;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

@@ -3,7 +3,6 @@
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.TypeConverters;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 #endregion

@@ -5,7 +5,6 @@ using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
-using SiLabsComponents.Proxy;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2

@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using SiLabs.Utility;
-using SiLabs.Utility.PropTypeConverter;
-using SiLabs.DeviceModels;
-using SiLabs.MCU;
-using SiLabs.Utility.Bitmap;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 {

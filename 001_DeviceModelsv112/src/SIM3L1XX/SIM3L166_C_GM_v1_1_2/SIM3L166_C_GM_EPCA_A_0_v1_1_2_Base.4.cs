@@ -9,13 +9,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
     public abstract partial class SIM3L166_C_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         /// <summary>
-        /// Each setting pairs a public name constant with its backing field so change notifications
-        /// use the exact property name string; renaming a property without updating its constant
-        /// would make bound views miss the update.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        /// <summary>
         /// Maps true to the enable call and false to the disable call, both applied to the channel
         /// 4 base pointer; the -1 and empty parameter names mean neither call takes an extra
         /// argument.
@@ -42,8 +35,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
         [Category("Ch4|Capture/Compare Control")]
         [SortOrder(100)]
@@ -64,8 +55,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         [DisplayName("Intermediate Overflow DMA Request")]
         [SortOrder(100)]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
@@ -85,8 +74,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
         [Category("Ch4|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow Sync Signal")]
@@ -107,13 +94,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        /// <summary>
-        /// This property and the other enum-typed settings carry no AppBuilder mapping here, so no
-        /// driver call is tied to them in this file; their code generation, if any, comes from
-        /// elsewhere in the partial class or base.
-        /// </summary>
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
         [SortOrder(100)]
         [Category("Ch5|Capture/Compare Modes")]
         [DisplayName("Output Function Select")]
@@ -133,8 +113,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         /// <summary>
         /// The range attribute bounds this width to 0..15 for generated setup; the setter itself
         /// accepts any long and does not clamp, so out-of-range values are only caught where the
@@ -160,8 +138,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
         /// <summary>
         /// Enabling emits the differential signal generator enable call for channel 5 and disabling
         /// emits the matching disable call; the default false means the disable call corresponds to
@@ -187,8 +163,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
         [SortOrder(100)]
         [Category("Ch5|Capture/Compare Modes")]
         [DisplayName("Channel Operating Mode")]
@@ -208,8 +182,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
         /// <summary>
         /// Positive and negative edge capture are separate flags, so both may be set together or
         /// both left clear; nothing here forces them to be exclusive.
@@ -234,8 +206,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
         [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
         [SortOrder(100)]
         [Category("Ch5|Capture/Compare Control")]
@@ -256,12 +226,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        /// <summary>
-        /// Stored as long so values from 2147483648 up to 4294967295 survive; narrowing this to int
-        /// would overflow for any compare value above 2147483647.
-        /// </summary>
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
         /// <summary>
         /// The upper bound 4294967295 is 2^32 - 1, the largest unsigned 32-bit value, which is why
         /// the backing field is a long rather than an int: an int tops out at 2147483647 and could
@@ -287,12 +251,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        /// <summary>
-        /// Initial state settings for channel 5 are independent enum values; the model does not
-        /// check that the X phase, Y phase, active channel and output state agree with one another.
-        /// </summary>
-        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
         [SortOrder(100)]
         [Category("Ch5|Capture/Compare Control")]
         [DisplayName("Initial Y Phase State")]
@@ -312,8 +270,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
         [Category("Ch5|Capture/Compare Control")]
         [SortOrder(100)]
         [DisplayName("Initial Active Channel")]
@@ -333,8 +289,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
         [DisplayName("Initial X Phase State")]
         [Category("Ch5|Capture/Compare Control")]
         [SortOrder(100)]
@@ -354,8 +308,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
         [DisplayName("Initial Channel Output State")]
         [SortOrder(100)]
         [Category("Ch5|Capture/Compare Control")]
@@ -375,8 +327,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
         /// <summary>
         /// Same driver calls as the channel 4 DMA request setting; only the base pointer differs,
         /// which is what routes the generated code to channel 5.
@@ -401,8 +351,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
         [Category("Ch5|Capture/Compare Control")]
         [DisplayName("Capture/Compare Sync Signal ")]
@@ -423,8 +371,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
         [Category("Ch5|Capture/Compare Control")]
         [DisplayName("Intermediate Overflow DMA Request")]
@@ -445,8 +391,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             }
         }
 
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH5", TrueParamName="", FalseParamName="")]
         [Category("Ch5|Capture/Compare Control")]
         [SortOrder(100)]

@@ -1,5 +1,3 @@
-using ApplicationBuilder.Models;
-using ApplicationBuilder.Models.Commands;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;

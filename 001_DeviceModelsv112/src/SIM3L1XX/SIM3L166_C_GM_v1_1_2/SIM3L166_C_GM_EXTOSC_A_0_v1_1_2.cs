@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
-using ApplicationBuilder.Xml;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

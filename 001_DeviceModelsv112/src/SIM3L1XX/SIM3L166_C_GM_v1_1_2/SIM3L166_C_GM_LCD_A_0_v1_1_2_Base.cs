@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
     using System.Runtime.Serialization;
 
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.DeviceClasses;
 
     using ApplicationBuilder.Model;
 

@@ -1,5 +1,5 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using PropertyTools.Wpf;
 

@@ -1,6 +1,5 @@
 using ApplicationBuilder;
 using PropertyTools.Wpf;
-using SiLabsComponents.Common;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
 using LogLevel = SiLabsComponents.Infrastructure.LogLevel;

@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

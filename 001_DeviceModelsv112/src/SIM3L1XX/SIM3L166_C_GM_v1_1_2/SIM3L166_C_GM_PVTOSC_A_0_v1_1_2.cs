@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using ApplicationBuilder;
 using PropertyTools.Wpf;
-using SiLabsComponents.Common;
 using System.Windows;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Common;
 using System.Windows;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -1,6 +1,5 @@
 using ApplicationBuilder;
 using PropertyTools.Wpf;
-using SiLabsComponents.Common;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

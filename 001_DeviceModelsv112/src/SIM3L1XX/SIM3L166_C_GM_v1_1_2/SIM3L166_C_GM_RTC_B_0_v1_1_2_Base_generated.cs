@@ -6,7 +6,6 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Clocks;
-using ApplicationBuilder.Xml;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

@@ -2,21 +2,15 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using SiLabsComponents.Components;
-using SiLabsComponents.Components.SoftwareServiceInterfacing;
-using SiLabsComponents.Components.SoftwareServices;
-using SiLabsComponents.Components.TextGenerationUtilities;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Windows.Controls;
 using System.Windows;
-using SiLabsComponents.Utility;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition.Hosting;
 using SiLabsComponents.Controls;
 
 
-using PropertyValidator = System.Tuple<System.Func<ApplicationBuilder.Model.IPropertyProvider, bool>, string>;
 
 
 

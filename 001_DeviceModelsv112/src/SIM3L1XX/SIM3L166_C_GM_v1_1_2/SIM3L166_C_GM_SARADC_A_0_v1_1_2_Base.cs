@@ -8,10 +8,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 	
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Services;
 	using System.Windows;
 	using PropertyTools.Wpf;
-	using ApplicationBuilder.Model.Extensions;
 
 	/// <summary>
 	/// Base model for this converter. Each setting is kept in three matching pieces: a name

@@ -3,19 +3,13 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
-using SiLabsComponents.Components;
-using SiLabsComponents.Components.SoftwareServiceInterfacing;
-using SiLabsComponents.Components.SoftwareServices;
-using SiLabsComponents.Components.TextGenerationUtilities;
 using SiLabsComponents.Infrastructure;
 using System.Windows.Controls;
 using System.Windows;
-using SiLabsComponents.Utility;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition.Hosting;
 using SiLabsComponents.Controls;
 
-using PropertyValidator = System.Tuple<System.Func<ApplicationBuilder.Model.IPropertyProvider, bool>, string>;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 

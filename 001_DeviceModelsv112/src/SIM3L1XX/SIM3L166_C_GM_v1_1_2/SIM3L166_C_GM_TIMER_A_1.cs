@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

@@ -2,10 +2,9 @@ using ApplicationBuilder.Model;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 {

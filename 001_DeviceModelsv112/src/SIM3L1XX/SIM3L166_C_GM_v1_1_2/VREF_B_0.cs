@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.SIM3L1XX;
 using DeviceModels.v1_1_2.Common;
-using PeripheralModels.v1_1_2.Common;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;

@@ -29,7 +29,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.View;
 using PropertyTools.Wpf;
 using System.Windows;
 using System;
@@ -409,8 +408,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_0";
             // Both comparator outputs require an open drain pin mode.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // One vector, CMP0_IRQHandler, fans out to the falling edge and rising edge handlers,
             // each with its own pending check, enabled check and enable and disable functions.

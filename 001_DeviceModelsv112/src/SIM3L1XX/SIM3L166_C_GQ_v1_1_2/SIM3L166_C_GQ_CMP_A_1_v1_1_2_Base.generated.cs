@@ -27,22 +27,22 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             /// The macro names skip some numbers, so the enum ordinal is not the hardware mux
             /// value. Code generation must read the macro and never cast the enum.
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", pinSignalNumber:1, pin: "PB0.2", useByDefault:true), Description("PB0.2")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.2", true), Description("PB0.2")]
             PB0_2,
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", pinSignalNumber:1, pin: "PB1.3"), Description("PB1.3")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", 1, "PB1.3"), Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", pinSignalNumber:1, pin: "PB1.10"), Description("PB1.10")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", 1, "PB1.10"), Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", pinSignalNumber:1, pin: "PB2.7"), Description("PB2.7")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", 1, "PB2.7"), Description("PB2.7")]
             PB2_7,
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", pinSignalNumber:1, pin: "PB3.7"), Description("PB3.7")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", 1, "PB3.7"), Description("PB3.7")]
             PB3_7,
             /// <summary>
             /// An empty pin string means this input is an internal node, so no pin is reserved.
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", pinSignalNumber:1, pin: ""), Description("VREF Pin")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", 1, ""), Description("VREF Pin")]
             VREF_Pin,
-            [AppBuilderPin("SI32_CMP_A_select_negative_input", macro: "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", pinSignalNumber:1, pin: ""), Description("VBAT")]
+            [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, ""), Description("VBAT")]
             VBAT,
         }
 
@@ -59,29 +59,29 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             /// Because useByDefault is set, this is the default choice. It is also ordinal 0, which
             /// is the value a new instance starts with.
             /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", pinSignalNumber:1, pin: "PB0.1", useByDefault:true), Description("PB0.1")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.1", true), Description("PB0.1")]
             PB0_1,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", pinSignalNumber:1, pin: "PB0.9"), Description("PB0.9")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", 1, "PB0.9"), Description("PB0.9")]
             PB0_9,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", pinSignalNumber:1, pin: "PB1.2"), Description("PB1.2")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", 1, "PB1.2"), Description("PB1.2")]
             PB1_2,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", pinSignalNumber:1, pin: "PB1.9"), Description("PB1.9")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", 1, "PB1.9"), Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", pinSignalNumber:1, pin: "PB2.6"), Description("PB2.6")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB2.6"), Description("PB2.6")]
             PB2_6,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", pinSignalNumber:1, pin: "PB3.6"), Description("PB3.6")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", 1, "PB3.6"), Description("PB3.6")]
             PB3_6,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", pinSignalNumber:1, pin: ""), Description("VREF Pin")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", 1, ""), Description("VREF Pin")]
             VREF_Pin,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", pinSignalNumber:1, pin: ""), Description("Temperature Sensor Output")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", 1, ""), Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", pinSignalNumber:1, pin: ""), Description("Low Power Charge Pump Output")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", 1, ""), Description("Low Power Charge Pump Output")]
             Low_Power_Charge_Pump_Output,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", pinSignalNumber:1, pin: ""), Description("Digital LDO Output")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", 1, ""), Description("Digital LDO Output")]
             Digital_LDO_Output,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", pinSignalNumber:1, pin: ""), Description("Memory LDO Output")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, ""), Description("Memory LDO Output")]
             Memory_LDO_Output,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", macro: "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", pinSignalNumber:1, pin: ""), Description("Analog LDO Output")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, ""), Description("Analog LDO Output")]
             Analog_LDO_Output,
         }
 

@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using DeviceModels.Common.Peripherals;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 
@@ -42,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 			AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
 			// Only the ECI signal requires digital IO mode. The six CEX signals are added without
 			// a RequiredIOMode.
-			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 			// Peripheral-level interrupt handler
 			FirstLevelInterruptHandler superHandler = new FirstLevelInterruptHandler(this);

@@ -5,7 +5,6 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.MefExtensions;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2

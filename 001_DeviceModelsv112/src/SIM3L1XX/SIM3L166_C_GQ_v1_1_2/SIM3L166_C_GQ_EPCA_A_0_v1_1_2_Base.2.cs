@@ -1,14 +1,11 @@
 using System;
 using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Pins;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Utilities;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using SiLabsComponents;
-using SiLabsComponents.API;
 using System.Resources;
 using System.Windows;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2;

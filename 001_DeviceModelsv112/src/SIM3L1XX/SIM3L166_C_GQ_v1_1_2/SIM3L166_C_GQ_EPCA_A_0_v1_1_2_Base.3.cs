@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2 {
 	using System.ComponentModel;
 	using ApplicationBuilder.Model;
 	using DeviceModels.v1_1_2.Common.Peripherals;
-	using DeviceModels.v1_1_2.Common.Validation;
 	using PropertyTools.Wpf;
 	
 	public abstract partial class SIM3L166_C_GQ_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2 {

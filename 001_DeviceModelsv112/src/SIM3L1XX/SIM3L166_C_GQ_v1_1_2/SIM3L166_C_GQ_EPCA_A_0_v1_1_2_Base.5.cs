@@ -1,8 +1,5 @@
 using System;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
-using SiliconLabs.DeviceOptions;
-using SiliconLabs.DeviceOptions.PropertyTypes;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 {

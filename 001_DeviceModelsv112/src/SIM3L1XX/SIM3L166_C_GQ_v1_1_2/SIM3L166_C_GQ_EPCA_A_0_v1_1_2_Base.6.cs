@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Controller;
-using ApplicationBuilder.Model.PeripheralRestClasses;
 using ApplicationBuilder.Model.Project;
-using ApplicationBuilder.Model.ServiceLocators;
 using System.Text.RegularExpressions;
 
 using DeviceModels.v1_1_2.Common.Peripherals;

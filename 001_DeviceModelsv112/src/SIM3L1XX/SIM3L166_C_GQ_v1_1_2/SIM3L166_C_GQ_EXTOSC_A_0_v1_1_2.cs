@@ -17,11 +17,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
     using System.Xml.Serialization;
     using System.ComponentModel.Composition;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Model;
-    using SiLabsComponents.Infrastructure.Serialization;
-    using SiLabsComponents.Infrastructure.Wpf.SmartPropertyGridControl.Model.DependancyProperties.Factories;
-    using SiLabsComponents.Infrastructure.Wpf.SmartPropertyGridControl.Model.DependancyProperties.Filter;
-    using SiLabsComponents.Infrastructure.Wpf.SmartPropertyGridControl.Model.DependancyProperties.PreReq;
     
     using ApplicationBuilder;
     using PropertyTools.Wpf;

@@ -1,10 +1,8 @@
 using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.SettingsClasses;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2

@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		}
 		private Settings_EXT_Trigger_Source_Enum _Settings_EXT_Trigger_Source;
         public const string Settings_EXT_Trigger_Source_Name = "Settings_EXT_Trigger_Source";
-		[ApplicationBuilder.Model.PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainInput)]
+		[ApplicationBuilder.Model.PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
 		public enum Settings_EXT_Trigger_Source_Enum 
 		{
 			/// <summary>

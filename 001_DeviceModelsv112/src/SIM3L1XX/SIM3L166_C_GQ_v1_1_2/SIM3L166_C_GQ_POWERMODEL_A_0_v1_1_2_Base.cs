@@ -1,17 +1,12 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 {
-  using BitBuffer;
-  using SiLabsComponents.Infrastructure.StateServices;
   using SiLabsComponents.Infrastructure;
   using ApplicationBuilder.Model;
-  using CrossPlatform.Common.GenInit;
-  using DeviceModels.v1_1_2.SIM3L1XX.SIM3L1XX;
   using DeviceModels.v1_1_2.Common.Power;
   using System.Runtime.Serialization;
   using System.Windows;
   using System;
   using System.ComponentModel;
-  using PropertyTools.DataAnnotations;
 
 
   /// <summary>

@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("VDD Monitor Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_vdd_monitor_reset_source", -1L, "SI32_RSTSRC_A_disable_vdd_monitor_reset_source", -1L, true, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_vdd_monitor_reset_source", -1, "SI32_RSTSRC_A_disable_vdd_monitor_reset_source", -1, true, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_VDD_Monitor_Reset {
             get {
                 return _Settings_VDD_Monitor_Reset;
@@ -52,7 +52,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Missing Clock Detector Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_missing_clock_detector_reset_source", -1L, "SI32_RSTSRC_A_disable_missing_clock_detector_reset_source", -1L, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_missing_clock_detector_reset_source", -1, "SI32_RSTSRC_A_disable_missing_clock_detector_reset_source", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_Missing_Clock_Detector_Reset {
             get {
                 return _Settings_Missing_Clock_Detector_Reset;
@@ -73,7 +73,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Watchdog Timer Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_watchdog_timer_reset_source", -1L, "SI32_RSTSRC_A_disable_watchdog_timer_reset_source", -1L, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_watchdog_timer_reset_source", -1, "SI32_RSTSRC_A_disable_watchdog_timer_reset_source", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_Watchdog_Timer_Reset {
             get {
                 return _Settings_Watchdog_Timer_Reset;
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Comparator 0 Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_comparator0_reset_source", -1L, "SI32_RSTSRC_A_disable_comparator0_reset_source", -1L, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_comparator0_reset_source", -1, "SI32_RSTSRC_A_disable_comparator0_reset_source", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_Comparator_0_Reset {
             get {
                 return _Settings_Comparator_0_Reset;
@@ -112,7 +112,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Comparator 1 Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_comparator1_reset_source", -1L, "SI32_RSTSRC_A_disable_comparator1_reset_source", -1L, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_comparator1_reset_source", -1, "SI32_RSTSRC_A_disable_comparator1_reset_source", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_Comparator_1_Reset {
             get {
                 return _Settings_Comparator_1_Reset;
@@ -133,7 +133,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
         [SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("RTC0 Reset")]
-        [AppBuilderBool("SI32_RSTSRC_A_enable_rtc0_reset_source", -1L, "SI32_RSTSRC_A_disable_rtc0_reset_source", -1L, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_RSTSRC_A_enable_rtc0_reset_source", -1, "SI32_RSTSRC_A_disable_rtc0_reset_source", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Settings_RTC0_Reset {
             get {
                 return _Settings_RTC0_Reset;

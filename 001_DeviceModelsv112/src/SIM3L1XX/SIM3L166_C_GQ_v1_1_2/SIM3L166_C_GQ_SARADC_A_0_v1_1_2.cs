@@ -3,13 +3,9 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
-using SiLabsComponents.ViewModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.DAC;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 {
     /// <summary>

@@ -1,11 +1,9 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.DAC;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 {

@@ -7,7 +7,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ViewModel;
     using global::DeviceModels.v1_1_2.Common;
     using global::DeviceModels.v1_1_2.Common.Peripherals;
     using global::DeviceModels.v1_1_2.Common.Peripherals.V1;

@@ -1,6 +1,5 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_2.Common.Timers;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 {

@@ -15,62 +15,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
     {
         #region Property names and default values
                  
-        /// <summary>
-        /// These constants are the keys passed to RaisePropertyChanged, so each must equal its
-        /// property's identifier exactly or listeners bound by property name will miss the change.
-        /// </summary>
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
-        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
-        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
-        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
-        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
-        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
-        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
-        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
-        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
-        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
         #endregion
 
         #region Private Fields
 
-        /// <summary>
-        /// Bool backing fields start false, which matches the false default given in each
-        /// AppBuilderBool attribute.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-        /// <summary>
-        /// Enum fields start at the member whose value is 0, whatever that member is.
-        /// </summary>
-        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
-        /// <summary>
-        /// A long field starts at 0, matching the default given in the range attribute.
-        /// </summary>
-        private long _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
-        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
-        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
-        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        private long _Ch5_Capture_Compare_Control_Capture_Compare_Value;
-        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
-        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
-        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
-        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
-        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
 
 
         #endregion

@@ -5,7 +5,6 @@ using ApplicationBuilder.Common;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Critical;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2

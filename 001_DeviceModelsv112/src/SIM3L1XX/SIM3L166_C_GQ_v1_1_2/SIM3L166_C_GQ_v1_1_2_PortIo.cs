@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Communication;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2

@@ -1,22 +1,13 @@
 using System;
 
-using SiLabsComponents.Gui.Components;
-using ApplicationBuilder.Tools;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Components.Framework.Base;
-using SiLabsComponents.Components.Framework.DeviceModeling.Adapters;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.LogMessages;
-using ApplicationBuilder.Module;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
  
 using System.Runtime.Serialization;
-using SiLabsComponents.SystemOfConstraints.Functions;
-using SiLabsComponents.SystemOfConstraints.Packages;
-using SiLabsComponents.Diagnostics;
 
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2

@@ -1,15 +1,12 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 {
 using System;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Views;
 
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_2.Common.Peripherals;
-using ApplicationBuilder.Validation;
-using ApplicationBuilder.Core.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 

@@ -3,20 +3,8 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
 
-using SiliconLabs.Praetor.Utilities;
-using SiliconLabs.Praetor.TransactionModel;
-using SiliconLabs.Praetor.TransactionModel.Properties;
-using SiliconLabs.Praetor.TargetModel;
-using SiliconLabs.Praetor.ModelInfo;
 
 using DeviceModels.v1_1_2.Common.Peripherals;
-using DeviceModels.v1_1_2.Common.Peripherals.Expansions;
-using DeviceModels.v1_1_2.Common.Actions;
-using DeviceModels.v1_1_2.Common.Basic;
-using DeviceModels.v1_1_2.Common.Basic.Expansions;
-using DeviceModels.v1_1_2.Common.Basic.Simulation;
-using DeviceModels.v1_1_2.Common.Basic.Simulation.Expansions;
-using DeviceModels.v1_1_2.Common.Basic.Expansions.Imaging;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 {

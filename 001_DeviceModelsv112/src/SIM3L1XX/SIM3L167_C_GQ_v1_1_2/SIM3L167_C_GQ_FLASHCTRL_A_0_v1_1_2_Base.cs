@@ -8,12 +8,7 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3L1XX;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Support;
-using ApplicationBuilder.Model.Helpers;
 
-using ApplicationBuilder.Model.FileGeneration;
-using ApplicationBuilder.Model.FileGeneration.Declarationators;
-using DeviceModels.v1_1_2.Common.FileGeneration;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 {

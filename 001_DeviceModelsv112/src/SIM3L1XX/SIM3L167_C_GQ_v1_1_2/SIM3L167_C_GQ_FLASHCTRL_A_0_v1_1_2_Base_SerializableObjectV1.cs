@@ -8,14 +8,8 @@ using DeviceModels.v1_1_2.Common;
 using DeviceModels.v1_1_2.SIM3L1XX;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.FileGeneration;
-using ApplicationBuilder.Model.FileGeneration.Declarationators;
 
-using ApplicationBuilder.Support;
-using ApplicationBuilder.Model.Helpers;
 
-using DeviceModels.v1_1_2.Common.FileGeneration;
-using ApplicationBuilder.Model.Wires;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 {

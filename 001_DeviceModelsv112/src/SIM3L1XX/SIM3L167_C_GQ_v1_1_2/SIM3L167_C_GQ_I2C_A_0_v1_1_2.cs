@@ -1,7 +1,6 @@
 using PropertyTools.Wpf;
 
 using SiLabsComponents;
-using SiLabsComponents.Util;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 

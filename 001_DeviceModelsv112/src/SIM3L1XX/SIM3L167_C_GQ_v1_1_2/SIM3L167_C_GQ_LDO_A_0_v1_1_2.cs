@@ -415,11 +415,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
     using System;
     using System.ComponentModel;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Implementation.Logic;
     using ApplicationBuilder.Infrastructure;
     using System.ComponentModel.Composition.Hosting;
     using System.ComponentModel.Composition;
-    using ApplicationBuilder.Exceptions;
     using System.Runtime.Serialization;
 
     /// <summary>

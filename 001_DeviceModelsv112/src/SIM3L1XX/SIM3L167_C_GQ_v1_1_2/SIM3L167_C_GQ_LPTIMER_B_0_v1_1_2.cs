@@ -170,7 +170,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
         /// object. Renumbering or reordering members changes which source an existing project
         /// reloads.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainInput)]
+        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -1,7 +1,5 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2 {
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_1_2.SIM3.MCUs;
-    using DeviceModels.v1_1_2.SIM3L1XX.MCUs;    
 
 	/// <summary>
     /// Peripheral class for SARADC v1.1.2 on SIM3L167-C-GQ

@@ -4,8 +4,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2 {
 	using ApplicationBuilder.Model;
 	using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_2.Common.Peripherals;
-    using DeviceModels.v1_1_2.SIM3.MCUs;
-    using DeviceModels.v1_1_2.SIM3L1XX.MCUs;
 
 
     /// <summary>

@@ -290,7 +290,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // The CT signal requires open-drain mode on whatever pin it is routed to. The EX
             // signal sets no mode.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Interrupt selections
             FirstLevelInterruptHandler first = null;

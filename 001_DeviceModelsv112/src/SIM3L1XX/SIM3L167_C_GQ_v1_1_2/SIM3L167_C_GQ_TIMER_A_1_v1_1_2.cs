@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             // Add Signals
             this.AddSignal(new Signal(this, "TIMER1_EX"));
             // Only the CT signal requires open-drain mode.
-            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Interrupt selections
             FirstLevelInterruptHandler first = null;

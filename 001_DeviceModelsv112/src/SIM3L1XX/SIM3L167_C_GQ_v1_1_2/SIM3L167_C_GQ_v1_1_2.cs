@@ -1,8 +1,4 @@
-using ApplicationBuilder.Codegen;
-using ApplicationBuilder.CodeGen.Model.StructuredProject;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DataObjects;
-using ApplicationBuilder.TestModel.Model;
 using System.Linq;
 using System.Xml.Serialization;
 

@@ -1,7 +1,4 @@
-using ApplicationBuilder.Codegen;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Infrastructure.Serialization;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

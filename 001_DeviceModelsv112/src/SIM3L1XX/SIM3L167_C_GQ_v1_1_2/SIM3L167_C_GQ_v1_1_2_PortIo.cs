@@ -1,14 +1,4 @@
-using ApplicationBuilder.Codegen;
-using ApplicationBuilder.Codegen.Model;
-using ApplicationBuilder.CodeGen.Model.StructuredProject;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DataObjects;
-using ApplicationBuilder.TestModel.Data;
-using ApplicationBuilder.TestModel.Model;
-using PropertyTools.DataAnnotations;
-using PropertyTools.DataAnnotations.Table;
-using PropertyTools.DataAnnotations.Timeline;
-using SiLabsComponents.CollectionExtensions;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 

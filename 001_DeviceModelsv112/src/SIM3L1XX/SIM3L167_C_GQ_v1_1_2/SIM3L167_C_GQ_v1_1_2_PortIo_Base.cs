@@ -1,4 +1,3 @@
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using System;
 using System.Collections.Generic;

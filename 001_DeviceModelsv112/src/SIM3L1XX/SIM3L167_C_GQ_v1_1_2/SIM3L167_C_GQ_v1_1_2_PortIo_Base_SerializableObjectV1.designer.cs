@@ -1,12 +1,6 @@
 using System;
-using ApplicationBuilder.Codegen;
-using ApplicationBuilder.CodeGen.Model;
-using ApplicationBuilder.CodeGen.Model.StructuredProject;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DataObjects;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

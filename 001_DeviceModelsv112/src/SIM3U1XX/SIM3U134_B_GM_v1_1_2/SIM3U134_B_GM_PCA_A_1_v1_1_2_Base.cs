@@ -41,10 +41,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			this.BasePtrAddress = "SI32_PCA_1";
 
 			// CEX0 and CEX1 are registered without a RequiredIOMode, unlike ECI below.
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, PCA_A_v1_1_2.Signal_PCA1_CEX0_Name));
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, PCA_A_v1_1_2.Signal_PCA1_CEX1_Name));
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_CEX0"));
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_CEX1"));
 			// ECI is the only signal here that requires digital input mode.
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, PCA_A_v1_1_2.Signal_PCA1_ECI_Name) 
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "PCA1_ECI") 
 			{
 				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
 			});
@@ -54,11 +54,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			ApplicationBuilder.Model.FirstLevelInterruptHandler peripheralLevelInterruptHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
 			// All second-level handlers added below are grouped under this one first-level entry,
 			// which is bound to the PCA1_IRQHandler function.
-			peripheralLevelInterruptHandler.Name = PCA_A_v1_1_2.InterruptHandlerName_PCA1;
+			peripheralLevelInterruptHandler.Name = "PCA1";
 			peripheralLevelInterruptHandler.Function = "PCA1_IRQHandler";
 			{
 				// Interrupt Handlers
-				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler(name: PCA_A_v1_1_2.InterruptHandlerName_Counter_Overflow_Limit, function: "PCA1_counter_overflow_handler", supportsMultipleHandlers: false); 
+				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Counter Overflow/Limit", "PCA1_counter_overflow_handler", false); 
 				// The counter overflow handler uses peripheral-level SI32_PCA_A functions with no
 				// base address set. The channel handlers below use SI32_PCACH_A functions and set
 				// per-channel base addresses.
@@ -73,7 +73,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			}
 			{
 				// Interrupt Handlers
-				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler(name: PCA_A_v1_1_2.InterruptHandlerName_Channel_0_Capture_Compare, function: "PCA1_PCACH0_capture_handler", supportsMultipleHandlers: false); 
+				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Channel 0 Capture/Compare", "PCA1_PCACH0_capture_handler", false); 
 				// The second argument is the channel index passed to the pending check. It must
 				// agree with the channel in the base addresses below: "0" goes with
 				// SI32_PCA_1_CH0.
@@ -89,7 +89,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			}
 			{
 				// Interrupt Handlers
-				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler(name: PCA_A_v1_1_2.InterruptHandlerName_Channel_0_Intermediate_Overflow, function: "PCA1_PCACH0_intermediate_handler", supportsMultipleHandlers: false); 
+				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Channel 0 Intermediate Overflow", "PCA1_PCACH0_intermediate_handler", false); 
 				// Intermediate overflow follows the same pattern as capture/compare: the index "0"
 				// is used for the pending check and the CH0 base address for enable and disable.
 				interruptHandler.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0");
@@ -102,7 +102,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			}
 			{
 				// Interrupt Handlers
-				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler(name: PCA_A_v1_1_2.InterruptHandlerName_Channel_1_Capture_Compare, function: "PCA1_PCACH1_capture_handler", supportsMultipleHandlers: false); 
+				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Channel 1 Capture/Compare", "PCA1_PCACH1_capture_handler", false); 
 				// Channel 1 block. Its index "1" and its SI32_PCA_1_CH1 addresses must stay
 				// paired.
 				interruptHandler.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1");
@@ -115,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			}
 			{
 				// Interrupt Handlers
-				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler(name: PCA_A_v1_1_2.InterruptHandlerName_Channel_1_Intermediate_Overflow, function: "PCA1_PCACH1_intermediate_handler", supportsMultipleHandlers: false); 
+				ApplicationBuilder.Model.InterruptHandler interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Channel 1 Intermediate Overflow", "PCA1_PCACH1_intermediate_handler", false); 
 				interruptHandler.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1");
 				interruptHandler.DisabledFunctionName = "SI32_PCACH_A_disable_intermediate_overflow_interrupt";
 				interruptHandler.DisabledFunctionBaseAddr = "SI32_PCA_1_CH1";

@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
     /// <summary>
     /// Both input enums require the chosen pin to be in analog mode and marked as skipped.
     /// </summary>
-    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
     public enum Inputs_Negative_Input_Enum
     {
       /// <summary>
@@ -42,7 +42,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
       [Description("VREF"), AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, @"", false)]
       VREF
     }
-    [PinEnumAttribute(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)] 
     public enum Inputs_Positive_Input_Enum
     {
       [Description("PB1.2"), AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, @"PB1.2", true)]
@@ -263,8 +263,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
       intHandler = new FirstLevelInterruptHandler(this) { Name = "CMP0", Function = "CMP0_IRQHandler" };
       // The name "Falling Edge Interrupt" must match the interrupt attributes on the properties
       // above.
-      intHandler.AddSecondLevelHandlers(new InterruptHandler( "Falling Edge Interrupt", "CMP0_falling_edge_handler", false) {AppBuilder_PendingCheckFunctions = { new InterruptFunction() { Name = "SI32_CMP_A_is_falling_edge_interrupt_pending"} },AppBuilder_EnabledCheckFunctions = { new InterruptFunction() { Name = "SI32_CMP_A_is_falling_edge_interrupt_enabled"} },DisabledFunctionName = "SI32_CMP_A_disable_falling_edge_interrupt",EnabledFunctionName = "SI32_CMP_A_enable_falling_edge_interrupt"});
-      intHandler.AddSecondLevelHandlers(new InterruptHandler( "Rising Edge Interrupt", "CMP0_rising_edge_handler", false) {AppBuilder_PendingCheckFunctions = { new InterruptFunction() { Name = "SI32_CMP_A_is_rising_edge_interrupt_pending"} },AppBuilder_EnabledCheckFunctions = { new InterruptFunction() { Name = "SI32_CMP_A_is_rising_edge_interrupt_enabled"} },DisabledFunctionName = "SI32_CMP_A_disable_rising_edge_interrupt",EnabledFunctionName = "SI32_CMP_A_enable_rising_edge_interrupt"});
+      { var h = new InterruptHandler( "Falling Edge Interrupt", "CMP0_falling_edge_handler", false) {DisabledFunctionName = "SI32_CMP_A_disable_falling_edge_interrupt",EnabledFunctionName = "SI32_CMP_A_enable_falling_edge_interrupt"}; h.AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending"); h.AddEnabledCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_enabled"); intHandler.AddSecondLevelHandlers(h); }
+      { var h = new InterruptHandler( "Rising Edge Interrupt", "CMP0_rising_edge_handler", false) {DisabledFunctionName = "SI32_CMP_A_disable_rising_edge_interrupt",EnabledFunctionName = "SI32_CMP_A_enable_rising_edge_interrupt"}; h.AddPendingCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_pending"); h.AddEnabledCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_enabled"); intHandler.AddSecondLevelHandlers(h); }
       this.AddFirstLevelInterruptHandler(intHandler);
     }
   }

@@ -72,35 +72,35 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
         {
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE bit value.</summary>
             [System.ComponentModel.Description("Timer 0 Low Overflow")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow = 0,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE bit value.</summary>
             [System.ComponentModel.Description("Timer 0 High Overflow")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_0_High_Overflow = 1,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE bit value.</summary>
             [System.ComponentModel.Description("Timer 1 Low Overflow")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
             Timer_1_Low_Overflow = 2,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE bit value.</summary>
             [System.ComponentModel.Description("Timer 1 High Overflow")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
             Timer_1_High_Overflow = 3,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE bit value.</summary>
             [System.ComponentModel.Description("Rising Edge")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
             Rising_Edge = 4,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE bit value.</summary>
             [System.ComponentModel.Description("Falling Edge")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
             Falling_Edge = 5,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE bit value.</summary>
             [System.ComponentModel.Description("Any Edge")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
             Any_Edge = 6,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE bit value.</summary>
             [System.ComponentModel.Description("Data register")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1U, "", true)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
             Data_register = 7
         }
 
@@ -113,23 +113,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
         {
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE bit value.</summary>
             [System.ComponentModel.Description("PB3.0")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1U, "PB3.0", true)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "PB3.0", true)]
             PB3_0 = 0,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE bit value.</summary>
             [System.ComponentModel.Description("PB3.1")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1U, "PB3.1", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.1", false)]
             PB3_1 = 1,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE bit value.</summary>
             [System.ComponentModel.Description("PB3.2")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1U, "PB3.2", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.2", false)]
             PB3_2 = 2,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE bit value.</summary>
             [System.ComponentModel.Description("PB3.3")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1U, "PB3.3", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.3", false)]
             PB3_3 = 3,
             /// <summary>Maps to the SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE bit value.</summary>
             [System.ComponentModel.Description("SSG0 EX2")]
-            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1U, "", false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
             SSG0_EX2 = 4
         }
 

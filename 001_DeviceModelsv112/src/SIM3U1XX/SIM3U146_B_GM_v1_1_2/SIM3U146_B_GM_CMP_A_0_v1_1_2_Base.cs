@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// <summary>
         /// Enums for Inputs_Positive_Input
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// <summary>
         /// Enums for Inputs_Negative_Input
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             

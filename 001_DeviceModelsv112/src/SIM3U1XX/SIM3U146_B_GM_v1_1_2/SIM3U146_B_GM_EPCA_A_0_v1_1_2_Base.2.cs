@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                     _Counter_Flow_Limit_Interrupt_Enable = value;
                     // The notification name comes from the matching _Name member rather than a
                     // literal. Listeners see whatever text that member holds.
-                    RaisePropertyChanged(this.Counter_Flow_Limit_Interrupt_Enable_Name);
+                    RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Enable_Name);
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                     _Counter_Flow_Limit_Interrupt_Handler = value;
                     // The notification is raised only after the field is written, so a listener
                     // that reads the property during the event sees the new handler name.
-                    RaisePropertyChanged(this.Counter_Flow_Limit_Interrupt_Handler_Name);
+                    RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Handler_Name);
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Halt_Input_Interrupt_Enable != value)
                 {
                     _Halt_Input_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.Halt_Input_Interrupt_Enable_Name);
+                    RaisePropertyChanged(Halt_Input_Interrupt_Enable_Name);
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Halt_Input_Interrupt_Handler != value)
                 {
                     _Halt_Input_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.Halt_Input_Interrupt_Handler_Name);
+                    RaisePropertyChanged(Halt_Input_Interrupt_Handler_Name);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH0_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH0_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH0_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH0_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH1_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH1_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH1_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH1_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH2_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH2_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH2_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH2_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -359,7 +359,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -379,7 +379,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH3_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH3_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -399,7 +399,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH3_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH3_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -439,7 +439,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -459,7 +459,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH4_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH4_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH4_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH4_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -499,7 +499,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -539,7 +539,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH5_Capture_Compare_Interrupt_Enable != value)
                 {
                     _EPCA0_CH5_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name);
                 }
             }
         }
@@ -559,7 +559,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH5_Capture_Compare_Interrupt_Handler != value)
                 {
                     _EPCA0_CH5_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name);
                 }
             }
         }
@@ -579,7 +579,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable != value)
                 {
                     _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(this.EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name);
+                    RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name);
                 }
             }
         }
@@ -599,7 +599,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler != value)
                 {
                     _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(this.EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name);
+                    RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name);
                 }
             }
         }
@@ -624,7 +624,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Modes_Output_Function_Select != value)
                 {
                     _Ch0_Capture_Compare_Modes_Output_Function_Select = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Modes_Output_Function_Select_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Output_Function_Select_Name);
                 }
             }
         }
@@ -649,7 +649,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value)
                 {
                     _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
                 }
             }
         }
@@ -674,7 +674,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Modes_Differential_Signal_Generator != value)
                 {
                     _Ch0_Capture_Compare_Modes_Differential_Signal_Generator = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
                 }
             }
         }
@@ -697,7 +697,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Modes_Channel_Operating_Mode != value)
                 {
                     _Ch0_Capture_Compare_Modes_Channel_Operating_Mode = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name);
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture != value)
                 {
                     _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
                 }
             }
         }
@@ -747,7 +747,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                 if (_Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture != value)
                 {
                     _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
                 }
             }
         }
@@ -776,7 +776,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
                     _Ch0_Capture_Compare_Control_Capture_Compare_Value = value;
                     // The notification follows the store, so bound views that re-read the value
                     // get the new capture/compare number.
-                    RaisePropertyChanged(this.Ch0_Capture_Compare_Control_Capture_Compare_Value_Name);
+                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Capture_Compare_Value_Name);
                 }
             }
         }

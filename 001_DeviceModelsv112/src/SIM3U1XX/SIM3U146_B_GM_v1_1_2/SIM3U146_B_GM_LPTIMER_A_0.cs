@@ -68,7 +68,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             /// <summary>
             /// The comparator output names no pin, so no pin is reserved for it.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.DigitalOpenDrainIO)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", (int)PinIOMode.DigitalOpenDrainIO, "")]
             [Description("Comparator 0 Output")]
             Comparator_0_Output
         }

@@ -564,80 +564,55 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			// attributes, with a default handler name and the four library functions that
 			// generated code uses. These test pending and enabled state and turn the source on or
 			// off.
-			firstLevelInterruptHandler.AddSecondLevelHandlers (
-				new InterruptHandler (
-					"Rx FIFO Read Request" ,
-					"SPI1_rx_read_request_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_rx_fifo_read_request_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_rx_fifo_read_request_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_rx_fifo_read_request_interrupt" )
-				, new InterruptHandler (
-					"Rx FIFO Overrun" ,
-					"SPI1_rx_overrun_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_rx_fifo_overrun_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_rx_fifo_overrun_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_rx_fifo_overrun_interrupt" )
-				, new InterruptHandler (
-					"Tx FIFO Write Request" ,
-					"SPI1_tx_write_request_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_tx_fifo_write_request_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_tx_fifo_write_request_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_tx_fifo_write_request_interrupt" )
-				, new InterruptHandler (
-					"Tx FIFO Overrun" ,
-					"SPI1_tx_overrun_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_tx_fifo_overrun_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_tx_fifo_overrun_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_tx_fifo_overrun_interrupt" )
-				, new InterruptHandler (
-					"Slave Selected" ,
-					"SPI1_slave_selected_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_slave_selected_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_slave_selected_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_slave_selected_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_slave_selected_interrupt" )
-				, new InterruptHandler (
-					"Mode Fault" ,
-					"SPI1_mode_fault_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_mode_fault_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_mode_fault_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_mode_fault_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_mode_fault_interrupt" )
-				, new InterruptHandler (
-					"Underrun" ,
-					"SPI1_underrun_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_underrun_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_underrun_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_underrun_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_underrun_interrupt" )
-				, new InterruptHandler (
-					"Shift Register" ,
-					"SPI1_empty_handler" ,
-					false
-					)
-					.AddPendingCheckFunction ( "SI32_SPI_A_is_shift_register_empty_interrupt_pending" )
-					.AddEnabledCheckFunction ( "SI32_SPI_A_is_shift_register_empty_interrupt_enabled" )
-					.SetDisableFunctionName ( "SI32_SPI_A_disable_shift_register_empty_interrupt" )
-					.SetEnableFunctionName ( "SI32_SPI_A_enable_shift_register_empty_interrupt" )
-				);
+			InterruptHandler secondLevelHandler;
+			secondLevelHandler = new InterruptHandler ( "Rx FIFO Read Request" , "SPI1_rx_read_request_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_rx_fifo_read_request_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_read_request_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_rx_fifo_read_request_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Rx FIFO Overrun" , "SPI1_rx_overrun_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_rx_fifo_overrun_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_overrun_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_rx_fifo_overrun_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Tx FIFO Write Request" , "SPI1_tx_write_request_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_tx_fifo_write_request_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_write_request_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_write_request_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Tx FIFO Overrun" , "SPI1_tx_overrun_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_tx_fifo_overrun_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_overrun_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_overrun_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Slave Selected" , "SPI1_slave_selected_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_slave_selected_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_slave_selected_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_slave_selected_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_slave_selected_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Mode Fault" , "SPI1_mode_fault_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_mode_fault_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_mode_fault_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_mode_fault_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_mode_fault_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Underrun" , "SPI1_underrun_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_underrun_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_underrun_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_underrun_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_underrun_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
+			secondLevelHandler = new InterruptHandler ( "Shift Register" , "SPI1_empty_handler" , false );
+			secondLevelHandler.AddPendingCheckFunction ( "SI32_SPI_A_is_shift_register_empty_interrupt_pending" );
+			secondLevelHandler.AddEnabledCheckFunction ( "SI32_SPI_A_is_shift_register_empty_interrupt_enabled" );
+			secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_shift_register_empty_interrupt";
+			secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_shift_register_empty_interrupt";
+			firstLevelInterruptHandler.AddSecondLevelHandlers ( secondLevelHandler );
 			// Registration happens only after all eight sources are attached, so the handler is
 			// complete when added.
 			AddFirstLevelInterruptHandler ( firstLevelInterruptHandler );

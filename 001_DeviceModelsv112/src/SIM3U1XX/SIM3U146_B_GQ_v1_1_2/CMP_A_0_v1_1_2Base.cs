@@ -279,11 +279,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_0";
 			
-			// Pin labels for the comparator; the two Label entries state the PB2 and PB3 pins this
-			// peripheral may use.
-			ItemsConstraints = new LabelsMap();
-			ItemsConstraints.Labels.Add(new Label("PB2", -1, 2, 0, "PB2_0"));
-			ItemsConstraints.Labels.Add(new Label("PB3", -1, 0, 0, "PB3_0"));
 			// Both comparator signals ask for their pin as a digital input.
 			AddSignal(new Signal(this, "CMP0_A")
 			{

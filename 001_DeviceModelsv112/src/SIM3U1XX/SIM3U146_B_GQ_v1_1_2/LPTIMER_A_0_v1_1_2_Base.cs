@@ -200,7 +200,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         protected override void LoadState()
         {
             base.LoadState();
-            ISerializableObject objectAsTemp = GetStateObject(typeof(SIM3U146_B_GQ_LPTIMER_A_0_v1_1_2_Base).FullName);
+            object objectAsTemp = GetStateObject(typeof(SIM3U146_B_GQ_LPTIMER_A_0_v1_1_2_Base).FullName);
 
             SIM3U146_B_GQ_LPTIMER_A_0_v1_1_2_Base_SerializableObjectV1 state = objectAsTemp as SIM3U146_B_GQ_LPTIMER_A_0_v1_1_2_Base_SerializableObjectV1;
 

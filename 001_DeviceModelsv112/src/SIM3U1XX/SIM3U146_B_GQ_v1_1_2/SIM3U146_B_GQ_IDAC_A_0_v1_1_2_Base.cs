@@ -73,32 +73,32 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         public enum Settings_Output_Update_Trigger_Enum
         {
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow = 0x00,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_0_High_Overflow = 0x01,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
             Timer_1_Low_Overflow = 0x02,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
             Timer_1_High_Overflow = 0x03,
             [Description("Rising Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
             Rising_Edge = 0x04,
             [Description("Falling Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
             Falling_Edge = 0x05,
             [Description("Any Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
             Any_Edge = 0x06,
             /// <summary>
             /// Data_register is the default choice. A trigger takes effect on a write instead of on
             /// a timer or an edge.
             /// </summary>
             [Description("Data register")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, ValidationPinname: "", IsDefaultPin: true)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
             Data_register = 0x07,
         }
         private Settings_Output_Update_Trigger_Enum _Settings_Output_Update_Trigger;
@@ -131,28 +131,28 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
             /// PB3.2 is the default edge trigger input.
             /// </summary>
             [Description("PB3.2")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, ValidationPinname: "PB3.2", IsDefaultPin: true)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "PB3.2", true)]
             PB3_2 = 0x00,
             [Description("PB3.3")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, ValidationPinname: "PB3.3", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.3", false)]
             PB3_3 = 0x01,
             [Description("PB3.5")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, ValidationPinname: "PB3.5", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.5", false)]
             PB3_5 = 0x02,
             [Description("PB3.6")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, ValidationPinname: "PB3.6", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.6", false)]
             PB3_6 = 0x03,
             [Description("PB3.7")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE", 1, ValidationPinname: "PB3.7", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE", 1, "PB3.7", false)]
             PB3_7 = 0x04,
             [Description("PB3.8")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE", 1, ValidationPinname: "PB3.8", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE", 1, "PB3.8", false)]
             PB3_8 = 0x05,
             [Description("PB3.9")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, ValidationPinname: "PB3.9", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, "PB3.9", false)]
             PB3_9 = 0x06,
             [Description("SSG0 EX2")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, ValidationPinname: "", IsDefaultPin: false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
             SSG0_EX2 = 0x07,
         }
         private Settings_Edge_Trigger_Source_Enum _Settings_Edge_Trigger_Source;

@@ -43,7 +43,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             // Enable and Handler attributes, or the property will not bind to this handler.
             secondLevelHandler = new InterruptHandler("FIFO Overrun", "IDAC1_overrun_handler")
             {
-                IsShared = false,
             };
             // These names are emitted as driver calls in the generated interrupt routine to test
             // whether this source fired and is enabled.
@@ -57,7 +56,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             
             secondLevelHandler = new InterruptHandler("FIFO Underrun", "IDAC1_underrun_handler")
             {
-                IsShared = false,
             };
             secondLevelHandler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending");
             secondLevelHandler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_enabled");
@@ -67,7 +65,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             
             secondLevelHandler = new InterruptHandler("FIFO Empty", "IDAC1_empty_handler")
             {
-                IsShared = false,
             };
             secondLevelHandler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending");
             secondLevelHandler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_enabled");

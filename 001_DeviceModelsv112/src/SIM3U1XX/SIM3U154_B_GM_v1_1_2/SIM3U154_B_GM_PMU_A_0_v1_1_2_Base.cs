@@ -4,7 +4,6 @@ using System.Linq;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using Category = System.ComponentModel.CategoryAttribute;
 using Description = System.ComponentModel.DescriptionAttribute;
  
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2

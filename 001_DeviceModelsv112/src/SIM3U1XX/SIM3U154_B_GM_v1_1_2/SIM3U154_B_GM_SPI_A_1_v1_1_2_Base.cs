@@ -651,121 +651,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 			// optionallyEnableable is false for every source; the second argument is the default
 			// handler name, and the first must match the source name in the property attributes
 			// above.
-			InterruptHandler item = new InterruptHandler("Rx FIFO Read Request", "SPI1_rx_read_request_handler", optionallyEnableable: false)
+			InterruptHandler item = new InterruptHandler("Rx FIFO Read Request", "SPI1_rx_read_request_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_rx_fifo_read_request_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_read_request_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_rx_fifo_read_request_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_rx_fifo_read_request_interrupt_enabled");
 			// Sources are added in this order, which sets the order the dispatcher checks them in.
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Rx FIFO Overrun", "SPI1_rx_overrun_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Rx FIFO Overrun", "SPI1_rx_overrun_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_rx_fifo_overrun_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_overrun_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_rx_fifo_overrun_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_rx_fifo_overrun_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Tx FIFO Write Request", "SPI1_tx_write_request_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Tx FIFO Write Request", "SPI1_tx_write_request_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_tx_fifo_write_request_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_write_request_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_write_request_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_tx_fifo_write_request_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Tx FIFO Overrun", "SPI1_tx_overrun_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Tx FIFO Overrun", "SPI1_tx_overrun_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_tx_fifo_overrun_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_overrun_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_overrun_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_tx_fifo_overrun_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Slave Selected", "SPI1_slave_selected_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Slave Selected", "SPI1_slave_selected_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_slave_selected_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_slave_selected_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_slave_selected_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_slave_selected_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_slave_selected_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_slave_selected_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Mode Fault", "SPI1_mode_fault_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Mode Fault", "SPI1_mode_fault_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_mode_fault_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_mode_fault_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_mode_fault_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_mode_fault_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_mode_fault_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_mode_fault_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
-			item = new InterruptHandler("Underrun", "SPI1_underrun_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Underrun", "SPI1_underrun_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_underrun_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_underrun_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_underrun_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_underrun_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_underrun_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_underrun_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
 			// This source is shown as "Shift Register" but its default handler and driver
 			// functions refer to the shift-register-empty interrupt; the display name must still
 			// match the attributes on Shift_Register_Enable and Shift_Register_Handler.
-			item = new InterruptHandler("Shift Register", "SPI1_empty_handler", optionallyEnableable: false)
+			item = new InterruptHandler("Shift Register", "SPI1_empty_handler", false)
 			{
-				PendingCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_shift_register_empty_interrupt_pending"
-				},
-				EnabledCheckFunction = new Function
-				{
-					Name = "SI32_SPI_A_is_shift_register_empty_interrupt_enabled"
-				},
 				DisabledFunctionName = "SI32_SPI_A_disable_shift_register_empty_interrupt",
 				EnabledFunctionName = "SI32_SPI_A_enable_shift_register_empty_interrupt"
 			};
+			item.AddPendingCheckFunction("SI32_SPI_A_is_shift_register_empty_interrupt_pending");
+			item.AddEnabledCheckFunction("SI32_SPI_A_is_shift_register_empty_interrupt_enabled");
 			firstLevelInterruptHandler.AddSecondLevelHandlers(item);
 			// The first-level handler is registered only after all eight second-level handlers are
 			// attached.

@@ -252,23 +252,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             ApplicationBuilder.Model.InterruptHandler sirq1;
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "Low Timer Extra",
-                function: "TIMER0L_low_extra_handler",
-                pushEnables: false);
+                "TIMER0L_low_extra_handler",
+                false);
             // The extra sources register no enabled-check function, while the overflow sources do;
             // only the pending flag is tested for them.
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_extra_interrupt_pending");
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_low_extra_interrupt_pending");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_low_extra_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_low_extra_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "Low Timer Overflow",
-                function: "TIMER0L_low_overflow_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_overflow_interrupt_pending");
+                "TIMER0L_low_overflow_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_pending");
             // With the enabled check, the overflow source is handled only when both pending and
             // enabled.
-            sirq1.AddEnabledCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_overflow_interrupt_enabled");
+            sirq1.AddEnabledCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_enabled");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_low_overflow_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_low_overflow_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
@@ -283,19 +283,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "High Timer Extra",
-                function: "TIMER0H_high_extra_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_extra_interrupt_pending");
+                "TIMER0H_high_extra_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_high_extra_interrupt_pending");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_high_extra_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_high_extra_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "High Timer Overflow",
-                function: "TIMER0H_high_overflow_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_overflow_interrupt_pending");
-            sirq1.AddEnabledCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_overflow_interrupt_enabled");
+                "TIMER0H_high_overflow_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_pending");
+            sirq1.AddEnabledCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_enabled");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_high_overflow_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_high_overflow_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
@@ -317,7 +317,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
         /// The name "TIMER0" matches the prefix of the signal and interrupt names set in the base
         /// constructor.
         /// </summary>
-        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(name: "TIMER0", type: "TIMER", typeDisplayName: "Timers", classType: typeof(SIM3U154_B_GM_TIMER_A_0_v1_1_2));
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("TIMER0", "TIMER", "Timers", typeof(SIM3U154_B_GM_TIMER_A_0_v1_1_2));
 
         public static ApplicationBuilder.Model.PeripheralInfo Info { get { return infoStatic; } }
         /// <summary>

@@ -230,20 +230,20 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             ApplicationBuilder.Model.InterruptHandler sirq1;
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "Low Timer Extra",
-                function: "TIMER1L_low_extra_handler",
-                pushEnables: false);
+                "TIMER1L_low_extra_handler",
+                false);
             // Extra sources check only the pending flag; overflow sources also check enabled.
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_extra_interrupt_pending");
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_low_extra_interrupt_pending");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_low_extra_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_low_extra_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "Low Timer Overflow",
-                function: "TIMER1L_low_overflow_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_overflow_interrupt_pending");
-            sirq1.AddEnabledCheckFunction(checkFunctionName: "SI32_TIMER_A_is_low_overflow_interrupt_enabled");
+                "TIMER1L_low_overflow_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_pending");
+            sirq1.AddEnabledCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_enabled");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_low_overflow_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_low_overflow_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
@@ -258,19 +258,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "High Timer Extra",
-                function: "TIMER1H_high_extra_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_extra_interrupt_pending");
+                "TIMER1H_high_extra_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_high_extra_interrupt_pending");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_high_extra_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_high_extra_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
             
             sirq1 = new ApplicationBuilder.Model.InterruptHandler(
                 name: "High Timer Overflow",
-                function: "TIMER1H_high_overflow_handler",
-                pushEnables: false);
-            sirq1.AddPendingCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_overflow_interrupt_pending");
-            sirq1.AddEnabledCheckFunction(checkFunctionName: "SI32_TIMER_A_is_high_overflow_interrupt_enabled");
+                "TIMER1H_high_overflow_handler",
+                false);
+            sirq1.AddPendingCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_pending");
+            sirq1.AddEnabledCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_enabled");
             sirq1.DisabledFunctionName = "SI32_TIMER_A_disable_high_overflow_interrupt";
             sirq1.EnabledFunctionName = "SI32_TIMER_A_enable_high_overflow_interrupt";
             irq1.AddSecondLevelHandlers(sirq1);
@@ -290,7 +290,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
         /// <summary>
         /// "TIMER1" matches the prefix of the signal and handler names in the base constructor.
         /// </summary>
-        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(name: "TIMER1", type: "TIMER", typeDisplayName: "Timers", classType: typeof(SIM3U154_B_GM_TIMER_A_1_v1_1_2));
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("TIMER1", "TIMER", "Timers", typeof(SIM3U154_B_GM_TIMER_A_1_v1_1_2));
 
         public static ApplicationBuilder.Model.PeripheralInfo Info { get { return infoStatic; } }
         public override void Validate()

@@ -51,31 +51,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			/// The string argument is the value passed to the driver call. Only this member is the
 			/// default, which matches the field's initial value.
 			/// </summary>
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"0", 1, "", isDefaultPin:true)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to CSBUSY")]
 			_On_Demand_by_writing_1_to_CSBUSY,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"1", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"1", 1, "", false)]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"2", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"2", 1, "", false)]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"3", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"3", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"4", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"4", 1, "", false)]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"5", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"5", 1, "", false)]
 			[Description("I2C0 Timer Byte 1 Overflow")]
 			I2C0_Timer_Byte_1_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"6", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"6", 1, "", false)]
 			[Description("I2C0 Timer Byte 3 Overflow")]
 			I2C0_Timer_Byte_3_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"7", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"7", 1, "", false)]
 			[Description("I2C1 Timer Byte 1 Overflow")]
 			I2C1_Timer_Byte_1_Overflow,
-			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"8", 1, "", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_set_conversion_start_source", @"8", 1, "", false)]
 			[Description("I2C1 Timer Byte 3 Overflow")]
 			I2C1_Timer_Byte_3_Overflow,
 
@@ -119,49 +119,49 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			/// <summary>
 			/// No member is marked as the default pin, although the field starts at PB0_0.
 			/// </summary>
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"1", 1, "PB0.0", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"1", 1, "PB0.0", false)]
 			[Description("PB0.0")]
 			PB0_0,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"2", 1, "PB0.1", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"2", 1, "PB0.1", false)]
 			[Description("PB0.1")]
 			PB0_1,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"3", 1, "PB0.2", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"3", 1, "PB0.2", false)]
 			[Description("PB0.2")]
 			PB0_2,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"4", 1, "PB0.3", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"4", 1, "PB0.3", false)]
 			[Description("PB0.3")]
 			PB0_3,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"5", 1, "PB0.4", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"5", 1, "PB0.4", false)]
 			[Description("PB0.4")]
 			PB0_4,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"6", 1, "PB0.5", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"6", 1, "PB0.5", false)]
 			[Description("PB0.5")]
 			PB0_5,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"7", 1, "PB0.6", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"7", 1, "PB0.6", false)]
 			[Description("PB0.6")]
 			PB0_6,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"8", 1, "PB1.2", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"8", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"9", 1, "PB1.3", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"9", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"10", 1, "PB1.6", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"10", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"11", 1, "PB1.7", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"11", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"12", 1, "PB1.8", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"12", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"13", 1, "PB1.9", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"13", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"14", 1, "PB1.10", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"14", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10,
-			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"15", 1, "PB1.11", isDefaultPin:false)]
+			[AppBuilderPin("SI32_CAPSENSE_A_write_mux", @"15", 1, "PB1.11", false)]
 			[Description("PB1.11")]
 			PB1_11,
 

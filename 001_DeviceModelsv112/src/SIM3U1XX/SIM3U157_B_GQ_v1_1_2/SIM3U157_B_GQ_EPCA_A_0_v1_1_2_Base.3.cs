@@ -15,7 +15,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// The field initializer is the value a fresh model starts with. No notification is raised for
 	/// it, so listeners only ever see values that differ from these defaults.
 	/// </summary>
-	private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State = Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low_Y_Phase_State__Tpwm_cycle_0__1_;
+	private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State = Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial Y Phase State")]
 	[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -32,7 +32,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// Every setting in this class shares sort order 100, so sort order alone ranks none of them
 	/// above the others within its category.
 	/// </summary>
-	private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel = Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum.Set_Channel_A_to_Active;
+	private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel = Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum.Y_Phase;
 	[System.ComponentModel.DisplayName("Initial Active Channel")]
 	[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -45,7 +45,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// This enum value differs from the Y phase default in that it names cycles 0 to 1 and 2 to 3.
 	/// Keep each phase default tied to its own enum type and do not copy it across.
 	/// </summary>
-	private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State = Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum.Low_X_Phase_State__Tpwm_cycle_0__1_and_Tpwm_cycle_2__3_;
+	private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State = Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial X Phase State")]
 	[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -58,7 +58,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// The default here is an enum member, not a number. If the enum is regenerated with other
 	/// member names, this initializer must follow.
 	/// </summary>
-	private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State = Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum._0_8;
+	private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State = Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial Channel Output State")]
 	[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -131,7 +131,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// The category string starts with the channel before the bar. Settings are grouped per channel
 	/// first, then split into Modes and Control.
 	/// </summary>
-	private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select = Ch1_Capture_Compare_Modes_Output_Function_Select_Enum.EPCA_channel_is_not_in_a_Write_Channel_Value_state;
+	private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select = Ch1_Capture_Compare_Modes_Output_Function_Select_Enum.Toggle;
 	[System.ComponentModel.DisplayName("Output Function Select")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
 	[SortOrder(100)]
@@ -173,7 +173,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// A new model starts with the channel disabled. Settings that depend on the channel running,
 	/// such as the capture edges below, have no effect on the hardware until this mode is changed.
 	/// </summary>
-	private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode = Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Disable_Channel;
+	private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode = Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Edge_Aligned;
 	[System.ComponentModel.DisplayName("Channel Operating Mode")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
 	[SortOrder(100)]
@@ -226,7 +226,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// BasePtr SI32_EPCA_0_CH1. Enum types are per channel, so a value from one channel's enum
 	/// cannot be assigned to another channel's property without a cast.
 	/// </summary>
-	private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State = Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low_Y_Phase_State__Tpwm_cycle_0__1_;
+	private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State = Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial Y Phase State")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -238,7 +238,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// <summary>
 	/// Channel A is the initial active channel for every channel by default.
 	/// </summary>
-	private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel = Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum.Set_Channel_A_to_Active;
+	private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel = Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum.Y_Phase;
 	[System.ComponentModel.DisplayName("Initial Active Channel")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -247,7 +247,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 		get { return _Ch1_Capture_Compare_Control_Initial_Active_Channel; }
 		set { if(_Ch1_Capture_Compare_Control_Initial_Active_Channel != value) { _Ch1_Capture_Compare_Control_Initial_Active_Channel = value; RaisePropertyChanged(Ch1_Capture_Compare_Control_Initial_Active_Channel_Name); }}
 	}
-	private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State = Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum.Low_X_Phase_State__Tpwm_cycle_0__1_and_Tpwm_cycle_2__3_;
+	private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State = Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial X Phase State")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -256,7 +256,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 		get { return _Ch1_Capture_Compare_Control_Initial_X_Phase_State; }
 		set { if(_Ch1_Capture_Compare_Control_Initial_X_Phase_State != value) { _Ch1_Capture_Compare_Control_Initial_X_Phase_State = value; RaisePropertyChanged(Ch1_Capture_Compare_Control_Initial_X_Phase_State_Name); }}
 	}
-	private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State = Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum._0_8;
+	private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State = Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial Channel Output State")]
 	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -314,7 +314,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// <summary>
 	/// The channel 2 settings use BasePtr SI32_EPCA_0_CH2 and the same defaults as channel 1.
 	/// </summary>
-	private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select = Ch2_Capture_Compare_Modes_Output_Function_Select_Enum.EPCA_channel_is_not_in_a_Write_Channel_Value_state;
+	private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select = Ch2_Capture_Compare_Modes_Output_Function_Select_Enum.Toggle;
 	[System.ComponentModel.DisplayName("Output Function Select")]
 	[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
 	[SortOrder(100)]
@@ -347,7 +347,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 		get { return _Ch2_Capture_Compare_Modes_Differential_Signal_Generator; }
 		set { if(_Ch2_Capture_Compare_Modes_Differential_Signal_Generator != value) { _Ch2_Capture_Compare_Modes_Differential_Signal_Generator = value; RaisePropertyChanged(Ch2_Capture_Compare_Modes_Differential_Signal_Generator_Name); }}
 	}
-	private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode = Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Disable_Channel;
+	private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode = Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Edge_Aligned;
 	[System.ComponentModel.DisplayName("Channel Operating Mode")]
 	[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
 	[SortOrder(100)]
@@ -389,7 +389,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 		get { return _Ch2_Capture_Compare_Control_Capture_Compare_Value; }
 		set { if(_Ch2_Capture_Compare_Control_Capture_Compare_Value != value) { _Ch2_Capture_Compare_Control_Capture_Compare_Value = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Capture_Compare_Value_Name); }}
 	}
-	private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State = Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low_Y_Phase_State__Tpwm_cycle_0__1_;
+	private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State = Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum.Low;
 	[System.ComponentModel.DisplayName("Initial Y Phase State")]
 	[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
 	[SortOrder(100)]
@@ -401,7 +401,7 @@ public  abstract partial class SIM3U157_B_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels
 	/// <summary>
 	/// A new model starts with channel A active here as well.
 	/// </summary>
-	private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel = Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum.Set_Channel_A_to_Active;
+	private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel = Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum.Y_Phase;
 	[System.ComponentModel.DisplayName("Initial Active Channel")]
 	[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
 	[SortOrder(100)]

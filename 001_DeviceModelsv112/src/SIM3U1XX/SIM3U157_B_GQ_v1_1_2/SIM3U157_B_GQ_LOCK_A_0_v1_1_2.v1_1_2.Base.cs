@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2 {
             /// Default choice. The second argument is the value handed to the source-select
             /// routine, 0 to 3 in order.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", defaultSetting: true)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]
             [Description("PB3.2")]
             PB3_2,
             [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, "PB3.8")]
@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2 {
             firstLevelInterruptHandler.Function = "LPTIMER0_IRQHandler";
 
             // Starts disabled, which agrees with the false default of Timer_Overflow_Enable.
-            InterruptHandler secondLevelHandler = new InterruptHandler("Timer Overflow", "LPTIMER0_overflow_handler", enabled: false);
+            InterruptHandler secondLevelHandler = new InterruptHandler("Timer Overflow", "LPTIMER0_overflow_handler", false);
             secondLevelHandler.AddPendingCheckFunction("SI32_LPTIMER_A_is_overflow_interrupt_pending", "");
             secondLevelHandler.AddEnabledCheckFunction("SI32_LPTIMER_A_is_overflow_interrupt_enabled", "");
             secondLevelHandler.DisabledFunctionName = "SI32_LPTIMER_A_disable_overflow_interrupt";
@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2 {
 
             // The variable is reused; the overflow handler is already attached, so assigning a new
             // one does not lose it.
-            secondLevelHandler = new InterruptHandler("Timer Compare", "LPTIMER0_compare_handler", enabled: false);
+            secondLevelHandler = new InterruptHandler("Timer Compare", "LPTIMER0_compare_handler", false);
             secondLevelHandler.AddPendingCheckFunction("SI32_LPTIMER_A_is_compare_interrupt_pending", "");
             secondLevelHandler.AddEnabledCheckFunction("SI32_LPTIMER_A_is_compare_interrupt_enabled", "");
             secondLevelHandler.DisabledFunctionName = "SI32_LPTIMER_A_disable_compare_interrupt";

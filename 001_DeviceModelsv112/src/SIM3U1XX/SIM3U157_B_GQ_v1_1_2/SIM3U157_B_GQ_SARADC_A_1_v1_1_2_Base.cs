@@ -64,31 +64,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             /// constructed field, which holds 0, and the declared default therefore agree;
             /// reordering the members would break that.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", REQUIRED_MODE: 1, ReqPin: "", IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
             [Description("\"On Demand\" by writing 1 to ADBUSY")]
             _On_Demand_by_writing_1_to_ADBUSY,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
             [Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
             [Description("Timer 0 High Overflow")]
             Timer_0_High_Overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
             [Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
             [Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
             [Description("EPCA0 synchronization pulse")]
             EPCA0_synchronization_pulse,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
             [Description("I2C0 Timer overflow")]
             I2C0_Timer_overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "")]
             [Description("I2C1 Timer overflow")]
             I2C1_Timer_overflow,
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "")]
             [Description("SSG phase defined by ADSP bits")]
             SSG_phase_defined_by_ADSP_bits,
             /// <summary>
@@ -96,7 +96,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             /// register field values and are independent of the enum's own ordinal, which here is
             /// 9.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14
         }
@@ -109,74 +109,74 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             /// member claims PB2.2, and members without ReqPin are internal sources that claim no
             /// pin.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
             /// <summary>
             /// From here on the sources are internal and carry no ReqPin, so choosing one of them
             /// frees the slot's pin.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
             /// <summary>
@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
             /// that value, so code must go through the attribute, not a cast, to get the register
             /// value.
             /// </summary>
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -192,73 +192,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -266,73 +266,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -340,73 +340,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -414,73 +414,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -488,73 +488,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -562,73 +562,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
             [Description("END")]
             END
         }
@@ -636,73 +636,73 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
         [PinEnum]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", ReqPin: "PB2.2", REQUIRED_MODE: 1, IS_DEFAULT: true)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB2.2", true)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "1", ReqPin: "PB2.1", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "1", 1, "PB2.1")]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", ReqPin: "PB2.0", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB2.0")]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "3", ReqPin: "PB1.15", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "3", 1, "PB1.15")]
             [Description("PB1.15")]
             PB1_15,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "4", ReqPin: "PB1.14", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "4", 1, "PB1.14")]
             [Description("PB1.14")]
             PB1_14,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "5", ReqPin: "PB1.13", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "5", 1, "PB1.13")]
             [Description("PB1.13")]
             PB1_13,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "6", ReqPin: "PB1.12", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "6", 1, "PB1.12")]
             [Description("PB1.12")]
             PB1_12,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "7", ReqPin: "PB1.11", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "7", 1, "PB1.11")]
             [Description("PB1.11")]
             PB1_11,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "8", ReqPin: "PB1.10", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "8", 1, "PB1.10")]
             [Description("PB1.10")]
             PB1_10,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "9", ReqPin: "PB1.9", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "9", 1, "PB1.9")]
             [Description("PB1.9")]
             PB1_9,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "10", ReqPin: "PB1.8", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "10", 1, "PB1.8")]
             [Description("PB1.8")]
             PB1_8,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "11", ReqPin: "PB1.7", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "11", 1, "PB1.7")]
             [Description("PB1.7")]
             PB1_7,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "12", ReqPin: "PB1.3", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "12", 1, "PB1.3")]
             [Description("PB1.3")]
             PB1_3,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "13", ReqPin: "PB1.4", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "13", 1, "PB1.4")]
             [Description("PB1.4")]
             PB1_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "14", ReqPin: "PB1.5", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "14", 1, "PB1.5")]
             [Description("PB1.5")]
             PB1_5,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", ReqPin: "PB1.6", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.6")]
             [Description("PB1.6")]
             PB1_6,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "")]
             [Description("IVC0.1 Output (IVC0C1)")]
             IVC0_1_Output_IVC0C1,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "")]
             [Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "")]
             [Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "")]
             [Description("VIO")]
             VIO,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "")]
             [Description("Temperature Sensor Output")]
             Temperature_Sensor_Output,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "")]
             [Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", REQUIRED_MODE: 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
             [Description("END")]
             END
         }

@@ -542,7 +542,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// argument is the value written by the select function. The two differ here: PB1_7 is
         /// member 9 but writes "15".
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Measurement_Control_Start_of_Conversion_Source_Enum
         {
             /// <summary>
@@ -590,7 +590,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// skips "9", continuing from "10", and END writes "31". The member integers, by contrast,
         /// run 0 to 21 without gaps. Worked case: PB1_3 is member 9 but writes "10".
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             [Description("PB1.11")]
@@ -677,7 +677,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// Identical to the timeslot 0 list apart from the select function name. It keeps the same
         /// member values and written values, including the gap after "8" and END at "31".
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description("PB1.11")]
@@ -748,7 +748,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description("PB1.11")]
@@ -819,7 +819,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description("PB1.11")]
@@ -890,7 +890,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description("PB1.11")]
@@ -961,7 +961,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description("PB1.11")]
@@ -1032,7 +1032,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description("PB1.11")]
@@ -1103,7 +1103,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             END = 21,
         }
         
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description("PB1.11")]

@@ -1,0 +1,50 @@
+using System.Linq;
+using ApplicationBuilder.Model;
+using Xunit;
+
+namespace ApplicationBuilder.Tests
+{
+    /// <summary>
+    /// The devices each SDK version's assembly offers to the program: the factories it exports
+    /// that are not test factories (as ProjectBase imports them), named as their folders are.
+    /// Creating a device needs WPF types that Mono lacks, so the tests stop at the factories.
+    /// </summary>
+    public class DeviceFactoryTests
+    {
+        private static string[] Devices(string version)
+        {
+            return Composition.Compose().GetExports<IDeviceFactory, ITestFactoryInfo>()
+                .Where(lazy => !lazy.Metadata.IsTest)
+                .Select(lazy => lazy.Value)
+                .Where(factory => factory.VersionNames.Contains(version))
+                .Select(factory => factory.FamilyName + "|" + factory.DeviceName + "|" + factory.RevName + "|" + factory.DeviceType.FullName)
+                .OrderBy(name => name)
+                .ToArray();
+        }
+
+        private static string Device(string family, string folder, string version)
+        {
+            string[] parts = folder.Split('_');
+            return family + "|" + parts[0] + "-" + parts[1] + "-" + parts[2] + "|" + parts[1] + "|DeviceModels.v" + version.Replace('.', '_')
+                + "." + family + "." + folder + "_v" + version.Replace('.', '_') + "." + folder + "_v" + version.Replace('.', '_');
+        }
+
+        private static void AssertDevices(string version, params string[] devices)
+        {
+            string[] expected = devices
+                .Select(d => Device(d.StartsWith("SIM3C") ? "SIM3C1XX" : d.StartsWith("SIM3U") ? "SIM3U1XX" : "SIM3L1XX", d, version))
+                .OrderBy(name => name)
+                .ToArray();
+
+            Assert.Equal(expected, Devices(version));
+        }
+
+        [Fact]
+        public void Sdk112OffersItsDevices()
+        {
+            AssertDevices("1.1.2",
+                "SIM3C136_B_GM", "SIM3C144_B_GM",
+                "SIM3U136_B_GM", "SIM3U157_B_GM", "SIM3U157_B_GQ", "SIM3U164_B_GM", "SIM3U167_B_GM", "SIM3U167_B_GQ");
+        }
+    }
+}
