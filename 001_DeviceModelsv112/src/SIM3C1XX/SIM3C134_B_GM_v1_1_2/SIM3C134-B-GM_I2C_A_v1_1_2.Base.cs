@@ -625,10 +625,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
         /// it.
         /// </summary>
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-           peripheralName: "I2C1",
-           peripheralType: "I2C",
-           peripheralCategory: "Communications",
-           peripheralUserObjectType: typeof(SIM3C134_B_GM_I2C_A_1_v1_1_2));
+           "I2C1",
+           "I2C",
+           "Communications",
+           typeof(SIM3C134_B_GM_I2C_A_1_v1_1_2));
         /// <summary>
         /// Gets the information about this peripheral.
         /// </summary>

@@ -36,38 +36,38 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			/// <summary>
 			/// Only the default member hides its pin. The default needs no visible pin assignment.
 			/// </summary>
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", Verb = AppBuilderVerb.Set, IsDefault = true, Pin = "PB1.2", IsPinHidden = true)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB1.2", true)]
 			[Description(@"PB1.2")]
 			PB1_2,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "PB3.0", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", 1, "PB3.0", false)]
 			[Description(@"PB3.0")]
 			PB3_0,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "PB3.2", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", 1, "PB3.2", false)]
 			[Description(@"PB3.2")]
 			PB3_2,	
 			/// <summary>
 			/// This member and the ones after it have an empty Pin because they select internal
 			/// signals, so they claim no package pin.
 			/// </summary>
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", 1, "", false)]
 			[Description(@"Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE", 1, "", false)]
 			[Description(@"EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", 1, "", false)]
 			[Description(@"1.8 V Output of LDO")]
 			_1_8_V_Output_of_LDO,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", 1, "", false)]
 			[Description(@"VDDOSC Supply")]
 			VDDOSC_Supply,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", 1, "", false)]
 			[Description(@"VREF")]
 			VREF,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, "", false)]
 			[Description(@"VIO")]
 			VIO,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_positive_input", Value = "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, "", false)]
 			[Description(@"Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4	
 		};
@@ -75,19 +75,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", Verb = AppBuilderVerb.Set, IsDefault = true, Pin = "PB1.3", IsPinHidden = true)]
+			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true)]
 			[Description(@"PB1.3")]
 			PB1_3,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "PB3.1", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", 1, "PB3.1", false)]
 			[Description(@"PB3.1")]
 			PB3_1,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "PB3.3", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", 1, "PB3.3", false)]
 			[Description(@"PB3.3")]
 			PB3_3,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", 1, "", false)]
 			[Description(@"VDD")]
 			VDD,	
-			[AppBuilderPin(Define = "SI32_CMP_A_select_negative_input", Value = "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", Verb = AppBuilderVerb.Set, IsDefault = false, Pin = "", IsPinHidden = false)]
+			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "", false)]
 			[Description(@"VREF")]
 			VREF	
 		};
@@ -138,9 +138,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		[System.ComponentModel.Category("Interrupts|Falling Edge Interrupt")]
 		[DisplayName("Enable")]
 		[SortOrder(1000)]
-		[AppBuilderInterruptHandlerEnable(	
-			DynamicObject = "CMP0",
-			HandlerName = "Falling Edge Interrupt")]
+		[AppBuilderInterruptHandlerEnable("CMP0", "Falling Edge Interrupt")]
 		public virtual bool Falling_Edge_Interrupt_Enable
 		{
 			get
@@ -160,9 +158,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		[System.ComponentModel.Category("Interrupts|Falling Edge Interrupt")]
 		[DisplayName("Handler")]
 		[SortOrder(1000)]
-		[AppBuilderInterruptHandlerFunction(	
-			DynamicObject = "CMP0",
-			HandlerName = "Falling Edge Interrupt")]
+		[AppBuilderInterruptHandlerFunction("CMP0", "Falling Edge Interrupt")]
 		public virtual string Falling_Edge_Interrupt_Handler
 		{
 			get
@@ -184,9 +180,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		[System.ComponentModel.Category("Interrupts|Rising Edge Interrupt")]
 		[DisplayName("Enable")]
 		[SortOrder(1000)]
-		[AppBuilderInterruptHandlerEnable(	
-			DynamicObject = "CMP0",
-			HandlerName = "Rising Edge Interrupt")]
+		[AppBuilderInterruptHandlerEnable("CMP0", "Rising Edge Interrupt")]
 		public virtual bool Rising_Edge_Interrupt_Enable
 		{
 			get
@@ -206,9 +200,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		[System.ComponentModel.Category("Interrupts|Rising Edge Interrupt")]
 		[DisplayName("Handler")]
 		[SortOrder(1000)]
-		[AppBuilderInterruptHandlerFunction(	
-			DynamicObject = "CMP0",
-			HandlerName = "Rising Edge Interrupt")]
+		[AppBuilderInterruptHandlerFunction("CMP0", "Rising Edge Interrupt")]
 		public virtual string Rising_Edge_Interrupt_Handler
 		{
 			get

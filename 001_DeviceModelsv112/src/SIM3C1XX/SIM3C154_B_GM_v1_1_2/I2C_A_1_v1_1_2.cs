@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2 {
 using Description = System.ComponentModel.DescriptionAttribute;
 using DisplayName = System.ComponentModel.DisplayNameAttribute;
-using Category = System.ComponentModel.CategoryAttribute;
 using Browsable = System.ComponentModel.BrowsableAttribute;
 
 using Outlook = PropertyTools.Wpf.SortOrderAttribute;

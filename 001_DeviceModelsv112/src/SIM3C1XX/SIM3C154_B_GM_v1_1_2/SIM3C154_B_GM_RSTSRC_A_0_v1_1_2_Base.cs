@@ -245,10 +245,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
       public SIM3C154_B_GM_RSTSRC_A_0_v1_1_2_Base()
       {
          // Driver header and source files that belong to this peripheral in the generated project.
-         AddSiSDKIncludeName("SI32_RSTSRC_A_Type.h");
-         AddSiSDKIncludeName("si32_device.h");
+         AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
+         AddSystemIncludeName("si32_device.h");
          // The verbatim string keeps the doubled backslash as two characters in the path.
-         AddSiSDKSourceName("SIM3C1XX", @"sim3c1xx\\SI32_RSTSRC_A_Type.c", false);
+         AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 InitializationPriority = 0;
          Revision = "A";
          BasePtrAddress = "SI32_RSTSRC_0";

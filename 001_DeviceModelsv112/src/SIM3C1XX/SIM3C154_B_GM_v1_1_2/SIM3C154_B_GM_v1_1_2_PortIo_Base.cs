@@ -358,8 +358,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 crossbar.AddSystemIncludeName("SI32_PBHD_A_Type.h");
                 // Enable has two entries, one per boolean value. The false entry is marked
                 // default, so a crossbar that is never turned on maps to the disable call.
-                crossbar.AddCrossbarPropertyFunction(PropertyName: "Enable", PropertyValue: true, ApiName: "SI32_PBCFG_A_enable_crossbar_0");
-                crossbar.AddCrossbarPropertyFunction(PropertyName: "Enable", PropertyValue: false, ApiName: "SI32_PBCFG_A_disable_crossbar_0", DefaultFunction: true);
+                crossbar.AddCrossbarPropertyFunction(propertyName: "Enable", value: true, functionName: "SI32_PBCFG_A_enable_crossbar_0");
+                crossbar.AddCrossbarPropertyFunction(propertyName: "Enable", value: false, functionName: "SI32_PBCFG_A_disable_crossbar_0", isDefault: true);
             	// PortBanks[0] is bank 0 only because it is the first bank added to this crossbar.
             	// Indices are positions in the list, not bank numbers. The second crossbar relies
             	// on this too, where index 0 is bank 2.
@@ -386,30 +386,30 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	// Each pin property maps every value to an API call. Exactly one value per
             	// property carries DefaultFunction, and it marks the reset choice. For IOMode that
             	// is digital input.
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	// Both values of Skipped, and of each boolean pin property below, name the same
             	// write function. The value chosen decides the bit written, not the call.
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBSTD_A_set_pins_low_drive_strength", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: true, functionName: "SI32_PBSTD_A_write_pmen");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: false, functionName: "SI32_PBSTD_A_write_pmen", isDefault: true);
             	// For port match value and output latch, High is the default rather than Low.
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.Low, ApiName: "SI32_PBSTD_A_write_pm");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pblock");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pblock", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbpgmask");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbpgmask", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBSTD_A_write_pins_high", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.Low, ApiName: "SI32_PBSTD_A_write_pins_low");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.High, functionName: "SI32_PBSTD_A_write_pm", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.Low, functionName: "SI32_PBSTD_A_write_pm");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: true, functionName: "SI32_PBSTD_A_write_pblock");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: false, functionName: "SI32_PBSTD_A_write_pblock", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: true, functionName: "SI32_PBSTD_A_write_pbpgmask");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: false, functionName: "SI32_PBSTD_A_write_pbpgmask", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.High, functionName: "SI32_PBSTD_A_write_pins_high", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.Low, functionName: "SI32_PBSTD_A_write_pins_low");
             	// Pull-ups on a standard bank default to enabled. The high-drive bank further down
             	// defaults them to disabled.
-            	crossbar.PortBanks[0].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: true, ApiName: "SI32_PBSTD_A_enable_pullup_resistors", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: false, ApiName: "SI32_PBSTD_A_disable_pullup_resistors");
+            	crossbar.PortBanks[0].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: true, functionName: "SI32_PBSTD_A_enable_pullup_resistors", isDefault: true);
+            	crossbar.PortBanks[0].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: false, functionName: "SI32_PBSTD_A_disable_pullup_resistors");
                 // In bank 0 all sixteen pins get a GPIO function and stay available.
                 crossbar.PortBanks[0].CrossbarPins[0].Functions.Add(new PinFunction { Name = "GPIO" });
                 crossbar.PortBanks[0].CrossbarPins[1].Functions.Add(new PinFunction { Name = "GPIO" });
@@ -447,25 +447,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[1].AddPin(13);
             	crossbar.PortBanks[1].AddPin(14);
             	crossbar.PortBanks[1].AddPin(15);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.Low, ApiName: "SI32_PBSTD_A_write_pm");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pblock");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pblock", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbpgmask");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbpgmask", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBSTD_A_write_pins_high", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.Low, ApiName: "SI32_PBSTD_A_write_pins_low");
-            	crossbar.PortBanks[1].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: true, ApiName: "SI32_PBSTD_A_enable_pullup_resistors", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: false, ApiName: "SI32_PBSTD_A_disable_pullup_resistors");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBSTD_A_set_pins_low_drive_strength", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: true, functionName: "SI32_PBSTD_A_write_pmen");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: false, functionName: "SI32_PBSTD_A_write_pmen", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.High, functionName: "SI32_PBSTD_A_write_pm", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.Low, functionName: "SI32_PBSTD_A_write_pm");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: true, functionName: "SI32_PBSTD_A_write_pblock");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: false, functionName: "SI32_PBSTD_A_write_pblock", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: true, functionName: "SI32_PBSTD_A_write_pbpgmask");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: false, functionName: "SI32_PBSTD_A_write_pbpgmask", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.High, functionName: "SI32_PBSTD_A_write_pins_high", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.Low, functionName: "SI32_PBSTD_A_write_pins_low");
+            	crossbar.PortBanks[1].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: true, functionName: "SI32_PBSTD_A_enable_pullup_resistors", isDefault: true);
+            	crossbar.PortBanks[1].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: false, functionName: "SI32_PBSTD_A_disable_pullup_resistors");
                 // Only pins 0 to 3 of bank 1 are usable, which matches the package, where only
                 // PB1.0 to PB1.3 are bonded.
                 crossbar.PortBanks[1].CrossbarPins[0].Functions.Add(new PinFunction { Name = "GPIO" });
@@ -868,8 +868,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 crossbar.AddSystemIncludeName("si32_device.h");
                 crossbar.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
                 crossbar.AddSystemIncludeName("SI32_PBHD_A_Type.h");
-                crossbar.AddCrossbarPropertyFunction(PropertyName: "Enable", PropertyValue: true, ApiName: "SI32_PBCFG_A_enable_crossbar_1");
-                crossbar.AddCrossbarPropertyFunction(PropertyName: "Enable", PropertyValue: false, ApiName: "SI32_PBCFG_A_disable_crossbar_1", DefaultFunction: true);
+                crossbar.AddCrossbarPropertyFunction(propertyName: "Enable", value: true, functionName: "SI32_PBCFG_A_enable_crossbar_1");
+                crossbar.AddCrossbarPropertyFunction(propertyName: "Enable", value: false, functionName: "SI32_PBCFG_A_disable_crossbar_1", isDefault: true);
             	// Bank 2 is the first bank of this crossbar, so it is PortBanks[0] here, not
             	// PortBanks[2].
             	crossbar.PortBanks.Add(new StandardCrossbarPortBank(crossbar, 2));
@@ -891,25 +891,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[0].AddPin(12);
             	crossbar.PortBanks[0].AddPin(13);
             	crossbar.PortBanks[0].AddPin(14);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.Low, ApiName: "SI32_PBSTD_A_write_pm");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pblock");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pblock", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbpgmask");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbpgmask", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBSTD_A_write_pins_high", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.Low, ApiName: "SI32_PBSTD_A_write_pins_low");
-            	crossbar.PortBanks[0].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: true, ApiName: "SI32_PBSTD_A_enable_pullup_resistors", DefaultFunction: true);
-            	crossbar.PortBanks[0].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: false, ApiName: "SI32_PBSTD_A_disable_pullup_resistors");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBSTD_A_set_pins_low_drive_strength", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: true, functionName: "SI32_PBSTD_A_write_pmen");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: false, functionName: "SI32_PBSTD_A_write_pmen", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.High, functionName: "SI32_PBSTD_A_write_pm", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.Low, functionName: "SI32_PBSTD_A_write_pm");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: true, functionName: "SI32_PBSTD_A_write_pblock");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: false, functionName: "SI32_PBSTD_A_write_pblock", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: true, functionName: "SI32_PBSTD_A_write_pbpgmask");
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: false, functionName: "SI32_PBSTD_A_write_pbpgmask", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.High, functionName: "SI32_PBSTD_A_write_pins_high", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.Low, functionName: "SI32_PBSTD_A_write_pins_low");
+            	crossbar.PortBanks[0].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: true, functionName: "SI32_PBSTD_A_enable_pullup_resistors", isDefault: true);
+            	crossbar.PortBanks[0].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: false, functionName: "SI32_PBSTD_A_disable_pullup_resistors");
                 // Every pin of bank 2 is marked unavailable, which matches the package, where no
                 // PB2 pin is bonded. The bank stays in the model, and the signal ranges below
                 // still start at bank 2.
@@ -943,25 +943,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             	crossbar.PortBanks[1].AddPin(9);
             	crossbar.PortBanks[1].AddPin(10);
             	crossbar.PortBanks[1].AddPin(11);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBSTD_A_set_pins_digital_input", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBSTD_A_set_pins_push_pull_output");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbskipen");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "Skipped", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbskipen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBSTD_A_set_pins_low_drive_strength", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBSTD_A_set_pins_high_drive_strength");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pmen");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePortMatch", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pmen", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.High, ApiName: "SI32_PBSTD_A_write_pm", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "PortMatchValue", PropertyValue: PinPortMatchValue.Low, ApiName: "SI32_PBSTD_A_write_pm");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pblock");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pblock", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: true, ApiName: "SI32_PBSTD_A_write_pbpgmask");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "EnablePulseGenerator", PropertyValue: false, ApiName: "SI32_PBSTD_A_write_pbpgmask", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBSTD_A_write_pins_high", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.Low, ApiName: "SI32_PBSTD_A_write_pins_low");
-            	crossbar.PortBanks[1].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: true, ApiName: "SI32_PBSTD_A_enable_pullup_resistors", DefaultFunction: true);
-            	crossbar.PortBanks[1].AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: false, ApiName: "SI32_PBSTD_A_disable_pullup_resistors");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBSTD_A_set_pins_low_drive_strength", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBSTD_A_set_pins_high_drive_strength");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: true, functionName: "SI32_PBSTD_A_write_pmen");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePortMatch", value: false, functionName: "SI32_PBSTD_A_write_pmen", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.High, functionName: "SI32_PBSTD_A_write_pm", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "PortMatchValue", value: PinPortMatchValue.Low, functionName: "SI32_PBSTD_A_write_pm");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: true, functionName: "SI32_PBSTD_A_write_pblock");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: false, functionName: "SI32_PBSTD_A_write_pblock", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: true, functionName: "SI32_PBSTD_A_write_pbpgmask");
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "EnablePulseGenerator", value: false, functionName: "SI32_PBSTD_A_write_pbpgmask", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.High, functionName: "SI32_PBSTD_A_write_pins_high", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.Low, functionName: "SI32_PBSTD_A_write_pins_low");
+            	crossbar.PortBanks[1].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: true, functionName: "SI32_PBSTD_A_enable_pullup_resistors", isDefault: true);
+            	crossbar.PortBanks[1].AddPortBankPropertyFunction(propertyName: "EnablePullups", value: false, functionName: "SI32_PBSTD_A_disable_pullup_resistors");
                 // Only pins 0 to 3 of bank 3 get GPIO and stay available. These are PB3.0 to PB3.3
                 // on the package, which are also the only pins the external interrupt pin enums
                 // offer.
@@ -1235,46 +1235,46 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.AddSystemIncludeName("SI32_PBHD_A_Type.h");
                 // The high-drive bank uses its own API family. Unlike the standard banks, it has
                 // no Skipped, port match or pulse generator properties.
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.AnalogIO, ApiName: "SI32_PBHD_A_set_pins_analog");
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalOpenDrainInput, ApiName: "SI32_PBHD_A_set_pins_digital_input", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "IOMode", PropertyValue: PinIOMode.DigitalPushPullOutput, ApiName: "SI32_PBHD_A_set_pins_push_pull_output");
-                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.Low, ApiName: "SI32_PBHD_A_set_pins_low_drive_strength", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "DriveStrength", PropertyValue: PinDriveStrength.High, ApiName: "SI32_PBHD_A_set_pins_high_drive_strength");
-                bank.AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: true, ApiName: "SI32_PBHD_A_write_pblock");
-                bank.AddPinPropertyFunction(PropertyName: "LockPinSettings", PropertyValue: false, ApiName: "SI32_PBHD_A_write_pblock", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.High, ApiName: "SI32_PBHD_A_write_pins_high", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "OutputLatchValue", PropertyValue: PinOutputLatchValue.Low, ApiName: "SI32_PBHD_A_write_pins_low");
-                bank.AddPinPropertyFunction(PropertyName: "EnableNChannelDriver", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_n_channel_drivers");
-                bank.AddPinPropertyFunction(PropertyName: "EnableNChannelDriver", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_n_channel_drivers", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "EnablePChannelDriver", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_p_channel_drivers");
-                bank.AddPinPropertyFunction(PropertyName: "EnablePChannelDriver", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_p_channel_drivers", DefaultFunction: true);
-                bank.AddPinPropertyFunction(PropertyName: "EnableCurrentLimit", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_pin_current_limit");
-                bank.AddPinPropertyFunction(PropertyName: "EnableCurrentLimit", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_pin_current_limit", DefaultFunction: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBHD_A_set_pins_analog");
+                bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBHD_A_set_pins_digital_input", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBHD_A_set_pins_push_pull_output");
+                bank.AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBHD_A_set_pins_low_drive_strength", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBHD_A_set_pins_high_drive_strength");
+                bank.AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: true, functionName: "SI32_PBHD_A_write_pblock");
+                bank.AddPinPropertyFunction(pinPropertyName: "LockPinSettings", value: false, functionName: "SI32_PBHD_A_write_pblock", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.High, functionName: "SI32_PBHD_A_write_pins_high", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "OutputLatchValue", value: PinOutputLatchValue.Low, functionName: "SI32_PBHD_A_write_pins_low");
+                bank.AddPinPropertyFunction(pinPropertyName: "EnableNChannelDriver", value: true, functionName: "SI32_PBHD_A_enable_n_channel_drivers");
+                bank.AddPinPropertyFunction(pinPropertyName: "EnableNChannelDriver", value: false, functionName: "SI32_PBHD_A_disable_n_channel_drivers", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "EnablePChannelDriver", value: true, functionName: "SI32_PBHD_A_enable_p_channel_drivers");
+                bank.AddPinPropertyFunction(pinPropertyName: "EnablePChannelDriver", value: false, functionName: "SI32_PBHD_A_disable_p_channel_drivers", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "EnableCurrentLimit", value: true, functionName: "SI32_PBHD_A_enable_pin_current_limit");
+                bank.AddPinPropertyFunction(pinPropertyName: "EnableCurrentLimit", value: false, functionName: "SI32_PBHD_A_disable_pin_current_limit", isDefault: true);
                 // Pull-ups on this bank default to disabled, the opposite of the standard banks.
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_pullup_resistors");
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePullups", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_pullup_resistors", DefaultFunction: true);
-                bank.AddPortBankPropertyFunction(PropertyName: "EnableLowPowerMode", PropertyValue: true, ApiName: "SI32_PBHD_A_select_low_power_port_mode");
-                bank.AddPortBankPropertyFunction(PropertyName: "EnableLowPowerMode", PropertyValue: false, ApiName: "SI32_PBHD_A_select_normal_power_port_mode", DefaultFunction: true);
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePullups", value: true, functionName: "SI32_PBHD_A_enable_pullup_resistors");
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePullups", value: false, functionName: "SI32_PBHD_A_disable_pullup_resistors", isDefault: true);
+                bank.AddPortBankPropertyFunction(propertyName: "EnableLowPowerMode", value: true, functionName: "SI32_PBHD_A_select_low_power_port_mode");
+                bank.AddPortBankPropertyFunction(propertyName: "EnableLowPowerMode", value: false, functionName: "SI32_PBHD_A_select_normal_power_port_mode", isDefault: true);
                 // All four slew rate values call the same function, and only the constant passed
                 // as argument 1 changes. The fastest rate is the default.
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunction: true, DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTEST", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Faster, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_FASTER", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Slower, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWER", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SlewRate", PropertyValue: HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, ApiName: "SI32_PBHD_A_select_slew_rate", DefaultFunctionArgument: "SI32_PBHD_A_SLEW_SLOWEST", DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePortBias", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_bias");
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePortBias", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_bias", DefaultFunction: true);
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePortDrive", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_drivers");
-                bank.AddPortBankPropertyFunction(PropertyName: "EnablePortDrive", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_drivers", DefaultFunction: true);
-                bank.AddPortBankPropertyFunction(PropertyName: "EnableVioHd", PropertyValue: true, ApiName: "SI32_PBHD_A_enable_vddhd_tracking");
-                bank.AddPortBankPropertyFunction(PropertyName: "EnableVioHd", PropertyValue: false, ApiName: "SI32_PBHD_A_disable_vddhd_tracking", DefaultFunction: true);
+                bank.AddPortBankPropertyFunction(propertyName: "SlewRate", value: HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, functionName: "SI32_PBHD_A_select_slew_rate", isDefault: true, parameterName: "SI32_PBHD_A_SLEW_FASTEST", parameterIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "SlewRate", value: HighDrivePortBank.HighDrivePortBankSlewRate.Faster, functionName: "SI32_PBHD_A_select_slew_rate", parameterName: "SI32_PBHD_A_SLEW_FASTER", parameterIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "SlewRate", value: HighDrivePortBank.HighDrivePortBankSlewRate.Slower, functionName: "SI32_PBHD_A_select_slew_rate", parameterName: "SI32_PBHD_A_SLEW_SLOWER", parameterIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "SlewRate", value: HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, functionName: "SI32_PBHD_A_select_slew_rate", parameterName: "SI32_PBHD_A_SLEW_SLOWEST", parameterIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePortBias", value: true, functionName: "SI32_PBHD_A_enable_bias");
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePortBias", value: false, functionName: "SI32_PBHD_A_disable_bias", isDefault: true);
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePortDrive", value: true, functionName: "SI32_PBHD_A_enable_drivers");
+                bank.AddPortBankPropertyFunction(propertyName: "EnablePortDrive", value: false, functionName: "SI32_PBHD_A_disable_drivers", isDefault: true);
+                bank.AddPortBankPropertyFunction(propertyName: "EnableVioHd", value: true, functionName: "SI32_PBHD_A_enable_vddhd_tracking");
+                bank.AddPortBankPropertyFunction(propertyName: "EnableVioHd", value: false, functionName: "SI32_PBHD_A_disable_vddhd_tracking", isDefault: true);
                 // The current limit entries have no PropertyValue, so the chosen limit itself is
                 // passed as argument 1 instead of being mapped from a fixed list.
-                bank.AddPortBankPropertyFunction(PropertyName: "NChannelCurrentLimit", ApiName: "SI32_PBHD_A_select_nchannel_current_limit",DefaultFunctionArgumentIndex: 1);
-                bank.AddPortBankPropertyFunction(PropertyName: "PChannelCurrentLimit", ApiName: "SI32_PBHD_A_select_pchannel_current_limit",DefaultFunctionArgumentIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "NChannelCurrentLimit", value: null, functionName: "SI32_PBHD_A_select_nchannel_current_limit",parameterIndex: 1);
+                bank.AddPortBankPropertyFunction(propertyName: "PChannelCurrentLimit", value: null, functionName: "SI32_PBHD_A_select_pchannel_current_limit",parameterIndex: 1);
                 // The safe-state signal mode calls functions without a variable argument. The
                 // argument text is empty and the index is -1.
-                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, ApiName: "SI32_PBHD_A_disable_kill_signal_deglitch", DefaultFunction: true, DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
-                bank.AddPortBankPropertyFunction(PropertyName: "SafeStateSignalMode", PropertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, ApiName: "SI32_PBHD_A_enable_kill_signal_deglitch", DefaultFunctionArgument: "", DefaultFunctionArgumentIndex: -1);
+                bank.AddPortBankPropertyFunction(propertyName: "SafeStateSignalMode", value: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, functionName: "SI32_PBHD_A_disable_kill_signal_deglitch", isDefault: true, parameterName: "", parameterIndex: -1);
+                bank.AddPortBankPropertyFunction(propertyName: "SafeStateSignalMode", value: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, functionName: "SI32_PBHD_A_enable_kill_signal_deglitch", parameterName: "", parameterIndex: -1);
                 // Each pin lists its possible functions in order. GPIO is the only one passed
                 // true, and it is the default, matching the default flag pattern used elsewhere.
                 var input_0 = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
@@ -1313,22 +1313,22 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
                 bank.StandalonePins[3].InputFunctions.Add(input_13);
                 // Each pin gets four safe-state entries sharing one per-pin function, with the
                 // state constant as argument 1. Hi-Z is the default.
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[0].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin0_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[1].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin1_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[2].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin2_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.HighImpedance, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIZ", DefaultFunctionArgumentIndex: 1, DefaultFunction: true);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.High, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_HIGH", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Low, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_LOW", DefaultFunctionArgumentIndex: 1);
-                bank.StandalonePins[3].AddPropertyFunction(PropertyName: "SafeState", PropertyValue: HighDrivePinSafeState.Unchanged, ApiName: "SI32_PBHD_A_select_pin3_safe_state", DefaultFunctionArgument: "SI32_PBHD_A_SAFE_STATE_IGNORE", DefaultFunctionArgumentIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.HighImpedance, functionName: "SI32_PBHD_A_select_pin0_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ", parameterIndex: 1, isDefault: true);
+                bank.StandalonePins[0].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.High, functionName: "SI32_PBHD_A_select_pin0_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH", parameterIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Low, functionName: "SI32_PBHD_A_select_pin0_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_LOW", parameterIndex: 1);
+                bank.StandalonePins[0].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Unchanged, functionName: "SI32_PBHD_A_select_pin0_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE", parameterIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.HighImpedance, functionName: "SI32_PBHD_A_select_pin1_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ", parameterIndex: 1, isDefault: true);
+                bank.StandalonePins[1].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.High, functionName: "SI32_PBHD_A_select_pin1_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH", parameterIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Low, functionName: "SI32_PBHD_A_select_pin1_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_LOW", parameterIndex: 1);
+                bank.StandalonePins[1].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Unchanged, functionName: "SI32_PBHD_A_select_pin1_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE", parameterIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.HighImpedance, functionName: "SI32_PBHD_A_select_pin2_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ", parameterIndex: 1, isDefault: true);
+                bank.StandalonePins[2].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.High, functionName: "SI32_PBHD_A_select_pin2_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH", parameterIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Low, functionName: "SI32_PBHD_A_select_pin2_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_LOW", parameterIndex: 1);
+                bank.StandalonePins[2].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Unchanged, functionName: "SI32_PBHD_A_select_pin2_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE", parameterIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.HighImpedance, functionName: "SI32_PBHD_A_select_pin3_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ", parameterIndex: 1, isDefault: true);
+                bank.StandalonePins[3].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.High, functionName: "SI32_PBHD_A_select_pin3_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH", parameterIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Low, functionName: "SI32_PBHD_A_select_pin3_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_LOW", parameterIndex: 1);
+                bank.StandalonePins[3].AddPropertyFunction(propertyName: "SafeState", value: HighDrivePinSafeState.Unchanged, functionName: "SI32_PBHD_A_select_pin3_safe_state", parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE", parameterIndex: 1);
                 // The bank must be added before the package is built, because GetPin(new
                 // PinPosition(4, n)) in the package block needs these pins to exist.
                 AddStandalonePortBank(bank);

@@ -13,10 +13,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
       /// constructorType points back to this class so the model can create instances from it.
       /// </summary>
       private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new PeripheralInfo(
-         name: "I2S0", 
-         baseName: "I2S", 
-         category: "Communications", 
-         constructorType: typeof(SIM3C156_B_GM_I2S_A_0_v1_1_2));
+         "I2S0", 
+         "I2S", 
+         "Communications", 
+         typeof(SIM3C156_B_GM_I2S_A_0_v1_1_2));
       #endregion
       public static ApplicationBuilder.Model.PeripheralInfo Info 
       { 

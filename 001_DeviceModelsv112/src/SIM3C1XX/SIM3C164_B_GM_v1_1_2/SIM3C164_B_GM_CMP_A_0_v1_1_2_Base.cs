@@ -235,7 +235,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 
             // The first argument must match the interrupt name used in the attributes of the
             // Falling Edge properties.
-            InterruptHandler falling_edge_interrupt_handler = new InterruptHandler("Falling Edge Interrupt", "CMP0_falling_edge_handler",  hasMask:false);
+            InterruptHandler falling_edge_interrupt_handler = new InterruptHandler("Falling Edge Interrupt", "CMP0_falling_edge_handler", false);
             falling_edge_interrupt_handler.AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending");
             falling_edge_interrupt_handler.AddEnabledCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_enabled");
             falling_edge_interrupt_handler.DisabledFunctionName = "SI32_CMP_A_disable_falling_edge_interrupt";
@@ -243,7 +243,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             irqHandler.AddSecondLevelHandlers(falling_edge_interrupt_handler);
             // The first argument must match the interrupt name used in the attributes of the
             // Rising Edge properties.
-            InterruptHandler rising_edge_interrupt_handler = new InterruptHandler("Rising Edge Interrupt", "CMP0_rising_edge_handler",  hasMask:false);
+            InterruptHandler rising_edge_interrupt_handler = new InterruptHandler("Rising Edge Interrupt", "CMP0_rising_edge_handler", false);
             rising_edge_interrupt_handler.AddPendingCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_pending");
             rising_edge_interrupt_handler.AddEnabledCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_enabled");
             rising_edge_interrupt_handler.DisabledFunctionName = "SI32_CMP_A_disable_rising_edge_interrupt";

@@ -10,6 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     using System.ComponentModel; 
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
+    using PropertyTools.Wpf;
 
     /// <summary>
     /// Abstract base for the IDAC0 current-output converter model: holds the trigger choices and
@@ -30,26 +31,26 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 
 
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", value: "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", priority: 1, pin: "PB3.0", defaultSelect: true)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "PB3.0", true)]
             [Description("PB3.0")]
             PB3_0,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", value: "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", priority: 1, pin: "PB3.1", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.1", false)]
             [Description("PB3.1")]
             PB3_1,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", value: "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", priority: 1, pin: "PB3.2", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.2", false)]
             [Description("PB3.2")]
             PB3_2,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", value: "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", priority: 1, pin: "PB3.3", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.3", false)]
             [Description("PB3.3")]
             PB3_3,
 
             /// <summary>
             /// This source has no pin, so it claims no port pin, unlike the PB3 choices above.
             /// </summary>
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", value: "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
             [Description("SSG0 EX2")]
             SSG0_EX2,
         }
@@ -64,35 +65,35 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             /// <summary>
             /// All choices here have an empty pin, so selecting one reserves no port pin.
             /// </summary>
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             [Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             [Description("Timer 0 High Overflow")]
             Timer_0_High_Overflow,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
             [Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
             [Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
             [Description("Rising Edge")]
             Rising_Edge,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
             [Description("Falling Edge")]
             Falling_Edge,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", priority: 1, pin: "", defaultSelect: false)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
             [Description("Any Edge")]
             Any_Edge,
 
-            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", value: "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", priority: 1, pin: "", defaultSelect: true)]
+            [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
             [Description("Data register")]
             Data_register,
         }

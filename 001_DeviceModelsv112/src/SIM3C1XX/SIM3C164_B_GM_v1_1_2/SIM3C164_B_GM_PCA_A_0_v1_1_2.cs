@@ -32,10 +32,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// </summary>
         private static PeripheralInfo infoStatic = 
 			new PeripheralInfo(
-            name: "PCA0",
-            label: "PCA",
-            subcategory: "Timers",
-            type: typeof(DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2.SIM3C164_B_GM_PCA_A_0_v1_1_2));
+            "PCA0",
+            "PCA",
+            "Timers",
+            typeof(DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2.SIM3C164_B_GM_PCA_A_0_v1_1_2));
     }
 
     /// <summary>

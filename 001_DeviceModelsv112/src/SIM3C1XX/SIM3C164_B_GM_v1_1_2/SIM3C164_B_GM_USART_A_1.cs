@@ -380,10 +380,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     {
         #region Info
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "USART1",
-            typeName: "USART",
-            categoryName: "Communications",
-            type: typeof(SIM3C164_B_GM_USART_A_1_v1_1_2));
+            "USART1",
+            "USART",
+            "Communications",
+            typeof(SIM3C164_B_GM_USART_A_1_v1_1_2));
         public static PeripheralInfo Info
         {
             get { return infoStatic; }

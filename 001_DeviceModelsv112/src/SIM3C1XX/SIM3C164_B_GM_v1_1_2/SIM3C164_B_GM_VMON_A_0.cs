@@ -187,10 +187,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     {
         #region Info
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "VMON0",
-            typeName: "VMON",
-            categoryName: "Power",
-            type: typeof(SIM3C164_B_GM_VMON_A_0_v1_1_2));
+            "VMON0",
+            "VMON",
+            "Power",
+            typeof(SIM3C164_B_GM_VMON_A_0_v1_1_2));
         public static PeripheralInfo Info
         {
             get { return infoStatic; }

@@ -53,10 +53,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
     {
         #region Info
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "VREF0",
-            typeName: "VREF",
-            categoryName: "Power",
-            type: typeof(SIM3C164_B_GM_VREF_A_0_v1_1_2));
+            "VREF0",
+            "VREF",
+            "Power",
+            typeof(SIM3C164_B_GM_VREF_A_0_v1_1_2));
         public static PeripheralInfo Info
         {
             get { return infoStatic; }

@@ -271,23 +271,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			/// Only this member has true as the last AppBuilderPin argument, and it is also the
 			/// default member.
 			/// </summary>
-			[Description(@"""On Demand"" by writing 1 to CSBUSY"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "0", (PinIOMode)1, "", true)]
+			[Description(@"""On Demand"" by writing 1 to CSBUSY"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "0", 1, "", true)]
 			_On_Demand_by_writing_1_to_CSBUSY,
-			[Description(@"Timer 0 Low Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "1", (PinIOMode)1, "", false)]
+			[Description(@"Timer 0 Low Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "1", 1, "", false)]
 			Timer_0_Low_Overflow,
-			[Description(@"Timer 0 High Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "2", (PinIOMode)1, "", false)]
+			[Description(@"Timer 0 High Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "2", 1, "", false)]
 			Timer_0_High_Overflow,
-			[Description(@"Timer 1 Low Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "3", (PinIOMode)1, "", false)]
+			[Description(@"Timer 1 Low Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "3", 1, "", false)]
 			Timer_1_Low_Overflow,
-			[Description(@"Timer 1 High Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "4", (PinIOMode)1, "", false)]
+			[Description(@"Timer 1 High Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "4", 1, "", false)]
 			Timer_1_High_Overflow,
-			[Description(@"I2C0 Timer Byte 1 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "5", (PinIOMode)1, "", false)]
+			[Description(@"I2C0 Timer Byte 1 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "5", 1, "", false)]
 			I2C0_Timer_Byte_1_Overflow,
-			[Description(@"I2C0 Timer Byte 3 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "6", (PinIOMode)1, "", false)]
+			[Description(@"I2C0 Timer Byte 3 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "6", 1, "", false)]
 			I2C0_Timer_Byte_3_Overflow,
-			[Description(@"I2C1 Timer Byte 1 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "7", (PinIOMode)1, "", false)]
+			[Description(@"I2C1 Timer Byte 1 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "7", 1, "", false)]
 			I2C1_Timer_Byte_1_Overflow,
-			[Description(@"I2C1 Timer Byte 3 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "8", (PinIOMode)1, "", false)]
+			[Description(@"I2C1 Timer Byte 3 Overflow"), AppBuilderPin(@"SI32_CAPSENSE_A_set_conversion_start_source", "8", 1, "", false)]
 			I2C1_Timer_Byte_3_Overflow,
 		}
 		/// <summary>
@@ -301,35 +301,35 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			/// The written mux values run 1 to 15 in a row, while the pin names skip PB0.7 to PB1.1
 			/// and PB1.4 to PB1.5, so mux value and pin cannot be derived from each other.
 			/// </summary>
-			[Description(@"PB0.0"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "1", (PinIOMode)1, "PB0.0", false)]
+			[Description(@"PB0.0"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "1", 1, "PB0.0", false)]
 			PB0_0,
-			[Description(@"PB0.1"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "2", (PinIOMode)1, "PB0.1", false)]
+			[Description(@"PB0.1"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "2", 1, "PB0.1", false)]
 			PB0_1,
-			[Description(@"PB0.2"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "3", (PinIOMode)1, "PB0.2", false)]
+			[Description(@"PB0.2"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "3", 1, "PB0.2", false)]
 			PB0_2,
-			[Description(@"PB0.3"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "4", (PinIOMode)1, "PB0.3", false)]
+			[Description(@"PB0.3"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "4", 1, "PB0.3", false)]
 			PB0_3,
-			[Description(@"PB0.4"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "5", (PinIOMode)1, "PB0.4", false)]
+			[Description(@"PB0.4"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "5", 1, "PB0.4", false)]
 			PB0_4,
-			[Description(@"PB0.5"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "6", (PinIOMode)1, "PB0.5", false)]
+			[Description(@"PB0.5"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "6", 1, "PB0.5", false)]
 			PB0_5,
-			[Description(@"PB0.6"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "7", (PinIOMode)1, "PB0.6", false)]
+			[Description(@"PB0.6"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "7", 1, "PB0.6", false)]
 			PB0_6,
-			[Description(@"PB1.2"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "8", (PinIOMode)1, "PB1.2", false)]
+			[Description(@"PB1.2"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "8", 1, "PB1.2", false)]
 			PB1_2,
-			[Description(@"PB1.3"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "9", (PinIOMode)1, "PB1.3", false)]
+			[Description(@"PB1.3"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "9", 1, "PB1.3", false)]
 			PB1_3,
-			[Description(@"PB1.6"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "10", (PinIOMode)1, "PB1.6", false)]
+			[Description(@"PB1.6"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "10", 1, "PB1.6", false)]
 			PB1_6,
-			[Description(@"PB1.7"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "11", (PinIOMode)1, "PB1.7", false)]
+			[Description(@"PB1.7"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "11", 1, "PB1.7", false)]
 			PB1_7,
-			[Description(@"PB1.8"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "12", (PinIOMode)1, "PB1.8", false)]
+			[Description(@"PB1.8"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "12", 1, "PB1.8", false)]
 			PB1_8,
-			[Description(@"PB1.9"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "13", (PinIOMode)1, "PB1.9", false)]
+			[Description(@"PB1.9"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "13", 1, "PB1.9", false)]
 			PB1_9,
-			[Description(@"PB1.10"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "14", (PinIOMode)1, "PB1.10", false)]
+			[Description(@"PB1.10"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "14", 1, "PB1.10", false)]
 			PB1_10,
-			[Description(@"PB1.11"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "15", (PinIOMode)1, "PB1.11", false)]
+			[Description(@"PB1.11"), AppBuilderPin(@"SI32_CAPSENSE_A_write_mux", "15", 1, "PB1.11", false)]
 			PB1_11,
 		}
 		#endregion

@@ -23,20 +23,20 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			/// Toggle is the only member marked IsDefault, so a new channel starts in toggle mode.
 			/// Exactly one member should carry IsDefault = true.
 			/// </summary>
-			[Description("Toggle"), AppBuilderEnum(Name = "SI32_EPCACH_A_select_output_mode_toggle", ID = "", VarValue = -1, IsDefault = true, IsFunction = false, BasePtr="SI32_EPCA_0_CH5")]
+			[Description("Toggle"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
 			Toggle,
 
-			[Description("Set"), AppBuilderEnum(Name = "SI32_EPCACH_A_select_output_mode_set", ID = "", VarValue = -1, IsDefault = false, IsFunction = false, BasePtr="SI32_EPCA_0_CH5")]
+			[Description("Set"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 			Set,
 
-			[Description("Clear"), AppBuilderEnum(Name = "SI32_EPCACH_A_select_output_mode_clear", ID = "", VarValue = -1, IsDefault = false, IsFunction = false, BasePtr="SI32_EPCA_0_CH5")]
+			[Description("Clear"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 			Clear,
 
 			/// <summary>
 			/// None sits last. Enum members get their numbers in declaration order, so reordering
 			/// would change the number behind every existing choice.
 			/// </summary>
-			[Description("None"), AppBuilderEnum(Name = "SI32_EPCACH_A_select_output_mode_none", ID = "", VarValue = -1, IsDefault = false, IsFunction = false, BasePtr="SI32_EPCA_0_CH5")]
+			[Description("None"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 			None			
 		}
 	}

@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("LDO Analog Enable"),
         Category("Properties|Settings")]
-        [AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, isDefault: true, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, true, TrueParamName = "", FalseParamName = "")]
         public virtual bool Settings_LDO_Analog_Enable
         {
             get { return _Settings_LDO_Analog_Enable; }

@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
     /// The associated type is this class, so the shared info can resolve back to the concrete
     /// peripheral; the names "SARADC0" and "SARADC" identify this instance and its core.
     /// </summary>
-    static PeripheralInfo infoStatic = new PeripheralInfo(peripheralDeviceName: "SARADC0", coreDeviceName: "SARADC", peripheralType: "Analog", associatedType: typeof(SIM3C167_B_GQ_SARADC_A_0_v1_1_2));
+    static PeripheralInfo infoStatic = new PeripheralInfo("SARADC0", "SARADC", "Analog", typeof(SIM3C167_B_GQ_SARADC_A_0_v1_1_2));
     #endregion
 
     /// <summary>

@@ -65,6 +65,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             }
         }
 
+        public const string Timer_Overflow_FlagName = "Timer Overflow";
+        public const string Timer_Compare_1_FlagName = "Timer Compare 1";
+        public const string Timer_Compare_0_FlagName = "Timer Compare 0";
+
         public const string Timer_Overflow_Enable_Name = "Timer_Overflow_Enable";
         private bool _Timer_Overflow_Enable = false;
         /// <summary>

@@ -17,10 +17,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
         /// converter under analog parts.
         /// </summary>
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "SARADC0", 
-            desc: "SARADC", 
+            typeName: "SARADC0", 
+            description: "SARADC", 
             category: "Analog", 
-            type: typeof(SIM3L134_C_GM_SARADC_A_0_v1_1_2));
+            peripheralType: typeof(SIM3L134_C_GM_SARADC_A_0_v1_1_2));
 
         public static PeripheralInfo Info { get { return infoStatic; } }
 

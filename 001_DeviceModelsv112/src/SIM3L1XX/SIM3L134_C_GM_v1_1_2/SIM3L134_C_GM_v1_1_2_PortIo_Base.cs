@@ -436,7 +436,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2 {
 		    AddCrossbar(crossbar0);
 		    // The "PB0.6" string has the same text as the Description of package pin 36. Both have
 		    // to be changed together if the pin moves.
-		    SetInterface(CrossbarInterfaceType.SingleWire, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.6");
+		    SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.6");
 		    // The package layout follows. Each GetPin call resolves a bank and pin number against
 		    // the crossbar added above, so it depends on the bank and pin indices set up earlier.
 		    QuadFlat package0 = new QuadFlat() {

@@ -13,7 +13,6 @@ using DeviceModels;
 
 
 
-using DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_EPCA_A_0_v1_1_2;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 {

@@ -78,7 +78,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// argument is true only for Data_register, which marks it as the default among these
         /// members.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnumAttribute()]
+        [ApplicationBuilder.Model.PinEnum()]
         public enum Settings_Output_Update_Trigger_Enum
         {
             
@@ -142,7 +142,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// Only the pin members carry a pin name in their attribute. SSG0_EX3 passes an empty pin,
         /// so choosing it reserves no port pin.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnumAttribute()]
+        [ApplicationBuilder.Model.PinEnum()]
         public enum Settings_Edge_Trigger_Source_Enum
         {
             

@@ -58,10 +58,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             /// Unlock runs its function last and Lock does not, keeping the unlock call after other
             /// generated configuration.
             /// </summary>
-            [AppBuilderEnum(InsertionPoint = "", Order = -1, EnumFunction = "SI32_LOCK_A_unlock_peripheral_locking_registers", ExecuteEnumFunctionLast = true)]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
-            [AppBuilderEnum(InsertionPoint = "", Order = -1, EnumFunction = "SI32_LOCK_A_lock_peripheral_locking_registers", ExecuteEnumFunctionLast = false)]
+            [AppBuilderEnum("SI32_LOCK_A_lock_peripheral_locking_registers", "", -1, false, false)]
             [Description("Lock")]
             Lock,
         }
@@ -70,10 +70,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// </summary>
         public enum Usage_All_Modules_Enum
         {
-            [AppBuilderEnum(InsertionPoint = "", Order = -1, EnumFunction = "SI32_LOCK_A_unlock_all_modules", ExecuteEnumFunctionLast = true)]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
-            [AppBuilderEnum(InsertionPoint = "", Order = -1, EnumFunction = "SI32_LOCK_A_lock_all_modules", ExecuteEnumFunctionLast = false)]
+            [AppBuilderEnum("SI32_LOCK_A_lock_all_modules", "", -1, false, false)]
             [Description("Lock")]
             Lock,
         }

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// matching the names "LPTIMER0" and "Timer Overflow"; both must change together.
         /// </summary>
         [DisplayName("Enable"), Category("Interrupts|Timer Overflow"), SortOrder(1000)]
-        [AppBuilderInterruptHandlerEnable(FirstLevelInterruptHandlerName = "LPTIMER0", SecondLevelInterruptHandlerName = "Timer Overflow")]
+        [AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Overflow")]
         public virtual bool Timer_Overflow_Enable
         {
             get { return _Timer_Overflow_Enable; }
@@ -57,7 +57,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// The handler name starts as null until it is set or loaded; no default is assigned here.
         /// </summary>
         [DisplayName("Handler"), Category("Interrupts|Timer Overflow"), SortOrder(1000)]
-        [AppBuilderInterruptHandlerFunction(FirstLevelInterruptHandlerName = "LPTIMER0", SecondLevelInterruptHandlerName = "Timer Overflow")]
+        [AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Overflow")]
         public virtual string Timer_Overflow_Handler
         {
             get { return _Timer_Overflow_Handler; }
@@ -77,7 +77,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// The "Timer Compare" name must match the second-level handler created in the constructor.
         /// </summary>
         [DisplayName("Enable"), Category("Interrupts|Timer Compare"), SortOrder(1000)]
-        [AppBuilderInterruptHandlerEnable(FirstLevelInterruptHandlerName = "LPTIMER0", SecondLevelInterruptHandlerName = "Timer Compare")]
+        [AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Compare")]
         public virtual bool Timer_Compare_Enable
         {
             get { return _Timer_Compare_Enable; }
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         public const string Timer_Compare_Handler_Name = "Timer_Compare_Handler";
         private string _Timer_Compare_Handler;
         [DisplayName("Handler"), Category("Interrupts|Timer Compare"), SortOrder(1000)]
-        [AppBuilderInterruptHandlerFunction(FirstLevelInterruptHandlerName = "LPTIMER0", SecondLevelInterruptHandlerName = "Timer Compare")]
+        [AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Compare")]
         public virtual string Timer_Compare_Handler
         {
             get { return _Timer_Compare_Handler; }

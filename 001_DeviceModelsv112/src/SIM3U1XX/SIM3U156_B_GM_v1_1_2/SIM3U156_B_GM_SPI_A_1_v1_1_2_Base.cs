@@ -104,9 +104,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_a =
                 new InterruptHandler(
-                    handlerName: "Rx FIFO Read Request",
-                    defaultHandlerFunctionName: "SPI1_rx_read_request_handler",
-                    defaultIsEnabled: false);
+                    "Rx FIFO Read Request",
+                    "SPI1_rx_read_request_handler",
+                    false);
 
             // The pending check is how the shared SPI1 ISR decides which second-level handler to
             // call.
@@ -128,9 +128,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_b =
                 new InterruptHandler(
-                    handlerName: "Rx FIFO Overrun",
-                    defaultHandlerFunctionName: "SPI1_rx_overrun_handler",
-                    defaultIsEnabled: false);
+                    "Rx FIFO Overrun",
+                    "SPI1_rx_overrun_handler",
+                    false);
 
             interrupt_b.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending");
@@ -146,9 +146,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_c =
                 new InterruptHandler(
-                    handlerName: "Tx FIFO Write Request",
-                    defaultHandlerFunctionName: "SPI1_tx_write_request_handler",
-                    defaultIsEnabled: false);
+                    "Tx FIFO Write Request",
+                    "SPI1_tx_write_request_handler",
+                    false);
 
             interrupt_c.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending");
@@ -164,9 +164,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_d =
                 new InterruptHandler(
-                    handlerName: "Tx FIFO Overrun",
-                    defaultHandlerFunctionName: "SPI1_tx_overrun_handler",
-                    defaultIsEnabled: false);
+                    "Tx FIFO Overrun",
+                    "SPI1_tx_overrun_handler",
+                    false);
 
             interrupt_d.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending");
@@ -182,9 +182,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_e =
                 new InterruptHandler(
-                    handlerName: "Slave Selected",
-                    defaultHandlerFunctionName: "SPI1_slave_selected_handler",
-                    defaultIsEnabled: false);
+                    "Slave Selected",
+                    "SPI1_slave_selected_handler",
+                    false);
 
             interrupt_e.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_slave_selected_interrupt_pending");
@@ -200,9 +200,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_f =
                 new InterruptHandler(
-                    handlerName: "Mode Fault",
-                    defaultHandlerFunctionName: "SPI1_mode_fault_handler",
-                    defaultIsEnabled: false);
+                    "Mode Fault",
+                    "SPI1_mode_fault_handler",
+                    false);
 
             interrupt_f.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_mode_fault_interrupt_pending");
@@ -218,9 +218,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_g =
                 new InterruptHandler(
-                    handlerName: "Underrun",
-                    defaultHandlerFunctionName: "SPI1_underrun_handler",
-                    defaultIsEnabled: false);
+                    "Underrun",
+                    "SPI1_underrun_handler",
+                    false);
 
             interrupt_g.AddPendingCheckFunction(
                 functionName: "SI32_SPI_A_is_underrun_interrupt_pending");
@@ -236,9 +236,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             // including Enabled/Disabled functions and enable/disable handler parameters
             InterruptHandler interrupt_h =
                 new InterruptHandler(
-                    handlerName: "Shift Register",
-                    defaultHandlerFunctionName: "SPI1_empty_handler",
-                    defaultIsEnabled: false);
+                    "Shift Register",
+                    "SPI1_empty_handler",
+                    false);
 
             // These check functions refer to the shift-register-empty condition, although the
             // display name is just "Shift Register".

@@ -58,7 +58,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("UART0", "Transmit Complete")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Complete")]
+        [Category("Interrupts|Transmit Complete")]
         public virtual bool Transmit_Complete_Enable
         {
             get { return _Transmit_Complete_Enable; }
@@ -75,7 +75,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
         
         [DisplayName("Handler")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Complete")]
+        [Category("Interrupts|Transmit Complete")]
         [AppBuilderInterruptHandlerFunction("UART0", "Transmit Complete")]
         [SortOrder(1000)]
         public virtual string Transmit_Complete_Handler
@@ -99,7 +99,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("UART0", "Transmit Data Request")]
         [DisplayName("Enable")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Data Request")]
+        [Category("Interrupts|Transmit Data Request")]
         public virtual bool Transmit_Data_Request_Enable
         {
             get { return _Transmit_Data_Request_Enable; }
@@ -115,7 +115,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
                 
         [SortOrder(1000)]
         [DisplayName("Handler")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Data Request")]
+        [Category("Interrupts|Transmit Data Request")]
         [AppBuilderInterruptHandlerFunction("UART0", "Transmit Data Request")]
         public virtual string Transmit_Data_Request_Handler
         {
@@ -134,7 +134,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
         
         [DisplayName("Enable")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Error")]
+        [Category("Interrupts|Transmit Error")]
         [AppBuilderInterruptHandlerEnable("UART0", "Transmit Error")]
         [SortOrder(1000)]
         public virtual bool Transmit_Error_Enable
@@ -152,7 +152,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
                 
         [SortOrder(1000)]
         [DisplayName("Handler")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Transmit Error")]
+        [Category("Interrupts|Transmit Error")]
         [AppBuilderInterruptHandlerFunction("UART0", "Transmit Error")]
         public virtual string Transmit_Error_Handler
         {
@@ -170,7 +170,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             }
         }
         
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Receive Data Request")]
+        [Category("Interrupts|Receive Data Request")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("UART0", "Receive Data Request")]
@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
         
         [DisplayName("Handler")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Receive Data Request")]
+        [Category("Interrupts|Receive Data Request")]
         [AppBuilderInterruptHandlerFunction("UART0", "Receive Data Request")]
         [SortOrder(1000)]
         public virtual string Receive_Data_Request_Handler
@@ -208,7 +208,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
         
         [DisplayName("Enable")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Receive Error")]
+        [Category("Interrupts|Receive Error")]
         [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("UART0", "Receive Error")]
         public virtual bool Receive_Error_Enable
@@ -225,7 +225,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
         
         [DisplayName("Handler")]
-        [Category(CategoryName.Interrupts + CategoryName.BreakingChar + "Receive Error")]
+        [Category("Interrupts|Receive Error")]
         [AppBuilderInterruptHandlerFunction("UART0", "Receive Error")]
         [SortOrder(1000)]
         public virtual string Receive_Error_Handler
@@ -323,14 +323,14 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             
             // Each handler sets AlwaysUsed to false, so it is optional, in line with the
             // per-interrupt Enable setting.
-            slih = new InterruptHandler("Transmit Complete", "UART0_tx_complete_handler", AlwaysUsed: false);
+            slih = new InterruptHandler("Transmit Complete", "UART0_tx_complete_handler", false);
             slih.AddPendingCheckFunction("SI32_UART_A_is_tx_complete");
             slih.AddEnabledCheckFunction("SI32_UART_A_is_tx_complete_interrupt_enabled");
             slih.DisabledFunctionName = "SI32_UART_A_disable_tx_complete_interrupt";
             slih.EnabledFunctionName = "SI32_UART_A_enable_tx_complete_interrupt";
             flih.AddSecondLevelHandlers(slih);
             
-            slih = new InterruptHandler("Transmit Data Request", "UART0_tx_data_req_handler", AlwaysUsed: false);
+            slih = new InterruptHandler("Transmit Data Request", "UART0_tx_data_req_handler", false);
             slih.AddPendingCheckFunction("SI32_UART_A_is_tx_data_request_interrupt_pending");
             slih.AddEnabledCheckFunction("SI32_UART_A_is_tx_data_request_interrupt_enabled");
             slih.DisabledFunctionName = "SI32_UART_A_disable_tx_data_request_interrupt";
@@ -339,20 +339,20 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             
             // The two error handlers have only a pending check, with no enabled check, unlike the
             // other three.
-            slih = new InterruptHandler("Transmit Error", "UART0_tx_error_handler", AlwaysUsed: false);
+            slih = new InterruptHandler("Transmit Error", "UART0_tx_error_handler", false);
             slih.AddPendingCheckFunction("SI32_UART_A_is_tx_smartcard_parity_error_interrupt_pending");
             slih.DisabledFunctionName = "SI32_UART_A_disable_tx_error_interrupts";
             slih.EnabledFunctionName = "SI32_UART_A_enable_tx_error_interrupts";
             flih.AddSecondLevelHandlers(slih);
             
-            slih = new InterruptHandler("Receive Data Request", "UART0_rx_data_req_handler", AlwaysUsed: false);
+            slih = new InterruptHandler("Receive Data Request", "UART0_rx_data_req_handler", false);
             slih.AddPendingCheckFunction("SI32_UART_A_is_rx_data_request_interrupt_pending");
             slih.AddEnabledCheckFunction("SI32_UART_A_is_rx_data_request_interrupt_enabled");
             slih.DisabledFunctionName = "SI32_UART_A_disable_rx_data_request_interrupt";
             slih.EnabledFunctionName = "SI32_UART_A_enable_rx_data_request_interrupt";
             flih.AddSecondLevelHandlers(slih);
             
-            slih = new InterruptHandler("Receive Error", "UART0_rx_error_handler", AlwaysUsed: false);
+            slih = new InterruptHandler("Receive Error", "UART0_rx_error_handler", false);
             slih.AddPendingCheckFunction("SI32_UART_A_is_rx_overrun_interrupt_pending");
             slih.DisabledFunctionName = "SI32_UART_A_disable_rx_error_interrupts";
             slih.EnabledFunctionName = "SI32_UART_A_enable_rx_error_interrupts";

@@ -151,9 +151,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			irqHandler0.Function = @"AES0_IRQHandler";
 
 			var secondLevelHandler = new InterruptHandler(
-				irqHandlerName: "Error Interrupt",
-				handlerFunction: @"AES0_error_handler",
-				isWeak : false);
+				"Error Interrupt",
+				@"AES0_error_handler",
+				false);
 			// An empty argument and -1 are passed the same way for every check function in these
 			// models.
 			secondLevelHandler.AddPendingCheckFunction("SI32_AES_A_is_error_interrupt_pending", "", -1);
@@ -168,9 +168,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			// The variable is reused, and the first handler is still held by irqHandler0, since it
 			// was added before this assignment.
 			secondLevelHandler = new InterruptHandler(
-				irqHandlerName: "Operation Complete Interrupt",
-				handlerFunction: @"AES0_operation_complete_handler",
-				isWeak : false);
+				"Operation Complete Interrupt",
+				@"AES0_operation_complete_handler",
+				false);
 			secondLevelHandler.AddPendingCheckFunction("SI32_AES_A_is_operation_complete_interrupt_pending", "", -1);
 			secondLevelHandler.AddEnabledCheckFunction("SI32_AES_A_is_operation_complete_interrupt_enabled", "", -1);
 			secondLevelHandler.DisabledFunctionName = "SI32_AES_A_disable_operation_complete_interrupt";

@@ -341,9 +341,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			// The handler name "Conversion Done" must match the string in the
 			// Conversion_Done_Enable and Conversion_Done_Handler attributes.
 			var secondLevelHandler = new InterruptHandler(
-				irqHandlerName: "Conversion Done",
-				handlerFunction: @"CAPSENSE0_conv_complete_handler",
-				isWeak : false);
+				"Conversion Done",
+				@"CAPSENSE0_conv_complete_handler",
+				false);
 			// The pending check is named for conversion complete and the enable check for
 			// conversion done; both refer to this one interrupt.
 			secondLevelHandler.AddPendingCheckFunction("SI32_CAPSENSE_A_is_conversion_complete_interrupt_pending", "", -1);
@@ -356,9 +356,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			);
 
 			secondLevelHandler = new InterruptHandler(
-				irqHandlerName: "End of Scan",
-				handlerFunction: @"CAPSENSE0_scan_done_handler",
-				isWeak : false);
+				"End of Scan",
+				@"CAPSENSE0_scan_done_handler",
+				false);
 			secondLevelHandler.AddPendingCheckFunction("SI32_CAPSENSE_A_is_end_of_scan_interrupt_pending", "", -1);
 			secondLevelHandler.AddEnabledCheckFunction("SI32_CAPSENSE_A_is_end_of_scan_interrupt_enabled", "", -1);
 			secondLevelHandler.DisabledFunctionName = "SI32_CAPSENSE_A_disable_end_of_scan_interrupt";
@@ -369,9 +369,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			);
 
 			secondLevelHandler = new InterruptHandler(
-				irqHandlerName: "Threshold Comparator",
-				handlerFunction: @"CAPSENSE0_thresh_compare_handler",
-				isWeak : false);
+				"Threshold Comparator",
+				@"CAPSENSE0_thresh_compare_handler",
+				false);
 			// The threshold check and toggle functions leave the word "interrupt" out of their
 			// names, unlike the other handlers, so the names must be kept exactly as written.
 			secondLevelHandler.AddPendingCheckFunction("SI32_CAPSENSE_A_is_threshold_compare_interrupt_pending", "", -1);

@@ -14,10 +14,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 	
 	using global::ApplicationBuilder.Model;
 	
-	using global::DeviceDatabase.V2;
 	
-	using global::BradeFen.CollectionExtensions;
-	using global::BradeFen.StringExtensions;
 	
 	using global::PropertyTools.Wpf;
 	

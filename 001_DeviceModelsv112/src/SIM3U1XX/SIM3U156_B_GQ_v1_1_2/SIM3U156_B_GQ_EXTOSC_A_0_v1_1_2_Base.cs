@@ -50,7 +50,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         /// </summary>
         public SIM3U156_B_GQ_EXTOSC_A_0_v1_1_2_Base()
         {
-            EXTOSC_A_v1_1_2 obj = this;
+            var obj = this;
             obj.Name = "EXTOSC0";
             obj.Description = "EXTOSC";
             obj.BasePtrAddress = "SI32_EXTOSC_0";

@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
     using ApplicationBuilder.Model;
     using PeripheralInfo = ApplicationBuilder.Model.PeripheralInfo;
 
-    using DisplayName = System.ComponentModel.DisplayNameAttribute;
     using SortOrder = PropertyTools.Wpf.SortOrderAttribute;
     using Signal = ApplicationBuilder.Model.Signal;
 

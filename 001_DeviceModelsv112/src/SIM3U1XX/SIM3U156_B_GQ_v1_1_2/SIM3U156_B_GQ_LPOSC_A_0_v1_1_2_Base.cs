@@ -48,7 +48,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         /// </summary>
         public SIM3U156_B_GQ_LPOSC_A_0_v1_1_2_Base()
         {
-            LPOSC_A_v1_1_2 obj = this;
+            var obj = this;
             obj.Name = "LPOSC0";
             obj.Description = "LPOSC";
             obj.BasePtrAddress = "SI32_LPOSC_0";

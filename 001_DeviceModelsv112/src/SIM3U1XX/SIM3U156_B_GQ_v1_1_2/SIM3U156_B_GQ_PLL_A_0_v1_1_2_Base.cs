@@ -129,7 +129,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 
         public SIM3U156_B_GQ_PLL_A_0_v1_1_2_Base()
         {
-            PLL_A_v1_1_2 obj = this;
+            var obj = this;
             obj.Name = "PLL0";
             obj.Description = "PLL";
             obj.BasePtrAddress = "SI32_PLL_0";

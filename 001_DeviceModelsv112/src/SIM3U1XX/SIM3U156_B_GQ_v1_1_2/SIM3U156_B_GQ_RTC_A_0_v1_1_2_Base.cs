@@ -248,7 +248,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 
         public SIM3U156_B_GQ_RTC_A_0_v1_1_2_Base()
         {
-            RTC_A_v1_1_2 obj = this;
+            var obj = this;
             obj.Name = "RTC0";
             obj.Description = "RTC";
             obj.BasePtrAddress = "SI32_RTC_0";

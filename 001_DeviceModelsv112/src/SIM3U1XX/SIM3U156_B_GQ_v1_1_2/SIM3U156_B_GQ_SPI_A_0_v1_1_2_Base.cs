@@ -474,9 +474,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // Each source starts out disabled here, matching the false default of its Enable
             // property. Its typeName must equal the category text used by the property attributes.
             var spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Rx FIFO Read Request",
-                function:"SPI0_rx_read_request_handler",
-                enable:false);
+                "Rx FIFO Read Request",
+                "SPI0_rx_read_request_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_read_request_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_rx_fifo_read_request_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_read_request_interrupt";
@@ -486,54 +486,54 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // are registered.
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Rx FIFO Overrun",
-                function:"SPI0_rx_overrun_handler",
-                enable:false);
+                "Rx FIFO Overrun",
+                "SPI0_rx_overrun_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_rx_fifo_overrun_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_rx_fifo_overrun_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_rx_fifo_overrun_interrupt";
             spi0_secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_rx_fifo_overrun_interrupt";
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Tx FIFO Write Request",
-                function:"SPI0_tx_write_request_handler",
-                enable:false);
+                "Tx FIFO Write Request",
+                "SPI0_tx_write_request_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_write_request_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_tx_fifo_write_request_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_write_request_interrupt";
             spi0_secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_write_request_interrupt";
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Tx FIFO Overrun",
-                function:"SPI0_tx_overrun_handler",
-                enable:false);
+                "Tx FIFO Overrun",
+                "SPI0_tx_overrun_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_tx_fifo_overrun_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_tx_fifo_overrun_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_tx_fifo_overrun_interrupt";
             spi0_secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_tx_fifo_overrun_interrupt";
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Slave Selected",
-                function:"SPI0_slave_selected_handler",
-                enable:false);
+                "Slave Selected",
+                "SPI0_slave_selected_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_slave_selected_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_slave_selected_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_slave_selected_interrupt";
             spi0_secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_slave_selected_interrupt";
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Mode Fault",
-                function:"SPI0_mode_fault_handler",
-                enable:false);
+                "Mode Fault",
+                "SPI0_mode_fault_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_mode_fault_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_mode_fault_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_mode_fault_interrupt";
             spi0_secondLevelHandler.EnabledFunctionName = "SI32_SPI_A_enable_mode_fault_interrupt";
             firstLevel.AddSecondLevelHandlers(spi0_secondLevelHandler);
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Underrun",
-                function:"SPI0_underrun_handler",
-                enable:false);
+                "Underrun",
+                "SPI0_underrun_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_underrun_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_underrun_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_underrun_interrupt";
@@ -542,9 +542,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // The default function name for this source is "SPI0_empty_handler", not one derived
             // from "Shift Register".
             spi0_secondLevelHandler = new InterruptHandler(
-                typeName:"Shift Register",
-                function:"SPI0_empty_handler",
-                enable:false);
+                "Shift Register",
+                "SPI0_empty_handler",
+                false);
             spi0_secondLevelHandler.AddPendingCheckFunction("SI32_SPI_A_is_shift_register_empty_interrupt_pending");
             spi0_secondLevelHandler.AddEnabledCheckFunction("SI32_SPI_A_is_shift_register_empty_interrupt_enabled");
             spi0_secondLevelHandler.DisabledFunctionName = "SI32_SPI_A_disable_shift_register_empty_interrupt";

@@ -16,26 +16,26 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		/// </summary>
 		public enum Port_Match_Port_Match_Registers_Purpose_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_port_match_mode_pin_match", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_port_match_mode_pin_match", "", -1, true, false)]
 			[Description("To provide interrupt / wake sources")]
 			To_provide_interrupt_wake_sources,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_port_match_mode_capsense_tx", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_port_match_mode_capsense_tx", "", -1, false, false)]
 			[Description("To monitor output pin activity for CAPSENSE")]
 			To_monitor_output_pin_activity_for_CAPSENSE,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_port_match_mode_capsense_rx", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_port_match_mode_capsense_rx", "", -1, false, false)]
 			[Description("To monitor input pin activity for CAPSENSE")]
 			To_monitor_input_pin_activity_for_CAPSENSE,
 		}
 
 		public enum EXTVREG_Reset_Mode_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", "", -1, true, false)]
 			[Description("Resets from any enabled reset source")]
 			Resets_from_any_enabled_reset_source,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_external_regulator_reset_from_power_on", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_external_regulator_reset_from_power_on", "", -1, false, false)]
 			[Description("Resets only from a power-on reset")]
 			Resets_only_from_a_power_on_reset,
 
@@ -47,11 +47,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			/// Both lock choices carry an empty code, so neither adds a call through this
 			/// attribute, unlike the other option lists.
 			/// </summary>
-			[AppBuilderEnum(Code = @"", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"", "", -1, true, false)]
 			[Description("Unlocked")]
 			Unlocked,
 
-			[AppBuilderEnum(Code = @"", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"", "", -1, false, false)]
 			[Description("Locked")]
 			Locked,
 		}
@@ -68,69 +68,69 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			/// list order; reordering or inserting members changes which value a saved choice maps
 			/// to.
 			/// </summary>
-			[AppBuilderPin(ApiValue = @"0", MinApiVersion = 1, PinText = @"PB2.0", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = true)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"0", 1, @"PB2.0", true)]
 			[Description("PB2.0")]
 			PB2_0,
 
-			[AppBuilderPin(ApiValue = @"1", MinApiVersion = 1, PinText = @"PB2.1", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"1", 1, @"PB2.1", false)]
 			[Description("PB2.1")]
 			PB2_1,
 
-			[AppBuilderPin(ApiValue = @"2", MinApiVersion = 1, PinText = @"PB2.2", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"2", 1, @"PB2.2", false)]
 			[Description("PB2.2")]
 			PB2_2,
 
-			[AppBuilderPin(ApiValue = @"3", MinApiVersion = 1, PinText = @"PB2.3", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"3", 1, @"PB2.3", false)]
 			[Description("PB2.3")]
 			PB2_3,
 
-			[AppBuilderPin(ApiValue = @"4", MinApiVersion = 1, PinText = @"PB3.3", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"4", 1, @"PB3.3", false)]
 			[Description("PB3.3")]
 			PB3_3,
 
-			[AppBuilderPin(ApiValue = @"5", MinApiVersion = 1, PinText = @"PB3.4", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"5", 1, @"PB3.4", false)]
 			[Description("PB3.4")]
 			PB3_4,
 
-			[AppBuilderPin(ApiValue = @"6", MinApiVersion = 1, PinText = @"PB3.5", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"6", 1, @"PB3.5", false)]
 			[Description("PB3.5")]
 			PB3_5,
 
-			[AppBuilderPin(ApiValue = @"7", MinApiVersion = 1, PinText = @"PB3.6", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"7", 1, @"PB3.6", false)]
 			[Description("PB3.6")]
 			PB3_6,
 
-			[AppBuilderPin(ApiValue = @"8", MinApiVersion = 1, PinText = @"PB3.7", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"8", 1, @"PB3.7", false)]
 			[Description("PB3.7")]
 			PB3_7,
 
-			[AppBuilderPin(ApiValue = @"9", MinApiVersion = 1, PinText = @"PB3.8", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"9", 1, @"PB3.8", false)]
 			[Description("PB3.8")]
 			PB3_8,
 
-			[AppBuilderPin(ApiValue = @"10", MinApiVersion = 1, PinText = @"PB3.9", Code = @"SI32_PBCFG_A_select_interrupt_0_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_0_pin", @"10", 1, @"PB3.9", false)]
 			[Description("PB3.9")]
 			PB3_9,
 		}
 
 		public enum External_Interrupt_INT0_INT0_Polarity_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_set_interrupt_0_polarity_low", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_set_interrupt_0_polarity_low", "", -1, true, false)]
 			[Description("Active Low")]
 			Active_Low,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_set_interrupt_0_polarity_high", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_set_interrupt_0_polarity_high", "", -1, false, false)]
 			[Description("Active High")]
 			Active_High,
 		}
 
 		public enum External_Interrupt_INT0_INT0_Sensitivity_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_interrupt_0_sensitivity_level", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_interrupt_0_sensitivity_level", "", -1, true, false)]
 			[Description("Level Sensitive")]
 			Level_Sensitive,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", "", -1, false, false)]
 			[Description("Edge Sensitive")]
 			Edge_Sensitive,
 		}
@@ -142,76 +142,76 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			/// INT1 offers the same eleven pins as INT0, with its own code; the two lists must be
 			/// kept in step by hand.
 			/// </summary>
-			[AppBuilderPin(ApiValue = @"0", MinApiVersion = 1, PinText = @"PB2.0", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = true)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"0", 1, @"PB2.0", true)]
 			[Description("PB2.0")]
 			PB2_0,
 
-			[AppBuilderPin(ApiValue = @"1", MinApiVersion = 1, PinText = @"PB2.1", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"1", 1, @"PB2.1", false)]
 			[Description("PB2.1")]
 			PB2_1,
 
-			[AppBuilderPin(ApiValue = @"2", MinApiVersion = 1, PinText = @"PB2.2", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"2", 1, @"PB2.2", false)]
 			[Description("PB2.2")]
 			PB2_2,
 
-			[AppBuilderPin(ApiValue = @"3", MinApiVersion = 1, PinText = @"PB2.3", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"3", 1, @"PB2.3", false)]
 			[Description("PB2.3")]
 			PB2_3,
 
-			[AppBuilderPin(ApiValue = @"4", MinApiVersion = 1, PinText = @"PB3.3", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"4", 1, @"PB3.3", false)]
 			[Description("PB3.3")]
 			PB3_3,
 
-			[AppBuilderPin(ApiValue = @"5", MinApiVersion = 1, PinText = @"PB3.4", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"5", 1, @"PB3.4", false)]
 			[Description("PB3.4")]
 			PB3_4,
 
-			[AppBuilderPin(ApiValue = @"6", MinApiVersion = 1, PinText = @"PB3.5", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"6", 1, @"PB3.5", false)]
 			[Description("PB3.5")]
 			PB3_5,
 
-			[AppBuilderPin(ApiValue = @"7", MinApiVersion = 1, PinText = @"PB3.6", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"7", 1, @"PB3.6", false)]
 			[Description("PB3.6")]
 			PB3_6,
 
-			[AppBuilderPin(ApiValue = @"8", MinApiVersion = 1, PinText = @"PB3.7", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"8", 1, @"PB3.7", false)]
 			[Description("PB3.7")]
 			PB3_7,
 
-			[AppBuilderPin(ApiValue = @"9", MinApiVersion = 1, PinText = @"PB3.8", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"9", 1, @"PB3.8", false)]
 			[Description("PB3.8")]
 			PB3_8,
 
-			[AppBuilderPin(ApiValue = @"10", MinApiVersion = 1, PinText = @"PB3.9", Code = @"SI32_PBCFG_A_select_interrupt_1_pin", IsDefault = false)]
+			[AppBuilderPin(@"SI32_PBCFG_A_select_interrupt_1_pin", @"10", 1, @"PB3.9", false)]
 			[Description("PB3.9")]
 			PB3_9,
 		}
 
 		public enum External_Interrupt_INT1_INT1_Polarity_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_set_interrupt_1_polarity_low", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true, false)]
 			[Description("Active Low")]
 			Active_Low,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_set_interrupt_1_polarity_high", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_set_interrupt_1_polarity_high", "", -1, false, false)]
 			[Description("Active High")]
 			Active_High,
 		}
 
 		public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
 		{
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_interrupt_1_sensitivity_level", IsDefault = true, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_interrupt_1_sensitivity_level", "", -1, true, false)]
 			[Description("Level Sensitive")]
 			Level_Sensitive,
 
-			[AppBuilderEnum(Code = @"SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", IsDefault = false, MinApiVersion = -1)]
+			[AppBuilderEnum(@"SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", "", -1, false, false)]
 			[Description("Edge Sensitive")]
 			Edge_Sensitive,
 		}
 
 		[DisplayName(@"Count Down Timer Value")]
 		[PropertyTools.Wpf.SortOrder(100)]
-		[AppBuilderRange(Code = @"SI32_PBCFG_A_set_pulse_generator_timer", DefaultValue = 0, Max = 31, Min = 0, MinApiVersion = -1, MustBeConnectedToShow = false), Category(@"Properties|Pulse Generator Timer")]
+		[AppBuilderRange(@"SI32_PBCFG_A_set_pulse_generator_timer", -1, 0L, 31L, 0L, false), Category(@"Properties|Pulse Generator Timer")]
 		public virtual long Pulse_Generator_Timer_Count_Down_Timer_Value
 		{
 			get { return _Pulse_Generator_Timer_Count_Down_Timer_Value; }
@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		/// and handler names; both attributes must name them identically.
 		/// </summary>
 		[PropertyTools.Wpf.SortOrder(1000)]
-		[AppBuilderInterruptHandlerEnable(InterruptVectorName = @"PBEXT0", InterruptHandlerName = @"External Interrupt INT0")]
+		[AppBuilderInterruptHandlerEnable(@"PBEXT0", @"External Interrupt INT0")]
 		[DisplayName(@"Enable")]
 		[Category(@"Interrupts|External Interrupt INT0")]
 		public virtual bool External_Interrupt_INT0_Enable
@@ -300,7 +300,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		/// The handler name is a free string with no check here; null or empty values are stored
 		/// and saved as they are.
 		/// </summary>
-		[AppBuilderInterruptHandlerFunction(InterruptVectorName = @"PBEXT0", InterruptHandlerName = @"External Interrupt INT0")]
+		[AppBuilderInterruptHandlerFunction(@"PBEXT0", @"External Interrupt INT0")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		[DisplayName(@"Handler")]
 		[Category(@"Interrupts|External Interrupt INT0")]
@@ -366,7 +366,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		}
 
 		[PropertyTools.Wpf.SortOrder(1000)]
-		[AppBuilderInterruptHandlerEnable(InterruptVectorName = @"PBEXT1", InterruptHandlerName = @"External Interrupt INT1")]
+		[AppBuilderInterruptHandlerEnable(@"PBEXT1", @"External Interrupt INT1")]
 		[DisplayName(@"Enable")]
 		[Category(@"Interrupts|External Interrupt INT1")]
 		public virtual bool External_Interrupt_INT1_Enable
@@ -382,7 +382,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			}
 		}
 
-		[AppBuilderInterruptHandlerFunction(InterruptVectorName = @"PBEXT1", InterruptHandlerName = @"External Interrupt INT1")]
+		[AppBuilderInterruptHandlerFunction(@"PBEXT1", @"External Interrupt INT1")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		[DisplayName(@"Handler")]
 		[Category(@"Interrupts|External Interrupt INT1")]
@@ -452,7 +452,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 		/// separately by the Port Match Registers Purpose property.
 		/// </summary>
 		[PropertyTools.Wpf.SortOrder(1000)]
-		[AppBuilderInterruptHandlerEnable(InterruptVectorName = @"PMATCH", InterruptHandlerName = @"Port Match Interrupt")]
+		[AppBuilderInterruptHandlerEnable(@"PMATCH", @"Port Match Interrupt")]
 		[DisplayName(@"Enable")]
 		[Category(@"Interrupts|Port Match Interrupt")]
 		public virtual bool Port_Match_Interrupt_Enable
@@ -468,7 +468,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			}
 		}
 
-		[AppBuilderInterruptHandlerFunction(InterruptVectorName = @"PMATCH", InterruptHandlerName = @"Port Match Interrupt")]
+		[AppBuilderInterruptHandlerFunction(@"PMATCH", @"Port Match Interrupt")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		[DisplayName(@"Handler")]
 		[Category(@"Interrupts|Port Match Interrupt")]

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
     /// <summary>
     /// EPCA_A peripheral type class.
     /// </summary>
-    [PeripheralType("EPCA0", "EPCA", "Timers")]
     public class SIM3U166_B_GM_EPCA_A_0_v1_1_2 : DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2.SIM3U166_B_GM_EPCA_A_0_v1_1_2_Base
     {
         /// <summary> Gets the peripheral info. </summary>

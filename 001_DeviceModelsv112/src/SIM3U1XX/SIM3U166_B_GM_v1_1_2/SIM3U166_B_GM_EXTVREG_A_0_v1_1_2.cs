@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
     /// <summary>
     /// EXTVREG_A peripheral type class.
     /// </summary>
-    [PeripheralType("EXTVREG0", "EXTVREG", "Power")]
     public class SIM3U166_B_GM_EXTVREG_A_0_v1_1_2 : DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2.SIM3U166_B_GM_EXTVREG_A_0_v1_1_2_Base
     {
         /// <summary> Gets the peripheral info. </summary>

@@ -44,7 +44,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
 			// The key is this base type's full name, not the runtime type, so save and load agree
 			// for every subclass.
-			ISerializableObject x = GetStateObject(typeof(SIM3U166_B_GM_FLASHCTRL_A_0_v1_1_2_Base).FullName);
+			object x = GetStateObject(typeof(SIM3U166_B_GM_FLASHCTRL_A_0_v1_1_2_Base).FullName);
 			SIM3U166_B_GM_FLASHCTRL_A_0_v1_1_2_Base_SerializableObjectV1 state = x as SIM3U166_B_GM_FLASHCTRL_A_0_v1_1_2_Base_SerializableObjectV1;
 			// A project saved without this entry, or with an entry of another type, leaves the
 			// inherited settings loaded and returns quietly.

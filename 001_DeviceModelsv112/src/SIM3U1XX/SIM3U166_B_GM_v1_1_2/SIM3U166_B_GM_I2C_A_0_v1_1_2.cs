@@ -606,7 +606,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 			// values already in place.
 			base.LoadState(); // do the base type first
 
-			ISerializableObject x = GetStateObject(typeof(SIM3U166_B_GM_I2C_A_0_v1_1_2_Base).FullName);
+			object x = GetStateObject(typeof(SIM3U166_B_GM_I2C_A_0_v1_1_2_Base).FullName);
 			SIM3U166_B_GM_I2C_A_0_v1_1_2_Base_SerializableObjectV1 state = x as SIM3U166_B_GM_I2C_A_0_v1_1_2_Base_SerializableObjectV1;
 			// An older project without this entry keeps the current values: all switches off and
 			// handlers null on a new instance.

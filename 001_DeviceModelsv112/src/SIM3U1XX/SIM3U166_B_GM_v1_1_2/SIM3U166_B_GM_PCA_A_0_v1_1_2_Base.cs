@@ -774,7 +774,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The verbatim-free literal "\\\\" puts two backslash characters into each path
             // separator of the stored string.
-            AddSystemSourceName(familyName:"SiM3xxxx", sourceName:"si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", toolchain:AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // The per-channel base pointers used in the attributes and handlers below
@@ -810,7 +810,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // The "0" argument selects channel 0 of the shared pending-check function; the handler
             // for channel 1 passes "1". The text must agree with the base address set for the same
             // handler.
-            h0_h1.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "0", param_min_value: 1);
+            h0_h1.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "0", 1);
             h0_h1.DisabledFunctionName = "SI32_PCACH_A_disable_capture_compare_interrupt";
             // Enable and disable work on the channel's own register block, so the channel 0
             // handlers must use SI32_PCA_0_CH0 and the channel 1 handlers SI32_PCA_0_CH1.
@@ -820,7 +820,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             h0.AddSecondLevelHandlers(h0_h1);
 
             var h0_h2 = new InterruptHandler("Channel 0 Intermediate Overflow", "PCA0_PCACH0_intermediate_handler");
-            h0_h2.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0", param_min_value: 1);
+            h0_h2.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0", 1);
             h0_h2.DisabledFunctionName = "SI32_PCACH_A_disable_intermediate_overflow_interrupt";
             h0_h2.DisabledFunctionBaseAddr = "SI32_PCA_0_CH0";
             h0_h2.EnabledFunctionName = "SI32_PCACH_A_enable_intermediate_overflow_interrupt";
@@ -829,7 +829,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
             var h0_h3 = new InterruptHandler("Channel 1 Capture/Compare", "PCA0_PCACH1_capture_handler");
             // Same pending function as channel 0, told apart only by the "1" argument.
-            h0_h3.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1", param_min_value: 1);
+            h0_h3.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1", 1);
             h0_h3.DisabledFunctionName = "SI32_PCACH_A_disable_capture_compare_interrupt";
             h0_h3.DisabledFunctionBaseAddr = "SI32_PCA_0_CH1";
             h0_h3.EnabledFunctionName = "SI32_PCACH_A_enable_capture_compare_interrupt";
@@ -839,7 +839,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             var h0_h4 = new InterruptHandler("Channel 1 Intermediate Overflow", "PCA0_PCACH1_intermediate_handler");
             // Same pending function as channel 0's intermediate overflow, told apart only by the
             // "1" argument.
-            h0_h4.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1", param_min_value: 1);
+            h0_h4.AddPendingCheckFunction("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1", 1);
             h0_h4.DisabledFunctionName = "SI32_PCACH_A_disable_intermediate_overflow_interrupt";
             h0_h4.DisabledFunctionBaseAddr = "SI32_PCA_0_CH1";
             h0_h4.EnabledFunctionName = "SI32_PCACH_A_enable_intermediate_overflow_interrupt";

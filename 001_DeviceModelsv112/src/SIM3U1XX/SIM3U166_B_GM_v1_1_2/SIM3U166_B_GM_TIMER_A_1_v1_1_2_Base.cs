@@ -308,6 +308,8 @@ public abstract class SIM3U166_B_GM_TIMER_A_1_v1_1_2_Base : TIMER_A_v1_1_2
 }  	 
 }
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2 {
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
 // ------------------------------------------------------------------------------------------------
 // OBJECT SERIALIZATION
 // ------------------------------------------------------------------------------------------------

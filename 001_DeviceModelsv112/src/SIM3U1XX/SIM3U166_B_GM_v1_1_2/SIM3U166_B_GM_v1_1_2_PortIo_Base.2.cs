@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 // All 16 slots of bank 0 are bonded. The drawing lists PB0.0 to PB0.15.
                 for (var i = 0u; i < 16; i++)
                 {
-                    pbank0.AddPin(i);
+                    pbank0.AddPin((int)i);
                 }
                 // Each property lists one entry per value. Exactly one entry of each pair or
                 // triple carries the true flag: digital input, low drive, port match off, match
@@ -96,7 +96,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 // All 16 slots of bank 1 are bonded. The drawing lists PB1.0 to PB1.15.
                 for (var i = 0u; i < 16; i++)
                 {
-                    pbank1.AddPin(i);
+                    pbank1.AddPin((int)i);
                 }
                 pbank1.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
                 pbank1.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
@@ -463,7 +463,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 // shows only PB2.0 to PB2.3.
                 for (var i = 0u; i < 15; i++)
                 {
-                    pbank2.AddPin(i);
+                    pbank2.AddPin((int)i);
                 }
                 pbank2.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
                 pbank2.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);
@@ -513,7 +513,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 // marked unavailable further down, matching PB3.0 to PB3.9 in the drawing.
                 for (var i = 0u; i < 12; i++)
                 {
-                    pbank3.AddPin(i);
+                    pbank3.AddPin((int)i);
                 }
                 pbank3.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);
                 pbank3.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);

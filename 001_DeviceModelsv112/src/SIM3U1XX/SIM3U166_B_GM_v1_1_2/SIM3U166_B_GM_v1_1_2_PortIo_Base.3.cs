@@ -17,10 +17,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             /// marks the value a new project starts with, so exactly one member per enum should
             /// carry it.
             /// </summary>
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", "", -1, true, false)]
             [System.ComponentModel.Description("Resets from any enabled reset source")]
             Resets_from_any_enabled_reset_source,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_external_regulator_reset_from_power_on")]
+            [AppBuilderEnum("SI32_PBCFG_A_select_external_regulator_reset_from_power_on", "", -1, false, false)]
             [System.ComponentModel.Description("Resets only from a power-on reset")]
             Resets_only_from_a_power_on_reset
         }
@@ -37,41 +37,41 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             /// run 0 to 10 in member order, so inserting or reordering members changes which pin a
             /// saved project selects.
             /// </summary>
-            [AppBuilderPin(RepresentedSymbolIndex = "0", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.0", Default = true)]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "0", 1, "PB2.0", true)]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin(RepresentedSymbolIndex = "1", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.1")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "1", 1, "PB2.1", false)]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin(RepresentedSymbolIndex = "2", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.2")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "2", 1, "PB2.2", false)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin(RepresentedSymbolIndex = "3", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.3")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "3", 1, "PB2.3", false)]
             [System.ComponentModel.Description("PB2.3")]
             PB2_3,
             /// <summary>
             /// The indices stay contiguous across the jump from port PB2 to PB3: index 4 is PB3.3,
             /// not PB2.4.
             /// </summary>
-            [AppBuilderPin(RepresentedSymbolIndex = "4", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.3")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "4", 1, "PB3.3", false)]
             [System.ComponentModel.Description("PB3.3")]
             PB3_3,
-            [AppBuilderPin(RepresentedSymbolIndex = "5", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.4")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "5", 1, "PB3.4", false)]
             [System.ComponentModel.Description("PB3.4")]
             PB3_4,
-            [AppBuilderPin(RepresentedSymbolIndex = "6", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.5")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "6", 1, "PB3.5", false)]
             [System.ComponentModel.Description("PB3.5")]
             PB3_5,
-            [AppBuilderPin(RepresentedSymbolIndex = "7", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.6")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "7", 1, "PB3.6", false)]
             [System.ComponentModel.Description("PB3.6")]
             PB3_6,
-            [AppBuilderPin(RepresentedSymbolIndex = "8", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.7")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "8", 1, "PB3.7", false)]
             [System.ComponentModel.Description("PB3.7")]
             PB3_7,
-            [AppBuilderPin(RepresentedSymbolIndex = "9", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.8")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "9", 1, "PB3.8", false)]
             [System.ComponentModel.Description("PB3.8")]
             PB3_8,
-            [AppBuilderPin(RepresentedSymbolIndex = "10", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.9")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "10", 1, "PB3.9", false)]
             [System.ComponentModel.Description("PB3.9")]
             PB3_9
         }
@@ -82,20 +82,20 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// </summary>
         public enum External_Interrupt_INT0_INT0_Polarity_Enum
         {
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_set_interrupt_0_polarity_low", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_set_interrupt_0_polarity_low", "", -1, true, false)]
             [System.ComponentModel.Description("Active Low")]
             Active_Low,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_set_interrupt_0_polarity_high")]
+            [AppBuilderEnum("SI32_PBCFG_A_set_interrupt_0_polarity_high", "", -1, false, false)]
             [System.ComponentModel.Description("Active High")]
             Active_High
         }
 
         public enum External_Interrupt_INT0_INT0_Sensitivity_Enum
         {
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_sensitivity_level", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_select_interrupt_0_sensitivity_level", "", -1, true, false)]
             [System.ComponentModel.Description("Level Sensitive")]
             Level_Sensitive,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_0_sensitivity_edge")]
+            [AppBuilderEnum("SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", "", -1, false, false)]
             [System.ComponentModel.Description("Edge Sensitive")]
             Edge_Sensitive
         }
@@ -107,57 +107,57 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             /// Same pin list and indices as INT0, but every member emits the interrupt_1 symbol;
             /// keep both lists in step when editing.
             /// </summary>
-            [AppBuilderPin(RepresentedSymbolIndex = "0", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.0", Default = true)]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "0", 1, "PB2.0", true)]
             [Description("PB2.0")]
             PB2_0,
-            [AppBuilderPin(RepresentedSymbolIndex = "1", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.1")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "1", 1, "PB2.1", false)]
             [Description("PB2.1")]
             PB2_1,
-            [AppBuilderPin(RepresentedSymbolIndex = "2", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.2")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "2", 1, "PB2.2", false)]
             [Description("PB2.2")]
             PB2_2,
-            [AppBuilderPin(RepresentedSymbolIndex = "3", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB2.3")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "3", 1, "PB2.3", false)]
             [Description("PB2.3")]
             PB2_3,
-            [AppBuilderPin(RepresentedSymbolIndex = "4", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.3")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "4", 1, "PB3.3", false)]
             [Description("PB3.3")]
             PB3_3,
-            [AppBuilderPin(RepresentedSymbolIndex = "5", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.4")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "5", 1, "PB3.4", false)]
             [Description("PB3.4")]
             PB3_4,
-            [AppBuilderPin(RepresentedSymbolIndex = "6", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.5")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "6", 1, "PB3.5", false)]
             [Description("PB3.5")]
             PB3_5,
-            [AppBuilderPin(RepresentedSymbolIndex = "7", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.6")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "7", 1, "PB3.6", false)]
             [Description("PB3.6")]
             PB3_6,
-            [AppBuilderPin(RepresentedSymbolIndex = "8", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.7")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "8", 1, "PB3.7", false)]
             [Description("PB3.7")]
             PB3_7,
-            [AppBuilderPin(RepresentedSymbolIndex = "9", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.8")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "9", 1, "PB3.8", false)]
             [Description("PB3.8")]
             PB3_8,
-            [AppBuilderPin(RepresentedSymbolIndex = "10", RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_pin", PortsConfigurationHeaderBasePinSelection = 1, PortsConfigurationHeaderPinName = "PB3.9")]
+            [AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "10", 1, "PB3.9", false)]
             [Description("PB3.9")]
             PB3_9
         }
 
         public enum External_Interrupt_INT1_INT1_Polarity_Enum
         {
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_set_interrupt_1_polarity_low", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true, false)]
             [Description("Active Low")]
             Active_Low,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_set_interrupt_1_polarity_high")]
+            [AppBuilderEnum("SI32_PBCFG_A_set_interrupt_1_polarity_high", "", -1, false, false)]
             [Description("Active High")]
             Active_High
         }
 
         public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
         {
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_sensitivity_level", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_select_interrupt_1_sensitivity_level", "", -1, true, false)]
             [Description("Level Sensitive")]
             Level_Sensitive,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_interrupt_1_sensitivity_edge")]
+            [AppBuilderEnum("SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", "", -1, false, false)]
             [Description("Edge Sensitive")]
             Edge_Sensitive
         }
@@ -168,11 +168,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// </summary>
         public enum Lock_Port_bank_configuration_registers_Enum
         {
-            [AppBuilderEnum(Default = true)]
+            [AppBuilderEnum("", "", -1, true, false)]
             [Description("Unlocked")]
             Unlocked,
             [Description("Locked")]
-            [AppBuilderEnum()]
+            [AppBuilderEnum("", "", -1, false, false)]
             Locked
         }
 
@@ -182,13 +182,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             /// Only one purpose can be active at a time: plain pin matching for interrupt and wake,
             /// or capacitive-sensing transmit or receive monitoring.
             /// </summary>
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_port_match_mode_pin_match", Default = true)]
+            [AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_pin_match", "", -1, true, false)]
             [Description("To provide interrupt / wake sources")]
             To_provide_interrupt_wake_sources,
             [Description("To monitor output pin activity for CAPSENSE")]
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_port_match_mode_capsense_tx")]
+            [AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_capsense_tx", "", -1, false, false)]
             To_monitor_output_pin_activity_for_CAPSENSE,
-            [AppBuilderEnum(RepresentedSymbol = "SI32_PBCFG_A_select_port_match_mode_capsense_rx")]
+            [AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_capsense_rx", "", -1, false, false)]
             [Description("To monitor input pin activity for CAPSENSE")]
             To_monitor_input_pin_activity_for_CAPSENSE
         }
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// The enable and handler properties are paired through interruptName, so PBEXT0 must match
         /// exactly between the two attributes.
         /// </summary>
-        [AppBuilderInterruptHandlerEnable(interruptName = "PBEXT0", interruptGroup = "External Interrupt INT0")]
+        [AppBuilderInterruptHandlerEnable("PBEXT0", "External Interrupt INT0")]
         [Category("Interrupts|External Interrupt INT0")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// The handler name is a string and may be null or empty; this setter accepts any value and
         /// only raises the change notice.
         /// </summary>
-        [AppBuilderInterruptHandlerFunction(interruptName = "PBEXT0", interruptGroup = "External Interrupt INT0")]
+        [AppBuilderInterruptHandlerFunction("PBEXT0", "External Interrupt INT0")]
         [Category("Interrupts|External Interrupt INT0")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -354,7 +354,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// <summary>
         /// Same pairing rule as INT0, keyed on PBEXT1.
         /// </summary>
-        [AppBuilderInterruptHandlerEnable(interruptName = "PBEXT1", interruptGroup = "External Interrupt INT1")]
+        [AppBuilderInterruptHandlerEnable("PBEXT1", "External Interrupt INT1")]
         [Category("Interrupts|External Interrupt INT1")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -370,7 +370,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 }
             }
         }
-        [AppBuilderInterruptHandlerFunction(interruptName = "PBEXT1", interruptGroup = "External Interrupt INT1")]
+        [AppBuilderInterruptHandlerFunction("PBEXT1", "External Interrupt INT1")]
         [Category("Interrupts|External Interrupt INT1")]
         [DisplayName("Handler")]
         [SortOrder(1000)]
@@ -435,7 +435,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// The Port Match interrupt pair is keyed on PMATCH; its purpose is chosen separately by
         /// the Port Match Registers Purpose property.
         /// </summary>
-        [AppBuilderInterruptHandlerEnable(interruptName = "PMATCH", interruptGroup = "Port Match Interrupt")]
+        [AppBuilderInterruptHandlerEnable("PMATCH", "Port Match Interrupt")]
         [Category("Interrupts|Port Match Interrupt")]
         [DisplayName("Enable")]
         [SortOrder(1000)]
@@ -451,7 +451,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
                 }
             }
         }
-        [AppBuilderInterruptHandlerFunction(interruptName = "PMATCH", interruptGroup = "Port Match Interrupt")]
+        [AppBuilderInterruptHandlerFunction("PMATCH", "Port Match Interrupt")]
         [Category("Interrupts|Port Match Interrupt")]
         [DisplayName("Handler")]
         [SortOrder(1000)]

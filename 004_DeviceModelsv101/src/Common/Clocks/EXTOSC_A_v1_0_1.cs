@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
+using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
 using SiLabsComponents.Utilities;
 using DeviceModels.v1_0_1.Common.Clocks;
 
@@ -245,11 +245,11 @@ namespace DeviceModels.v1_0_1.Common.Clocks
       if (External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.Crystal
         || External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.Crystal_2)
       {
-        if (xtal1Pin != null && xtal1Pin.IOMode != PinIOMode.Analog)
+        if (xtal1Pin != null && xtal1Pin.IOMode != PinIOMode.AnalogIO)
         {
           xtal1Pin.AddPropertyNotification("IOMode", "EXTOSC in crystal oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
         }
-        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
         {
           xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in crystal oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
         }
@@ -258,21 +258,21 @@ namespace DeviceModels.v1_0_1.Common.Clocks
              || External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.CMOS_2)
       {
         // CMOS modes check only Xtal2; Xtal1 is not checked in these modes.
-        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
         {
           xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in CMOS oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
         }
       }
       else if (External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.RC_2)
       {
-        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
         {
           xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in RC/2 oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
         }
       }
       else if (External_Oscillator_Oscillator_Mode == External_Oscillator_Oscillator_Mode_Enum.C_2)
       {
-        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.Analog)
+        if (xtal2Pin != null && xtal2Pin.IOMode != PinIOMode.AnalogIO)
         {
           xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in C/2 oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
         }

@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
 using SiLabsComponents.Utilities;
 using PropertyTools.Wpf;
 
@@ -138,7 +137,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
       AddSystemIncludeName ( "SI32_EXTOSC_A_Type.h" );
       AddSystemIncludeName ( "si32_device.h");
 
-      AddSystemSourceName ( "SiM3xxxx", @"si32Hal\\\\SI32_Modules\\\\SI32_EXTOSC_A_Type.c", AssociatedToolchain.IAR | AssociatedToolchain.ARM );
+      AddSystemSourceName ( "SiM3xxxx", @"si32Hal\\\\SI32_Modules\\\\SI32_EXTOSC_A_Type.c", AssociatedToolchain.All );
 
       Revision = "A";
 

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Common;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
 using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_0_1.Common.Clocks

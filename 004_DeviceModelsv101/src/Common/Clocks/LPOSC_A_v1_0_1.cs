@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
 using SiLabsComponents.Utilities;
 using DeviceModels.v1_0_1.Common.Clocks;
 

@@ -409,7 +409,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
             // Toolchain Project Files
 
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PLL_A_Type.c",
-                AssociatedToolchain.Keil | AssociatedToolchain.IAR);
+                AssociatedToolchain.All);
 
             // Initialize revision string
             Revision = "A";

@@ -51,9 +51,9 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         public enum RTC_Timer_Settings_Clock_Select_Enum
         {
             [System.ComponentModel.Description("RTC")]
-            [AppBuilderEnum(EnableParamName = "SI32_RTC_A_set_clock_source_rtc", EnableParamValue = "", DefaultEntry = true)]
+            [AppBuilderEnum("SI32_RTC_A_set_clock_source_rtc", "", -1, true, false)]
             RTC, [System.ComponentModel.Description("LFO")]
-            [AppBuilderEnum(EnableParamName = "SI32_RTC_A_set_clock_source_lfo", EnableParamValue = "")]
+            [AppBuilderEnum("SI32_RTC_A_set_clock_source_lfo", "", -1, false, false)]
             LFO
         };
         /// <summary>
@@ -64,9 +64,9 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         public enum RTC_Timer_Settings_RTC_Start_Stop_Timer_Enum
         {
             [System.ComponentModel.Description("Start")]
-            [AppBuilderEnum(EnableParamName = "SI32_RTC_A_start_timer", EnableParamValue = "")]
+            [AppBuilderEnum("SI32_RTC_A_start_timer", "", -1, false, false)]
             Start, [System.ComponentModel.Description("Stop")]
-            [AppBuilderEnum(EnableParamName = "SI32_RTC_A_stop_timer", EnableParamValue = "", DefaultEntry = true)]
+            [AppBuilderEnum("SI32_RTC_A_stop_timer", "", -1, true, false)]
             Stop
         };
         #endregion
@@ -108,7 +108,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|RTC Timer Settings")]
         [SortOrder(100)]
         [DisplayName("Enable")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_module", FalseParamName="SI32_RTC_A_disable_module")]
+        [AppBuilderBool("SI32_RTC_A_enable_module", -1, "SI32_RTC_A_disable_module", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean RTC_Timer_Settings_Enable
         {
             get
@@ -132,7 +132,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|RTC Timer Settings")]
         [SortOrder(100)]
         [DisplayName("Crystal Oscillator Enable")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_crystal_oscillator", FalseParamName="SI32_RTC_A_disable_crystal_oscillator", DefaultValue=true)]
+        [AppBuilderBool("SI32_RTC_A_enable_crystal_oscillator", -1, "SI32_RTC_A_disable_crystal_oscillator", -1, true, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean RTC_Timer_Settings_Crystal_Oscillator_Enable
         {
             get
@@ -152,7 +152,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|RTC Timer Settings")]
         [SortOrder(100)]
         [DisplayName("Missing Clock Detector")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_missing_clock_detector", FalseParamName="SI32_RTC_A_disable_missing_clock_detector")]
+        [AppBuilderBool("SI32_RTC_A_enable_missing_clock_detector", -1, "SI32_RTC_A_disable_missing_clock_detector", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean RTC_Timer_Settings_Missing_Clock_Detector
         {
             get
@@ -172,7 +172,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|RTC Timer Settings")]
         [SortOrder(100)]
         [DisplayName("External Output Enable")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_external_pin_clock_drive", FalseParamName="SI32_RTC_A_disable_external_pin_clock_drive")]
+        [AppBuilderBool("SI32_RTC_A_enable_external_pin_clock_drive", -1, "SI32_RTC_A_disable_external_pin_clock_drive", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean RTC_Timer_Settings_External_Output_Enable
         {
             get
@@ -215,7 +215,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|RTC Timer Settings")]
         [SortOrder(100)]
         [DisplayName("High Speed Mode")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_high_speed_mode", FalseParamName="SI32_RTC_A_disable_high_speed_mode")]
+        [AppBuilderBool("SI32_RTC_A_enable_high_speed_mode", -1, "SI32_RTC_A_disable_high_speed_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean RTC_Timer_Settings_High_Speed_Mode
         {
             get
@@ -258,7 +258,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Crystal Settings")]
         [SortOrder(100)]
         [DisplayName("Load Cap Value")]
-        [AppBuilderRange(ParameterName = "SI32_RTC_A_set_rtc_load_capacitance", ParameterPosition = 1, MinValue = 0, MaxValue = 0xf, DefaultValue = 0)]
+        [AppBuilderRange("SI32_RTC_A_set_rtc_load_capacitance", 1, 0, 0xf, 0, false)]
         public virtual Int64 Crystal_Settings_Load_Cap_Value
         {
             get
@@ -278,7 +278,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Crystal Settings")]
         [SortOrder(100)]
         [DisplayName("Bias Doubler")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_bias_doubler", FalseParamName="SI32_RTC_A_disable_bias_doubler")]
+        [AppBuilderBool("SI32_RTC_A_enable_bias_doubler", -1, "SI32_RTC_A_disable_bias_doubler", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Crystal_Settings_Bias_Doubler
         {
             get
@@ -298,7 +298,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Crystal Settings")]
         [SortOrder(100)]
         [DisplayName("Auto Gain Control")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_auto_gain_control", FalseParamName="SI32_RTC_A_disable_auto_gain_control")]
+        [AppBuilderBool("SI32_RTC_A_enable_auto_gain_control", -1, "SI32_RTC_A_disable_auto_gain_control", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Crystal_Settings_Auto_Gain_Control
         {
             get
@@ -318,7 +318,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Crystal Settings")]
         [SortOrder(100)]
         [DisplayName("Auto Crystal Load Cap Stepping")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_autostep", FalseParamName="SI32_RTC_A_disable_autostep")]
+        [AppBuilderBool("SI32_RTC_A_enable_autostep", -1, "SI32_RTC_A_disable_autostep", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Crystal_Settings_Auto_Crystal_Load_Cap_Stepping
         {
             get
@@ -338,7 +338,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Alarm 0 Settings")]
         [SortOrder(100)]
         [DisplayName("Auto Reset")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_alarm0_auto_reset", FalseParamName="SI32_RTC_A_disable_alarm0_auto_reset")]
+        [AppBuilderBool("SI32_RTC_A_enable_alarm0_auto_reset", -1, "SI32_RTC_A_disable_alarm0_auto_reset", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Alarm_0_Settings_Auto_Reset
         {
             get
@@ -362,7 +362,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Alarm 0 Settings")]
         [SortOrder(100)]
         [DisplayName("Match Value")]
-        [AppBuilderRange(ParameterName = "SI32_RTC_A_write_alarm0", ParameterPosition = 1, MinValue = 0, MaxValue = 0xffffffff, DefaultValue = 0)]
+        [AppBuilderRange("SI32_RTC_A_write_alarm0", 1, 0, 0xffffffff, 0, false)]
         public virtual Int64 Alarm_0_Settings_Match_Value
         {
             get
@@ -386,7 +386,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Alarm 1 Settings")]
         [SortOrder(100)]
         [DisplayName("Match Value")]
-        [AppBuilderRange(ParameterName = "SI32_RTC_A_write_alarm1", ParameterPosition = 1, MinValue = 0, MaxValue = 0xffffffff, DefaultValue = 0)]
+        [AppBuilderRange("SI32_RTC_A_write_alarm1", 1, 0, 0xffffffff, 0, false)]
         public virtual Int64 Alarm_1_Settings_Match_Value
         {
             get
@@ -410,7 +410,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Alarm 2 Settings")]
         [SortOrder(100)]
         [DisplayName("Match Value")]
-        [AppBuilderRange(ParameterName = "SI32_RTC_A_write_alarm2", ParameterPosition = 1, MinValue = 0, MaxValue = 0xffffffff, DefaultValue = 0)]
+        [AppBuilderRange("SI32_RTC_A_write_alarm2", 1, 0, 0xffffffff, 0, false)]
         public virtual Int64 Alarm_2_Settings_Match_Value
         {
             get
@@ -430,7 +430,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Clocking")]
         [SortOrder(100)]
         [DisplayName("Enable LFO")]
-        [AppBuilderBool(TrueParamName="SI32_RTC_A_enable_low_frequency_oscillator", FalseParamName="SI32_RTC_A_disable_low_frequency_oscillator")]
+        [AppBuilderBool("SI32_RTC_A_enable_low_frequency_oscillator", -1, "SI32_RTC_A_disable_low_frequency_oscillator", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Clocking_Enable_LFO
         {
             get
@@ -454,7 +454,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         [Category("Properties|Clocking")]
         [SortOrder(100)]
         [DisplayName("LFO Frequency Adjust")]
-        [AppBuilderRange(ParameterName = "SI32_RTC_A_write_lfoscadj", ParameterPosition = 1, MinValue = 0, MaxValue = 0xffffffff, DefaultValue = 0)]
+        [AppBuilderRange("SI32_RTC_A_write_lfoscadj", 1, 0, 0xffffffff, 0, false)]
         public virtual Int64 Clocking_LFO_Frequency_Adjust
         {
             get
@@ -571,7 +571,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
             // In C#, each "\\\\" in a regular string literal yields two backslash characters, so
             // the stored path holds doubled separators. The source is registered only for the
             // named toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_A_Type.c", AssociatedToolchain.SimplicityStudioV5);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
 
             //Revision
             Revision = "A";

@@ -1,7 +1,6 @@
 using System.CodeDom;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Implementation;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0_1.Common.Peripherals
@@ -23,7 +22,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			AddSystemIncludeName("SI32_AES_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// This source is registered only for the KEIL toolchain.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_AES_A_Type.c", AssociatedToolchain.KEIL);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_AES_A_Type.c", AssociatedToolchain.All);
 			
 			Revision = "A";
 		}

@@ -1072,7 +1072,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			base.AddSystemIncludeName("si32_device.h");
 			// In a normal C# literal, each "\\\\" becomes two backslash characters in the stored
 			// path, for example si32Hal\\SI32_Modules\\SI32_CAPSENSE_A_Type.c.
-			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.IAR | AssociatedToolchain.GCC);
+			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.All);
 			// The revision string is fixed for every instance of this model.
 			base.Revision = "A";
 		}

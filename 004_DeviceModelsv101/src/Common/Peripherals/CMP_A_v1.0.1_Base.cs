@@ -308,7 +308,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
         {
             AddSystemIncludeName("SI32_CMP_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.Silabs);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

@@ -3,8 +3,6 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Interface;
-using ApplicationBuilder.Utilities;
 
 using SiLabsComponents.Infrastructure;
 

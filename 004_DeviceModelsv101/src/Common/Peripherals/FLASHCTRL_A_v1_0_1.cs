@@ -4,8 +4,6 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Interface;
-using ApplicationBuilder.Utilities;
 
 using SiLabsComponents.Infrastructure;
 

@@ -48,7 +48,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			base.AddSystemIncludeName(@"si32_device.h");
 
 			// Add source files
-			base.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_I2C_A_Type.c", AssociatedToolchain.SimplicityStudio);
+			base.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_I2C_A_Type.c", AssociatedToolchain.All);
 
 			// Set revision
 			base.Revision = "A";
@@ -69,7 +69,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// True emits the enable call and false emits the disable call, so a value is produced in
 		/// both states. DefaultIfMissing=false agrees with the field initializer above.
 		/// </summary>
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_module", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_module", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_module", -1, "SI32_I2C_A_disable_module", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"Enable I2C Module")]
 		[SortOrder(100)]
@@ -93,7 +93,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Common_Settings_Last_Byte_Acknowledge
 		public const string Common_Settings_Last_Byte_Acknowledge_Name = @"Common_Settings_Last_Byte_Acknowledge";
 		private bool _Common_Settings_Last_Byte_Acknowledge = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_last_byte_ack", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_last_byte_ack", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_last_byte_ack", -1, "SI32_I2C_A_disable_last_byte_ack", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"Last Byte Acknowledge")]
 		[SortOrder(100)]
@@ -114,7 +114,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Common_Settings_General_Call_Address_Decoding
 		public const string Common_Settings_General_Call_Address_Decoding_Name = @"Common_Settings_General_Call_Address_Decoding";
 		private bool _Common_Settings_General_Call_Address_Decoding = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_general_call_address_decode", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_general_call_address_decode", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_general_call_address_decode", -1, "SI32_I2C_A_disable_general_call_address_decode", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"General Call Address Decoding")]
 		[SortOrder(100)]
@@ -135,7 +135,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Common_Settings_Enable_Input_Filter
 		public const string Common_Settings_Enable_Input_Filter_Name = @"Common_Settings_Enable_Input_Filter";
 		private bool _Common_Settings_Enable_Input_Filter = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_input_filter", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_input_filter", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_input_filter", -1, "SI32_I2C_A_disable_input_filter", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"Enable Input Filter")]
 		[SortOrder(100)]
@@ -156,7 +156,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Common_Settings_Auto_TX_RX_Enable
 		public const string Common_Settings_Auto_TX_RX_Enable_Name = @"Common_Settings_Auto_TX_RX_Enable";
 		private bool _Common_Settings_Auto_TX_RX_Enable = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_auto_tx_or_rx", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_auto_tx_or_rx", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_auto_tx_or_rx", -1, "SI32_I2C_A_disable_auto_tx_or_rx", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"Auto TX/RX Enable")]
 		[SortOrder(100)]
@@ -177,7 +177,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Common_Settings_Stall_in_Debug_Mode
 		public const string Common_Settings_Stall_in_Debug_Mode_Name = @"Common_Settings_Stall_in_Debug_Mode";
 		private bool _Common_Settings_Stall_in_Debug_Mode = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_stall_in_debug_mode", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_stall_in_debug_mode", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_stall_in_debug_mode", -1, "SI32_I2C_A_disable_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Common Settings")]
 		[DisplayName(@"Stall in Debug Mode")]
 		[SortOrder(100)]
@@ -203,10 +203,10 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			/// IsDefaultForEnum marks this member as the default. The field initializer below also
 			/// picks it, and the two must stay in agreement.
 			/// </summary>
-			[AppBuilderEnum(Format=@"SI32_I2C_A_enable_slave_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=true, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_enable_slave_mode", "", -1, true, false)]
 			[Description(@"Enable Slave Modes")]
 			Enable_Slave_Modes,
-			[AppBuilderEnum(Format=@"SI32_I2C_A_disable_slave_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=false, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_disable_slave_mode", "", -1, false, false)]
 			[Description(@"Inhibit Slave Modes")]
 			Inhibit_Slave_Modes,
 		};
@@ -236,7 +236,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Hardware_Acknowledge_Hardware_Acknowledge_Enable
 		public const string Hardware_Acknowledge_Hardware_Acknowledge_Enable_Name = @"Hardware_Acknowledge_Hardware_Acknowledge_Enable";
 		private bool _Hardware_Acknowledge_Hardware_Acknowledge_Enable = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_auto_ack", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_auto_ack", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_auto_ack", -1, "SI32_I2C_A_disable_auto_ack", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Hardware Acknowledge")]
 		[DisplayName(@"Hardware Acknowledge Enable")]
 		[SortOrder(100)]
@@ -262,7 +262,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// checks MinVal or MaxVal, so code that assigns the property directly can store anything
 		/// that fits in a long.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_write_saddress", FormatPriority=1, MinVal=0, MaxVal=127, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_write_saddress", 1, 0, 127, 0, false)]
 		[Category(@"Properties|Hardware Acknowledge")]
 		[DisplayName(@"Slave Address")]
 		[SortOrder(100)]
@@ -287,7 +287,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// The mask has the same 0 to 127 bounds as the slave address, so the two share the same
 		/// 7-bit width.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_write_smask", FormatPriority=1, MinVal=0, MaxVal=127, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_write_smask", 1, 0, 127, 0, false)]
 		[Category(@"Properties|Hardware Acknowledge")]
 		[DisplayName(@"Slave Mask")]
 		[SortOrder(100)]
@@ -312,7 +312,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// The range 0 to 63 is 2^6 - 1, a 6-bit field. The long backing type is wider than the
 		/// field, and the setter applies no bound.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_scaler_value", FormatPriority=1, MinVal=0, MaxVal=63, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_scaler_value", 1, 0, 63, 0, false)]
 		[Category(@"Properties|Clock")]
 		[DisplayName(@"I2C Clock Scaler")]
 		[SortOrder(100)]
@@ -338,20 +338,20 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			/// This first member is the default and matches the field initializer below. Changing
 			/// which member is the default means updating both places.
 			/// </summary>
-			[AppBuilderEnum(Format=@"SI32_I2C_A_enter_32bit_timer_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=true, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_enter_32bit_timer_mode", "", -1, true, false)]
 			[Description(@"Mode 0: One 32-bit Timer")]
 			Mode_0_One_32_bit_Timer,
-			[AppBuilderEnum(Format=@"SI32_I2C_A_enter_16bit_timer_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=false, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_enter_16bit_timer_mode", "", -1, false, false)]
 			[Description(@"Mode 1: Two 16-bit Timers")]
 			Mode_1_Two_16_bit_Timers,
-			[AppBuilderEnum(Format=@"SI32_I2C_A_enter_8bit_timer_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=false, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_enter_8bit_timer_mode", "", -1, false, false)]
 			[Description(@"Mode 2: Four 8-bit Timers")]
 			Mode_2_Four_8_bit_Timers,
 			/// <summary>
 			/// Mode 3 mixes widths: one 16-bit timer plus two 8-bit timers. Both the 8-bit and
 			/// 16-bit timer properties below stay editable whatever mode is selected.
 			/// </summary>
-			[AppBuilderEnum(Format=@"SI32_I2C_A_enter_16bit_two_8bit_timer_mode", Name=@"", FormatPriority=-1, IsDefaultForEnum=false, Visible=false)]
+			[AppBuilderEnum("SI32_I2C_A_enter_16bit_two_8bit_timer_mode", "", -1, false, false)]
 			[Description(@"Mode 3: One 16-bit Timer and Two 8-bit Timers")]
 			Mode_3_One_16_bit_Timer_and_Two_8_bit_Timers,
 		};
@@ -383,7 +383,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// A single flag emits one call that covers all timers. It is independent of the four Run
 		/// Timer flags, which emit their own start or stop calls.
 		/// </summary>
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_all_timers", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_all_timers", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_all_timers", -1, "SI32_I2C_A_disable_all_timers", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer Enable")]
 		[SortOrder(100)]
@@ -408,7 +408,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// Timer 0 to 3 and their reload values are limited to 0 to 255, which is 2^8 - 1, one
 		/// byte. Only the attribute carries the bound.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer0_u8", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer0_u8", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 0")]
 		[SortOrder(100)]
@@ -429,7 +429,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_1
 		public const string Timer_Timer_1_Name = @"Timer_Timer_1";
 		private long _Timer_Timer_1 = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer1_u8", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer1_u8", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 1")]
 		[SortOrder(100)]
@@ -450,7 +450,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_2
 		public const string Timer_Timer_2_Name = @"Timer_Timer_2";
 		private long _Timer_Timer_2 = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer2_u8", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer2_u8", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 2")]
 		[SortOrder(100)]
@@ -471,7 +471,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_3
 		public const string Timer_Timer_3_Name = @"Timer_Timer_3";
 		private long _Timer_Timer_3 = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer3_u8", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer3_u8", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 3")]
 		[SortOrder(100)]
@@ -497,7 +497,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// 1. The backing long can hold larger numbers because the setter does not enforce the
 		/// range.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer_low_u16", FormatPriority=1, MinVal=0, MaxVal=65535, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer_low_u16", 1, 0, 65535, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer Low")]
 		[SortOrder(100)]
@@ -518,7 +518,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_High
 		public const string Timer_Timer_High_Name = @"Timer_Timer_High";
 		private long _Timer_Timer_High = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer_high_u16", FormatPriority=1, MinVal=0, MaxVal=65535, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer_high_u16", 1, 0, 65535, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer High")]
 		[SortOrder(100)]
@@ -542,7 +542,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// <summary>
 		/// The reload range 0 to 255 matches the live Timer 0 value, so both fit one byte.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer0_reload", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer0_reload", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 0 Reload")]
 		[SortOrder(100)]
@@ -563,7 +563,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_1_Reload
 		public const string Timer_Timer_1_Reload_Name = @"Timer_Timer_1_Reload";
 		private long _Timer_Timer_1_Reload = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer1_reload", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer1_reload", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 1 Reload")]
 		[SortOrder(100)]
@@ -584,7 +584,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_2_Reload
 		public const string Timer_Timer_2_Reload_Name = @"Timer_Timer_2_Reload";
 		private long _Timer_Timer_2_Reload = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer2_reload", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer2_reload", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 2 Reload")]
 		[SortOrder(100)]
@@ -605,7 +605,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_3_Reload
 		public const string Timer_Timer_3_Reload_Name = @"Timer_Timer_3_Reload";
 		private long _Timer_Timer_3_Reload = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_timer3_reload", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_timer3_reload", 1, 0, 255, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer 3 Reload")]
 		[SortOrder(100)]
@@ -629,7 +629,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// <summary>
 		/// This 16-bit reload shares the 0 to 65535 bound with Timer Low.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_16bit_timer_reload_low", FormatPriority=1, MinVal=0, MaxVal=65535, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_16bit_timer_reload_low", 1, 0, 65535, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer Low Reload")]
 		[SortOrder(100)]
@@ -650,7 +650,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Timer_High_Reload
 		public const string Timer_Timer_High_Reload_Name = @"Timer_Timer_High_Reload";
 		private long _Timer_Timer_High_Reload = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_16bit_timer_reload_high", FormatPriority=1, MinVal=0, MaxVal=65535, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_16bit_timer_reload_high", 1, 0, 65535, 0, false)]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Timer High Reload")]
 		[SortOrder(100)]
@@ -676,7 +676,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// explicitly sets this timer's run state. The priority -1 matches the entry registered in
 		/// the constructor.
 		/// </summary>
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_start_timer0", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_stop_timer0", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_start_timer0", -1, "SI32_I2C_A_stop_timer0", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Run Timer 0")]
 		[SortOrder(100)]
@@ -697,7 +697,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Run_Timer_1
 		public const string Timer_Run_Timer_1_Name = @"Timer_Run_Timer_1";
 		private bool _Timer_Run_Timer_1 = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_start_timer1", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_stop_timer1", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_start_timer1", -1, "SI32_I2C_A_stop_timer1", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Run Timer 1")]
 		[SortOrder(100)]
@@ -718,7 +718,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Run_Timer_2
 		public const string Timer_Run_Timer_2_Name = @"Timer_Run_Timer_2";
 		private bool _Timer_Run_Timer_2 = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_start_timer2", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_stop_timer2", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_start_timer2", -1, "SI32_I2C_A_stop_timer2", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Run Timer 2")]
 		[SortOrder(100)]
@@ -739,7 +739,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region Timer_Run_Timer_3
 		public const string Timer_Run_Timer_3_Name = @"Timer_Run_Timer_3";
 		private bool _Timer_Run_Timer_3 = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_start_timer3", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_stop_timer3", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_start_timer3", -1, "SI32_I2C_A_stop_timer3", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|Timer")]
 		[DisplayName(@"Run Timer 3")]
 		[SortOrder(100)]
@@ -763,7 +763,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// <summary>
 		/// Data setup and hold extensions are limited to 0 to 15, which is 2^4 - 1, a 4-bit value.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_extended_data_setup_time", FormatPriority=1, MinVal=0, MaxVal=15, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_extended_data_setup_time", 1, 0, 15, 0, false)]
 		[Category(@"Properties|SCL Signal Config")]
 		[DisplayName(@"Data Setup Time Extension")]
 		[SortOrder(100)]
@@ -784,7 +784,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region SCL_Signal_Config_Data_Hold_Time_Extension
 		public const string SCL_Signal_Config_Data_Hold_Time_Extension_Name = @"SCL_Signal_Config_Data_Hold_Time_Extension";
 		private long _SCL_Signal_Config_Data_Hold_Time_Extension = 0;
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_extended_data_hold_time", FormatPriority=1, MinVal=0, MaxVal=15, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_extended_data_hold_time", 1, 0, 15, 0, false)]
 		[Category(@"Properties|SCL Signal Config")]
 		[DisplayName(@"Data Hold Time Extension")]
 		[SortOrder(100)]
@@ -809,7 +809,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// Despite the "Extension" display name, this property drives the SCL low period reload
 		/// call, and its range is 0 to 255.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_scl_low_period_reload", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_scl_low_period_reload", 1, 0, 255, 0, false)]
 		[Category(@"Properties|SCL Signal Config")]
 		[DisplayName(@"Low Time Extension")]
 		[SortOrder(100)]
@@ -830,7 +830,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		#region DMA_Setting_DMA_Enable
 		public const string DMA_Setting_DMA_Enable_Name = @"DMA_Setting_DMA_Enable";
 		private bool _DMA_Setting_DMA_Enable = false;
-		[AppBuilderBool(TrueStringFormat=@"SI32_I2C_A_enable_dma", TrueStringFormatPriority=-1, FalseStringFormat=@"SI32_I2C_A_disable_dma", FalseStringFormatPriority=-1, DefaultIfMissing=false,TrueParamName="", FalseParamName="")]
+		[AppBuilderBool("SI32_I2C_A_enable_dma", -1, "SI32_I2C_A_disable_dma", -1, false, TrueParamName = "", FalseParamName = "")]
 		[Category(@"Properties|DMA Setting")]
 		[DisplayName(@"DMA Enable")]
 		[SortOrder(100)]
@@ -855,7 +855,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// The byte count is limited to 0 to 255, so a single configured transfer covers at most
 		/// 255 bytes. A value of 0 is also permitted.
 		/// </summary>
-		[AppBuilderRange(Format=@"SI32_I2C_A_set_dma_byte_count", FormatPriority=1, MinVal=0, MaxVal=255, DefaultIfMissing=0, UseHexFormatIfNoMax=false)]
+		[AppBuilderRange("SI32_I2C_A_set_dma_byte_count", 1, 0, 255, 0, false)]
 		[Category(@"Properties|DMA Setting")]
 		[DisplayName(@"DMA Byte Count")]
 		[SortOrder(100)]

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.IO;
-using SiLabsComponents.ParameterObject;
-using SiLabsComponents.Validator;
 
 
 namespace DeviceModels.v1_0_1.Common.Peripherals

@@ -1896,7 +1896,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The verbatim backslashes are escaped twice, so the stored path holds two backslash
             // characters at each separator. The file is tied to the ARM toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.ARM);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.All);
             // The revision letter matches the "_A" suffix used in every driver call and type name
             // in this class.
             Revision = "A";

@@ -1,8 +1,4 @@
-using ApplicationBuilder.AutoGenerator;
-using ApplicationBuilder.AutoGenerator.Tools;
 using ApplicationBuilder.Model;
-using DesktopLib.ThreadTools;
-using DeviceModels.v1_0_1.Common.Telemetry;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 

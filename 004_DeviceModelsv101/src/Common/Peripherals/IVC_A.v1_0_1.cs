@@ -1,11 +1,6 @@
 using System;
 using System.ComponentModel;
-using ApplicationBuilder.AutoGenerator;
-using ApplicationBuilder.AutoGenerator.Tools;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Types;
-using DesktopLib.ThreadTools;
-using DeviceModels.v1_0_1.Common.Telemetry;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -200,7 +195,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
         {
             AddSystemIncludeName("SI32_IVC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.Arm);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

@@ -1,9 +1,8 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Modeling;
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;using SiLabsComponents.Utilities;
+using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_0_1.Common.Peripherals
 {
@@ -245,7 +244,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
 			// The source sits under the shared SiM3xxxx module path rather than a device-specific
 			// folder.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.abSourceKeilARM);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 			
 			// Add polling functions

@@ -2,10 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Modeling;
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;using SiLabsComponents.Utilities;
+using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_0_1.Common.Peripherals
 {
@@ -93,7 +92,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			// example 0 versus 500.
 			if (!Object.Equals(masterInfo.Value, slaveInfo.Value))
 			{
-				var indent = (int)indentLevel * Project.IndentSpaces;
+				var indent = (int)(indentLevel * Project.IndentSpaces);
 				var length = Name.Length;
 				var indentString = SiLabsUtilities.Indent(indent);
 

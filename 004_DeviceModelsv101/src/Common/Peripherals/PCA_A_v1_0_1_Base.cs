@@ -72,7 +72,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The path is a verbatim string, so the doubled backslashes stay literal in the stored
             // source name.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCA_A_Type.c", AssociatedToolchain.KeilC51andARM);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCA_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

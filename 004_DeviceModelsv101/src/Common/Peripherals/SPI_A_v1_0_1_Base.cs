@@ -493,7 +493,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes inside a verbatim string stay as two characters each in the
             // path.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SPI_A_Type.c", AssociatedToolchain.Default);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SPI_A_Type.c", AssociatedToolchain.All);
 
             // The revision letter matches the "A" in the peripheral's type name.
             Revision = "A";

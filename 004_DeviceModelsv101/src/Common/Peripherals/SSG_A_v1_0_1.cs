@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.General.Attributes;
 
 namespace DeviceModels.v1_0_1.Common.Peripherals
 {

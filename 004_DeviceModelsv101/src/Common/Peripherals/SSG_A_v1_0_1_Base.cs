@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using SiLabsComponents.General.Attributes;
-using SiLabsComponents.General;
 using SiLabsComponents.Infrastructure;
 using SortOrderAttribute = PropertyTools.Wpf.SortOrderAttribute;
 
@@ -344,7 +342,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		{
 			AddSystemIncludeName("SI32_SSG_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SSG_A_Type.c", AssociatedToolchain.KEIL);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SSG_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 

@@ -11,7 +11,6 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 	using ApplicationBuilder.Common;
 	using ApplicationBuilder.Common.Converters;
 	using ApplicationBuilder.Model;
-	using DeviceModels.v1_0_1.Common.PeripheralState;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Utilities;
 	
@@ -510,7 +509,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
             // Mode_0 can overflow at most once per input tick. Square wave needs two overflows per
             // period, which gives the half-clock limit below.
-            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Mode_0
+            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload
                 && this.HighTimerDesiredOverflowFrequency > this.HighTimerClockFrequency)
             {
                 this.AddPropertyNotification(
@@ -532,7 +531,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
                     NotificationLevel.Error);
             }
 
-            if (this.Low_Timer_Mode == Low_Timer_Mode_Enum.Mode_0
+            if (this.Low_Timer_Mode == Low_Timer_Mode_Enum.Auto_Reload
                 && this.LowTimerDesiredOverflowFrequency > this.LowTimerClockFrequency)
             {
                 this.AddPropertyNotification(
@@ -597,7 +596,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
             // Mode_0 uses no EX pin. Square wave and PWM drive it out, and every other high timer
             // mode reads it.
-            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Mode_0)
+            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload)
             {
                 if (this.High_Timer_Mode == High_Timer_Mode_Enum.Square_Wave_Output
                     || this.High_Timer_Mode == High_Timer_Mode_Enum.PWM)
@@ -613,7 +612,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             // In single timer mode the low timer is part of the high timer and makes no separate
             // pin demand.
             if (this.Settings_Timer_Mode == Settings_Timer_Mode_Enum.Split_Timers
-                && this.Low_Timer_Mode != Low_Timer_Mode_Enum.Mode_0)
+                && this.Low_Timer_Mode != Low_Timer_Mode_Enum.Auto_Reload)
             {
                 // the low timer can only function in measurement mode if it used at all
                 signalDirectionLow = PinDirection.Input;
@@ -653,17 +652,17 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
                         // already been reported above.
                         if (signalDirectionHigh == PinDirection.Input || signalDirectionLow == PinDirection.Input)
                         {
-                            if (pin.IOMode != PinIOMode.DigitalInput)
+                            if (pin.IOMode != PinIOMode.DigitalOpenDrainInput)
                             {
-                                string mode = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalInput);
+                                string mode = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainInput);
                                 pin.AddPropertyNotification("IOMode", string.Format("Signal {0} requires {1} mode.", EX.Name, mode), NotificationLevel.Error);
                             }
                         }
                         else if (signalDirectionHigh == PinDirection.Output || signalDirectionLow == PinDirection.Output)
                         {
-                            if (pin.IOMode != PinIOMode.OpenDrain)
+                            if (pin.IOMode != PinIOMode.DigitalOpenDrainIO)
                             {
-                                string mode = SiLabsUtilities.GetEnumDescription(PinIOMode.OpenDrain);
+                                string mode = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainIO);
                                 pin.AddPropertyNotification("IOMode", string.Format("Signal {0} requires {1} mode.", EX.Name, mode), NotificationLevel.Error);
                             }
                         }
@@ -819,7 +818,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
         private void UpdateHighTimerPropertyVisibilities()
         {
             Boolean expectDesiredOverflowFrequency =
-                this.High_Timer_Mode == High_Timer_Mode_Enum.Mode_0
+                this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload
                 || this.High_Timer_Mode == High_Timer_Mode_Enum.Square_Wave_Output;
 
             this.IsHighTimerDesiredOverflowFrequencyVisible = expectDesiredOverflowFrequency;
@@ -838,7 +837,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             Boolean expectCountProperty =
                 this.High_Timer_Mode != High_Timer_Mode_Enum.Low_Time_Capture
                 && this.High_Timer_Mode != High_Timer_Mode_Enum.High_Time_Capture
-                && this.High_Timer_Mode != High_Timer_Mode_Enum.Mode_0
+                && this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload
                 && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output;
 
             this.IsHigh_Timer_CountVisible = expectCountProperty && this.Settings_Timer_Mode == Settings_Timer_Mode_Enum.Split_Timers;
@@ -891,7 +890,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
         {
             // Only Mode_0 has an overflow frequency calculation. Every other low timer mode
             // reports 0 and leaves the reload and count untouched.
-            if (this.Low_Timer_Mode != Low_Timer_Mode_Enum.Mode_0)
+            if (this.Low_Timer_Mode != Low_Timer_Mode_Enum.Auto_Reload)
             {
                 this.LowTimerOverflowFrequency = 0;
 
@@ -937,7 +936,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
         private void UpdateHighTimerOverflowFrequency()
         {
-            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Mode_0
+            if (this.High_Timer_Mode != High_Timer_Mode_Enum.Auto_Reload
                 && this.High_Timer_Mode != High_Timer_Mode_Enum.Square_Wave_Output)
             {
                 this.HighTimerOverflowFrequency = 0;
@@ -980,7 +979,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
             overflowReload = Math.Min(highTimerMaxOverflow, overflowReload);
 
-            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Mode_0)
+            if (this.High_Timer_Mode == High_Timer_Mode_Enum.Auto_Reload)
             {
                 this.HighTimerOverflowFrequency = (UInt64)Math.Round(
                     (double)this.HighTimerClockFrequency / (UInt64)overflowReload);

@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Common.SimplicitySDK;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_0_1.Common.Peripherals
@@ -28,7 +27,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The C source is registered only for the IAR and Keil toolchains; the string holds
             // doubled backslashes as written.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_TIMER_A_Type.c", AssociatedToolchain.IARAndKeil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_TIMER_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
             
         }

@@ -1615,7 +1615,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim-free literal give two backslash characters
             // at run time between each path segment, for the IAR toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.Revision = "A";
         }
     }

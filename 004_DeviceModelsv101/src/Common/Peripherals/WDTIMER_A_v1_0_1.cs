@@ -18,7 +18,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			// The note appears only in the default mode and only while Disable is not chosen.
 			if ((Project.DefaultMode == Mode) && (!Key_Settings_Disable))
 			{
-				AddPropertyNotification(WDTIMER_A_v1_0_1_Base.Key_Settings_Disable_Name, "WDTIMER should be disabled if not being used (it is enabled by default after reset).", NotificationLevel.Note);
+				AddPropertyNotification(WDTIMER_A_v1_0_1_Base.Key_Settings_Disable_Name, "WDTIMER should be disabled if not being used (it is enabled by default after reset).", NotificationLevel.Info);
 			}
 		}
 	}

@@ -227,7 +227,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 
 			// Add non-standard source file names
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.MDK);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.All);
 
 			// Add some base data for the peripheral model
 			Revision = "A";

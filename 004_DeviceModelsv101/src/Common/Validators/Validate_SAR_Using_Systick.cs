@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_0_1.Common.Validators
 {
-	using SiLabsComponents.Utility;
 	using SiLabsComponents.Infrastructure;
 
 

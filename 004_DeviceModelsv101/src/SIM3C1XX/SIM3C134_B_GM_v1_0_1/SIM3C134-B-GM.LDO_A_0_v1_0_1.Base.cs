@@ -1,10 +1,9 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Modeling;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;using SiLabsComponents.Utilities;
+using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 {

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Modeling;using SiLabsComponents.Utilities;
+using SiLabsComponents.Utilities;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 {

@@ -1,7 +1,6 @@
 using System.CodeDom;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Implementation;
 using PropertyTools.Wpf;
 using DeviceModels.v1_0_1.Common.Peripherals;
 

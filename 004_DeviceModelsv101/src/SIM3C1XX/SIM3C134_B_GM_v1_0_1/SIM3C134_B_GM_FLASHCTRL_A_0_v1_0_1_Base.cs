@@ -7,8 +7,6 @@ using System.Windows;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Interface;
-using ApplicationBuilder.Utilities;
 
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;

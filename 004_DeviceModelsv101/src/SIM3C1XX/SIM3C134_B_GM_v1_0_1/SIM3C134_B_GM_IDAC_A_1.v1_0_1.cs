@@ -1,10 +1,5 @@
 using System.ComponentModel;
-using ApplicationBuilder.AutoGenerator;
-using ApplicationBuilder.AutoGenerator.Tools;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Types;
-using DesktopLib.ThreadTools;
-using DeviceModels.v1_0_1.Common.Telemetry;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1;
 using PropertyTools.Wpf;

@@ -1,8 +1,4 @@
-using ApplicationBuilder.AutoGenerator;
-using ApplicationBuilder.AutoGenerator.Tools;
 using ApplicationBuilder.Model;
-using DesktopLib.ThreadTools;
-using DeviceModels.v1_0_1.Common.Telemetry;
 using DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1;
 using SiLabsComponents.Infrastructure;
 

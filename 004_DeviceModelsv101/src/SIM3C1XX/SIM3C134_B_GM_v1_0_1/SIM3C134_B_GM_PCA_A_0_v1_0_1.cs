@@ -4,7 +4,6 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
     using System.Runtime.Serialization;
     using System.Windows;
     using System.Windows.Controls;
-    using PropertyTools.DataAnnotations;
     using System.ComponentModel.Composition;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;

@@ -2,7 +2,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

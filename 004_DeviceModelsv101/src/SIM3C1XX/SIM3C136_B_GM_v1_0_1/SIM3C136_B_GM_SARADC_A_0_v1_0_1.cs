@@ -1,6 +1,3 @@
-using ApplicationBuilder.Modules;
-using ApplicationBuilder.ViewModel.Components;
-using ApplicationBuilder.Utility;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C136_B_GM_v1_0_1
 {

@@ -3,11 +3,6 @@ using System.Runtime.Serialization;
 
 using DeviceModels.v1_0_1.SIM3C1XX.SIM3C136_B_GM_v1_0_1;
 
-using ApplicationBuilder.Interfaces;
-using ApplicationBuilder.Modules;
-using ApplicationBuilder.Report;
-using ApplicationBuilder.Utility;
-using ApplicationBuilder.Definitions;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using PropertyTools;
 using System.Windows;
 using SiLabsComponents.Infrastructure;

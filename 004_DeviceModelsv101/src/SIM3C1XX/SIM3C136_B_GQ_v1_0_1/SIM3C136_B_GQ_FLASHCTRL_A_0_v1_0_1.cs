@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Manager;
-using ApplicationBuilder.Frameworks;
-using ApplicationBuilder.Signals;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C136_B_GQ_v1_0_1
 {

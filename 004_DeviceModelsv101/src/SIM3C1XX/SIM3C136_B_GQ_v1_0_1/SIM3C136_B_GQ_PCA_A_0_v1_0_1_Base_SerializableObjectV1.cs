@@ -6,7 +6,6 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C136_B_GQ_v1_0_1
   using SiLabsComponents.Infrastructure;
   using ApplicationBuilder.Infrastructure;
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Model.ExportData;
 
   /// <summary>
   /// Data contract for saving one peripheral's settings; member names are the stored keys, so

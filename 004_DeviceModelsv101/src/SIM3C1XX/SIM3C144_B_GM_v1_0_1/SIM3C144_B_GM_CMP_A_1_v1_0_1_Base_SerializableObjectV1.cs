@@ -3,10 +3,7 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.Controller.SLWSTK;
 
-using SiLabsComponents.Components;
 using SiLabsComponents.Infrastructure;
 
 

@@ -1,8 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.Controller.SLWSTK;
 
-using SiLabsComponents.Components;
 using SiLabsComponents.Infrastructure;
 
 using DeviceModels.v1_0_1.Common.Peripherals;

@@ -1,10 +1,8 @@
-using SiLabs.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C144_B_GM_v1_0_1
 {
-  using SiLabs.Infrastructure;
 
   using ApplicationBuilder.Model;
   using SiLabsComponents.Infrastructure;

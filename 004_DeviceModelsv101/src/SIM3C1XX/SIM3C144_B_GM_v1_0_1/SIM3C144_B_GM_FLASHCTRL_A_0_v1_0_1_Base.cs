@@ -1,4 +1,3 @@
-using SiLabs.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;

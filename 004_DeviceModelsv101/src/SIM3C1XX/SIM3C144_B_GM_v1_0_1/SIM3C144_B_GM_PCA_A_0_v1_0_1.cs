@@ -1,9 +1,6 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.PeripheralAutomation.Model;
-using SiLabsComponents.PeripheralAutomation.StandaloneIfx;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DeviceModels;
 using ApplicationBuilder;
 
 using System.ComponentModel.Composition;

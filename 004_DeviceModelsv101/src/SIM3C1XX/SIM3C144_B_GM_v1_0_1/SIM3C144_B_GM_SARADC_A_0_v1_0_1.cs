@@ -1,17 +1,11 @@
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Peripheral;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Pin;
-using ApplicationBuilder.Service.Pin;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Threading;
-using ApplicationBuilder.Plugin;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
-using ApplicationBuilder.Pin.Model;
-using ApplicationBuilder.Peripheral.Model;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C144_B_GM_v1_0_1
 {

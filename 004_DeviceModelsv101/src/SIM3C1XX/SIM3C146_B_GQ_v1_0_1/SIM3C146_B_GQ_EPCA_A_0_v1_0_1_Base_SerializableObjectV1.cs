@@ -2,7 +2,6 @@ using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller;
 using DeviceModels;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GQ_v1_0_1

@@ -1,9 +1,7 @@
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GQ_v1_0_1
 {
     using System.Windows;
-    using PropertyTools.DataAnnotations;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Services.Navigation;
     using DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GQ_v1_0_1;
     
     /// <summary>

@@ -3,14 +3,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GQ_v1_0_1
     using System;
     using System.Windows;
     using System.Linq;
-    using PropertyTools.DataAnnotations;
     using System.Runtime.Serialization;
-    using ApplicationBuilder.Resources;
-    using ApplicationBuilder.Dynamic;
-    using ApplicationBuilder.Dynamic.Generators;
-    using ApplicationBuilder.Services.Navigation;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.InstanceComponents;
     using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GQ_v1_0_1;
     

@@ -1,12 +1,9 @@
 #pragma warning disable 1591
 using System;
-using PropertyTools.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Controls.PropertiesGrid;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0_1.Common.DeviceDetails;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ModelValidationError = ApplicationBuilder.Model.ValidationError;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1

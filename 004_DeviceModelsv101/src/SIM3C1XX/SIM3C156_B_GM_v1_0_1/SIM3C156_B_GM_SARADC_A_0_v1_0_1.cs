@@ -1,4 +1,3 @@
-using ApplicationBuilder.Model.Peripherals;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1

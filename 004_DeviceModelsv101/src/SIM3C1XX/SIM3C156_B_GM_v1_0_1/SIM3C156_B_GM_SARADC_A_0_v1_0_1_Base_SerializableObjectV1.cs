@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Model;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Resources;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 {

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Views.Wpf;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GQ_v1_0_1

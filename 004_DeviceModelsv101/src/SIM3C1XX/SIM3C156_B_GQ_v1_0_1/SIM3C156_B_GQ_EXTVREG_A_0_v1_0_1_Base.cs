@@ -3,7 +3,6 @@ using DeviceModels.v1_0_1.Common.Peripherals;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.GeneralPurpose;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GQ_v1_0_1
 {

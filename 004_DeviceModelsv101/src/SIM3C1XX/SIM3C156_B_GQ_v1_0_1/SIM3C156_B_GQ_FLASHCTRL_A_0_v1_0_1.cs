@@ -4,8 +4,6 @@ using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using System.Windows;
 using ApplicationBuilder.Common;
-using SiLabsComponents.Common.Peripherals.FLASHCTRL.FLASHCTRL_A.v0.models;
-using ApplicationBuilder.GeneralPurpose.Interfaces;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GQ_v1_0_1
 {

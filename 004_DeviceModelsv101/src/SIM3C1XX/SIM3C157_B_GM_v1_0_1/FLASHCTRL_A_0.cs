@@ -1,10 +1,8 @@
 using System;
 
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
 using System.Runtime.Serialization;
-using SiLabsComponents.SerializeUtil;
 using System.Runtime.Serialization.Formatters.Binary;
 using SiLabsComponents.Infrastructure;
 

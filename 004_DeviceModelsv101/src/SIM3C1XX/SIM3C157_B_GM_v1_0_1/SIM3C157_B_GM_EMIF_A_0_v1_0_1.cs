@@ -1,4 +1,3 @@
-using SiLabsComponents.Declarations;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GM_v1_0_1

@@ -1,4 +1,3 @@
-using SiLabsComponents.Declarations;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System;

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ViewModel;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using SiLabsComponents.Schemas.v1_0_0.Peripheral;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
 {

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
 {
     using System.Runtime.Serialization;
     
-    using ApplicationBuilder.Peripherals;
     using ApplicationBuilder.Model;
     using System;
 

@@ -1,12 +1,5 @@
 using System;
-using SiLabsComponents.UI.Global;
 using ApplicationBuilder.Model;
-using SiLabsDeviceModel.v1_0.Base.Validation;
-using SiLabsDeviceModel.v1_0.Base.PeripheralBuilders;
-using SiLabsDeviceModel.v1_0.Base.SignalBuilders;
-using SiLabsDeviceModel.v1_0.Base.Rendering;
-using SiLabsDeviceModel.v1_0.Base;
-using SiLabsDeviceModel.v1_0.Base.SignalHandlerBuilders;
 
 
 

@@ -1,13 +1,9 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.DataModel.Common;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
-using PropertyTools.DataModels;
 using System.Runtime.Serialization;
 using System.Windows;
-using PropertyTools.Errors;
 using System.ComponentModel.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1

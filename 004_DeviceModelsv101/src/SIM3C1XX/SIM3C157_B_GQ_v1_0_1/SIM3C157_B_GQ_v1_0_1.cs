@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
 using SiLabsComponents.Infrastructure;
 
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1;
 using DeviceModels.v1_0_1.SIM3C1XX;

@@ -1,9 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PortIO;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.PortIO;
-using SiLabsComponents.PortIO.Peripherals;
-using SiLabsComponents.PortIO.Pins;
 using System;
 using System.Runtime.Serialization;
 

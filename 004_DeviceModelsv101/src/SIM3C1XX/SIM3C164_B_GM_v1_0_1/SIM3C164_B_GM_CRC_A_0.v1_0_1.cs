@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Interfaces;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using DeviceModels.v1_0_1.Common.Peripherals;

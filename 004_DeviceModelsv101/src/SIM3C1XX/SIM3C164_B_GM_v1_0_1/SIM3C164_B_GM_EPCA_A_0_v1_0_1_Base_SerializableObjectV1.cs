@@ -3,9 +3,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C164_B_GM_v1_0_1
     using System;
     using DeviceModels.v1_0_1.Common.Peripherals;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.ApplicationModel;
     using System.Runtime.Serialization;
-    using DataTransferObjects.SIM3C1XX.v1_0_1.Common.Peripherals.DTO;
     using ApplicationBuilder.Model;
 
     #region SerializableObject_for_SIM3C164_B_GM_EPCA_A_0_v1_0_1_Base

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0_1.Common.Clocks;
-using DeviceModels.v1_0_1.Common.Crossbars;
-using DeviceModels.v1_0_1.Common.Pins;
 using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;

@@ -1,10 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Handler;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1.Common.Clocks;
-using DeviceModels.v1_0_1.Registries;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Instrumentation;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 

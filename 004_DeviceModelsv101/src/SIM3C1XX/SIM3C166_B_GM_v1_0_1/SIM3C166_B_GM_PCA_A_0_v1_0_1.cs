@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.ModelFramework;
     using SiLabsComponents.Infrastructure;
 
     

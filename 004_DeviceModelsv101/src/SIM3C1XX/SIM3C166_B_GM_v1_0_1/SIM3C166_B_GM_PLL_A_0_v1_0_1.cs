@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Handler;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1.Common.Clocks;
-using DeviceModels.v1_0_1.Registries;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Instrumentation;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Project;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Validation;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GQ_v1_0_1 {
     /// <summary>

@@ -1,9 +1,6 @@
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GQ_v1_0_1
 {
     using SiLabsComponents;
-    using SiLabsComponents.LDL.Devices.v1800.SiLabs.MCU.SIM3C1.SIM3C166_B_GQ;
-    using SiLabsComponents.ViewModels.CodeGeneration.Device;
-    using SiLabsComponents.ViewModels.ViewObjects;
     using ApplicationBuilder.Model;
 
     /// <summary>

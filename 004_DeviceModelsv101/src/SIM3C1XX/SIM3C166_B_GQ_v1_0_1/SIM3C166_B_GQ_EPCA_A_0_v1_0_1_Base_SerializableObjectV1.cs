@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GQ_v1_0_1
     using ApplicationBuilder.Model;
     using ApplicationBuilder.Properties;
     using DeviceModels.v1_0_1.Common.Peripherals;
-    using PropertyTools.DataAnnotations;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
     using System;

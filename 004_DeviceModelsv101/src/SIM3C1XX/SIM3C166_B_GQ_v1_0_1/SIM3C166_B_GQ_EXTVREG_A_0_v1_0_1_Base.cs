@@ -8,7 +8,6 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GQ_v1_0_1
 	using SiLabsComponents.Infrastructure;
 	using System.Windows;
 	using DeviceModels.v1_0_1.Common.Peripherals;
-    using PropertyTools.DataAnnotations;
 	using Convert = System.Convert;
 	
 	/// <summary>

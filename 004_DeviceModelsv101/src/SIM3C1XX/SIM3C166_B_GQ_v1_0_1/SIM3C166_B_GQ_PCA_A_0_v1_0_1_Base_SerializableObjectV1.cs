@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Adapters;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GQ_v1_0_1
 {

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.Model;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1

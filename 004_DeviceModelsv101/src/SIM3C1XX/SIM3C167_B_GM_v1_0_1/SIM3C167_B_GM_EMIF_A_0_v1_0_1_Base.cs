@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 

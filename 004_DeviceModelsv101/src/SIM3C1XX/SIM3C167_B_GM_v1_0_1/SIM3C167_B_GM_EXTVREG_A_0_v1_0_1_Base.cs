@@ -2,18 +2,12 @@ using System;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder;
-using ApplicationBuilder.Logic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.MVVM;
-using ApplicationBuilder.MVVM.Messaging;
-using ApplicationBuilder.ViewModelFactory;
-using ApplicationBuilder.Utilities;
 
 using System.Runtime.Serialization;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1;
-using DeviceModels.v1_0_1.Common.Logic;
 using DeviceModels.v1_0_1.Common.Peripherals;
 
 

@@ -2,12 +2,7 @@ using System;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder;
-using ApplicationBuilder.Logic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.MVVM;
-using ApplicationBuilder.MVVM.Messaging;
-using ApplicationBuilder.ViewModelFactory;
-using ApplicationBuilder.Utilities;
 using System.ComponentModel.Composition.Hosting;
 using SiLabsComponents;
 using DeviceModels.v1_0_1;

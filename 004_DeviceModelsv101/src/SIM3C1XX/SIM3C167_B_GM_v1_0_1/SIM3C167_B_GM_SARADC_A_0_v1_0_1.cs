@@ -3,7 +3,6 @@ using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Infrastructure;
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
 {
     public class SIM3C167_B_GM_SARADC_A_0_v1_0_1

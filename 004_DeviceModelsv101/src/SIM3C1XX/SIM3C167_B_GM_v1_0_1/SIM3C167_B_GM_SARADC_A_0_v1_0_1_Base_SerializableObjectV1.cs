@@ -3,7 +3,6 @@ using SiLabsComponents.Infrastructure;
 
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Infrastructure;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Infrastructure.Xml;
-using ApplicationBuilder.Infrastructure.ExceptionHandling;
 
-using SiLabsComponents.Validation;
-using SiLabsComponents.Xml;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
 {

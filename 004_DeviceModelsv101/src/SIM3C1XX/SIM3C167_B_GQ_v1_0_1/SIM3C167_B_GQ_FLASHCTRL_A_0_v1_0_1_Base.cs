@@ -1,22 +1,11 @@
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GQ_v1_0_1
 {
 	using System.Xml.Serialization;
-	using SiLabsComponents.PropertyTools;
-	using SiLabsComponents.Helpers;
-	using SiLabsComponents.Evaluations;
 	using SiLabsComponents.Infrastructure;
-	using SiLabsComponents.DataPersistence;
 	using SiLabsComponents;
-	using SiLabsComponents.UI.ViewModels;
-	using SiLabsComponents.ComponentSupportData;
 	using ApplicationBuilder;
-	using ApplicationBuilder.Helpers.SidebarContainerHelpers;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.ViewModels.PartModel;
-	using Svd;
 	using Common;
-	using SI32_Lib;
-	using SIM3C1;
 
 	/// <summary>
 	/// Chip-specific layer over the shared FLASHCTRL model. It fixes the revision and register

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.UI;
-using DeviceModels.v1_0_1.SIM3C1XX.SIM3C1XX_Common;
-using ApplicationBuilder.Common.Utilities;
-using ApplicationBuilder.Core;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GQ_v1_0_1
 {

@@ -1,8 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
-using DeviceModels.v1_0_1.SIM3C1XX.SIM3C1XX_Common;
-using ApplicationBuilder.Common.Utilities;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GQ_v1_0_1
 {

@@ -7,7 +7,6 @@ using System.Threading;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GQ_v1_0_1

@@ -1,11 +1,7 @@
 using System;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PropertyEditorTab;
-using DeviceModels.v1_0_1.Utilities;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ViewModel;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {

@@ -1,11 +1,8 @@
 using System;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PropertyEditorTab;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ViewModel;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {

@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {

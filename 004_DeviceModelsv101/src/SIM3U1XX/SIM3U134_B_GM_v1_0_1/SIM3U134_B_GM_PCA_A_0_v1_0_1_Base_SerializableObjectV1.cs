@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 

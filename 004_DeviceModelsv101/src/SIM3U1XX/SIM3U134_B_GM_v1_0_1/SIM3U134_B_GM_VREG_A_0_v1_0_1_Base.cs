@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents;
-using SiLabsComponents.Messaging;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using XI = SiLabsComponents.XmlInfrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {

@@ -7,7 +7,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using System.Xml.Serialization;
-using XI = SiLabsComponents.XmlInfrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Infrastructure;
 using SiLabsComponents.Infrastructure;
 

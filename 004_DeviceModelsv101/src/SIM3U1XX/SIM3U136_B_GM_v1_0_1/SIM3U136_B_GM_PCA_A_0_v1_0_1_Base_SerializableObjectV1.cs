@@ -2,7 +2,6 @@ using SiLabsComponents.Infrastructure;
 using System;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.ViewModel.Layout;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -1,9 +1,6 @@
 using System;
-using SiLabsComponents.ViewModel;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using SiLabsComponents.UndoRedoSystem;
-using ApplicationBuilder.Model.ModelObjectInterfaces;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rules;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Rules;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

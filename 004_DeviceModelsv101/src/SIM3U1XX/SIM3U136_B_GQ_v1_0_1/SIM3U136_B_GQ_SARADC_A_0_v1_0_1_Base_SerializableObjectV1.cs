@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GQ_v1_0_1
     using System;
     using System.Runtime.Serialization;
     using System.Windows;
-    using PropertyTools.DataAnnotations;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
 

@@ -1,27 +1,12 @@
 using System;
 using System.ComponentModel.Composition;
-using System.Reactive.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Common.Infrastructure;
-using ApplicationBuilder.Common.Text;
-using ApplicationBuilder.Common.Workspace;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Common;
-using ApplicationBuilder.Model.Common.Collections;
-using ApplicationBuilder.Model.Common.Filesystem;
-using ApplicationBuilder.Model.Common.Presenter;
-using ApplicationBuilder.Model.Device;
-using ApplicationBuilder.Model.Devices;
-using ApplicationBuilder.Model.Devices.Pins;
-using ApplicationBuilder.Model.Project;
-using ApplicationBuilder.Model.Workspace;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Parameter;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U144_B_GM_v1_0_1
 {

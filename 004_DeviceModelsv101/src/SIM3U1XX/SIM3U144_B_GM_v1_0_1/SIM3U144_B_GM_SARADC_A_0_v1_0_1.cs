@@ -5,8 +5,6 @@ using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1.SIM3U1XX.SIM3U144_B_GM_v1_0_1;
 using ApplicationBuilder.Model;
-using DeviceModels.PropertyData;
-using ApplicationBuilder.Unmanaged;
 
 
 

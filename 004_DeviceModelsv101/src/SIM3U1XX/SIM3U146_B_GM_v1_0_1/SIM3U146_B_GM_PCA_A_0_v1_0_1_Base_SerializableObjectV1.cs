@@ -1,12 +1,8 @@
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1 {
-  using ValmeRixComponents.Infrastructure;
+  using SiLabsComponents.Infrastructure;
   using System.Windows;
-  using PropertyTools.DataAnnotations;
   using System.ComponentModel.DataAnnotations;
   using System.Runtime.Serialization;
-  using PropertyGridTools.CustomPropertyControl;
-  using ApplicationBuilder.Validation.CodeGenUtils;
-  using ValmeRixComponents.SerializationUtils;
   using System;
   /// <summary>
   /// Snapshot of the saveable settings; each DataMember name is part of the stored format, so

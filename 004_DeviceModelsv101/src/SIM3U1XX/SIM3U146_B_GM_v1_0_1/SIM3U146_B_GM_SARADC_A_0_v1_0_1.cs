@@ -1,6 +1,4 @@
-using ApplicationBuilder.PluginSystem;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Util;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 {

@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
     using System.ComponentModel.Composition;
 
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Architect;
 
     using SiLabsComponents.Infrastructure;
 

@@ -2,15 +2,9 @@ using System;
 using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Controls.PeripheralViews;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_0_1;
-using DeviceModels.v1_0_1.Common.Devices;
 using DeviceModels.v1_0_1.Common.Peripherals;
-using DeviceModels.v1_0_1.Common.Properties;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.Services;
-using ApplicationBuilder.Common.UserControls;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U154_B_GM_v1_0_1 {
 	/// <summary>

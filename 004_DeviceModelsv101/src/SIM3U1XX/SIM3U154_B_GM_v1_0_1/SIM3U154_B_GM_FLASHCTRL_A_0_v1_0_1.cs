@@ -2,9 +2,7 @@ using System;
 using System.Windows.Controls;
 using System.Windows;
 
-using ApplicationBuilder.Commands;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ProjectProviders;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 

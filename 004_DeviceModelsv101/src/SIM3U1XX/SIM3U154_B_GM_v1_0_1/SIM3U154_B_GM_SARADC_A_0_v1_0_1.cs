@@ -1,9 +1,4 @@
-using SiLabsComponents.Communication;
-using SiLabsComponents.Interfaces;
-using ApplicationBuilder.Components;
 using System;
-using ApplicationBuilder.Peripheral;
-using ApplicationBuilder.Context;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0_1.SIM3U1XX.SIM3U154_B_GM_v1_0_1;
 

@@ -1,10 +1,7 @@
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GM_v1_0_1
 {
     using System.Xml.Serialization;
-    using ExpressionLanguage;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Version1_0_0;
-    using ApplicationBuilder.ViewModel;
     
     //-----------------------------------------------------------------------------
     /// <summary>

@@ -6,14 +6,7 @@ using System.Xml.Serialization;
 
 using SiLabsComponents.ViewModels;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.ViewModels;
 using ApplicationBuilder.Model;
-using Calculators = DynamicTypeDescriptionLibrary.Calculators;
-using CalcStatus = DynamicTypeDescriptionLibrary.CalcStatus;
-using ComboBoxItem = DynamicTypeDescriptionLibrary.ComboBoxItem;
-using CIBoundingBox = DynamicTypeDescriptionLibrary.CIBoundingBox;
-using Mode = ApplicationBuilder.Model.Mode;
-using Instance = ApplicationBuilder.Model.PeripheralInstance;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GM_v1_0_1
 {

@@ -2,8 +2,6 @@ using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Properties;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.TypeConverters;
-using ApplicationBuilder.UIElements;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using DeviceModels.Base;
 
 using SiLabsComponents.Infrastructure;
 

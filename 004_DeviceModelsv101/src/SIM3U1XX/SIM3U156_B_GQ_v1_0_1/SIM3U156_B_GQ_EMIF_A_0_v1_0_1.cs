@@ -1,7 +1,3 @@
-using SiliconLabs.Windows.UI.Controls;
-using SiliconLabs.Windows.UI.PropertyMetadata;
-using SiliconLabs.MCU.Families;
-using SiliconLabs.MCU;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1

@@ -2,20 +2,11 @@ using System.Windows;
 using System.ComponentModel.Composition;
 using System.Linq;
 using System.Xml.XPath;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
-using SiLabsComponents.Document;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.HalConfiguration;
-using ApplicationBuilder.ApplicationTypes;
-using ApplicationBuilder.PackageConfiguration;
-using ApplicationBuilder.ProjectConfiguration;
-using ApplicationBuilder.DeviceConfiguration;
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1 {
-	using SiLabsComponents.Infrastructure.DataAnnotations;
-	using PropertyTools.DataAnnotations;
-	using ApplicationBuilder.HalConfiguration;using DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1;
+	using DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1;
     
 
     /// <summary>

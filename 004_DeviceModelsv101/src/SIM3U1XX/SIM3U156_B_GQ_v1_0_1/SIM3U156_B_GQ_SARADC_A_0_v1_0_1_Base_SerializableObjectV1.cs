@@ -4,17 +4,9 @@ using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Xml.XPath;
 using System.Windows;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
-using SiLabsComponents.Document;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.HalConfiguration;
-using ApplicationBuilder.ApplicationTypes;
-using ApplicationBuilder.PackageConfiguration;
-using ApplicationBuilder.ProjectConfiguration;
-using ApplicationBuilder.DeviceConfiguration;
-using SiLabsComponents.Infrastructure.DataAnnotations;
 using System.Reflection.Emit;
 
 

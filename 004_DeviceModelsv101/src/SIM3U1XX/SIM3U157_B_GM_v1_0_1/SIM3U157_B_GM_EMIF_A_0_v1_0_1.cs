@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GM_v1_0_1 {  
   using SiLabsComponents.Infrastructure;
   using ApplicationBuilder.Model;
-  using PropertyTools.DataAnnotations;
   using System.Windows;
   using System.Xml.Serialization;
   

@@ -2,18 +2,10 @@ using System;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Windows;
-using SiLabs.Drawing.DeviceSpecific;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Definitions;
-using ApplicationBuilder.Model.Enumerations;
-using ApplicationBuilder.Model.Components;
-using SiLabsComponents.Containers;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Common;
-using ApplicationBuilder.Model.ComponentInterfaces;
 
 
 using DeviceModels.v1_0_1.Common.Peripherals;

@@ -1,5 +1,4 @@
 using System;
-using ApplicationBuilder.Utility;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

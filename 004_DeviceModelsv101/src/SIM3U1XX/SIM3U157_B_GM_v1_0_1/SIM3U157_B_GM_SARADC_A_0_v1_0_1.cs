@@ -1,8 +1,6 @@
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Write; 
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GM_v1_0_1
 {

@@ -2,10 +2,7 @@ using System;
 using System.Windows;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Write;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using SiLabsComponents.Infrastructure.ViewModel;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GM_v1_0_1
 {

@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CodeGenerationRules;
-using DeviceModels.v1_0_1.CodeGenerationRules.SiLabs_NB;
-using SiLabsComponents.Messages;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
     public class SIM3U157_B_GQ_EMIF_A_0_v1_0_1 : SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base {

@@ -1,11 +1,7 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CodeGenerationRules;
-using ApplicationBuilder.Model.XmlGenerationRules;
 
-using DeviceModels.v1_0_1.CodeGenerationRules.SiLabs_NB;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
-using SiLabsComponents.Messages;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 	public partial class SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base : Peripheral {

@@ -1,9 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.CodeGenerationRules;
-using DeviceModels.v1_0_1.CodeGenerationRules.SiLabs_NB;
 using DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Messages;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

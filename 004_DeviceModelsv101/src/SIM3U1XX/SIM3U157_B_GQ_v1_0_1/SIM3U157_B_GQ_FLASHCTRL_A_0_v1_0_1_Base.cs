@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ApplicationBuilder;
-using ApplicationBuilder.ViewSupport;
 using DeviceModels.v1_0_1.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1{

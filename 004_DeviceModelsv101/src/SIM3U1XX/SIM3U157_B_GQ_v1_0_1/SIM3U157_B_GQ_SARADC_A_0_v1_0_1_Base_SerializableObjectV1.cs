@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.Core.PropertyViewModels;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.XPath.Infrastructure;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1

@@ -1,12 +1,7 @@
 using System.Windows;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using PropertiesModel;
-using SiLabsComponents.Collections;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Wpf.Converters;
-using SiLabsComponents.Wpf.Behaviors.Selection;
-using SiLabsComponents.Wpf;
 
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1

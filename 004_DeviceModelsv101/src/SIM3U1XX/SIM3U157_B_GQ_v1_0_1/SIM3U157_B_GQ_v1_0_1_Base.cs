@@ -1,7 +1,5 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using PropertiesModel;
-using SiLabsComponents.Collections;
 
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization.Json;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.DeviceModels.Peripherals;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U164_B_GM_v1_0_1
 {

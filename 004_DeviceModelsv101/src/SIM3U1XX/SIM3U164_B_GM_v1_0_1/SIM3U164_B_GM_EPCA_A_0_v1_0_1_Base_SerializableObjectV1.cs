@@ -3,22 +3,17 @@ using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 
-using DeviceModels.v1_0_1.Common.GenericInterfaces;
-using DeviceModels.v1_0_1.Common.Helpers;
 
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Design;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
-using DeviceModels.v1_0_1.Common.Exporters;
 
-using ApplicationBuilder.Model.Serializer;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U164_B_GM_v1_0_1
 {

@@ -5,8 +5,6 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
   using ApplicationBuilder.Model;
   using SiLabsComponents.Infrastructure;
   using DeviceModels.v1_0_1.Common.Peripherals;
-  using PropertyTools.DataAnnotations;
-  using SiLabsComponents.GetComponents;
   using System.Windows;
   using PropertyTools.Wpf;  
 

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
 {
   using System;
-  using DeviceModels.v1_0_1.Common.InterruptIndices;
   using DeviceModels.v1_0_1.Common.Peripherals;
   using ApplicationBuilder.Model;
   using System.Runtime.Serialization;

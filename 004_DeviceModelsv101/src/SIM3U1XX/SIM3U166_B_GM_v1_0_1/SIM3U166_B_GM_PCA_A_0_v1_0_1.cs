@@ -1,10 +1,6 @@
 using System.Xml.Serialization;
-using ApplicationBuilder.Model.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.LanguageInterfaces;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
-using DeviceModels.v1_0_1.Schema;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1 {

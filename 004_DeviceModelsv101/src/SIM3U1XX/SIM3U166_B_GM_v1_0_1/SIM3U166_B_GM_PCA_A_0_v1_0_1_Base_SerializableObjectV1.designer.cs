@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ApplicationBuilder.Model.Infrastructure;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1 {
 	// This file contains code that will be automatically maintained by the tool set.

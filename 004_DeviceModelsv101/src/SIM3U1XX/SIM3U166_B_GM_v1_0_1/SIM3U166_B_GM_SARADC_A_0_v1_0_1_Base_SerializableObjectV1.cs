@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
-using SiLabsComponents.Helpers;
 
 /********************************************/
 /**** Serializable Object Version V1 ********/

@@ -1,6 +1,4 @@
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Infrastructure;
-using SiLabsComponents.MvvmBase;
 using ApplicationBuilder.Model;
 using System.ComponentModel.DataAnnotations;
 

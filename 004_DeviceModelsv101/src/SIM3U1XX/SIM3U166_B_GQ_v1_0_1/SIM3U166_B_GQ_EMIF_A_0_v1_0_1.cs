@@ -1,11 +1,5 @@
-using SiLabsComponents.Peripherals.Common.Peripherals;
-using SiLabsComponents.Avr32.Interface.Signals;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.Descriptors.v1_0;
 using SiLabsComponents.Infrastructure;
-using SiLabsConfigFiles;
-using SiLabsComponents.Infrastructure.Descriptors.v1_0.ConstraintImplementers;
-using SiLabsComponents.Comparers;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
 {

@@ -1,6 +1,5 @@
 using System;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Descriptors.v1_0;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelEntities;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0_1.Common.Peripherals;

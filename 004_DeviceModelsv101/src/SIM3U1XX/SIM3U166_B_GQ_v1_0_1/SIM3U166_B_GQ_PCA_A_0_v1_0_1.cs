@@ -1,9 +1,6 @@
 #region
 
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Helpers.Serialization;
-using SiLabsComponents.Managers;
 using System.ComponentModel.Composition;
 
 #endregion 

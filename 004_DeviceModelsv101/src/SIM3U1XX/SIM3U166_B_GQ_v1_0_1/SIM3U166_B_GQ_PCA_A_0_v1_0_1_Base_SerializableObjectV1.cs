@@ -1,12 +1,8 @@
 #pragma warning disable 1591
 #region
 
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Interfaces;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Helpers.Serialization;
-using SiLabsComponents.Managers;
 using System;
 using System.Runtime.Serialization;
 

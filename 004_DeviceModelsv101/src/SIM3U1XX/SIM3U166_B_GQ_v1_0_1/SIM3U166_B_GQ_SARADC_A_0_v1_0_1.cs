@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 using System.Windows;
-using ApplicationBuilder.Infrastructure.ValidationRules;
 using DeviceModels.v1_0_1.SIM3U1XX;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1

@@ -4,7 +4,6 @@ using SiLabsComponents.Infrastructure;
 using System.Xml.Serialization;
 using System.Windows;
 using System;
-using ApplicationBuilder.Infrastructure.ValidationRules;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 using System.Runtime.Serialization;
-using Utility.Strings;
-using Utility.Conversions;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1

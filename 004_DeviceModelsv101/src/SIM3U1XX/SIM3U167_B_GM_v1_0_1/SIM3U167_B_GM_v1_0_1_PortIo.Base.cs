@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Component;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
