@@ -43,9 +43,12 @@ namespace ApplicationBuilder.Tests
         public void Sdk112OffersItsDevices()
         {
             AssertDevices("1.1.2",
-                "SIM3C136_B_GM", "SIM3C136_B_GQ", "SIM3C144_B_GM", "SIM3C146_B_GQ", "SIM3C157_B_GM", "SIM3C157_B_GQ",
-                "SIM3U136_B_GM", "SIM3U156_B_GQ", "SIM3U157_B_GM", "SIM3U157_B_GQ", "SIM3U164_B_GM", "SIM3U167_B_GM",
-                "SIM3U167_B_GQ",
+                "SIM3C134_B_GM", "SIM3C136_B_GM", "SIM3C136_B_GQ", "SIM3C144_B_GM", "SIM3C146_B_GQ", "SIM3C154_B_GM",
+                "SIM3C157_B_GM", "SIM3C157_B_GQ", "SIM3C164_B_GM", "SIM3C166_B_GM", "SIM3C166_B_GQ", "SIM3C167_B_GM",
+                "SIM3C167_B_GQ",
+                "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U144_B_GM", "SIM3U146_B_GM", "SIM3U146_B_GQ",
+                "SIM3U154_B_GM", "SIM3U156_B_GM", "SIM3U156_B_GQ", "SIM3U157_B_GM", "SIM3U157_B_GQ", "SIM3U164_B_GM",
+                "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM", "SIM3U167_B_GQ",
                 "SIM3L134_C_GM");
         }
 
@@ -53,7 +56,7 @@ namespace ApplicationBuilder.Tests
         public void Sdk110OffersItsDevices()
         {
             AssertDevices("1.1.0",
-                "SIM3U146_B_GQ");
+                "SIM3U136_B_GM", "SIM3U146_B_GQ");
         }
     }
 }

@@ -456,7 +456,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 
             // Each second-level handler starts disabled; the pending and enabled check functions
             // decide, inside the shared IRQ handler, whether it runs.
-            InterruptHandler _secondIntHandler = new InterruptHandler("Falling Edge Interrupt", "CMP1_falling_edge_handler", enabled: false);
+            InterruptHandler _secondIntHandler = new InterruptHandler("Falling Edge Interrupt", "CMP1_falling_edge_handler", false);
             _secondIntHandler.AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending");
             _secondIntHandler.AddEnabledCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_enabled");
             _secondIntHandler.DisabledFunctionName = "SI32_CMP_A_disable_falling_edge_interrupt";
@@ -465,7 +465,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 
             // The variable is reused; the first handler is already attached, so this new instance
             // does not replace it.
-            _secondIntHandler = new InterruptHandler("Rising Edge Interrupt", "CMP1_rising_edge_handler", enabled: false);
+            _secondIntHandler = new InterruptHandler("Rising Edge Interrupt", "CMP1_rising_edge_handler", false);
             _secondIntHandler.AddPendingCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_pending");
             _secondIntHandler.AddEnabledCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_enabled");
             _secondIntHandler.DisabledFunctionName = "SI32_CMP_A_disable_rising_edge_interrupt";

@@ -40,42 +40,42 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             InterruptHandler i2c0_txcomplete = new InterruptHandler("Transmit Complete", "I2C0_tx_complete_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_tx_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_tx_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_tx_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_tx_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_tx_interrupt"
             };
             InterruptHandler i2c0_rxcomplete = new InterruptHandler("Receive Complete", "I2C0_rx_complete_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_rx_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_rx_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_rx_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_rx_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_rx_interrupt"
             };
             InterruptHandler i2c0_ack = new InterruptHandler("Acknowledge", "I2C0_ack_intr_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_ack_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_ack_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_ack_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_ack_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_ack_interrupt"
             };
             InterruptHandler i2c0_stop = new InterruptHandler("Stop", "I2C0_stop_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_stop_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_stop_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_stop_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_stop_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_stop_interrupt"
             };
             InterruptHandler i2c0_start = new InterruptHandler("Start", "I2C0_start_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_start_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_start_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_start_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_start_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_start_interrupt"
             };
             InterruptHandler i2c0_arblost = new InterruptHandler("Arbitration Lost", "I2C0_arb_lost_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_arblost_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_arblost_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_arblost_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_arblost_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_arblost_interrupt"
             };
@@ -84,28 +84,28 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             InterruptHandler i2c0_timer0 = new InterruptHandler("Timer byte 0 overflow", "I2C0_timer0_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_timer0_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_timer0_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_timer0_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_timer0_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_timer0_interrupt"
             };
             InterruptHandler i2c0_timer1 = new InterruptHandler("Timer byte 1 overflow", "I2C0_timer1_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_timer1_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_timer1_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_timer1_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_timer1_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_timer1_interrupt"
             };
             InterruptHandler i2c0_timer2 = new InterruptHandler("Timer byte 2 overflow", "I2C0_timer2_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_timer2_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_timer2_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_timer2_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_timer2_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_timer2_interrupt"
             };
             InterruptHandler i2c0_timer3 = new InterruptHandler("Timer byte 3 overflow", "I2C0_timer3_handler")
             {
                 PendingCheckFunction = "SI32_I2C_A_is_timer3_interrupt_pending",
-                EnabledCheckFunction = "SI32_I2C_A_is_timer3_interrupt_enabled",
+                EnabledCheckFunctions = { new FunctionInfo("SI32_I2C_A_is_timer3_interrupt_enabled", "", -1) },
                 DisabledFunctionName = "SI32_I2C_A_disable_timer3_interrupt",
                 EnabledFunctionName = "SI32_I2C_A_enable_timer3_interrupt"
             };

@@ -33,10 +33,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		/// </summary>
 		private static PeripheralInfo infoStatic = new 
 		PeripheralInfo(
-                    instanceName: "IDAC1",      
-                    peripheralName: "IDAC", 
-                    category: "Analog",
-                    className: typeof(SIM3C134_B_GM_IDAC_A_1_v1_1_2));
+                    "IDAC1",      
+                    "IDAC", 
+                    "Analog",
+                    typeof(SIM3C134_B_GM_IDAC_A_1_v1_1_2));
 
         public static PeripheralInfo Info
         {

@@ -29,10 +29,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		/// </summary>
 		private static PeripheralInfo infoStatic = new 
 		PeripheralInfo(
-                    instanceName: "IVC0",      
-                    peripheralName: "IVC", 
-                    category: "Analog",
-                    className: typeof(SIM3C134_B_GM_IVC_A_0_v1_1_2));
+                    "IVC0",      
+                    "IVC", 
+                    "Analog",
+                    typeof(SIM3C134_B_GM_IVC_A_0_v1_1_2));
 
         public static PeripheralInfo Info
         {

@@ -335,7 +335,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
         ///This selection will automatically update the hardware module's pin
         ///configuration and any associated [signals](*ptr_den_signals*).
         ///</summary>
-        [AppBuilderRangeAttribute("SI32_PCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1U, 0L, 15L, 0L, false, BasePtr="SI32_PCA_1_CH0")]
+        [AppBuilderRangeAttribute("SI32_PCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr="SI32_PCA_1_CH0")]
         [DisplayName("PWM N-Bit Mode Width")]
         [PropertyTools.Wpf.SortOrderAttribute(100)]
         [Category("Ch0|Settings")]
@@ -431,7 +431,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
         ///This is auto-populated for the PCA module in the [Hardware
         ///Configuration](*ptr_den_perhardwareconfigdlg*) panel.
         ///</summary>
-        [AppBuilderRangeAttribute("SI32_PCACH_A_write_ccapv", 1U, 0L, 4294967295L, 0L, false, BasePtr="SI32_PCA_1_CH0")]
+        [AppBuilderRangeAttribute("SI32_PCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr="SI32_PCA_1_CH0")]
         [DisplayName("Capture/Compare Value")]
         [PropertyTools.Wpf.SortOrderAttribute(100)]
         [Category("Ch0|Capture/Compare Control")]
@@ -518,7 +518,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
         ///This selection will automatically update the hardware module's pin
         ///configuration and any associated [signals](*ptr_den_signals*).
         ///</summary>
-        [AppBuilderRangeAttribute("SI32_PCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1U, 0L, 15L, 0L, false, BasePtr="SI32_PCA_1_CH1")]
+        [AppBuilderRangeAttribute("SI32_PCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr="SI32_PCA_1_CH1")]
         [DisplayName("PWM N-Bit Mode Width")]
         [PropertyTools.Wpf.SortOrderAttribute(100)]
         [Category("Ch1|Settings")]
@@ -612,7 +612,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
         ///This is auto-populated for the PCA module in the [Hardware
         ///Configuration](*ptr_den_perhardwareconfigdlg*) panel.
         ///</summary>
-        [AppBuilderRangeAttribute("SI32_PCACH_A_write_ccapv", 1U, 0L, 4294967295L, 0L, false, BasePtr="SI32_PCA_1_CH1")]
+        [AppBuilderRangeAttribute("SI32_PCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr="SI32_PCA_1_CH1")]
         [DisplayName("Capture/Compare Value")]
         [PropertyTools.Wpf.SortOrderAttribute(100)]
         [Category("Ch1|Capture/Compare Control")]

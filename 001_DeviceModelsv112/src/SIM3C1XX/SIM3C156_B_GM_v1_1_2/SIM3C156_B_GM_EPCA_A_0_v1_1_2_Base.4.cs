@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial X Phase State")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch2_Capture_Compare_Control_Initial_X_Phase_State
         {
             // The getter returns the stored field unchanged; no default is computed here, so the
@@ -51,7 +51,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Channel Output State")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State
         {
             get { return _Ch2_Capture_Compare_Control_Initial_Channel_Output_State; }
@@ -69,7 +69,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare DMA Request")]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName="")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request
         {
             get { return _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request; }
@@ -91,7 +91,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare Sync Signal ")]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName="")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal
         {
             get { return _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
@@ -114,7 +114,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow DMA Request")]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName="")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         {
             get { return _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
@@ -132,7 +132,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow Sync Signal")]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName="")]
         [Category("Ch2|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         {
             get { return _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
@@ -154,7 +154,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Output Function Select")]
         [Category("Ch3|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Modes_Output_Function_Select_Enum Ch3_Capture_Compare_Modes_Output_Function_Select
         {
             get { return _Ch3_Capture_Compare_Modes_Output_Function_Select; }
@@ -178,7 +178,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr="SI32_EPCA_0_CH3")]
         [DisplayName("PWM N-Bit Mode Width")]
         [Category("Ch3|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual long Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         {
             get { return _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
@@ -201,7 +201,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Differential Signal Generator")]
         [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Modes_Differential_Signal_Generator
         {
             get { return _Ch3_Capture_Compare_Modes_Differential_Signal_Generator; }
@@ -222,7 +222,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Channel Operating Mode")]
         [Category("Ch3|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode
         {
             get { return _Ch3_Capture_Compare_Modes_Channel_Operating_Mode; }
@@ -244,7 +244,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Positive Edge Input Capture")]
         [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture
         {
             get { return _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture; }
@@ -262,7 +262,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Negative Edge Input Capture")]
         [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture
         {
             get { return _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture; }
@@ -286,7 +286,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare Value")]
         [AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr="SI32_EPCA_0_CH3")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual long Ch3_Capture_Compare_Control_Capture_Compare_Value
         {
             get { return _Ch3_Capture_Compare_Control_Capture_Compare_Value; }
@@ -306,7 +306,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Y Phase State")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State
         {
             get { return _Ch3_Capture_Compare_Control_Initial_Y_Phase_State; }
@@ -326,7 +326,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Active Channel")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum Ch3_Capture_Compare_Control_Initial_Active_Channel
         {
             get { return _Ch3_Capture_Compare_Control_Initial_Active_Channel; }
@@ -343,7 +343,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         #region Ch3_Capture_Compare_Control_Initial_X_Phase_State
         [DisplayName("Initial X Phase State")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_X_Phase_State
         {
             get { return _Ch3_Capture_Compare_Control_Initial_X_Phase_State; }
@@ -360,7 +360,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         #region Ch3_Capture_Compare_Control_Initial_Channel_Output_State
         [DisplayName("Initial Channel Output State")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State
         {
             get { return _Ch3_Capture_Compare_Control_Initial_Channel_Output_State; }
@@ -382,7 +382,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare DMA Request")]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request
         {
             get { return _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request; }
@@ -400,7 +400,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare Sync Signal ")]
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal
         {
             get { return _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
@@ -418,7 +418,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow DMA Request")]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         {
             get { return _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
@@ -436,7 +436,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Intermediate Overflow Sync Signal")]
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
         [Category("Ch3|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         {
             get { return _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
@@ -454,7 +454,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         #region Ch4_Capture_Compare_Modes_Output_Function_Select
         [DisplayName("Output Function Select")]
         [Category("Ch4|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Modes_Output_Function_Select_Enum Ch4_Capture_Compare_Modes_Output_Function_Select
         {
             get { return _Ch4_Capture_Compare_Modes_Output_Function_Select; }
@@ -477,7 +477,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("PWM N-Bit Mode Width")]
         [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr="SI32_EPCA_0_CH4")]
         [Category("Ch4|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual long Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         {
             get { return _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
@@ -498,7 +498,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Differential Signal Generator")]
         [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
         [Category("Ch4|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch4_Capture_Compare_Modes_Differential_Signal_Generator
         {
             get { return _Ch4_Capture_Compare_Modes_Differential_Signal_Generator; }
@@ -519,7 +519,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Channel Operating Mode")]
         [Category("Ch4|Capture/Compare Modes")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode
         {
             get { return _Ch4_Capture_Compare_Modes_Channel_Operating_Mode; }
@@ -540,7 +540,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Positive Edge Input Capture")]
         [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture
         {
             get { return _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture; }
@@ -558,7 +558,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Negative Edge Input Capture")]
         [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual bool Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture
         {
             get { return _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture; }
@@ -581,7 +581,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         [DisplayName("Capture/Compare Value")]
         [AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr="SI32_EPCA_0_CH4")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual long Ch4_Capture_Compare_Control_Capture_Compare_Value
         {
             get { return _Ch4_Capture_Compare_Control_Capture_Compare_Value; }
@@ -601,7 +601,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Y Phase State")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State
         {
             get { return _Ch4_Capture_Compare_Control_Initial_Y_Phase_State; }
@@ -621,7 +621,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Active Channel")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum Ch4_Capture_Compare_Control_Initial_Active_Channel
         {
             get { return _Ch4_Capture_Compare_Control_Initial_Active_Channel; }
@@ -638,7 +638,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         #region Ch4_Capture_Compare_Control_Initial_X_Phase_State
         [DisplayName("Initial X Phase State")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_X_Phase_State
         {
             get { return _Ch4_Capture_Compare_Control_Initial_X_Phase_State; }
@@ -659,7 +659,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         /// </summary>
         [DisplayName("Initial Channel Output State")]
         [Category("Ch4|Capture/Compare Control")]
-        [PropertyTools.Wpf.SortOrder(def:100)]
+        [PropertyTools.Wpf.SortOrder(100)]
         public virtual Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State
         {
             get { return _Ch4_Capture_Compare_Control_Initial_Channel_Output_State; }

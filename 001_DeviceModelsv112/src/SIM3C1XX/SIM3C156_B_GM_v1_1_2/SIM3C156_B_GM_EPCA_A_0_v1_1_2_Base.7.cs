@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 
       // The initialization priority is taken from the Timer value of DeviceInitializationPriority,
       // cast to int.
-      InitializationPriority = (int)DeviceInitializationPriority.Timer;
+      InitializationPriority = 0;
 
       Revision = "A";
 

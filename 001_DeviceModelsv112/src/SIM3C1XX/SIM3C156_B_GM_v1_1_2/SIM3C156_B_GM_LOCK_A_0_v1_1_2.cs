@@ -12,10 +12,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
     public abstract class SIM3C156_B_GM_LOCK_A_0_v1_1_2_Base : PeripheralBase {
 
         public enum Key_Peripheral_Locking_Registers_Enum {
-			 [AppBuilderEnum(VerbatimString="SI32_LOCK_A_unlock_peripheral_locking_registers" , IsInitializer=true)]
+			 [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers", "", -1, true, false)]
              [System.ComponentModel.Description("Unlock")]
 			Unlock = 0,
-			 [AppBuilderEnum(VerbatimString="SI32_LOCK_A_lock_peripheral_locking_registers")]
+			 [AppBuilderEnum("SI32_LOCK_A_lock_peripheral_locking_registers", "", -1, false, false)]
              [System.ComponentModel.Description("Lock")]
 			Lock = 1,
         }
@@ -39,10 +39,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         }
 
         public enum Usage_All_Modules_Enum {
-			 [AppBuilderEnum(VerbatimString="SI32_LOCK_A_unlock_all_modules" , IsInitializer=true)]
+			 [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules", "", -1, true, false)]
              [System.ComponentModel.Description("Unlock")]
 			Unlock = 0,
-			 [AppBuilderEnum(VerbatimString="SI32_LOCK_A_lock_all_modules")]
+			 [AppBuilderEnum("SI32_LOCK_A_lock_all_modules", "", -1, false, false)]
              [System.ComponentModel.Description("Lock")]
 			Lock = 1,
         }

@@ -21,20 +21,20 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
 			 /// Every option emits the same select_timer_source call; only ConstantValues differs,
 			 /// from 0 for PB3.2 up to 3 for the comparator output.
 			 /// </summary>
-			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.2" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="0" , IsInitializer=true)]
+			 [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]
              [System.ComponentModel.Description("PB3.2")]
 			PB3_2 = 0,
-			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.8" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="1")]
+			 [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, "PB3.8", false)]
              [System.ComponentModel.Description("PB3.8")]
 			PB3_8 = 1,
-			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "PB3.9" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="2")]
+			 [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", 1, "PB3.9", false)]
              [System.ComponentModel.Description("PB3.9")]
 			PB3_9 = 2,
 			 /// <summary>
 			 /// The comparator output is internal, so its IOQualifier is empty and no package pin
 			 /// is reserved for it.
 			 /// </summary>
-			 [AppBuilderPin(IOMode = PinIOMode.DigitalOpenDrainIO , IOQualifier= "" , VerbatimString="SI32_LPTIMER_A_select_timer_source" , ConstantValues="3")]
+			 [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, "", false)]
              [System.ComponentModel.Description("Comparator 0 Output")]
 			Comparator_0_Output = 3,
         }
@@ -61,7 +61,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         /// constructor ("LPTIMER0", "Timer Overflow") so this Enable property is tied to that
         /// handler.
         /// </summary>
-        [AppBuilderInterruptHandlerEnable(Peripheral="LPTIMER0" , SignalGroup="Timer Overflow")]
+        [AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Overflow")]
         [System.ComponentModel.DisplayName("Enable")]
         [PropertyTools.Wpf.SortOrder(1000)]
         [System.ComponentModel.Category("Interrupts|Timer Overflow")]
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         /// The Handler property is paired with its Enable property by the same Peripheral and
         /// SignalGroup; the two differ only in the attribute type.
         /// </summary>
-        [AppBuilderInterruptHandlerFunction(Peripheral="LPTIMER0" , SignalGroup="Timer Overflow")]
+        [AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Overflow")]
         [System.ComponentModel.DisplayName("Handler")]
         [PropertyTools.Wpf.SortOrder(1000)]
         [System.ComponentModel.Category("Interrupts|Timer Overflow")]
@@ -103,7 +103,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         /// The "Timer Compare" group has to match the second InterruptHandler built in the
         /// constructor.
         /// </summary>
-        [AppBuilderInterruptHandlerEnable(Peripheral="LPTIMER0" , SignalGroup="Timer Compare")]
+        [AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Compare")]
         [System.ComponentModel.DisplayName("Enable")]
         [PropertyTools.Wpf.SortOrder(1000)]
         [System.ComponentModel.Category("Interrupts|Timer Compare")]
@@ -121,7 +121,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         public const string Timer_Compare_Handler_Name = "Timer_Compare_Handler";
         private string _Timer_Compare_Handler;
         [System.ComponentModel.DisplayName("Handler")]
-        [AppBuilderInterruptHandlerFunction(Peripheral="LPTIMER0" , SignalGroup="Timer Compare")]
+        [AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Compare")]
         [PropertyTools.Wpf.SortOrder(1000)]
         [System.ComponentModel.Category("Interrupts|Timer Compare")]
         public virtual string Timer_Compare_Handler {

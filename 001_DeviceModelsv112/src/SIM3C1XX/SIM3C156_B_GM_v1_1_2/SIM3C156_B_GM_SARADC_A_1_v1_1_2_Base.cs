@@ -49,7 +49,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// the default of the backing field, so a new or unloaded model starts with this source
 			/// selected.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", PinMode.Analog, "", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to ADBUSY")]
 			_On_Demand_by_writing_1_to_ADBUSY = 0,
 			/// <summary>
@@ -57,28 +57,28 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// SI32_SARADC_A_select_start_of_conversion_source. The fourth argument is the device
 			/// pin this option uses, and it is empty when the source is internal.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
 			[Description("EPCA0 synchronization pulse")]
 			EPCA0_synchronization_pulse = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
 			[Description("I2C0 Timer overflow")]
 			I2C0_Timer_overflow = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
 			[Description("I2C1 Timer overflow")]
 			I2C1_Timer_overflow = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
 			[Description("SSG phase defined by ADSP bits")]
 			SSG_phase_defined_by_ADSP_bits = 8,
 			/// <summary>
@@ -86,7 +86,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// argument is the value passed to the driver function, while the enum number only
 			/// orders the list.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 9,
 		};
@@ -102,82 +102,82 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// because otherwise the slots offer different choices. Member 0 carries true and
 			/// matches the field default.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
 			/// <summary>
 			/// Register value "9" is not offered. From here on, the enum value is one less than the
 			/// register value: PB1_3 = 9 maps to "10", and PB1_1 = 14 maps to "15".
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
 			/// <summary>
 			/// Options from here on name internal sources, so the pin argument is empty and no
 			/// device pin is claimed.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
 			/// <summary>
 			/// END maps to register value "31", not 21. Its pin argument is empty because no pin is
 			/// used.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -193,70 +193,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot1_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -272,70 +272,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot2_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -351,70 +351,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot3_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -430,70 +430,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot4_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -509,70 +509,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot5_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -588,70 +588,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot6_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};
@@ -667,70 +667,70 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			/// This list matches timeslot 0's except for the function name
 			/// select_timeslot7_channel.
 			/// </summary>
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", PinMode.Analog, "PB1.11", true)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]
 			[Description("PB1.11")]
 			PB1_11 = 0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "1", PinMode.Analog, "PB1.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "1", 1, "PB1.10", false)]
 			[Description("PB1.10")]
 			PB1_10 = 1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", PinMode.Analog, "PB1.9", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB1.9", false)]
 			[Description("PB1.9")]
 			PB1_9 = 2,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "3", PinMode.Analog, "PB1.8", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "3", 1, "PB1.8", false)]
 			[Description("PB1.8")]
 			PB1_8 = 3,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "4", PinMode.Analog, "PB1.7", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "4", 1, "PB1.7", false)]
 			[Description("PB1.7")]
 			PB1_7 = 4,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "5", PinMode.Analog, "PB1.6", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "5", 1, "PB1.6", false)]
 			[Description("PB1.6")]
 			PB1_6 = 5,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "6", PinMode.Analog, "PB0.10", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "6", 1, "PB0.10", false)]
 			[Description("PB0.10")]
 			PB0_10 = 6,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "7", PinMode.Analog, "PB1.5", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "7", 1, "PB1.5", false)]
 			[Description("PB1.5")]
 			PB1_5 = 7,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "8", PinMode.Analog, "PB1.4", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "8", 1, "PB1.4", false)]
 			[Description("PB1.4")]
 			PB1_4 = 8,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "10", PinMode.Analog, "PB1.3", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "10", 1, "PB1.3", false)]
 			[Description("PB1.3")]
 			PB1_3 = 9,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "11", PinMode.Analog, "PB1.2", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "11", 1, "PB1.2", false)]
 			[Description("PB1.2")]
 			PB1_2 = 10,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "12", PinMode.Analog, "PB0.14", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]
 			PB0_14 = 11,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "13", PinMode.Analog, "PB0.15", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]
 			PB0_15 = 12,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "14", PinMode.Analog, "PB1.0", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]
 			PB1_0 = 13,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", PinMode.Analog, "PB1.1", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]
 			PB1_1 = 14,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
 			[Description("IVC0.1 Output (IVC0C1)")]
 			IVC0_1_Output_IVC0C1 = 15,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
 			[Description("Voltage at VREGIN / 4")]
 			Voltage_at_VREGIN_4 = 16,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
 			[Description("EXTVREG0 Current Sense")]
 			EXTVREG0_Current_Sense = 17,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
 			[Description("VIO")]
 			VIO = 18,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output = 19,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]
 			Voltage_at_VIOHD_4 = 20,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", PinMode.Analog, "", false)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "", false)]
 			[Description("END")]
 			END = 21,
 		};

@@ -55,7 +55,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // The bound is inclusive, so this adds 16 pins, 0 through 15. Every CrossbarPins index
             // used below for this bank must stay within that range.
             for (uint pin = 0; pin <= 15; pin++) {
-                xbar.PortBanks[0].AddPin(pin);
+                xbar.PortBanks[0].AddPin((int)pin);
             }
             // Crossbar 0, Port Bank 0 - Properties
             xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
@@ -123,7 +123,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             xbar.PortBanks.Add(new StandardCrossbarPortBank(xbar, 1));
             xbar.PortBanks[1].BasePtrAddress = "SI32_PBSTD_1";
             for (uint pin = 0; pin <= 15; pin++) {
-                xbar.PortBanks[1].AddPin(pin);
+                xbar.PortBanks[1].AddPin((int)pin);
             }
             // Crossbar 0, Port Bank 1 - Properties
             xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
@@ -478,7 +478,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // Bank 2 gets 15 pins, 0 through 14, so that indices 4 to 14 exist and can be marked
             // unavailable below. Only pins 0 to 3 are usable.
             for (uint pin = 0; pin <= 14; pin++) {
-                xbar.PortBanks[0].AddPin(pin);
+                xbar.PortBanks[0].AddPin((int)pin);
             }
             // Crossbar 1, Port Bank 2 - Properties
             xbar.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
@@ -533,7 +533,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // Bank 3 gets pins 0 through 11. Only 0 to 9 get a function, and 10 and 11 are marked
             // unavailable below.
             for (uint pin = 0; pin <= 11; pin++) {
-                xbar.PortBanks[1].AddPin(pin);
+                xbar.PortBanks[1].AddPin((int)pin);
             }
             // Crossbar 1, Port Bank 3 - Properties
             xbar.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
@@ -817,19 +817,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // GPIO is the default input function for each high-drive pin. The other options for
             // the pin use the same select function with a different constant, so only one of them
             // can be active at a time.
-            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, defaultFunction: true);
+            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, isDefault: true);
             hdpb.StandalonePins[0].InputFunctions.Add(inputFunction);
             portMatchInputFunc = new PinPmlsInputFunction(2, 0, "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             hdpb.StandalonePins[0].InputFunctions.Add(portMatchInputFunc);
             sigInputFunction = new PinSignalInputFunction("EPCA0_CEX0", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);
             hdpb.StandalonePins[0].InputFunctions.Add(sigInputFunction);
-            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, defaultFunction: true);
+            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, isDefault: true);
             hdpb.StandalonePins[1].InputFunctions.Add(inputFunction);
             portMatchInputFunc = new PinPmlsInputFunction(2, 1, "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             hdpb.StandalonePins[1].InputFunctions.Add(portMatchInputFunc);
             sigInputFunction = new PinSignalInputFunction("EPCA0_CEX1", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);
             hdpb.StandalonePins[1].InputFunctions.Add(sigInputFunction);
-            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, defaultFunction: true);
+            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, isDefault: true);
             hdpb.StandalonePins[2].InputFunctions.Add(inputFunction);
             portMatchInputFunc = new PinPmlsInputFunction(2, 2, "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             hdpb.StandalonePins[2].InputFunctions.Add(portMatchInputFunc);
@@ -839,7 +839,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             // port match and EPCA.
             sigInputFunction = new PinSignalInputFunction("UART1_TX", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_UART", 1);
             hdpb.StandalonePins[2].InputFunctions.Add(sigInputFunction);
-            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, defaultFunction: true);
+            inputFunction = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, isDefault: true);
             hdpb.StandalonePins[3].InputFunctions.Add(inputFunction);
             portMatchInputFunc = new PinPmlsInputFunction(2, 3, "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             hdpb.StandalonePins[3].InputFunctions.Add(portMatchInputFunc);

@@ -339,12 +339,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // the rising-edge checks.
             interruptHandler_Falling_Edge_Interrupt.AddPendingCheckFunction(
                 functionName: "SI32_CMP_A_is_falling_edge_interrupt_pending",
-                functionParameter: "",
-                priority: -1);
+                paramName: "",
+                paramIndex: -1);
             interruptHandler_Falling_Edge_Interrupt.AddEnabledCheckFunction(
                 functionName: "SI32_CMP_A_is_falling_edge_interrupt_enabled",
-                functionParameter: "",
-                priority: -1);
+                paramName: "",
+                paramIndex: -1);
 
             #endregion // Check Functions
 
@@ -372,12 +372,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 
             interruptHandler_Rising_Edge_Interrupt.AddPendingCheckFunction(
                 functionName: "SI32_CMP_A_is_rising_edge_interrupt_pending",
-                functionParameter: "",
-                priority: -1);
+                paramName: "",
+                paramIndex: -1);
             interruptHandler_Rising_Edge_Interrupt.AddEnabledCheckFunction(
                 functionName: "SI32_CMP_A_is_rising_edge_interrupt_enabled",
-                functionParameter: "",
-                priority: -1);
+                paramName: "",
+                paramIndex: -1);
 
             #endregion // Check Functions
 

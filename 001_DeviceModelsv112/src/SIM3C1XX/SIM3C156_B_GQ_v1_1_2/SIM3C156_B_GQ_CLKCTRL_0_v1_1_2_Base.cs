@@ -185,7 +185,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // divide-by-1 entry passes -1 and an empty value, and only that entry carries the
             // extra true argument.
             DIV2.AddDividerValue(1, "SI32_CLKCTRL_A_select_apb_divider_1", -1, "", true);
-            DIV2.AddDividerValue(2, "SI32_CLKCTRL_A_select_apb_divider_2");
+            DIV2.AddDividerValue(2, "SI32_CLKCTRL_A_select_apb_divider_2", -1, "", false);
             // The APB divider is chained behind the AHB divider through a name lookup, so the
             // string here must match DIV1.Name exactly. With both set to 2 and an 80 MHz source,
             // AHB runs at 40 MHz and APB at 20 MHz.

@@ -55,29 +55,29 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 			/// This is the only member here with isDefault true. Its ordinal 0 is also the value an
 			/// unset field holds.
 			/// </summary>
-			[AppBuilderPin( pinValue: "0", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: true )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to ADBUSY")]			_On_Demand_by_writing_1_to_ADBUSY = 0,
-			[AppBuilderPin( pinValue: "1", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
 			[Description("Timer 0 Low Overflow")]			Timer_0_Low_Overflow = 1,
-			[AppBuilderPin( pinValue: "2", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
 			[Description("Timer 0 High Overflow")]			Timer_0_High_Overflow = 2,
-			[AppBuilderPin( pinValue: "3", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]			Timer_1_Low_Overflow = 3,
-			[AppBuilderPin( pinValue: "4", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
 			[Description("Timer 1 High Overflow")]			Timer_1_High_Overflow = 4,
-			[AppBuilderPin( pinValue: "5", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
 			[Description("EPCA0 synchronization pulse")]			EPCA0_synchronization_pulse = 5,
-			[AppBuilderPin( pinValue: "6", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
 			[Description("I2C0 Timer overflow")]			I2C0_Timer_overflow = 6,
-			[AppBuilderPin( pinValue: "7", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
 			[Description("I2C1 Timer overflow")]			I2C1_Timer_overflow = 7,
-			[AppBuilderPin( pinValue: "8", packagePin: "", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
 			[Description("SSG phase defined by ADSP bits")]			SSG_phase_defined_by_ADSP_bits = 8,
 			/// <summary>
 			/// The ordinal and the pinValue differ here: PB1_6 is 9 in the enum but passes "15" to
 			/// the setup function. Reordering or renumbering members does not change the pinValue.
 			/// </summary>
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.6", setupFunction: "SI32_SARADC_A_select_start_of_conversion_source", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "PB1.6", false)]
 			[Description("PB1.6")]			PB1_6 = 9,
 		}
 
@@ -88,55 +88,55 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
 			/// <summary>
 			/// Numbering jumps here: PB0.6 is followed by PB0.8, and pinValue 11 is never used, so
 			/// ordinals and pinValues drift apart from this point on.
 			/// </summary>
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
 			/// <summary>
 			/// Members with an empty packagePin are internal sources, not package pins.
 			/// </summary>
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
 			/// <summary>
 			/// END is a selectable option like the others and passes pinValue "31".
 			/// </summary>
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot0_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -147,45 +147,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot1_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -196,45 +196,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot2_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -245,45 +245,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot3_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -294,45 +294,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot4_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -343,45 +343,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot5_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -392,45 +392,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot6_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 
@@ -441,45 +441,45 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 		[PinEnum]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
-			[AppBuilderPin( pinValue: "2", packagePin: "PB0.0", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", false)]
 			[Description("PB0.0")]			PB0_0 = 0,
-			[AppBuilderPin( pinValue: "3", packagePin: "PB0.1", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "3", 1, "PB0.1", false)]
 			[Description("PB0.1")]			PB0_1 = 1,
-			[AppBuilderPin( pinValue: "4", packagePin: "PB0.2", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "4", 1, "PB0.2", false)]
 			[Description("PB0.2")]			PB0_2 = 2,
-			[AppBuilderPin( pinValue: "5", packagePin: "PB0.3", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "5", 1, "PB0.3", false)]
 			[Description("PB0.3")]			PB0_3 = 3,
-			[AppBuilderPin( pinValue: "6", packagePin: "PB0.4", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "6", 1, "PB0.4", false)]
 			[Description("PB0.4")]			PB0_4 = 4,
-			[AppBuilderPin( pinValue: "7", packagePin: "PB0.5", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "7", 1, "PB0.5", false)]
 			[Description("PB0.5")]			PB0_5 = 5,
-			[AppBuilderPin( pinValue: "8", packagePin: "PB0.6", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "8", 1, "PB0.6", false)]
 			[Description("PB0.6")]			PB0_6 = 6,
-			[AppBuilderPin( pinValue: "9", packagePin: "PB0.8", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "9", 1, "PB0.8", false)]
 			[Description("PB0.8")]			PB0_8 = 7,
-			[AppBuilderPin( pinValue: "10", packagePin: "PB0.9", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "10", 1, "PB0.9", false)]
 			[Description("PB0.9")]			PB0_9 = 8,
-			[AppBuilderPin( pinValue: "12", packagePin: "PB0.14", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "12", 1, "PB0.14", false)]
 			[Description("PB0.14")]			PB0_14 = 9,
-			[AppBuilderPin( pinValue: "13", packagePin: "PB0.15", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "13", 1, "PB0.15", false)]
 			[Description("PB0.15")]			PB0_15 = 10,
-			[AppBuilderPin( pinValue: "14", packagePin: "PB1.0", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "14", 1, "PB1.0", false)]
 			[Description("PB1.0")]			PB1_0 = 11,
-			[AppBuilderPin( pinValue: "15", packagePin: "PB1.1", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1", false)]
 			[Description("PB1.1")]			PB1_1 = 12,
-			[AppBuilderPin( pinValue: "16", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]			IVC0_0_Output_IVC0C0 = 13,
-			[AppBuilderPin( pinValue: "17", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
 			[Description("VSS")]			VSS = 14,
-			[AppBuilderPin( pinValue: "18", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
 			[Description("1.8 V Output of LDO")]			_1_8_V_Output_of_LDO = 15,
-			[AppBuilderPin( pinValue: "19", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
 			[Description("VDD")]			VDD = 16,
-			[AppBuilderPin( pinValue: "20", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]			Temperature_Sensor_Output = 17,
-			[AppBuilderPin( pinValue: "21", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
 			[Description("Voltage at VIOHD / 4")]			Voltage_at_VIOHD_4 = 18,
-			[AppBuilderPin( pinValue: "31", packagePin: "", setupFunction: "SI32_SARADC_A_select_timeslot7_channel", isDefault: false )]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "", false)]
 			[Description("END")]			END = 19,
 		}
 

@@ -15,11 +15,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// </summary>
         public enum EXTVREG_Reset_Mode_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", "", -1, true)]
             [Description(@"Resets from any enabled reset source")]
             Resets_from_any_enabled_reset_source = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_external_regulator_reset_from_power_on", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_external_regulator_reset_from_power_on", "", -1, false)]
             [Description(@"Resets only from a power-on reset")]
             Resets_only_from_a_power_on_reset = 1,
         }
@@ -36,47 +36,47 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             /// jumps from PB2.3 to PB3.3, so the value is a position in this list and not a pin
             /// number.
             /// </summary>
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="0", Port=1, BuilderLabel="PB2.0", Default=true)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "0", 1, "PB2.0", true)]
             [Description(@"PB2.0")]
             PB2_0 = 0,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="1", Port=1, BuilderLabel="PB2.1", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "1", 1, "PB2.1", false)]
             [Description(@"PB2.1")]
             PB2_1 = 1,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="2", Port=1, BuilderLabel="PB2.2", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "2", 1, "PB2.2", false)]
             [Description(@"PB2.2")]
             PB2_2 = 2,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="3", Port=1, BuilderLabel="PB2.3", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "3", 1, "PB2.3", false)]
             [Description(@"PB2.3")]
             PB2_3 = 3,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="4", Port=1, BuilderLabel="PB3.3", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "4", 1, "PB3.3", false)]
             [Description(@"PB3.3")]
             PB3_3 = 4,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="5", Port=1, BuilderLabel="PB3.4", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "5", 1, "PB3.4", false)]
             [Description(@"PB3.4")]
             PB3_4 = 5,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="6", Port=1, BuilderLabel="PB3.5", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "6", 1, "PB3.5", false)]
             [Description(@"PB3.5")]
             PB3_5 = 6,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="7", Port=1, BuilderLabel="PB3.6", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "7", 1, "PB3.6", false)]
             [Description(@"PB3.6")]
             PB3_6 = 7,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="8", Port=1, BuilderLabel="PB3.7", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "8", 1, "PB3.7", false)]
             [Description(@"PB3.7")]
             PB3_7 = 8,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="9", Port=1, BuilderLabel="PB3.8", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "9", 1, "PB3.8", false)]
             [Description(@"PB3.8")]
             PB3_8 = 9,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_0_pin", BuilderConstant="10", Port=1, BuilderLabel="PB3.9", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "10", 1, "PB3.9", false)]
             [Description(@"PB3.9")]
             PB3_9 = 10,
         }
@@ -86,11 +86,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// </summary>
         public enum External_Interrupt_INT0_INT0_Polarity_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_set_interrupt_0_polarity_low", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_0_polarity_low", "", -1, true)]
             [Description(@"Active Low")]
             Active_Low = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_set_interrupt_0_polarity_high", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_0_polarity_high", "", -1, false)]
             [Description(@"Active High")]
             Active_High = 1,
         }
@@ -100,11 +100,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// </summary>
         public enum External_Interrupt_INT0_INT0_Sensitivity_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_interrupt_0_sensitivity_level", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_0_sensitivity_level", "", -1, true)]
             [Description(@"Level Sensitive")]
             Level_Sensitive = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", "", -1, false)]
             [Description(@"Edge Sensitive")]
             Edge_Sensitive = 1,
         }
@@ -116,69 +116,69 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         [PinEnum]
         public enum External_Interrupt_INT1_INT1_Pin_Enum
         {
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="0", Port=1, BuilderLabel="PB2.0", Default=true)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "0", 1, "PB2.0", true)]
             [Description(@"PB2.0")]
             PB2_0 = 0,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="1", Port=1, BuilderLabel="PB2.1", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "1", 1, "PB2.1", false)]
             [Description(@"PB2.1")]
             PB2_1 = 1,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="2", Port=1, BuilderLabel="PB2.2", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "2", 1, "PB2.2", false)]
             [Description(@"PB2.2")]
             PB2_2 = 2,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="3", Port=1, BuilderLabel="PB2.3", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "3", 1, "PB2.3", false)]
             [Description(@"PB2.3")]
             PB2_3 = 3,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="4", Port=1, BuilderLabel="PB3.3", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "4", 1, "PB3.3", false)]
             [Description(@"PB3.3")]
             PB3_3 = 4,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="5", Port=1, BuilderLabel="PB3.4", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "5", 1, "PB3.4", false)]
             [Description(@"PB3.4")]
             PB3_4 = 5,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="6", Port=1, BuilderLabel="PB3.5", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "6", 1, "PB3.5", false)]
             [Description(@"PB3.5")]
             PB3_5 = 6,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="7", Port=1, BuilderLabel="PB3.6", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "7", 1, "PB3.6", false)]
             [Description(@"PB3.6")]
             PB3_6 = 7,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="8", Port=1, BuilderLabel="PB3.7", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "8", 1, "PB3.7", false)]
             [Description(@"PB3.7")]
             PB3_7 = 8,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="9", Port=1, BuilderLabel="PB3.8", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "9", 1, "PB3.8", false)]
             [Description(@"PB3.8")]
             PB3_8 = 9,
             
-            [AppBuilderPinAttribute(BuilderConstantName="SI32_PBCFG_A_select_interrupt_1_pin", BuilderConstant="10", Port=1, BuilderLabel="PB3.9", Default=false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "10", 1, "PB3.9", false)]
             [Description(@"PB3.9")]
             PB3_9 = 10,
         }
         
         public enum External_Interrupt_INT1_INT1_Polarity_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_set_interrupt_1_polarity_low", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true)]
             [Description(@"Active Low")]
             Active_Low = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_set_interrupt_1_polarity_high", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_set_interrupt_1_polarity_high", "", -1, false)]
             [Description(@"Active High")]
             Active_High = 1,
         }
         
         public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_interrupt_1_sensitivity_level", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_1_sensitivity_level", "", -1, true)]
             [Description(@"Level Sensitive")]
             Level_Sensitive = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", "", -1, false)]
             [Description(@"Edge Sensitive")]
             Edge_Sensitive = 1,
         }
@@ -189,11 +189,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             /// Both lock choices have an empty constant name, unlike the other enums, so neither
             /// one is tied to a builder constant.
             /// </summary>
-            [AppBuilderEnumAttribute(ConstantName="", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("", "", -1, true)]
             [Description(@"Unlocked")]
             Unlocked = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("", "", -1, false)]
             [Description(@"Locked")]
             Locked = 1,
         }
@@ -204,15 +204,15 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// </summary>
         public enum Port_Match_Port_Match_Registers_Purpose_Enum
         {
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_port_match_mode_pin_match", IconName="", ConfigurationIndex=-1, Default=true)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_port_match_mode_pin_match", "", -1, true)]
             [Description(@"To provide interrupt / wake sources")]
             To_provide_interrupt_wake_sources = 0,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_port_match_mode_capsense_tx", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_port_match_mode_capsense_tx", "", -1, false)]
             [Description(@"To monitor output pin activity for CAPSENSE")]
             To_monitor_output_pin_activity_for_CAPSENSE = 1,
             
-            [AppBuilderEnumAttribute(ConstantName="SI32_PBCFG_A_select_port_match_mode_capsense_rx", IconName="", ConfigurationIndex=-1, Default=false)]
+            [AppBuilderEnumAttribute("SI32_PBCFG_A_select_port_match_mode_capsense_rx", "", -1, false)]
             [Description(@"To monitor input pin activity for CAPSENSE")]
             To_monitor_input_pin_activity_for_CAPSENSE = 2,
         }
@@ -220,7 +220,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         [CategoryAttribute(@"Properties|Pulse Generator Timer")]
         [DisplayName(@"Count Down Timer Value")]
         [SortOrderAttribute(100)]
-        [AppBuilderRangeAttribute(BuilderConstantName="SI32_PBCFG_A_set_pulse_generator_timer", BuilderMin=-1, Min=0L, Max=31L, BuilderMax=0L, DynamicRange=false)]
+        [AppBuilderRangeAttribute("SI32_PBCFG_A_set_pulse_generator_timer", -1, 0L, 31L, 0L, false)]
         public virtual long Pulse_Generator_Timer_Count_Down_Timer_Value
         {
             get
@@ -311,7 +311,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// the same interrupt.
         /// </summary>
         [CategoryAttribute(@"Interrupts|External Interrupt INT0")]
-        [AppBuilderInterruptHandlerEnableAttribute(InterruptName="PBEXT0", InterruptDescription="External Interrupt INT0")]
+        [AppBuilderInterruptHandlerEnableAttribute("PBEXT0", "External Interrupt INT0")]
         [DisplayName(@"Enable")]
         [SortOrderAttribute(1000)]
         public virtual bool External_Interrupt_INT0_Enable
@@ -335,7 +335,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// it is a valid identifier.
         /// </summary>
         [CategoryAttribute(@"Interrupts|External Interrupt INT0")]
-        [AppBuilderInterruptHandlerFunctionAttribute(InterruptName="PBEXT0", InterruptDescription="External Interrupt INT0")]
+        [AppBuilderInterruptHandlerFunctionAttribute("PBEXT0", "External Interrupt INT0")]
         [DisplayName(@"Handler")]
         [SortOrderAttribute(1000)]
         public virtual string External_Interrupt_INT0_Handler
@@ -417,7 +417,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// Shares interrupt name PBEXT1 with the INT1 handler property below.
         /// </summary>
         [CategoryAttribute(@"Interrupts|External Interrupt INT1")]
-        [AppBuilderInterruptHandlerEnableAttribute(InterruptName="PBEXT1", InterruptDescription="External Interrupt INT1")]
+        [AppBuilderInterruptHandlerEnableAttribute("PBEXT1", "External Interrupt INT1")]
         [DisplayName(@"Enable")]
         [SortOrderAttribute(1000)]
         public virtual bool External_Interrupt_INT1_Enable
@@ -440,7 +440,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// The name of the handler function for PBEXT1. It is stored as given, without checks.
         /// </summary>
         [CategoryAttribute(@"Interrupts|External Interrupt INT1")]
-        [AppBuilderInterruptHandlerFunctionAttribute(InterruptName="PBEXT1", InterruptDescription="External Interrupt INT1")]
+        [AppBuilderInterruptHandlerFunctionAttribute("PBEXT1", "External Interrupt INT1")]
         [DisplayName(@"Handler")]
         [SortOrderAttribute(1000)]
         public virtual string External_Interrupt_INT1_Handler
@@ -521,7 +521,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// port match purpose setting.
         /// </summary>
         [CategoryAttribute(@"Interrupts|Port Match Interrupt")]
-        [AppBuilderInterruptHandlerEnableAttribute(InterruptName="PMATCH", InterruptDescription="Port Match Interrupt")]
+        [AppBuilderInterruptHandlerEnableAttribute("PMATCH", "Port Match Interrupt")]
         [DisplayName(@"Enable")]
         [SortOrderAttribute(1000)]
         public virtual bool Port_Match_Interrupt_Enable
@@ -544,7 +544,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// The name of the handler function for PMATCH. It is stored as given, without checks.
         /// </summary>
         [CategoryAttribute(@"Interrupts|Port Match Interrupt")]
-        [AppBuilderInterruptHandlerFunctionAttribute(InterruptName="PMATCH", InterruptDescription="Port Match Interrupt")]
+        [AppBuilderInterruptHandlerFunctionAttribute("PMATCH", "Port Match Interrupt")]
         [DisplayName(@"Handler")]
         [SortOrderAttribute(1000)]
         public virtual string Port_Match_Interrupt_Handler

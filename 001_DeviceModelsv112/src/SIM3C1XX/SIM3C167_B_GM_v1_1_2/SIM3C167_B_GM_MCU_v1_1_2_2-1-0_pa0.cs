@@ -253,38 +253,38 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2 {
             /// isDefault marks PB2_12 as the default negative input; it is also the first member,
             /// so it equals the zero value an unset backing field starts with.
             /// </summary>
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", port=1, pin="PB2.12", isDefault=true)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true)]
             [global::System.ComponentModel.Description("PB2.12")]
             PB2_12,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", port=1, pin="PB2.14", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN1_VALUE", 1, "PB2.14", false)]
             [global::System.ComponentModel.Description("PB2.14")]
             PB2_14,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", port=1, pin="PB3.1", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", 1, "PB3.1", false)]
             [global::System.ComponentModel.Description("PB3.1")]
             PB3_1,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", port=1, pin="PB3.3", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", 1, "PB3.3", false)]
             [global::System.ComponentModel.Description("PB3.3")]
             PB3_3,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN4_VALUE", port=1, pin="PB3.5", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN4_VALUE", 1, "PB3.5", false)]
             [global::System.ComponentModel.Description("PB3.5")]
             PB3_5,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", port=1, pin="PB3.7", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN5_VALUE", 1, "PB3.7", false)]
             [global::System.ComponentModel.Description("PB3.7")]
             PB3_7,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN6_VALUE", port=1, pin="PB3.9", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN6_VALUE", 1, "PB3.9", false)]
             [global::System.ComponentModel.Description("PB3.9")]
             PB3_9,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", port=1, pin="PB3.11", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN7_VALUE", 1, "PB3.11", false)]
             [global::System.ComponentModel.Description("PB3.11")]
             PB3_11,
             /// <summary>
             /// The internal sources VDD and VREF have an empty pin name because they are not routed
             /// through a package pin.
             /// </summary>
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN8_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("VDD")]
             VDD,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_negative_input", value=@"SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_negative_input", @"SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("VREF")]
             VREF,
         };
@@ -304,57 +304,57 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2 {
             /// constructed model, whose field holds zero, already selects the default positive
             /// input.
             /// </summary>
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", port=1, pin="PB2.11", isDefault=true)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.11", true)]
             [global::System.ComponentModel.Description("PB2.11")]
             PB2_11,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", port=1, pin="PB2.13", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", 1, "PB2.13", false)]
             [global::System.ComponentModel.Description("PB2.13")]
             PB2_13,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", port=1, pin="PB3.0", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", 1, "PB3.0", false)]
             [global::System.ComponentModel.Description("PB3.0")]
             PB3_0,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", port=1, pin="PB3.2", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP3_VALUE", 1, "PB3.2", false)]
             [global::System.ComponentModel.Description("PB3.2")]
             PB3_2,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", port=1, pin="PB3.4", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.4", false)]
             [global::System.ComponentModel.Description("PB3.4")]
             PB3_4,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", port=1, pin="PB3.6", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.6", false)]
             [global::System.ComponentModel.Description("PB3.6")]
             PB3_6,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP6_VALUE", port=1, pin="PB3.8", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP6_VALUE", 1, "PB3.8", false)]
             [global::System.ComponentModel.Description("PB3.8")]
             PB3_8,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", port=1, pin="PB3.10", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP7_VALUE", 1, "PB3.10", false)]
             [global::System.ComponentModel.Description("PB3.10")]
             PB3_10,
             /// <summary>
             /// Entries from here down select internal sources and have an empty pin name, so no
             /// package pin is taken when one of them is chosen.
             /// </summary>
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP8_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("Voltage at VREGIN / 4")]
             Voltage_at_VREGIN_4,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP9_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("EXTVREG0 Current Sense")]
             EXTVREG0_Current_Sense,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP10_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("1.8 V Output of LDO")]
             _1_8_V_Output_of_LDO,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP11_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("VDDOSC Supply")]
             VDDOSC_Supply,
             /// <summary>
             /// This VREF is a member of a different enum from the negative input's VREF; the two
             /// are not interchangeable even though they share a name.
             /// </summary>
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP12_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("VREF")]
             VREF,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP13_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("VIO")]
             VIO,
-            [global::ApplicationBuilder.Model.AppBuilderPin(function=@"SI32_CMP_A_select_positive_input", value=@"SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", port=1, pin="", isDefault=false)]
+            [global::ApplicationBuilder.Model.AppBuilderPin(@"SI32_CMP_A_select_positive_input", @"SI32_CMP_A_MODE_PMUX_CMPNP14_VALUE", 1, "", false)]
             [global::System.ComponentModel.Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
         };

@@ -83,148 +83,148 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             destflash.Provider = this.GetDivider("AHB Clock Divider");
             this.AddDestination(destflash);            
 			
-			var destEMIF0 = new ClockDestination("EMIF0", dest : "EMIF0");
+			var destEMIF0 = new ClockDestination("EMIF0", "EMIF0");
             destEMIF0.Provider = this.GetDivider("AHB Clock Divider");
             this.AddDestination(destEMIF0);
 
 			// The PLL0 registers are clocked from the APB divider, even though PLL0 is also
 			// offered as an AHB source.
-			var destPLL0 = new ClockDestination("PLL0", dest : "PLL0");
+			var destPLL0 = new ClockDestination("PLL0", "PLL0");
             destPLL0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destPLL0);
 
 			// The display name joins the peripherals with commas and no spaces. The DestName in
 			// the PBCFG0 gating attribute uses this exact spelling.
-			var destPBCFG0 = new ClockDestination("PBCFG0,PBSTD0,PBSTD1,PBSTD2,PBSTD3,PBHD4", dest : new[] { "PBCFG0", "PBSTD0", "PBSTD1", "PBSTD2", "PBSTD3", "PBHD4" });
+			var destPBCFG0 = new ClockDestination("PBCFG0,PBSTD0,PBSTD1,PBSTD2,PBSTD3,PBHD4", new[] { "PBCFG0", "PBSTD0", "PBSTD1", "PBSTD2", "PBSTD3", "PBHD4" });
             destPBCFG0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destPBCFG0);
 
-			var destUSART0 = new ClockDestination("USART0", dest : "USART0");
+			var destUSART0 = new ClockDestination("USART0", "USART0");
             destUSART0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destUSART0);
 
-			var destUSART1 = new ClockDestination("USART1", dest : "USART1");
+			var destUSART1 = new ClockDestination("USART1", "USART1");
             destUSART1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destUSART1);
 
-			var destUART0 = new ClockDestination("UART0", dest : "UART0");
+			var destUART0 = new ClockDestination("UART0", "UART0");
             destUART0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destUART0);
 
-			var destUART1 = new ClockDestination("UART1", dest : "UART1");
+			var destUART1 = new ClockDestination("UART1", "UART1");
             destUART1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destUART1);
 
-			var destSPI0 = new ClockDestination("SPI0", dest : "SPI0");
+			var destSPI0 = new ClockDestination("SPI0", "SPI0");
             destSPI0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSPI0);
 
-			var destSPI1 = new ClockDestination("SPI1", dest : "SPI1");
+			var destSPI1 = new ClockDestination("SPI1", "SPI1");
             destSPI1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSPI1);
 
-			var destSPI2 = new ClockDestination("SPI2", dest : "SPI2");
+			var destSPI2 = new ClockDestination("SPI2", "SPI2");
             destSPI2.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSPI2);
 
-			var destI2C0 = new ClockDestination("I2C0", dest : "I2C0");
+			var destI2C0 = new ClockDestination("I2C0", "I2C0");
             destI2C0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destI2C0);
 
-			var destI2C1 = new ClockDestination("I2C1", dest : "I2C1");
+			var destI2C1 = new ClockDestination("I2C1", "I2C1");
             destI2C1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destI2C1);
 
-			var destEPCA0 = new ClockDestination("EPCA0", dest : "EPCA0");
+			var destEPCA0 = new ClockDestination("EPCA0", "EPCA0");
             destEPCA0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destEPCA0);
 
-			var destPCA0 = new ClockDestination("PCA0", dest : "PCA0");
+			var destPCA0 = new ClockDestination("PCA0", "PCA0");
             destPCA0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destPCA0);
 
-			var destPCA1 = new ClockDestination("PCA1", dest : "PCA1");
+			var destPCA1 = new ClockDestination("PCA1", "PCA1");
             destPCA1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destPCA1);
 
-			var destSSG0 = new ClockDestination("SSG0", dest : "SSG0");
+			var destSSG0 = new ClockDestination("SSG0", "SSG0");
             destSSG0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSSG0);
 
-			var destTIMER0 = new ClockDestination("TIMER0", dest : "TIMER0");
+			var destTIMER0 = new ClockDestination("TIMER0", "TIMER0");
             destTIMER0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destTIMER0);
 
-			var destTIMER1 = new ClockDestination("TIMER1", dest : "TIMER1");
+			var destTIMER1 = new ClockDestination("TIMER1", "TIMER1");
             destTIMER1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destTIMER1);
 
-			var destSARADC0 = new ClockDestination("SARADC0", dest : "SARADC0");
+			var destSARADC0 = new ClockDestination("SARADC0", "SARADC0");
             destSARADC0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSARADC0);
 
-			var destSARADC1 = new ClockDestination("SARADC1", dest : "SARADC1");
+			var destSARADC1 = new ClockDestination("SARADC1", "SARADC1");
             destSARADC1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destSARADC1);
 
-			var destCMP0 = new ClockDestination("CMP0", dest : "CMP0");
+			var destCMP0 = new ClockDestination("CMP0", "CMP0");
             destCMP0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destCMP0);
 
-			var destCMP1 = new ClockDestination("CMP1", dest : "CMP1");
+			var destCMP1 = new ClockDestination("CMP1", "CMP1");
             destCMP1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destCMP1);
 
-			var destCAPSENSE0 = new ClockDestination("CAPSENSE0", dest : "CAPSENSE0");
+			var destCAPSENSE0 = new ClockDestination("CAPSENSE0", "CAPSENSE0");
             destCAPSENSE0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destCAPSENSE0);
 
-			var destAES0 = new ClockDestination("AES0", dest : "AES0");
+			var destAES0 = new ClockDestination("AES0", "AES0");
             destAES0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destAES0);
 
-			var destCRC0 = new ClockDestination("CRC0", dest : "CRC0");
+			var destCRC0 = new ClockDestination("CRC0", "CRC0");
             destCRC0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destCRC0);
 
-			var destIDAC0 = new ClockDestination("IDAC0", dest : "IDAC0");
+			var destIDAC0 = new ClockDestination("IDAC0", "IDAC0");
             destIDAC0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destIDAC0);
 
-			var destIDAC1 = new ClockDestination("IDAC1", dest : "IDAC1");
+			var destIDAC1 = new ClockDestination("IDAC1", "IDAC1");
             destIDAC1.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destIDAC1);
 
-			var destLPTIMER0 = new ClockDestination("LPTIMER0", dest : "LPTIMER0");
+			var destLPTIMER0 = new ClockDestination("LPTIMER0", "LPTIMER0");
             destLPTIMER0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destLPTIMER0);
 
-			var destI2S0 = new ClockDestination("I2S0", dest : "I2S0");
+			var destI2S0 = new ClockDestination("I2S0", "I2S0");
             destI2S0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destI2S0);
 
-			var destEXTVREG0 = new ClockDestination("EXTVREG0", dest : "EXTVREG0");
+			var destEXTVREG0 = new ClockDestination("EXTVREG0", "EXTVREG0");
             destEXTVREG0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destEXTVREG0);
 
-			var destFLASHCTRL0 = new ClockDestination("FLASHCTRL0", dest : "FLASHCTRL0");
+			var destFLASHCTRL0 = new ClockDestination("FLASHCTRL0", "FLASHCTRL0");
             destFLASHCTRL0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destFLASHCTRL0);
 
 			// The name includes "(OSCVLDF)" so that it is distinct from the EXTOSC0 entry inside
 			// the grouped destination below.
-			var destEXTOSC00OSCVLDF0flag = new ClockDestination("EXTOSC0 (OSCVLDF)", dest : "EXTOSC0 (OSCVLDF)");
+			var destEXTOSC00OSCVLDF0flag = new ClockDestination("EXTOSC0 (OSCVLDF)", "EXTOSC0 (OSCVLDF)");
             destEXTOSC00OSCVLDF0flag.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destEXTOSC00OSCVLDF0flag);
 
 			// The name uses comma and space separators, and it must match the gating attribute's
 			// DestName exactly as written.
-			var destWDTIMER0EMIF0RegistersandDMAXBAR0 = new ClockDestination("WDTIMER0, EMIF0 Registers, DMAXBAR0", dest : new[] { "WDTIMER0", "EMIF0 Registers", "DMAXBAR0" });
+			var destWDTIMER0EMIF0RegistersandDMAXBAR0 = new ClockDestination("WDTIMER0, EMIF0 Registers, DMAXBAR0", new[] { "WDTIMER0", "EMIF0 Registers", "DMAXBAR0" });
             destWDTIMER0EMIF0RegistersandDMAXBAR0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destWDTIMER0EMIF0RegistersandDMAXBAR0);
 
 			// One gate controls all ten listed peripherals, so each of them is on or off together.
-			var destRSTSRC0LOCK0VMON0VREG0LDO0VREF0EXTOSC0LPOSC0IVC0andRTC0 = new ClockDestination("RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0, RTC0", dest : new[] { "RSTSRC0", "LOCK0", "VMON0", "VREG0", "LDO0", "VREF0", "EXTOSC0", "LPOSC0", "IVC0", "RTC0" });
+			var destRSTSRC0LOCK0VMON0VREG0LDO0VREF0EXTOSC0LPOSC0IVC0andRTC0 = new ClockDestination("RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0, RTC0", new[] { "RSTSRC0", "LOCK0", "VMON0", "VREG0", "LDO0", "VREF0", "EXTOSC0", "LPOSC0", "IVC0", "RTC0" });
             destRSTSRC0LOCK0VMON0VREG0LDO0VREF0EXTOSC0LPOSC0IVC0andRTC0.Provider = this.GetDivider("APB Clock Divider");
             this.AddDestination(destRSTSRC0LOCK0VMON0VREG0LDO0VREF0EXTOSC0LPOSC0IVC0andRTC0);
         }
@@ -291,17 +291,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             /// The empty string and -1 appear the same way on every source entry. Only the function
             /// name and the output name differ between them.
             /// </summary>
-            [Description("LPOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_power_oscillator", "", -1, output: "LPOSC0", isDefault : true)] 
+            [Description("LPOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_power_oscillator", "", -1, clockSourceName: "LPOSC0", isDefault : true)] 
             LPOSC0 = 0,
-            [Description("LFOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_frequency_oscillator", "", -1, output: "LFOSC0", isDefault : false)] 
+            [Description("LFOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_frequency_oscillator", "", -1, clockSourceName: "LFOSC0", isDefault : false)] 
             LFOSC0 = 1,
-            [Description("RTC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_rtc_oscillator", "", -1, output: "RTC0", isDefault : false)] 
+            [Description("RTC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_rtc_oscillator", "", -1, clockSourceName: "RTC0", isDefault : false)] 
             RTC0 = 2,
-            [Description("EXTOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_external_oscillator", "", -1, output: "EXTOSC0", isDefault : false)] 
+            [Description("EXTOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_external_oscillator", "", -1, clockSourceName: "EXTOSC0", isDefault : false)] 
             EXTOSC0 = 3,
-            [Description("PLL0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_pll", "", -1, output: "PLL0", isDefault : false)] 
+            [Description("PLL0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_pll", "", -1, clockSourceName: "PLL0", isDefault : false)] 
             PLL0 = 4,
-            [Description("LPOSCDIV0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_divided_low_power_oscillator", "", -1, output: "LPOSCDIV0", isDefault : false)] 
+            [Description("LPOSCDIV0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_divided_low_power_oscillator", "", -1, clockSourceName: "LPOSCDIV0", isDefault : false)] 
             LPOSCDIV0 = 5,
         }
 
@@ -1112,9 +1112,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             /// Dual edge is marked as the default and is also the zero member, which is the field's
             /// initial value.
             /// </summary>
-            [Description("Clock both rising and falling edges"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_dual_edge", isDefault : true, isLast : false)] 
+            [Description("Clock both rising and falling edges"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_dual_edge", isDefault : true)] 
             Clock_both_rising_and_falling_edges = 0,
-            [Description("Clock rising edge only"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_rising_edge", isDefault : false, isLast : false)] 
+            [Description("Clock rising edge only"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_rising_edge", isDefault : false)] 
             Clock_rising_edge_only = 1,
         }
 
@@ -1144,9 +1144,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             /// The zero member is Enable, but the attribute marks Disable as the default. The
             /// field's initial value and the declared default therefore name different members.
             /// </summary>
-            [Description("Enable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_enter_fast_wake_mode", isDefault : false, isLast : false)] 
+            [Description("Enable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_enter_fast_wake_mode", isDefault : false)] 
             Enable_core_clock_in_PM3 = 0,
-            [Description("Disable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_exit_fast_wake_mode", isDefault : true, isLast : false)] 
+            [Description("Disable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_exit_fast_wake_mode", isDefault : true)] 
             Disable_core_clock_in_PM3 = 1,
         }
 
@@ -1156,17 +1156,17 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             /// These members use the same numbers and the same order as the AHB source choices,
             /// from LPOSC0 = 0 through the divided LPOSC = 5.
             /// </summary>
-            [Description("Low-power oscillator (LPOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_power_oscillator", isDefault : true, isLast : false)] 
+            [Description("Low-power oscillator (LPOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_power_oscillator", isDefault : true)] 
             Low_power_oscillator_LPOSC0 = 0,
-            [Description("Low-frequency oscillator (LFOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_frequency_oscillator", isDefault : false, isLast : false)] 
+            [Description("Low-frequency oscillator (LFOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_frequency_oscillator", isDefault : false)] 
             Low_frequency_oscillator_LFOSC0 = 1,
-            [Description("RTC oscillator (RTC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_rtc_oscillator", isDefault : false, isLast : false)] 
+            [Description("RTC oscillator (RTC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_rtc_oscillator", isDefault : false)] 
             RTC_oscillator_RTC0 = 2,
-            [Description("External oscillator (EXTOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_external_oscillator", isDefault : false, isLast : false)] 
+            [Description("External oscillator (EXTOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_external_oscillator", isDefault : false)] 
             External_oscillator_EXTOSC0 = 3,
-            [Description("PLL (PLL0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_pll", isDefault : false, isLast : false)] 
+            [Description("PLL (PLL0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_pll", isDefault : false)] 
             PLL_PLL0 = 4,
-            [Description("Divided Low-power oscillator (LPOSC0DIV)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_divided_low_power_oscillator", isDefault : false, isLast : false)] 
+            [Description("Divided Low-power oscillator (LPOSC0DIV)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_divided_low_power_oscillator", isDefault : false)] 
             Divided_Low_power_oscillator_LPOSC0DIV = 5,
         }
 

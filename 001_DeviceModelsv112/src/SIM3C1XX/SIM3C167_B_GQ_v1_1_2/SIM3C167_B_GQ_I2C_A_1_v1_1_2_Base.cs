@@ -618,7 +618,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			firstLevel0.Function = "I2C1_IRQHandler";
 
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel0 = new InterruptHandler("Transmit Complete", "I2C1_tx_complete_handler", isEnables: false);
+			var lastLevel0 = new InterruptHandler("Transmit Complete", "I2C1_tx_complete_handler", false);
 			// The pending check and the enabled check are both used to decide whether this source
 			// should be dispatched when the shared vector fires.
 			lastLevel0.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_tx_interrupt_pending");
@@ -631,63 +631,63 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			// Complete through Timer byte 3 overflow.
 			firstLevel0.AddSecondLevelHandlers(lastLevel0);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel1 = new InterruptHandler("Receive Complete", "I2C1_rx_complete_handler", isEnables: false);
+			var lastLevel1 = new InterruptHandler("Receive Complete", "I2C1_rx_complete_handler", false);
 			lastLevel1.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_rx_interrupt_pending");
 			lastLevel1.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_rx_interrupt_enabled");
 			lastLevel1.DisabledFunctionName = "SI32_I2C_A_disable_rx_interrupt";
 			lastLevel1.EnabledFunctionName = "SI32_I2C_A_enable_rx_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel1);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel2 = new InterruptHandler("Acknowledge", "I2C1_ack_intr_handler", isEnables: false);
+			var lastLevel2 = new InterruptHandler("Acknowledge", "I2C1_ack_intr_handler", false);
 			lastLevel2.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_ack_interrupt_pending");
 			lastLevel2.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_ack_interrupt_enabled");
 			lastLevel2.DisabledFunctionName = "SI32_I2C_A_disable_ack_interrupt";
 			lastLevel2.EnabledFunctionName = "SI32_I2C_A_enable_ack_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel2);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel3 = new InterruptHandler("Stop", "I2C1_stop_handler", isEnables: false);
+			var lastLevel3 = new InterruptHandler("Stop", "I2C1_stop_handler", false);
 			lastLevel3.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_stop_interrupt_pending");
 			lastLevel3.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_stop_interrupt_enabled");
 			lastLevel3.DisabledFunctionName = "SI32_I2C_A_disable_stop_interrupt";
 			lastLevel3.EnabledFunctionName = "SI32_I2C_A_enable_stop_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel3);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel4 = new InterruptHandler("Start", "I2C1_start_handler", isEnables: false);
+			var lastLevel4 = new InterruptHandler("Start", "I2C1_start_handler", false);
 			lastLevel4.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_start_interrupt_pending");
 			lastLevel4.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_start_interrupt_enabled");
 			lastLevel4.DisabledFunctionName = "SI32_I2C_A_disable_start_interrupt";
 			lastLevel4.EnabledFunctionName = "SI32_I2C_A_enable_start_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel4);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel5 = new InterruptHandler("Arbitration Lost", "I2C1_arb_lost_handler", isEnables: false);
+			var lastLevel5 = new InterruptHandler("Arbitration Lost", "I2C1_arb_lost_handler", false);
 			lastLevel5.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_arblost_interrupt_pending");
 			lastLevel5.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_arblost_interrupt_enabled");
 			lastLevel5.DisabledFunctionName = "SI32_I2C_A_disable_arblost_interrupt";
 			lastLevel5.EnabledFunctionName = "SI32_I2C_A_enable_arblost_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel5);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel6 = new InterruptHandler("Timer byte 0 overflow", "I2C1_timer0_handler", isEnables: false);
+			var lastLevel6 = new InterruptHandler("Timer byte 0 overflow", "I2C1_timer0_handler", false);
 			lastLevel6.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_timer0_interrupt_pending");
 			lastLevel6.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_timer0_interrupt_enabled");
 			lastLevel6.DisabledFunctionName = "SI32_I2C_A_disable_timer0_interrupt";
 			lastLevel6.EnabledFunctionName = "SI32_I2C_A_enable_timer0_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel6);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel7 = new InterruptHandler("Timer byte 1 overflow", "I2C1_timer1_handler", isEnables: false);
+			var lastLevel7 = new InterruptHandler("Timer byte 1 overflow", "I2C1_timer1_handler", false);
 			lastLevel7.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_timer1_interrupt_pending");
 			lastLevel7.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_timer1_interrupt_enabled");
 			lastLevel7.DisabledFunctionName = "SI32_I2C_A_disable_timer1_interrupt";
 			lastLevel7.EnabledFunctionName = "SI32_I2C_A_enable_timer1_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel7);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel8 = new InterruptHandler("Timer byte 2 overflow", "I2C1_timer2_handler", isEnables: false);
+			var lastLevel8 = new InterruptHandler("Timer byte 2 overflow", "I2C1_timer2_handler", false);
 			lastLevel8.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_timer2_interrupt_pending");
 			lastLevel8.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_timer2_interrupt_enabled");
 			lastLevel8.DisabledFunctionName = "SI32_I2C_A_disable_timer2_interrupt";
 			lastLevel8.EnabledFunctionName = "SI32_I2C_A_enable_timer2_interrupt";
 			firstLevel0.AddSecondLevelHandlers(lastLevel8);
 			// Add Second or Last Level IRQ Handlers
-			var lastLevel9 = new InterruptHandler("Timer byte 3 overflow", "I2C1_timer3_handler", isEnables: false);
+			var lastLevel9 = new InterruptHandler("Timer byte 3 overflow", "I2C1_timer3_handler", false);
 			lastLevel9.AddPendingCheckFunction(functionName: "SI32_I2C_A_is_timer3_interrupt_pending");
 			lastLevel9.AddEnabledCheckFunction(functionName: "SI32_I2C_A_is_timer3_interrupt_enabled");
 			lastLevel9.DisabledFunctionName = "SI32_I2C_A_disable_timer3_interrupt";

@@ -374,7 +374,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			/// This member names no pin, so no pin argument is given.
 			/// </summary>
 			[Description(@"SSG0 EX3")]
-			[AppBuilderPin(@"SI32_IDAC_A_set_external_trigger_channel", @"SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1)]
+			[AppBuilderPin(@"SI32_IDAC_A_set_external_trigger_channel", @"SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "")]
 			SSG0_EX3,
 			
 		}

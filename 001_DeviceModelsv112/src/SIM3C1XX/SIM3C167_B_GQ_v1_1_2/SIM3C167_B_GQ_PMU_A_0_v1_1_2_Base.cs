@@ -9,6 +9,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
+    using PropertyTools.Wpf;
     /// <summary>
     /// Generated PMU model: each setting is a grouped, editable property whose attributes name the
     /// driver calls emitted for firmware.

@@ -1754,21 +1754,21 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				"NChannelCurrentLimit",
-				propertyValue: null,
+				value: null,
 				functionName: "SI32_PBHD_A_select_nchannel_current_limit",
-				skipProperty: false,
-				arg1: null,
-				arg1MinValue: 1
+				isDefault: false,
+				parameterName: null,
+				parameterIndex: 1
 			);																	
 			
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				"PChannelCurrentLimit",
-				propertyValue: null,
+				value: null,
 				functionName: "SI32_PBHD_A_select_pchannel_current_limit",
-				skipProperty: false,
-				arg1: null,
-				arg1MinValue: 1
+				isDefault: false,
+				parameterName: null,
+				parameterIndex: 1
 			);			
 			
 
@@ -1778,20 +1778,20 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				propertyName: "SafeStateSignalMode",
-				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,
+				value: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal,
 				functionName: "SI32_PBHD_A_disable_kill_signal_deglitch",
-				skipProperty : true,
-				arg1: "",
-				arg1MinValue: -1
+				isDefault: true,
+				parameterName: "",
+				parameterIndex: -1
 			);
 			standaloneHD.AddPortBankPropertyFunction
 			(
 				propertyName: "SafeStateSignalMode",
-				propertyValue: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,
+				value: HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal,
 				functionName: "SI32_PBHD_A_enable_kill_signal_deglitch",
-				skipProperty : false,
-				arg1: "",
-				arg1MinValue: -1
+				isDefault: false,
+				parameterName: "",
+				parameterIndex: -1
 			);
 
 
@@ -1867,33 +1867,33 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
@@ -1901,231 +1901,231 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			standaloneHD.StandalonePins[0].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin0_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[1].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin1_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[2].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin2_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[3].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin3_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[4].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin4_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.HighImpedance,
+				value: HighDrivePinSafeState.HighImpedance,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIZ",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIZ",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: true
 			);
 			
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.High,
+				value: HighDrivePinSafeState.High,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_HIGH",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_HIGH",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Low,
+				value: HighDrivePinSafeState.Low,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_LOW",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_LOW",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 			
 			standaloneHD.StandalonePins[5].AddPropertyFunction
 			(
 				propertyName: "SafeState",
-				propertyValue: HighDrivePinSafeState.Unchanged,
+				value: HighDrivePinSafeState.Unchanged,
 				functionName: "SI32_PBHD_A_select_pin5_safe_state",
-				propertyOptions: "SI32_PBHD_A_SAFE_STATE_IGNORE",
-				syncString: 1,
-				syncStringMin: 0,
+				parameterName: "SI32_PBHD_A_SAFE_STATE_IGNORE",
+				parameterIndex: 1,
+				priority: 0,
 				isDefault: false
 			);
 

@@ -453,56 +453,56 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 {
             /// order, so PB3.3 maps to 8 and PB3.10 to 15, not to its pin number.
             /// </summary>
             [System.ComponentModel.Description("PB2.0")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "0", (long)1, "PB2.0", true)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "0", 1, "PB2.0", true)]
             PB2_0,
             [System.ComponentModel.Description("PB2.1")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "1", (long)1, "PB2.1", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "1", 1, "PB2.1", false)]
             PB2_1,
             [System.ComponentModel.Description("PB2.2")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "2", (long)1, "PB2.2", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "2", 1, "PB2.2", false)]
             PB2_2,
             [System.ComponentModel.Description("PB2.3")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "3", (long)1, "PB2.3", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "3", 1, "PB2.3", false)]
             PB2_3,
             [System.ComponentModel.Description("PB2.4")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "4", (long)1, "PB2.4", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "4", 1, "PB2.4", false)]
             PB2_4,
             [System.ComponentModel.Description("PB2.5")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "5", (long)1, "PB2.5", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "5", 1, "PB2.5", false)]
             PB2_5,
             [System.ComponentModel.Description("PB2.6")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "6", (long)1, "PB2.6", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "6", 1, "PB2.6", false)]
             PB2_6,
             [System.ComponentModel.Description("PB2.7")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "7", (long)1, "PB2.7", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "7", 1, "PB2.7", false)]
             PB2_7,
             /// <summary>
             /// Member order sets the enum's integer values and the selector indexes; inserting or
             /// reordering members changes what saved projects restore to.
             /// </summary>
             [System.ComponentModel.Description("PB3.3")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "8", (long)1, "PB3.3", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "8", 1, "PB3.3", false)]
             PB3_3,
             [System.ComponentModel.Description("PB3.4")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "9", (long)1, "PB3.4", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "9", 1, "PB3.4", false)]
             PB3_4,
             [System.ComponentModel.Description("PB3.5")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "10", (long)1, "PB3.5", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "10", 1, "PB3.5", false)]
             PB3_5,
             [System.ComponentModel.Description("PB3.6")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "11", (long)1, "PB3.6", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "11", 1, "PB3.6", false)]
             PB3_6,
             [System.ComponentModel.Description("PB3.7")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "12", (long)1, "PB3.7", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "12", 1, "PB3.7", false)]
             PB3_7,
             [System.ComponentModel.Description("PB3.8")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "13", (long)1, "PB3.8", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "13", 1, "PB3.8", false)]
             PB3_8,
             [System.ComponentModel.Description("PB3.9")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "14", (long)1, "PB3.9", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "14", 1, "PB3.9", false)]
             PB3_9,
             [System.ComponentModel.Description("PB3.10")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "15", (long)1, "PB3.10", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_0_pin", "15", 1, "PB3.10", false)]
             PB3_10,
         }
 
@@ -547,52 +547,52 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 {
             /// again stands for PB3.3.
             /// </summary>
             [System.ComponentModel.Description("PB2.0")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "0", (long)1, "PB2.0", true)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "0", 1, "PB2.0", true)]
             PB2_0,
             [System.ComponentModel.Description("PB2.1")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "1", (long)1, "PB2.1", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "1", 1, "PB2.1", false)]
             PB2_1,
             [System.ComponentModel.Description("PB2.2")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "2", (long)1, "PB2.2", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "2", 1, "PB2.2", false)]
             PB2_2,
             [System.ComponentModel.Description("PB2.3")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "3", (long)1, "PB2.3", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "3", 1, "PB2.3", false)]
             PB2_3,
             [System.ComponentModel.Description("PB2.4")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "4", (long)1, "PB2.4", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "4", 1, "PB2.4", false)]
             PB2_4,
             [System.ComponentModel.Description("PB2.5")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "5", (long)1, "PB2.5", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "5", 1, "PB2.5", false)]
             PB2_5,
             [System.ComponentModel.Description("PB2.6")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "6", (long)1, "PB2.6", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "6", 1, "PB2.6", false)]
             PB2_6,
             [System.ComponentModel.Description("PB2.7")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "7", (long)1, "PB2.7", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "7", 1, "PB2.7", false)]
             PB2_7,
             [System.ComponentModel.Description("PB3.3")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "8", (long)1, "PB3.3", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "8", 1, "PB3.3", false)]
             PB3_3,
             [System.ComponentModel.Description("PB3.4")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "9", (long)1, "PB3.4", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "9", 1, "PB3.4", false)]
             PB3_4,
             [System.ComponentModel.Description("PB3.5")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "10", (long)1, "PB3.5", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "10", 1, "PB3.5", false)]
             PB3_5,
             [System.ComponentModel.Description("PB3.6")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "11", (long)1, "PB3.6", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "11", 1, "PB3.6", false)]
             PB3_6,
             [System.ComponentModel.Description("PB3.7")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "12", (long)1, "PB3.7", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "12", 1, "PB3.7", false)]
             PB3_7,
             [System.ComponentModel.Description("PB3.8")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "13", (long)1, "PB3.8", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "13", 1, "PB3.8", false)]
             PB3_8,
             [System.ComponentModel.Description("PB3.9")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "14", (long)1, "PB3.9", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "14", 1, "PB3.9", false)]
             PB3_9,
             [System.ComponentModel.Description("PB3.10")]
-            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "15", (long)1, "PB3.10", false)]
+            [AppBuilderPinAttribute("SI32_PBCFG_A_select_interrupt_1_pin", "15", 1, "PB3.10", false)]
             PB3_10,
         }
 

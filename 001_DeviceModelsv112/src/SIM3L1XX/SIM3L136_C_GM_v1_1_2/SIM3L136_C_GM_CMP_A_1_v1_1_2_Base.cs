@@ -179,11 +179,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 			// Both signals are outputs, so any pin they are routed to must be in output mode.
 			AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_A")
 			{ 
-				RequiredIOMode = AppBuilderConstants.ioModeOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new global::ApplicationBuilder.Model.Signal(this, "CMP1_S")
 			{ 
-				RequiredIOMode = AppBuilderConstants.ioModeOutput
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 
 			// One first-level vector, CMP1_IRQHandler, dispatches to both edge handlers; each
@@ -210,7 +210,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 		/// Input pins are validated against input mode; the flags mark these selections as ones
 		/// that are skipped.
 		/// </summary>
-		[PinEnum(IOMode = AppBuilderConstants.ioModeInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 
@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
 		}
 
-		[PinEnum(IOMode = AppBuilderConstants.ioModeInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 

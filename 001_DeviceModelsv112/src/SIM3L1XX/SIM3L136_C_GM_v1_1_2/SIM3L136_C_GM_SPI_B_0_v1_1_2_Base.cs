@@ -421,13 +421,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
 
 
-        /// <summary>
-        /// Overrides the base to report that this block uses DMA.
-        /// </summary>
-        public override bool UsesDma
-        {
-            get { return true; }
-        }
 
 
 

@@ -12,7 +12,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
     using PropertyTools.Wpf;
     using System.Windows;
-    using Lazy = System.Lazy<ApplicationBuilder.Controls.ValidationWrapper>;
 
     public abstract partial class SIM3L136_C_GM_v1_1_2_Base : ApplicationBuilder.Model.DeviceBase
     {

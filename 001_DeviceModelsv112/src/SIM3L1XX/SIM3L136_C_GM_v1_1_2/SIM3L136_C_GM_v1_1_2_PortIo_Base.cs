@@ -71,12 +71,12 @@ Crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPul
 // each pair apart.
 Crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, @"SI32_PBSTD_A_write_pbskipen", false, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false, @"SI32_PBSTD_A_write_pbskipen", true, 0);
-Crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-Crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+Crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+Crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, @"SI32_PBSTD_A_write_pmen", false, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, @"SI32_PBSTD_A_write_pmen", true, 0);
-Crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch0, @"SI32_PBSTD_A_write_pm", true, 0);
-Crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch1, @"SI32_PBSTD_A_write_pm", false, 0);
+Crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, @"SI32_PBSTD_A_write_pm", true, 0);
+Crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, @"SI32_PBSTD_A_write_pm", false, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, @"SI32_PBSTD_A_write_pbpgmask", false, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, @"SI32_PBSTD_A_write_pbpgmask", true, 0);
 Crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, @"SI32_PBSTD_A_write_pins_high", true, 0);
@@ -142,12 +142,12 @@ Crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDra
 Crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, @"SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, @"SI32_PBSTD_A_write_pbskipen", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, @"SI32_PBSTD_A_write_pbskipen", true, 0);
-Crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-Crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+Crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+Crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, @"SI32_PBSTD_A_write_pmen", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, @"SI32_PBSTD_A_write_pmen", true, 0);
-Crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch0, @"SI32_PBSTD_A_write_pm", true, 0);
-Crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch1, @"SI32_PBSTD_A_write_pm", false, 0);
+Crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, @"SI32_PBSTD_A_write_pm", true, 0);
+Crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, @"SI32_PBSTD_A_write_pm", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, @"SI32_PBSTD_A_write_pbpgmask", false, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, @"SI32_PBSTD_A_write_pbpgmask", true, 0);
 Crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, @"SI32_PBSTD_A_write_pins_high", true, 0);
@@ -214,12 +214,12 @@ Crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDra
 Crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, @"SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, @"SI32_PBSTD_A_write_pbskipen", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, @"SI32_PBSTD_A_write_pbskipen", true, 0);
-Crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-Crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+Crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+Crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true, @"SI32_PBSTD_A_write_pmen", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false, @"SI32_PBSTD_A_write_pmen", true, 0);
-Crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch0, @"SI32_PBSTD_A_write_pm", true, 0);
-Crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch1, @"SI32_PBSTD_A_write_pm", false, 0);
+Crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, @"SI32_PBSTD_A_write_pm", true, 0);
+Crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, @"SI32_PBSTD_A_write_pm", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", true, @"SI32_PBSTD_A_write_pbpgmask", false, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", false, @"SI32_PBSTD_A_write_pbpgmask", true, 0);
 Crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, @"SI32_PBSTD_A_write_pins_high", true, 0);
@@ -279,12 +279,12 @@ Crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDra
 Crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, @"SI32_PBSTD_A_set_pins_push_pull_output", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, @"SI32_PBSTD_A_write_pbskipen", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, @"SI32_PBSTD_A_write_pbskipen", true, 0);
-Crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-Crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+Crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, @"SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+Crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, @"SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true, @"SI32_PBSTD_A_write_pmen", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false, @"SI32_PBSTD_A_write_pmen", true, 0);
-Crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch0, @"SI32_PBSTD_A_write_pm", true, 0);
-Crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch1, @"SI32_PBSTD_A_write_pm", false, 0);
+Crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, @"SI32_PBSTD_A_write_pm", true, 0);
+Crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, @"SI32_PBSTD_A_write_pm", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", true, @"SI32_PBSTD_A_write_pbpgmask", false, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", false, @"SI32_PBSTD_A_write_pbpgmask", true, 0);
 Crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, @"SI32_PBSTD_A_write_pins_high", true, 0);
@@ -521,14 +521,14 @@ PBGP4.ModuleName = @"PBGP4";
 			PBGP4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, @"SI32_PBGP_A_set_pins_analog", false, 0);
 			PBGP4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, @"SI32_PBGP_A_set_pins_digital_input", true, 0);
 			PBGP4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, @"SI32_PBGP_A_set_pins_push_pull_output", false, 0);
-			PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, @"SI32_PBGP_A_set_pins_low_drive_strength", true, 0);
-			PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, @"SI32_PBGP_A_set_pins_high_drive_strength", false, 0);
+			PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, @"SI32_PBGP_A_set_pins_low_drive_strength", true, 0);
+			PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, @"SI32_PBGP_A_set_pins_high_drive_strength", false, 0);
 			PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, @"SI32_PBGP_A_write_pins_high", true, 0);
 			PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, @"SI32_PBGP_A_write_pins_low", false, 0);
 			PBGP4.AddPinPropertyFunction("EnablePortMatch", true, @"SI32_PBGP_A_write_pmen", false, 0);
 			PBGP4.AddPinPropertyFunction("EnablePortMatch", false, @"SI32_PBGP_A_write_pmen", true, 0);
-			PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch0, @"SI32_PBGP_A_write_pm", true, 0);
-			PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatch1, @"SI32_PBGP_A_write_pm", false, 0);
+			PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, @"SI32_PBGP_A_write_pm", true, 0);
+			PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, @"SI32_PBGP_A_write_pm", false, 0);
 			// On this bank the disable entry carries the true flag, the reverse of banks 0 to 3.
 			PBGP4.AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBGP_A_enable_pullup_resistors", false, null, -1, 0);
 			PBGP4.AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBGP_A_disable_pullup_resistors", true, null, -1, 0); 
@@ -536,10 +536,10 @@ this.AddStandalonePortBank(PBGP4);
 			// The debug trace interface takes PB4.8 to PB4.12 by name, and the package labels
 			// those same pads as TRACECLK and ETM0 to ETM3. These names must match registered
 			// pins, so this call runs after bank 4 is added.
-			this.SetInterface(CrossbarInterfaceType.Debug, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] {"PB4.12","PB4.11","PB4.10","PB4.9","PB4.8"});
+			this.SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] {"PB4.12","PB4.11","PB4.10","PB4.9","PB4.8"});
 			// The SWD interface uses PB0.9, a crossbar pin, so the crossbar must already be
 			// registered.
-			this.SetInterface(CrossbarInterfaceType.SWD, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[] {"PB0.9"});
+			this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[] {"PB0.9"});
 // Pins are added in drawing order for each side. The left side runs 1 to 16 and the bottom 17 to
 // 32. The right side is added 48 down to 33 and the top 64 down to 49, so the numbers run
 // counterclockwise around the drawing. Entries with no AssociatedPin are supply, reset or other

@@ -262,17 +262,20 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             BasePtrAddress = "SI32_CMP_0";
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            _firstLevelInterruptHandlerCollection.Add(new FirstLevelInterruptHandler(this) { Name = @"CMP0", Function = @"CMP0_IRQHandler" });
-            _firstLevelInterruptHandlerCollection[0].AddSecondLevelHandlers(new List<InterruptHandler>() { new InterruptHandler(@"Falling Edge Interrupt", @"CMP0_falling_edge_handler", false) });
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[0].AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending");
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[0].AddEnabledCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_enabled");
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[0].DisabledFunctionName = @"SI32_CMP_A_disable_falling_edge_interrupt";
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[0].EnabledFunctionName = @"SI32_CMP_A_enable_falling_edge_interrupt";
-            _firstLevelInterruptHandlerCollection[0].AddSecondLevelHandlers(new List<InterruptHandler>() { new InterruptHandler(@"Rising Edge Interrupt", @"CMP0_rising_edge_handler", false) });
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[1].AddPendingCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_pending");
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[1].AddEnabledCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_enabled");
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[1].DisabledFunctionName = @"SI32_CMP_A_disable_rising_edge_interrupt";
-            _firstLevelInterruptHandlerCollection[0].SecondLevelHandlers[1].EnabledFunctionName = @"SI32_CMP_A_enable_rising_edge_interrupt";
+            FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = @"CMP0", Function = @"CMP0_IRQHandler" };
+            InterruptHandler handler = new InterruptHandler(@"Falling Edge Interrupt", @"CMP0_falling_edge_handler", false);
+            handler.AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending");
+            handler.AddEnabledCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_enabled");
+            handler.DisabledFunctionName = @"SI32_CMP_A_disable_falling_edge_interrupt";
+            handler.EnabledFunctionName = @"SI32_CMP_A_enable_falling_edge_interrupt";
+            firstLevelHandler.AddSecondLevelHandlers(handler);
+            handler = new InterruptHandler(@"Rising Edge Interrupt", @"CMP0_rising_edge_handler", false);
+            handler.AddPendingCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_pending");
+            handler.AddEnabledCheckFunction("SI32_CMP_A_is_rising_edge_interrupt_enabled");
+            handler.DisabledFunctionName = @"SI32_CMP_A_disable_rising_edge_interrupt";
+            handler.EnabledFunctionName = @"SI32_CMP_A_enable_rising_edge_interrupt";
+            firstLevelHandler.AddSecondLevelHandlers(handler);
+            AddFirstLevelInterruptHandler(firstLevelHandler);
         }
         #endregion Constructor
     } // End SIM3L136_C_GQ_CMP_A_0_v1_1_2_Base class

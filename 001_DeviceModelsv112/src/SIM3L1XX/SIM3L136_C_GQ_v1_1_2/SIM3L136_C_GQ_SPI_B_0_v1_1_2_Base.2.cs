@@ -12,54 +12,6 @@ using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 {
-	/// <summary>
-	/// This snapshot type has the same shape as the one below, but it uses a different Name
-	/// constant.
-	/// </summary>
-	[DataContract]
-    public class SIM3L136_C_GQ_SPI_B_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
-    {
-       /// <summary>
-       /// The Name is fixed by the getter, and any value written to it is dropped.
-       /// </summary>
-       [DataMember]
-       public string Name { get { return "SIM3L136_C_GQ_SPI_B_0_v1_1_2_Base"; } set {} }
-       [DataMember]
-       public int Version { get { return 1; } set {} }
-       [DataMember]
-       public bool Rx_FIFO_Read_Request_Enable { get; set; }
-       [DataMember]
-       public string Rx_FIFO_Read_Request_Handler { get; set; }
-       [DataMember]
-       public bool Rx_FIFO_Overrun_Enable { get; set; }
-       [DataMember]
-       public string Rx_FIFO_Overrun_Handler { get; set; }
-       [DataMember]
-       public bool Tx_FIFO_Write_Request_Enable { get; set; }
-       [DataMember]
-       public string Tx_FIFO_Write_Request_Handler { get; set; }
-       [DataMember]
-       public bool Tx_FIFO_Overrun_Enable { get; set; }
-       [DataMember]
-       public string Tx_FIFO_Overrun_Handler { get; set; }
-       [DataMember]
-       public bool Slave_Selected_Enable { get; set; }
-       [DataMember]
-       public string Slave_Selected_Handler { get; set; }
-       [DataMember]
-       public bool Mode_Fault_Enable { get; set; }
-       [DataMember]
-       public string Mode_Fault_Handler { get; set; }
-       [DataMember]
-       public bool Underrun_Enable { get; set; }
-       [DataMember]
-       public string Underrun_Handler { get; set; }
-       [DataMember]
-       public bool Shift_Register_Enable { get; set; }
-       [DataMember]
-       public string Shift_Register_Handler { get; set; }
-    }
-
     /// <summary>
     /// This is the configuration model for SPI1. Each interrupt source has an Enable flag and a
     /// Handler name, and these are grouped in the property grid by the text after "Interrupts|".

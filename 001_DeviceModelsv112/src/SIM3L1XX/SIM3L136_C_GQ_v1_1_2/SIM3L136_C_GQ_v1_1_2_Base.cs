@@ -39,9 +39,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
                     				// once by combining the flags.
                     				AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", AssociatedToolchain.All);
                                         // Initialize ClockControl
-            ClockControl = new DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.Clocks.SIM3L136_C_GQ_CLKCTRL_0_v1_1_2(this);
+            ClockControl = new DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_CLKCTRL_0_v1_1_2(this);
                                         // Initialize Power
-            Power = new DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.Power.SIM3L136_C_GQ_POWERMODEL_A_0_v1_1_2(this);
+            Power = new DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2.SIM3L136_C_GQ_POWERMODEL_A_0_v1_1_2(this);
                     		// Peripheral instance initialization.
     		AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L136_C_GQ_SARADC_A_0_v1_1_2.Info, 1));
     						// Each peripheral is listed once with a count of one; this list must

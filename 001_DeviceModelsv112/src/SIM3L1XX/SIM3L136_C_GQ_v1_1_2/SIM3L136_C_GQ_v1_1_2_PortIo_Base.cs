@@ -134,8 +134,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 
             // Low drive strength carries the true flag.
-            myCrossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            myCrossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            myCrossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            myCrossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 
             // EnablePortMatch and PortMatchValue also share one write function per property. The
             // false/Low entries carry the true flag.
@@ -255,8 +255,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 
-            myCrossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            myCrossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            myCrossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            myCrossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             myCrossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
@@ -380,8 +380,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 
-            myCrossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            myCrossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            myCrossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            myCrossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             myCrossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
@@ -525,8 +525,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
 
-            myCrossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
-            myCrossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            myCrossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true, 0);
+            myCrossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
 
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
             myCrossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
@@ -848,8 +848,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBGP_A_set_pins_digital_input", true, 0);
             PB4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBGP_A_set_pins_push_pull_output", false, 0);
 
-            PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Drive_Strength, "SI32_PBGP_A_set_pins_low_drive_strength", true, 0);
-            PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Drive_Strength, "SI32_PBGP_A_set_pins_high_drive_strength", false, 0);
+            PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBGP_A_set_pins_low_drive_strength", true, 0);
+            PB4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBGP_A_set_pins_high_drive_strength", false, 0);
 
             PB4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBGP_A_write_pins_high", true, 0);
             PB4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBGP_A_write_pins_low", false, 0);
@@ -868,21 +868,21 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             AddStandalonePortBank(myStandalonePortBank);
 
             // Create Interface
-            SetInterface(CrossbarInterfaceType.Cortex_Embedded_Trace_Macrocell, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[]{"PB4.12","PB4.11","PB4.10","PB4.9","PB4.8"});
+            SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[]{"PB4.12","PB4.11","PB4.10","PB4.9","PB4.8"});
 
             // Create Interface
-            SetInterface(CrossbarInterfaceType.Single_Wire_Viewer, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[]{"PB0.9"});
+            SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[]{"PB0.9"});
 
             // Create the pin package
             var my64PinTQFP = new QuadFlat();
             // The package is laid out counter-clockwise from pin 1 at top left. Left holds pins 1
             // to 16 and bottom 17 to 32, both in ascending order. Right and top are listed in
             // descending order, 48 to 33 and 64 to 49, so each side is drawn in physical order.
-            my64PinTQFP.PackageType = QuadFlat.PackageTypes.TQFP;
+            my64PinTQFP.PackageType = QuadFlat.PackageTypes.QFP;
             my64PinTQFP.Name = "64 pin TQFP";
             my64PinTQFP.Subtitle = "(Top View)";
             my64PinTQFP.PadDescription = "";
-            my64PinTQFP.FirstPinIndicatorPosition = PinPackageCorner.Top_Left;
+            my64PinTQFP.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
             // GetPin takes a bank and pin position and must run after the banks are registered
             // above, or the lookup has nothing to find.
             my64PinTQFP.LeftPins.Add(new PackagePin {

@@ -29,16 +29,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             BasePtrAddress = "SI32_TIMER_2";
 
             // Add signals
-            AppBuilderSignalPropertyEditor externalStartSignal = new AppBuilderSignalPropertyEditor(this)
+            Signal externalStartSignal = new Signal(this, "TIMER2_EX")
             {
-                Name = "TIMER2_EX"
+                
             }; 
             AddSignal(externalStartSignal);
             
             // Unlike the external-start signal, this signal requires a digital input pin mode.
-            AppBuilderSignalPropertyEditor clockTableInput = new AppBuilderSignalPropertyEditor(this)
+            Signal clockTableInput = new Signal(this, "TIMER2_CT")
             {
-                Name = "TIMER2_CT",
+                
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             }; 
             AddSignal(clockTableInput);

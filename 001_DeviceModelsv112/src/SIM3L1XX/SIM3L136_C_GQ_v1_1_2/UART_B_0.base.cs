@@ -27,9 +27,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             BasePtrAddress = "SI32_UART_0";
 
             // Add signals
-            AppBuilderSignalPropertyEditor txSignal = new AppBuilderSignalPropertyEditor(this)
+            Signal txSignal = new Signal(this, "UART0_TX")
             {
-                Name = "UART0_TX",
+                
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             };
             // TX and RTS require a digital output pin mode, while RX and CTS require a digital
@@ -38,23 +38,23 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 
             // The variable txSignal is reused for every signal. Each AddSignal call receives a new
             // editor object, so earlier signals are unaffected.
-            txSignal = new AppBuilderSignalPropertyEditor(this)
+            txSignal = new Signal(this, "UART0_RX")
             {
-                Name = "UART0_RX",
+                
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             };
             AddSignal(txSignal);
             
-            txSignal = new AppBuilderSignalPropertyEditor(this)
+            txSignal = new Signal(this, "UART0_RTS")
             {
-                Name = "UART0_RTS",
+                
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             };
             AddSignal(txSignal);
             
-            txSignal = new AppBuilderSignalPropertyEditor(this)
+            txSignal = new Signal(this, "UART0_CTS")
             {
-                Name = "UART0_CTS",
+                
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             };
             AddSignal(txSignal);

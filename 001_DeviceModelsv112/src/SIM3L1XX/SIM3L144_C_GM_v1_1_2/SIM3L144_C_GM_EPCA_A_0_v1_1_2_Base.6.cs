@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
     /// <summary>
     /// Base class for SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base.
     /// </summary>
-    public abstract class SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
+    public abstract partial class SIM3L144_C_GM_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
     {
         protected override void LoadState()
         {

@@ -65,12 +65,12 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		// The same holds for EnablePortMatch, PortMatchValue and EnablePulseGenerator.
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength");
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchLow, "SI32_PBSTD_A_write_pm", true);
-		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchHigh, "SI32_PBSTD_A_write_pm");
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 		crossbar_crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
@@ -109,12 +109,12 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength");
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchLow, "SI32_PBSTD_A_write_pm", true);
-		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchHigh, "SI32_PBSTD_A_write_pm");
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 		crossbar_crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
@@ -155,12 +155,12 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength");
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchLow, "SI32_PBSTD_A_write_pm", true);
-		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchHigh, "SI32_PBSTD_A_write_pm");
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 		crossbar_crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
@@ -209,12 +209,12 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength");
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchLow, "SI32_PBSTD_A_write_pm", true);
-		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.PortMatchHigh, "SI32_PBSTD_A_write_pm");
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
 		crossbar_crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
@@ -431,12 +431,12 @@ public abstract class SIM3L144_C_GM_v1_1_2_PortIo_Base : PortIoBase
 
 		// The pin text must match a pin description such as "PB0.6" used in the package list, and
 		// PB0.6 appears there as package pin 36.
-		SetInterface(CrossbarInterfaceType.Debug, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.6");
+		SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.6");
 
 		// Each side gets ten pins, giving the 40 pins of the name. Pins without AssociatedPin are
 		// supply, debug or reset pads that have no configurable port pin.
 		var body = new QuadFlat();
-		body.PackageType = QuadFlat.PackageTypes.Qfn;
+		body.PackageType = QuadFlat.PackageTypes.QFN;
 		body.Name = "40 pin QFN";
 		body.Subtitle = "(Top View)";
 		body.PadDescription = "VSS";

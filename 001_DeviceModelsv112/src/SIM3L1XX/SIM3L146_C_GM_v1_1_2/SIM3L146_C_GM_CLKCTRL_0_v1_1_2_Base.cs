@@ -1195,13 +1195,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             // default. Each value emits the same select function with its register constant as the
             // single argument.
             divider.AddDividerValue(1, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV1_VALUE", true);
-            divider.AddDividerValue(2, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV2_VALUE");
-            divider.AddDividerValue(4, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV4_VALUE");
-            divider.AddDividerValue(8, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV8_VALUE");
-            divider.AddDividerValue(16, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV16_VALUE");
-            divider.AddDividerValue(32, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV32_VALUE");
-            divider.AddDividerValue(64, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV64_VALUE");
-            divider.AddDividerValue(128, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV128_VALUE");
+            divider.AddDividerValue(2, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV2_VALUE", false);
+            divider.AddDividerValue(4, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV4_VALUE", false);
+            divider.AddDividerValue(8, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV8_VALUE", false);
+            divider.AddDividerValue(16, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV16_VALUE", false);
+            divider.AddDividerValue(32, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV32_VALUE", false);
+            divider.AddDividerValue(64, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV64_VALUE", false);
+            divider.AddDividerValue(128, @"SI32_CLKCTRL_A_select_ahb_divider", 1, @"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV128_VALUE", false);
             divider.Provider = SourceMux;
             AddDivider(divider);
                         // The same local variable is reused for the second divider. The AHB
@@ -1214,7 +1214,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             // Unlike AHB, each APB value has its own argument-free function, so no parameter
             // constant is passed.
             divider.AddDividerValue(1, @"SI32_CLKCTRL_A_select_apb_divider_1", -1, @"", true);
-            divider.AddDividerValue(2, @"SI32_CLKCTRL_A_select_apb_divider_2", -1, @"");
+            divider.AddDividerValue(2, @"SI32_CLKCTRL_A_select_apb_divider_2", -1, @"", false);
             // The name string must match the divider's Name exactly. If it does not, the lookup
             // finds no divider and this provider is left unset.
             divider.Provider = GetDivider(@"AHB Clock Divider");

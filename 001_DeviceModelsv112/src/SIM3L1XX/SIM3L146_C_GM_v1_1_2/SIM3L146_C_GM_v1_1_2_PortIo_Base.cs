@@ -91,16 +91,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			// write_pbpgmask.
 			crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+			crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 			crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 			crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low_State, "SI32_PBSTD_A_write_pm", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High_State, "SI32_PBSTD_A_write_pm");
+			crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+			crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 			crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 			crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High_State, "SI32_PBSTD_A_write_pins_high", true);
-			crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low_State, "SI32_PBSTD_A_write_pins_low");
+			crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+			crossbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 			// On the crossbar banks the pull-ups default to enabled. On standalone bank 4 they
 			// default to disabled.
 			crossbar0.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
@@ -139,16 +139,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+			crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low_State, "SI32_PBSTD_A_write_pm", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High_State, "SI32_PBSTD_A_write_pm");
+			crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+			crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 			crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High_State, "SI32_PBSTD_A_write_pins_high", true);
-			crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low_State, "SI32_PBSTD_A_write_pins_low");
+			crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+			crossbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 			crossbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			crossbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
 			crossbar0.PortBanks[1].CrossbarPins[0].Functions.Add(new PinFunction { Name = "GPIO" });
@@ -190,16 +190,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+			crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low_State, "SI32_PBSTD_A_write_pm", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High_State, "SI32_PBSTD_A_write_pm");
+			crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+			crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 			crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High_State, "SI32_PBSTD_A_write_pins_high", true);
-			crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low_State, "SI32_PBSTD_A_write_pins_low");
+			crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+			crossbar0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 			crossbar0.PortBanks[2].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			crossbar0.PortBanks[2].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
 			crossbar0.PortBanks[2].CrossbarPins[0].Functions.Add(new PinFunction { Name = "GPIO" });
@@ -245,16 +245,16 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Strength, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Strength, "SI32_PBSTD_A_set_pins_high_drive_strength");
+			crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBSTD_A_set_pins_low_drive_strength", true);
+			crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low_State, "SI32_PBSTD_A_write_pm", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High_State, "SI32_PBSTD_A_write_pm");
+			crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+			crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask");
 			crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High_State, "SI32_PBSTD_A_write_pins_high", true);
-			crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low_State, "SI32_PBSTD_A_write_pins_low");
+			crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+			crossbar0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low");
 			crossbar0.PortBanks[3].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			crossbar0.PortBanks[3].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors");
 			crossbar0.PortBanks[3].CrossbarPins[0].Functions.Add(new PinFunction { Name = "GPIO" });
@@ -472,14 +472,14 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			portBank.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBGP_A_set_pins_analog");
 			portBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBGP_A_set_pins_digital_input", true);
 			portBank.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBGP_A_set_pins_push_pull_output");
-			portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low_Strength, "SI32_PBGP_A_set_pins_low_drive_strength", true);
-			portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High_Strength, "SI32_PBGP_A_set_pins_high_drive_strength");
-			portBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High_State, "SI32_PBGP_A_write_pins_high", true);
-			portBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low_State, "SI32_PBGP_A_write_pins_low");
+			portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBGP_A_set_pins_low_drive_strength", true);
+			portBank.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBGP_A_set_pins_high_drive_strength");
+			portBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBGP_A_write_pins_high", true);
+			portBank.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBGP_A_write_pins_low");
 			portBank.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBGP_A_write_pmen");
 			portBank.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBGP_A_write_pmen", true);
-			portBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low_State, "SI32_PBGP_A_write_pm", true);
-			portBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High_State, "SI32_PBGP_A_write_pm");
+			portBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBGP_A_write_pm", true);
+			portBank.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBGP_A_write_pm");
 			// Unlike the crossbar banks, the default flag is on the disable call here, so bank 4
 			// starts with its pull-ups off.
 			portBank.AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBGP_A_enable_pullup_resistors");
@@ -490,8 +490,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			// The trace macrocell interface claims PB4.8 to PB4.12, the same pins the package
 			// labels TRACECLK and ETM0 to ETM3. Single-pin SWV claims PB0.9. These pin names are
 			// plain strings and must match the "PBn.m" naming used for the package descriptions.
-			SetInterface(CrossbarInterfaceType.TraceMacrocell, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
-			SetInterface(CrossbarInterfaceType.SinglePinSerialWireViewer, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
+			SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
+			SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
 
 			// The package is drawn from four lists, one per side. Entries without AssociatedPin
 			// are power, debug or analog pads that carry no configurable pin. The right and top
@@ -500,11 +500,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			// are kept separately and must be changed together.
 			QuadFlat package;
 			package = new QuadFlat();
-			package.PackageType = QuadFlat.PackageTypes.QFN_9x9x050;
+			package.PackageType = QuadFlat.PackageTypes.QFN;
 			package.Name = "64 pin QFN";
 			package.Subtitle = "(Top View)";
 			package.PadDescription = "VSS";
-			package.FirstPinIndicatorPosition = PinPackageCorner.UpLeft;
+			package.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
 			package.LeftPins.Add(new PackagePin { Name = "1", AssociatedPin = GetPin(new PinPosition(0, 2)), Description = "PB0.2" });
 			package.LeftPins.Add(new PackagePin { Name = "2", AssociatedPin = GetPin(new PinPosition(0, 1)), Description = "PB0.1" });
 			package.LeftPins.Add(new PackagePin { Name = "3", AssociatedPin = GetPin(new PinPosition(0, 0)), Description = "PB0.0" });

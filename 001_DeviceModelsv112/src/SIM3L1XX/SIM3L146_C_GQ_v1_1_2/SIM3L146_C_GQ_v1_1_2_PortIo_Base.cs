@@ -670,15 +670,15 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
             this.AddStandalonePortBank(_PB4);
             // These pin names take the form "PBx.y" and must match existing pins. Taking the
             // interface reserves PB4.8 to PB4.12.
-            this.SetInterface(CrossbarInterfaceType.SerialWireDebugger, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm"
+            this.SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm"
                 , new string[]{ "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8"});
             // The trace interface uses only PB0.9.
-            this.SetInterface(CrossbarInterfaceType.Trace, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv"
+            this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv"
                 , new string[]{ "PB0.9"});
             // Package pins are added side by side, in the order each side is drawn. Name holds the
             // pin number shown.
             QuadFlat _64_pin_TQFP = new QuadFlat();
-            _64_pin_TQFP.PackageType = QuadFlat.PackageTypes.TQFP;
+            _64_pin_TQFP.PackageType = QuadFlat.PackageTypes.QFP;
             _64_pin_TQFP.Name = "64 pin TQFP";
             _64_pin_TQFP.Subtitle = "(Top View)";
             _64_pin_TQFP.PadDescription = "";

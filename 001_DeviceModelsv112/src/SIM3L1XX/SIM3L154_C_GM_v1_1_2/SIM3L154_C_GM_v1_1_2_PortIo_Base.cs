@@ -480,10 +480,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
 			this.AddCrossbar(Crossbar0);
 			// Serial wire viewer output is tied to PB0.6, so enabling it takes that pin from the
 			// crossbar. PB0.6 also appears as an INT0 pin choice.
-			this.SetInterface(CrossbarInterfaceType.SWV, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new [] { "PB0.6" });
+			this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new [] { "PB0.6" });
 			// The variable name QFN20 does not match the package: the pin list below describes 40
 			// pins, as the Name says. FirstPinIndicatorPosition sets where pin 1 is drawn.
-			var QFN20 = new QuadFlat { PackageType = QuadFlat.PackageTypes.QFN, Name = "40 pin QFN", Subtitle = "(Top View)", PadDescription = "VSS", FirstPinIndicatorPosition = PinPackageCorner.UpperLeft };
+			var QFN20 = new QuadFlat { PackageType = QuadFlat.PackageTypes.QFN, Name = "40 pin QFN", Subtitle = "(Top View)", PadDescription = "VSS", FirstPinIndicatorPosition = PinPackageCorner.TopLeft };
 			// Each side is listed in drawing order. Left runs pin 1 to 10 and bottom runs 11 to
 			// 20, in ascending order. Right and top are listed from 30 down to 21 and from 40 down
 			// to 31, so the list order is not the numeric order.

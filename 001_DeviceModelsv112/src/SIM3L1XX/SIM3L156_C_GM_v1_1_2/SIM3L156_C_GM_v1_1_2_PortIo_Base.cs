@@ -575,9 +575,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             // The trace pins PB4.12 to PB4.8 are listed in the same order as their package labels
             // TRACECLK, ETM0, ETM1, ETM2 and ETM3. The names must use the "PBn.m" form used in the
             // package descriptions.
-            SetInterface(CrossbarInterfaceType.TraceDebugInterface, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
+            SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
             // The serial wire viewer uses PB0.9, which is the last available pin of bank 0.
-            SetInterface(CrossbarInterfaceType.SerialWireViewerInterface, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
+            SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
 
             #endregion
 
@@ -588,7 +588,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             QuadFlat qf;
 
             qf = new QuadFlat();
-            qf.PackageType = QuadFlat.PackageTypes.Qfn;
+            qf.PackageType = QuadFlat.PackageTypes.QFN;
             qf.Name = "64 pin QFN";
             qf.Subtitle = "(Top View)";
             qf.PadDescription = "VSS";
@@ -1403,53 +1403,4 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 
         #endregion
     }
-    #region SerializableObject
-
-    /* The serializable object holds all information about the parameters
-     * that need to be saved by the framework.  In general, the class should not be modified.   
-     */
-    [ExcludeFromCodeCoverage]
-    [XmlRoot("SIM3L156_C_GM_v1_1_2_PortIo_Base_VersionOne", IsNullable = true)]
-    public class SIM3L156_C_GM_v1_1_2_PortIo_Base_SerializableObjectV1
-    {
-        /// <summary>
-        /// Enums are written by member name, so renaming an enum member stops older saved projects
-        /// from loading that value. Element names come from the *_Name constants.
-        /// </summary>
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.Pulse_Generator_Timer_Count_Down_Timer_Value_Name)]
-        public long Pulse_Generator_Timer_Count_Down_Timer_Value;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.Low_Power_Timer_LPTIMER_Output_Select_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.Low_Power_Timer_LPTIMER_Output_Select_Enum Low_Power_Timer_LPTIMER_Output_Select;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.Lock_Port_bank_configuration_registers_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.Lock_Port_bank_configuration_registers_Enum Lock_Port_bank_configuration_registers;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_Enable_Name)]
-        public bool External_Interrupt_INT0_Enable;
-        /// <summary>
-        /// A null handler string is written as a missing element, so it is read back as null.
-        /// </summary>
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_Handler_Name)]
-        public string External_Interrupt_INT0_Handler;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Pin_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Pin_Enum External_Interrupt_INT0_INT0_Pin;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Polarity_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Polarity_Enum External_Interrupt_INT0_INT0_Polarity;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Sensitivity_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT0_INT0_Sensitivity_Enum External_Interrupt_INT0_INT0_Sensitivity;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_Enable_Name)]
-        public bool External_Interrupt_INT1_Enable;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_Handler_Name)]
-        public string External_Interrupt_INT1_Handler;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Pin_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Pin_Enum External_Interrupt_INT1_INT1_Pin;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Polarity_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Polarity_Enum External_Interrupt_INT1_INT1_Polarity;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Sensitivity_Name)]
-        public SIM3L156_C_GM_v1_1_2_PortIo_Base.External_Interrupt_INT1_INT1_Sensitivity_Enum External_Interrupt_INT1_INT1_Sensitivity;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.Port_Match_Interrupt_Enable_Name)]
-        public bool Port_Match_Interrupt_Enable;
-        [XmlElement(SIM3L156_C_GM_v1_1_2_PortIo_Base.Port_Match_Interrupt_Handler_Name)]
-        public string Port_Match_Interrupt_Handler;
-    }
-
-    #endregion
 }

@@ -90,8 +90,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             // EnablePulseGenerator follow the same pattern below.
             crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[0].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive , "SI32_PBSTD_A_set_pins_low_drive_strength"  , true , 0);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength" , false, 0);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBSTD_A_set_pins_low_drive_strength"  , true , 0);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength" , false, 0);
             crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true             , "SI32_PBSTD_A_write_pmen"              , false, 0);
             crossbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false            , "SI32_PBSTD_A_write_pmen"              , true , 0);
             crossbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low , "SI32_PBSTD_A_write_pm"              , true , 0);
@@ -163,8 +163,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true             , "SI32_PBSTD_A_write_pmen"              , false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false            , "SI32_PBSTD_A_write_pmen"              , true , 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low , "SI32_PBSTD_A_write_pm"             , true , 0);
@@ -237,8 +237,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
-            crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
-            crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
+            crossbar0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true             , "SI32_PBSTD_A_write_pmen"              , false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false            , "SI32_PBSTD_A_write_pmen"              , true , 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low , "SI32_PBSTD_A_write_pm"             , true , 0);
@@ -307,8 +307,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
-            crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
-            crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
+            crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBSTD_A_set_pins_low_drive_strength" , true , 0);
+            crossbar0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true             , "SI32_PBSTD_A_write_pmen"              , false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false            , "SI32_PBSTD_A_write_pmen"              , true , 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low , "SI32_PBSTD_A_write_pm"             , true , 0);
@@ -599,8 +599,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             port4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBGP_A_set_pins_analog"           , false, 0);
             port4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBGP_A_set_pins_digital_input"    , true , 0);
             port4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBGP_A_set_pins_push_pull_output" , false, 0);
-            port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.LowDrive , "SI32_PBGP_A_set_pins_low_drive_strength"  , true , 0);
-            port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.HighDrive, "SI32_PBGP_A_set_pins_high_drive_strength" , false, 0);
+            port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBGP_A_set_pins_low_drive_strength"  , true , 0);
+            port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBGP_A_set_pins_high_drive_strength" , false, 0);
             port4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBGP_A_write_pins_high"  , true , 0);
             port4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low , "SI32_PBGP_A_write_pins_low"   , false, 0);
             port4.AddPinPropertyFunction("EnablePortMatch", true             , "SI32_PBGP_A_write_pmen"              , false, 0);
@@ -618,12 +618,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new string[] { "PB1.6", "PB0.11" });
             // The ETM pins are PB4.11 to PB4.15, all on the standalone bank, and they match the
             // ETM and TRACECLK labels in the package.
-            SetInterface(CrossbarInterfaceType.Jtag_ETM, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] { "PB4.15", "PB4.14", "PB4.13", "PB4.12", "PB4.11" });
-            SetInterface(CrossbarInterfaceType.SingleWireViewer, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[] { "PB0.11" });
+            SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new string[] { "PB4.15", "PB4.14", "PB4.13", "PB4.12", "PB4.11" });
+            SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new string[] { "PB0.11" });
 
             // Setup package
             QuadFlat package = new QuadFlat();
-            package.PackageType             = QuadFlat.PackageTypes.TQFP;
+            package.PackageType             = QuadFlat.PackageTypes.QFP;
             package.Name                    = "80 pin TQFP";
             package.Subtitle                = "(Top View)";
             package.PadDescription          = "";

@@ -48,38 +48,4 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
     }
 
     #endregion
-
-    #region SIM3L164_C_GM_AES_B_0_v1_1_2_Base_SerializableObjectV1
-
-    [DataContract]
-    public class SIM3L164_C_GM_AES_B_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject
-    {
-        #region Serialized Data
-        
-        /// <summary>
-        /// Name and Version are fixed and their setters discard input, so a loaded file cannot
-        /// change them; they only tag the saved record.
-        /// </summary>
-        [DataMember()]
-        public string Name { get { return "SIM3L164_C_GM_AES_B_0_v1_1_2_Base"; } set { } }
-
-        [DataMember()]
-        public int Version { get { return 1; } set { } }
-
-        [DataMember()]
-        public bool Operation_Complete_Interrupt_Enable { get; set; }
-
-        [DataMember()]
-        public string Operation_Complete_Interrupt_Handler { get; set; }
-
-        [DataMember()]
-        public bool Error_Interrupt_Enable { get; set; }
-
-        [DataMember()]
-        public string Error_Interrupt_Handler { get; set; }
-
-        #endregion
-    }
-
-    #endregion
 }

@@ -691,7 +691,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2 {
 
 
 			// Interface
-			SetInterface(CrossbarInterfaceType.Serial_Wire_Output,
+			SetInterface(CrossbarInterfaceType.Swv,
 			"SI32_PBCFG_A_enable_swv",
 			"SI32_PBCFG_A_disable_swv",
 			"PB0.6");
@@ -705,7 +705,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2 {
 			// bottom run in ascending order (1–10, 11–20), while right and top are listed in
 			// descending order (30–21, 40–31). Each side list therefore follows the drawing's
 			// direction, not the pin numbers.
-			_40_pin_QFN.FirstPinIndicatorPosition = PinPackageCorner.CornerLowerLeft;
+			_40_pin_QFN.FirstPinIndicatorPosition = PinPackageCorner.BottomLeft;
 			// The PinPosition arguments are the bank and the pin within it. For example, (0, 1) is
 			// PB0.1, which must match the Description text next to it.
 			_40_pin_QFN.LeftPins.Add(new PackagePin { Name = "1", Description = "PB0.1", AssociatedPin = GetPin(new PinPosition(0, 1)) });

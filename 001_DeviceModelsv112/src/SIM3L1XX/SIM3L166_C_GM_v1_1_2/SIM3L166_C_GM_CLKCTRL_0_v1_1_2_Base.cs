@@ -1059,13 +1059,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 			// Every AHB ratio uses the same call with parameter index 1. Only the DIVn value
 			// constant passed to it changes. The ratios are the powers of two from 1 to 128.
 			ClockDivider.AddDividerValue(1,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV1_VALUE", true);
-			ClockDivider.AddDividerValue(2,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV2_VALUE");
-			ClockDivider.AddDividerValue(4,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV4_VALUE");
-			ClockDivider.AddDividerValue(8,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV8_VALUE");
-			ClockDivider.AddDividerValue(16,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV16_VALUE");
-			ClockDivider.AddDividerValue(32,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV32_VALUE");
-			ClockDivider.AddDividerValue(64,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV64_VALUE");
-			ClockDivider.AddDividerValue(128,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV128_VALUE");
+			ClockDivider.AddDividerValue(2,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV2_VALUE", false);
+			ClockDivider.AddDividerValue(4,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV4_VALUE", false);
+			ClockDivider.AddDividerValue(8,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV8_VALUE", false);
+			ClockDivider.AddDividerValue(16,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV16_VALUE", false);
+			ClockDivider.AddDividerValue(32,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV32_VALUE", false);
+			ClockDivider.AddDividerValue(64,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV64_VALUE", false);
+			ClockDivider.AddDividerValue(128,"SI32_CLKCTRL_A_select_ahb_divider",1,"SI32_CLKCTRL_A_CONTROL_AHBDIV_DIV128_VALUE", false);
 
 			// The AHB divider takes its input from the source multiplexer selected by
 			// AHB_Source_AHB_Source_Select.
@@ -1077,7 +1077,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 			// APB with divide by 2.
 			ClockDivider = new ClockDivider(this) { Name = "APB Clock Divider", MaxFrequency = 50000000 };
 			ClockDivider.AddDividerValue(1,"SI32_CLKCTRL_A_select_apb_divider_1",-1,"", true);
-			ClockDivider.AddDividerValue(2,"SI32_CLKCTRL_A_select_apb_divider_2",-1,"");
+			ClockDivider.AddDividerValue(2,"SI32_CLKCTRL_A_select_apb_divider_2",-1,"", false);
 
 			// GetDivider looks the divider up by name. The AHB divider must already be added under
 			// exactly "AHB Clock Divider", and renaming it means changing every lookup below.

@@ -171,7 +171,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The priority is set at peripheral level, which places this instance among the other
             // peripherals wherever initialization order is taken from this value.
-            this.InitializationPriority = InitPriority.PERIPHERAL;
+            this.InitializationPriority = 0;
             this.Revision = "A";
             // This base pointer name is used for the peripheral-wide registers. Channel-level
             // enable and disable calls below use the separate per-channel names SI32_EPCA_0_CH0 to

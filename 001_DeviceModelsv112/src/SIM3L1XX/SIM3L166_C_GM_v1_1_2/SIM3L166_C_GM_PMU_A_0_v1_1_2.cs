@@ -2,7 +2,6 @@ using ApplicationBuilder;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using LogLevel = SiLabsComponents.Infrastructure.LogLevel;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 using DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2;

@@ -5,7 +5,6 @@ using ApplicationBuilder.Model;
 using System.Windows;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using LogLevel = SiLabsComponents.Infrastructure.LogLevel;
 using DeviceModels.v1_1_2.Common.Peripherals;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2{
 	/// <summary>

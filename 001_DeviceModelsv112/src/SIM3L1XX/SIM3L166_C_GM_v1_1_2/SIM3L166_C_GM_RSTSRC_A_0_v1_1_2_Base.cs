@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using LogLevel = SiLabsComponents.Infrastructure.LogLevel;
 using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2{
 	/// <summary>

@@ -16,6 +16,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
 	/// </summary>
 	public abstract class SIM3L166_C_GM_TIMER_A_0_v1_1_2_Base : TIMER_A_v1_1_2
 	{
+		// Parameter name passed with the pending and enabled check functions; the timer takes none.
+		private const string TIMER_InstToken_Plus = "";
 		/// <summary>
 		/// These strings are the names passed to RaisePropertyChanged, so each must match its
 		/// property name exactly or bound views will miss the change.

@@ -110,12 +110,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
                 PBCFG0.PortBanks[0].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                 PBCFG0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                 PBCFG0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                PBCFG0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_0, "SI32_PBSTD_A_write_pm", true);
-                PBCFG0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_1, "SI32_PBSTD_A_write_pm", false);
+                PBCFG0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                PBCFG0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                 PBCFG0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
                 PBCFG0.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-                PBCFG0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_1, "SI32_PBSTD_A_write_pins_high", true);
-                PBCFG0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_0, "SI32_PBSTD_A_write_pins_low", false);
+                PBCFG0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+                PBCFG0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
                 #endregion Add Pin Property Functions
 
                 #region Add Port Property Functions
@@ -170,12 +170,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
                 PBCFG0.PortBanks[1].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                 PBCFG0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                 PBCFG0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                PBCFG0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_0, "SI32_PBSTD_A_write_pm", true);
-                PBCFG0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_1, "SI32_PBSTD_A_write_pm", false);
+                PBCFG0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                PBCFG0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                 PBCFG0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
                 PBCFG0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-                PBCFG0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_1, "SI32_PBSTD_A_write_pins_high", true);
-                PBCFG0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_0, "SI32_PBSTD_A_write_pins_low", false);
+                PBCFG0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+                PBCFG0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
                 #endregion Add Pin Property Functions
 
                 #region Add Port Property Functions
@@ -234,12 +234,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
                 PBCFG0.PortBanks[2].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                 PBCFG0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                 PBCFG0.PortBanks[2].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                PBCFG0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_0, "SI32_PBSTD_A_write_pm", true);
-                PBCFG0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_1, "SI32_PBSTD_A_write_pm", false);
+                PBCFG0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                PBCFG0.PortBanks[2].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                 PBCFG0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
                 PBCFG0.PortBanks[2].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-                PBCFG0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_1, "SI32_PBSTD_A_write_pins_high", true);
-                PBCFG0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_0, "SI32_PBSTD_A_write_pins_low", false);
+                PBCFG0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+                PBCFG0.PortBanks[2].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
                 #endregion Add Pin Property Functions
 
                 #region Add Port Property Functions
@@ -301,12 +301,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
                 PBCFG0.PortBanks[3].AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBSTD_A_set_pins_high_drive_strength", false);
                 PBCFG0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false);
                 PBCFG0.PortBanks[3].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true);
-                PBCFG0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_0, "SI32_PBSTD_A_write_pm", true);
-                PBCFG0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_1, "SI32_PBSTD_A_write_pm", false);
+                PBCFG0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true);
+                PBCFG0.PortBanks[3].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false);
                 PBCFG0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false);
                 PBCFG0.PortBanks[3].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true);
-                PBCFG0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_1, "SI32_PBSTD_A_write_pins_high", true);
-                PBCFG0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_0, "SI32_PBSTD_A_write_pins_low", false);
+                PBCFG0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true);
+                PBCFG0.PortBanks[3].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false);
                 #endregion Add Pin Property Functions
 
                 #region Add Port Property Functions
@@ -548,12 +548,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             PBGP4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBGP_A_set_pins_push_pull_output", false);
             PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBGP_A_set_pins_low_drive_strength", true);
             PBGP4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBGP_A_set_pins_high_drive_strength", false);
-            PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_1, "SI32_PBGP_A_write_pins_high", true);
-            PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Logic_0, "SI32_PBGP_A_write_pins_low", false);
+            PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBGP_A_write_pins_high", true);
+            PBGP4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBGP_A_write_pins_low", false);
             PBGP4.AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBGP_A_write_pmen", false);
             PBGP4.AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBGP_A_write_pmen", true);
-            PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_0, "SI32_PBGP_A_write_pm", true);
-            PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Logic_1, "SI32_PBGP_A_write_pm", false);
+            PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBGP_A_write_pm", true);
+            PBGP4.AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBGP_A_write_pm", false);
             #endregion Add Pin Property Functions
 
             #region Add Port Property Functions
@@ -567,20 +567,20 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
             // The JTAG/SWD trace interface claims PB4.12 to PB4.8. These are the same pins the
             // package labels TRACECLK and ETM0 to ETM3, so both places must change together.
-            this.SetInterface(CrossbarInterfaceType.JTAG_SWD, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
+            this.SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", "PB4.12", "PB4.11", "PB4.10", "PB4.9", "PB4.8");
             // SWV uses PB0.9, the highest available pin on bank 0.
-            this.SetInterface(CrossbarInterfaceType.SWV, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
+            this.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", "PB0.9");
 
             #region Package Definition
             var QFP64 = new QuadFlat();
-            QFP64.PackageType = QuadFlat.PackageTypes.LQFP;
+            QFP64.PackageType = QuadFlat.PackageTypes.QFP;
             QFP64.Name = "64 pin TQFP";
             QFP64.Subtitle = "(Top View)";
             QFP64.PadDescription = "";
             // Within each side, pins are added in the order they are drawn. The right and top
             // sides are listed with descending numbers (48 to 33 and 64 to 49) so their order
             // follows the corner of pin 1.
-            QFP64.FirstPinIndicatorPosition = PinPackageCorner.UpperLeft;
+            QFP64.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
             // GetPin takes a PinPosition of (bank, pin). Package pins with no AssociatedPin are
             // supply, debug or special pins and cannot be configured.
             QFP64.LeftPins.Add(new PackagePin { Name = "1", AssociatedPin = GetPin(new PinPosition(0, 2)), Description = "PB0.2" });

@@ -285,15 +285,15 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 
             // These pin names match the drawing: PB1.6 is marked TDI and PB0.11 is marked TDO/SWV.
             // SWV uses PB0.11 as well, so that pin appears under both interfaces.
-            base.SetInterface(CrossbarInterfaceType.JTAG, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new[] { "PB1.6", "PB0.11" });
+            base.SetInterface(CrossbarInterfaceType.Jtag, "SI32_PBCFG_A_enable_jtag", "SI32_PBCFG_A_disable_jtag", new[] { "PB1.6", "PB0.11" });
             // These are the five PB4 pins labelled TRACECLK and ETM0 to ETM3 on the drawing.
-            base.SetInterface(CrossbarInterfaceType.ETM, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new[] { "PB4.15", "PB4.14", "PB4.13", "PB4.12", "PB4.11" });
-            base.SetInterface(CrossbarInterfaceType.SWV, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new[] { "PB0.11" });
+            base.SetInterface(CrossbarInterfaceType.Etm, "SI32_PBCFG_A_enable_etm", "SI32_PBCFG_A_disable_etm", new[] { "PB4.15", "PB4.14", "PB4.13", "PB4.12", "PB4.11" });
+            base.SetInterface(CrossbarInterfaceType.Swv, "SI32_PBCFG_A_enable_swv", "SI32_PBCFG_A_disable_swv", new[] { "PB0.11" });
 
             // All four sides get 20 pins each, giving 80 in total. Within a side, pins appear in
             // the order they are added.
             var package = new QuadFlat();
-            package.PackageType = QuadFlat.PackageTypes.TQFP;
+            package.PackageType = QuadFlat.PackageTypes.QFP;
             package.Name = "80 pin TQFP";
             package.Subtitle = "(Top View)";
             package.PadDescription = "";

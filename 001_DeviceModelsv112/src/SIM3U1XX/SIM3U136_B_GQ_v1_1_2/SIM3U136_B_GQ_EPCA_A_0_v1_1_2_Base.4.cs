@@ -171,7 +171,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Starts at no_functionality, number 0.
 		/// </summary>
-		Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select = Ch3_Capture_Compare_Modes_Output_Function_Select_Enum.no_functionality;
+		Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select = Ch3_Capture_Compare_Modes_Output_Function_Select_Enum.Toggle;
 		[Category(@"Ch3|Capture/Compare Modes")]
 		[DisplayName(@"Output Function Select")]
 		[SortOrder(100)]
@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Channel 3 starts in input mode, number 1. Output mode is 0.
 		/// </summary>
-		Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode = Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum.input_mode;
+		Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode = Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Edge_Aligned;
 		[Category(@"Ch3|Capture/Compare Modes")]
 		[DisplayName(@"Channel Operating Mode")]
 		[SortOrder(100)]
@@ -564,7 +564,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Starts at no_functionality, number 0, matching channel 3.
 		/// </summary>
-		Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select = Ch4_Capture_Compare_Modes_Output_Function_Select_Enum.no_functionality;
+		Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select = Ch4_Capture_Compare_Modes_Output_Function_Select_Enum.Toggle;
 		[Category(@"Ch4|Capture/Compare Modes")]
 		[DisplayName(@"Output Function Select")]
 		[SortOrder(100)]
@@ -644,7 +644,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Channel 4 also starts in input mode, number 1.
 		/// </summary>
-		Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode = Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum.input_mode;
+		Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode = Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum.Edge_Aligned;
 		[Category(@"Ch4|Capture/Compare Modes")]
 		[DisplayName(@"Channel Operating Mode")]
 		[SortOrder(100)]

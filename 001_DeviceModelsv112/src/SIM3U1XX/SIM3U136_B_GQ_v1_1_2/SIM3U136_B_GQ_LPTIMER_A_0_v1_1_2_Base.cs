@@ -53,19 +53,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             /// run 0 to 3 in member order, and only PB3.2 has its last flag set to true.
             /// </summary>
             [Description("PB3.2")]
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", AppBuilderPinAttribute.PinFlags.IOOUTPUT, "PB3.2", true)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]
             PB3_2,
             [Description("PB3.8")]
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", AppBuilderPinAttribute.PinFlags.IOOUTPUT, "PB3.8", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, "PB3.8", false)]
             PB3_8,
             [Description("PB3.9")]
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", AppBuilderPinAttribute.PinFlags.IOOUTPUT, "PB3.9", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", 1, "PB3.9", false)]
             PB3_9,
             /// <summary>
             /// The comparator output has an empty pin name, so no port pin is tied to this choice.
             /// </summary>
             [Description("Comparator 0 Output")]
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", AppBuilderPinAttribute.PinFlags.IOOUTPUT, "", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, "", false)]
             Comparator_0_Output
         }
         public const string Settings_EXT_Trigger_Source_Name = "Settings_EXT_Trigger_Source";

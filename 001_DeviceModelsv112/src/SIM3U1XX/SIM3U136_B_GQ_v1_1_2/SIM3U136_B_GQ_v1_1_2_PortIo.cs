@@ -90,11 +90,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// </summary>
 		public enum EXTVREG_Reset_Mode_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_external_regulator_reset_from_all_sources", "", -1, true, false)]
 			[Description("Resets from any enabled reset source")]
 			Resets_from_any_enabled_reset_source,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_external_regulator_reset_from_power_on", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_external_regulator_reset_from_power_on", "", -1, false, false)]
 			[Description("Resets only from a power-on reset")]
 			Resets_only_from_a_power_on_reset
 		}
@@ -108,47 +108,47 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		[PinEnum]
 		public enum External_Interrupt_INT0_INT0_Pin_Enum
 		{
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "0", Order = 1, PadName = "PB2.0", IsDefault = true)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "0", 1, "PB2.0", true)]
 			[Description("PB2.0")]
 			PB2_0,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "1", Order = 1, PadName = "PB2.1", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "1", 1, "PB2.1", false)]
 			[Description("PB2.1")]
 			PB2_1,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "2", Order = 1, PadName = "PB2.2", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "2", 1, "PB2.2", false)]
 			[Description("PB2.2")]
 			PB2_2,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "3", Order = 1, PadName = "PB2.3", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "3", 1, "PB2.3", false)]
 			[Description("PB2.3")]
 			PB2_3,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "4", Order = 1, PadName = "PB3.3", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "4", 1, "PB3.3", false)]
 			[Description("PB3.3")]
 			PB3_3,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "5", Order = 1, PadName = "PB3.4", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "5", 1, "PB3.4", false)]
 			[Description("PB3.4")]
 			PB3_4,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "6", Order = 1, PadName = "PB3.5", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "6", 1, "PB3.5", false)]
 			[Description("PB3.5")]
 			PB3_5,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "7", Order = 1, PadName = "PB3.6", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "7", 1, "PB3.6", false)]
 			[Description("PB3.6")]
 			PB3_6,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "8", Order = 1, PadName = "PB3.7", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "8", 1, "PB3.7", false)]
 			[Description("PB3.7")]
 			PB3_7,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "9", Order = 1, PadName = "PB3.8", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "9", 1, "PB3.8", false)]
 			[Description("PB3.8")]
 			PB3_8,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_0_pin", ValueType = "10", Order = 1, PadName = "PB3.9", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_0_pin", "10", 1, "PB3.9", false)]
 			[Description("PB3.9")]
 			PB3_9
 		}
@@ -159,22 +159,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// </summary>
 		public enum External_Interrupt_INT0_INT0_Polarity_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_set_interrupt_0_polarity_low", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_set_interrupt_0_polarity_low", "", -1, true, false)]
 			[Description("Active Low")]
 			Active_Low,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_set_interrupt_0_polarity_high", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_set_interrupt_0_polarity_high", "", -1, false, false)]
 			[Description("Active High")]
 			Active_High
 		}
 
 		public enum External_Interrupt_INT0_INT0_Sensitivity_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_interrupt_0_sensitivity_level", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_interrupt_0_sensitivity_level", "", -1, true, false)]
 			[Description("Level Sensitive")]
 			Level_Sensitive,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_interrupt_0_sensitivity_edge", "", -1, false, false)]
 			[Description("Edge Sensitive")]
 			Edge_Sensitive
 		}
@@ -186,69 +186,69 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		[PinEnum]
 		public enum External_Interrupt_INT1_INT1_Pin_Enum
 		{
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "0", Order = 1, PadName = "PB2.0", IsDefault = true)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "0", 1, "PB2.0", true)]
 			[Description("PB2.0")]
 			PB2_0,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "1", Order = 1, PadName = "PB2.1", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "1", 1, "PB2.1", false)]
 			[Description("PB2.1")]
 			PB2_1,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "2", Order = 1, PadName = "PB2.2", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "2", 1, "PB2.2", false)]
 			[Description("PB2.2")]
 			PB2_2,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "3", Order = 1, PadName = "PB2.3", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "3", 1, "PB2.3", false)]
 			[Description("PB2.3")]
 			PB2_3,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "4", Order = 1, PadName = "PB3.3", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "4", 1, "PB3.3", false)]
 			[Description("PB3.3")]
 			PB3_3,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "5", Order = 1, PadName = "PB3.4", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "5", 1, "PB3.4", false)]
 			[Description("PB3.4")]
 			PB3_4,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "6", Order = 1, PadName = "PB3.5", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "6", 1, "PB3.5", false)]
 			[Description("PB3.5")]
 			PB3_5,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "7", Order = 1, PadName = "PB3.6", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "7", 1, "PB3.6", false)]
 			[Description("PB3.6")]
 			PB3_6,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "8", Order = 1, PadName = "PB3.7", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "8", 1, "PB3.7", false)]
 			[Description("PB3.7")]
 			PB3_7,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "9", Order = 1, PadName = "PB3.8", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "9", 1, "PB3.8", false)]
 			[Description("PB3.8")]
 			PB3_8,
 
-			[AppBuilderPin(Value = "SI32_PBCFG_A_select_interrupt_1_pin", ValueType = "10", Order = 1, PadName = "PB3.9", IsDefault = false)]
+			[AppBuilderPin("SI32_PBCFG_A_select_interrupt_1_pin", "10", 1, "PB3.9", false)]
 			[Description("PB3.9")]
 			PB3_9
 		}
 
 		public enum External_Interrupt_INT1_INT1_Polarity_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_set_interrupt_1_polarity_low", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true, false)]
 			[Description("Active Low")]
 			Active_Low,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_set_interrupt_1_polarity_high", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_set_interrupt_1_polarity_high", "", -1, false, false)]
 			[Description("Active High")]
 			Active_High
 		}
 
 		public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_interrupt_1_sensitivity_level", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_interrupt_1_sensitivity_level", "", -1, true, false)]
 			[Description("Level Sensitive")]
 			Level_Sensitive,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_interrupt_1_sensitivity_edge", "", -1, false, false)]
 			[Description("Edge Sensitive")]
 			Edge_Sensitive
 		}
@@ -259,11 +259,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// </summary>
 		public enum Lock_Port_bank_configuration_registers_Enum
 		{
-			[AppBuilderEnum(Value = "", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("", "", -1, true, false)]
 			[Description("Unlocked")]
 			Unlocked,
 
-			[AppBuilderEnum(Value = "", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("", "", -1, false, false)]
 			[Description("Locked")]
 			Locked
 		}
@@ -274,15 +274,15 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// </summary>
 		public enum Port_Match_Port_Match_Registers_Purpose_Enum
 		{
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_port_match_mode_pin_match", ValueType = "", Order = -1, IsDefault = true)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_pin_match", "", -1, true, false)]
 			[Description("To provide interrupt / wake sources")]
 			To_provide_interrupt_wake_sources,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_port_match_mode_capsense_tx", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_capsense_tx", "", -1, false, false)]
 			[Description("To monitor output pin activity for CAPSENSE")]
 			To_monitor_output_pin_activity_for_CAPSENSE,
 
-			[AppBuilderEnum(Value = "SI32_PBCFG_A_select_port_match_mode_capsense_rx", ValueType = "", Order = -1, IsDefault = false)]
+			[AppBuilderEnum("SI32_PBCFG_A_select_port_match_mode_capsense_rx", "", -1, false, false)]
 			[Description("To monitor input pin activity for CAPSENSE")]
 			To_monitor_input_pin_activity_for_CAPSENSE
 		}
@@ -294,7 +294,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// SI32_PBCFG_A_set_pulse_generator_timer. The property type is long, but only values in
         /// that range are offered.
         /// </summary>
-        [AppBuilderRange(Value = "SI32_PBCFG_A_set_pulse_generator_timer", Order = -1, Min = 0, Max = 31, Step = 0, IsInt = false)]
+        [AppBuilderRange("SI32_PBCFG_A_set_pulse_generator_timer", -1, 0, 31, 0, false)]
 		[DisplayName("Count Down Timer Value")]
 		[Category("Properties|Pulse Generator Timer")]
 		[SortOrder(100)]
@@ -381,7 +381,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// The Enable and Handler properties of one interrupt are tied together by the same
 		/// InterruptVector value, here PBEXT0. Both attributes must change together.
 		/// </summary>
-		[AppBuilderInterruptHandlerEnable(InterruptVector = "PBEXT0", Name = "External Interrupt INT0")]
+		[AppBuilderInterruptHandlerEnable("PBEXT0", "External Interrupt INT0")]
 		[DisplayName("Enable")]
 		[Category("Interrupts|External Interrupt INT0")]
 		[SortOrder(1000)]
@@ -402,7 +402,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 
 		#region External_Interrupt.INT0.Handler Properties 
 
-		[AppBuilderInterruptHandlerFunction(InterruptVector = "PBEXT0", Name="External Interrupt INT0")]
+		[AppBuilderInterruptHandlerFunction("PBEXT0", "External Interrupt INT0")]
 		[DisplayName("Handler")]
 		[Category("Interrupts|External Interrupt INT0")]
 		[SortOrder(1000)]
@@ -489,7 +489,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Paired with External_Interrupt_INT1_Handler through the vector PBEXT1.
 		/// </summary>
-		[AppBuilderInterruptHandlerEnable(InterruptVector = "PBEXT1", Name = "External Interrupt INT1")]
+		[AppBuilderInterruptHandlerEnable("PBEXT1", "External Interrupt INT1")]
 		[DisplayName("Enable")]
 		[Category("Interrupts|External Interrupt INT1")]
 		[SortOrder(1000)]
@@ -510,7 +510,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 
 		#region External_Interrupt.INT1.Handler Properties 
 
-		[AppBuilderInterruptHandlerFunction(InterruptVector = "PBEXT1", Name="External Interrupt INT1")]
+		[AppBuilderInterruptHandlerFunction("PBEXT1", "External Interrupt INT1")]
 		[DisplayName("Handler")]
 		[Category("Interrupts|External Interrupt INT1")]
 		[SortOrder(1000)]
@@ -594,7 +594,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		/// <summary>
 		/// Paired with Port_Match_Interrupt_Handler through the vector PMATCH.
 		/// </summary>
-		[AppBuilderInterruptHandlerEnable(InterruptVector = "PMATCH", Name = "Port Match Interrupt")]
+		[AppBuilderInterruptHandlerEnable("PMATCH", "Port Match Interrupt")]
 		[DisplayName("Enable")]
 		[Category("Interrupts|Port Match Interrupt")]
 		[SortOrder(1000)]
@@ -615,7 +615,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 
 		#region Port_Match_Interrupt.Handler Properties 
 
-		[AppBuilderInterruptHandlerFunction(InterruptVector = "PMATCH", Name="Port Match Interrupt")]
+		[AppBuilderInterruptHandlerFunction("PMATCH", "Port Match Interrupt")]
 		[DisplayName("Handler")]
 		[Category("Interrupts|Port Match Interrupt")]
 		[SortOrder(1000)]

@@ -36,11 +36,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// Every enum-typed setting starts at Not_set, so a value that was never chosen stays
         /// distinguishable from any real register choice.
         /// </summary>
-        private Port_Match_Port_Match_Registers_Purpose_Enum _Port_Match_Port_Match_Registers_Purpose = Port_Match_Port_Match_Registers_Purpose_Enum.Not_set;
+        private Port_Match_Port_Match_Registers_Purpose_Enum _Port_Match_Port_Match_Registers_Purpose = Port_Match_Port_Match_Registers_Purpose_Enum.To_provide_interrupt_wake_sources;
         public const string EXTVREG_Reset_Mode_Name = "EXTVREG_Reset_Mode";
-        private EXTVREG_Reset_Mode_Enum _EXTVREG_Reset_Mode = EXTVREG_Reset_Mode_Enum.Not_set;
+        private EXTVREG_Reset_Mode_Enum _EXTVREG_Reset_Mode = EXTVREG_Reset_Mode_Enum.Resets_from_any_enabled_reset_source;
         public const string Lock_Port_bank_configuration_registers_Name = "Lock_Port_bank_configuration_registers";
-        private Lock_Port_bank_configuration_registers_Enum _Lock_Port_bank_configuration_registers = Lock_Port_bank_configuration_registers_Enum.Not_set;
+        private Lock_Port_bank_configuration_registers_Enum _Lock_Port_bank_configuration_registers = Lock_Port_bank_configuration_registers_Enum.Unlocked;
         public const string External_Interrupt_INT0_Enable_Name = "External_Interrupt_INT0_Enable";
         /// <summary>
         /// Each interrupt starts disabled; the pin, polarity, sensitivity and handler fields after
@@ -54,21 +54,21 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
         /// </summary>
         private string _External_Interrupt_INT0_Handler = "External_int0_handler";
         public const string External_Interrupt_INT0_INT0_Pin_Name = "External_Interrupt_INT0_INT0_Pin";
-        private External_Interrupt_INT0_INT0_Pin_Enum _External_Interrupt_INT0_INT0_Pin = External_Interrupt_INT0_INT0_Pin_Enum.Not_set;
+        private External_Interrupt_INT0_INT0_Pin_Enum _External_Interrupt_INT0_INT0_Pin = External_Interrupt_INT0_INT0_Pin_Enum.PB2_0;
         public const string External_Interrupt_INT0_INT0_Polarity_Name = "External_Interrupt_INT0_INT0_Polarity";
-        private External_Interrupt_INT0_INT0_Polarity_Enum _External_Interrupt_INT0_INT0_Polarity = External_Interrupt_INT0_INT0_Polarity_Enum.Not_set;
+        private External_Interrupt_INT0_INT0_Polarity_Enum _External_Interrupt_INT0_INT0_Polarity = External_Interrupt_INT0_INT0_Polarity_Enum.Active_Low;
         public const string External_Interrupt_INT0_INT0_Sensitivity_Name = "External_Interrupt_INT0_INT0_Sensitivity";
-        private External_Interrupt_INT0_INT0_Sensitivity_Enum _External_Interrupt_INT0_INT0_Sensitivity = External_Interrupt_INT0_INT0_Sensitivity_Enum.Not_set;
+        private External_Interrupt_INT0_INT0_Sensitivity_Enum _External_Interrupt_INT0_INT0_Sensitivity = External_Interrupt_INT0_INT0_Sensitivity_Enum.Level_Sensitive;
         public const string External_Interrupt_INT1_Enable_Name = "External_Interrupt_INT1_Enable";
         private bool _External_Interrupt_INT1_Enable = false;
         public const string External_Interrupt_INT1_Handler_Name = "External_Interrupt_INT1_Handler";
         private string _External_Interrupt_INT1_Handler = "External_int1_handler";
         public const string External_Interrupt_INT1_INT1_Pin_Name = "External_Interrupt_INT1_INT1_Pin";
-        private External_Interrupt_INT1_INT1_Pin_Enum _External_Interrupt_INT1_INT1_Pin = External_Interrupt_INT1_INT1_Pin_Enum.Not_set;
+        private External_Interrupt_INT1_INT1_Pin_Enum _External_Interrupt_INT1_INT1_Pin = External_Interrupt_INT1_INT1_Pin_Enum.PB2_0;
         public const string External_Interrupt_INT1_INT1_Polarity_Name = "External_Interrupt_INT1_INT1_Polarity";
-        private External_Interrupt_INT1_INT1_Polarity_Enum _External_Interrupt_INT1_INT1_Polarity = External_Interrupt_INT1_INT1_Polarity_Enum.Not_set;
+        private External_Interrupt_INT1_INT1_Polarity_Enum _External_Interrupt_INT1_INT1_Polarity = External_Interrupt_INT1_INT1_Polarity_Enum.Active_Low;
         public const string External_Interrupt_INT1_INT1_Sensitivity_Name = "External_Interrupt_INT1_INT1_Sensitivity";
-        private External_Interrupt_INT1_INT1_Sensitivity_Enum _External_Interrupt_INT1_INT1_Sensitivity = External_Interrupt_INT1_INT1_Sensitivity_Enum.Not_set;
+        private External_Interrupt_INT1_INT1_Sensitivity_Enum _External_Interrupt_INT1_INT1_Sensitivity = External_Interrupt_INT1_INT1_Sensitivity_Enum.Level_Sensitive;
         public const string Port_Match_Interrupt_Enable_Name = "Port_Match_Interrupt_Enable";
         /// <summary>
         /// The port-match interrupt has only an enable flag and a handler name here; its purpose is

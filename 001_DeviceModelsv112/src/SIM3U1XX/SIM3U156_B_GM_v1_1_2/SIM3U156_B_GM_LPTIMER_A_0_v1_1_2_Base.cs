@@ -121,19 +121,19 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             /// 3 map to the order of these members; PB3.2 is the default pin and the default enum
             /// value.
             /// </summary>
-            [AppBuilderPin(EnumFunction="SI32_LPTIMER_A_select_timer_source", CodeParameter = "0", ConfigurationParameter = 1, Pin = "PB3.2", IsDefaultPin = true)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.2", true)]
             [Description("PB3.2")]
             PB3_2,
-            [AppBuilderPin(EnumFunction="SI32_LPTIMER_A_select_timer_source", CodeParameter = "1", ConfigurationParameter = 1, Pin = "PB3.8", IsDefaultPin = false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, "PB3.8", false)]
             [Description("PB3.8")]
             PB3_8,
-            [AppBuilderPin(EnumFunction="SI32_LPTIMER_A_select_timer_source", CodeParameter = "2", ConfigurationParameter = 1, Pin = "PB3.9", IsDefaultPin = false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", 1, "PB3.9", false)]
             [Description("PB3.9")]
             PB3_9,
             /// <summary>
             /// The comparator output uses no pin, so its Pin is empty.
             /// </summary>
-            [AppBuilderPin(EnumFunction="SI32_LPTIMER_A_select_timer_source", CodeParameter = "3", ConfigurationParameter = 1, Pin = "", IsDefaultPin = false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, "", false)]
             [Description("Comparator 0 Output")]
             Comparator_0_Output,
         }

@@ -26,10 +26,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             /// <summary>
             /// Only Toggle carries IsCMSISEnum=true; the other three members leave that flag unset.
             /// </summary>
-            [Description("Toggle"), AppBuilderEnum(BasePtr = "SI32_EPCA_0_CH5",RefName = "SI32_EPCACH_A_select_output_mode_toggle",Value = "",Binary = -1,HDLSupport=false,IsCMSISEnum=true), EnumMember]  Toggle,
-            [Description("Set"), AppBuilderEnum(BasePtr = "SI32_EPCA_0_CH5",RefName = "SI32_EPCACH_A_select_output_mode_set",Value = "",Binary = -1,HDLSupport=false), EnumMember]  Set,
-            [Description("Clear"), AppBuilderEnum(BasePtr = "SI32_EPCA_0_CH5",RefName = "SI32_EPCACH_A_select_output_mode_clear",Value = "",Binary = -1,HDLSupport=false), EnumMember]  Clear,
-            [Description("None"), AppBuilderEnum(BasePtr = "SI32_EPCA_0_CH5",RefName = "SI32_EPCACH_A_select_output_mode_none",Value = "",Binary = -1,HDLSupport=false), EnumMember]  None,
+            [Description("Toggle"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5"), EnumMember]  Toggle,
+            [Description("Set"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5"), EnumMember]  Set,
+            [Description("Clear"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5"), EnumMember]  Clear,
+            [Description("None"), AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5"), EnumMember]  None,
         }
 
 

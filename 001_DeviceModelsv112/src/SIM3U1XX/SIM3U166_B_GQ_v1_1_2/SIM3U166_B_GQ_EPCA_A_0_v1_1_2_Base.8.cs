@@ -18,13 +18,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -38,13 +38,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    High = 1
 		}
 		/// <summary>
@@ -58,13 +58,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    High = 1
 		}
 		/// <summary>
@@ -76,13 +76,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    High = 1
 		}
 		/// <summary>
@@ -96,31 +96,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer or Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    N_Bit_Edge_Aligned = 4
 		}
 		/// <summary>
@@ -134,25 +134,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Toggle - Toggle channel output state
 		    /// </summary>
 		    [Description("Toggle")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_toggle", BasePtr = @"SI32_EPCA_0_CH0", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Toggle = 0,
 			/// <summary>
 		    /// Set - Set channel output state
 		    /// </summary>
 		    [Description("Set")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_set", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Set = 1,
 			/// <summary>
 		    /// Clear - Clear channel output state
 		    /// </summary>
 		    [Description("Clear")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    Clear = 2,
 			/// <summary>
 		    /// None - No output
 		    /// </summary>
 		    [Description("None")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_none", BasePtr = @"SI32_EPCA_0_CH0")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH0")]
 		    None = 3
 		}
 		/// <summary>
@@ -166,13 +166,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -186,13 +186,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    High = 1
 		}
 		/// <summary>
@@ -206,13 +206,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    High = 1
 		}
 		/// <summary>
@@ -224,13 +224,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    High = 1
 		}
 		/// <summary>
@@ -244,31 +244,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer/Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    N_Bit_Edge_Aligned = 4
 		}
 		/// <summary>
@@ -282,25 +282,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Toggle - Toggle channel output state
 		    /// </summary>
 		    [Description("Toggle")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_toggle", BasePtr = @"SI32_EPCA_0_CH1", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Toggle = 0,
 			/// <summary>
 		    /// Set - Set channel output state
 		    /// </summary>
 		    [Description("Set")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_set", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Set = 1,
 			/// <summary>
 		    /// Clear - Clear channel output state
 		    /// </summary>
 		    [Description("Clear")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    Clear = 2,
 			/// <summary>
 		    /// None - No output
 		    /// </summary>
 		    [Description("None")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_none", BasePtr = @"SI32_EPCA_0_CH1")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH1")]
 		    None = 3
 		}
 		/// <summary>
@@ -314,13 +314,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -334,13 +334,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    High = 1
 		}
 		/// <summary>
@@ -354,13 +354,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    High = 1
 		}
 		/// <summary>
@@ -372,13 +372,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    High = 1
 		}
 		/// <summary>
@@ -392,31 +392,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer/Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    N_Bit_Edge_Aligned = 4
 		}
 		/// <summary>
@@ -430,25 +430,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Toggle - Toggle channel output state
 		    /// </summary>
 		    [Description("Toggle")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_toggle", BasePtr = @"SI32_EPCA_0_CH2", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Toggle = 0,
 			/// <summary>
 		    /// Set - Set channel output state
 		    /// </summary>
 		    [Description("Set")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_set", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Set = 1,
 			/// <summary>
 		    /// Clear - Clear channel output state
 		    /// </summary>
 		    [Description("Clear")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    Clear = 2,
 			/// <summary>
 		    /// None - No output
 		    /// </summary>
 		    [Description("None")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_none", BasePtr = @"SI32_EPCA_0_CH2")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH2")]
 		    None = 3
 		}
 		/// <summary>
@@ -462,13 +462,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -482,13 +482,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    High = 1
 		}
 		/// <summary>
@@ -502,13 +502,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    High = 1
 		}
 		/// <summary>
@@ -520,13 +520,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    High = 1
 		}
 		/// <summary>
@@ -540,31 +540,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer or Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    N_Bit_Edge_Aligned = 4
 		}
 		/// <summary>
@@ -578,25 +578,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Toggle - Toggle channel output state
 		    /// </summary>
 		    [Description("Toggle")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_toggle", BasePtr = @"SI32_EPCA_0_CH3", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Toggle = 0,
 			/// <summary>
 		    /// Set - Set channel output state
 		    /// </summary>
 		    [Description("Set")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_set", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Set = 1,
 			/// <summary>
 		    /// Clear - Clear channel output state
 		    /// </summary>
 		    [Description("Clear")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    Clear = 2,
 			/// <summary>
 		    /// None - No output
 		    /// </summary>
 		    [Description("None")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_none", BasePtr = @"SI32_EPCA_0_CH3")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH3")]
 		    None = 3
 		}
 		/// <summary>
@@ -610,13 +610,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -630,13 +630,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    High = 1
 		}
 		/// <summary>
@@ -650,13 +650,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    High = 1
 		}
 		/// <summary>
@@ -668,13 +668,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    High = 1
 		}
 		/// <summary>
@@ -688,31 +688,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer or Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    N_Bit_Edge_Aligned = 4
 		}
 		/// <summary>
@@ -726,25 +726,25 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Toggle - Toggle channel output state
 		    /// </summary>
 		    [Description("Toggle")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_toggle", BasePtr = @"SI32_EPCA_0_CH4", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Toggle = 0,
 			/// <summary>
 		    /// Set - Set channel output state
 		    /// </summary>
 		    [Description("Set")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_set", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Set = 1,
 			/// <summary>
 		    /// Clear - Clear channel output state
 		    /// </summary>
 		    [Description("Clear")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_clear", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    Clear = 2,
 			/// <summary>
 		    /// None - No output
 		    /// </summary>
 		    [Description("None")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_output_mode_none", BasePtr = @"SI32_EPCA_0_CH4")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH4")]
 		    None = 3
 		}
 		/// <summary>
@@ -758,13 +758,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Y Phase - Y Phase Channel
 		    /// </summary>
 		    [Description("Y Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_y_phase", BasePtr = @"SI32_EPCA_0_CH5", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Y_Phase = 0,
 			/// <summary>
 		    /// X Phase - X Phase Channel
 		    /// </summary>
 		    [Description("X Phase")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_active_x_phase", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    X_Phase = 1
 		}
 		/// <summary>
@@ -778,13 +778,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Channel output is driven low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_clear_output_state", BasePtr = @"SI32_EPCA_0_CH5", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Channel output is driven high
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_set_output_state", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    High = 1
 		}
 		/// <summary>
@@ -798,13 +798,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - X Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_low", BasePtr = @"SI32_EPCA_0_CH5", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Low = 0,
 			/// <summary>
 		    /// High - X Phase - Drive High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_x_phase_state_high", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    High = 1
 		}
 		/// <summary>
@@ -816,13 +816,13 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Low - Y Phase - Driven Low
 		    /// </summary>
 		    [Description("Low")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_low", BasePtr = @"SI32_EPCA_0_CH5", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Low = 0,
 			/// <summary>
 		    /// High - Y Phase - Driven High
 		    /// </summary>
 		    [Description("High")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_differential_y_phase_state_high", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    High = 1
 		}
 		/// <summary>
@@ -836,31 +836,31 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		    /// Edge-Aligned - Operating in Edge-Aligned PWM
 		    /// </summary>
 		    [Description("Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH5", IsDefaultValue = true)]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Edge_Aligned = 0,
 			/// <summary>
 		    /// Center-Aligned - Operating in Center-Aligned PWM
 		    /// </summary>
 		    [Description("Center-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Center_Aligned = 1,
 			/// <summary>
 		    /// High-Frequency/Square-Wave - High-Frequency Output or Square-Wave Output
 		    /// </summary>
 		    [Description("High-Frequency/Square-Wave")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    High_Frequency_Square_Wave = 2,
 			/// <summary>
 		    /// Timer/Capture - Operating in Timer/Capture mode
 		    /// </summary>
 		    [Description("Timer/Capture")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_timer_capture", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    Timer_Capture = 3,
 			/// <summary>
 		    /// N-Bit Edge-Aligned - Edge-Aligned with truncated N-Bit period
 		    /// </summary>
 		    [Description("N-Bit Edge-Aligned")]
-		    [AppBuilderEnumAttribute(PropertyValue = "SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", BasePtr = @"SI32_EPCA_0_CH5")]
+		    [AppBuilderEnumAttribute("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = @"SI32_EPCA_0_CH5")]
 		    N_Bit_Edge_Aligned = 4
 		}
 

@@ -2,6 +2,7 @@ using System;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 

@@ -3,6 +3,7 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 

@@ -28,6 +28,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         /// Identifies this instance as "PCA1" in the "Timers" group; instanceType lets the tool
         /// create this class from the info alone.
         /// </summary>
-        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(PeripheralName: "PCA1", BaseName: "PCA", Group: "Timers", instanceType: typeof(SIM3U166_B_GQ_PCA_A_1_v1_1_2));
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("PCA1", "PCA", "Timers", typeof(SIM3U166_B_GQ_PCA_A_1_v1_1_2));
     }
 }

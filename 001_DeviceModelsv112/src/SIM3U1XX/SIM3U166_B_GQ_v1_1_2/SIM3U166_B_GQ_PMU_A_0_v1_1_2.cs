@@ -28,6 +28,6 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         /// <summary>
         /// Registers this instance as "PMU0" in the "Power" group.
         /// </summary>
-        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(PeripheralName: "PMU0", BaseName: "PMU", Group: "Power", instanceType: typeof(SIM3U166_B_GQ_PMU_A_0_v1_1_2));
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("PMU0", "PMU", "Power", typeof(SIM3U166_B_GQ_PMU_A_0_v1_1_2));
     }
 }

@@ -1113,8 +1113,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 
             // Each high-drive pin's input functions share one select function for that pin. Only
             // the FUNCTION_ constant differs, and GPIO is the entry flagged true.
-            PinInputFunction gpio = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
-            PBHD4.StandalonePins[0].InputFunctions.Add(gpio);
+            PinInputFunction gpioInput = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
+            PBHD4.StandalonePins[0].InputFunctions.Add(gpioInput);
             // The first two arguments are bank 2 and pin n. Pin n of this bank is paired with
             // PB2.n, and PB2.0 to PB2.3 are exactly the bank 2 pins left available.
             PinPmlsInputFunction pmls = new PinPmlsInputFunction(2, 0, "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
@@ -1124,15 +1124,15 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             PinSignalInputFunction epca0 = new PinSignalInputFunction("EPCA0_CEX0", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);
             PBHD4.StandalonePins[0].InputFunctions.Add(epca0);
 
-            gpio = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
-            PBHD4.StandalonePins[1].InputFunctions.Add(gpio);
+            gpioInput = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
+            PBHD4.StandalonePins[1].InputFunctions.Add(gpioInput);
             pmls = new PinPmlsInputFunction(2, 1, "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             PBHD4.StandalonePins[1].InputFunctions.Add(pmls);
             epca0 = new PinSignalInputFunction("EPCA0_CEX1", "SI32_PBHD_A_select_pin1_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);
             PBHD4.StandalonePins[1].InputFunctions.Add(epca0);
 
-            gpio = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
-            PBHD4.StandalonePins[2].InputFunctions.Add(gpio);
+            gpioInput = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
+            PBHD4.StandalonePins[2].InputFunctions.Add(gpioInput);
             pmls = new PinPmlsInputFunction(2, 2, "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             PBHD4.StandalonePins[2].InputFunctions.Add(pmls);
             epca0 = new PinSignalInputFunction("EPCA0_CEX2", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);
@@ -1141,8 +1141,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             PinSignalInputFunction uart1tx = new PinSignalInputFunction("UART1_TX", "SI32_PBHD_A_select_pin2_function", "SI32_PBHD_A_FUNCTION_UART", 1);
             PBHD4.StandalonePins[2].InputFunctions.Add(uart1tx);
 
-            gpio = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
-            PBHD4.StandalonePins[3].InputFunctions.Add(gpio);
+            gpioInput = new PinInputFunction("GPIO", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true); 
+            PBHD4.StandalonePins[3].InputFunctions.Add(gpioInput);
             pmls = new PinPmlsInputFunction(2, 3, "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_PMLS", 1);
             PBHD4.StandalonePins[3].InputFunctions.Add(pmls);
             epca0 = new PinSignalInputFunction("EPCA0_CEX3", "SI32_PBHD_A_select_pin3_function", "SI32_PBHD_A_FUNCTION_EPCA", 1);

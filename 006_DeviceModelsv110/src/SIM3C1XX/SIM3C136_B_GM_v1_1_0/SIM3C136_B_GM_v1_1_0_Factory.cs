@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using DeviceModels;
-using SiLabsComponents.Infrastructure.Helpers;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0

@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -1,14 +1,9 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_0.Common.Signals;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using DeviceModels.v1_1_0.Common.Instances;
 using System.ComponentModel.Composition;
 using SiLabsComponents;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using BitStreamReaderSIM3;
 using System.ComponentModel.DataAnnotations;
-using MessageUtilities;
 using DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using SiLabsComponents;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.Common.Clocks;
 

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Instances;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_0.Common.Peripherals;

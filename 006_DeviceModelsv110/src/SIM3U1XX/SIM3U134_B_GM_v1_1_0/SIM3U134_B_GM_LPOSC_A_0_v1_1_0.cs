@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;

@@ -4,11 +4,8 @@ using System.ComponentModel.Composition;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Controls;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Infrastructure.Infrastructure;
-using SiLabsComponents.Controls.Waveforms;
 
 #endregion
 

@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using SiLabsComponents;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Runtime.Serialization;

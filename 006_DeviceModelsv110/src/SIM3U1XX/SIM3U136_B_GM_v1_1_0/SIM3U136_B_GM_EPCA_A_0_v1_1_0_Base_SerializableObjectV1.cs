@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0;
-    using DeviceModels.v1_1_0.Common.Hardware;
     using DeviceModels.v1_1_0.Common.Peripherals;
-    using DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GM.Peripherals;
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel.Composition;
     using System.Runtime.Serialization;

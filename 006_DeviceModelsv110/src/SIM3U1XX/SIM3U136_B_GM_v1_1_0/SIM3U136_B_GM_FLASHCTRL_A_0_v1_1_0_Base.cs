@@ -2,9 +2,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0;
-    using DeviceModels.v1_1_0.Common.Hardware;
     using DeviceModels.v1_1_0.Common.Peripherals;
-    using DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GM.Peripherals;
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel.Composition;
     using System.Windows;
@@ -59,10 +57,10 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
         /// Created once per type and shared by every instance through Info.
         /// </summary>
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            peripheral: "FLASHCTRL0",
-            title: "FLASHCTRL",
-            group: "Memory",
-            type: typeof(SIM3U136_B_GM_FLASHCTRL_A_0_v1_1_0));
+            "FLASHCTRL0",
+            "FLASHCTRL",
+            "Memory",
+            typeof(SIM3U136_B_GM_FLASHCTRL_A_0_v1_1_0));
 
         
         public static PeripheralInfo Info { get { return infoStatic; } }

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Framework.Views;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0

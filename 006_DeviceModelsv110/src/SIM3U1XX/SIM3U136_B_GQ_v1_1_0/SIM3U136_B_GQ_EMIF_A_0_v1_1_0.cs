@@ -1,9 +1,7 @@
-using ApplicationBuilder.ComponentModel;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using SiLabsComponents.Controls;
 using System.Windows;
-using SiLabsComponents.ValueValidation;
 using System.Windows.Controls;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

@@ -1,10 +1,8 @@
 using System;
-using ApplicationBuilder.ComponentModel;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using SiLabsComponents.Controls;
 using System.Windows;
-using SiLabsComponents.ValueValidation;
 using System.Windows.Controls;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;

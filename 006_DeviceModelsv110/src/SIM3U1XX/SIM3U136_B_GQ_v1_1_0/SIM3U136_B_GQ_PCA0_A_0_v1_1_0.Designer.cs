@@ -1,19 +1,9 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0 {
-using ApplicationBuilder.Shared;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using SiLabsComponents.Infrastructure.Configuration;
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Controller.Properties.Attributes;
-using ApplicationBuilder.Validation;
-using ApplicationBuilder.Controller.Properties;
-using ApplicationBuilder.Compiler;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Signals;
-using ApplicationBuilder.Model.Signals.Connections;
-using ApplicationBuilder.Model.Signals.Selection.Exceptions;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Efm32.Model;
 
 
 public abstract class  SIM3U136_B_GQ_EXTVREG_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.  EXTVREG_A_v1_1_0  {

@@ -1,9 +1,6 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DeviceModelSchema.v2.Descriptions;
-using ApplicationBuilder.Model.SCHModel.v3.Descriptions;
-using ApplicationBuilder.Model.XmlSchema.Utilities;
 using SiLabsComponents.Utilities;
 using SiLabsComponents.Infrastructure;
 

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
 {
     using System;
-    using ApplicationBuilder.Exceptions;
     using System.Runtime.Serialization;
     using DeviceModels.v1_1_0.SIM3U1XX;
     using SiLabsComponents.Infrastructure;

@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
 {
-    using ApplicationBuilder.Exceptions;
     using ApplicationBuilder.Model;
     using DeviceModels.v1_1_0.Common.Peripherals;
     using DeviceModels.v1_1_0;

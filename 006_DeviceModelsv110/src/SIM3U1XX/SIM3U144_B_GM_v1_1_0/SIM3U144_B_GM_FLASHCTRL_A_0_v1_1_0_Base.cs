@@ -1,15 +1,10 @@
 using System;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Routing;
 using DeviceModels.v1_1_0;
 using DeviceModels.v1_1_0.Common;
-using DeviceModels.v1_1_0.Common.Diagnostics;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.UserInputControls;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

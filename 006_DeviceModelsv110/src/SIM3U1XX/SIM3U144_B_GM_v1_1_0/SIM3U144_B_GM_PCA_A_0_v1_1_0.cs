@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
 {
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Identifier;
     using System.Diagnostics.CodeAnalysis;
 
     /// 

@@ -1,7 +1,5 @@
 using System;
-using ApplicationBuilder.Dispatcher.XmlDispatcher;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

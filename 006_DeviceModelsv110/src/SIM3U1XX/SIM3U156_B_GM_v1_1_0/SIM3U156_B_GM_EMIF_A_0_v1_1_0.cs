@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
     #region Using Directives
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SiLabs.Devices.UC.SIM3U1xm.SIM3U1XX.SIM3U156_B_GM;
     #endregion
 
     /// <summary>

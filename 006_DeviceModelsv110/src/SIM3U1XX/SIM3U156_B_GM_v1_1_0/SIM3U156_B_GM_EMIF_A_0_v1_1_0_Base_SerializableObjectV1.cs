@@ -6,10 +6,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
     using System.Runtime.Serialization;
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using DeviceModelExtension;
-    using PropertyTools.DataAnnotations;
-    using SiLabs.Devices.UC.SIM3U1xm.SIM3U1XX.SIM3U156_B_GM.Services;
-    using SiLabs.Devices.UC.SIM3U1xm.SIM3U1XX.SIM3U156_B_GM;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
     #endregion

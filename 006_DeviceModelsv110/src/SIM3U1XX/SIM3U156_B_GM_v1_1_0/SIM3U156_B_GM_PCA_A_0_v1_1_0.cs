@@ -1,10 +1,6 @@
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelHandling;
-using ApplicationBuilder.Presentation.Signals;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Presentation.CustomControls;
-using SiLabsComponents.Presentation.GlobalControlBar;
 using System;
 using System.Runtime.Serialization;
 

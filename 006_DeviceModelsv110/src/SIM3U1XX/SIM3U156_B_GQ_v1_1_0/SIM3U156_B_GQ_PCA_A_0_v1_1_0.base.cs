@@ -1,22 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Attributes;
-using ApplicationBuilder.Common.SVD;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.Attributes;
-using ApplicationBuilder.Infrastructure.Logging.SystemFramework;
-using ApplicationBuilder.Libraries;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Nodes;
-using ApplicationBuilder.PreProcessor;
-using ApplicationBuilder.ViewModels;
-using ApplicationBuilder.ViewModels.Attributes;
-using ApplicationBuilder.ViewModels.Attributes.PropertyTools;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Logging;
-using SiLabsComponents.Infrastructure.Plugin;
-using SiLabsComponents.Infrastructure.Serialization;
 //////////////////////////////////////////////////////////////////////////
 // Device Peripheral Initialization Type
 //////////////////////////////////////////////////////////////////////////

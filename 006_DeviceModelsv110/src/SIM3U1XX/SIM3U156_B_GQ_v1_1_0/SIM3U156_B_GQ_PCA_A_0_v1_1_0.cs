@@ -1,11 +1,4 @@
-using ApplicationBuilder.Attributes;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Nodes;
-using ApplicationBuilder.ViewModels;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Infrastructure.Logging;
-using SiLabsComponents.Infrastructure.Plugin;
-using SiLabsComponents.Infrastructure.Serialization;
 using System;
 using System.ComponentModel.Composition;
 //////////////////////////////////////////////////////////////////////////

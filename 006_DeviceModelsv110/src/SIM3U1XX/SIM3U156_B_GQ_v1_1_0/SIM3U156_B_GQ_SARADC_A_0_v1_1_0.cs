@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.Controller.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.PeripheralConstraints;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -1,13 +1,10 @@
 using System;
 using ApplicationBuilder.Model;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Windows;
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Interfaces;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
 {

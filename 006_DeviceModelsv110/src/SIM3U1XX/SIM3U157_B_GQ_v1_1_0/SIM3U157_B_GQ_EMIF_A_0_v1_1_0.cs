@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 
-using ApplicationBuilder.Model.Common;
 using SiLabsComponents;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0

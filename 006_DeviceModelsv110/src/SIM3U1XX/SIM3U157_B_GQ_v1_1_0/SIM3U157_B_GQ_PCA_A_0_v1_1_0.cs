@@ -1,11 +1,5 @@
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Infrastructure.Managers.PackageManager;
-using ApplicationBuilder.Infrastructure.Managers.DeviceManager;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.PropertyModel;
-using ApplicationBuilder.Stacks.GenericStack;
-using ApplicationBuilder.Services;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0

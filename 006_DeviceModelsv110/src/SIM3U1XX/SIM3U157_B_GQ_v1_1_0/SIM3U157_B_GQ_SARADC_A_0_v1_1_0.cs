@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using SiLabsComponents.Models;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
 {

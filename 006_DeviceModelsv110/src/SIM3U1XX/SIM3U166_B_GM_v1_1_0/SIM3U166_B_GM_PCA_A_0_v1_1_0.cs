@@ -1,12 +1,8 @@
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
-using DeviceModels.v1_1_0.Infrastructure;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System.Windows.Threading;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Utilities;
-using DeviceModels.v1_1_0.SIM3U1XX.SIM3U166;
 
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0

@@ -11,17 +11,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
     using System.Collections.Generic;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using ApplicationBuilder.Model.Peripherals;
-    using ApplicationBuilder.Model.Peripherals.UI;
-    using ApplicationBuilder.Model.Peripherals.Signals;
-    using ApplicationBuilder.Model.Peripherals.Settings;
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using SiLabsComponents.Infrastructure.UI;
-    using SiLabsComponents.Infrastructure.Signals;
-    using SiLabsComponents.Infrastructure.Settings;
-    using PropertyTools.DataAnnotations;
     using System.ComponentModel.Composition;
 
     public class SIM3U166_B_GM_v1_1_0_PortIo : SIM3U166_B_GM_v1_1_0_PortIo_Base

@@ -2,12 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Utils.Serialization;
-using ApplicationBuilder.Utils;
-using ApplicationBuilder.Views.Controls.PropertyGridEx;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views;
-using ApplicationBuilder.Views.Controls;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0
 {

@@ -1,11 +1,9 @@
 using System;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Business;
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
 
-using DeviceModels.v1_1_0.Common.Funcs;
 
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0;

@@ -2,21 +2,13 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 {
   using System;
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Model.Types;
-  using ApplicationBuilder.Model.Validation;
   using DeviceModels;
   using DeviceModels.v1_1_0;
   using System.Runtime.Serialization;
 
   using SiLabsComponents;
   using SiLabsComponents.Infrastructure;
-  using SiLabsComponents.Peripherals.Storage;
-  using SiLabsComponents.DataTypes;
-  using SiLabsComponents.ChangeTracking;
   using SiLabsComponents.Controls;
-  using PropertyTools.DataAnnotations;
-  using ApplicationBuilder.Model.SerializationSupport;
-  using ApplicationBuilder.Model.Virtualization;
 
   [DataContract]
   public class SIM3U167_B_GQ_EMIF_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject

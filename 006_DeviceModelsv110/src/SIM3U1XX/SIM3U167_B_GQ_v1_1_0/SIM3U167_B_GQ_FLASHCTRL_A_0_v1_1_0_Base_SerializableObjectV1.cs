@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 	
 	using System;
 	using System.Runtime.Serialization;
-	using DeviceModels.v1_1_0.Common.Fields;
 
 	/// <summary>
 	/// The flash controller's saved record holds only its fixed name and version.

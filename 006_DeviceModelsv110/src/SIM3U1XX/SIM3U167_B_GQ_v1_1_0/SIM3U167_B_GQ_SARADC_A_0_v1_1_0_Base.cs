@@ -1,13 +1,11 @@
 using System;
 using System.Windows;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Support;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 
 //This is the custom templateProperties import.
-using SiLabsComponents.Infrastructure.PropertyType;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 {

@@ -1,0 +1,133 @@
+using System;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
+{
+/// <summary>
+/// Version 1 snapshot of the EMIF settings for both interfaces, persisted through the data contract
+/// serializer.
+/// </summary>
+[DataContract()]
+public class SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject 
+{
+	/// <summary>
+	/// Name and Version always return fixed values and ignore writes, so a loaded file cannot
+	/// change which record type it claims to be.
+	/// </summary>
+	[DataMember()]
+	public string Name { get { return "SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base" ; } set { } }
+	[DataMember()]
+	public int Version { get { return 1; } set { } }
+	/// <summary>
+	/// Interface 0 settings start here; interface 1 repeats the same fields with the EMIFIF1
+	/// prefix, so changes must be applied to both halves.
+	/// </summary>
+	[DataMember()]
+	public SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base . EMIFIF0_Settings_Interface_Bus_Data_Width_Enum EMIFIF0_Settings_Interface_Bus_Data_Width { get; set ; }
+	[DataMember()]
+	public SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base . EMIFIF0_Settings_Interface_Mux_Mode_Enum EMIFIF0_Settings_Interface_Mux_Mode { get; set ; }
+	[DataMember()]
+	public bool EMIFIF0_Settings_IF_Auto_Address_Shift_Enable { get; set ; }
+	[DataMember()]
+	public bool EMIFIF0_Settings_IF_Read_Only_Enable { get; set ; }
+	[DataMember()]
+	public bool EMIFIF0_Settings_Write_Data_Hold_State_Inhibit { get; set ; }
+	[DataMember()]
+	public bool EMIFIF0_Settings_Output_Enable_Delay { get; set ; }
+	[DataMember()]
+	public bool EMIFIF0_Settings_Keep_Last_Read_Enable { get; set ; }
+	/// <summary>
+	/// Timing and control-state values are stored as long without range checks here; limits must be
+	/// applied by whatever fills or reads this record.
+	/// </summary>
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Timing_Address_Setup_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Timing_Address_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Timing_Data_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Timing_Data_Wait_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Control_States_Chip_Select { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Control_States_Output_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Control_States_Write_Signal { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Read_Control_States_Address_Latch_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Timing_Address_Setup_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Timing_Address_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Timing_Data_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Timing_Data_Wait_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Control_States_Chip_Select { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Control_States_Output_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Control_States_Write_Signal { get; set ; }
+	[DataMember()]
+	public long EMIFIF0_IF_Write_Control_States_Address_Latch_Enable { get; set ; }
+	[DataMember()]
+	public SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base . EMIFIF1_Settings_Interface_Bus_Data_Width_Enum EMIFIF1_Settings_Interface_Bus_Data_Width { get; set ; }
+	[DataMember()]
+	public SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base . EMIFIF1_Settings_Interface_Mux_Mode_Enum EMIFIF1_Settings_Interface_Mux_Mode { get; set ; }
+	[DataMember()]
+	public bool EMIFIF1_Settings_IF_Auto_Address_Shift_Enable { get; set ; }
+	[DataMember()]
+	public bool EMIFIF1_Settings_IF_Read_Only_Enable { get; set ; }
+	[DataMember()]
+	public bool EMIFIF1_Settings_Write_Data_Hold_State_Inhibit { get; set ; }
+	[DataMember()]
+	public bool EMIFIF1_Settings_Output_Enable_Delay { get; set ; }
+	[DataMember()]
+	public bool EMIFIF1_Settings_Keep_Last_Read_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Timing_Address_Setup_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Timing_Address_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Timing_Data_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Timing_Data_Wait_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Control_States_Chip_Select { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Control_States_Output_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Control_States_Write_Signal { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Read_Control_States_Address_Latch_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Timing_Address_Setup_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Timing_Address_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Timing_Data_Hold_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Timing_Data_Wait_Delay { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Control_States_Chip_Select { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Control_States_Output_Enable { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Control_States_Write_Signal { get; set ; }
+	[DataMember()]
+	public long EMIFIF1_IF_Write_Control_States_Address_Latch_Enable { get; set ; }
+
+	/// <summary>
+	/// Empty public constructor kept so serializers can create the object before filling its
+	/// members.
+	/// </summary>
+	public SIM3U136_B_GM_EMIF_A_0_v1_1_0_Base_SerializableObjectV1()
+	{
+	}
+}
+}
