@@ -44,12 +44,12 @@ namespace ApplicationBuilder.Tests
         {
             AssertDevices("1.1.2",
                 "SIM3C134_B_GM", "SIM3C136_B_GM", "SIM3C136_B_GQ", "SIM3C144_B_GM", "SIM3C146_B_GQ", "SIM3C154_B_GM",
-                "SIM3C157_B_GM", "SIM3C157_B_GQ", "SIM3C164_B_GM", "SIM3C166_B_GM", "SIM3C166_B_GQ", "SIM3C167_B_GM",
-                "SIM3C167_B_GQ",
+                "SIM3C156_B_GM", "SIM3C156_B_GQ", "SIM3C157_B_GM", "SIM3C157_B_GQ", "SIM3C164_B_GM", "SIM3C166_B_GM",
+                "SIM3C166_B_GQ", "SIM3C167_B_GM", "SIM3C167_B_GQ",
                 "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U144_B_GM", "SIM3U146_B_GM", "SIM3U146_B_GQ",
                 "SIM3U154_B_GM", "SIM3U156_B_GM", "SIM3U156_B_GQ", "SIM3U157_B_GM", "SIM3U157_B_GQ", "SIM3U164_B_GM",
                 "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM", "SIM3U167_B_GQ",
-                "SIM3L134_C_GM");
+                "SIM3L134_C_GM", "SIM3L136_C_GM", "SIM3L136_C_GQ", "SIM3L144_C_GM", "SIM3L166_C_GM");
         }
 
         [Fact]

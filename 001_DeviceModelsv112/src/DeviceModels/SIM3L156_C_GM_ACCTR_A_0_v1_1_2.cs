@@ -68,16 +68,16 @@ public override void Validate()
 /// </summary>
 private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(
     // peripheral name...
-    peripheralName: "ACCTR0",
+    typeName: "ACCTR0",
 
     // peripheral revision...
-    revision: "ACCTR",
+    description: "ACCTR",
 
     // peripheral type...
-    peripheralType: "Other",
+    category: "Other",
 
     // Type of the class
-    typeOfType:typeof(SIM3L156_C_GM_ACCTR_A_0_v1_1_2));
+    peripheralType:typeof(SIM3L156_C_GM_ACCTR_A_0_v1_1_2));
 }
 }
 }

@@ -498,7 +498,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
         {                        
             // This ties the peripheral's place in the generated initialization order to the core
             // clock priority value.
-            InitializationPriority = (int)DeviceModels.v1_1_2.Common.DeviceInitPriorities.CORE_CLOCK;
+            InitializationPriority = 0;
             //Revision
             Revision = "A";
             //Peripheral Parameters

@@ -179,7 +179,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
         /// </summary>
         public SIM3L154_C_GM_AES_B_0_v1_1_2_Base()
         {                        
-            InitializationPriority = (int)DeviceModels.v1_1_2.Common.DeviceInitPriorities.CORE_CLOCK;
+            InitializationPriority = 0;
             //Revision
             Revision = "B";
             //Peripheral Parameters

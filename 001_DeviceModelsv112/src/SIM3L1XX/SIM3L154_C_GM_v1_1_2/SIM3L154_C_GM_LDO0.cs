@@ -330,7 +330,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
     /// Static identity shared by all instances. The constructor assigns it before
     /// ExpandBaseSignals, which may depend on it.
     /// </summary>
-    static PeripheralInfo infoStatic = new PeripheralInfo(instanceName:"LDO0", peripheralName:"LDO", peripheralClass:"Power", type:typeof(SIM3L154_C_GM_LDO_A_0_v1_1_2));
+    static PeripheralInfo infoStatic = new PeripheralInfo(typeName:"LDO0", description:"LDO", category:"Power", peripheralType:typeof(SIM3L154_C_GM_LDO_A_0_v1_1_2));
     public static PeripheralInfo Info
     {
       get { return infoStatic; }

@@ -119,7 +119,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
     /// <summary>
     /// Static identity shared by every instance. It is assigned before ExpandBaseSignals runs.
     /// </summary>
-    static PeripheralInfo infoStatic = new PeripheralInfo(instanceName:"LOCK0", peripheralName:"LOCK", peripheralClass:"Other", type:typeof(SIM3L154_C_GM_LOCK_A_0_v1_1_2));
+    static PeripheralInfo infoStatic = new PeripheralInfo(typeName:"LOCK0", description:"LOCK", category:"Other", peripheralType:typeof(SIM3L154_C_GM_LOCK_A_0_v1_1_2));
     public static PeripheralInfo Info
     {
       get { return infoStatic; }

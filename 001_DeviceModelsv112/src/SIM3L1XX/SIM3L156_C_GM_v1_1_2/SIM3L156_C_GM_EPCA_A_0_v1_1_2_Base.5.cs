@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
       // what is assigned below. Any setting that is not copied keeps the serializable object's
       // default, and that default is what gets saved. When a setting is added to the model, it
       // needs a matching member on this V1 object and an assignment here.
-      Utilities.SIM3L1XX.SIM3L156_C_GM.Peripherals.EPCA_A.SIM3L156_C_GM_EPCA_A_0_v1_1_2_Base_SerializableObjectV1 epca_A_State = new Utilities.SIM3L1XX.SIM3L156_C_GM.Peripherals.EPCA_A.SIM3L156_C_GM_EPCA_A_0_v1_1_2_Base_SerializableObjectV1();
+      SIM3L156_C_GM_EPCA_A_0_v1_1_2_Base_SerializableObjectV1 epca_A_State = new SIM3L156_C_GM_EPCA_A_0_v1_1_2_Base_SerializableObjectV1();
 
       // Save the Base Properties
       epca_A_State.Counter_Flow_Limit_Interrupt_Enable = _Counter_Flow_Limit_Interrupt_Enable;

@@ -67,7 +67,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             // below refer to it by that name.
             level1Handler.Name = Name;
             level1Handler.Function = "PLL0_IRQHandler";
-            var level2Handler = new InterruptHandler("Locked Interrupt Enable", "PLL0_locked_handler", isBuiltIn: false);
+            var level2Handler = new InterruptHandler("Locked Interrupt Enable", "PLL0_locked_handler", defaultEnabled: false);
             // The second-level handler dispatches only when the pending check passes, and is
             // switched by the enable and disable function names.
             level2Handler.AddPendingCheckFunction("SI32_PLL_A_is_locked_interrupt_pending", "", -1);

@@ -46,10 +46,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         {
             // AddCategoryExpanders
             
-            EnablePartCategory();
-            // Turns on the part category and directory structure behaviour from PeripheralBase
-            // before any includes or sources are registered.
-            EnableDirectoryStructure();
             
             // AddDefaultDependencyMethodsAndSystemIncludes
             

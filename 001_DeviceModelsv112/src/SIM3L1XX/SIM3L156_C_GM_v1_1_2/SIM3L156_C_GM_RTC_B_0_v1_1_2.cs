@@ -97,7 +97,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             level1Handler.Function = "RTC0ALRM_IRQHandler";
             // All three alarms share one first-level handler; each alarm adds its own second-level
             // handler with its own pending, enabled and switch functions.
-            var level2Handler = new InterruptHandler("Alarm 0", "RTC0ALRM_alarm0_handler", isBuiltIn: false);
+            var level2Handler = new InterruptHandler("Alarm 0", "RTC0ALRM_alarm0_handler", defaultEnabled: false);
             level2Handler.AddPendingCheckFunction("SI32_RTC_B_is_alarm0_interrupt_pending", "", -1);
             level2Handler.AddEnabledCheckFunction("SI32_RTC_B_is_alarm0_enabled", "", -1);
             level2Handler.DisabledFunctionName = "SI32_RTC_B_disable_alarm0";
@@ -105,13 +105,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
             level1Handler.AddSecondLevelHandlers(level2Handler);
             // The variable is reused; each handler is attached before the next one replaces it in
             // the variable.
-            level2Handler = new InterruptHandler("Alarm 1", "RTC0ALRM_alarm1_handler", isBuiltIn: false);
+            level2Handler = new InterruptHandler("Alarm 1", "RTC0ALRM_alarm1_handler", defaultEnabled: false);
             level2Handler.AddPendingCheckFunction("SI32_RTC_B_is_alarm1_interrupt_pending", "", -1);
             level2Handler.AddEnabledCheckFunction("SI32_RTC_B_is_alarm1_enabled", "", -1);
             level2Handler.DisabledFunctionName = "SI32_RTC_B_disable_alarm1";
             level2Handler.EnabledFunctionName = "SI32_RTC_B_enable_alarm1";
             level1Handler.AddSecondLevelHandlers(level2Handler);
-            level2Handler = new InterruptHandler("Alarm 2", "RTC0ALRM_alarm2_handler", isBuiltIn: false);
+            level2Handler = new InterruptHandler("Alarm 2", "RTC0ALRM_alarm2_handler", defaultEnabled: false);
             level2Handler.AddPendingCheckFunction("SI32_RTC_B_is_alarm2_interrupt_pending", "", -1);
             level2Handler.AddEnabledCheckFunction("SI32_RTC_B_is_alarm2_enabled", "", -1);
             level2Handler.DisabledFunctionName = "SI32_RTC_B_disable_alarm2";

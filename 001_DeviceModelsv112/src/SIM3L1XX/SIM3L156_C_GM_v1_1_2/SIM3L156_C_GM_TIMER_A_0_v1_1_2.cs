@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         /// </summary>
         public SIM3L156_C_GM_TIMER_A_0_v1_1_2_Base()
         {
-            InitializationPriority = (uint)0;
+            InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_TIMER_0";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));

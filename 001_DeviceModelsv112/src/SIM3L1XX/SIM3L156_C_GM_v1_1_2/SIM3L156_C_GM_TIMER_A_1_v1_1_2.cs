@@ -250,7 +250,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
         /// </summary>
         public SIM3L156_C_GM_TIMER_A_1_v1_1_2_Base()
         {
-            InitializationPriority = (uint)0;
+            InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));

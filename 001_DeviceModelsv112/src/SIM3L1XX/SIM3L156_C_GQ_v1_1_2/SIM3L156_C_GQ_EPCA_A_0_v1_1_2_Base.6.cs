@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 	/// interrupt tree on top of the generic EPCA_A model, and it restores the extra state that this
 	/// class stores.
 	/// </summary>
-	public abstract class SIM3L156_C_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
+	public abstract partial class SIM3L156_C_GQ_EPCA_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.EPCA_A_v1_1_2
 	{
 		/// <summary>
 		/// Restores the settings for the peripheral-wide interrupts and the six channels from the

@@ -16,7 +16,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
     /// </summary>
     public class SIM3L156_C_GQ_PMU_A_0_v1_1_2 : SIM3L156_C_GQ_PMU_A_0_v1_1_2_Base
     {
-        public static Model.PeripheralInfo Info
+        public static ApplicationBuilder.Model.PeripheralInfo Info
         {
             get
             {
@@ -44,7 +44,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
         /// Static and shared by every instance; the type passed here must stay this class so
         /// lookups from Info resolve to it.
         /// </summary>
-        private static Model.PeripheralInfo infoStatic = new Model.PeripheralInfo("PMU0",
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("PMU0",
             "PMU",
             "Power",
             typeof(SIM3L156_C_GQ_PMU_A_0_v1_1_2));

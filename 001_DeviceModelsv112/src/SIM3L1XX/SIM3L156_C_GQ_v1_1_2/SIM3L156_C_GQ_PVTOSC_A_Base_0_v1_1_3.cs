@@ -60,7 +60,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
     
     public class SIM3L156_C_GQ_PVTOSC_A_0_v1_1_2 : SIM3L156_C_GQ_PVTOSC_A_0_v1_1_2_Base
     {
-        public static Model.PeripheralInfo Info
+        public static ApplicationBuilder.Model.PeripheralInfo Info
         {
             get
             {
@@ -85,7 +85,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
         /// <summary>
         /// Names the instance PVTOSC0 and files it under Clocking in the editor.
         /// </summary>
-        private static Model.PeripheralInfo infoStatic = new Model.PeripheralInfo("PVTOSC0",
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("PVTOSC0",
             "PVTOSC",
             "Clocking",
             typeof(SIM3L156_C_GQ_PVTOSC_A_0_v1_1_2));

@@ -224,7 +224,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
     public class SIM3L156_C_GQ_RSTSRC_A_0_v1_1_2 : SIM3L156_C_GQ_RSTSRC_A_0_v1_1_2_Base
     {
-        public static Model.PeripheralInfo Info
+        public static ApplicationBuilder.Model.PeripheralInfo Info
         {
             get
             {
@@ -249,7 +249,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
         /// <summary>
         /// Registers RSTSRC0 under the Other category in the editor.
         /// </summary>
-        private static Model.PeripheralInfo infoStatic = new Model.PeripheralInfo("RSTSRC0",
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("RSTSRC0",
             "RSTSRC",
             "Other",
             typeof(SIM3L156_C_GQ_RSTSRC_A_0_v1_1_2));

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2 
 {
-    public abstract partial class SIM3L157_C_GQ_WDTIMER_A_0_v1_1_2_Base : WDTIMER_A_v1_1_2 
+    public abstract partial class SIM3L157_C_GQ_WDTIMER_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.WDTIMER_A_v1_1_2 
     {
     	[DataContract]
         public class SIM3L157_C_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1 : ISerializableObject 

@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
     /// Base model for WDTIMER0 on this package. Its only interrupt is the early warning, which has
     /// one enable flag and one handler name.
     /// </summary>
-    public abstract class SIM3L157_C_GQ_WDTIMER_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.WDTIMER_A_v1_1_2
+    public abstract partial class SIM3L157_C_GQ_WDTIMER_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.WDTIMER_A_v1_1_2
     {
         #region Properties
         public const string Early_Warning_Enable_Name = "Early_Warning_Enable";
