@@ -16,7 +16,18 @@ namespace ApplicationBuilder.Tests
     /// </summary>
     public static class Composition
     {
+        private static readonly Lazy<CompositionContainer> container = new Lazy<CompositionContainer>(Create);
+
+        /// <summary>
+        /// One container for all tests: the parts are the same, and loading them once keeps Mono
+        /// from reflecting over the same failing types from several threads.
+        /// </summary>
         public static CompositionContainer Compose()
+        {
+            return container.Value;
+        }
+
+        private static CompositionContainer Create()
         {
             AggregateCatalog catalog = new AggregateCatalog();
             catalog.Catalogs.Add(Catalog(typeof(ApplicationBuilder.Model.Project).Assembly));

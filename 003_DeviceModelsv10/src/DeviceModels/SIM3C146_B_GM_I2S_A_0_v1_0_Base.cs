@@ -253,32 +253,32 @@ namespace DeviceModels
 						// push-pull.
 						AddSignal(new Signal(this, "I2S0_TX_WS")
 						{
-							RequiredIOMode = PinIOMode.OutputPushPull
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						AddSignal(new Signal(this, "I2S0_TX_SCK")
 						{
-							RequiredIOMode = PinIOMode.OutputPushPull
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						AddSignal(new Signal(this, "I2S0_TX_SD")
 						{
-							RequiredIOMode = PinIOMode.OutputOpenDrain
+							RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 						});
 
 						AddSignal(new Signal(this, "I2S0_RX_WS")
 						{
-							RequiredIOMode = PinIOMode.OutputPushPull
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						AddSignal(new Signal(this, "I2S0_RX_SCK")
 						{
-							RequiredIOMode = PinIOMode.OutputPushPull
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						AddSignal(new Signal(this, "I2S0_RX_SD")
 						{
-							RequiredIOMode = PinIOMode.OutputPushPull
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						// Two first-level handlers are built, one per vector, and each has two

@@ -30,15 +30,15 @@ namespace DeviceModels
 
                     // Signal names are the keys by which pins are routed to this peripheral;
                     // renaming one breaks routing for projects that already use it.
-                    this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.Output });
-                    this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.Output });
+                    this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                    this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
                     // The data line keeps a different IO mode from the other transmit signals;
                     // change modes here only together with the pin routing logic that reads them.
-                    this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.Input });
+                    this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
-                    this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.Output });
-                    this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Output });
-                    this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.Output });
+                    this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                    this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+                    this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 
                     // Add First Level Interrupt Handlers

@@ -408,7 +408,7 @@ namespace DeviceModels
 			}
 			private static new 
 			
-			PeripheralInfo infoStatic = new PeripheralInfo(objectNameBase: "IDAC0", peripheralName: "IDAC", groupName: "Analog", type: typeof(SIM3U167_B_GQ_IDAC_A_0_v1_0));
+			PeripheralInfo infoStatic = new PeripheralInfo("IDAC0", "IDAC", "Analog", typeof(SIM3U167_B_GQ_IDAC_A_0_v1_0));
 			public override void Validate()
 			{
 				base.Validate();

@@ -6,10 +6,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
     public abstract partial class SIM3L146_C_GM_EPCA_A_0_v1_1_2_Base : EPCA_A_v1_1_2 {
         #region Ch2_Capture_Compare_Control_Initial_X_Phase_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Initial_X_Phase_State" />.
-        /// </summary>
-        private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
         
         /// <summary>
         /// Enum-typed options like this one carry no AppBuilder attribute. This file maps no driver
@@ -39,10 +35,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch2_Capture_Compare_Control_Initial_Channel_Output_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Initial_Channel_Output_State" />.
-        /// </summary>
-        private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Channel Output State")]
         [Category("Ch2|Capture/Compare Control")]
@@ -60,10 +52,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request" />.
-        /// </summary>
-        private bool _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
         /// <summary>
         /// Each boolean option maps to a pair of driver calls. The first name is emitted when the
         /// value is true and the second when it is false, so both states produce an explicit call
@@ -90,10 +78,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal
         
         /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal" />.
-        /// </summary>
-        private bool _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        /// <summary>
         /// The sync-signal option uses the same true/false call pair as the DMA request. Only the
         /// function names differ, and the channel is fixed by BasePtr.
         /// </summary>
@@ -115,10 +99,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request" />.
-        /// </summary>
-        private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         /// <summary>
         /// Intermediate overflow DMA has its own enable/disable pair, independent of the
         /// capture/compare DMA request above, so both can be set in any combination.
@@ -142,10 +122,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         
         /// <summary>
-        ///     The backing field for <see cref="Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal" />.
-        /// </summary>
-        private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-        /// <summary>
         /// This call pair is independent of the intermediate overflow DMA request, and each one
         /// emits its own call.
         /// </summary>
@@ -168,10 +144,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Modes_Output_Function_Select
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Modes_Output_Function_Select" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
-        /// <summary>
         /// The Category text before the bar groups the property under its channel in the grid. The
         /// part after the bar names the sub-group, so "Ch3|Capture/Compare Modes" and
         /// "Ch3|Capture/Compare Control" form two groups under Ch3.
@@ -193,10 +165,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width" />.
-        /// </summary>
-        private long _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         /// <summary>
         /// Only the attribute declares the 0 to 15 bound for the width. The setter accepts any long
         /// and raises the change for it, so any limit is checked outside this property. The
@@ -224,10 +192,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Modes_Differential_Signal_Generator
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Modes_Differential_Signal_Generator" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
-        /// <summary>
         /// The differential generator is driven by a boolean call pair for channel 3. The false
         /// state emits the disable call, so turning it off is written out explicitly rather than
         /// left to the reset default.
@@ -250,10 +214,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Modes_Channel_Operating_Mode
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Modes_Channel_Operating_Mode" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Channel Operating Mode")]
         [Category("Ch3|Capture/Compare Modes")]
@@ -271,10 +231,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
         /// <summary>
         /// Positive and negative edge capture are separate flags. Both can be true at once, and
         /// each emits its own enable or disable call.
@@ -298,10 +254,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        /// <summary>
         /// This flag is independent of the positive edge flag above and maps to its own call pair
         /// on channel 3.
         /// </summary>
@@ -323,10 +275,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Capture_Compare_Value
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Capture_Compare_Value" />.
-        /// </summary>
-        private long _Ch3_Capture_Compare_Control_Capture_Compare_Value;
         /// <summary>
         /// The upper bound 4294967295 is 2^32 - 1, the largest unsigned 32-bit value. That is
         /// larger than int.MaxValue (2147483647), so the property has to be a long to hold the full
@@ -354,10 +302,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Control_Initial_Y_Phase_State
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Initial_Y_Phase_State" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
-        /// <summary>
         /// Every property in this class uses SortOrder 100. The sort order therefore does not
         /// separate them within a category, and their relative order in the grid comes from
         /// elsewhere.
@@ -379,10 +323,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Initial_Active_Channel
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Initial_Active_Channel" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Active Channel")]
         [Category("Ch3|Capture/Compare Control")]
@@ -400,10 +340,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Initial_X_Phase_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Initial_X_Phase_State" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial X Phase State")]
         [Category("Ch3|Capture/Compare Control")]
@@ -421,10 +357,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Initial_Channel_Output_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Initial_Channel_Output_State" />.
-        /// </summary>
-        private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Channel Output State")]
         [Category("Ch3|Capture/Compare Control")]
@@ -442,10 +374,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
         /// <summary>
         /// This is the channel 3 copy of the channel 2 DMA request mapping. Only BasePtr and the
         /// Category prefix differ.
@@ -469,10 +397,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
-        /// <summary>
         /// This mirrors the channel 2 sync-signal mapping, with BasePtr pointing at channel 3.
         /// </summary>
         [AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
@@ -493,10 +417,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
         /// <summary>
         /// This mirrors the channel 2 intermediate overflow DMA mapping for channel 3.
         /// </summary>
@@ -519,10 +439,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
         
         /// <summary>
-        ///     The backing field for <see cref="Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal" />.
-        /// </summary>
-        private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
-        /// <summary>
         /// This mirrors the channel 2 intermediate overflow sync mapping for channel 3.
         /// </summary>
         [AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName="")]
@@ -544,10 +460,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch4_Capture_Compare_Modes_Output_Function_Select
         
         /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Modes_Output_Function_Select" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
-        /// <summary>
         /// Enum options for channel 4 carry no driver attribute in this file, the same as for
         /// channels 2 and 3.
         /// </summary>
@@ -568,10 +480,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width" />.
-        /// </summary>
-        private long _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
         /// <summary>
         /// Channel 4 uses the same width call and 0 to 15 range as channel 3. Only the attribute
         /// states the range, and the setter does not check it.
@@ -595,10 +503,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch4_Capture_Compare_Modes_Differential_Signal_Generator
         
         /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Modes_Differential_Signal_Generator" />.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
-        /// <summary>
         /// This mirrors the channel 3 differential generator mapping, with BasePtr set to channel
         /// 4.
         /// </summary>
@@ -620,10 +524,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Modes_Channel_Operating_Mode
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Modes_Channel_Operating_Mode" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Channel Operating Mode")]
         [Category("Ch4|Capture/Compare Modes")]
@@ -641,10 +541,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture" />.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
         /// <summary>
         /// This mirrors the channel 3 positive edge capture mapping for channel 4.
         /// </summary>
@@ -667,10 +563,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #region Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture
         
         /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture" />.
-        /// </summary>
-        private bool _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
-        /// <summary>
         /// This mirrors the channel 3 negative edge capture mapping for channel 4.
         /// </summary>
         [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName="")]
@@ -691,10 +583,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Capture_Compare_Value
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Capture_Compare_Value" />.
-        /// </summary>
-        private long _Ch4_Capture_Compare_Control_Capture_Compare_Value;
         /// <summary>
         /// This uses the same full unsigned 32-bit range as channel 3. It has to stay a long,
         /// because narrowing it to int would lose values above 2147483647 that the attribute still
@@ -720,10 +608,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Initial_Y_Phase_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Initial_Y_Phase_State" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Y Phase State")]
         [Category("Ch4|Capture/Compare Control")]
@@ -741,10 +625,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Initial_Active_Channel
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Initial_Active_Channel" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Active Channel")]
         [Category("Ch4|Capture/Compare Control")]
@@ -762,10 +642,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Initial_X_Phase_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Initial_X_Phase_State" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial X Phase State")]
         [Category("Ch4|Capture/Compare Control")]
@@ -783,10 +659,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2 {
         #endregion
         #region Ch4_Capture_Compare_Control_Initial_Channel_Output_State
         
-        /// <summary>
-        ///     The backing field for <see cref="Ch4_Capture_Compare_Control_Initial_Channel_Output_State" />.
-        /// </summary>
-        private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Initial Channel Output State")]
         [Category("Ch4|Capture/Compare Control")]

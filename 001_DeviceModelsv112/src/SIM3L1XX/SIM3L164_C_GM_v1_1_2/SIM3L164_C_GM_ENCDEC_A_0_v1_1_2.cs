@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			// properties, which also start false.
 			fli_ENCDEC0.AddSecondLevelHandlers(new InterruptHandler("Error Interrupt", "ENCDEC0_error_interrupt_handler", false)
 			{
-				PendingCheckFunctions = { new FunctionCall() { Value = "SI32_ENCDEC_A_is_error_interrupt_flag_pending" } }
+				PendingCheckFunctions = { new FunctionInfo() { ParameterName = "", ParameterIndex = -1, FunctionName = "SI32_ENCDEC_A_is_error_interrupt_flag_pending" } }
 				,
 				DisabledFunctionName = "SI32_ENCDEC_A_disable_error_interrupt"
 				,
@@ -205,9 +205,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			});
 			fli_ENCDEC0.AddSecondLevelHandlers(new InterruptHandler("Output Ready", "ENCDEC0_output_ready_handler", false)
 			{
-				PendingCheckFunctions = { new FunctionCall() { Value = "SI32_ENCDEC_A_is_output_ready_interrupt_pending" } }
+				PendingCheckFunctions = { new FunctionInfo() { ParameterName = "", ParameterIndex = -1, FunctionName = "SI32_ENCDEC_A_is_output_ready_interrupt_pending" } }
 				,
-				EnabledCheckFunctions = { new FunctionCall() { Value = "SI32_ENCDEC_A_is_output_ready_interrupt_enabled" } }
+				EnabledCheckFunctions = { new FunctionInfo() { ParameterName = "", ParameterIndex = -1, FunctionName = "SI32_ENCDEC_A_is_output_ready_interrupt_enabled" } }
 				,
 				DisabledFunctionName = "SI32_ENCDEC_A_disable_output_ready_interrupt"
 				,
@@ -215,9 +215,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			});
 			fli_ENCDEC0.AddSecondLevelHandlers(new InterruptHandler("Input Ready", "ENCDEC0_input_ready_handler", false)
 			{
-				PendingCheckFunctions = { new FunctionCall() { Value = "SI32_ENCDEC_A_is_input_ready_interrupt_pending" } }
+				PendingCheckFunctions = { new FunctionInfo() { ParameterName = "", ParameterIndex = -1, FunctionName = "SI32_ENCDEC_A_is_input_ready_interrupt_pending" } }
 				,
-				EnabledCheckFunctions = { new FunctionCall() { Value = "SI32_ENCDEC_A_is_input_ready_interrupt_enabled" } }
+				EnabledCheckFunctions = { new FunctionInfo() { ParameterName = "", ParameterIndex = -1, FunctionName = "SI32_ENCDEC_A_is_input_ready_interrupt_enabled" } }
 				,
 				DisabledFunctionName = "SI32_ENCDEC_A_disable_input_ready_interrupt"
 				,

@@ -103,9 +103,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
       /// moves or breaks the peripheral in the configuration tree.
       /// </summary>
       private static PeripheralInfo infoStatic = new PeripheralInfo(
-         peripheralIdentifier:            "EPCA0",
-         peripheralTypeIdentifier:        "EPCA",
-         peripheralFunctionalCategory:    "Timers",
-         derivedPeripheralType:           typeof(SIM3L164_C_GM_EPCA_A_0_v1_1_2));
+         typeName:            "EPCA0",
+         description:        "EPCA",
+         category:    "Timers",
+         peripheralType:           typeof(SIM3L164_C_GM_EPCA_A_0_v1_1_2));
    }
 }

@@ -92,9 +92,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
       /// expects.
       /// </summary>
       private static PeripheralInfo infoStatic = new PeripheralInfo(
-         peripheralIdentifier:            "FLASHCTRL0",
-         peripheralTypeIdentifier:        "FLASHCTRL",
-         peripheralFunctionalCategory:    "Memory",
-         derivedPeripheralType:           typeof(SIM3L164_C_GM_FLASHCTRL_A_0_v1_1_2));
+         typeName:            "FLASHCTRL0",
+         description:        "FLASHCTRL",
+         category:    "Memory",
+         peripheralType:           typeof(SIM3L164_C_GM_FLASHCTRL_A_0_v1_1_2));
    }
 }

@@ -3,20 +3,15 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
+using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Renderers;
 using SiLabsComponents;
-using SiLabsComponents.Properties;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Commands;
 using System.Reflection;
 using ApplicationBuilder.Common.Converters;
-using ApplicationBuilder.Domain;
-using ApplicationBuilder.MefIntegration;
 using System.Xml.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Commands;
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Common;
 using DeviceModels.v1_0.Common.Clocks;
@@ -41,7 +36,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             // family or pin count they stay unassigned, and validation then logs that the pins
             // cannot be found.
             string devString = Project.ActiveDeviceFactory.DeviceName;
-            string devNameString = DeviceStringParser.GetDeviceNameString(devString, DeviceStringPart.DerivativeFamily);
+            string devNameString = DeviceStringParser.GetDeviceNameString(devString, DeviceStringPart.FeatureSet);
             
             // sim3u1 and sim3c1 use the same XTAL pin mapping for each pin-count code.
             if( string.Equals( devNameString, "sim3u1", StringComparison.InvariantCultureIgnoreCase))
@@ -223,7 +218,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
                 if(xtal1Pin != null)
                 {
-                    if (xtal1Pin.IOMode != PinIOMode.Analog)
+                    if (xtal1Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         xtal1Pin.AddPropertyNotification("IOMode", "EXTOSC in crystal oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
                     }
@@ -231,7 +226,7 @@ namespace DeviceModels.v1_0.Common.Clocks
                 
                 if(xtal2Pin != null)
                 {
-                    if (xtal2Pin.IOMode != PinIOMode.Analog)
+                    if (xtal2Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in crystal oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
                     }
@@ -242,7 +237,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
                 if (xtal2Pin != null)
                 {
-                    if (xtal2Pin.IOMode != PinIOMode.Analog)
+                    if (xtal2Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in CMOS oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
                     }
@@ -252,7 +247,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
                 if (xtal2Pin != null)
                 {
-                    if (xtal2Pin.IOMode != PinIOMode.Analog)
+                    if (xtal2Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in RC/2 oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
                     }
@@ -262,7 +257,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
                 if (xtal2Pin != null)
                 {
-                    if (xtal2Pin.IOMode != PinIOMode.Analog)
+                    if (xtal2Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         xtal2Pin.AddPropertyNotification("IOMode", "EXTOSC in C/2 oscillator mode requires pin be set to Analog I/O.", NotificationLevel.Error);
                     }

@@ -3,16 +3,11 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using ApplicationBuilder;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Renderers;
 using SiLabsComponents;
-using SiLabsComponents.Properties;
 using PropertyTools.Wpf;
 using System.Linq;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Commands;
 using ApplicationBuilder.Common.Converters;
-using ApplicationBuilder.Domain;
-using ApplicationBuilder.MefIntegration;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_0.Common.Clocks

@@ -522,7 +522,7 @@ namespace DeviceModels.v1_0.Common.Clocks
           case Settings_REF_Clock_Selection_Enum.EXTOSC0:
             {
               var extOsc = ClockControl.GetClockSource("EXTOSC0").Group as EXTOSC_A_v1_0;
-              if (extOsc != null && extOsc.External_Oscillator_Oscillator_Mode == EXTOSC_A_v1_0.External_Oscillator_Oscillator_Mode_Enum.Disabled)
+              if (extOsc != null && extOsc.External_Oscillator_Oscillator_Mode == EXTOSC_A_v1_0.External_Oscillator_Oscillator_Mode_Enum.Off)
               {
                 extOsc.AddPropertyNotification("External_Oscillator_Oscillator_Mode", "EXTOSC0 must be enabled when used as PLL input.", NotificationLevel.Error);
               }
@@ -533,7 +533,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
               var rtcOsc = ClockControl.GetClockSource("RTC0").Group as RTC_A_v1_0;
               // This reports an error when the RTC clocking mode is XTAL.
-              if (rtcOsc != null && rtcOsc.ClockingMode == RTC_A_v1_0.ClockingModeEnum.XTAL)
+              if (rtcOsc != null && rtcOsc.ClockingMode == RTC_A_v1_0.RtcClockingMode.Disabled)
               {
                 rtcOsc.AddPropertyNotification("ClockingMode", "RTC0 must be enabled when used as PLL input.", NotificationLevel.Error);
               }

@@ -7,50 +7,6 @@ namespace DeviceModels.v1_0.Common.Clocks
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
 
-    #region Serialization Structures
-
-    /// <summary>
-    /// Serializable field data of the Si32 PLL_A_v1_0_Base.
-    /// </summary>
-    [Serializable]
-    public class PLL_A_v1_0_Base_SerializableObjectV1 : ClockSourceBase_SerializableObjectV0
-    {
-        #region Standard Properties
-
-        #region Settings Properties
-
-        /// <summary>
-        /// These property names and types are the persisted shape of a saved project. Renaming,
-        /// retyping or removing one changes what earlier saves hold, so the change must stay in
-        /// step with SaveState and LoadState below.
-        /// </summary>
-        public long Settings_Ref_Clock_Multiplier_N_1 { get; set; }
-        public long Settings_Ref_Clock_Divider_M_1 { get; set; }
-        public PLL_A_v1_0_Base.Settings_Lock_Interrupt_Polarity_Enum Settings_Lock_Interrupt_Polarity { get; set; }
-        public PLL_A_v1_0_Base.Settings_REF_Clock_Selection_Enum Settings_REF_Clock_Selection { get; set; }
-        public bool Settings_DCO_Output_Updates_Stall { get; set; }
-        public bool Settings_Dithering_Enable { get; set; }
-        public PLL_A_v1_0_Base.Settings_Edge_Lock_Select_Enum Settings_Edge_Lock_Select { get; set; }
-        public PLL_A_v1_0_Base.Settings_PLL_Output_Mode_Enum Settings_PLL_Output_Mode { get; set; }
-
-        #endregion Settings Properties
-
-        #region Spectrum Spreading Properties
-
-        /// <summary>
-        /// The update interval is stored as a long, like the divider and multiplier, even though
-        /// the editor limits it to a small range.
-        /// </summary>
-        public long Spectrum_Spreading_Update_Interval { get; set; }
-        public PLL_A_v1_0_Base.Spectrum_Spreading_Amplitude_Enum Spectrum_Spreading_Amplitude { get; set; }
-
-        #endregion Spectrum Spreading Properties
-
-        #endregion Standard Properties
-    }
-
-    #endregion Serialization Structures
-
     /// <summary>
     /// Defines the base class for the Si32 PLL peripheral (Rev A).
     /// </summary>
@@ -510,7 +466,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             this.AddSystemIncludeName("si32_device.h");
 
             // Add source code configuration
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.SimplicityStudio_IDE);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.All);
 
             // Instance is being used as a base class, no instances will ever be created.  Set Revision to prevent instantiation.
             this.Revision = "A";

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.ViewModel.PropertyEditing;
 
 namespace DeviceModels.v1_0.Common.Clocks
 {
@@ -62,7 +60,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
 
             string deviceTypeName = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNameString(
-                deviceName, DeviceStringPart.DeviceType);
+                deviceName, DeviceStringPart.FeatureSet);
 
             // The sim3u1 and sim3c1 branches hold identical pin tables. A change to one table
             // normally needs the same change in the other.
@@ -70,7 +68,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             {
                 // The detail part is compared case-sensitively, unlike the type name above.
                 string deviceTypeSubName = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(
-                    deviceName, DeviceStringPart.DeviceDetail);
+                    deviceName, DeviceStringPart.PinCount);
 
                 // Set the Rtc oscillator pin positions
                 if (String.Equals(deviceTypeSubName, "7"))
@@ -92,7 +90,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             else if (String.Equals(deviceTypeName, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
                 string deviceTypeSubName = ApplicationBuilder.Common.DeviceStringParser.GetDeviceNamePart(
-                    deviceName, DeviceStringPart.DeviceDetail);
+                    deviceName, DeviceStringPart.PinCount);
 
                 // Set the Rtc oscillator pin positions
                 if (String.Equals(deviceTypeSubName, "7"))
@@ -307,7 +305,7 @@ namespace DeviceModels.v1_0.Common.Clocks
                 IPin rtc1Pin = this.ClockControl.Mode.PortIo.GetPin(Rtc1Position);
                 if (rtc1Pin != null)
                 {
-                    if (rtc1Pin.IOMode != PinIOMode.AnalogIn)
+                    if (rtc1Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         ((IAppBuilderObject)rtc1Pin).AddPropertyNotification("IOMode",
                             String.Format("{0} requires pin be in Analog I/O mode.", this.Name), NotificationLevel.Error);
@@ -317,7 +315,7 @@ namespace DeviceModels.v1_0.Common.Clocks
                 IPin rtc2Pin = this.ClockControl.Mode.PortIo.GetPin(Rtc2Position);
                 if (rtc2Pin != null)
                 {
-                    if (rtc2Pin.IOMode != PinIOMode.AnalogIn)
+                    if (rtc2Pin.IOMode != PinIOMode.AnalogIO)
                     {
                         ((IAppBuilderObject)rtc2Pin).AddPropertyNotification("IOMode",
                             String.Format("{0} requires pin be in Analog I/O mode.", this.Name), NotificationLevel.Error);
@@ -329,7 +327,7 @@ namespace DeviceModels.v1_0.Common.Clocks
                 IPin rtc1Pin = this.ClockControl.Mode.PortIo.GetPin(Rtc1Position);
                 if (rtc1Pin != null)
                 {
-                    if (rtc1Pin.IOMode != PinIOMode.Open_Drain)
+                    if (rtc1Pin.IOMode != PinIOMode.DigitalOpenDrainIO)
                     {
                         ((IAppBuilderObject)rtc1Pin).AddPropertyNotification("IOMode",
                             String.Format("{0} requires pin be in Digital Open-Drain mode.", this.Name), NotificationLevel.Error);

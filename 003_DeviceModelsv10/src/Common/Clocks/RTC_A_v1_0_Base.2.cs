@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using System.Windows;
-using ApplicationBuilder.ViewModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ViewModel.PropertyEditing;
 
 namespace DeviceModels.v1_0.Common.Clocks
 {
@@ -83,8 +81,8 @@ namespace DeviceModels.v1_0.Common.Clocks
 
             // The first argument selects the device family. The SiM3 HAL file is tied to one
             // toolchain and the EFM32 file to five.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.Si32ARM);
-            base.AddSystemSourceName("SiEFM32xx", @"EFM32_Source_code\\efm32_def\\bsp_stk_efm32gg_rtc.c", AssociatedToolchain.GnuARM, AssociatedToolchain.ImagecraftARM, AssociatedToolchain.RowleyARM, AssociatedToolchain.IARARM, AssociatedToolchain.KeilARM);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
+            base.AddSystemSourceName("SiEFM32xx", @"EFM32_Source_code\\efm32_def\\bsp_stk_efm32gg_rtc.c", AssociatedToolchain.Gcc, AssociatedToolchain.Gcc, AssociatedToolchain.Gcc, AssociatedToolchain.Iar, AssociatedToolchain.Keil);
 
             base.Revision = "A";
             // These are the "RTC" and "LFOSC" sources that the derived class looks up by name.
@@ -490,7 +488,7 @@ namespace DeviceModels.v1_0.Common.Clocks
                     // Raised at DoNotAllow level, which is stricter than the Error notifications
                     // elsewhere, and attached to the LFO enable property.
                     base.AddPropertyNotification(Clocking_Enable_LFO_Name, message,
-                       ApplicationBuilder.Model.NotificationLevel.DoNotAllow);
+                       ApplicationBuilder.Model.NotificationLevel.Error);
                 }
             }
             

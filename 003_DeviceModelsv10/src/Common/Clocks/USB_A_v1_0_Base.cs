@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using System.Windows;
-using ApplicationBuilder.ViewModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ViewModel.PropertyEditing;
 
 namespace DeviceModels.v1_0.Common.Clocks
 {
@@ -74,7 +72,7 @@ namespace DeviceModels.v1_0.Common.Clocks
             base.AddSystemIncludeName("si32_device.h");
 
             // Only the SiM3 HAL source is registered, with the Si32ARM toolchain.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USB_A_Type.c", AssociatedToolchain.Si32ARM);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USB_A_Type.c", AssociatedToolchain.All);
 
             base.Revision = "A";
             // Provides the "USB" clock source that other clock models can look up by name.

@@ -2,7 +2,6 @@ using System.Windows;
 using System.ComponentModel;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.SettingsManager.PersistentStorage;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 

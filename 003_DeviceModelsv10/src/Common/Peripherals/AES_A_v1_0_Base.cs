@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.SettingsManager.PersistentStorage;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
@@ -30,7 +29,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are C# escapes that leave two literal backslashes in the
             // path string, presumably because it is escaped once more downstream.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.COMPILER_8051_KEIL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
         }
 

@@ -15,13 +15,13 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_select_single_conversion_mode", "", -1, true)]
             [Description ("Single conversion mode")]
             Single_conversion_mode,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_select_single_scan_mode")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_select_single_scan_mode", "", -1, false, false)]
             [Description ("Single scan mode")]
             Single_scan_mode,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_select_continuous_single_conversion_mode")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_select_continuous_single_conversion_mode", "", -1, false, false)]
             [Description ("Continuous single conversion mode")]
             Continuous_single_conversion_mode,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_select_continuous_scan_mode")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_select_continuous_scan_mode", "", -1, false, false)]
             [Description ("Continuous scan mode")]
             Continuous_scan_mode,
         } // enum
@@ -32,16 +32,16 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Control_Conversion_Rate_Enum
         {
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_12_CLOCKS_12_BITS")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_12_CLOCKS_12_BITS", 1, false, false)]
             [Description ("12 clocks/bits")]
             _12_clocks_bits,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_13_CLOCKS_13_BITS", true)]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_13_CLOCKS_13_BITS", 1, true, false)]
             [Description ("13 clocks/bits")]
             _13_clocks_bits,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_14_CLOCKS_14_BITS")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_14_CLOCKS_14_BITS", 1, false, false)]
             [Description ("14 clocks/bits")]
             _14_clocks_bits,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_15_CLOCKS_15_BITS")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_conversion_rate", "SI32_CAPSENSE_A_CONVERSION_RATE_16_CLOCKS_16_BITS", 1, false, false)]
             [Description ("16 clocks/bits")]
             _16_clocks_bits,
         } // enum
@@ -54,7 +54,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_set_threshold_polarity_to_less_than_or_equal", "", -1, true)]
             [Description ("Less than or equal")]
             Less_than_or_equal,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_threshold_polarity_to_greater_than")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_threshold_polarity_to_greater_than", "", -1, false, false)]
             [Description ("Greater than")]
             Greater_than,
         } // enum
@@ -72,10 +72,10 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_set_ramp_selection", "1", 1, false)]
             [Description ("1.5us to 3us")]
             _1_5us_to_3us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_ramp_selection", "2")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_ramp_selection", "2", 1, false, false)]
             [Description ("3us to 6us")]
             _3us_to_6us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_ramp_selection", "3")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_ramp_selection", "3", 1, false, false)]
             [Description ("> 6us")]
             _6us,
         } // enum
@@ -98,16 +98,16 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "3", 1, false)]
             [Description ("3/8 current")]
             _3_8_current,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "4")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "4", 1, false, false)]
             [Description ("1/2 current")]
             _1_2_current,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "5")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "5", 1, false, false)]
             [Description ("5/8 current")]
             _5_8_current,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "6")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "6", 1, false, false)]
             [Description ("3/4 current")]
             _3_4_current,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "7")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_output_current", "7", 1, false, false)]
             [Description ("7/8 current")]
             _7_8_current,
         } // enum
@@ -140,25 +140,25 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "0", 1, true)]
             [Description ("0.75us")]
             _0_75us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "1")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "1", 1, false, false)]
             [Description ("1.0us")]
             _1_0us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "2")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "2", 1, false, false)]
             [Description ("1.2us")]
             _1_2us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "3")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "3", 1, false, false)]
             [Description ("1.5us")]
             _1_5us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "4")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "4", 1, false, false)]
             [Description ("2.0us")]
             _2_0us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "5")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "5", 1, false, false)]
             [Description ("3.0us")]
             _3_0us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "6")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "6", 1, false, false)]
             [Description ("6.0us")]
             _6_0us,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "7")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_discharge_time", "7", 1, false, false)]
             [Description ("12.0us")]
             _12_0us,
         } // enum
@@ -198,13 +198,13 @@ namespace DeviceModels.v1_0.Common.Peripherals
             [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_RETRY_ON_PIN_STATE_CHANGE", 1, true)]
             [Description ("Always retry on change")]
             Always_retry_on_change,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_RETRY_UP_TO_TWICE")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_RETRY_UP_TO_TWICE", 1, false, false)]
             [Description ("Retry twice")]
             Retry_twice,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_RETRY_UP_TO_4_TIMES")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_RETRY_UP_TO_4_TIMES", 1, false, false)]
             [Description ("Retry four times")]
             Retry_four_times,
-            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_IGNORE_STATE_CHANGE")]
+            [AppBuilderEnum ("SI32_CAPSENSE_A_set_number_of_retries", "SI32_CAPSENSE_A_PIN_MONITOR_MODE_IGNORE_STATE_CHANGE", 1, false, false)]
             [Description ("Ignore change")]
             Ignore_change,
         } // enum
@@ -260,7 +260,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Control")]
         [DisplayName ("Enable")]
-        [AppBuilderBool ("SI32_CAPSENSE_A_enable_module", -1, "SI32_CAPSENSE_A_disable_module", -1)]
+        [AppBuilderBool ("SI32_CAPSENSE_A_enable_module", -1, "SI32_CAPSENSE_A_disable_module", -1, false, TrueParamName="", FalseParamName="")]
         public virtual bool Control_Enable
         {
             get
@@ -285,7 +285,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Control")]
         [DisplayName ("Enable Bias")]
-        [AppBuilderBool ("SI32_CAPSENSE_A_enable_bias", -1, "SI32_CAPSENSE_A_disable_bias", -1)]
+        [AppBuilderBool ("SI32_CAPSENSE_A_enable_bias", -1, "SI32_CAPSENSE_A_disable_bias", -1, false, TrueParamName="", FalseParamName="")]
         public virtual bool Control_Enable_Bias
         {
             get
@@ -384,7 +384,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Control")]
         [DisplayName ("Multiple Channel Enable")]
-        [AppBuilderBool ("SI32_CAPSENSE_A_enter_channels_connected_mode", -1, "SI32_CAPSENSE_A_exit_channels_connected_mode", -1)]
+        [AppBuilderBool ("SI32_CAPSENSE_A_enter_channels_connected_mode", -1, "SI32_CAPSENSE_A_exit_channels_connected_mode", -1, false, TrueParamName="", FalseParamName="")]
         public virtual bool Control_Multiple_Channel_Enable
         {
             get
@@ -529,7 +529,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Mode")]
         [DisplayName ("Low Pass Filter Select")]
-        [AppBuilderRange("SI32_CAPSENSE_A_set_low_pass_filter_corner_frequency", 1, 0, 7)]
+        [AppBuilderRange("SI32_CAPSENSE_A_set_low_pass_filter_corner_frequency", 1, 0L, 7L, 0L, false)]
         public virtual long Mode_Low_Pass_Filter_Select
         {
             get
@@ -553,7 +553,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Channel Config")]
         [DisplayName ("Channel Scan Enable")]
-        [AppBuilderRange("SI32_CAPSENSE_A_set_channel_scan_mask", 1, 0, 65535)]
+        [AppBuilderRange("SI32_CAPSENSE_A_set_channel_scan_mask", 1, 0L, 65535L, 0L, false)]
         public virtual long Channel_Config_Channel_Scan_Enable
         {
             get
@@ -577,7 +577,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         [SortOrder (100)]
         [Category("Properties|Channel Config")]
         [DisplayName ("Compare Threshold")]
-        [AppBuilderRange("SI32_CAPSENSE_A_write_csth", 1, 0, 65535)]
+        [AppBuilderRange("SI32_CAPSENSE_A_write_csth", 1, 0L, 65535L, 0L, false)]
         public virtual long Channel_Config_Compare_Threshold
         {
             get
@@ -701,7 +701,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         {
 			AddSystemIncludeName ("SI32_CAPSENSE_A_Type.h");
             AddSystemIncludeName ("si32_device.h");
-			AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.ARM);
+			AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.All);
             // Identifies this model as revision A of the block.
             Revision = "A";
         } // CAPSENSE_A_v1_0_Base

@@ -104,7 +104,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         [DisplayName("Enable")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_CMP_A_enable_module", -1,"SI32_CMP_A_disable_module", -1)]
+        [AppBuilderBool("SI32_CMP_A_enable_module", -1, "SI32_CMP_A_disable_module", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
         [Category("Properties|Settings")]
         public virtual bool Settings_Enable
         {
@@ -205,7 +207,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         [DisplayName("Negative Weak Pull Up")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_CMP_A_enable_negative_weak_pullup", -1, "SI32_CMP_A_disable_negative_weak_pullup", -1)]
+        [AppBuilderBool("SI32_CMP_A_enable_negative_weak_pullup", -1, "SI32_CMP_A_disable_negative_weak_pullup", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
         [Category("Properties|Settings")]
         public virtual bool Settings_Negative_Weak_Pull_Up
         {
@@ -229,7 +233,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         [DisplayName("Positive Weak Pull Up")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_CMP_A_enable_positive_weak_pullup", -1, "SI32_CMP_A_disable_positive_weak_pullup", -1)]
+        [AppBuilderBool("SI32_CMP_A_enable_positive_weak_pullup", -1, "SI32_CMP_A_disable_positive_weak_pullup", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
         [Category("Properties|Settings")]
         public virtual bool Settings_Positive_Weak_Pull_Up
         {
@@ -293,7 +299,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         [DisplayName("Inverted Output")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_CMP_A_enable_inverted_output", -1, "SI32_CMP_A_disable_inverted_output", -1)]
+        [AppBuilderBool("SI32_CMP_A_enable_inverted_output", -1, "SI32_CMP_A_disable_inverted_output", -1, false,
+			TrueParamName = "",
+			FalseParamName = "")]
         [Category("Properties|Settings")]
         public virtual bool Settings_Inverted_Output
         {

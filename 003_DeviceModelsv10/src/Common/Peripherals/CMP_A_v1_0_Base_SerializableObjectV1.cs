@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 
-using PropertyTools.DataAnnotations;
 
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Presentation.Views;
 
 
 namespace DeviceModels.v1_0.Common.Peripherals

@@ -161,7 +161,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // class.
             AddSystemIncludeName("SI32_IVC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_IVC_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_IVC_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
 using PropertyTools;
 
@@ -34,7 +33,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             ValidateClockEnabled = false;
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
             string family = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
-            string feature = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Feature);
+            string feature = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FeatureSet);
             string pinCount = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
             // Only these two pin-count variants fill the tables. Any other device leaves both
             // lists empty, so validation and pin claiming do nothing for it.
@@ -260,9 +259,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
                         pin.AddPropertyNotification("Skipped", string.Format("{0}{1}:{2} requires pin be skipped.", Name, interfaceName, emifPin.SignalName), NotificationLevel.Warning);
                     }
 
-                    if (pin.IOMode == PinIOMode.GPIO_Standard)
+                    if (pin.IOMode == PinIOMode.DigitalOpenDrainIO)
                     {
-                        string IOModeString = SiLabsComponents.Utilities.SiLabsUtilities.GetEnumDescription(PinIOMode.GPIO_Standard);
+                        string IOModeString = SiLabsComponents.Utilities.SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainIO);
                         pin.AddPropertyNotification("IOMode", string.Format("{0}{1}:{2} requires pin not be {3} mode.", Name, interfaceName, emifPin.SignalName, IOModeString), NotificationLevel.Warning);
                     }
                 }

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_0.Common.Peripherals
 {
    using System.Linq;
    using System.ComponentModel;
-   using PropertyTools.DataAnnotations;
    using PropertyTools.Wpf;
    using ApplicationBuilder.Model;
 

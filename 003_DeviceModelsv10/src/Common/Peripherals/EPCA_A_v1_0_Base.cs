@@ -152,7 +152,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         //------------------------------------------------------------------------
         #region Data Members
         [DisplayName ( "Input Clock Divisor" ), Category ( "Properties|Settings" ), SortOrder ( 100 )]
-        [AppBuilderRange("SI32_EPCA_A_select_input_clock_divisor", 1, 0, 1023)]
+        [AppBuilderRange("SI32_EPCA_A_select_input_clock_divisor", 1, 0, 1023, 0, false)]
         public virtual long Settings_Input_Clock_Divisor
         {
             get 
@@ -286,7 +286,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// so the property is a long.
         /// </summary>
         [DisplayName ( "Upper Limit" ), Category ( "Properties|Control" ), SortOrder ( 100 )]
-        [AppBuilderRange("SI32_EPCA_A_write_limit", 1, 0, 4294967295)]
+        [AppBuilderRange("SI32_EPCA_A_write_limit", 1, 0, 4294967295, 0, false)]
         public virtual long Control_Upper_Limit
         {
             get 
@@ -308,7 +308,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// without checking it.
         /// </summary>
         [DisplayName ( "Y Phase Delay Time" ), Category ( "Properties|Control" ), SortOrder ( 100 )]
-        [AppBuilderRange("SI32_EPCA_A_write_phase_y_delay_time", 1, 0, 65535)]
+        [AppBuilderRange("SI32_EPCA_A_write_phase_y_delay_time", 1, 0, 255, 0, false)]
         public virtual long Control_Y_Phase_Delay_Time
         {
             get 
@@ -329,7 +329,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// Same 0 to 65535 range as the Y delay, and it is likewise not checked in the setter.
         /// </summary>
         [DisplayName ( "X Phase Delay Time" ), Category ( "Properties|Control" ), SortOrder ( 100 )]
-        [AppBuilderRange("SI32_EPCA_A_write_phase_x_delay_time", 1, 0, 65535)]
+        [AppBuilderRange("SI32_EPCA_A_write_phase_x_delay_time", 1, 0, 255, 0, false)]
         public virtual long Control_X_Phase_Delay_Time
         {
             get 
@@ -575,7 +575,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // In a regular C# string "\\\\" becomes two backslash characters, so each separator in
             // the stored path is a doubled backslash. The source file is added only for the IAR
             // ARM toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.IAR_ARM);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
             // The revision letter matches the A suffix in the peripheral and header names.
             Revision = "A";
         }

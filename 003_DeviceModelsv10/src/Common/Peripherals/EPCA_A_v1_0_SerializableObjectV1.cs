@@ -3,12 +3,10 @@ using System.ComponentModel.Composition;
 using System.Reflection;
 using System.Runtime.Serialization;
 
-using PropertyTools.DataAnnotations;
 
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Presentation.Views;
 
 namespace DeviceModels.v1_0.Common.Peripherals
 {

@@ -28,7 +28,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private bool _Control_External_Regulator_Enable;
 
         [DisplayName("External Regulator Enable")]
-        [AppBuilderBool(enable_function ="SI32_EXTVREG_A_enable_module", disable_function ="SI32_EXTVREG_A_disable_module")]
+        [AppBuilderBool("SI32_EXTVREG_A_enable_module", -1, "SI32_EXTVREG_A_disable_module", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Control")]
         [SortOrder(100)]
         public virtual bool Control_External_Regulator_Enable
@@ -51,7 +51,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private long _Control_Voltage_Output;
 
         [DisplayName("Voltage Output")]
-        [AppBuilderRange(default_value_numeric_text_max_width:1, format_string:"SI32_EXTVREG_A_set_voltage_output", min_value:18, max_value:50, default_value:18, is_hexidecimal:false)]
+        [AppBuilderRange("SI32_EXTVREG_A_set_voltage_output", 1, 18, 50, 18, false)]
         [Category("Properties|Control")]
         [SortOrder(100)]
         public virtual long Control_Voltage_Output
@@ -94,10 +94,10 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// default_selection marks the member the tool treats as the initial choice. It is also
             /// member 0, so it matches the default value of the backing field.
             /// </summary>
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_transistor_type_npn", default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_transistor_type_npn", "", -1, true, false)]
             [Description("NPN")]
             NPN,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_transistor_type_pnp")]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_transistor_type_pnp", "", -1, false, false)]
             [Description("PNP")]
             PNP,
         }
@@ -106,7 +106,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private bool _Control_Weak_Pull_Up_Down;
 
         [DisplayName("Weak Pull Up/Down")]
-        [AppBuilderBool(enable_function ="SI32_EXTVREG_A_enable_weak_pull_up", disable_function ="SI32_EXTVREG_A_disable_weak_pull_up")]
+        [AppBuilderBool("SI32_EXTVREG_A_enable_weak_pull_up", -1, "SI32_EXTVREG_A_disable_weak_pull_up", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Control")]
         [SortOrder(100)]
         public virtual bool Control_Weak_Pull_Up_Down
@@ -149,10 +149,10 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Control_Stand_Alone_Mode_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_stand_alone_mode", default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_stand_alone_mode", "", -1, true, false)]
             [Description("Stand-Alone Mode")]
             Stand_Alone_Mode,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_normal_mode")]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_normal_mode", "", -1, false, false)]
             [Description("Normal Mode")]
             Normal_Mode,
         }
@@ -166,7 +166,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private bool _Foldback_Limiting_Foldback_Limiting;
 
         [DisplayName("Foldback Limiting")]
-        [AppBuilderBool(enable_function ="SI32_EXTVREG_A_enable_foldback_limiting", disable_function ="SI32_EXTVREG_A_disable_foldback_limiting")]
+        [AppBuilderBool("SI32_EXTVREG_A_enable_foldback_limiting", -1, "SI32_EXTVREG_A_disable_foldback_limiting", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Foldback Limiting")]
         [SortOrder(100)]
         public virtual bool Foldback_Limiting_Foldback_Limiting
@@ -205,10 +205,10 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
         public enum Foldback_Limiting_Foldback_Sensing_Pin_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_foldback_sensing_to_exregsn_pin", default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_foldback_sensing_to_exregsn_pin", "", -1, true, false)]
             [Description("EXREGSN")]
             EXREGSN,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_select_foldback_sensing_to_vregin_pin")]
+            [AppBuilderEnum("SI32_EXTVREG_A_select_foldback_sensing_to_vregin_pin", "", -1, false, false)]
             [Description("VREGIN")]
             VREGIN,
         }
@@ -245,28 +245,28 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// Position 0 and suffix 0 coincide here, but that only holds for the first four
             /// members.
             /// </summary>
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"0", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "0", 1, true, false)]
             [Description("4uA/V")]
             _4uA_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"1", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "1", 1, false, false)]
             [Description("2uA/V")]
             _2uA_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"2", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "2", 1, false, false)]
             [Description("1uA/V")]
             _1uA_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"3", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "3", 1, false, false)]
             [Description("0.5uA/V")]
             _0_5uA_V,
             /// <summary>
             /// Suffix jumps from 3 to 5, so 8uA/V emits "5" even though it is the fifth member.
             /// </summary>
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"5", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "5", 1, false, false)]
             [Description("8uA/V")]
             _8uA_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"6", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "6", 1, false, false)]
             [Description("16uA/V")]
             _16uA_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_rate", suffix:"7", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_rate", "7", 1, false, false)]
             [Description("32uA/V")]
             _32uA_V,
         }
@@ -297,28 +297,28 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Foldback_Limiting_Foldback_Voltage_Offset_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"0", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "0", 1, true, false)]
             [Description("0 V")]
             _0_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"1", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "1", 1, false, false)]
             [Description("0.5 V")]
             _0_5_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"2", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "2", 1, false, false)]
             [Description("1 V")]
             _1_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"3", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "3", 1, false, false)]
             [Description("1.5 V")]
             _1_5_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"4", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "4", 1, false, false)]
             [Description("2 V")]
             _2_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"5", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "5", 1, false, false)]
             [Description("2.5 V")]
             _2_5_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"6", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "6", 1, false, false)]
             [Description("3 V")]
             _3_V,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_foldback_voltage_offset", suffix:"7", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_foldback_voltage_offset", "7", 1, false, false)]
             [Description("3.5 V")]
             _3_5_V,
         }
@@ -353,16 +353,16 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// <summary>
             /// Suffixes 0 to 3 match positions 0 to 3, and each step adds 0.25uA over IMIN.
             /// </summary>
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"0", mask:2, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "0", 2, true, false)]
             [Description("IMIN + 0uA")]
             IMIN_0uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"1", mask:2)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "1", 2, false, false)]
             [Description("IMIN + 0.25uA")]
             IMIN_0_25uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"2", mask:2)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "2", 2, false, false)]
             [Description("IMIN + 0.50uA")]
             IMIN_0_50uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"3", mask:2)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "3", 2, false, false)]
             [Description("IMIN + 0.75uA")]
             IMIN_0_75uA,
         }
@@ -398,28 +398,28 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// The default coarse setting emits "1", not "0". A zeroed backing field therefore
             /// means 1uA, not 0uA.
             /// </summary>
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"1", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "1", 1, true, false)]
             [Description("1uA + IMINFINE")]
             _1uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"2", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "2", 1, false, false)]
             [Description("2uA + IMINFINE")]
             _2uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"3", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "3", 1, false, false)]
             [Description("3uA + IMINFINE")]
             _3uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"4", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "4", 1, false, false)]
             [Description("4uA + IMINFINE")]
             _4uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"5", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "5", 1, false, false)]
             [Description("5uA + IMINFINE")]
             _5uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"6", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "6", 1, false, false)]
             [Description("6uA + IMINFINE")]
             _6uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"7", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "7", 1, false, false)]
             [Description("7uA + IMINFINE")]
             _7uA_IMINFINE,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_minimum", suffix:"8", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_minimum", "8", 1, false, false)]
             [Description("8uA + IMINFINE")]
             _8uA_IMINFINE,
         }
@@ -433,7 +433,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private bool _Current_Sense_Control_EXT_Reg_Current_Sense;
 
         [DisplayName("EXT Reg Current Sense")]
-        [AppBuilderBool(enable_function ="SI32_EXTVREG_A_enable_current_sense", disable_function ="SI32_EXTVREG_A_disable_current_sense")]
+        [AppBuilderBool("SI32_EXTVREG_A_enable_current_sense", -1, "SI32_EXTVREG_A_disable_current_sense", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Current Sense Control")]
         [SortOrder(100)]
         public virtual bool Current_Sense_Control_EXT_Reg_Current_Sense
@@ -476,13 +476,13 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Current_Sense_Control_EXT_Reg_Current_Sense_Input_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sensing_mode", suffix:"SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE0_VALUE", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sensing_mode", "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE0_VALUE", 1, true, false)]
             [Description("Mode 0")]
             Mode_0,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sensing_mode", suffix:"SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE1_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sensing_mode", "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE1_VALUE", 1, false, false)]
             [Description("Mode 1")]
             Mode_1,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sensing_mode", suffix:"SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE2_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sensing_mode", "SI32_EXTVREG_A_CSCONFIG_ISINSEL_MODE2_VALUE", 1, false, false)]
             [Description("Mode 2")]
             Mode_2,
         }
@@ -513,19 +513,19 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Current_Sense_Control_EXT_Reg_Current_Sense_Gain_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISOGAIN_16X_VALUE", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_16X_VALUE", 1, true, false)]
             [Description("16x")]
             _16x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISOGAIN_8X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_8X_VALUE", 1, false, false)]
             [Description("8x")]
             _8x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISOGAIN_4X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_4X_VALUE", 1, false, false)]
             [Description("4x")]
             _4x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISOGAIN_2X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_2X_VALUE", 1, false, false)]
             [Description("2x")]
             _2x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISOGAIN_1X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_extreg_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISOGAIN_1X_VALUE", 1, false, false)]
             [Description("1x")]
             _1x,
         }
@@ -556,28 +556,28 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Current_Sense_Control_Max_Current_Limit_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"2", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "2", 1, true, false)]
             [Description("2 uA")]
             _2_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"3", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "3", 1, false, false)]
             [Description("3 uA")]
             _3_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"4", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "4", 1, false, false)]
             [Description("4 uA")]
             _4_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"5", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "5", 1, false, false)]
             [Description("5 uA")]
             _5_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"6", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "6", 1, false, false)]
             [Description("6 uA")]
             _6_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"7", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "7", 1, false, false)]
             [Description("7 uA")]
             _7_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"8", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "8", 1, false, false)]
             [Description("8 uA")]
             _8_uA,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_limit_maximum", suffix:"9", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_limit_maximum", "9", 1, false, false)]
             [Description("9 uA")]
             _9_uA,
         }
@@ -586,7 +586,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         private bool _Current_Sense_Control_ADC_Current_Sense;
 
         [DisplayName("ADC Current Sense")]
-        [AppBuilderBool(enable_function ="SI32_EXTVREG_A_enable_adc_current_sense", disable_function ="SI32_EXTVREG_A_disable_adc_current_sense")]
+        [AppBuilderBool("SI32_EXTVREG_A_enable_adc_current_sense", -1, "SI32_EXTVREG_A_disable_adc_current_sense", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Current Sense Control")]
         [SortOrder(100)]
         public virtual bool Current_Sense_Control_ADC_Current_Sense
@@ -629,19 +629,19 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// </summary>
         public enum Current_Sense_Control_ADC_Current_Sense_Gain_Enum
         {
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_adc_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_16X_VALUE", mask:1, default_selection:true)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_adc_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_16X_VALUE", 1, true, false)]
             [Description("16x")]
             _16x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_adc_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_8X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_adc_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_8X_VALUE", 1, false, false)]
             [Description("8x")]
             _8x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_adc_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_4X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_adc_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_4X_VALUE", 1, false, false)]
             [Description("4x")]
             _4x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_adc_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_2X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_adc_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_2X_VALUE", 1, false, false)]
             [Description("2x")]
             _2x,
-            [AppBuilderEnum(format_string:"SI32_EXTVREG_A_set_current_sense_adc_channel_gain", suffix:"SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_1X_VALUE", mask:1)]
+            [AppBuilderEnum("SI32_EXTVREG_A_set_current_sense_adc_channel_gain", "SI32_EXTVREG_A_CSCONFIG_ISADCGAIN_1X_VALUE", 1, false, false)]
             [Description("1x")]
             _1x,
         }
@@ -744,7 +744,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
             // In a normal C# string, "\\\\" yields two backslash characters, so the stored path
             // contains doubled separators. The source file is tied to the Keil toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.Toolchain_Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.All);
             // This sets the revision letter to "A", matching the _A in the type and driver names.
             Revision = "A";
         }

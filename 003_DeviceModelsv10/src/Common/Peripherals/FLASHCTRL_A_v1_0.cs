@@ -11,7 +11,6 @@ namespace DeviceModels.v1_0.Common.Peripherals
     using global::System.Runtime.Serialization;
     using global::System.Runtime.Serialization.Formatters.Binary;
 
-    using global::ApplicationBuilder.Infrastructure.Interface;
     using global::ApplicationBuilder.Model;
     using PropertyTools.Wpf;
 

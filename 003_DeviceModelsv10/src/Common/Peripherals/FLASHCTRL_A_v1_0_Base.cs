@@ -4,7 +4,6 @@ namespace DeviceModels.v1_0.Common.Peripherals
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.ComponentModel;
-    using ApplicationBuilder.Infrastructure.Interface;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
     using PropertyTools.Wpf;
@@ -213,7 +212,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
             // The path is written with doubled backslashes inside a verbatim string, so the text
             // really contains two backslashes at each step.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.eT_PE_33_SDCC);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

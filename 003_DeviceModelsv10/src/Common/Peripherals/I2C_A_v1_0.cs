@@ -4,10 +4,8 @@ using System.Text;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Common.Converters;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.ModelInterfaces;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Module;
 
 namespace DeviceModels.v1_0.Common.Peripherals
 {

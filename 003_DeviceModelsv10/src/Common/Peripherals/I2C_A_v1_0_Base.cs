@@ -1152,7 +1152,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // The path is a regular, non-verbatim C# string, so each "\\\\" becomes two backslash
             // characters. The stored text is therefore si32Hal\\SI32_Modules\\SI32_I2C_A_Type.c,
             // and the doubling must be kept if the path is edited.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2C_A_Type.c", AssociatedToolchain.SILABS_STUDIO);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2C_A_Type.c", AssociatedToolchain.All);
             // The revision letter is set after base() runs, so it overrides any value the base
             // constructor assigns.
             Revision = "A";

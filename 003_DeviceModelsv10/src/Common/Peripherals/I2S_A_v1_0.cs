@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.Common.Peripherals

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using ApplicationBuilder.Routing;
 using ApplicationBuilder.Model;
 
 using PropertyTools.Wpf;
@@ -29,31 +28,31 @@ namespace DeviceModels.v1_0.Common.Peripherals
     /// but the backing field still starts at the member whose value is 0.
     /// </summary>
     public enum Clock_Control_Duty_Cycle_Adjustment_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_extend_high_cycle", "", -1, IsDefault=true) ] [Description("High Cycle")] High_Cycle, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_extend_high_cycle", "", -1, true) ] [Description("High Cycle")] High_Cycle, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_extend_low_cycle", "", -1) ] [Description("Low Cycle")] Low_Cycle
 				 };
     public enum Clock_Control_Rx_Clock_Select_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_divider_out", "", -1, IsDefault=true) ] [Description("Internal Divider")] Internal_Divider, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_divider_out", "", -1, true) ] [Description("Internal Divider")] Internal_Divider, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_clock_source_as_pin_in", "", -1) ] [Description("SCK Pin")] SCK_Pin
 				 };
     public enum Clock_Control_Rx_SCK_Mode_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_output", "", -1, IsDefault=true) ] [Description("Output")] Output, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_output", "", -1, true) ] [Description("Output")] Output, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dclk_pin_as_input", "", -1) ] [Description("Input")] Input
 				 };
     public enum Clock_Control_Tx_Clock_Select_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_divider_out", "", -1, IsDefault=true) ] [Description("Internal Divider")] Internal_Divider, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_divider_out", "", -1, true) ] [Description("Internal Divider")] Internal_Divider, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_clock_source_as_pin_in", "", -1) ] [Description("SCK Pin")] SCK_Pin
 				 };
     public enum Clock_Control_Tx_SCK_Mode_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_output", "", -1, IsDefault=true) ] [Description("Output")] Output, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_output", "", -1, true) ] [Description("Output")] Output, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dclk_pin_as_input", "", -1) ] [Description("Input")] Input
 				 };
     public enum DMA_Control_Rx_DMA_Burst_Mode_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dma_single_word_transfer", "", -1, IsDefault=true) ] [Description("Single Word")] Single_Word, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dma_single_word_transfer", "", -1, true) ] [Description("Single Word")] Single_Word, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_dma_four_word_transfer", "", -1) ] [Description("Four Word")] Four_Word
 				 };
     public enum DMA_Control_Tx_DMA_Burst_Mode_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dma_single_word_transfer", "", -1, IsDefault=true) ] [Description("Single Word")] Single_Word, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dma_single_word_transfer", "", -1, true) ] [Description("Single Word")] Single_Word, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_dma_four_word_transfer", "", -1) ] [Description("Four Word")] Four_Word
 				 };
     /// <summary>
@@ -62,7 +61,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
     /// </summary>
     public enum Receiver_Control_Rx_Data_Justification_Enum { 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_right_justified_data", "", -1) ] [Description("Right")] Right, 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_left_justified_data", "", -1, IsDefault=true) ] [Description("Left")] Left
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_left_justified_data", "", -1, true) ] [Description("Left")] Left
 				 };
     /// <summary>
     /// The receiver defaults to 32bits. The transmitter enum below marks 16bits as its default, so
@@ -75,18 +74,18 @@ namespace DeviceModels.v1_0.Common.Peripherals
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_9bits_per_mono_sample", "", -1)] [Description("9bits")] _9bits, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_16bits_per_mono_sample", "", -1)] [Description("16bits")] _16bits, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_24bits_per_mono_sample", "", -1)] [Description("24bits")] _24bits, 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_32bits_per_mono_sample", "", -1, IsDefault=true)] [Description("32bits")] _32bits
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_32bits_per_mono_sample", "", -1, true)] [Description("32bits")] _32bits
 				 };
     public enum Receiver_Control_Rx_Order_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_left_channel_first", "", -1, IsDefault=true) ] [Description("Left First")] Left_First, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_left_channel_first", "", -1, true) ] [Description("Left First")] Left_First, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_right_channel_first", "", -1) ] [Description("Right First")] Right_First
 				 };
     public enum Receiver_Control_Rx_Source_Select_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_external_pin", "", -1, IsDefault=true) ] [Description("EXT Pin")] EXT_Pin, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_external_pin", "", -1, true) ] [Description("EXT Pin")] EXT_Pin, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_rx_frame_sync_as_internal_generator", "", -1) ] [Description("Internal Generator")] Internal_Generator
 				 };
     public enum Transmitter_Control_Transmit_Order_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_left_channel_first", "", -1, IsDefault=true) ] [Description("Left First")] Left_First, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_left_channel_first", "", -1, true) ] [Description("Left First")] Left_First, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_right_channel_first", "", -1) ] [Description("Right First")] Right_First
 				 };
     /// <summary>
@@ -94,17 +93,17 @@ namespace DeviceModels.v1_0.Common.Peripherals
     /// the default and the value of an unset field.
     /// </summary>
     public enum Transmitter_Control_Tx_Data_Fill_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_zeros", "", -1, IsDefault=true) ] [Description("Fill Zeros")] Fill_Zeros, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_zeros", "", -1, true) ] [Description("Fill Zeros")] Fill_Zeros, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_ones", "", -1) ] [Description("Fill Ones")] Fill_Ones, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_sign", "", -1) ] [Description("Fill Sign Bit")] Fill_Sign_Bit, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unused_data_fill_random", "", -1) ] [Description("Fill Random")] Fill_Random
 				 };
     public enum Transmitter_Control_Tx_Data_Justification_Enum { 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_right_justified_data", "", -1) ] [Description("Right")] Right, 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_left_justified_data", "", -1, IsDefault=true) ] [Description("Left")] Left
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_left_justified_data", "", -1, true) ] [Description("Left")] Left
 				 };
     public enum Transmitter_Control_Tx_Frame_Sync_Source_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_external_pin", "", -1, IsDefault=true) ] [Description("EXT Pin")] EXT_Pin, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_external_pin", "", -1, true) ] [Description("EXT Pin")] EXT_Pin, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_frame_sync_as_internal_generator", "", -1) ] [Description("Internal Generator")] Internal_Generator
 				 };
     /// <summary>
@@ -114,7 +113,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
     public enum Transmitter_Control_Tx_Mono_Bit_Width_Enum { 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_8bits_per_mono_sample", "", -1)] [Description("8bits")] _8bits, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_9bits_per_mono_sample", "", -1)] [Description("9bits")] _9bits, 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_16bits_per_mono_sample", "", -1, IsDefault=true)] [Description("16bits")] _16bits, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_16bits_per_mono_sample", "", -1, true)] [Description("16bits")] _16bits, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_24bits_per_mono_sample", "", -1)] [Description("24bits")] _24bits, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_32bits_per_mono_sample", "", -1)] [Description("32bits")] _32bits
 				 };
@@ -123,11 +122,11 @@ namespace DeviceModels.v1_0.Common.Peripherals
     /// declared default agree here.
     /// </summary>
     public enum Transmitter_Mode_Tx_Drive_Early_Disable_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_drive", "", -1, IsDefault=true) ] [Description("Drive Last Bit")] Drive_Last_Bit, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_drive", "", -1, true) ] [Description("Drive Last Bit")] Drive_Last_Bit, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_last_bit_hiz", "", -1) ] [Description("Do Not Drive Last Bit")] Do_Not_Drive_Last_Bit
 				 };
     public enum Transmitter_Mode_Tx_Drive_Inactive_Mode_Enum { 
-				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_drive_zero", "", -1, IsDefault=true) ] [Description("Drive Zero")] Drive_Zero, 
+				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_drive_zero", "", -1, true) ] [Description("Drive Zero")] Drive_Zero, 
 				[ApplicationBuilder.Model.AppBuilderEnum("SI32_I2S_A_select_tx_unselected_bits_hiz", "", -1) ] [Description("Tristated")] Tristated
 				 };
 #endregion Property Enums	
@@ -261,7 +260,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx", -1, "SI32_I2S_A_disable_tx", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx", -1, "SI32_I2S_A_disable_tx", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Enable")]
 		[SortOrder(100)]
@@ -285,7 +284,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Frame_Sync_Generator field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_frame_sync", -1, "SI32_I2S_A_disable_frame_sync", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_frame_sync", -1, "SI32_I2S_A_disable_frame_sync", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Frame Sync Generator")]
 		[SortOrder(100)]
@@ -305,7 +304,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Sync_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_select_tx_frame_sync_synchronize", -1, "SI32_I2S_A_select_tx_frame_sync_immediate", -1)]
+		[AppBuilderBool("SI32_I2S_A_select_tx_frame_sync_synchronize", -1, "SI32_I2S_A_select_tx_frame_sync_immediate", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Sync Enable")]
 		[SortOrder(100)]
@@ -327,7 +326,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Transmit_Delay_Disable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_select_tx_data_first_rising_edge", -1, "SI32_I2S_A_select_tx_data_nth_rising_edge", -1)]
+		[AppBuilderBool("SI32_I2S_A_select_tx_data_first_rising_edge", -1, "SI32_I2S_A_select_tx_data_nth_rising_edge", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Transmit Delay Disable")]
 		[SortOrder(100)]
@@ -431,7 +430,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Tx_WS_Inversion field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_frame_sync_inversion", -1, "SI32_I2S_A_disable_tx_frame_sync_inversion", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_frame_sync_inversion", -1, "SI32_I2S_A_disable_tx_frame_sync_inversion", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Tx WS Inversion")]
 		[SortOrder(100)]
@@ -451,7 +450,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Control_Clock_Inversion field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_clock_inversion", -1, "SI32_I2S_A_disable_tx_clock_inversion", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_clock_inversion", -1, "SI32_I2S_A_disable_tx_clock_inversion", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Control")]
         [DisplayName("Clock Inversion")]
 		[SortOrder(100)]
@@ -509,7 +508,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Transmitter_Mode_TDM_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_tdm", -1, "SI32_I2S_A_disable_tx_tdm", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_tdm", -1, "SI32_I2S_A_disable_tx_tdm", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Transmitter Mode")]
         [DisplayName("TDM Enable")]
 		[SortOrder(100)]
@@ -674,7 +673,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Receiver_Control_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx", -1, "SI32_I2S_A_disable_rx", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx", -1, "SI32_I2S_A_disable_rx", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Receiver Control")]
         [DisplayName("Enable")]
 		[SortOrder(100)]
@@ -694,7 +693,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Receiver_Control_Clock_Inversion field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_clock_inversion", -1, "SI32_I2S_A_disable_rx_clock_inversion", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_clock_inversion", -1, "SI32_I2S_A_disable_rx_clock_inversion", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Receiver Control")]
         [DisplayName("Clock Inversion")]
 		[SortOrder(100)]
@@ -714,7 +713,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Receiver_Control_Rx_Delay_Disable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_select_rx_data_first_rising_edge", -1, "SI32_I2S_A_select_rx_data_nth_rising_edge", -1)]
+		[AppBuilderBool("SI32_I2S_A_select_rx_data_first_rising_edge", -1, "SI32_I2S_A_select_rx_data_nth_rising_edge", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Receiver Control")]
         [DisplayName("Rx Delay Disable")]
 		[SortOrder(100)]
@@ -776,7 +775,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Receiver_Control_Rx_WS_Inversion field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_frame_sync_inversion", -1, "SI32_I2S_A_disable_rx_frame_sync_inversion", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_frame_sync_inversion", -1, "SI32_I2S_A_disable_rx_frame_sync_inversion", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Receiver Control")]
         [DisplayName("Rx WS Inversion")]
 		[SortOrder(100)]
@@ -853,7 +852,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Receiver_Mode_TDM_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_tdm", -1, "SI32_I2S_A_disable_rx_tdm", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_tdm", -1, "SI32_I2S_A_disable_rx_tdm", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Receiver Mode")]
         [DisplayName("TDM Enable")]
 		[SortOrder(100)]
@@ -997,7 +996,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Clock_Control_Clock_Divider_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_clock_divider", -1, "SI32_I2S_A_disable_clock_divider", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_clock_divider", -1, "SI32_I2S_A_disable_clock_divider", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Clock Control")]
         [DisplayName("Clock Divider Enable")]
 		[SortOrder(100)]
@@ -1055,7 +1054,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Clock_Control_Rx_Clock_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_start_rx_clock", -1, "SI32_I2S_A_stop_rx_clock", -1)]
+		[AppBuilderBool("SI32_I2S_A_start_rx_clock", -1, "SI32_I2S_A_stop_rx_clock", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Clock Control")]
         [DisplayName("Rx Clock Enable")]
 		[SortOrder(100)]
@@ -1077,7 +1076,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Clock_Control_Tx_Clock_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_start_tx_clock", -1, "SI32_I2S_A_stop_tx_clock", -1)]
+		[AppBuilderBool("SI32_I2S_A_start_tx_clock", -1, "SI32_I2S_A_stop_tx_clock", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Clock Control")]
         [DisplayName("Tx Clock Enable")]
 		[SortOrder(100)]
@@ -1135,7 +1134,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the DMA_Control_Tx_DMA_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_dma_channel", -1, "SI32_I2S_A_disable_tx_dma_channel", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_dma_channel", -1, "SI32_I2S_A_disable_tx_dma_channel", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|DMA Control")]
         [DisplayName("Tx DMA Enable")]
 		[SortOrder(100)]
@@ -1157,7 +1156,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the DMA_Control_Rx_DMA_Enable field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_dma_channel", -1, "SI32_I2S_A_disable_rx_dma_channel", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_dma_channel", -1, "SI32_I2S_A_disable_rx_dma_channel", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|DMA Control")]
         [DisplayName("Rx DMA Enable")]
 		[SortOrder(100)]
@@ -1215,7 +1214,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Debug_Control_Tx_Clock_Stall field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_clock_stall_in_debug_mode", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_clock_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Debug Control")]
         [DisplayName("Tx Clock Stall")]
 		[SortOrder(100)]
@@ -1235,7 +1234,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Debug_Control_Rx_Clock_Stall field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_clock_stall_in_debug_mode", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_clock_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_clock_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Debug Control")]
         [DisplayName("Rx Clock Stall")]
 		[SortOrder(100)]
@@ -1255,7 +1254,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Debug_Control_Tx_DMA_Stall field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_tx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_dma_stall_in_debug_mode", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_tx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_tx_dma_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Debug Control")]
         [DisplayName("Tx DMA Stall")]
 		[SortOrder(100)]
@@ -1275,7 +1274,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         /// <summary>
         /// Gets/Sets the Debug_Control_Rx_DMA_Stall field.
         /// </summary>
-		[AppBuilderBool("SI32_I2S_A_enable_rx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_dma_stall_in_debug_mode", -1)]
+		[AppBuilderBool("SI32_I2S_A_enable_rx_dma_stall_in_debug_mode", -1, "SI32_I2S_A_disable_rx_dma_stall_in_debug_mode", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Debug Control")]
         [DisplayName("Rx DMA Stall")]
 		[SortOrder(100)]
@@ -1307,7 +1306,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 		    AddSystemIncludeName("si32_device.h");
 		    // The path is a regular string literal, so each "\\\\" in the source becomes two
 		    // backslash characters in the stored path, not one.
-		    AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.Source);
+		    AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.All);
 
 			////////
 			// Set values for inherited properties.

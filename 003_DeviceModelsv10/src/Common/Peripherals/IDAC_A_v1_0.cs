@@ -1,6 +1,5 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Settings;
 using System;
 using System.Linq;
 
@@ -91,7 +90,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
                     return;
 
                 //Push all the input pin's status(mode and skip)
-                if (edgeTrigger.IOMode == PinIOMode.Analog)
+                if (edgeTrigger.IOMode == PinIOMode.AnalogIO)
                     edgeTrigger.AddPropertyNotification("IOMode", string.Format("{0} requires pin be in Digital mode when used as an external trigger source.", this.Name), NotificationLevel.Error);
 
                 // Only a warning here, while an analog mode on the trigger pin is an error.
@@ -117,7 +116,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // chosen.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
 
-            string partFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.PartFamily);
+            string partFamily = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
 
             // "sim3c1" is matched here too, so the later branch for that family never runs with
             // the same value.

@@ -6,7 +6,6 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 namespace DeviceModels.v1_0.Common.Peripherals
 {
     /// <summary>
@@ -198,7 +197,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 			// the listed toolchains.
 			this.AddSystemIncludeName("SI32_IDAC_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.KeilC51|AssociatedToolchain.KeilARM|AssociatedToolchain.C99 );
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.All );
 			this.Revision = "A";
         }
         #endregion

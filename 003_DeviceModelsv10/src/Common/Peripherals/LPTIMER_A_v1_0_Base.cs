@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents.Utilities;
 using Microsoft.Win32;
-using SiLabsComponents.Extenders;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
@@ -24,7 +23,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 		{
 		AddSystemIncludeName("SI32_LPTIMER_A_Type.h");
 		AddSystemIncludeName("si32_device.h");
-		AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.AppBuilder);
+		AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.All);
 		
 				Revision = "A";
                         // The poll ends when the HAL call returns "true", meaning the comparator

@@ -226,7 +226,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
                 {
                     // Only the first failing timer rule is reported. The low-timer mode is checked
                     // only once split mode is set.
-                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_0_Base.Settings_Timer_Mode_Enum.Split_Mode)
+                    if (Timer0.Settings_Timer_Mode != TIMER_A_v1_0_Base.Settings_Timer_Mode_Enum.Split_Timers)
                     {
                         Timer0.AddPropertyNotification("Settings_Timer_Mode", "Timer0 must be in SPLIT mode to be used as input to PCA.", NotificationLevel.Error);
                     }
@@ -298,7 +298,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             ExtOsc = Mode.ClockControl.GetClockSource("EXTOSC0");
             Destination = Mode.ClockControl.GetDestinationForModule(Name);
 
-            Mode.InstantiatedPeripherals.CollectionChanged += OnInstantiatedPeripheralsChanged;
+            ((INotifyCollectionChanged)Mode.InstantiatedPeripherals).CollectionChanged += OnInstantiatedPeripheralsChanged;
 
             FindTimer0();
         }

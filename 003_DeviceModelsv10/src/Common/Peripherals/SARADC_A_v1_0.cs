@@ -4,9 +4,7 @@ using System.Linq;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Logging;
 using System.ComponentModel;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_0.Common.Peripherals
 {
@@ -404,8 +402,8 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // only for the device name parts matched below. For any other device it stays empty,
             // and ValidateStartOfConversionSource raises no peripheral requirement.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
-            string qualification = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Qualification);
-            string deviceGroup = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.DeviceGroup);
+            string qualification = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
+            string deviceGroup = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FeatureSet);
             if ((qualification == "U" && deviceGroup == "1") || (qualification == "C" && deviceGroup == "1"))
             {
                 // Values 1 and 2 both require TIMER0, and values 3 and 4 both require TIMER1. Keys
@@ -516,7 +514,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
                     IPin ipin = Mode.PortIo.GetPin(reservedPin.PinLocation);
                     if (ipin != null)
                     {
-                        if (ipin.IOMode != PinIOMode.Analog)
+                        if (ipin.IOMode != PinIOMode.AnalogIO)
                         {
                             ipin.AddPropertyNotification("IOMode", this.Name + " requires pin be in Analog I/O mode.", NotificationLevel.Error);
                         }

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using PropertyTools.Wpf;
 
@@ -140,7 +139,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // In a regular C# string each "\\\\" becomes two backslash characters, so the stored
             // path keeps doubled separators.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.Any);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
         }
         #endregion
@@ -152,27 +151,27 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// The member marked isActive is the one with value 0, which is also what an unset
             /// field of this enum type holds.
             /// </summary>
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_autoscan_mode_once", "", -1, isActive: true, isAllEnabled: false), Description("Scan once")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_autoscan_mode_once", "", -1, isDefault: true, alwaysSet: false), Description("Scan once")]
             Scan_once = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_autoscan_mode_loop", "", -1, isActive: false, isAllEnabled: false), Description("Loop")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_autoscan_mode_loop", "", -1, isDefault: false, alwaysSet: false), Description("Loop")]
             Loop = 1,
         }
         public enum ADC_Configuration_Burst_Mode_Clock_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_burst_mode_clock_lposc0", "", -1, isActive: true, isAllEnabled: false), Description("Low Power Oscillator")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_burst_mode_clock_lposc0", "", -1, isDefault: true, alwaysSet: false), Description("Low Power Oscillator")]
             Low_Power_Oscillator = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_burst_mode_clock_apb_clock", "", -1, isActive: false, isAllEnabled: false), Description("APB Clock")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_burst_mode_clock_apb_clock", "", -1, isDefault: false, alwaysSet: false), Description("APB Clock")]
             APB_Clock = 1,
         }
         public enum ADC_Configuration_Output_Packing_Mode_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_upper_halfword_only", "", -1, isActive: true, isAllEnabled: false), Description("Upper half-word only")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_upper_halfword_only", "", -1, isDefault: true, alwaysSet: false), Description("Upper half-word only")]
             Upper_half_word_only = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_lower_halfword_only", "", -1, isActive: false, isAllEnabled: false), Description("Lower half-word only")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_lower_halfword_only", "", -1, isDefault: false, alwaysSet: false), Description("Lower half-word only")]
             Lower_half_word_only = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_upper_halfword_first", "", -1, isActive: false, isAllEnabled: false), Description("Upper half-word first")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_upper_halfword_first", "", -1, isDefault: false, alwaysSet: false), Description("Upper half-word first")]
             Upper_half_word_first = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_lower_halfword_first", "", -1, isActive: false, isAllEnabled: false), Description("Lower half-word first")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_output_packing_mode_lower_halfword_first", "", -1, isDefault: false, alwaysSet: false), Description("Lower half-word first")]
             Lower_half_word_first = 3,
         }
         public enum Channel_Characteristics_Characteristic_0_Burst_Mode_Count_Enum : int
@@ -181,136 +180,136 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// The parameter passed to the driver call is the enum index as text, not the count
             /// shown. For example, choosing "16" passes "3", and "64" passes "5".
             /// </summary>
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "0", 1, isActive: true, isAllEnabled: false), Description("1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "0", 1, isDefault: true, alwaysSet: false), Description("1")]
             _1 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "1", 1, isActive: false, isAllEnabled: false), Description("4")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "1", 1, isDefault: false, alwaysSet: false), Description("4")]
             _4 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "2", 1, isActive: false, isAllEnabled: false), Description("8")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "2", 1, isDefault: false, alwaysSet: false), Description("8")]
             _8 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "3", 1, isActive: false, isAllEnabled: false), Description("16")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "3", 1, isDefault: false, alwaysSet: false), Description("16")]
             _16 = 3,
             /// <summary>
             /// The 10-bit-only limit appears only in the description text. Nothing in this class
             /// stops these counts being paired with a 12-bit resolution.
             /// </summary>
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "4", 1, isActive: false, isAllEnabled: false), Description("32 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "4", 1, isDefault: false, alwaysSet: false), Description("32 (10-bit mode only)")]
             _32_10_bit_mode_only = 4,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "5", 1, isActive: false, isAllEnabled: false), Description("64 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_burst_mode_repeat_count", "5", 1, isDefault: false, alwaysSet: false), Description("64 (10-bit mode only)")]
             _64_10_bit_mode_only = 5,
         }
         public enum Channel_Characteristics_Characteristic_0_Gain_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_gain_one", "", -1, isActive: true, isAllEnabled: false), Description("One")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_gain_one", "", -1, isDefault: true, alwaysSet: false), Description("One")]
             One = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_gain_half", "", -1, isActive: false, isAllEnabled: false), Description("Half")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_gain_half", "", -1, isDefault: false, alwaysSet: false), Description("Half")]
             Half = 1,
         }
         public enum Channel_Characteristics_Characteristic_0_Resolution_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_10bit_mode", "", -1, isActive: true, isAllEnabled: false), Description("10-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_10bit_mode", "", -1, isDefault: true, alwaysSet: false), Description("10-bit")]
             _10_bit = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_12bit_mode", "", -1, isActive: false, isAllEnabled: false), Description("12-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic0_12bit_mode", "", -1, isDefault: false, alwaysSet: false), Description("12-bit")]
             _12_bit = 1,
         }
         public enum Channel_Characteristics_Characteristic_1_Burst_Mode_Count_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "0", 1, isActive: true, isAllEnabled: false), Description("1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "0", 1, isDefault: true, alwaysSet: false), Description("1")]
             _1 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "1", 1, isActive: false, isAllEnabled: false), Description("4")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "1", 1, isDefault: false, alwaysSet: false), Description("4")]
             _4 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "2", 1, isActive: false, isAllEnabled: false), Description("8")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "2", 1, isDefault: false, alwaysSet: false), Description("8")]
             _8 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "3", 1, isActive: false, isAllEnabled: false), Description("16")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "3", 1, isDefault: false, alwaysSet: false), Description("16")]
             _16 = 3,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "4", 1, isActive: false, isAllEnabled: false), Description("32 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "4", 1, isDefault: false, alwaysSet: false), Description("32 (10-bit mode only)")]
             _32_10_bit_mode_only = 4,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "5", 1, isActive: false, isAllEnabled: false), Description("64 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_burst_mode_repeat_count", "5", 1, isDefault: false, alwaysSet: false), Description("64 (10-bit mode only)")]
             _64_10_bit_mode_only = 5,
         }
         public enum Channel_Characteristics_Characteristic_1_Gain_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_gain_one", "", -1, isActive: true, isAllEnabled: false), Description("One")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_gain_one", "", -1, isDefault: true, alwaysSet: false), Description("One")]
             One = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_gain_half", "", -1, isActive: false, isAllEnabled: false), Description("Half")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_gain_half", "", -1, isDefault: false, alwaysSet: false), Description("Half")]
             Half = 1,
         }
         public enum Channel_Characteristics_Characteristic_1_Resolution_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_10bit_mode", "", -1, isActive: true, isAllEnabled: false), Description("10-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_10bit_mode", "", -1, isDefault: true, alwaysSet: false), Description("10-bit")]
             _10_bit = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_12bit_mode", "", -1, isActive: false, isAllEnabled: false), Description("12-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic1_12bit_mode", "", -1, isDefault: false, alwaysSet: false), Description("12-bit")]
             _12_bit = 1,
         }
         public enum Channel_Characteristics_Characteristic_2_Burst_Mode_Count_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "0", 1, isActive: true, isAllEnabled: false), Description("1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "0", 1, isDefault: true, alwaysSet: false), Description("1")]
             _1 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "1", 1, isActive: false, isAllEnabled: false), Description("4")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "1", 1, isDefault: false, alwaysSet: false), Description("4")]
             _4 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "2", 1, isActive: false, isAllEnabled: false), Description("8")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "2", 1, isDefault: false, alwaysSet: false), Description("8")]
             _8 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "3", 1, isActive: false, isAllEnabled: false), Description("16")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "3", 1, isDefault: false, alwaysSet: false), Description("16")]
             _16 = 3,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "4", 1, isActive: false, isAllEnabled: false), Description("32 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "4", 1, isDefault: false, alwaysSet: false), Description("32 (10-bit mode only)")]
             _32_10_bit_mode_only = 4,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "5", 1, isActive: false, isAllEnabled: false), Description("64 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_burst_mode_repeat_count", "5", 1, isDefault: false, alwaysSet: false), Description("64 (10-bit mode only)")]
             _64_10_bit_mode_only = 5,
         }
         public enum Channel_Characteristics_Characteristic_2_Gain_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_gain_one", "", -1, isActive: true, isAllEnabled: false), Description("One")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_gain_one", "", -1, isDefault: true, alwaysSet: false), Description("One")]
             One = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_gain_half", "", -1, isActive: false, isAllEnabled: false), Description("Half")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_gain_half", "", -1, isDefault: false, alwaysSet: false), Description("Half")]
             Half = 1,
         }
         public enum Channel_Characteristics_Characteristic_2_Resolution_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_10bit_mode", "", -1, isActive: true, isAllEnabled: false), Description("10-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_10bit_mode", "", -1, isDefault: true, alwaysSet: false), Description("10-bit")]
             _10_bit = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_12bit_mode", "", -1, isActive: false, isAllEnabled: false), Description("12-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic2_12bit_mode", "", -1, isDefault: false, alwaysSet: false), Description("12-bit")]
             _12_bit = 1,
         }
         public enum Channel_Characteristics_Characteristic_3_Burst_Mode_Count_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "0", 1, isActive: true, isAllEnabled: false), Description("1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "0", 1, isDefault: true, alwaysSet: false), Description("1")]
             _1 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "1", 1, isActive: false, isAllEnabled: false), Description("4")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "1", 1, isDefault: false, alwaysSet: false), Description("4")]
             _4 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "2", 1, isActive: false, isAllEnabled: false), Description("8")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "2", 1, isDefault: false, alwaysSet: false), Description("8")]
             _8 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "3", 1, isActive: false, isAllEnabled: false), Description("16")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "3", 1, isDefault: false, alwaysSet: false), Description("16")]
             _16 = 3,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "4", 1, isActive: false, isAllEnabled: false), Description("32 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "4", 1, isDefault: false, alwaysSet: false), Description("32 (10-bit mode only)")]
             _32_10_bit_mode_only = 4,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "5", 1, isActive: false, isAllEnabled: false), Description("64 (10-bit mode only)")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_burst_mode_repeat_count", "5", 1, isDefault: false, alwaysSet: false), Description("64 (10-bit mode only)")]
             _64_10_bit_mode_only = 5,
         }
         public enum Channel_Characteristics_Characteristic_3_Gain_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_gain_one", "", -1, isActive: true, isAllEnabled: false), Description("One")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_gain_one", "", -1, isDefault: true, alwaysSet: false), Description("One")]
             One = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_gain_half", "", -1, isActive: false, isAllEnabled: false), Description("Half")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_gain_half", "", -1, isDefault: false, alwaysSet: false), Description("Half")]
             Half = 1,
         }
         public enum Channel_Characteristics_Characteristic_3_Resolution_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_10bit_mode", "", -1, isActive: true, isAllEnabled: false), Description("10-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_10bit_mode", "", -1, isDefault: true, alwaysSet: false), Description("10-bit")]
             _10_bit = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_12bit_mode", "", -1, isActive: false, isAllEnabled: false), Description("12-bit")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_channel_characteristic3_12bit_mode", "", -1, isDefault: false, alwaysSet: false), Description("12-bit")]
             _12_bit = 1,
         }
         public enum Measurement_Control_12_Bit_Mode_Sample_Select_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_12bit_sample_mode_four", "", -1, isActive: true, isAllEnabled: false), Description("Re-samples")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_12bit_sample_mode_four", "", -1, isDefault: true, alwaysSet: false), Description("Re-samples")]
             Re_samples = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_12bit_sample_mode_one", "", -1, isActive: false, isAllEnabled: false), Description("Samples once")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_12bit_sample_mode_one", "", -1, isDefault: false, alwaysSet: false), Description("Samples once")]
             Samples_once = 1,
         }
         public enum Measurement_Control_ADC_Tracking_Mode_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_normal_track_mode", "", -1, isActive: true, isAllEnabled: false), Description("Normal")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_normal_track_mode", "", -1, isDefault: true, alwaysSet: false), Description("Normal")]
             Normal = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_delayed_track_mode", "", -1, isActive: false, isAllEnabled: false), Description("Delayed")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_delayed_track_mode", "", -1, isDefault: false, alwaysSet: false), Description("Delayed")]
             Delayed = 1,
         }
         public enum Measurement_Control_Bias_Power_Select_Enum : int
@@ -319,117 +318,117 @@ namespace DeviceModels.v1_0.Common.Peripherals
             /// The driver parameter is one higher than the enum value: Mode_1 (0) passes "1" and
             /// Mode_3 (2) passes "3".
             /// </summary>
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "1", 1, isActive: true, isAllEnabled: false), Description("Mode 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "1", 1, isDefault: true, alwaysSet: false), Description("Mode 1")]
             Mode_1 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "2", 1, isActive: false, isAllEnabled: false), Description("Mode 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "2", 1, isDefault: false, alwaysSet: false), Description("Mode 2")]
             Mode_2 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "3", 1, isActive: false, isAllEnabled: false), Description("Mode 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_bias_power", "3", 1, isDefault: false, alwaysSet: false), Description("Mode 3")]
             Mode_3 = 2,
         }
         public enum Measurement_Control_Reference_GND_Select_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_reference_ground_internal", "", -1, isActive: true, isAllEnabled: false), Description("Internal GND")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_reference_ground_internal", "", -1, isDefault: true, alwaysSet: false), Description("Internal GND")]
             Internal_GND = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_reference_ground_external", "", -1, isActive: false, isAllEnabled: false), Description("VREFGND")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_reference_ground_external", "", -1, isDefault: false, alwaysSet: false), Description("VREFGND")]
             VREFGND = 1,
         }
         public enum Measurement_Control_VREF_Select_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_internal", "", -1, isActive: true, isAllEnabled: false), Description("Internal")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_internal", "", -1, isDefault: true, alwaysSet: false), Description("Internal")]
             Internal = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_vdd", "", -1, isActive: false, isAllEnabled: false), Description("VDD")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_vdd", "", -1, isDefault: false, alwaysSet: false), Description("VDD")]
             VDD = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_ldo_output", "", -1, isActive: false, isAllEnabled: false), Description("LDO Output")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_ldo_output", "", -1, isDefault: false, alwaysSet: false), Description("LDO Output")]
             LDO_Output = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_external", "", -1, isActive: false, isAllEnabled: false), Description("External")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_vref_external", "", -1, isDefault: false, alwaysSet: false), Description("External")]
             External = 3,
         }
         public enum Timeslot_Settings_Timeslot_0_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot0_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_1_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot1_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_2_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot2_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_3_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot3_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_4_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot4_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_5_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot5_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_6_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot6_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         public enum Timeslot_Settings_Timeslot_7_Characteristic_Enum : int
         {
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic0", "", -1, isActive: true, isAllEnabled: false), Description("Characteristic 0")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic0", "", -1, isDefault: true, alwaysSet: false), Description("Characteristic 0")]
             Characteristic_0 = 0,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic1", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 1")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic1", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 1")]
             Characteristic_1 = 1,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic2", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 2")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic2", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 2")]
             Characteristic_2 = 2,
-            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic3", "", -1, isActive: false, isAllEnabled: false), Description("Characteristic 3")]
+            [AppBuilderEnumAttribute("SI32_SARADC_A_select_timeslot7_to_use_characteristic3", "", -1, isDefault: false, alwaysSet: false), Description("Characteristic 3")]
             Characteristic_3 = 3,
         }
         #endregion

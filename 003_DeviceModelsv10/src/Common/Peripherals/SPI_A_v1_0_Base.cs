@@ -637,7 +637,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
       this.AddSystemIncludeName("si32_device.h");
 
       // Add list of required sources to the project from the appropriate device family pack source directory
-      this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.Rowley);
+      this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.All);
 
       // Revision property initialization
       this.Revision = "A";

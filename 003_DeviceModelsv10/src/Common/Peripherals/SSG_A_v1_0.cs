@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
-using DeviceModels.Infrastructure.Resources;
 using PropertyTools.Wpf;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_0.Common.Peripherals

@@ -375,7 +375,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 		{
 			AddSystemIncludeName("SI32_SSG_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SSG_A_Type.c", AssociatedToolchain.IAR_ARM | AssociatedToolchain.Keil_ARM | AssociatedToolchain.SiSLI8051);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SSG_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

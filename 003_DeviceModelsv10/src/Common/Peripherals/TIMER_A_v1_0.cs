@@ -220,15 +220,15 @@ namespace DeviceModels.v1_0.Common.Peripherals
       {
         switch(High_Timer_High_Timer_Mode)
         {
-          case High_Timer_High_Timer_Mode_Enum.Capture:
+          case High_Timer_High_Timer_Mode_Enum.Falling_Edge:
             break;
           case High_Timer_High_Timer_Mode_Enum.PWM:
             break;
-          case High_Timer_High_Timer_Mode_Enum.Start_Timer:
+          case High_Timer_High_Timer_Mode_Enum.Rising_Edge:
             break;
           case High_Timer_High_Timer_Mode_Enum.Square_Wave_Mode:
             break;
-          case High_Timer_High_Timer_Mode_Enum.Timer:
+          case High_Timer_High_Timer_Mode_Enum.Auto_Reload:
             break;
           case High_Timer_High_Timer_Mode_Enum.Up_Down_Count:
             break;
@@ -238,9 +238,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
       {
         switch(Low_Timer_Low_Timer_Mode)
         {
-          case Low_Timer_Low_Timer_Mode_Enum.Capture:
+          case Low_Timer_Low_Timer_Mode_Enum.Falling_Edge:
             break;
-          case Low_Timer_Low_Timer_Mode_Enum.Timer:
+          case Low_Timer_Low_Timer_Mode_Enum.Auto_Reload:
             break;
           case Low_Timer_Low_Timer_Mode_Enum.Up_Down_Count:
             break;
@@ -355,7 +355,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         case High_Timer_High_Timer_Mode_Enum.Square_Wave_Mode:
           highTimerPinDirection = PinDirection.Output;
           break;
-        case High_Timer_High_Timer_Mode_Enum.Timer:
+        case High_Timer_High_Timer_Mode_Enum.Auto_Reload:
           break;
         default:
           highTimerPinDirection = PinDirection.Input;
@@ -363,7 +363,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
       }
 
       if (Settings_Timer_Mode == Settings_Timer_Mode_Enum.Split_Timers &&
-        Low_Timer_Low_Timer_Mode != Low_Timer_Low_Timer_Mode_Enum.Timer)
+        Low_Timer_Low_Timer_Mode != Low_Timer_Low_Timer_Mode_Enum.Auto_Reload)
       {
         lowTimerPinDirection = PinDirection.Input;
       }
@@ -400,9 +400,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
             var pin = (IPin)exSignal.AssignedPins[0];
             if (highTimerPinDirection == PinDirection.Input || lowTimerPinDirection == PinDirection.Input)
             {
-              if (pin.IOMode != PinIOMode.OpenDrain)
+              if (pin.IOMode != PinIOMode.DigitalOpenDrainIO)
               {
-                string ioModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.OpenDrain);
+                string ioModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalOpenDrainIO);
                 pin.AddPropertyNotification(
                   "IOMode",
                   string.Format("Signal {0} requires {1} mode.", exSignal.Name, ioModeString),
@@ -412,9 +412,9 @@ namespace DeviceModels.v1_0.Common.Peripherals
             }
             else if (highTimerPinDirection == PinDirection.Output || lowTimerPinDirection == PinDirection.Output)
             {
-              if (pin.IOMode != PinIOMode.PushPull)
+              if (pin.IOMode != PinIOMode.DigitalPushPullOutput)
               {
-                string ioModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.PushPull);
+                string ioModeString = SiLabsUtilities.GetEnumDescription(PinIOMode.DigitalPushPullOutput);
                 pin.AddPropertyNotification(
                   "IOMode",
                   string.Format("Signal {0} requires {1} mode.", exSignal.Name, ioModeString),

@@ -4,7 +4,6 @@
 namespace DeviceModels.v1_0.Common.Peripherals
 {
     #region Using directives
-    using ApplicationBuilder.Core;
     using ApplicationBuilder.Model;
     using System;
     using System.ComponentModel;

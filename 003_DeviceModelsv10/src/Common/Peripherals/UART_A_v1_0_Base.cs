@@ -89,14 +89,14 @@ namespace DeviceModels.v1_0.Common.Peripherals
 		public enum Receiver_Settings_Last_Receive_Bit_Enum
 		{
 			[Description("Set RBIT")]
-			[AppBuilderEnum( "SI32_UART_A_set_rbit" )]
+			[AppBuilderEnum("SI32_UART_A_set_rbit", "",-1, false, false)]
 			Set_RBIT = 0,
 			/// <summary>
 			/// This member is the marked default, yet the field starts at Set_RBIT (value 0) until
 			/// it is assigned.
 			/// </summary>
 			[Description("Clear RBIT")]
-			[AppBuilderEnum( "SI32_UART_A_clear_rbit", isDefault : true )]
+			[AppBuilderEnum("SI32_UART_A_clear_rbit", "",-1, true, false)]
 			Clear_RBIT = 1
 		}
 
@@ -173,24 +173,24 @@ namespace DeviceModels.v1_0.Common.Peripherals
 		public enum Transmitter_Settings_Complete_Threshold_Enum
 		{
 			[Description("End of each transmition")]
-			[AppBuilderEnum( "SI32_UART_A_select_tx_complete_threshold_end_of_transmission", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_select_tx_complete_threshold_end_of_transmission", "",-1, true, false)]
 			End_of_each_transmition = 0,
 			[Description("No more data")]
-			[AppBuilderEnum( "SI32_UART_A_select_tx_complete_threshold_no_more_data" )]
+			[AppBuilderEnum("SI32_UART_A_select_tx_complete_threshold_no_more_data", "",-1, false, false)]
 			No_more_data = 1
 		}
 
 		public enum Transmitter_Settings_Last_Transmit_Bit_Enum
 		{
 			[Description("Set TBIT")]
-			[AppBuilderEnum( "SI32_UART_A_set_tbit" )]
+			[AppBuilderEnum("SI32_UART_A_set_tbit", "",-1, false, false)]
 			Set_TBIT = 0,
 			/// <summary>
 			/// This member is the marked default, yet the field starts at Set_TBIT (value 0) until
 			/// it is assigned.
 			/// </summary>
 			[Description("Clear TBIT")]
-			[AppBuilderEnum( "SI32_UART_A_clear_tbit", isDefault : true  )]
+			[AppBuilderEnum("SI32_UART_A_clear_tbit", "",-1, true, false)]
 			Clear_TBIT = 1
 		}
 
@@ -201,78 +201,78 @@ namespace DeviceModels.v1_0.Common.Peripherals
 			/// default agree.
 			/// </summary>
 			[Description("None (Normal Mode)")]
-			[AppBuilderEnum( "SI32_UART_A_exit_loopback_mode", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_exit_loopback_mode", "",-1, true, false)]
 			None_Normal_Mode = 0,
 			[Description("Receive Loopback Mode")]
-			[AppBuilderEnum( "SI32_UART_A_enter_receive_loopback_mode" )]
+			[AppBuilderEnum("SI32_UART_A_enter_receive_loopback_mode", "",-1, false, false)]
 			Receive_Loopback_Mode = 1,
 			[Description("Transmit Loopback Mode")]
-			[AppBuilderEnum( "SI32_UART_A_enter_transmit_loopback_mode" )]
+			[AppBuilderEnum("SI32_UART_A_enter_transmit_loopback_mode", "",-1, false, false)]
 			Transmit_Loopback_Mode = 2,
 			[Description("Full Loopback Mode")]
-			[AppBuilderEnum( "SI32_UART_A_enter_full_loopback_mode" )]
+			[AppBuilderEnum("SI32_UART_A_enter_full_loopback_mode", "",-1, false, false)]
 			Full_Loopback_Mode = 3
 		}
 
 		public enum Modes_Duplex_Mode_Enum
 		{
 			[Description("Full Duplex Mode")]
-			[AppBuilderEnum( "SI32_UART_A_enter_full_duplex_mode", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_enter_full_duplex_mode", "",-1, true, false)]
 			Full_Duplex_Mode = 0,
 			[Description("Half Duplex mode")]
-			[AppBuilderEnum( "SI32_UART_A_enter_half_duplex_mode" )]
+			[AppBuilderEnum("SI32_UART_A_enter_half_duplex_mode", "",-1, false, false)]
 			Half_Duplex_mode = 1
 		}
 
 		public enum Modes_Match_Mode_Enum
 		{
 			[Description("Disable")]
-			[AppBuilderEnum( "SI32_UART_A_exit_match_mode", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_exit_match_mode", "",-1, true, false)]
 			Disable = 0,
 			[Description("Store Byte")]
-			[AppBuilderEnum( "SI32_UART_A_enter_match_mode_store_byte" )]
+			[AppBuilderEnum("SI32_UART_A_enter_match_mode_store_byte", "",-1, false, false)]
 			Store_Byte = 1,
 			[Description("Frame Error")]
-			[AppBuilderEnum( "SI32_UART_A_enter_match_mode_generate_frame_error" )]
+			[AppBuilderEnum("SI32_UART_A_enter_match_mode_generate_frame_error", "",-1, false, false)]
 			Frame_Error = 2,
 			[Description("Store Bit")]
-			[AppBuilderEnum( "SI32_UART_A_enter_match_mode_store_bit" )]
+			[AppBuilderEnum("SI32_UART_A_enter_match_mode_store_bit", "",-1, false, false)]
 			Store_Bit = 3
 		}
 
 		public enum Flow_Control_RTS_Threshold_Control_Enum
 		{
 			[Description("Deassert when Full")]
-			[AppBuilderEnum( "SI32_UART_A_select_rts_deassert_on_full", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_select_rts_deassert_on_full", "",-1, true, false)]
 			Deassert_when_Full = 0,
 			[Description("Deassert when One Byte left")]
-			[AppBuilderEnum( "SI32_UART_A_select_rts_deassert_on_byte_free" )]
+			[AppBuilderEnum("SI32_UART_A_select_rts_deassert_on_byte_free", "",-1, false, false)]
 			Deassert_when_One_Byte_left = 1
 		}
 
 		public enum FIFO_Control_Rx_FIFO_Threshold_Enum
 		{
 			[Description("1 slot full")]
-			[AppBuilderEnum( "SI32_UART_A_select_rx_fifo_threshold_1", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_select_rx_fifo_threshold_1", "",-1, true, false)]
 			_1_slot_full = 0,
 			[Description("2 slots full")]
-			[AppBuilderEnum( "SI32_UART_A_select_rx_fifo_threshold_2" )]
+			[AppBuilderEnum("SI32_UART_A_select_rx_fifo_threshold_2", "",-1, false, false)]
 			_2_slots_full = 1,
 			[Description("4 slots full")]
-			[AppBuilderEnum( "SI32_UART_A_select_rx_fifo_threshold_4" )]
+			[AppBuilderEnum("SI32_UART_A_select_rx_fifo_threshold_4", "",-1, false, false)]
 			_4_slots_full = 2
 		}
 
 		public enum FIFO_Control_Tx_FIFO_Threshold_Enum
 		{
 			[Description("1 slot empty")]
-			[AppBuilderEnum( "SI32_UART_A_select_tx_fifo_threshold_for_request_to_1", isDefault:true )]
+			[AppBuilderEnum("SI32_UART_A_select_tx_fifo_threshold_for_request_to_1", "",-1, true, false)]
 			_1_slot_empty = 0,
 			[Description("2 slots empty")]
-			[AppBuilderEnum( "SI32_UART_A_select_tx_fifo_threshold_for_request_to_2" )]
+			[AppBuilderEnum("SI32_UART_A_select_tx_fifo_threshold_for_request_to_2", "",-1, false, false)]
 			_2_slots_empty = 1,
 			[Description("4 slots empty")]
-			[AppBuilderEnum( "SI32_UART_A_select_tx_fifo_threshold_for_request_to_4" )]
+			[AppBuilderEnum("SI32_UART_A_select_tx_fifo_threshold_for_request_to_4", "",-1, false, false)]
 			_4_slots_empty = 2
 		}
 
@@ -287,7 +287,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 			// The C# literal "\\\\" yields two backslash characters in the string, so the stored
 			// path reads si32Hal\\SI32_Modules\\SI32_UART_A_Type.c. The source is added only for
 			// the IarArm toolchain.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", toolchains: AssociatedToolchain.IarArm
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", toolchain: AssociatedToolchain.All
 			                    );
 			Revision = "A";
 		}

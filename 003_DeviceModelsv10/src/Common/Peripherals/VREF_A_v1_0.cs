@@ -30,13 +30,13 @@ namespace DeviceModels.v1_0.Common.Peripherals
             var deviceName = Project.ActiveDeviceFactory.DeviceName;
 
             // Grab partial device name for pin connections
-            var part = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.PartNumber);
+            var part = DeviceStringParser.GetDeviceNameString(deviceName, DeviceStringPart.FeatureSet);
 
             // Set VREF pin connection
             if (string.Equals(part, "sim3u1", StringComparison.InvariantCultureIgnoreCase))
             {
                 // Grab the specific device in this family
-                var subDeviceName = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PartNumberSuffix32);
+                var subDeviceName = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 // Set the device pin connection
                 if (string.Equals(subDeviceName, "7"))
@@ -49,7 +49,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             else if (string.Equals(part, "sim3c1", StringComparison.InvariantCultureIgnoreCase))
             {
                 // Grab the specific device in this family
-                var subDeviceName = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PartNumberSuffix32);
+                var subDeviceName = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
                 // Set the device pin connection
                 if (string.Equals(subDeviceName, "7"))
@@ -81,7 +81,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             {
                 // Anything but analog mode is an error because the pin carries the reference
                 // voltage.
-                if (pin.IOMode != PinIOMode.Analog)
+                if (pin.IOMode != PinIOMode.AnalogIO)
                 {
                     // Check pin IO mode for errors
                     pin.AddPropertyNotification("IOMode", $"{Name} requires pin be in Analog I/O mode.", NotificationLevel.Error);

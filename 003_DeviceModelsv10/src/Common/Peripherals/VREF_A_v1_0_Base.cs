@@ -147,7 +147,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are kept literally because of the verbatim string; the path
             // is passed through as written.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_VREF_A_Type.c", AssociatedToolchain.KeilC51V9);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_VREF_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

@@ -170,7 +170,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             AddSystemIncludeName("SI32_VREG_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The path is kept as written, including the doubled backslashes.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_VREG_A_Type.c", AssociatedToolchain.KeilC51V9);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_VREG_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

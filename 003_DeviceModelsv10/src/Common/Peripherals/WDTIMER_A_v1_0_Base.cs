@@ -262,7 +262,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             // Instantiate system/software include and source file references
             AddSystemIncludeName("SI32_WDTIMER_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.KeilC51V9);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

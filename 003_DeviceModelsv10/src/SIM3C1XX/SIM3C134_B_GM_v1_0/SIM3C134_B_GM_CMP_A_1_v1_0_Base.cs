@@ -25,10 +25,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             BasePtrAddress = "SI32_CMP_1";
 
             // Add All Signals
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.Analog });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
             // Both comparator pins must run in analog mode. The pin enums check the same mode
             // through PinEnum.
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.Analog }); 
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO }); 
 
             // Add First Level Interrupt Handler
             FirstLevelInterruptHandler fli0 = new FirstLevelInterruptHandler(this);
@@ -103,7 +103,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
         /// value is marked as the default, and the entries with an empty pin name are internal
         /// sources with no package pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB1.2", true)]
@@ -141,7 +141,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
         /// Same pattern as the positive input, with the negative-input select function and its MUX
         /// defines.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true)]

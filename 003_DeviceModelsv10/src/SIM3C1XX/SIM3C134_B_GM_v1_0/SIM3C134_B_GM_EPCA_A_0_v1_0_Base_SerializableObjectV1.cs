@@ -4,21 +4,14 @@ using System;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 
 
-using i2c;
 using System.Windows;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
-using Utils;
-using ADM;
-using ADM.DM;
 
-using SiLabsComponents.Constructs;
 
 
 #endregion

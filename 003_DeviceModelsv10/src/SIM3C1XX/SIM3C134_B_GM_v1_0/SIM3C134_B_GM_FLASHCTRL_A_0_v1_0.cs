@@ -2,7 +2,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 {
 	using System;
     using System.Runtime.Serialization.Formatters.Binary;
-    using ApplicationBuilder.Infrastructure.Interface;
     using ApplicationBuilder.Model;
 
     // NOTE: The annotations for headers, sources, etc should rarely be changed in version derivations.

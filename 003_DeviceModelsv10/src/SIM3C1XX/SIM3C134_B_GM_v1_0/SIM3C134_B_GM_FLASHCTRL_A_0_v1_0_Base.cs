@@ -4,7 +4,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using DeviceModels.v1_0.Common.Peripherals;
-    using ApplicationBuilder.Infrastructure.Interface;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
 

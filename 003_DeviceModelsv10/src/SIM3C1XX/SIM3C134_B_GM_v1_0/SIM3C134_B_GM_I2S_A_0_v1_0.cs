@@ -5,7 +5,6 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
@@ -174,12 +173,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_I2S_0";
             // Add all signals
-            this.AddSignal(new Signal(this,"I2S0_TX_WS") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this,"I2S0_TX_SCK") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.Input });
-            this.AddSignal(new Signal(this,"I2S0_RX_WS") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this,"I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.Output });
+            this.AddSignal(new Signal(this,"I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this,"I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Add all FL interrupts
             FirstLevelInterruptHandler tI2S0TX = new FirstLevelInterruptHandler(this) {Name="I2S0TX", Function="I2S0TX_IRQHandler" };
             InterruptHandler tI2S0TX_tx_underflow_handler = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", false);

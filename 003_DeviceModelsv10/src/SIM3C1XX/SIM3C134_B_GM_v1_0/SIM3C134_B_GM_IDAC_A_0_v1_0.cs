@@ -1,6 +1,5 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Settings;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 {
@@ -13,11 +12,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
         /// The typeName here is the value that SetOutputPinPosition compares against to choose the
         /// output pin.
         /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo(
-            typeName: "IDAC0",
-            baseTypeName: "IDAC",
-            groupName: "Analog",
-            modelType: typeof(SIM3C134_B_GM_IDAC_A_0_v1_0));
+        private static PeripheralInfo infoStatic = new PeripheralInfo("IDAC0", "IDAC", "Analog", typeof(SIM3C134_B_GM_IDAC_A_0_v1_0));
 
         /// <summary>
         /// Property indicating the peripheral type information for this device model.

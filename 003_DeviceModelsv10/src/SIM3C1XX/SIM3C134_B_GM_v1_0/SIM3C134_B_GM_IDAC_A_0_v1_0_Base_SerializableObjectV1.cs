@@ -1,4 +1,3 @@
-using ApplicationBuilder.Settings;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

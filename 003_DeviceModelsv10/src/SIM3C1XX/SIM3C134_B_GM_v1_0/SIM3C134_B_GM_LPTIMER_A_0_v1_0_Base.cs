@@ -70,22 +70,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             }
         }
 
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
-            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", paramValue: "0", ioMode: PinIOMode.Output, PadString: @"PB3.0", IsReset: true)]
+            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, @"PB3.0", true)]
             [System.ComponentModel.Description(@"PB3.0")]
             PB3_0,
 
-            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", paramValue: "1", ioMode: PinIOMode.Output, PadString: @"PB3.1", IsReset: false)]
+            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, @"PB3.1", false)]
             [System.ComponentModel.Description(@"PB3.1")]
             PB3_1,
 
-            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", paramValue: "2", ioMode: PinIOMode.Output, PadString: @"PB3.2", IsReset: false)]
+            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", 1, @"PB3.2", false)]
             [System.ComponentModel.Description(@"PB3.2")]
             PB3_2,
 
-            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", paramValue: "3", ioMode: PinIOMode.Output, PadString: @"", IsReset: false)]
+            [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, @"", false)]
             [System.ComponentModel.Description(@"Comparator 0 Output")]
             Comparator_0_Output,
 
@@ -216,7 +216,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             this.BasePtrAddress = "SI32_LPTIMER_0";
 
 
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "LPTIMER0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "LPTIMER0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 
             var _LPTIMER0 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name = "LPTIMER0", Function = "LPTIMER0_IRQHandler" };
             var _handler = new ApplicationBuilder.Model.InterruptHandler("Timer Overflow", "LPTIMER0_overflow_handler", false);

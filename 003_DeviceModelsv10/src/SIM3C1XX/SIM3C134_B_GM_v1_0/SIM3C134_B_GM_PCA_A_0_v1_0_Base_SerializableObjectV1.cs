@@ -1,8 +1,6 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using Microsoft.Win32;
-using SiLabsComponents.Collections;
-using SiLabsComponents.Extensions;
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

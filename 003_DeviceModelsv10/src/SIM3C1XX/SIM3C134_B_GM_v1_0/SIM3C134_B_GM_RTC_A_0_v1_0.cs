@@ -181,7 +181,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             Priority = 0;
             this.Revision = "A";
             // The signal requires digital output mode, which limits the pins it can be routed to.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOut });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Alarm 0
             FirstLevelInterruptHandler rtc0alrm = new FirstLevelInterruptHandler(this);

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 

@@ -576,7 +576,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
         /// Unlike the start-of-conversion enum, the channel enums ask PinEnum to validate the pin's
         /// IO mode as AnalogInput and its skipped state as true.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -647,7 +647,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
         /// the function name in AppBuilderPin differs, naming timeslot 1. The enums for timeslots 2
         /// through 7 follow the same pattern.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description("PB0.6")]
@@ -704,7 +704,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description("PB0.6")]
@@ -761,7 +761,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description("PB0.6")]
@@ -818,7 +818,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description("PB0.6")]
@@ -875,7 +875,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description("PB0.6")]
@@ -932,7 +932,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description("PB0.6")]
@@ -989,7 +989,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description("PB0.6")]

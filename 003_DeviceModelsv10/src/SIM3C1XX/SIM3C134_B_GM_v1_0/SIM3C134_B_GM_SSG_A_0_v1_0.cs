@@ -1,5 +1,5 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
@@ -50,12 +50,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 		    BasePtrAddress = "SI32_SSG_0";
 
 		    // Signals
-			AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			// All four outputs need push-pull pins, in the same EX0 to EX3 order as the enable
 			// settings.
-			AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.PushPull});
-			AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.PushPull});
-			AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 	    }
     }
 

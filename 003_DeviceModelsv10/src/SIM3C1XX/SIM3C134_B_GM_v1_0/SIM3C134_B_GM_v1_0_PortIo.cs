@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Validation;
-using SiLabsComponents.Converters;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 {

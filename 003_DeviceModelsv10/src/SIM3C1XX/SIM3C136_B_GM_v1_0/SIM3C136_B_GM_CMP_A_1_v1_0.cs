@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {
-   using PropertyTools.DataAnnotations;
    using PropertyTools.Wpf;
    using ApplicationBuilder.Model;
 

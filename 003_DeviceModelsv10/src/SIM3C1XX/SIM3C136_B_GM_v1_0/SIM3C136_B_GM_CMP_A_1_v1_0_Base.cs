@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {
    using System.ComponentModel;
-   using PropertyTools.DataAnnotations;
    using PropertyTools.Wpf;
    using ApplicationBuilder.Model;
 
@@ -33,7 +32,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
       /// Both mux enums are marked analog. Members with an empty pin name in their attribute select
       /// internal nodes rather than package pins.
       /// </summary>
-      [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+      [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
       public enum Inputs_Positive_Input_Enum
       {
 	 /// <summary>
@@ -85,7 +84,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
       }
    
 
-      [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+      [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
       public enum Inputs_Negative_Input_Enum
       {
 	 [Description("PB2.2")]
@@ -312,12 +311,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
       
 	 {
 	    // Both output signals require digital push-pull pins, unlike the analog-only inputs.
-	    var signal = new Signal(this, "CMP1_A"){ RequiredIOMode = PinIOMode.DigitalPushPull };
+	    var signal = new Signal(this, "CMP1_A"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput };
 	    AddSignal(signal);
 	 }
       
 	 {
-	    var signal = new Signal(this, "CMP1_S"){ RequiredIOMode = PinIOMode.DigitalPushPull };
+	    var signal = new Signal(this, "CMP1_S"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput };
 	    AddSignal(signal);
 	 }
       #endregion

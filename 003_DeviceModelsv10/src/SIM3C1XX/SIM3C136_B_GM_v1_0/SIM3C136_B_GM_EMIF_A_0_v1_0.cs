@@ -1,10 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Pdl.Burtle;
-using SiLabsComponents.Infrastructure.Resource;
 using Microsoft.Win32;
-using SIM3C136_B_GM_RESOURCE_1_0_Model;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0

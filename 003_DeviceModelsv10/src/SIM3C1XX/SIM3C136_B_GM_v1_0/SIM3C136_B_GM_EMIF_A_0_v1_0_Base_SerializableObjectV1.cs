@@ -1,10 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Pdl.Burtle;
-using SiLabsComponents.Infrastructure.Resource;
 using Microsoft.Win32;
-using SIM3C136_B_GM_RESOURCE_1_0_Model;
-using PropertyTools.DataAnnotations;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 using System;
 
-using PropertyTools.DataAnnotations;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
@@ -11,22 +10,11 @@ using PropertyTools;
 using PropertyTools.Wpf;
 using System.Windows.Controls;
 using System.Xml.Serialization;
-using SiLabsComponents.Model;
 using DeviceModels;
-using ApplicationBuilderImplementation;
-using SiLabsComponents.Infrastructure.Remote;
-using ApplicationBuilderImplementation.ViewModel;
-using SiLabsComponents.Dialogs.WPF;
 using System.IO.IsolatedStorage;
 using System.Timers;
-using Composer.Exceptions;
 using System.Windows.Threading;
 using System.Security.Cryptography;
-using DevHelperTranslator;
-using DeviceDatabase;
-using DeviceDatabase.Peripherals;
-using DeviceDatabase.Devices;
-using SiLabsCharacteristics;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {

@@ -1,10 +1,7 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_0.Common.Interfaces;
-    using DeviceModels.v1_0.Common.Models;
     using DeviceModels.v1_0.Common.Peripherals;
-    using DeviceModels.v1_0.Common.Resources;
     using PropertyTools.Wpf;
     using System;
 
@@ -234,12 +231,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_I2S_0";
-            AddSignal((new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalInOut}));
-            AddSignal((new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalInOut}));
-            AddSignal((new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOut}));
-            AddSignal((new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalInOut}));
-            AddSignal((new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalInOut}));
-            AddSignal((new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalInOut}));
+            AddSignal((new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO}));
+            AddSignal((new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO}));
+            AddSignal((new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}));
+            AddSignal((new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO}));
+            AddSignal((new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO}));
+            AddSignal((new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO}));
 
             // One first-level handler serves both transmit interrupts. Each second-level handler
             // names the pending-check, enable and disable functions that generated code uses to

@@ -2,8 +2,6 @@ using System.Diagnostics;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.MVVM;
-using SiLabsComponents.MVVM.Dialogs;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0

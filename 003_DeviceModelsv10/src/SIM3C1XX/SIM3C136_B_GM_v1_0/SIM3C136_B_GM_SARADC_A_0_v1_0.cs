@@ -1,6 +1,5 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {
-    using ApplicationBuilder.Annotations;
     using ApplicationBuilder.Model;
 
     public class SIM3C136_B_GM_SARADC_A_0_v1_0 : SIM3C136_B_GM_SARADC_A_0_v1_0_Base

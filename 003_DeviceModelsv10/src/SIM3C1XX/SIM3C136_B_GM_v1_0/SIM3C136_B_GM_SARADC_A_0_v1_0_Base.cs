@@ -19,28 +19,28 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 			[Description("\"On Demand\" by writing 1 to ADBUSY")]
 			_On_Demand_by_writing_1_to_ADBUSY,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
 			[Description("Timer 0 High Overflow")]
 			Timer_0_High_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
 			[Description("EPCA0 synchronization pulse")]
 			EPCA0_synchronization_pulse,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
 			[Description("I2C0 Timer overflow")]
 			I2C0_Timer_overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
 			[Description("I2C1 Timer overflow")]
 			I2C1_Timer_overflow,
-			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
 			[Description("SSG phase defined by ADSP bits")]
 			SSG_phase_defined_by_ADSP_bits,
 			/// <summary>
@@ -132,22 +132,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -219,22 +219,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -295,22 +295,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -371,22 +371,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -447,22 +447,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -523,22 +523,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -599,22 +599,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}
@@ -675,22 +675,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0 {
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1")]
 			[Description("PB1.1")]
 			PB1_1,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
 			[Description("IVC0.0 Output (IVC0C0)")]
 			IVC0_0_Output_IVC0C0,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
 			[Description("VSS")]
 			VSS,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
 			[Description("1.8V Output of LDO")]
 			_1_8V_Output_of_LDO,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
 			[Description("VDD")]
 			VDD,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
 			[Description("Temperature Sensor Output")]
 			Temperature_Sensor_Output,
-			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
 			[Description("VIOHD / 4")]
 			VIOHD_4,
 		}

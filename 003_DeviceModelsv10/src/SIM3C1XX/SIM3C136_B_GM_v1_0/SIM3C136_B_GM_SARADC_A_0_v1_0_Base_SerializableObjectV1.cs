@@ -3,8 +3,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
     using System;
     using System.Runtime.Serialization;
     using ApplicationBuilder.Model;
-    using ValmeRixComponents.Infrastructure;
-    using ValmeRixComponents.Models;
+    using SiLabsComponents.Infrastructure;
 
     /// <summary>
     /// Serialized snapshot of the SARADC configuration, version 1, kept apart from the model class

@@ -105,7 +105,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		/// Timeslot inputs are validated as pin inputs. Skipped pins are also checked, as the
 		/// PinEnum flags request.
 		/// </summary>
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -184,7 +184,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		/// </summary>
 		private Timeslot_Settings_Timeslot_0_Channel_Enum _Timeslot_Settings_Timeslot_0_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -245,7 +245,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_1_Channel_Enum _Timeslot_Settings_Timeslot_1_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -306,7 +306,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_2_Channel_Enum _Timeslot_Settings_Timeslot_2_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -367,7 +367,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_3_Channel_Enum _Timeslot_Settings_Timeslot_3_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -428,7 +428,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_4_Channel_Enum _Timeslot_Settings_Timeslot_4_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -489,7 +489,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_5_Channel_Enum _Timeslot_Settings_Timeslot_5_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true), Description("PB1.11")]
@@ -550,7 +550,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_6_Channel_Enum _Timeslot_Settings_Timeslot_6_Channel ;
 
-		[PinEnum(IsSkipped=true,IOMode=PinIOMode.Input,ValidateIOMode=true,ValidateIsSkipped=true)]
+		[PinEnum(IsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,ValidateIsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true), Description("PB1.11")]

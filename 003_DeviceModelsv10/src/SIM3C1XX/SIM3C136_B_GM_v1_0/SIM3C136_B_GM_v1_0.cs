@@ -47,13 +47,13 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             // The doubled backslashes are kept as they are in the path, so each separator stays
             // escaped in whatever text these names are later written into; only the ARM toolchain
             // gets the retarget source.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.ARM);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.ARM);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.GCC);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // This system source is shared by every toolchain, while each startup file above is
             // tied to a single toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.ALL);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All);
 
             // Clock control
             ClockControl = new SIM3C136_B_GM_CLKCTRL_0_v1_0(this);
@@ -125,7 +125,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
     // Serialization for the PortIo module
 
     [DataContract]
-    public class SIM3C136_B_GM_v1_0_PortIo_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3C136_B_GM_v1_0_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         /// <summary>
         /// The setters are empty so that deserialization can assign these members without changing

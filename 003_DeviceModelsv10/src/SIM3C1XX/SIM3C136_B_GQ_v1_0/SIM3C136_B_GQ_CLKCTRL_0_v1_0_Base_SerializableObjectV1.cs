@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Infrastructure.Settings;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

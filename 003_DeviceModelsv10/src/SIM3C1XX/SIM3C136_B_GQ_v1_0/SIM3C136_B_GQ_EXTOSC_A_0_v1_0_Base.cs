@@ -3,9 +3,7 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.Base;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.Pins;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -3,10 +3,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
   using System;
   using ApplicationBuilder;
   using ApplicationBuilder.Model;
-  using DeviceModels.v1_0.Common.Devices.SIM3C1XX.SIM3C136_B_GQ_v1_0.Devices;
   using DeviceModels.v1_0.Common.Peripherals;
-  using DeviceModels.v1_0.Common.Peripherals.Utils;
-  using PropertyTools.DataAnnotations;
   using System.ComponentModel.DataAnnotations;
   using System.Windows;
   using SiLabsComponents;

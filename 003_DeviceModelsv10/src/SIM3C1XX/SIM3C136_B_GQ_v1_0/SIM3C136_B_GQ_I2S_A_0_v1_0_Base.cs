@@ -20,12 +20,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             // Each pin signal carries the I/O mode it needs. The three transmit pins are driven
             // outputs (two push-pull, one open-drain), and the three receive pins are plain
             // digital inputs.
-            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.Push_Pull });
-            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.Push_Pull });
-            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.Open_Drain });
-            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.Digital });
-            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Digital });
-            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.Digital });
+            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // Each first-level handler stands for one interrupt vector, and its second-level
             // handlers are the sources checked inside it. The vector names ("I2S0TX", "I2S0RX")

@@ -1,9 +1,7 @@
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.Base;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.Pins;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
 {

@@ -3,9 +3,7 @@ using System.ComponentModel.Composition;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.Base;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.Pins;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 
@@ -238,7 +236,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
 			Revision = "A";
 			// The RTC output signal requires open-drain pin mode, which limits how the pin for it
 			// can be set up.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			FirstLevelInterruptHandler interruptHandler;
 			InterruptHandler secondLevelHandler;
 			// A single first-level handler serves all three alarms; each second-level handler

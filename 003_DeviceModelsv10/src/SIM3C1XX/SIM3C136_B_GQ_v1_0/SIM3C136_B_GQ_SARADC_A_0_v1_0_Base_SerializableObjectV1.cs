@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0

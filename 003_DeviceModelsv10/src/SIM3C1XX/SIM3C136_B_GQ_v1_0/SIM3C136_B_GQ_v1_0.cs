@@ -41,13 +41,13 @@ public abstract class SIM3C136_B_GQ_v1_0_Base : DeviceBase
 		AddSystemIncludeName("sim3c1xx_Types.h");
 		// Path separators are doubled inside the C# string, so the stored text holds two
 		// backslashes per separator.
-		AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.KEIL );
-		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.KEIL );
+		AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil );
+		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil );
 		// Each toolchain gets its own startup file; only system_sim3c1xx.c is shared by all of
 		// them.
-		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.CODESOURCERY );
-		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR );
-		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.ALL );
+		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc );
+		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar );
+		AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All );
 
 		// Clock control is built before the peripheral list and port I/O, and receives the device
 		// under construction.

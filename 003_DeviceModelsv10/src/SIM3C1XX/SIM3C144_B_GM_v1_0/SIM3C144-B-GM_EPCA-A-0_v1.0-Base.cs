@@ -3,8 +3,6 @@ using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Visitor;
-using ApplicationBuilder.ViewModel;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel.DataAnnotations;
 using DeviceModels.v1_0.Common;

@@ -5,7 +5,6 @@ using System.Windows;
 using DeviceModels.v1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using So = SiLabsComponents.Infrastructure;
-using SiLabsComponents.Utility;
 using System.Security;
 using System.ComponentModel.Composition;
 

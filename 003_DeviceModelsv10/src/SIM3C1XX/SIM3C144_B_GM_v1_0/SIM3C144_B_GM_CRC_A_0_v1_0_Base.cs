@@ -1,13 +1,10 @@
 #pragma warning disable 1591
 
 using System.Windows;
-using SiLabsComponents.Utility;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Controls;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Helper;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {

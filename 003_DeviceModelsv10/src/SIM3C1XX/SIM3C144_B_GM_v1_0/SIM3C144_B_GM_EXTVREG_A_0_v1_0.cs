@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Model.Signals;
 using DeviceModels.v1_0.Common;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0

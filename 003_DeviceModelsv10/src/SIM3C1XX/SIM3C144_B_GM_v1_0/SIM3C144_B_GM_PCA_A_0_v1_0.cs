@@ -1,7 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 {

@@ -202,7 +202,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             this.BasePtrAddress = "SI32_RTC_0";
             this.Priority = 0;
             this.Revision = "A";
-            this.AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.Disconnected } );
+            this.AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
             FirstLevelInterruptHandler firstLevelHandler_0 = new FirstLevelInterruptHandler(this);
             firstLevelHandler_0.Name = "RTC0ALRM";
             firstLevelHandler_0.Function = "RTC0ALRM_IRQHandler";

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.Extensions;
-using SiLabsComponents.Queries;
-using SiLabsComponents.Extensions;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 {

@@ -7,14 +7,8 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Dummy;
-using ApplicationBuilder.Architecture;
-using ApplicationBuilder.Extensions;
-using ApplicationBuilder.Services;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Queries;
-using SiLabsComponents.Extensions;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 {

@@ -538,7 +538,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// Marked for analog I/O-mode and skip validation. The eight timeslot enums carry this same
         /// attribute and the same eighteen members, and differ only in the select function name.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum {
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// function. Adding or reordering a member in one of these enums without the others makes
         /// the timeslots offer different choices.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.1", true)]
@@ -703,7 +703,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 2 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.1", true)]
@@ -778,7 +778,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 3 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.1", true)]
@@ -853,7 +853,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 4 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.1", true)]
@@ -928,7 +928,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 5 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.1", true)]
@@ -1003,7 +1003,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 6 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.1", true)]
@@ -1078,7 +1078,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0 {
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot 7 select function.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum {
 
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.1", true)]

@@ -4,9 +4,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 	using System.ComponentModel.Composition;
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Model.Validation;
-	using ApplicationBuilder.Model.Validation.Controllers;
-	using ApplicationBuilder.Utility.Statics;
 
 	public abstract class SIM3C144_B_GM_v1_0_Base : DeviceBase
 	{
@@ -34,10 +31,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 		
 			// Each toolchain gets its own startup file; GCC also takes the retarget source, and
 			// the system source is shared by all toolchains.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.GCC);
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.GCC);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Gcc);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Gcc);
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Keil);
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.All);
 
 			// Clock control is created before the peripherals and the port I/O, and it receives

@@ -2,9 +2,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 {
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Model.Validation;
-	using ApplicationBuilder.Model.Validation.Controllers;
-	using ApplicationBuilder.Utility.Statics;
 
 	public class SIM3C144_B_GM_v1_0 : SIM3C144_B_GM_v1_0_Base
 	{

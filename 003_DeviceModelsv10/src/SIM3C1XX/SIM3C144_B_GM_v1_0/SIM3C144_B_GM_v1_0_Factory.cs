@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 	using System;
 	using System.Collections.Generic;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Utility.Statics;
 	using System.ComponentModel.Composition;
 
 	/// <summary>

@@ -4,9 +4,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 	using System.Runtime.Serialization;
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Model.Validation;
-	using ApplicationBuilder.Model.Validation.Controllers;
-	using ApplicationBuilder.Utility.Statics;
 
 	/// <summary>
 	/// Concrete port I/O model for this device; all pin behaviour comes from the base class it

@@ -1,8 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using Designers;
-using Designers.PropertyGrid;
-using Designers.PropertyGrid.CollectionEditor;
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 {
 	/// <summary>

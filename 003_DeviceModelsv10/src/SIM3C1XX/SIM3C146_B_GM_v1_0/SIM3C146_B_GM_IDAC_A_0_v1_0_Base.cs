@@ -32,7 +32,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             /// Data_register carries isDefault; the backing field is never set in the constructor.
             /// </summary>
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow = 0x00,
             /// <summary>
             /// The description "Timer 1 High Overflow" appears twice, on values 0x01 and 0x03, so
@@ -40,22 +40,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             /// cannot tell them apart.
             /// </summary>
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1 = 0x01,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
             Timer_1_Low_Overflow = 0x02,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
             Timer_1_High_Overflow2 = 0x03,
             [Description("Rising Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
             Rising_Edge = 0x04,
             [Description("Falling Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
             Falling_Edge = 0x05,
             [Description("Any Edge")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
             Any_Edge = 0x06,
             /// <summary>
             /// Each member's AppBuilderPin names the setter function and the constant passed to it;
@@ -63,7 +63,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             /// projects.
             /// </summary>
             [Description("Data register")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", isDefault : true)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true, isDefault : true)]
             Data_register = 0x07
         }
 
@@ -126,7 +126,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             /// reserves no port pin.
             /// </summary>
             [Description("SSG0 EX2")]
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
             SSG0_EX2 = 0x00000007
         }
 

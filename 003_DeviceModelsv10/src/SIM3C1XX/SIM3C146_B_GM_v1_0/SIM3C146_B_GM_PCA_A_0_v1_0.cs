@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utils;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Edt.EdtDotNetFramework;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utils;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0

@@ -240,7 +240,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 
             #region IO Signals
             // The RTC output pin requires open-drain mode, and pin assignment has to honour this.
-            AddSignal(new Signal(this, SignalNames.RTC_OUT) { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, SignalNames.RTC_OUT) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             #endregion
 
             #region Register Interrupt Handlers

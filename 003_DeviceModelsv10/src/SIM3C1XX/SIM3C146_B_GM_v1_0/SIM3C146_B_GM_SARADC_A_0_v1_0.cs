@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ComponentModel;
 using ApplicationBuilder.Model;
-using SiLabsComponents.StaticDataModel;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 {

@@ -6,11 +6,9 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 	using System.Linq;
 	using System.Xml.Serialization;
 	using ApplicationBuilder;
-	using Application.Model;
 	using System.Runtime.Serialization;
 	using DeviceModels;
 	using DeviceModels.v1_0.Common.Peripherals;
-	using PropertyTools.DataAnnotations;
 	using SortOrder = PropertyTools.Wpf.SortOrderAttribute;
 	
 	public enum SIM3C146_B_GM_SARADC_A_0_v1_0_Interrupt_Conversion_Complete
@@ -691,7 +689,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			PB1_6 = 9,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -753,7 +751,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -815,7 +813,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -877,7 +875,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -939,7 +937,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -1001,7 +999,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -1063,7 +1061,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -1125,7 +1123,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			VIOHD_4 = 18,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[Description("PB0.0")]

@@ -52,28 +52,28 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
 			_On_Demand_by_writing_1_to_ADBUSY,
 			[Description("Timer 0 Low Overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
 			Timer_0_Low_Overflow,
 			[Description("Timer 0 High Overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
 			Timer_0_High_Overflow,
 			[Description("Timer 1 Low Overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
 			Timer_1_Low_Overflow,
 			[Description("Timer 1 High Overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
 			Timer_1_High_Overflow,
 			[Description("EPCA0 synchronization pulse")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
 			EPCA0_synchronization_pulse,
 			[Description("I2C0 Timer overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
 			I2C0_Timer_overflow,
 			[Description("I2C1 Timer overflow")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
 			I2C1_Timer_overflow,
 			[Description("SSG phase defined by ADSP bits")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
 			SSG_phase_defined_by_ADSP_bits,
 			/// <summary>
 			/// This is the only trigger that names a pin, so choosing it ties PB1.7 to the
@@ -88,7 +88,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 		/// The pin attributes require any chosen port pin to be in input mode and marked skipped.
 		/// Internal sources such as VIO carry no pin name and so are not checked.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -148,22 +148,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			/// From here on there is no pin name, so choosing these sources reserves no port pin.
 			/// </summary>
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
@@ -172,7 +172,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 		/// name. The eight enums are kept as separate types, so changing one channel list needs the
 		/// same edit in all eight.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -221,26 +221,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -289,26 +289,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -357,26 +357,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -425,26 +425,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -493,26 +493,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -561,26 +561,26 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -629,22 +629,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1")]
 			PB1_1,
 			[Description("IVC0.1 Output (IVC0C1)")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
 			IVC0_1_Output_IVC0C1,
 			[Description("Voltage at VREGIN / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
 			Voltage_at_VREGIN_4,
 			[Description("EXTVREG0 Current Sense")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
 			EXTVREG0_Current_Sense,
 			[Description("VIO")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
 			VIO,
 			[Description("Temperature Sensor Output")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
 			Temperature_Sensor_Output,
 			[Description("VIOHD / 4")]
-			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
 			VIOHD_4,
 		}
 

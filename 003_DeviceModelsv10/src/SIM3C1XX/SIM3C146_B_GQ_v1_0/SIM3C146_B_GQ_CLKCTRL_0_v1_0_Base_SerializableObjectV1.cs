@@ -7,7 +7,6 @@ using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using PropertyTools.Wpf;
 using System.ComponentModel.Design;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0;

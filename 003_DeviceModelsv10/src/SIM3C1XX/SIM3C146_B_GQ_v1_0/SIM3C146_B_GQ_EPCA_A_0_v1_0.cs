@@ -1,15 +1,11 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.Composition;
 using Attributes = System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using Color = System.Windows.Media.Color;
 using Convert = System.Convert;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using CMSIS.SVD;
-using PartialPinout = ApplicationBuilder.Model.IPartialPinout;
-using ValueFormat = ApplicationBuilder.Model.ValueFormat;
 using Peripherals = DeviceModels.v1_0.Common.Peripherals;
 using DeviceModels.v1_0.Common.Peripherals;
 

@@ -1,10 +1,6 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using ApplicationBuilder.Helpers;
-using ApplicationBuilder.Infrastructure.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
-using ApplicationBuilder.Views;
 using SortOrder = PropertyTools.Wpf.SortOrderAttribute;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
@@ -297,28 +293,28 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
             // Create signals
             AddSignal(new Signal(this, "I2S0_TX_WS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             // Each signal states the pin mode its pin must be set to when assigned.
             AddSignal(new Signal(this, "I2S0_TX_SCK")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "I2S0_TX_SD")
             {
-                RequiredIOMode = PinIOMode.DigitalOnly
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             AddSignal(new Signal(this, "I2S0_RX_WS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "I2S0_RX_SCK")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "I2S0_RX_SD")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             // Create first level interrupt handlers

@@ -1,5 +1,4 @@
 using System;
-using ApplicationBuilder.Infrastructure.Serialization;
 
 using System.Runtime.Serialization;
 

@@ -7,7 +7,6 @@ using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using PropertyTools.Wpf;
 using System.ComponentModel.Design;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0;
@@ -186,7 +185,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
              		// to a pin.
              		AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT")
 		{
- 			RequiredIOMode = PinIOMode.PushPull
+ 			RequiredIOMode = PinIOMode.DigitalPushPullOutput
 		});
             
               	// A single RTC0ALRM vector serves all three alarms. sl0 is reused, and each

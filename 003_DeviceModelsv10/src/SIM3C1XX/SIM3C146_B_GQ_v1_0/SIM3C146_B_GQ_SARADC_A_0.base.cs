@@ -7,11 +7,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
 
 
     using ApplicationBuilder;
-    using ApplicationBuilder.Reporting;
-    using ApplicationBuilder.Controller;
     using ApplicationBuilder.Model;
-    using BuildDB.Controller;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using System.Windows;
     

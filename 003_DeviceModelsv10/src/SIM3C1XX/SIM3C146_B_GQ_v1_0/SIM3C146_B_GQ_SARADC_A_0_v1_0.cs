@@ -1,6 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 	using System.ComponentModel;
 	using System.Windows.Controls;
 	using PropertyTools;
-	using PropertyTools.DataAnnotations;
 	using PropertyTools.Wpf;
 	using ApplicationBuilder;
 	using ApplicationBuilder.Model;
@@ -150,7 +149,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// added to all eight, and to none of them without matching SaveState, LoadState and the
 		/// serializable object.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum {
 
 			/// <summary>
@@ -260,7 +259,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot1 function name.
 		/// The gap after argument "8" applies here too.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
@@ -359,7 +358,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot2 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
@@ -458,7 +457,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot3 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
@@ -557,7 +556,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot4 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
@@ -656,7 +655,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot5 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
@@ -755,7 +754,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot6 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
@@ -854,7 +853,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0 {
 		/// <summary>
 		/// This has the same layout as the timeslot 0 enum, but passes the timeslot7 function name.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.Fixed, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum {
 
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]

@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Peripherals.Base;
 using System.Xml.Serialization;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0

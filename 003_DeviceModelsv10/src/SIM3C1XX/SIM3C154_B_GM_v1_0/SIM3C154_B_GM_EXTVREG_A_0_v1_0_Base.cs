@@ -1,9 +1,6 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows;
-using ApplicationBuilder.Utilities;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0.Common.Peripherals;
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0

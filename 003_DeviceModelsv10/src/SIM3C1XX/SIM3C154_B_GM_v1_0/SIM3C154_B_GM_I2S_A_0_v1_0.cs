@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Translators;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;
@@ -27,12 +25,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             this.BasePtrAddress = "SI32_I2S_0";
             // Each signal name is the pin function that the pin map offers; RequiredIOMode limits
             // which pin modes may carry it.
-            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.BidirectionalWithEnable });
-            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Output });
-            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.Output });
+            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
            
             // The transmit vector owns two second-level handlers. The Name here must equal the
             // first argument of the AppBuilderInterruptHandler attributes on the Tx properties, or

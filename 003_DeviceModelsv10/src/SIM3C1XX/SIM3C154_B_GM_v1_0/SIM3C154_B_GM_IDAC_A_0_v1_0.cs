@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Translators;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM;
 using PropertyTools.Wpf;
 using System;
 using System.ComponentModel;

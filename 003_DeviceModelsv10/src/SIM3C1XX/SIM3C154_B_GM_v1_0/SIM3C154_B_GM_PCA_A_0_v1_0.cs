@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 
 

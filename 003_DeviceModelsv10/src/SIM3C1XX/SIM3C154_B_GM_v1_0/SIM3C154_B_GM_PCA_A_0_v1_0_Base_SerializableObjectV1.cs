@@ -1,7 +1,6 @@
 using System;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 
 using System.Runtime.Serialization;

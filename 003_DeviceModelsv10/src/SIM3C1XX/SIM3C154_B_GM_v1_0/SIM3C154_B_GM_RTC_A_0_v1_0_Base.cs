@@ -184,7 +184,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
 			Revision = "A";
 			// The RTC output pin requires push-pull mode, so pin setup must honour this when the
 			// signal is routed.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull,});
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput,});
 			// All three alarms share the RTC0ALRM vector, and each is told apart by its own
 			// pending-check function.
 			FirstLevelInterruptHandler fh_0 = new FirstLevelInterruptHandler(this);

@@ -1,7 +1,6 @@
 //! Stores the initial data for software blocks that will be generated in the project.
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.Utilities;
 using PropertyTools.Wpf;
 using System;
 using System.Linq;
@@ -193,7 +192,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 0 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -315,7 +314,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 1 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             /// <summary>
@@ -429,7 +428,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 2 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             /// <summary>
@@ -543,7 +542,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 3 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             /// <summary>
@@ -657,7 +656,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 4 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             /// <summary>
@@ -771,7 +770,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 5 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             /// <summary>
@@ -885,7 +884,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 6 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             /// <summary>
@@ -999,7 +998,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         /// <summary>
         /// Value Enum of the Timeslot 7 Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             /// <summary>

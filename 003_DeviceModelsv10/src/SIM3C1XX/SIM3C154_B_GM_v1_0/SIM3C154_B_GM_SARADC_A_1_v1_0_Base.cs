@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DeviceModels.v1_0.Common.Peripherals;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0;
-using Utility;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
 #pragma warning disable
@@ -121,7 +120,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
     /// name in each one differs, so when one list is edited the other seven must change the same
     /// way. Pin-backed choices are checked for analog input mode.
     /// </summary>
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_0_Channel_Enum
     {
         /// <summary>
@@ -210,7 +209,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
     /// This list is identical to the timeslot 0 list, with register code "14" again at member value
     /// 9.
     /// </summary>
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.1", true)]
@@ -282,7 +281,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.1", true)]
@@ -354,7 +353,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.1", true)]
@@ -426,7 +425,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.1", true)]
@@ -498,7 +497,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.1", true)]
@@ -570,7 +569,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.1", true)]
@@ -642,7 +641,7 @@ public abstract class SIM3C154_B_GM_SARADC_A_1_v1_0_Base : DeviceModels.v1_0.Com
         VIOHD_4 = 16,
     }
 
-    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.analog_input)]
+    [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     {
         [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.1", true)]

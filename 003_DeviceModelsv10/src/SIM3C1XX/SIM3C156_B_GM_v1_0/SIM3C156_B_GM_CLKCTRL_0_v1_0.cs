@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 {

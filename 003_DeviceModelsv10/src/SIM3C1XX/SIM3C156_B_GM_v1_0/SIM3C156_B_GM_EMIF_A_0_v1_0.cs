@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.CodeGeneration;
 using SiLabsComponents;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0

@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.CodeGeneration;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0

@@ -8,7 +8,6 @@ using ApplicationBuilder;
 
 using System.Xml.Serialization;
 
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
 
 using System.Runtime.Serialization;

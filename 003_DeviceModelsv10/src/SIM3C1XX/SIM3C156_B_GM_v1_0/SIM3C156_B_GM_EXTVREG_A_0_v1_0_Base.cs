@@ -9,7 +9,6 @@ using ApplicationBuilder.Model;
 
 using System.Xml.Serialization;
 
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
 
 using System.Runtime.Serialization;

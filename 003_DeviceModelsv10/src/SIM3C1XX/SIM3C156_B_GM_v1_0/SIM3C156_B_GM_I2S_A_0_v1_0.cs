@@ -1,11 +1,8 @@
 #region Using Directives
 
 using System.ComponentModel.Composition;
-using SiLabsComponents.Xml;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using Vocab = SiLabsComponents.SAL.Vocabulary.ApplicationBuilder;
-using ApplicationBuilder.Plugins.SiliconLabs;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0;
 using DeviceModels.v1_0.Common.Peripherals;
 

@@ -2,12 +2,10 @@
 
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Xml;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using Vocab = SiLabsComponents.SAL.Vocabulary.ApplicationBuilder;
 using DeviceModels.v1_0.Common.Peripherals;
 
 #endregion
@@ -34,12 +32,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 
 		    // Each signal is tied to this peripheral and carries the pin mode the pin must be
 		    // configured with.
-		    AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.GPIO_Output });
-		    AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.GPIO_Output });
-		    AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.GPIO });
-		    AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.GPIO_Output });
-		    AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.GPIO_Output });
-		    AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.GPIO_Output });
+		    AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		    AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		    AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+		    AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		    AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+		    AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Each first-level handler stands for one vector function and groups the second-level
             // handlers dispatched from it. The Name given here ("I2S0TX", "I2S0RX") and each

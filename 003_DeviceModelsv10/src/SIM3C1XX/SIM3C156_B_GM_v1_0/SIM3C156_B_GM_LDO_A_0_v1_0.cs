@@ -1,5 +1,4 @@
 using ApplicationBuilder;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;

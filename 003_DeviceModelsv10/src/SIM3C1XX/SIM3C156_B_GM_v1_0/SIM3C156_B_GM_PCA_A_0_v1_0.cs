@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ManagedApp.Interface;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Clocks;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;

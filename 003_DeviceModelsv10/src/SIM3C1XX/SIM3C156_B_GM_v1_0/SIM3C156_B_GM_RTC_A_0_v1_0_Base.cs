@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Clocks;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 using System.ComponentModel;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
@@ -291,7 +290,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             
             // The output signal requires a digital push-pull pin mode, which constrains which pin
             // configuration can carry it.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOut });
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             // All three alarms share one first-level IRQ handler and are told apart by their
             // pending checks.

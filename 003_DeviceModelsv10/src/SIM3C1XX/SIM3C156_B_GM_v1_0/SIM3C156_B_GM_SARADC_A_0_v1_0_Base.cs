@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.Interrupts;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 {
@@ -85,28 +84,28 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 0x01, "", true)]
             _On_Demand_by_writing_1_to_ADBUSY = 0,
             [Description(@"Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
             Timer_0_Low_Overflow = 1,
             [Description(@"Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
             Timer_0_High_Overflow = 2,
             [Description(@"Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
             Timer_1_Low_Overflow = 3,
             [Description(@"Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
             Timer_1_High_Overflow = 4,
             [Description(@"EPCA0 synchronization pulse")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
             EPCA0_synchronization_pulse = 5,
             [Description(@"I2C0 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
             I2C0_Timer_overflow = 6,
             [Description(@"I2C1 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
             I2C1_Timer_overflow = 7,
             [Description(@"SSG phase defined by ADSP bits")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
             SSG_phase_defined_by_ADSP_bits = 8,
             /// <summary>
             /// The only start source that names a port pin in its attribute.
@@ -146,7 +145,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
         /// cannot be assigned across timeslots without a cast. A change to the channel list has to
         /// be repeated in all eight enums.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -198,22 +197,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             /// above.
             /// </summary>
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -238,7 +237,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_1_Channel_Name = "Timeslot_Settings_Timeslot_1_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -281,22 +280,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -317,7 +316,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_2_Channel_Name = "Timeslot_Settings_Timeslot_2_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -360,22 +359,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -396,7 +395,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_3_Channel_Name = "Timeslot_Settings_Timeslot_3_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -439,22 +438,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -475,7 +474,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_4_Channel_Name = "Timeslot_Settings_Timeslot_4_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -518,22 +517,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -554,7 +553,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_5_Channel_Name = "Timeslot_Settings_Timeslot_5_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -597,22 +596,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -633,7 +632,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_6_Channel_Name = "Timeslot_Settings_Timeslot_6_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -676,22 +675,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 
@@ -712,7 +711,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             }
         }
         public const string Timeslot_Settings_Timeslot_7_Channel_Name = "Timeslot_Settings_Timeslot_7_Channel";
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Output, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description(@"PB0.0")]
@@ -755,22 +754,22 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 0x01, "PB1.1")]
             PB1_1 = 12,
             [Description(@"IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
             IVC0_0_Output_IVC0C0 = 13,
             [Description(@"VSS")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
             VSS = 14,
             [Description(@"1.8V Output of LDO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
             _1_8V_Output_of_LDO = 15,
             [Description(@"VDD")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
             VDD = 16,
             [Description(@"Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
             Temperature_Sensor_Output = 17,
             [Description(@"VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 0x01)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
             VIOHD_4 = 18
         }
 

@@ -121,7 +121,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		/// only the function name changes with the timeslot number, so an edit to one list must be
 		/// repeated in all eight.
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 		    /// <summary>
@@ -201,7 +201,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -335,7 +335,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -402,7 +402,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -469,7 +469,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -536,7 +536,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 		    [Description("PB1.11")]
@@ -603,7 +603,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 		    [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 		    VIOHD_4 = 20,
 		}
-		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Default, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 		    [Description("PB1.11")]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.BasicTypes;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Windows;
@@ -32,12 +31,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             // one.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.P32);
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The flags are OR-ed together, so this system file is added for all three toolchains.
             // Keil alone also gets the retarget file and an assembly startup file, P32 gets a C
             // startup file and IAR gets an assembly startup file.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.P32 | AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             ClockControl = new SIM3C156_B_GM_CLKCTRL_0_v1_0(this);
             // Every peripheral is added with a count of 1. This list must stay the same as the one
             // in PeripheralInfos on the factory, because the two are kept separately.

@@ -1,12 +1,10 @@
 using ApplicationBuilder;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.Powers.PowerManagers;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0

@@ -1,5 +1,4 @@
 using ApplicationBuilder;
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System;
@@ -126,7 +125,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes survive into the string as two characters each, so the
 			// stored path contains "\\" pairs. The source file is tied to the named toolchain.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.IAR8_051_Keil5_CSL);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Iar);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_LDO_0";

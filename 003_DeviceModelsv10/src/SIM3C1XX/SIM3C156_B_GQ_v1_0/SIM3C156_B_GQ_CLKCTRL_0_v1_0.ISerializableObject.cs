@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 {
@@ -8,7 +8,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// A concrete type for <see cref="SIM3C156_B_GQ_CLKCTRL_0_v1_0_Base"/> serialization
     /// </summary>
     [DataContract]
-    public class SIM3C156_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3C156_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
     /// <summary>
     /// The getter ignores any stored value and the setter discards input, so a restored object

@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using ExceptionService;
 using DeviceModels.v1_0.SIM3C1XX;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 {

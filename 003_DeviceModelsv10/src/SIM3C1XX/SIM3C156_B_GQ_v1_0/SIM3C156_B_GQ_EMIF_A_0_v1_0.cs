@@ -1,6 +1,5 @@
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0

@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
-using ExceptionService;
 using DeviceModels.v1_0.Common.Clocks;
 using DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0

@@ -250,12 +250,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 
             // Each signal fixes the pin I/O mode that any pin assigned to it must use. The cast
             // makes the value nullable, because RequiredIOMode is nullable.
-            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.PP_GPIO });
-            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.PP_GPIO });
-            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.OD });
-            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.PP_GPIO });
-            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.PP_GPIO });
-            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.PP_GPIO });
+            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
 
             // Name is the key the property attributes refer to. Function is the first-level
             // interrupt handler name.

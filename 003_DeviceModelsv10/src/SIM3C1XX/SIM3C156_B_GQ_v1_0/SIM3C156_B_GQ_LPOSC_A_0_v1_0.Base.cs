@@ -1,6 +1,4 @@
-using Common.v1_0;
 using System.ComponentModel;
-using ExceptionService;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Clocks;
 

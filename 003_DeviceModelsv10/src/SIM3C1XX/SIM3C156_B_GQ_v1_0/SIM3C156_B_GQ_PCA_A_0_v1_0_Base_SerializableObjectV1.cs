@@ -4,7 +4,6 @@ using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.XmlMapping;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 {

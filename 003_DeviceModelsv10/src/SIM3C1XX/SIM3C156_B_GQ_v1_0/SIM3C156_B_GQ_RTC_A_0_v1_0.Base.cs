@@ -1,6 +1,4 @@
-using Common.v1_0;
 using System.ComponentModel;
-using ExceptionService;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Clocks;
 
@@ -193,7 +191,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 			// RTC0_OUT needs a push-pull pin when routed.
 			AddSignal(new Signal(this, "RTC0_OUT")
 			{
-				RequiredIOMode = PinIOMode.PushPull,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 
 			// One first-level handler serves all three alarms; each alarm becomes a second-level

@@ -1,16 +1,11 @@
 using System;
-using PropertyTools.DataAnnotations;
 using System.Windows;
 
 using SiLabsComponents.Infrastructure;
-using NotifyPropertyChangedBase = SiLabsComponents.Infrastructure.NotifyPropertyChangedWithValidation;
-using SiLabsComponents.UI;
 
 using System.Runtime.Serialization;
 
-using ApplicationBuilder.ApplicationProject;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.Hierarchy;
 using DeviceModels.v1_0;
 
 

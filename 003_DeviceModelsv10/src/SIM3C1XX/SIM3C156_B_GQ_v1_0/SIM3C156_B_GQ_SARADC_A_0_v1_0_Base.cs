@@ -257,7 +257,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_0_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_0_Channel_Enum 
     {
         /// <summary>
@@ -362,7 +362,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_1_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum 
     {
         /// <summary>
@@ -456,7 +456,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_2_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum 
     {
         /// <summary>
@@ -549,7 +549,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_3_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum 
     {
         /// <summary>
@@ -641,7 +641,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_4_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum 
     {
         /// <summary>
@@ -733,7 +733,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_5_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum 
     {
         /// <summary>
@@ -825,7 +825,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_6_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum 
     {
         /// <summary>
@@ -917,7 +917,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// <summary>
     /// Timeslot_Settings_Timeslot_7_Channel property enumeration names.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum 
     {
         /// <summary>

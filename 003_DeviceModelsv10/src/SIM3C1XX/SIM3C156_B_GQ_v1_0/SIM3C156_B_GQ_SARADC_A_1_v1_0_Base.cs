@@ -580,7 +580,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
         /// all eight. Members with an empty pin string select internal sources and claim no port
         /// pin.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -660,7 +660,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
@@ -728,7 +728,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
@@ -796,7 +796,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
@@ -864,7 +864,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
@@ -932,7 +932,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
@@ -1000,7 +1000,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
@@ -1068,7 +1068,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Disabled, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Attributes;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {

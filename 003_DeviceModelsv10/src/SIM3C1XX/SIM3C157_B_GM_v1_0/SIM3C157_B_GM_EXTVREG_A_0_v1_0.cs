@@ -1,18 +1,6 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0 {
-    using ApplicationBuilder.Logging;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Session;
-    using SiLabsComponents.CommandParser;
-    using SiLabsComponents.CommandParser.Validators;
-    using SiLabsComponents.CommandParser.Generic;
-    using SiLabsComponents.CommandParser.Generic.Validators;
-    using SiLabsComponents.CommandParser.Family.C8051;
-    using SiLabsComponents.Logging;
-    using SiLabsComponents.Session;
     using DeviceModels.v1_0.Common;
-    using DeviceModels.v1_0.Common.Integration;
-    using DeviceModels.v1_0.Common.Resources;
-    using DeviceModels.v1_0.SIM3C157;
     using DeviceModels.v1_0.Common.Peripherals;
 
     /// <summary>

@@ -2,12 +2,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0 {
     using System;
     using System.Runtime.Serialization;
     using DeviceModels.v1_0.Common;
-    using ApplicationBuilder.Logging;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Session;
-    using DeviceModels.v1_0.Common.Integration;
-    using DeviceModels.v1_0.Common.Resources;
-    using DeviceModels.v1_0.SIM3C157;
     using DeviceModels.v1_0.Common.Peripherals;
 
     /// <summary>

@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 // AUTO GENERATED FILE - DO NOT MODIFY
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {

@@ -1,10 +1,8 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Interface;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_0.Double_A;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {
@@ -33,7 +31,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 	/// Each member maps to one output-update-trigger driver call and register value; only
 	/// Data_register carries true in the last attribute argument.
 	/// </summary>
-	[PinEnumAttribute]
+	[PinEnum]
 	public enum Settings_Output_Update_Trigger_Enum
 	{
 		/// <summary>
@@ -79,7 +77,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 	/// Seven choices name a PB3 pin in the pin attribute argument; SSG0_EX3 names none, so it
 	/// claims no pin.
 	/// </summary>
-	[PinEnumAttribute]
+	[PinEnum]
 	public enum Settings_Edge_Trigger_Source_Enum
 	{
 		/// <summary>

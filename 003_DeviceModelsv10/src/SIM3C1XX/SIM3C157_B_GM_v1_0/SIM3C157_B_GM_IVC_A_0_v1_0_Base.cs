@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services.Interface;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_0.Double_A;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {

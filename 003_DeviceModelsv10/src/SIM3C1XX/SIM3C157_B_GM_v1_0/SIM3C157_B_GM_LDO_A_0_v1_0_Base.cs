@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Services.Interface;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {
@@ -140,7 +139,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 		
 		// The doubled escapes put double backslashes in the stored path string; the file is tied
 		// to no toolchain.
-		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.NoToolchain);
+		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 		
 		InitializationPriority = 0;
 		Revision = "A";

@@ -18,7 +18,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// </summary>
         public enum Key_Peripheral_Locking_Registers_Enum
         {
-            [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers")]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
             [AppBuilderEnum("SI32_LOCK_A_lock_peripheral_locking_registers", "", -1, true)]
@@ -47,7 +47,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         public const string Usage_All_Modules_Name = "Usage_All_Modules";
         public enum Usage_All_Modules_Enum
         {
-            [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules")]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
             [AppBuilderEnum("SI32_LOCK_A_lock_all_modules", "", -1, true)]
@@ -102,7 +102,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName(@"si32_device.h");
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_LOCK_A_Type.c", AssociatedToolchain.IARARM);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_LOCK_A_Type.c", AssociatedToolchain.Iar);
             // This value is lower than the LPTIMER's priority of 0.
             this.InitializationPriority = -1;
             this.Revision = "A";

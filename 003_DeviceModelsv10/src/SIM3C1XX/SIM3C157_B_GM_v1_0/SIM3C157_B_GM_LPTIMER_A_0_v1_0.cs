@@ -17,7 +17,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// The attribute marks every choice as an input pin for IO-mode validation and flags it as
         /// skipped.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -186,7 +186,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             this.BasePtrAddress = "SI32_LPTIMER_0";
             // The output signal needs a pin in output mode, while the trigger-source pins are
             // inputs.
-            this.AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = PinIOMode.Output });
+            this.AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // A single first-level vector, LPTIMER0_IRQHandler, dispatches to the overflow and
             // compare handlers.
             var fli0 = new FirstLevelInterruptHandler(this);

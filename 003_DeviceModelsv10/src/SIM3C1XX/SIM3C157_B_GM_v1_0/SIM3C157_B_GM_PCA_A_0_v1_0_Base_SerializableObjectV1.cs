@@ -2,8 +2,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 {
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.ZigBee;
-    using SiLabsComponents.Rules;
     using System;
     using System.Windows;
     using System.Windows.Controls;

@@ -1,5 +1,3 @@
-using ApplicationBuilder.Facades;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
@@ -146,7 +144,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -261,7 +259,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             /// <summary>
@@ -360,7 +358,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB0.0", true)]
@@ -454,7 +452,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB0.0", true)]
@@ -548,7 +546,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB0.0", true)]
@@ -642,7 +640,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB0.0", true)]
@@ -736,7 +734,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB0.0", true)]
@@ -830,7 +828,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// <summary>
         /// The pin routed to the ADC0 P1.x input
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB0.0", true)]

@@ -125,7 +125,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         /// Every timeslot enum carries this same validation and skipped-pin setting. Changing it
         /// for one timeslot makes that slot check its pins differently from the other seven.
         /// </summary>
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -247,7 +247,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             /// <summary>
@@ -364,7 +364,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB2.2", true)]
@@ -477,7 +477,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB2.2", true)]
@@ -590,7 +590,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB2.2", true)]
@@ -703,7 +703,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB2.2", true)]
@@ -816,7 +816,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB2.2", true)]
@@ -929,7 +929,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.Skipped,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB2.2", true)]

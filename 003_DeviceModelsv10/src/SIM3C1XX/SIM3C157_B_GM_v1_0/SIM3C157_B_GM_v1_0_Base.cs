@@ -36,10 +36,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
       base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
       // Each toolchain gets its own startup file; Keil and IAR use assembly, the SiLabs toolchain
       // uses a C startup.
-      base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.SiLabs);
+      base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
       base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
       // The flags are OR-combined so this one system file is shared by all three toolchains.
-      base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c",     AssociatedToolchain.Keil | AssociatedToolchain.Iar | AssociatedToolchain.SiLabs);
+      base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c",     AssociatedToolchain.Keil | AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
          
 			// Clock control is created before the peripherals and port I/O, receiving this device
 			// as its owner.

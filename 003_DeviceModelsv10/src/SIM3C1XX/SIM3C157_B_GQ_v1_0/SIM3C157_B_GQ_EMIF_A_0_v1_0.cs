@@ -2,7 +2,6 @@ using System.Windows.Controls;
 
 using ISerializable = SiLabsComponents.Infrastructure.ISerializableObject;
 
-using ApplicationBuilder.Model.Attributes;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0

@@ -4,9 +4,7 @@ using System.Windows.Controls;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using ApplicationBuilder.Model.Attributes;
 using ApplicationBuilder.Model;
-using Validation.Rules;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 

@@ -19,11 +19,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// One shared descriptor for every instance, listing the peripheral under the Power group.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			peripheralName: "EXTVREG0",
-			peripheralDocName: "EXTVREG",
-			peripheralGroupAssociation: "Power",
-			peripheralImplementationType: typeof(SIM3C157_B_GQ_EXTVREG_A_0_v1_0));
+		private static PeripheralInfo infoStatic = new PeripheralInfo("EXTVREG0", "EXTVREG", "Power", typeof(SIM3C157_B_GQ_EXTVREG_A_0_v1_0));
 		public static PeripheralInfo Info { get { return infoStatic; } }
 		#endregion
 

@@ -19,11 +19,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// Static, so every instance shares the same descriptor object.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			peripheralName: "FLASHCTRL0",
-			peripheralDocName: "FLASHCTRL",
-			peripheralGroupAssociation: "Memory",
-			peripheralImplementationType: typeof(SIM3C157_B_GQ_FLASHCTRL_A_0_v1_0));
+		private static PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory", typeof(SIM3C157_B_GQ_FLASHCTRL_A_0_v1_0));
 		public static PeripheralInfo Info { get { return infoStatic; } }
 		#endregion
 

@@ -23,27 +23,27 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
             // peripheral demands from the pin configuration.
             this.AddSignal(new Signal(this, "I2S0_TX_WS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_TX_SCK")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_TX_SD")
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2S0_RX_WS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_RX_SCK")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_RX_SD")
             {
-                RequiredIOMode = PinIOMode.PushPull 
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput 
             });
 
             // These two locals are reused for every handler. Each instance must be attached before

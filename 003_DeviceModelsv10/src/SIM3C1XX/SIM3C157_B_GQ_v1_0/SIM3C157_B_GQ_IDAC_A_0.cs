@@ -3,9 +3,8 @@
 using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure.PackageExplorer;
 using System.Runtime.Serialization;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;

@@ -164,7 +164,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 			#region Assign Signals
 
 			// Signal Assignments:
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OutputPushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 
 			#endregion
 

@@ -1,10 +1,6 @@
 using System;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Rules;
-using ApplicationBuilder.Interfaces;
-using ApplicationBuilder.Generation.Interfaces;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interfaces;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Utility;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 {

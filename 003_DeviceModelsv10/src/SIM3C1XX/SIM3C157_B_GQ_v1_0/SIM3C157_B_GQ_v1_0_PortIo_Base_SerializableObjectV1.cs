@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Utility;
 using System.Windows;
 using System.Runtime.Serialization;
 

@@ -1,8 +1,6 @@
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 {
-	using ApplicationBuilder.Helpers;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Packages.Utility.ProjectFiles.Helpers;
 	using DeviceModels.v1_0.Common.Peripherals;
 	using DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0;
 	using PropertyTools.Wpf;
@@ -216,7 +214,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_0_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -391,7 +389,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_1_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			/// <summary>
@@ -560,7 +558,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_2_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			/// <summary>
@@ -729,7 +727,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_3_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			/// <summary>
@@ -898,7 +896,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_4_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			/// <summary>
@@ -1067,7 +1065,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_5_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			/// <summary>
@@ -1236,7 +1234,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_6_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			/// <summary>
@@ -1405,7 +1403,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 		/// <summary>
 		/// This is the pin enumeration that is the type for the Timeslot_Settings_Timeslot_7_Channel property.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
+		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			/// <summary>
@@ -1895,7 +1893,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 			// derived model stores its entry under the same key. Renaming this class or moving it
 			// to another namespace changes the key, and projects saved earlier will no longer find
 			// their settings here.
-			AddStateObject(typeof(SIM3C157_B_GQ_v1_0.SIM3C157_B_GQ_SARADC_A_1_v1_0_Base).FullName, value);
+			AddStateObject(typeof(SIM3C157_B_GQ_SARADC_A_1_v1_0_Base).FullName, value);
 		}
 		
 		/// <summary>
@@ -1910,7 +1908,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
 			// The "as" cast yields null both when no entry exists under the key and when the
 			// stored entry is some other type. Either case falls through to the early return
 			// below.
-			SIM3C157_B_GQ_SARADC_A_1_v1_0_Base_SerializableObjectV1 value = GetStateObject(typeof(SIM3C157_B_GQ_v1_0.SIM3C157_B_GQ_SARADC_A_1_v1_0_Base).FullName) as SIM3C157_B_GQ_SARADC_A_1_v1_0_Base_SerializableObjectV1;
+			SIM3C157_B_GQ_SARADC_A_1_v1_0_Base_SerializableObjectV1 value = GetStateObject(typeof(SIM3C157_B_GQ_SARADC_A_1_v1_0_Base).FullName) as SIM3C157_B_GQ_SARADC_A_1_v1_0_Base_SerializableObjectV1;
 			// With no usable entry, loading leaves every field as it is. Each enum field keeps its
 			// zero value, which is the first member declared, the one flagged true in its pin
 			// attribute. The bools stay false and the handler strings stay null, unless a derived

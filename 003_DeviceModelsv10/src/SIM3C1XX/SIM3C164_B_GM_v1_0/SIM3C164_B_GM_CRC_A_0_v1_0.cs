@@ -6,12 +6,6 @@ using SiLabsComponents;
 using DeviceModels.v1_0;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using SiLabsComponents.CodeGeneration.Generators.C;
-using SiLabsComponents.DataModels;
-using SiLabsComponents.CodeGeneration.Generators.Common;
-using SiLabsComponents.Rules;
-using SiLabsComponents.Messages;
-using SiLabsComponents.CodeGeneration.Integration;
 using SiLabsComponents;
 using DeviceModels.v1_0.Common.Peripherals;
 

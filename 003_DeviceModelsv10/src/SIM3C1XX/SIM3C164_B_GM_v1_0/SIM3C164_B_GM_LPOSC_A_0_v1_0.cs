@@ -6,13 +6,8 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Devices;
-using DeviceModels.v1_0.Modules;
-using DeviceModels.v1_0.Peripherals;
-using DeviceModels.v1_0.Signals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0 {
     /// <remarks>None properties are exported for serialization.</remarks>

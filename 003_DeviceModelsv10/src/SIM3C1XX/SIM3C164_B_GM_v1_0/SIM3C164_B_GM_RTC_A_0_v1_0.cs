@@ -6,13 +6,8 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Devices;
-using DeviceModels.v1_0.Modules;
-using DeviceModels.v1_0.Peripherals;
-using DeviceModels.v1_0.Signals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0 {
     /// <summary>
@@ -253,7 +248,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0 {
             this.Priority = 0;
             this.Revision = "A";
             // The RTC output signal needs its pin in open-drain mode.
-            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain, });
+            this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO, });
             // All three alarms share the single RTC0ALRM vector, so each becomes a second-level
             // handler under it.
             FirstLevelInterruptHandler firstLevelInterruptHandler_0 = new FirstLevelInterruptHandler(this);

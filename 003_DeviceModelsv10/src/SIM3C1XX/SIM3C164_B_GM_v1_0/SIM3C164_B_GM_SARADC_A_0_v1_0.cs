@@ -1,4 +1,3 @@
-using ApplicationBuilder.Common.Models;
 using ApplicationBuilder.Common;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;

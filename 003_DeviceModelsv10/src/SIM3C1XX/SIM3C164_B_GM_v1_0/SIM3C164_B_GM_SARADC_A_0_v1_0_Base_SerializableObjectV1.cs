@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.Windows;
-using ApplicationBuilder.Common.Models;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.Common.Code.Models;
-using ApplicationBuilder.Common.Code;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 

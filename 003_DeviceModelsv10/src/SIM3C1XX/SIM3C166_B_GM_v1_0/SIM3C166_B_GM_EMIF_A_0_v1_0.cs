@@ -2,7 +2,6 @@
 
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
 using SiLabsComponents.Infrastructure;
 

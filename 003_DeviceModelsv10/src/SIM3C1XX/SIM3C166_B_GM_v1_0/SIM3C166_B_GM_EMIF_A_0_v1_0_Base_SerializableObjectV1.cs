@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
-using PropertyTools.DataAnnotations;
 
 #endregion // Using directives
 

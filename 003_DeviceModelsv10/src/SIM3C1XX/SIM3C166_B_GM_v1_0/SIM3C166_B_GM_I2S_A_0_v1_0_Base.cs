@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Properties;
-using ApplicationBuilder.Properties.v1_0.Common;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.CodeDom.Compiler;
@@ -30,27 +28,27 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             // all the other signals ask for open-drain.
             this.AddSignal(new Signal(this, "I2S0_TX_WS")
             {
-                RequiredIOMode = PinIOMode.Open_Drain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2S0_TX_SCK")
             {
-                RequiredIOMode = PinIOMode.Open_Drain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2S0_TX_SD")
             {
-                RequiredIOMode = PinIOMode.Push_Pull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_RX_WS")
             {
-                RequiredIOMode = PinIOMode.Open_Drain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2S0_RX_SCK")
             {
-                RequiredIOMode = PinIOMode.Open_Drain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "I2S0_RX_SD")
             {
-                RequiredIOMode = PinIOMode.Open_Drain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // TX vector. Its Name "I2S0TX" must match the first argument of the TX Enable and
             // Handler attributes below, or those settings will not bind to this vector.

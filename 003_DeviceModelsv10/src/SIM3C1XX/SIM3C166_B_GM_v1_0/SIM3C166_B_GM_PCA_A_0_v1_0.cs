@@ -23,12 +23,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// PersistedType ties saved projects back to this concrete class, so renaming or moving the
 		/// class changes which type a loaded project resolves to.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			Name: "PCA0",
-			Type: "PCA",
-			Group: "Timers",
-			PersistedType: typeof(SIM3C166_B_GM_PCA_A_0_v1_0)
-		);
+		private static PeripheralInfo infoStatic = new PeripheralInfo("PCA0", "PCA", "Timers", typeof(SIM3C166_B_GM_PCA_A_0_v1_0));
 
 		#endregion
 

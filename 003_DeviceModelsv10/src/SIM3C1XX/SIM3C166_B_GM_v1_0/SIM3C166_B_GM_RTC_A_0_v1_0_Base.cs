@@ -209,7 +209,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             Priority = 0;
             this.Revision = "A";
             // RTC0_OUT is declared as a signal that needs open drain pin mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // The single RTC0ALRM_IRQHandler dispatches to three second-level handlers, Alarm 0, 1
             // and 2, added in that order.
             var entry_3 = new FirstLevelInterruptHandler(this) {

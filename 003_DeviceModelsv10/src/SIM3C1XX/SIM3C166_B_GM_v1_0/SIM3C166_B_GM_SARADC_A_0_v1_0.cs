@@ -2,7 +2,6 @@
 
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Validation.v1_0;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 {

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
     using System.ComponentModel.Composition;
     using PropertyTools.Wpf;
     
-    using Model;
     using ApplicationBuilder.Model;
     
     /// <summary>
@@ -211,7 +210,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// to 14 are never offered. Reordering members changes their C# values and therefore how
         /// stored enum values map back. Appending is the way to add one.
         /// </summary>
-        [PinEnumAttribute()]
+        [PinEnum()]
         public enum Measurement_Control_Start_of_Conversion_Source_Enum
         {
             
@@ -295,7 +294,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// and skip 11. Members with a pin name in the fourth argument are package pins. Members
         /// with an empty string are internal sources.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             
@@ -414,7 +413,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// eight lists in step when one changes. Each is a separate enum type, so a value cannot be
         /// assigned from one timeslot to another without a cast.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             
@@ -520,7 +519,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 2 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             
@@ -626,7 +625,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 3 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             
@@ -732,7 +731,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 4 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             
@@ -838,7 +837,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 5 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             
@@ -944,7 +943,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 6 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             
@@ -1050,7 +1049,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// <summary>
         /// Same list as timeslot 0, sent to the timeslot 7 call.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode=true, IOMode=PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Serialization;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0

@@ -161,7 +161,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// a pin or changing a register value, must be repeated in all eight, or the timeslots will
 		/// offer different inputs.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -276,7 +276,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// Timeslot 1 uses the same 21 inputs and register values as timeslot 0, including the
 		/// missing "9". Only the function name differs.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
@@ -367,7 +367,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 2 repeats the timeslot 0 list with the timeslot2 function.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
@@ -458,7 +458,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 3 repeats the timeslot 0 list with the timeslot3 function.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
@@ -549,7 +549,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 4 repeats the timeslot 0 list with the timeslot4 function.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
@@ -640,7 +640,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 5 repeats the timeslot 0 list with the timeslot5 function.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
@@ -731,7 +731,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 6 repeats the timeslot 0 list with the timeslot6 function.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
@@ -823,7 +823,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 		/// Timeslot 7 repeats the timeslot 0 list with the timeslot7 function. This is the last
 		/// timeslot. The state object has no field for a ninth one.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]

@@ -6,7 +6,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using MVP = Microsoft.Practices.Prism.MefExtensions.Modularity;
 using MEF = System.ComponentModel.Composition;
 
 // DO NOT CHANGE THE NAMESPACE - it is auto-generated
@@ -285,9 +284,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             Receive_Data_Request_Handler = serializableObject.Receive_Data_Request_Handler;
             Receive_Error_Enable = serializableObject.Receive_Error_Enable;
             Receive_Error_Handler = serializableObject.Receive_Error_Handler;
-#if !VSWIN8
-            base.RaiseStatePropertiesChanged();
-#endif
         }
 
         public SIM3C166_B_GM_USART_A_1_v1_0_Base()
@@ -298,23 +294,23 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             // Set Route
             this.AddSignal(new Signal(this, "USART1_TX")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "USART1_RX")
             {
-                RequiredIOMode = PinIOMode.PullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "USART1_RTS")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "USART1_CTS")
             {
-                RequiredIOMode = PinIOMode.PullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             this.AddSignal(new Signal(this, "USART1_UCLK")
             {
-                RequiredIOMode = PinIOMode.PullUp
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
             // Set interrupt handlers
             FirstLevelInterruptHandler handlerRoot_USART1 = new FirstLevelInterruptHandler(this);

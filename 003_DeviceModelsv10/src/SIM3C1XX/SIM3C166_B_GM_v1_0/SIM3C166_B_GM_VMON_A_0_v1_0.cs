@@ -6,7 +6,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using PropertyTools.Wpf;
-using MVP = Microsoft.Practices.Prism.MefExtensions.Modularity;
 using MEF = System.ComponentModel.Composition;
 
 // DO NOT CHANGE THE NAMESPACE - it is auto-generated
@@ -134,9 +133,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             VDD_Low_Interrupt_Handler = serializableObject.VDD_Low_Interrupt_Handler;
             VREG_Low_Interrupt_Enable = serializableObject.VREG_Low_Interrupt_Enable;
             VREG_Low_Interrupt_Handler = serializableObject.VREG_Low_Interrupt_Handler;
-#if !VSWIN8
-            base.RaiseStatePropertiesChanged();
-#endif
         }
 
         public SIM3C166_B_GM_VMON_A_0_v1_0_Base()

@@ -5,7 +5,6 @@ using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
-using MVP = Microsoft.Practices.Prism.MefExtensions.Modularity;
 using MEF = System.ComponentModel.Composition;
 
 // DO NOT CHANGE THE NAMESPACE - it is auto-generated
@@ -33,9 +32,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             {
                 return;
             }
-#if !VSWIN8
-            base.RaiseStatePropertiesChanged();
-#endif
         }
 
         public SIM3C166_B_GM_VREF_A_0_v1_0_Base()

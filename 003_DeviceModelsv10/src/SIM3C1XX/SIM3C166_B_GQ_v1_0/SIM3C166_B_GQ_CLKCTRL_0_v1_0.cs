@@ -1,8 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Mcu.Drawing;
-using SiLabsComponents.Mcu.SourceGenerators;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 {

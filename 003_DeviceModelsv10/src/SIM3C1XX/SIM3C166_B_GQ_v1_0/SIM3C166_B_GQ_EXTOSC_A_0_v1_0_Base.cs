@@ -2,11 +2,9 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Mcu.Drawing;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;
-using SiLabsComponents.Mcu.SourceGenerators;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 {

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Exceptions;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0 {

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Exceptions;
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0 {
     public class SIM3C166_B_GQ_FLASHCTRL_A_0_v1_0 : SIM3C166_B_GQ_FLASHCTRL_A_0_v1_0_Base {
         /// <summary>

@@ -232,14 +232,14 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_I2S_0";
-            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DEFAULT });
-            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DEFAULT });
+            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // The transmit data pin is the only signal that asks for OUTPUT mode. The others keep
             // the default mode.
-            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OUTPUT });
-            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DEFAULT });
-            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DEFAULT });
-            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DEFAULT });
+            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler fli;
             fli = new FirstLevelInterruptHandler(this);
             fli.Name = "I2S0TX";

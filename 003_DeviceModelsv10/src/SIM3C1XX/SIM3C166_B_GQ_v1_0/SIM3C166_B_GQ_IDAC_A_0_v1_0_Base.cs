@@ -1,10 +1,6 @@
 #pragma warning disable 0067
 
-using ApplicationBuilder.Core;
-using ApplicationBuilder.Core.Design;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
-using ApplicationBuilder.Visitors.Schema;
 using System.ComponentModel;
 using System.Windows;
 using SiLabsComponents.Infrastructure;

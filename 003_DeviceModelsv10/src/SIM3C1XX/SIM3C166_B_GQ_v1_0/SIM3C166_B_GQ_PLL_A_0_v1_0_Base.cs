@@ -2,10 +2,8 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Mcu.Drawing;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using SiLabsComponents.Mcu.SourceGenerators;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0

@@ -2,10 +2,8 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Mcu.Drawing;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using SiLabsComponents.Mcu.SourceGenerators;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
@@ -26,7 +24,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 			Revision = "A";
 
 			// RTC0_OUT must be routed to a pin configured as open drain.
-			AddSignal( new Signal( this, "RTC0_OUT" ) { RequiredIOMode = PinIOMode.OpenDrain } );
+			AddSignal( new Signal( this, "RTC0_OUT" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 			// All three alarms share the RTC0ALRM vector; the generated handler tells them apart
 			// with the per-alarm pending checks.
 			FirstLevelInterruptHandler fidh = new FirstLevelInterruptHandler( this );

@@ -1,7 +1,5 @@
-using System;
-using Type = ApplicationBuilder.Model.Type;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.Core;
+using System;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 {

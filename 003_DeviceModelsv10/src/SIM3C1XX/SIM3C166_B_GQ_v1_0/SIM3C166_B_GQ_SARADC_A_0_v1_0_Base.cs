@@ -2,7 +2,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 {
     using System.ComponentModel;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Lang;
     using ApplicationBuilder.Model;
     
     
@@ -148,7 +147,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// skipped state. The eight timeslot enums share the same member list and register values;
         /// only the select call name differs.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -280,7 +279,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The members and register value strings here match timeslot 0 entry for entry, with the
         /// select call for timeslot 1.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", false)]
@@ -389,7 +388,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 2.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", false)]
@@ -494,7 +493,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 3.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", false)]
@@ -599,7 +598,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 4.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", false)]
@@ -704,7 +703,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 5.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", false)]
@@ -809,7 +808,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 6.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", false)]
@@ -914,7 +913,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         /// The member list is the same as the other timeslots; only the select call names timeslot
         /// 7.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Skip, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", false)]

@@ -1,8 +1,6 @@
+using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
-using Type = ApplicationBuilder.Model.Type;
-using SiLabsComponents.Infrastructure;
-using DeviceModels.Core;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
-using DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0.Properties;
 
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
@@ -117,7 +116,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
     	/// function name differs (timeslot0 through timeslot7), so any change to one list must be
     	/// repeated in all eight.
     	/// </summary>
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_0_Channel_Enum
     	{
     		/// <summary>
@@ -221,7 +220,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
     
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
@@ -308,7 +307,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
     
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
@@ -395,7 +394,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
     
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
@@ -482,7 +481,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
 
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
@@ -569,7 +568,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
 
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
@@ -656,7 +655,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
 
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
@@ -743,7 +742,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
         	}
         }
 
-    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unassigned, ValidateIsSkipped = true, IsSkipped = true)]
+    	[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
     	public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     	{
     		[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]

@@ -1,6 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.SIM3C1XX;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
@@ -45,15 +45,15 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
             AddSystemIncludeName("sim3c1xx_Types.h");
             // In a regular C# literal "\\\\" becomes two backslash characters, so each stored path
             // holds doubled separators. Keep the same form as the other entries.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c",AssociatedToolchain.KEIL_ARM);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s",AssociatedToolchain.KEIL_ARM);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c",AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s",AssociatedToolchain.Keil);
             // Each startup file is registered only for its own toolchain, so a project picks up
             // exactly one startup file.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c",AssociatedToolchain.PICO);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s",AssociatedToolchain.IAR_ARM);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c",AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s",AssociatedToolchain.Iar);
             // The system source is tagged ALL, so it is added for every toolchain alongside that
             // toolchain's startup file.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c",AssociatedToolchain.ALL);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c",AssociatedToolchain.All);
             
             // The clock control receives this device while the constructor is still running, so at
             // that point the peripheral list and PortIo are not yet set.

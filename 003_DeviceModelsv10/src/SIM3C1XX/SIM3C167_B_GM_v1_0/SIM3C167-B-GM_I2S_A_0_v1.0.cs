@@ -260,12 +260,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
          Revision = "A";
          BasePtrAddress = "SI32_I2S_0";
          // Each signal fixes the pin I/O mode that any pin assigned to it must use.
-         AddSignal( new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal( new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal( new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OpenDrainOutput });
-         AddSignal( new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal( new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.PushPull });
-         AddSignal( new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.PushPull });
+         AddSignal( new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal( new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal( new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+         AddSignal( new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal( new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal( new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          // Each first-level handler groups the second-level handlers that share one interrupt
          // vector; the transmit handlers go under I2S0TX and the receive handlers under I2S0RX.
          FirstLevelInterruptHandler flih = new FirstLevelInterruptHandler(this);

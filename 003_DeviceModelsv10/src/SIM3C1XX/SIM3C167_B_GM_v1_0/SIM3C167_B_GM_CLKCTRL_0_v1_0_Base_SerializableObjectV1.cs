@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.ViewModels;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using System;
-using DeviceModels.v1_0.Interfaces;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using System;
-using DeviceModels.v1_0.Interfaces;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
     namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0

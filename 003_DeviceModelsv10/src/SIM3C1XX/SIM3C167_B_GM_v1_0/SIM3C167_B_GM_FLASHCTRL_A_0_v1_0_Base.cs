@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using System;
-using DeviceModels.v1_0.Interfaces;
 using DeviceModels.v1_0.Common.Peripherals;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;

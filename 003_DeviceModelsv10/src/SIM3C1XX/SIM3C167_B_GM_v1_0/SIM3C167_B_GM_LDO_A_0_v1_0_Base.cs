@@ -94,7 +94,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
          // characters in the actual path.
          this.AddSystemIncludeName("SI32_LDO_A_Type.h");
          this.AddSystemIncludeName("si32_device.h");
-         this.AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.SimplicityIDE);
+         this.AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.Gcc);
          this.InitializationPriority = 0;
          this.Revision = "A";
          this.BasePtrAddress = "SI32_LDO_0";

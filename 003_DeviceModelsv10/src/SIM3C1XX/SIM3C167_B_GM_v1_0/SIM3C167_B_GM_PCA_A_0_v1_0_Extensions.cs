@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ResourceAllocators;
-using SiLabsComponents.Extensions;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.MathUtil;
-using SiLabsComponents.SettingsUtil;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 {

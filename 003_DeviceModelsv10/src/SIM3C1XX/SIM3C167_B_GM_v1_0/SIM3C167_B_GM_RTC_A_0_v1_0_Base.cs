@@ -196,7 +196,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
             Signal signal;
             // The RTC output pin needs push-pull mode wherever it is routed.
             signal = new Signal(this, @"RTC0_OUT");
-            signal.RequiredIOMode = PinIOMode.PushPull;
+            signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(signal);
 
             // One interrupt line serves all alarms; the dispatcher checks each alarm's pending

@@ -136,7 +136,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 		/// Channel choices are checked for analog IO mode and skip state; these flags are identical
 		/// on all eight timeslot enums.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -195,7 +195,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_1_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			/// <summary>
@@ -250,7 +250,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_2_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -301,7 +301,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_3_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -352,7 +352,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_4_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -403,7 +403,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_5_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -454,7 +454,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_6_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB0.0", true)]PB0_0,
@@ -505,7 +505,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 
 		#region PIN_ENUM Timeslot_Settings_Timeslot_7_Channel
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[Description("PB0.0")][AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB0.0", true)]PB0_0,

@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.Stl;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 {

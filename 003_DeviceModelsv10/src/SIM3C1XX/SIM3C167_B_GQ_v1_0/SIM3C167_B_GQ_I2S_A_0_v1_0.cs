@@ -249,13 +249,13 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			//BaseUri
 			this.BasePtrAddress = @"SI32_I2S_0";
 			//Signals
-			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode  = PinIOMode.PushPullOut});
-			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode  = PinIOMode.PushPullOut});
+			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			// Transmit data is the only signal declared open-drain; the other five are push-pull.
-			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode  = PinIOMode.OpenDrainOut});
-			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode  = PinIOMode.PushPullOut});
-			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode  = PinIOMode.PushPullOut});
-			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode  = PinIOMode.PushPullOut});
+			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode  = PinIOMode.DigitalOpenDrainIO});
+			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			
 			FirstLevelInterruptHandler firstLevelInterruptHandler;
 			

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Events;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 {

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using DeviceModels.Common;
 using DeviceModels.v1_0.Common.Peripherals;
-using MEFedItUp.Model;
 using System.ComponentModel;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
@@ -639,13 +637,13 @@ bool _Counter_Overflow_Limit_Enable = default(bool);
 			
 			// This is a verbatim string, so each \\ stays as two backslash characters in the
 			// stored path. The source is tied to the KeilARM toolchain only.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.KeilARM);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = @"SI32_PCA_0";
-			AddSignal(new Signal(this, "PCA0_CEX0") { RequiredIOMode = PinIOMode.Output});
-			AddSignal(new Signal(this, "PCA0_CEX1") { RequiredIOMode = PinIOMode.Output});
-			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.Output});
+			AddSignal(new Signal(this, "PCA0_CEX0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "PCA0_CEX1") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			
 		
 			// One first-level handler, PCA0_IRQHandler, owns all five second-level handlers. Each

@@ -204,7 +204,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
             this.Revision = "A";
 
             // The RTC output signal needs its pin configured as a push-pull output.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPullOutput });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One vector serves all three alarms. Each alarm becomes a second-level handler chosen
             // by its pending check.

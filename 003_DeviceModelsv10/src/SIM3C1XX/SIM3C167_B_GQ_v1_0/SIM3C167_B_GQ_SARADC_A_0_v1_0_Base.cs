@@ -1,13 +1,9 @@
 using System.Windows;
 using System.ComponentModel;
-using SiLabsDevice = SiLabs.Engineering.SiSDK.Device;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.XPath;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.BuildInstructions;
-using ApplicationBuilder.Model.Conditions;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 
@@ -51,7 +47,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			PB1_13,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -122,7 +118,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -193,7 +189,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -264,7 +260,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -335,7 +331,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -406,7 +402,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -477,7 +473,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[Description("PB0.0")]
@@ -548,7 +544,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			VIOHD_4,
 		}
 		
-		[PinEnum(IOMode = PinIOMode.Analog, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[Description("PB0.0")]

@@ -2,8 +2,6 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 {
     using ApplicationBuilder.Model;
     using DeviceModels.v1_0.Common.Peripherals;
-    using DeviceModels.v1_0.Common.CortexM3;
-    using DeviceModels.v1_0.SIM3C167_B_GQ_v1_0;
     using System.ComponentModel;
     using PropertyTools.Wpf;
 
@@ -138,7 +136,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// edit to one channel list must be repeated in all eight.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -251,7 +249,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 1.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -353,7 +351,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 2.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -455,7 +453,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 3.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -557,7 +555,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 4.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -659,7 +657,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 5.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -761,7 +759,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 6.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -863,7 +861,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 		/// Same list as timeslot 0, with the function name set for timeslot 7.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true
-			, IOMode = PinIOMode.Analog
+			, IOMode = PinIOMode.AnalogIO
 			, ValidateIsSkipped = true
 			, IsSkipped = true
 			)]
@@ -1336,7 +1334,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         // before the variable is reassigned, so none is lost.
         var secondLevelInterruptHandler = new InterruptHandler(
             name: "Conversion Complete",
-            function: "SARADC1_conv_complete_handler",
+            defaultHandlerFunction: "SARADC1_conv_complete_handler",
             enable: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_single_conversion_complete_interrupt";
@@ -1347,7 +1345,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         // _Scan_Complete_Handler.
         secondLevelInterruptHandler = new InterruptHandler(
             name: "Scan Complete",
-            function: "SARADC1_scan_done_handler",
+            defaultHandlerFunction: "SARADC1_scan_done_handler",
             enable: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt";
@@ -1358,7 +1356,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         // _FIFO_Overrun_Handler.
         secondLevelInterruptHandler = new InterruptHandler(
             name: "FIFO Overrun",
-            function: "SARADC1_fifo_overrun_handler",
+            defaultHandlerFunction: "SARADC1_fifo_overrun_handler",
             enable: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt";
@@ -1369,7 +1367,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         // _FIFO_Underrun_Handler.
         secondLevelInterruptHandler = new InterruptHandler(
             name: "FIFO Underrun",
-            function: "SARADC1_fifo_underrun_handler",
+            defaultHandlerFunction: "SARADC1_fifo_underrun_handler",
             enable: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt";
@@ -1380,7 +1378,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         // the default of _Characteristic_0_Window_Compare_Handler.
         secondLevelInterruptHandler = new InterruptHandler(
             name: "Characteristic 0 Window Compare",
-            function: "SARADC1_window_compare_handler",
+            defaultHandlerFunction: "SARADC1_window_compare_handler",
             enable: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt";

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.Events;
 using System;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0

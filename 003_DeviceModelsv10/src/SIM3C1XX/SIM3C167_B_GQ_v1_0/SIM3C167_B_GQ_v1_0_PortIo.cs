@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SerializableTypes;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0

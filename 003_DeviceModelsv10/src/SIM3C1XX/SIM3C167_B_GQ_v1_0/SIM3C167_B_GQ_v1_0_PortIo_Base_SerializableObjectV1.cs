@@ -1,5 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.SerializableTypes;
 using ApplicationBuilder.Model;
 
 using System;

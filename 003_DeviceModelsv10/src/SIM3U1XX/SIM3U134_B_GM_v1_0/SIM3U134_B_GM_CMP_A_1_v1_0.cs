@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Interfaces;
 using DeviceModels.v1_0.Common.Peripherals;
 // Model Code Generated on 5/19/2020 8:59:08 AM
 
-using SiLabsComponents.Model;
 using SiLabsComponents.Infrastructure;
 
 

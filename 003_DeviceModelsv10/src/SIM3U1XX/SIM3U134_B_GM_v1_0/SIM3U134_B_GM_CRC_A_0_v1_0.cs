@@ -1,9 +1,7 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
-using SiLabsComponents.Interfaces;
 // Model Code Generated on 5/19/2020 8:59:08 AM
 
-using SiLabsComponents.Model;
 using SiLabsComponents.Infrastructure;
 
 

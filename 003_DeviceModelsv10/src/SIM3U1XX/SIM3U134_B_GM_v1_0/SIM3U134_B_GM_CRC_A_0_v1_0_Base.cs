@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Interfaces;
 // Model Code Generated on 5/19/2020 8:59:08 AM
 
-using SiLabsComponents.Model;
 using SiLabsComponents.Infrastructure;
 
 

@@ -3,10 +3,7 @@ using System.Windows.Controls;
 using SiLabsComponents.Infrastructure;
 using System.Dynamic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.UI;
-using ApplicationBuilder.UI.ValueEditors;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0 {
 	//---------------------------------------------------------------------

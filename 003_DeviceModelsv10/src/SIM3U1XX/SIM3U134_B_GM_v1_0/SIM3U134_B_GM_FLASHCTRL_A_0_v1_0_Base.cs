@@ -1,8 +1,6 @@
 using System;
-using SiLabsComponents.Infrastructure;
 using System.Dynamic;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.SystemObjects.EnumValues;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

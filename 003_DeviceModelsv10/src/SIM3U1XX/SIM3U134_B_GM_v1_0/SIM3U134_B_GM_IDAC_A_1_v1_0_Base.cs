@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -69,13 +68,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
 			/// For this instance the trailing true argument sits on Data_register, not on the first
 			/// member. The backing field still starts at the first member, Timer_0_Low_Overflow.
 			/// </summary>
-			[Description("Timer 0 Low Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1)] Timer_0_Low_Overflow,
-			[Description("Timer 1 High Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1)] Timer_1_High_Overflow1,
-			[Description("Timer 1 Low Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1)] Timer_1_Low_Overflow,
-			[Description("Timer 1 High Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1)] Timer_1_High_Overflow2,
-			[Description("Rising Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1)] Rising_Edge,
-			[Description("Falling Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1)] Falling_Edge,
-			[Description("Any Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1)] Any_Edge,
+			[Description("Timer 0 Low Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)] Timer_0_Low_Overflow,
+			[Description("Timer 1 High Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)] Timer_1_High_Overflow1,
+			[Description("Timer 1 Low Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)] Timer_1_Low_Overflow,
+			[Description("Timer 1 High Overflow")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)] Timer_1_High_Overflow2,
+			[Description("Rising Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)] Rising_Edge,
+			[Description("Falling Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)] Falling_Edge,
+			[Description("Any Edge")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)] Any_Edge,
 			[Description("Data register")][AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)] Data_register
 		}
 
@@ -116,7 +115,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
 			[Description("PB3.1")][AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.1")] PB3_1,
 			[Description("PB3.2")][AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.2")] PB3_2,
 			[Description("PB3.3")][AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.3")] PB3_3,
-			[Description("SSG0 EX3")][AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1)] SSG0_EX3
+			[Description("SSG0 EX3")][AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)] SSG0_EX3
 		}
 
 		private Settings_Edge_Trigger_Source_Enum _Settings_Edge_Trigger_Source;

@@ -1,5 +1,4 @@
 using System;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

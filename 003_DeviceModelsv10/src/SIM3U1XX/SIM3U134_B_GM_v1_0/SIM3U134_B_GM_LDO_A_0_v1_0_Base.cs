@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -80,7 +79,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
 			/// High_Bias is the first member, so it is the value a fresh instance starts with.
 			/// </summary>
 			[Description("High Bias")][AppBuilderEnum("SI32_LDO_A_select_high_bias", "",-1,true)] High_Bias,
-			[Description("Low Bias")][AppBuilderEnum("SI32_LDO_A_select_low_bias", "")] Low_Bias
+			[Description("Low Bias")][AppBuilderEnum("SI32_LDO_A_select_low_bias", "", -1, false, false)] Low_Bias
 		}
 
 

@@ -606,7 +606,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// The timeslot enums are marked as inputs, with IOMode and IsSkipped both validated. Only
         /// members that name a pin in the fourth argument tie a port pin to this setting.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -678,7 +678,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// This enum repeats timeslot 0's members and codes, differing only in the select function
         /// name. The eight enums must be kept in step by hand.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB0.6", true),
@@ -737,7 +737,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot2 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB0.6", true),
@@ -796,7 +796,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot3 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB0.6", true),
@@ -855,7 +855,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot4 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB0.6", true),
@@ -914,7 +914,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot5 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB0.6", true),
@@ -973,7 +973,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot6 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB0.6", true),
@@ -1032,7 +1032,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// <summary>
         /// Same member list as timeslot 0, using the timeslot7 select function.
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.Input, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
+        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainInput, IsSkipped=true, ValidateIOMode=true, ValidateIsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB0.6", true),

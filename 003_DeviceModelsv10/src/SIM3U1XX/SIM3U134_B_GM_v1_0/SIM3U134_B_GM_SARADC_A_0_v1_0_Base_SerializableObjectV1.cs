@@ -3,7 +3,6 @@ using System;
 using System.Windows.Controls;
 
 using ApplicationBuilder;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Model;
 
 using System.Runtime.Serialization;

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             /// isSelected marks this member as the initial choice. It is also member 0, so it
             /// matches the field's default value when nothing has been loaded.
             /// </summary>
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", isDefault: true)]
             [System.ComponentModel.Description("\"On Demand\" by writing 1 to ADBUSY")]
             _On_Demand_by_writing_1_to_ADBUSY,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
@@ -66,10 +66,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         /// The eight timeslot enums are identical apart from the select function name. A change to
         /// the channel list has to be made in all eight to keep the timeslots consistent.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "1", 1, "PB1.0")]
@@ -129,10 +129,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "1", 1, "PB1.0")]
@@ -185,10 +185,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "1", 1, "PB1.0")]
@@ -241,10 +241,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "1", 1, "PB1.0")]
@@ -297,10 +297,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "1", 1, "PB1.0")]
@@ -353,10 +353,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "1", 1, "PB1.0")]
@@ -409,10 +409,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "1", 1, "PB1.0")]
@@ -465,10 +465,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Ignored, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.1", isSelected: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.1", isDefault: true)]
             [System.ComponentModel.Description("PB1.1")]
             PB1_1,
             [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "1", 1, "PB1.0")]

@@ -18,7 +18,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             BasePtrAddress = "SI32_RTC_0";
             Priority = 0;
             Revision = "A";
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelInterruptHandler.Name = "RTC0ALRM";
             firstLevelInterruptHandler.Function = "RTC0ALRM_IRQHandler";

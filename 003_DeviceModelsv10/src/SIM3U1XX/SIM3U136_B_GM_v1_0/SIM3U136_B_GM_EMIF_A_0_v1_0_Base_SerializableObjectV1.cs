@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Windows;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Infrastructure;
-using SiLabsComponents.Component.ViewModel;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0

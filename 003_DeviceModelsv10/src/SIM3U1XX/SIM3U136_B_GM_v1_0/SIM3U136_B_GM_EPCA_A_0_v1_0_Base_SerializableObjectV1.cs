@@ -1,9 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.ComponentSupport.Core;
-using SiLabsComponents.ComponentSupport.Core.Configuration;
-using SiLabsComponents.ComponentSupport.Core.Peripherals;
-using SiLabsComponents.ComponentSupport.Core.Tasks;
-using SiLabsComponents.Service;
 using System;
 using System.ComponentModel.Composition;
 using System.Linq;
@@ -12,13 +7,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Common;
-using SiLabsComponents.Common.UI;
-using SiLabsComponents.Simplicity.Configurator.Framework.Common.Services;
 using ApplicationBuilder.Common;
-using ApplicationBuilder.ComponentSupport.Core;
-using ApplicationBuilder.ComponentSupport.Core.Model;
 using ApplicationBuilder.Model;
 
 //!!!! Don't modify !!!!

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controls.ValidationRules;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -255,12 +254,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             BasePtrAddress = "SI32_I2S_0";
             // RequiredIOMode restricts how the pin assigned to each signal may be configured. Each
             // signal sets its own mode.
-            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.OpenDrainPushPull });
-            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.OpenDrainPushPull });
-            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.OpenDrainPushPull });
-            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.OpenDrainPushPull });
-            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.OpenDrainPushPull });
+            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             
             // There is one first-level vector per direction. Its Function is the IRQ entry name,
             // and the entry dispatches to the second-level handlers added below.

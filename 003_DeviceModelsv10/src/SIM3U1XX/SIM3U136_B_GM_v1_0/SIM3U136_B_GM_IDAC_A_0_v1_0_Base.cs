@@ -3,7 +3,6 @@ using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 

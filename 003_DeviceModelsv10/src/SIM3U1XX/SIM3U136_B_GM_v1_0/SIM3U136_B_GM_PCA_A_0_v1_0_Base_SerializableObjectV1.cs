@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using ApplicationBuilder.Enablers;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Initializers;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common;
-using DeviceModels.v1_0.Common.PeripheralInterfaces;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.PeripheralInterfaces;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
@@ -26,7 +25,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             Priority = 0;
             Revision = "A";
             // RTC0_OUT requires its pin to be configured open-drain.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // One first-level vector, RTC0ALRM, serves all three alarms. Its Name must match the
             // first argument of every alarm attribute below.
             AppBuilderObject firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) { Name = "RTC0ALRM", Function = "RTC0ALRM_IRQHandler" };

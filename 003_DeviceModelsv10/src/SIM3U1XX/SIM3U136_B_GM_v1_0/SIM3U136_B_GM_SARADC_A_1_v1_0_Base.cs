@@ -792,7 +792,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 0 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -946,7 +946,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 1 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			/// <summary>
@@ -1100,7 +1100,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 2 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			/// <summary>
@@ -1254,7 +1254,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 3 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			/// <summary>
@@ -1408,7 +1408,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 4 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			/// <summary>
@@ -1562,7 +1562,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 5 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			/// <summary>
@@ -1716,7 +1716,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 6 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			/// <summary>
@@ -1870,7 +1870,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		/// <summary>
 		/// Timeslot 7 Channel
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog_Input, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			/// <summary>

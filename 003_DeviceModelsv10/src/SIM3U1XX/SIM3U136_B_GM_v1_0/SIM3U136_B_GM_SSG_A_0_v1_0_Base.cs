@@ -48,10 +48,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             #region //Signal Parameters
             // All four SSG0 output pins require the NonTolerant I/O mode, which limits the pins
             // they can be assigned to.
-            AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.NonTolerant});
-            AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.NonTolerant});
-            AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.NonTolerant});
-            AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.NonTolerant});
+            AddSignal(new Signal(this, "SSG0_EX0"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX1"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX2"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "SSG0_EX3"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             #endregion
         }
     }

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.PeripheralInterfaces;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;

@@ -17,12 +17,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
             // Base pointer symbol for this instance, used as given.
             BasePtrAddress = "SI32_I2S_0";
             // Create Const signals
-            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OpenCollectorWithWeakPullUp });
-            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.PushPull });
-            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             
             // The transmit vector has two second-level sources, underflow and watermark. Each one

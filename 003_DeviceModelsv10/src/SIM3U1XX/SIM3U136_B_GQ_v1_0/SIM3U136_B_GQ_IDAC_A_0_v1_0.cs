@@ -33,7 +33,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
         /// member, Timer_0_Low_Overflow. DataContract serialization writes enum values by member
         /// name, so renaming a member breaks saved projects that use it.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Settings_Output_Update_Trigger_Enum
         {
         	[AppBuilderPin(@"SI32_IDAC_A_set_output_update_trigger", @"SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, @"", false)]
@@ -59,7 +59,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
         /// An unset field holds the first member, PB3_2. As with the other enum, a member's name is
         /// what gets saved, so renaming it breaks older saved state.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Settings_Edge_Trigger_Source_Enum
         {
         	[AppBuilderPin(@"SI32_IDAC_A_set_external_trigger_channel", @"SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, @"PB3.2", true)]

@@ -3,8 +3,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
-using SiLabsComponents.Infrastructure.UiFeedback;
-using ApplicationBuilder.Resource.Types;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
@@ -21,59 +19,52 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       /// marked for PAL routing.
       /// </summary>
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.2",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE",
+         paramIndex: 1,
          isPalRouting: true)]
       [Description("PB3.2")]
       PB3_2,
       [Description("PB3.3")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.3",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_3,
       [Description("PB3.5")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.5",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_5,
       [Description("PB3.6")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.6",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_6,
       [Description("PB3.7")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.7",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_7,
       [Description("PB3.8")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.8",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_8,
       [Description("PB3.9")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "PB3.9",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       PB3_9,
       /// <summary>
@@ -81,10 +72,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       /// </summary>
       [Description("SSG0 EX3")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_external_trigger_channel",
-         parameters: "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_external_trigger_channel",
+         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       SSG0_EX3
     }
@@ -97,10 +87,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
     public enum Settings_Output_Update_Trigger_Enum {
       [Description("Timer 0 Low Overflow")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Timer_0_Low_Overflow,
       /// <summary>
@@ -109,50 +98,44 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       /// </summary>
       [Description("Timer 1 High Overflow")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Timer_1_High_Overflow1,
       [Description("Timer 1 Low Overflow")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Timer_1_Low_Overflow,
       [Description("Timer 1 High Overflow")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Timer_1_High_Overflow2,
       [Description("Rising Edge")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Rising_Edge,
       [Description("Falling Edge")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Falling_Edge,
       [Description("Any Edge")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE",
+         paramIndex: 1,
          isPalRouting: false)]
       Any_Edge,
       /// <summary>
@@ -160,10 +143,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       /// </summary>
       [Description("Data register")]
       [AppBuilderPin(
-         anchorFunctionName: "SI32_IDAC_A_set_output_update_trigger",
-         parameters: "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE",
-         peripheralInstanceName: 1,
-         pinName: "",
+         funcName: "SI32_IDAC_A_set_output_update_trigger",
+         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE",
+         paramIndex: 1,
          isPalRouting: true)]
       Data_register
     }

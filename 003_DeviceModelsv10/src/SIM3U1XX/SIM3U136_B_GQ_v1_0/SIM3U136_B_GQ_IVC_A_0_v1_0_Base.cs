@@ -2,8 +2,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
-using SiLabsComponents.Infrastructure.UiFeedback;
-using ApplicationBuilder.Resource.Types;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using ApplicationBuilder.Resource.Types;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
   /// <summary>

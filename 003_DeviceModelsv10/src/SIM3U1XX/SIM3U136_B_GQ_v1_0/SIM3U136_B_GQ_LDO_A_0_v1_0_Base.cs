@@ -3,8 +3,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using System.Xml.Serialization;
-using SiLabsComponents.Infrastructure.UiFeedback;
-using ApplicationBuilder.Resource.Types;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
   /// <summary>
@@ -18,20 +16,20 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
     /// </summary>
     public enum Settings_LDO_Bias_Current_Selection_Enum {
       [AppBuilderEnum(
-         anchorFunctionName: "SI32_LDO_A_select_high_bias",
-         parameters: "",
-         peripheralInstanceName: -1,
+         funcName: "SI32_LDO_A_select_high_bias",
+         paramName: "",
+         paramIndex: -1,
          isDefault: true,
-         hasMultiplePins: false)]
+         alwaysSet: false)]
       [Description("High Bias")]
       High_Bias,
       [Description("Low Bias")]
       [AppBuilderEnum(
-         anchorFunctionName: "SI32_LDO_A_select_low_bias",
-         parameters: "",
-         peripheralInstanceName: -1,
+         funcName: "SI32_LDO_A_select_low_bias",
+         paramName: "",
+         paramIndex: -1,
          isDefault: false,
-         hasMultiplePins: false)]
+         alwaysSet: false)]
       Low_Bias
     }
 
@@ -43,7 +41,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       this.AddSystemIncludeName("SI32_LDO_A_Type.h");
       this.AddSystemIncludeName("si32_device.h");
 
-      this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.HWConfig);
+      this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
       this.InitializationPriority = 0;
       this.Revision = "A";
       this.BasePtrAddress = @"SI32_LDO_0";

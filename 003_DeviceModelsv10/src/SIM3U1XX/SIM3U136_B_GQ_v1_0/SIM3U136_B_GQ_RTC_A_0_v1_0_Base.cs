@@ -190,7 +190,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
             // a pin set to that mode.
             AddSignal(new Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode = PinIOMode.PushPull
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             #endregion
             #region FirstLevelInterruptHandler

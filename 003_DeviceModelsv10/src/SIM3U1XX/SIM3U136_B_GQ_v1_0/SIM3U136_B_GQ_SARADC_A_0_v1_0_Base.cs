@@ -514,7 +514,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("PB1.6")]
       PB1_6,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_0_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB0.0", false)]
@@ -575,7 +575,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", false)]
@@ -636,7 +636,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", false)]
@@ -697,7 +697,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", false)]
@@ -758,7 +758,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", false)]
@@ -819,7 +819,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", false)]
@@ -880,7 +880,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", false)]
@@ -941,7 +941,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       [Description("VIOHD / 4")]
       VIOHD_4,
     }
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.Input, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     {
       [AppBuilderPin ("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", false)]

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.CommonSoftware.Models.SIM3U1XX;
 using System.Runtime.Serialization;
 using VarPortDef = System.Collections.Generic.List<ApplicationBuilder.Model.SignalPortMapping>;
-using VarRvaDef = ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesInformation;
 using VarRvAltDef = System.Collections.Generic.Dictionary<string, ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesSettingsInfo>;
 using VarRvsetDef = System.Collections.Generic.Dictionary<string, ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesSettingsInfo>;
-using VarRvoptDef = ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesOptionInfo;
 using VarRvChanDef = System.Collections.Generic.Dictionary<long, string>;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0

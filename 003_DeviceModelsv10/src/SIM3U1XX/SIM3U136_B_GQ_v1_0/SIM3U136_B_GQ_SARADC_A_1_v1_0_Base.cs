@@ -88,7 +88,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 		/// giving the function for that timeslot. Adding a channel means editing all eight enums
 		/// the same way.
 		/// </summary>
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{ 
 			/// <summary>
@@ -166,7 +166,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true ) ]
@@ -233,7 +233,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true ) ]
@@ -300,7 +300,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true ) ]
@@ -367,7 +367,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true ) ]
@@ -434,7 +434,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true ) ]
@@ -501,7 +501,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true ) ]
@@ -568,7 +568,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			[System.ComponentModel.Description( "VIOHD / 4" ) ]
 			VIOHD_4 = 20,	
 		}
-		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.None, ValidateIsSkipped=true, IsSkipped=true ) ]
+		[ ApplicationBuilder.Model.PinEnum ( ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true ) ]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{ 
 			[ ApplicationBuilder.Model.AppBuilderPin( "SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true ) ]

@@ -331,23 +331,23 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 			// clear-to-send and the clock signal are inputs.
 			this.AddSignal(new Signal(this, "USART1_TX")
 			{
-				RequiredIOMode = PinIOMode.Output
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			this.AddSignal(new Signal(this, "USART1_RX")
 			{
-				RequiredIOMode = PinIOMode.Input
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			this.AddSignal(new Signal(this, "USART1_RTS")
 			{
-				RequiredIOMode = PinIOMode.Output
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			this.AddSignal(new Signal(this, "USART1_CTS")
 			{
-				RequiredIOMode = PinIOMode.Input
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			this.AddSignal(new Signal(this, "USART1_UCLK")
 			{
-				RequiredIOMode = PinIOMode.Input
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// All five USART1 interrupt sources share this one first-level handler, and each is
 			// added below as a second-level handler with its own pending check and its own enable

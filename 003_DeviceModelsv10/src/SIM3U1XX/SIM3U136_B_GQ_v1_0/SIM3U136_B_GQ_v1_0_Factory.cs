@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ApplicationBuilder.Model;
-using SiLabsComponents.General;
 using System.Windows;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0

@@ -1,4 +1,3 @@
-using SiLabsComponents.General;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0

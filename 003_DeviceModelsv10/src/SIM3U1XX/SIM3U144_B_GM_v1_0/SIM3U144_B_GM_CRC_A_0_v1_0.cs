@@ -5,15 +5,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 
   // AppBuilder Infrastructure imports
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Model.Peripherals;
-  using ApplicationBuilder.Utilities.Serialization;
   using SiLabsComponents.Infrastructure;
   using System.Runtime.Serialization;
 
   // AppBuilder UI imports
   using System.Windows;
   using System.Windows.Controls;
-  using PropertyTools.DataAnnotations;
   using DeviceModels.v1_0.Common.Peripherals;
 
   public abstract class SIM3U144_B_GM_CRC_A_0_v1_0_Base : CRC_A_v1_0

@@ -2,8 +2,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 {
     using DeviceModels.v1_0.Common;
     using DeviceModels.v1_0.Common.Peripherals;
-    using SiLabsDeviceModels.Common.v1_0;
-    using SiLabsDeviceModels.Common.v1_0.Var;
     using System;
     using System.Runtime.Serialization;
 

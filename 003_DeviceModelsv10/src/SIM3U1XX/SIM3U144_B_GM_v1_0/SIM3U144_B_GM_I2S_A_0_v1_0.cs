@@ -1,4 +1,3 @@
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 
@@ -131,12 +130,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0 {
 
 			// Each signal declares the pin I/O mode it needs. Only the transmit data line asks for
 			// push-pull; the other five ask for digital GPIO.
-			AddSignal(new Signal(this,"I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalGPIO });
-			AddSignal(new Signal(this,"I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalGPIO });
-			AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.Push_Pull });
-			AddSignal(new Signal(this,"I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalGPIO });
-			AddSignal(new Signal(this,"I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalGPIO });
-			AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalGPIO });
+			AddSignal(new Signal(this,"I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this,"I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this,"I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this,"I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			#endregion
 
 			#region Interrupts

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Model;
@@ -39,25 +38,25 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0 {
 			/// suffix, so the UI shows two entries with the same label.
 			/// </summary>
 			[Description("Timer 0 Low Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow,
 			[Description("Timer 1 High Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1,
 			[Description("Timer 1 Low Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
 			Timer_1_Low_Overflow,
 			[Description("Timer 1 High Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
 			Timer_1_High_Overflow2,
 			[Description("Rising Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
 			Rising_Edge,
 			[Description("Falling Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
 			Falling_Edge,
 			[Description("Any Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
 			Any_Edge,
 			/// <summary>
 			/// Only this member passes the extra arguments ending in true. Data_register is the
@@ -90,7 +89,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0 {
 			/// the members do not map to consecutive channel values.
 			/// </summary>
 			[Description("SSG0 EX2")]
-			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel","SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE")]
+			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
 			SSG0_EX2}
 
 		#region backing

@@ -155,7 +155,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 			AddSystemIncludeName("si32_device.h");
 						// The source applies to the SIM3U1XX family and only to the Simplicity
 						// Studio toolchain.
-						AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.SIMPLICITY_STUDIO);
+						AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
 
 			InitializationPriority = 0;
 			Revision = "A";

@@ -65,7 +65,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
         /// <summary>
         /// EXT Trigger Source
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.InputDigital, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -265,7 +265,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
             this.BasePtrAddress = "SI32_LPTIMER_0";
             // The output signal demands digital output mode, while the trigger input pins are
             // declared as digital input on the enum.
-            this.AddSignal(new Signal(this, "LPTIMER0_OUT") {RequiredIOMode = PinIOMode.OutputDigital});
+            this.AddSignal(new Signal(this, "LPTIMER0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // One first-level handler, LPTIMER0_IRQHandler, dispatches to both second-level
             // handlers; the "LPTIMER0" name must match the one in the interrupt attributes on the
             // Enable and Handler properties.

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 

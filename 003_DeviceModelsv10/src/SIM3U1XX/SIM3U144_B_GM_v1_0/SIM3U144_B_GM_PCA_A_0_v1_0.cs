@@ -1,5 +1,4 @@
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Application;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0

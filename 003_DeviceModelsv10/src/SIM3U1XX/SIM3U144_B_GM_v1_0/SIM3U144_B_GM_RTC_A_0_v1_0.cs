@@ -226,7 +226,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 			this.Revision = "A";
 
 			// The RTC output signal needs its pin in push-pull output mode.
-			this.AddSignal(new Signal(this, "RTC0_OUT"){ RequiredIOMode = PinIOMode.PushPullOutput });
+			this.AddSignal(new Signal(this, "RTC0_OUT"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			// All three alarms go through the single RTC0ALRM vector; each second-level handler
 			// checks its own pending flag to tell which alarm fired.

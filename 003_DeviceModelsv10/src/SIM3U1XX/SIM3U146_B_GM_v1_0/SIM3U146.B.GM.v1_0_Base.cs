@@ -50,15 +50,15 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0 {
             // project.
             this.AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c",
-                AssociatedToolchain.GCC);
+                AssociatedToolchain.Gcc);
             this.AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s",
-                AssociatedToolchain.IAR);
+                AssociatedToolchain.Iar);
             // The system source is shared, so all three toolchain flags are combined into one
             // value.
             this.AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\system_sim3u1xx.c",
-                AssociatedToolchain.Keil | AssociatedToolchain.GCC | AssociatedToolchain.IAR);
+                AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             // Clock control is built before the peripherals and pin I/O that follow, with this
             // device passed as its owner.
             this.ClockControl = new SIM3U146_B_GM_CLKCTRL_0_v1_0(this);

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsDevice;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
 {

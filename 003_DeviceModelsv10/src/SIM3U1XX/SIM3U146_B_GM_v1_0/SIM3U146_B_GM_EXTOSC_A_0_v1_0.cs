@@ -1,9 +1,7 @@
 #region
 
 using ApplicationBuilder;
-using ApplicationBuilder.Util;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
 
 using System;
 using System.ComponentModel;
@@ -11,15 +9,9 @@ using System.Xml.XPath;
 using System.Windows;
 using System.Windows.Controls;
 using PropertyTools.Wpf;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Util.OutputText;
 
-using CommonUI.Validation;
-using CommonUI.Controls;
-using CommonUI.Config;
-using ApplicationBuilder.Util.DataplexCommands;
 
 using DeviceModels.v1_0.Common.Clocks;
 

@@ -1,4 +1,3 @@
-using ApplicationBuilder.CodeContainers;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 

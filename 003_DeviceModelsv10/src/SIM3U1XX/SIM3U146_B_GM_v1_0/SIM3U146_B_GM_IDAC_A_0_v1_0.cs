@@ -1,7 +1,6 @@
 using System;
 using DeviceModels.v1_0.Common.Peripherals;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Validation;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0

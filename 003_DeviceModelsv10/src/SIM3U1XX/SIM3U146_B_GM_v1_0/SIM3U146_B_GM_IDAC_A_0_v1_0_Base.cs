@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System.Linq;
 using DeviceModels.v1_0.Common.Peripherals;
-using ApplicationBuilder.Model.Validation;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using System;
 using DeviceModels.v1_0.Common.Peripherals;
-using ApplicationBuilder.Model.Validation;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -18,7 +18,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// This enum selects the source of output updates for the DAC.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Settings_Output_Update_Trigger_Enum
         {
             /// <summary>
@@ -79,7 +79,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// This enum selects the source of Edge Triggers for Channel A when configured in Hardware Triggers mode.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Settings_Edge_Trigger_Source_Enum
         {
             /// <summary>

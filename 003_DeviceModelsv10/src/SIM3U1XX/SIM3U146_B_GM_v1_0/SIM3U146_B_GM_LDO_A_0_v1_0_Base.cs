@@ -125,7 +125,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are escaped in the string itself, so the stored path holds
             // two backslashes between each folder name.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil_4_0 | AssociatedToolchain.SimplicityStudio_3_1);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
 using System.Linq;
-using SiLabsComponents.UserInterface.Controls;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
 {

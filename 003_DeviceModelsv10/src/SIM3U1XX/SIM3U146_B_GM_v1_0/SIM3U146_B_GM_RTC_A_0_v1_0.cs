@@ -1,9 +1,7 @@
 #region
 
 using ApplicationBuilder;
-using ApplicationBuilder.Util;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
 
 using System;
 using System.ComponentModel;
@@ -11,15 +9,9 @@ using System.Xml.XPath;
 using System.Windows;
 using System.Windows.Controls;
 using PropertyTools.Wpf;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Util.OutputText;
 
-using CommonUI.Validation;
-using CommonUI.Controls;
-using CommonUI.Config;
-using ApplicationBuilder.Util.DataplexCommands;
 
 using DeviceModels.v1_0.Common.Clocks;
 
@@ -246,7 +238,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
 
 			// The RTC0_OUT signal needs its pin in open drain mode; pin assignment relies on this
 			// requirement.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain } );
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
 			#region Interrupts_Initialization
 			// Builds one first-level handler, RTC0ALRM_IRQHandler, with one second-level entry for

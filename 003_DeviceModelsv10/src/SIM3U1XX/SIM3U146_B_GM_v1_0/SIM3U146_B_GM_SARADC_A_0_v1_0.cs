@@ -6,13 +6,11 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using ControlLibrary.Serialization;
 using System.Windows.Media.Animation;
 
 
 
 
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Infrastructure;
 
 

@@ -59,63 +59,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         private string _Characteristic_0_Window_Compare_Handler;
         
         /// <summary>
-        /// Represents the SeriLize data version 1 anti-corruption type.
-        /// This type is used for saving the contents of the properties in this class: SIM3U146_B_GM_SARADC_A_0_v1_0_Base.
-        /// </summary>
-
-        [DataContract]
-        public sealed class SIM3U146_B_GM_SARADC_A_0_v1_0_Base_SerializableObjectV1 : SingleON_DecoratedDeviceAppBuilder.DeviceSerializableObject
-        {
-            /// <summary>
-            /// Each DataMember is matched by name when saved state is read back, so renaming a
-            /// property here, or a member of its enum type, stops older saved settings from loading
-            /// into that field.
-            /// </summary>
-            [DataMember]
-            public Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel { get; set; }
-            [DataMember]
-            public Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel { get; set; }
-            [DataMember]
-            public bool Conversion_Complete_Enable { get; set; }
-            /// <summary>
-            /// Handler names can be null when no handler was ever entered, and null is saved and
-            /// restored as it is.
-            /// </summary>
-            [DataMember]
-            public String Conversion_Complete_Handler { get; set; }
-            [DataMember]
-            public bool Scan_Complete_Enable { get; set; }
-            [DataMember]
-            public String Scan_Complete_Handler { get; set; }
-            [DataMember]
-            public bool FIFO_Overrun_Enable { get; set; }
-            [DataMember]
-            public String FIFO_Overrun_Handler { get; set; }
-            [DataMember]
-            public bool FIFO_Underrun_Enable { get; set; }
-            [DataMember]
-            public String FIFO_Underrun_Handler { get; set; }
-            [DataMember]
-            public bool Characteristic_0_Window_Compare_Enable { get; set; }
-            [DataMember]
-            public String Characteristic_0_Window_Compare_Handler { get; set; }
-        }
-
-        /// <summary>
         /// Defines the Measurement_Control_Start_of_Conversion_Source_Enum used for the property: Measurement_Control_Start_of_Conversion_Source
         /// </summary>
         [PinEnum]

@@ -5,10 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using ControlLibrary.Serialization;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0;
-using PropertyTools.DataAnnotations;
-using ControlLibrary.Model.Validation;
 using SiLabsComponents.Infrastructure;  
 
 using checker = DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0;

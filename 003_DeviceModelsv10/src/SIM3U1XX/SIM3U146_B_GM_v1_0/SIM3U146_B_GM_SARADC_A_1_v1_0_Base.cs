@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Logic;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
@@ -102,7 +101,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// Only the function name in the first argument changes with the slot number. An edit to
         /// one list should be copied to all eight.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -140,7 +139,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 1 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -169,7 +168,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 2 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -198,7 +197,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 3 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -227,7 +226,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 4 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -256,7 +255,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 5 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -285,7 +284,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 6 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,
@@ -314,7 +313,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GM_v1_0
         /// <summary>
         /// Same channel table as timeslot 0, but it targets the timeslot 7 select function.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Unknown, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true), Description("PB1.11")] PB1_11,

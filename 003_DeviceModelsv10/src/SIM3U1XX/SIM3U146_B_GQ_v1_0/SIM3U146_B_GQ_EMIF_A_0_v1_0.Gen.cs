@@ -2,10 +2,7 @@ using System.ComponentModel.Composition;
 
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.HardwareConstraints;
-using ApplicationBuilder.Model.Generator;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.HardwareConstraints;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0

@@ -6,9 +6,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Model.HardwareConstraints;
-	using ApplicationBuilder.Model.Reports;
-	using ApplicationBuilder.Model.Generator;
 
 
 	/// <summary>

@@ -7,8 +7,6 @@ using System.Runtime.CompilerServices;
 
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Common;
-using SiLabsComponents.Model;
 using SiLabsComponents;
 using ApplicationBuilder;
 using DeviceModels.v1_0.Common.Peripherals;

@@ -246,13 +246,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 			this.BasePtrAddress = "SI32_I2S_0";
 
 			//Define signals
-			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.PushPullOutput });
-			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.PushPullOutput });
-			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OpenDrainOutput });
+			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
-			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.PushPullOutput });
-			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.PushPullOutput });
-			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.PushPullOutput });
+			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			//Define interrupt handlers
 			FirstLevelInterruptHandler fl;
@@ -303,11 +303,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 		/// <summary>
 		/// This is static, so all instances share a single PeripheralInfo describing resource I2S0.
 		/// </summary>
-		private static PeripheralInfo infoStatic = new PeripheralInfo(
-			resource: "I2S0",
-			type: "I2S",
-			category: "Communications",
-			modelType: typeof(SIM3U146_B_GQ_I2S_A_0_v1_0));
+		private static PeripheralInfo infoStatic = new PeripheralInfo("I2S0", "I2S", "Communications", typeof(SIM3U146_B_GQ_I2S_A_0_v1_0));
 
 		public static PeripheralInfo Info
 		{

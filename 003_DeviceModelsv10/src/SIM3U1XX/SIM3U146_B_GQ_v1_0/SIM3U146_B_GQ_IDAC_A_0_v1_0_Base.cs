@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.Exceptions;
 using DeviceModels.v1_0.Common.Peripherals;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;

@@ -11,16 +11,9 @@ using System.Windows.Media.Animation;
 
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Primitives.Behaviors;
-using ApplicationBuilder.Primitives.Model;
-using ApplicationBuilder.Primitives.Factories;
-using ApplicationBuilder.Primitives.Enums;
 using ApplicationBuilder.Infrastructure;
 using SiLabsComponents.Infrastructure;
 
-using BoolConverter = ApplicationBuilder.Primitives.Converters.BoolConverter;
-using LongConverter = ApplicationBuilder.Primitives.Converters.LongConverter;
-using StringConverter = ApplicationBuilder.Primitives.Converters.StringConverter;
 
 using DeviceModels.v1_0.Common.Clocks;
 
@@ -307,7 +300,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             // The RTC0_OUT signal requires its pin to be configured as open drain.
             this.AddSignal(new Signal(this, "RTC0_OUT") 
             {
-                RequiredIOMode = PinIOMode.OpenDrain
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             }); 
             
             // The single vector RTC0ALRM_IRQHandler serves all three alarms, and the second-level

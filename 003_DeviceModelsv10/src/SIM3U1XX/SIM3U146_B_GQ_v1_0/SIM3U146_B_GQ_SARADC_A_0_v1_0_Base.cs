@@ -1,10 +1,8 @@
 using System;
 using PropertyTools.Wpf;
 using System.ComponentModel;
-using ApplicationBuilder.Utils;
 using System.ComponentModel.Composition;
 using DeviceModels.v1_0.Common;
-using SiLabsComponents.v1_0;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
@@ -562,7 +560,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// These enumerations provide strong typing of Boolean high/low values, pins, and registers to be used when initializing the peripheral.
         /// </summary>
-        [PinEnumAttribute]
+        [PinEnum]
         public enum Measurement_Control_Start_of_Conversion_Source_Enum
         {
             /// <summary>
@@ -622,7 +620,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// Every timeslot enum carries this attribute, which requires the chosen pin to be in
         /// analog IO mode and marked as skipped.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -715,7 +713,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// This has the same members, values and settings as the timeslot 0 enum, differing only in
         /// the selector function name. A change to one table must be repeated in all eight.
         /// </summary>
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", false)]
@@ -795,7 +793,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", false)]
@@ -875,7 +873,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", false)]
@@ -955,7 +953,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", false)]
@@ -1035,7 +1033,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", false)]
@@ -1115,7 +1113,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", false)]
@@ -1195,7 +1193,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             VIOHD_4 = 18
         }
         
-        [PinEnumAttribute(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", false)]

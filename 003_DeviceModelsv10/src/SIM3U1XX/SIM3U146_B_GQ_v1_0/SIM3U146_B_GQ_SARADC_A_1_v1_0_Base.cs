@@ -37,28 +37,28 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
             _On_Demand_by_writing_1_to_ADBUSY,
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", false)]
             Timer_0_Low_Overflow,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", false)]
             Timer_0_High_Overflow,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", false)]
             Timer_1_Low_Overflow,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", false)]
             Timer_1_High_Overflow,
             [Description("EPCA0 synchronization pulse")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", false)]
             EPCA0_synchronization_pulse,
             [Description("I2C0 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", false)]
             I2C0_Timer_overflow,
             [Description("I2C1 Timer overflow")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", false)]
             I2C1_Timer_overflow,
             [Description("SSG phase defined by ADSP bits")]
-            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", false)]
             SSG_phase_defined_by_ADSP_bits,
             /// <summary>
             /// The register value jumps from 8 to 15. The enum's integer value is 9, so the enum
@@ -113,7 +113,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_0_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -175,22 +175,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             /// PinEnum applies only to the members above that name a pin.
             /// </summary>
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -236,7 +236,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_1_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             /// <summary>
@@ -293,22 +293,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -350,7 +350,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_2_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             /// <summary>
@@ -402,22 +402,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -459,7 +459,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_3_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             /// <summary>
@@ -511,22 +511,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -568,7 +568,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_4_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             /// <summary>
@@ -620,22 +620,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -677,7 +677,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_5_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             /// <summary>
@@ -729,22 +729,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -786,7 +786,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_6_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             /// <summary>
@@ -838,22 +838,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 
@@ -895,7 +895,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         /// <summary>
         /// Enumerator for possible values of Timeslot_Settings_Timeslot_7_Channel
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             /// <summary>
@@ -947,22 +947,22 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1")]
             PB1_1,
             [Description("IVC0.1 Output (IVC0C1)")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", false)]
             IVC0_1_Output_IVC0C1,
             [Description("Voltage at VREGIN / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", false)]
             Voltage_at_VREGIN_4,
             [Description("EXTVREG0 Current Sense")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", false)]
             EXTVREG0_Current_Sense,
             [Description("VIO")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", false)]
             VIO,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1)]
+            [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", false)]
             VIOHD_4,
         }
 

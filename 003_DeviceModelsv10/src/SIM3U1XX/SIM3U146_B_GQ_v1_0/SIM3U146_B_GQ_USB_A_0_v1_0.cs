@@ -11,16 +11,9 @@ using System.Windows.Media.Animation;
 
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Primitives.Behaviors;
-using ApplicationBuilder.Primitives.Model;
-using ApplicationBuilder.Primitives.Factories;
-using ApplicationBuilder.Primitives.Enums;
 using ApplicationBuilder.Infrastructure;
 using SiLabsComponents.Infrastructure;
 
-using BoolConverter = ApplicationBuilder.Primitives.Converters.BoolConverter;
-using LongConverter = ApplicationBuilder.Primitives.Converters.LongConverter;
-using StringConverter = ApplicationBuilder.Primitives.Converters.StringConverter;
 
 using DeviceModels.v1_0.Common.Clocks;
 

@@ -4,8 +4,6 @@ using ApplicationBuilder.Model;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using SiLabsComponents;
-using SiLabsComponents.CrossBar;
-using SiLabsComponents.CrossBar.Pin;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 {

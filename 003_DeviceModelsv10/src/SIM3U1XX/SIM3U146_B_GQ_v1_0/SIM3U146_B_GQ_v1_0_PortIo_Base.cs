@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.CrossBar.Pin;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;

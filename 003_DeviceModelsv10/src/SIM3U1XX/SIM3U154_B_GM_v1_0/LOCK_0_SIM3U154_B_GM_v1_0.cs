@@ -1,5 +1,3 @@
-using ApplicationBuilder.Database;
-using ApplicationBuilder.Dialogs;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -20,7 +18,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 
         public enum Key_Peripheral_Locking_Registers_Enum
         {
-            [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers")]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_peripheral_locking_registers", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
             [AppBuilderEnum("SI32_LOCK_A_lock_peripheral_locking_registers", "", -1, true, false)]
@@ -36,7 +34,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 
         public enum Usage_All_Modules_Enum
         {
-            [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules")]
+            [AppBuilderEnum("SI32_LOCK_A_unlock_all_modules", "", -1, true, false)]
             [Description("Unlock")]
             Unlock,
             [AppBuilderEnum("SI32_LOCK_A_lock_all_modules", "", -1, true, false)]

@@ -1,5 +1,3 @@
-using ApplicationBuilder.Database;
-using ApplicationBuilder.Dialogs;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -22,7 +20,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
         /// The pin attribute marks trigger pins as push-pull and skipped, and asks for both
         /// settings to be validated.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.Push_Pull, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalPushPullOutput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -217,7 +215,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
             Revision = "A";
             BasePtrAddress = "SI32_LPTIMER_0";
             // Declares the timer output signal with the push-pull mode it needs.
-            AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = PinIOMode.Push_Pull });
+            AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // One first-level handler for LPTIMER0 with two second-level handlers; each is checked
             // with its pending-check function.
             FirstLevelInterruptHandler fineNameFwdDecl0 = new FirstLevelInterruptHandler(this) { Name = "LPTIMER0", Function = "LPTIMER0_IRQHandler" };

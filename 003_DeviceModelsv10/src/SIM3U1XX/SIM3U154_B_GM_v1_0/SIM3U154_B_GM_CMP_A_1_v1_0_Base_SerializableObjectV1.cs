@@ -3,7 +3,6 @@ using DeviceModels.v1_0.Common.Peripherals;
 using System;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Attributes;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 {

@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Attributes;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 {

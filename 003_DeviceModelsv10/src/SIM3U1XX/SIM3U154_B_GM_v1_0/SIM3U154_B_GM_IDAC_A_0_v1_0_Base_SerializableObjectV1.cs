@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Services;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.Infrastructure;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0

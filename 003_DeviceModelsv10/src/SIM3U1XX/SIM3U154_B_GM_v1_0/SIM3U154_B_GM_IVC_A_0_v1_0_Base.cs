@@ -1,9 +1,6 @@
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Services;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Plugins;
-using DeviceModels.v1_0.Common.Infrastructure;
 using DeviceModels.v1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0 {
     using ApplicationBuilder.Model;
 
-    using SiLabsComponents.Commands;
     using SiLabsComponents.Infrastructure;
 
     public class SIM3U154_B_GM_PCA_A_0_v1_0 : SIM3U154_B_GM_PCA_A_0_v1_0_Base {

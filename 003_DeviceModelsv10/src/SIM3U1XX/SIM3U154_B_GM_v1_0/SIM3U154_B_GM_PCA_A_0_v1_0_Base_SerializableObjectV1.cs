@@ -1,7 +1,5 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.VersionManagement.Implementation;
-    using ApplicationBuilder.VersionManagement.Implementation.ModelUpgradeStepImplementations;
     using SiLabsComponents.Infrastructure;
     using System;
     using SerializableObject = SIM3U154_B_GM_PCA_A_0_v1_0_Base_SerializableObjectV1;

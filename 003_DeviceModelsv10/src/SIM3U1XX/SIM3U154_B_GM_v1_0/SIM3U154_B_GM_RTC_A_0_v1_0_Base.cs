@@ -216,7 +216,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 			Priority = 0 + 0;
 			Revision = "A";
 			// The RTC0_OUT signal requires push-pull mode on whatever pin it is routed to.
-			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// One first-level handler named "RTC0ALRM", with "RTC0ALRM_IRQHandler", serves all
 			// three alarms. Each alarm has its own pending check and its own enable and disable
 			// function names.

@@ -6,7 +6,6 @@ using System.Windows;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 

@@ -1,10 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows;
-using ApplicationBuilder.Namespaces;
-using ApplicationBuilder.Extensions;
-using ApplicationBuilder.ViewModels;
-using ApplicationBuilder.ViewModels.Dependencies;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 

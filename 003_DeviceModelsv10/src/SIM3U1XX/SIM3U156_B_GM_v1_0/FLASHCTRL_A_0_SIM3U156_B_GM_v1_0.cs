@@ -1,14 +1,8 @@
-using Application = ApplicationBuilder.Application;
 using System;
 using System.ComponentModel.Composition;
-using System.Windows.Forms;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Wpf.Converters;
-using PropertyTools.DataAnnotations;
 
 using ApplicationBuilder;
-using AppFoundation = ApplicationBuilder.Foundation;
-using SiLabsComponents.Modeling.Infrastructure;
 using System.Runtime.Serialization;
  
 // Peripheral code generated for: SIM3U156_B_GM_FLASHCTRL_A_0_v1_0.

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Communications;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0

@@ -271,27 +271,27 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 			base.BasePtrAddress = "SI32_I2S_0";
 			AddSignal(new Signal(this, "I2S0_TX_WS")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2S0_TX_SCK")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2S0_TX_SD")
 			{
-				RequiredIOMode = PinIOMode.PushPull
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, "I2S0_RX_WS")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2S0_RX_SCK")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2S0_RX_SD")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			// Each first-level handler is one hardware vector; generated code calls each
 			// second-level handler's pending-check function to find which source fired.

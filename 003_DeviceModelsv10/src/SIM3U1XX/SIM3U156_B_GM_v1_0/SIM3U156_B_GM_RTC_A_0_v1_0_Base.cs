@@ -235,7 +235,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 			this.Revision = "A";
 
 			// RTC0_OUT needs digital push-pull mode on whatever pin it is routed to.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			// All three alarms share one first-level vector; each second-level handler runs when
 			// its pending check reports a pending interrupt.

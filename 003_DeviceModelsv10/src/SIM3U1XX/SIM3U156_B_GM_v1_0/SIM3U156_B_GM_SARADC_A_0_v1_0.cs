@@ -1,10 +1,6 @@
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Controls.WPF;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
-using ApplicationBuilder.Services;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.WPF;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 {

@@ -125,7 +125,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
         /// pin counts as skipped. Keep all eight timeslot enums consistent when editing any one of
         /// them.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -204,7 +204,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", false)]
@@ -266,7 +266,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", false)]
@@ -328,7 +328,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", false)]
@@ -390,7 +390,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", false)]
@@ -452,7 +452,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", false)]
@@ -514,7 +514,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", false)]
@@ -576,7 +576,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             VIOHD_4
         }
 
-        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped = true, ValidateIOMode = true, IsSkipped = true, IOMode = PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", false)]

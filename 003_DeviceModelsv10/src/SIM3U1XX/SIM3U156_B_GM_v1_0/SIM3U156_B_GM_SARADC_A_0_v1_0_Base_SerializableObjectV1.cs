@@ -1,9 +1,5 @@
-using ApplicationBuilder.Common.WPF;
-using ApplicationBuilder.Controls.WPF;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services;
 using System;
 using System.Runtime.Serialization;
 

@@ -239,7 +239,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// timeslot's enum cannot be assigned to another without a cast, and a cast keeps the
 		/// ordinal, not the meaning.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -348,7 +348,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// selector function name differs. Any change to one timeslot's channel list should be
 		/// mirrored in all eight.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -443,7 +443,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -538,7 +538,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -633,7 +633,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -728,7 +728,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -823,7 +823,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[Description("PB1.11")]
@@ -918,7 +918,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 		/// This list is the same as Timeslot 0's, including the gap at selector value 9. Only the
 		/// selector function name differs.
 		/// </summary>
-		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.None, ValidateIOMode = true)]
+		[PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[Description("PB1.11")]

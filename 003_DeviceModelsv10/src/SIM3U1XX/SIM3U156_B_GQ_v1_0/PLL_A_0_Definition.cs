@@ -9,15 +9,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Media.Animation;
-    using ApplicationBuilder.Controls.PropertyEditors;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.CustomProperties;
-    using ApplicationBuilder.Model.Exceptions;
-    using ApplicationBuilder.Model.Utils;
-    using ApplicationBuilder.ViewModel;
     using DeviceModels.v1_0.Common.Clocks;
     using PropertyTools;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
 

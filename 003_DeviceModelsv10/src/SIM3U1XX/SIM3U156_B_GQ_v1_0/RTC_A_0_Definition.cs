@@ -9,15 +9,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 	using System.Windows;
 	using System.Windows.Controls;
 	using System.Windows.Media.Animation;
-	using ApplicationBuilder.Controls.PropertyEditors;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Model.CustomProperties;
-	using ApplicationBuilder.Model.Exceptions;
-	using ApplicationBuilder.Model.Utils;
-	using ApplicationBuilder.ViewModel;
 	using DeviceModels.v1_0.Common.Clocks;
 	using PropertyTools;
-	using PropertyTools.DataAnnotations;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Infrastructure;
 
@@ -183,7 +177,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 			// RTC0_OUT requires open-drain mode on whichever pin it is routed to.
 			this.AddSignal(new Signal(this, "RTC0_OUT")
 			{
-				RequiredIOMode = PinIOMode.OpenDrain,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 			});
 
 			// All three alarms share the vector RTC0ALRM_IRQHandler; each second-level handler

@@ -4,9 +4,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 	using System.Runtime.Serialization;
 	using ApplicationBuilder.Model;
 	using SiLabsComponents.Infrastructure;
-	using SiLabsComponents.Infrastructure.Collections;
-	using ApplicationBuilder.View.CoreBuilder;
-	using ApplicationBuilder.View.CoreBuilder.Elements;
 
 	/// <summary>
 	/// This is the saved-settings snapshot, format version 1, for the base model. Adding, removing

@@ -6,7 +6,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 	using System.Runtime.Serialization;
 	using PropertyTools.Wpf;
 	using DeviceModels.v1_0.Common.Peripherals;
-	using DeviceModels.v1_0.Common.FirstLevelInterruptHandlers;
 	using SiLabsComponents.Infrastructure;
 
 	public abstract class SIM3U156_B_GQ_I2S_A_0_v1_0_Base : I2S_A_v1_0
@@ -271,12 +270,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 
 // Transmit word-select and clock pins need open-drain with pull-up, transmit data needs push-pull,
 // and all receive pins are inputs.
-this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
-this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.OpenDrainPullUp});
-this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.PushPull});
-this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.Input});
-this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Input});
-this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.Input});
+this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 // A single first-level vector serves both transmit conditions; each second-level handler is found
 // through its pending-check function.

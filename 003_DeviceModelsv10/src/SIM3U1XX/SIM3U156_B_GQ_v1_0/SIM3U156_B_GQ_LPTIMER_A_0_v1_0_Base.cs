@@ -15,7 +15,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// <summary>
         /// This enum defines the 'Settings_EXT_Trigger_Source' property.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = global::ApplicationBuilder.Model.PinIOMode.PP)]
+        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -138,7 +138,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
             // Signal Definitions
             this.AddSignal(new Signal(this, "LPTIMER0_OUT")
                 {
-                    RequiredIOMode =  global::ApplicationBuilder.Model.PinIOMode.PP,
+                    RequiredIOMode =  global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,
                 });
             // One first-level handler, "LPTIMER0_IRQHandler", dispatches to two second-level
             // handlers, each with its own pending check.

@@ -1,29 +1,9 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
  {
-     using ValmeRixComponents.SDKBackend;
-     using ValmerixDataConvert;
-     using ValmeRixComponents.TargetSpecification;
-     using ValmeRixComponents.ComponentEventSystem;
-     using ValmeRixComponents.Helpers;
-     using ValmeRixComponents;
-     using ValmeRixComponents.Infrastructure;
-     using ValmeRixComponents.Helpers.PollDataHelper;
-     using ValmeRixComponents.Project;
-     using ValmeRixComponents.PropertyDataSystem;
-     using ValmeRixComponents.Settings;
-     using ApplicationBuilder.Model.Types;
-     using ValmeRixComponents.BaseComponents;
-     using ApplicationBuilder.BusinessLogic;
-     using ValmeRixComponents.DeviceInformation;
+     using SiLabsComponents;
+     using SiLabsComponents.Infrastructure;
      using ApplicationBuilder.Model;
      using System.Runtime.Versioning;
-     using ApplicationBuilder.ApplicationGeneration;
-     using ValmeRixComponents.UpdateSystem;
-	using SquishScript.FileCommands;
-     using ValmeRixComponents.PropertyInterfaces;
-	using ValmeRixComponents.UpdateSystem.TaskPropertyDef;
-     using PropertyData = ValmeRixComponents.IPropertyData;
-    using PropertyTools.DataAnnotations;
 
 
     /// <summary>

@@ -272,7 +272,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// while the internal sources (IVC0 through VIOHD/4) pass an empty string. The second
         /// argument is the channel value, and it is not contiguous.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             [Description("PB0.0")]
@@ -377,7 +377,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This member list and its channel values are identical to timeslot 0. Only the select
         /// function name differs, so an edit to one list has to be repeated in all eight.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description("PB0.0")]
@@ -467,7 +467,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 2.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description("PB0.0")]
@@ -557,7 +557,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 3.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description("PB0.0")]
@@ -647,7 +647,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 4.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description("PB0.0")]
@@ -737,7 +737,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 5.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description("PB0.0")]
@@ -827,7 +827,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 6.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description("PB0.0")]
@@ -917,7 +917,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
         /// This list is the same as timeslot 0 except for the function name, which names timeslot
         /// 7.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.All, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description("PB0.0")]

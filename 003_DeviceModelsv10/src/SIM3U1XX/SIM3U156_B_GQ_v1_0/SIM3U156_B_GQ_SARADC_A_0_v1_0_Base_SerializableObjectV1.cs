@@ -1,48 +1,23 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
  {
 	using System.Windows;
-    using ApplicationBuilder.Model.Types;
-    using PropertyTools.DataAnnotations;
 	using System.ComponentModel.DataAnnotations;
-	using ValmeRixComponents.TargetSpecification;
-     using ValmeRixComponents;
-	using ValmeRixComponents.ComponentEventSystem;
-	using ValmeRixComponents.Helpers;
+     using SiLabsComponents;
 	using System;
-	using ValmeRixComponents.SDKBackend;
-	using ValmerixDataConvert;
 	using System.Runtime.Serialization;
 	using System.Windows.Controls;
-	using ValmeRixComponents.PropertyDataSystem;
-	using ValmeRixComponents.UpdateSystem;
-	using ValmeRixComponents.Settings;
-	using ValmeRixComponents.Threading;
-	using ApplicationBuilder.Controls;
-	using ValmeRixComponents.PropertyInterfaces;
-	using ValmeRixComponents.Infrastructure;
-	using ValmeRixComponents.DeviceInformation;
+	using SiLabsComponents.Infrastructure;
 	using System.ComponentModel.Composition;
-    using ValmeRixComponents.BaseComponents;
-    using ValmeRixComponents.InThreadSimulation;
-	using ValmeRixComponents.PropertyStructures;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.BusinessLogic;
-	using SquishScript.FileCommands;
-    using ValmeRixComponents.UpdateSystem.TaskPropertyDef;
-	using ValmeRixComponents.Utilities;
-	using ValmeRixComponents.Project;
+	using SiLabsComponents.Utilities;
 
-	using ApplicationBuilder.UI.ViewModel;
-	using ApplicationBuilder.Views.Main.ViewModelWindows.Components;
-	using ValmeRixComponents.Helpers.PollDataHelper;
-	using ApplicationBuilder.ApplicationGeneration;
 
 	/// <summary>
 	/// Saved form of the base settings. Only the members marked DataMember are written and read
 	/// back, so renaming or removing one breaks loading of saved projects.
 	/// </summary>
 	[DataContract]
-	public class SIM3U156_B_GQ_SARADC_A_0_v1_0_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+	public class SIM3U156_B_GQ_SARADC_A_0_v1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
 	{
 
 		#region Serializable Data Members

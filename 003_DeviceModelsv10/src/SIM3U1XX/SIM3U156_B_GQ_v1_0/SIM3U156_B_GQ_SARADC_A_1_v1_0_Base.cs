@@ -1,8 +1,6 @@
 #region
 using System.ComponentModel;
-using ApplicationBuilder.Extensions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Peripherals;
 using DeviceModels.v1_0.Common.Peripherals;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0;
 using PropertyTools.Wpf;
@@ -87,7 +85,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     /// Unlike the start-of-conversion enum, the channel enums ask for validation of analog IO mode
     /// and of the skipped flag. The same arguments are repeated on all eight timeslot enums.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_0_Channel_Enum
     {
       /// <summary>
@@ -149,7 +147,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_1_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.11", true)]
@@ -198,7 +196,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_2_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.11", true)]
@@ -247,7 +245,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_3_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.11", true)]
@@ -296,7 +294,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_4_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.11", true)]
@@ -345,7 +343,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_5_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.11", true)]
@@ -394,7 +392,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_6_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.11", true)]
@@ -443,7 +441,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
     #endregion
 
     #region Timeslot_Settings_Timeslot_7_Channel_Enum enum
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     {
       [AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.11", true)]

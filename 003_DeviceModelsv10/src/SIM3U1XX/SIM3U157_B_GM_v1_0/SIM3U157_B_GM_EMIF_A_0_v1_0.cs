@@ -1,16 +1,9 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Components.Component;
-using SiLabsComponents.Infrastructure.Models;
-using SiLabsComponents.Infrastructure.Validation;
-using Silabs.PropertyTools.DataContainer;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Windows;
-using ApplicationBuilder.Compatibility;
 using ApplicationBuilder.Model;
-using Validate;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0;
-using DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0.EMIF;
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {
   /// <summary>

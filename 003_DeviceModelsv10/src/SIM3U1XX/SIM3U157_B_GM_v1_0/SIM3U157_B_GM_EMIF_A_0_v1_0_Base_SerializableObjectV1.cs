@@ -3,19 +3,9 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Validation;
-using Silabs.PropertyTools.DataObjects;
-using Silabs.PropertyTools.DataContainer;
-using Silabs.PropertyTools.DataObjects.KeyValue;
-using SiLabsComponents.Infrastructure.Components.Event;
-using SiLabsComponents.Infrastructure.Components.Component;
-using Silabs.PropertyTools.InterfaceProvider;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Infrastructure.Models;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0;
-using DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0.EMIF;
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {
   /// <summary>

@@ -1,11 +1,7 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.PeripheralSignals;
 using SiLabsComponents;
-using SiLabsComponents.Demo;
-using SiLabsComponents.Examples;
-using SiLabsComponents.Extensions;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {

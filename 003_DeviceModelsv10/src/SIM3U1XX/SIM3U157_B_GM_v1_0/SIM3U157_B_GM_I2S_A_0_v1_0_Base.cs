@@ -2,13 +2,8 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.Demo;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Examples;
-using SiLabsComponents.Extensions;
-using SiLabsComponents.Platforms;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.PeripheralSignals;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {
@@ -239,12 +234,12 @@ public abstract class SIM3U157_B_GM_I2S_A_0_v1_0_Base : I2S_A_v1_0
 
         // Each signal fixes the pin mode the pin assignment must provide; only the transmit data
         // line is an open-drain output.
-        AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.Input });
-        AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.Input });
-        AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OpenDrainOutput });
-        AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.Input });
-        AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.Input });
-        AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.Input });
+        AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+        AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+        AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+        AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+        AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+        AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
         #endregion
 

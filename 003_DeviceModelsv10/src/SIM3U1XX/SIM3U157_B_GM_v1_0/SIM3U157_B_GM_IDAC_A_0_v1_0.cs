@@ -1,8 +1,6 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Model.Peripherals;
-    using ApplicationBuilder.Services;
     using DeviceModels.v1_0.Common;
     using DeviceModels.v1_0.Common.Peripherals;
     using PropertyTools.Wpf;

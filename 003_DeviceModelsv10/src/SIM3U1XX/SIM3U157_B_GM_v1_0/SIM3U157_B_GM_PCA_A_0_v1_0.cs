@@ -1,4 +1,3 @@
-using SiLabsComponents.Definitions;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 

@@ -9,12 +9,8 @@ using SiLabsComponents.Infrastructure;
 
 using  DeviceModels.v1_0.Common;
 using  DeviceModels.v1_0.Common.Clocks;
-using  DeviceModels.v1_0.Common.Memory;
 using  DeviceModels.v1_0.Common.Peripherals;
-using  DeviceModels.v1_0.Common.Timers;
-using  DeviceModels.v1_0.Common.Uarts;
 
-using  DeviceModels.v1_0.CortexM3;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {
@@ -225,7 +221,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
       
 			// The RTC0_OUT signal asks for an open-drain pin mode, which constrains how the pin
 			// can be configured.
-			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+			this.AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			// A single vector, RTC0ALRM_IRQHandler, serves all three alarms.
 			FirstLevelInterruptHandler fh_0 = new FirstLevelInterruptHandler(this);
 			fh_0.Name = "RTC0ALRM";

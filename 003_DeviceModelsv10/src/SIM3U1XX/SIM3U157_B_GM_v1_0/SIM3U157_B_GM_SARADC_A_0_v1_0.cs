@@ -1,10 +1,7 @@
 using System;
 
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.DevicePeripherals.Interfaces;
+using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Generator.Interface;
-using ApplicationBuilder.DeviceModel;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {

@@ -106,7 +106,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// channel list changes, edit all eight identically, because each timeslot has its own enum
         /// type and property.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -179,7 +179,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list. Only the first attribute argument differs:
         /// it names the timeslot 1 selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -232,7 +232,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 2
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -285,7 +285,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 3
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -338,7 +338,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 4
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -391,7 +391,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 5
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -444,7 +444,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 6
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]
@@ -497,7 +497,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
         /// This enum is a copy of the timeslot 0 list, but its attributes name the timeslot 7
         /// selector.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.Unspecified, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [System.ComponentModel.Description(@"PB0.0")]

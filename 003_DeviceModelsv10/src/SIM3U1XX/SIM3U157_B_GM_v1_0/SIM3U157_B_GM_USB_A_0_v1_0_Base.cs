@@ -7,12 +7,8 @@ using SiLabsComponents.Infrastructure;
 
 using  DeviceModels.v1_0.Common;
 using  DeviceModels.v1_0.Common.Clocks;
-using  DeviceModels.v1_0.Common.Memory;
 using  DeviceModels.v1_0.Common.Peripherals;
-using  DeviceModels.v1_0.Common.Timers;
-using  DeviceModels.v1_0.Common.Uarts;
 
-using  DeviceModels.v1_0.CortexM3;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 {

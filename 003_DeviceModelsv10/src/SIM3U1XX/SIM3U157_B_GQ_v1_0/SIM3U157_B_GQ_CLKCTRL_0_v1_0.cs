@@ -1,5 +1,5 @@
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0.Common.Clocks;
 using PropertyTools.Wpf;
 

@@ -1,10 +1,9 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {
   using System;
-  using ApplicationBuilder.Attributes;
   using ApplicationBuilder.Model;
   using PropertyTools.Wpf;
-  using ValmeRixComponents.Infrastructure;
+  using SiLabsComponents.Infrastructure;
 
   public partial class SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base : Peripheral
   {

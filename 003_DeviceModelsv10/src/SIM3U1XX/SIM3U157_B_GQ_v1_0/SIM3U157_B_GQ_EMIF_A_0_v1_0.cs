@@ -1,5 +1,4 @@
 using System;
-using ApplicationBuilder.BaseClasses;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using Model = ApplicationBuilder.Model;

@@ -1,11 +1,10 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {
   using System.ComponentModel;
-  using ApplicationBuilder.Attributes;
   using ApplicationBuilder.Model;
   using DeviceModels.v1_0.Common.Clocks;
   using PropertyTools.Wpf;
-  using ValmeRixComponents.Infrastructure;
+  using SiLabsComponents.Infrastructure;
 
   /// <summary>
   /// This is the device-specific EXTOSC0 instance. It sets the identifiers the generated code and

@@ -257,12 +257,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 
 			// Pin I/O modes are fixed here. Only the transmit data line is open-drain, and every
 			// other signal is push-pull.
-			AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.PushPull } );
-			AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.PushPull } );
-			AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.OpenDrain } );
-			AddSignal( new Signal( this, "I2S0_RX_WS" ) { RequiredIOMode = PinIOMode.PushPull } );
-			AddSignal( new Signal( this, "I2S0_RX_SCK" ) { RequiredIOMode = PinIOMode.PushPull } );
-			AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.PushPull } );
+			AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "I2S0_RX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "I2S0_RX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 
 			// Transmit interrupts go through one shared vector. Each second-level handler lists
 			// the pending-check function that decides whether it should run, and the functions

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.IDAC_A_v1_0;
 
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
@@ -20,29 +19,29 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			/// Each member maps to a call and a register value passed to that call. Only
 			/// Data_register sets the trailing flag to true in this enum.
 			/// </summary>
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
 			/// <summary>
 			/// Timer_1_High_Overflow1 and Timer_1_High_Overflow2 share one description but map to
 			/// different values, so the UI shows two entries with the same label.
 			/// </summary>
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow1,
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
 			Timer_1_Low_Overflow,
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
 			[Description("Timer 1 High Overflow")]
 			Timer_1_High_Overflow2,
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
 			[Description("Rising Edge")]
 			Rising_Edge,
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
 			[Description("Falling Edge")]
 			Falling_Edge,
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
 			[Description("Any Edge")]
 			Any_Edge,
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]

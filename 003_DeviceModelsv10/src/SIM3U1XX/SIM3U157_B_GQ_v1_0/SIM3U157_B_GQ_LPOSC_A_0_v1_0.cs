@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_0.Common.Clocks;
 using PropertyTools.Wpf;
 

@@ -2,10 +2,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {
   using System;
   using System.Runtime.Serialization;
-  using ApplicationBuilder.Attributes;
   using ApplicationBuilder.Model;
   using PropertyTools.Wpf;
-  using ValmeRixComponents.Infrastructure;
+  using SiLabsComponents.Infrastructure;
 
   /// <summary>
   /// This entry carries only a fixed Name and Version for LPOSC0.

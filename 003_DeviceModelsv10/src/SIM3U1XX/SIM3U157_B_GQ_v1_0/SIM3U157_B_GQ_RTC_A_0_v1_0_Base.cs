@@ -1,11 +1,10 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {
   using System.ComponentModel;
-  using ApplicationBuilder.Attributes;
   using ApplicationBuilder.Model;
   using DeviceModels.v1_0.Common.Clocks;
   using PropertyTools.Wpf;
-  using ValmeRixComponents.Infrastructure;
+  using SiLabsComponents.Infrastructure;
 
   /// <summary>
   /// This is RTC0 for this device. Its three alarm interrupts share a single first-level handler,
@@ -203,7 +202,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       // The RTC0_OUT signal requires its pin to be in open-drain output mode.
       AddSignal(new Signal(this, "RTC0_OUT")
             {
-                RequiredIOMode  = PinIOMode.OpenDrainOutput,
+                RequiredIOMode  = PinIOMode.DigitalOpenDrainIO,
             });
             // One first-level handler, RTC0ALRM_IRQHandler, serves all three alarms. Each alarm is
             // a second-level handler with its own pending-check, enable and disable functions.

@@ -1,7 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using DeviceModels.Common;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 	/// <summary>
@@ -561,7 +560,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 		/// Timeslot channel enums require the named pin to be in analog mode and skipped. Members
 		/// with an empty pin name, from IVC0.0 onward, select internal sources that claim no pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel","0", 1, "PB0.0", true)]
@@ -667,7 +666,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 		/// the select function name. A change to one list should be made to all eight, or timeslots
 		/// will offer different inputs.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel","0", 1, "PB0.0", true)]
@@ -759,7 +758,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel","0", 1, "PB0.0", true)]
@@ -851,7 +850,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel","0", 1, "PB0.0", true)]
@@ -943,7 +942,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel","0", 1, "PB0.0", true)]
@@ -1035,7 +1034,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel","0", 1, "PB0.0", true)]
@@ -1127,7 +1126,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel","0", 1, "PB0.0", true)]
@@ -1219,7 +1218,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0 {
 			VIOHD_4,
 		}
 		
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Analog, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum {
 			
 			[AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel","0", 1, "PB0.0", true)]

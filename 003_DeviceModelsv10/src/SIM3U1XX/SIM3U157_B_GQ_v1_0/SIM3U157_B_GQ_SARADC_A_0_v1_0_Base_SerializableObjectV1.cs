@@ -4,10 +4,8 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System;
-using PropertyTools.DataAnnotations;
 using PropertyTools.Wpf;
 using System.ComponentModel.DataAnnotations;
-using SiLabsComponents.Adapters;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {

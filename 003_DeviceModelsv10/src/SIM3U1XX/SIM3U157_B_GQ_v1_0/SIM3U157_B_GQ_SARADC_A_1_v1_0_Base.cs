@@ -194,7 +194,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         /// field has its own enum. Changing a member in one enum but not the others makes the
         /// timeslots offer different choices.
         /// </summary>
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             
@@ -325,7 +325,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             
@@ -437,7 +437,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             
@@ -549,7 +549,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             
@@ -661,7 +661,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             
@@ -773,7 +773,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             
@@ -885,7 +885,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             
@@ -997,7 +997,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             }
         }
         
-        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.Unassigned, ValidateIsSkipped=true, IsSkipped=true)]
+        [App.PinEnum(ValidateIOMode=true, IOMode=App.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             

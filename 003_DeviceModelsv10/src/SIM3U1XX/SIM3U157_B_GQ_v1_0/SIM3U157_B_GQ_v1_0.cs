@@ -1,33 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0.Peripherals;
-using SiLabsComponents.Peripherals.SiM3xxxx.SARADC_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.SSG_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.CAPSENSE_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.CMP_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.IVC_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.IDAC_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.EMIF_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.I2C_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.I2S_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.SPI_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.USART_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.UART_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.FLASHCTRL_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.PMU_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.VMON_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.EXTVREG_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.VREG_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.LDO_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.VREF_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.LPTIMER_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.TIMER_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.EPCA_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.PCA_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.WDTIMER_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.AES_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.CRC_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.LOCK_A.v1_0.Exposed.Serializable;
-using SiLabsComponents.Peripherals.SiM3xxxx.RSTSRC_A.v1_0.Exposed.Serializable;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 {
@@ -65,15 +36,15 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			AddSystemIncludeName("sim3u1xx_Types.h");
 			// The path strings are verbatim, so each doubled backslash stays as two characters in
 			// the stored path.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.MdkArm);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
 			// Each toolchain gets its own startup file; the toolchain flag selects which one a
 			// generated project includes.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.MdkArm);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.SimplicityV2Gcc);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.IarEwarm);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
 			// The system source is shared, so its toolchain flags are OR-ed together and it is
 			// added for all three toolchains.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.MdkArm | AssociatedToolchain.SimplicityV2Gcc | AssociatedToolchain.IarEwarm);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
 			// Clock control is created before the peripheral list and port I/O, and it receives
 			// this device as its owner.
 			ClockControl = new SIM3U157_B_GQ_CLKCTRL_0_v1_0(this);

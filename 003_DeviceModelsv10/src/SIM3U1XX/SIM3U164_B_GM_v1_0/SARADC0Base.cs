@@ -485,7 +485,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 	/// only in the function name their attributes pass. An edit to one channel list has to be
 	/// repeated in all eight.
 	/// </summary>
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 	{
 		/// <summary>
@@ -541,7 +541,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -584,7 +584,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -627,7 +627,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -670,7 +670,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -713,7 +713,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -756,7 +756,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 	{
 		[Description("PB0.6")]
@@ -799,7 +799,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[ApplicationBuilder.Model.AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", false)]
 		VIOHD_4	= 12,
 	}
-	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogOnly,ValidateIsSkipped=true,IsSkipped=true)]
+	[ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
 	public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 	{
 		[Description("PB0.6")]

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Utilities;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0

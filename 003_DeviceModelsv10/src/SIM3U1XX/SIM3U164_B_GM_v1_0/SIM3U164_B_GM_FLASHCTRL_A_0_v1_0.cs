@@ -1,10 +1,7 @@
 using System;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_0.Common.Scripts;
 using DeviceModels.v1_0.Common.Peripherals;
-using DeviceModels.v1_0.Common.PeripheralSignalCxns;
-using DeviceModels.v1_0.Common.PeripheralSettingsGroup;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 {

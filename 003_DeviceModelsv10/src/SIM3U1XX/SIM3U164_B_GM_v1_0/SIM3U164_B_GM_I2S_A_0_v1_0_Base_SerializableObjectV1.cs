@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 {
     using SiLabsComponents;
-using SiLabsComponents.UI.DeviceModel;
 using System;
     using System.Windows;
     using ApplicationBuilder.Model;

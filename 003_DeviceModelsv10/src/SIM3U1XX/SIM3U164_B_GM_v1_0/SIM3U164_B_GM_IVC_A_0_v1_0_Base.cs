@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
-using ModelPropertyChangedEventHandler = ApplicationBuilder.Model.ModelPropertyChangedEventHandler;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 {

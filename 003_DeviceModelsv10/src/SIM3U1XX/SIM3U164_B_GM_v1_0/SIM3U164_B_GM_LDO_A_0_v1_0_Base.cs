@@ -1,7 +1,6 @@
+using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ModelPropertyChangedEventHandler = ApplicationBuilder.Model.ModelPropertyChangedEventHandler;
-using System.ComponentModel;
 
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
@@ -138,10 +137,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
         /// Unlike the IDAC pin enums, members map to parameterless calls through AppBuilderEnum.
         /// </summary>
         public enum Settings_LDO_Bias_Current_Selection_Enum {
-            [AppBuilderEnum("SI32_LDO_A_select_high_bias", isDefault: true)]
+            [AppBuilderEnum("SI32_LDO_A_select_high_bias", "", -1, true, false, isDefault: true)]
             [Description("High Bias")]
             High_Bias = 0,
-            [AppBuilderEnum("SI32_LDO_A_select_low_bias")]
+            [AppBuilderEnum("SI32_LDO_A_select_low_bias", "", -1, false, false)]
             [Description("Low Bias")]
             Low_Bias = 1,
         }

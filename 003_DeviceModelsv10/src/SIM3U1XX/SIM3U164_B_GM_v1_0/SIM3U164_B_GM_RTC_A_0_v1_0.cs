@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.Pins;
 using PropertyTools.Wpf;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
@@ -252,7 +250,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
             Revision = "A";
 
             // The RTC output needs a push-pull pin, and pin assignment checks this mode.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // The first-level handler "RTC0ALRM" serves all three alarms. The variable sh_1 is
             // reused, so each handler must be added before the next is created.
             FirstLevelInterruptHandler h1 = new FirstLevelInterruptHandler (this) { Name = "RTC0ALRM", Function = "RTC0ALRM_IRQHandler" };

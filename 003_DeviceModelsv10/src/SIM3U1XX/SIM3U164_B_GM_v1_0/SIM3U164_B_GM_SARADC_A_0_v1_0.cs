@@ -5,8 +5,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0 {
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.View;
-    using ApplicationBuilder.Helpers;
 
 
     public class SIM3U164_B_GM_SARADC_A_0_v1_0 : SIM3U164_B_GM_SARADC_A_0_v1_0_Base {

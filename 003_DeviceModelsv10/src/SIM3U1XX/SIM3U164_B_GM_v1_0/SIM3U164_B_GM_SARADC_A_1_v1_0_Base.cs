@@ -36,7 +36,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		/// <summary>
 		/// Unlike the timeslot enums, this pin enum sets no skip or IO-mode checks.
 		/// </summary>
-		[PinEnumAttribute]
+		[PinEnum]
 		public enum Measurement_Control_Start_of_Conversion_Source_Enum
 		{
 			/// <summary>
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		/// IO mode. All eight timeslot enums carry the same settings and the same member list, and
 		/// they differ only in the register function they name.
 		/// </summary>
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_0_Channel_Enum
 		{
 			/// <summary>
@@ -133,7 +133,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_1_Channel_Enum _Timeslot_Settings_Timeslot_1_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -168,7 +168,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_2_Channel_Enum _Timeslot_Settings_Timeslot_2_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -203,7 +203,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_3_Channel_Enum _Timeslot_Settings_Timeslot_3_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -238,7 +238,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_4_Channel_Enum _Timeslot_Settings_Timeslot_4_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -273,7 +273,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_5_Channel_Enum _Timeslot_Settings_Timeslot_5_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -308,7 +308,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_6_Channel_Enum _Timeslot_Settings_Timeslot_6_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,
@@ -343,7 +343,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		}
 		private Timeslot_Settings_Timeslot_7_Channel_Enum _Timeslot_Settings_Timeslot_7_Channel;
 
-		[PinEnumAttribute(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.Analog)]
+		[PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum
 		{
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB1.1", true), Description("PB1.1")] PB1_1,

@@ -1,15 +1,10 @@
 using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Signal_Models;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Interfaces;
-using SiLabsComponents.Model;
-using SiLabsComponents.Signal_Models;
 
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {

@@ -3,8 +3,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 	using System;
 	using System.ComponentModel.Composition;
 
-	using SiLabsComponents.Infrastructure.Persistence;
-	using ApplicationBuilder.Model.Translation;
 
 	using ApplicationBuilder.Model;
 	using PropertyTools.Wpf;

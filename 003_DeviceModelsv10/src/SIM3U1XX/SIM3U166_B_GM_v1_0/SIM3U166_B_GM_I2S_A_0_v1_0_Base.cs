@@ -3,8 +3,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 	using System.ComponentModel;
 	using System.ComponentModel.Composition;
 
-	using SiLabsComponents.Infrastructure.Persistence;
-	using ApplicationBuilder.Model.Translation;
 
 	using ApplicationBuilder.Model;
 	using PropertyTools.Wpf;
@@ -252,13 +250,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 
 			// Each signal is a pin that must be configured in the named drive mode; transmit data
 			// is open-drain while the other five are push-pull.
-			AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.OpenDrain });
+			AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
-			AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.PushPull});
-			AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.PushPull});
+			AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			#endregion //  Signals
 
 			#region First Level Interrupts

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Common.Wpf.Model;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 

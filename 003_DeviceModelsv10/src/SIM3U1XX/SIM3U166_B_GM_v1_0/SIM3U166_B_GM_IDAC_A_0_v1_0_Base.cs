@@ -2,13 +2,11 @@ using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Linq;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Common.Wpf.Model;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {
     using SiLabsComponents.Infrastructure;
 	using DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0;
-	using SIM3U166_B_GM_defs = DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0_defs;
     
 	/// <summary>
 	/// Base model for the IDAC0 instance on this chip: holds the trigger settings and the three
@@ -295,29 +293,29 @@ private string _FIFI_Empty_Handler = "IDAC0_empty_handler";
 		public enum Settings_Output_Update_Trigger_Enum
 		{
 			[Description("Timer 0 Low Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow = 0x00,
 			/// <summary>
 			/// Two members share the text "Timer 1 High Overflow" but map to different constants,
 			/// so their display names alone cannot tell them apart.
 			/// </summary>
 			[Description("Timer 1 High Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 0x01,
 			[Description("Timer 1 Low Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
 			Timer_1_Low_Overflow = 0x02,
 			[Description("Timer 1 High Overflow")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
 			Timer_1_High_Overflow2 = 0x03,
 			[Description("Rising Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
 			Rising_Edge = 0x04,
 			[Description("Falling Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
 			Falling_Edge = 0x05,
 			[Description("Any Edge")]
-			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
 			Any_Edge = 0x06,
 			/// <summary>
 			/// Only this member passes the extra empty string and true arguments to AppBuilderPin.
@@ -356,7 +354,7 @@ private string _FIFI_Empty_Handler = "IDAC0_empty_handler";
 			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, "PB3.9")]
 			PB3_9 = 0x06,
 			[Description("SSG0 EX2")]
-			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1)]
+			[AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
 			SSG0_EX2 = 0x07,
 		}
 		#endregion

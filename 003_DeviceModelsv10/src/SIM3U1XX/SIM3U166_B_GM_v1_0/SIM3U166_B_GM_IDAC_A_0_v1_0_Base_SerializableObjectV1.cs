@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {
 	using DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0;
-	using SIM3U166_B_GM_defs = DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0_defs;
 	
 	/// <summary>
 	/// Data contract holding the saved settings; member names and types form the stored format, so

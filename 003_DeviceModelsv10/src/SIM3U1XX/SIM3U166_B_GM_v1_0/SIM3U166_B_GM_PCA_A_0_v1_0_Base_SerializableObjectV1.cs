@@ -3,7 +3,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
     using System;
     using System.Runtime.Serialization;
     using SiLabsComponents;
-    using SiLabsComponents.Core;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder;
     using System.ComponentModel.Composition;

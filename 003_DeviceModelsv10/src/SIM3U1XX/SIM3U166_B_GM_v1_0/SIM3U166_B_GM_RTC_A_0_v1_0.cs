@@ -1,12 +1,8 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {
     using System;
-	using ApplicationBuilder.SiLabs.v3;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.SiLabs.v3.Generators;
     using SiLabsComponents.Infrastructure;
-	using ApplicationBuilder.SiLabs.v3.Generators.Common;
-	using ApplicationBuilder.SiLabs.v3.Generators.Clocks;
 	using DeviceModels.v1_0.Common.Clocks;
 	
     using System.ComponentModel;
@@ -169,7 +165,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 				Revision = "A";
 
 				// The RTC output signal needs a digital push-pull pin mode when it is routed.
-				AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPull });
+				AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 				// A single RTC0ALRM vector serves all three alarms; the generated code picks the
 				// alarm by calling each pending check.

@@ -89,7 +89,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// start-source enum does not. Pins chosen here are checked against the Unused/skipped
         /// state that these attributes name.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -177,7 +177,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// timeslot1. Each timeslot has its own enum type, so each AppBuilderPin points at its own
         /// select function. Members cannot be shared across timeslots without losing that link.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description("PB1.11")]
@@ -249,7 +249,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// Same member list and value gap as timeslot 0, bound to the timeslot2 select function.
         /// Keep all eight lists in step when a channel is added or renumbered.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description("PB1.11")]
@@ -320,7 +320,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// <summary>
         /// Same member list and value gap as timeslot 0, bound to the timeslot3 select function.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description("PB1.11")]
@@ -391,7 +391,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// <summary>
         /// Same member list and value gap as timeslot 0, bound to the timeslot4 select function.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description("PB1.11")]
@@ -462,7 +462,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// <summary>
         /// Same member list and value gap as timeslot 0, bound to the timeslot5 select function.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description("PB1.11")]
@@ -533,7 +533,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// <summary>
         /// Same member list and value gap as timeslot 0, bound to the timeslot6 select function.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description("PB1.11")]
@@ -604,7 +604,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         /// <summary>
         /// Same member list and value gap as timeslot 0, bound to the timeslot7 select function.
         /// </summary>
-        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.Unused, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum( ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description("PB1.11")]

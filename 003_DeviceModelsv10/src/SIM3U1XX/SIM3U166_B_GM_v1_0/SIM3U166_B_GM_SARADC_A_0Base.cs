@@ -3,7 +3,7 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {

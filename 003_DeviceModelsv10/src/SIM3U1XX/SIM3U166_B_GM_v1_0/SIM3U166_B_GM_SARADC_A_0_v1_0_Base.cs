@@ -541,45 +541,45 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
         public enum Measurement_Control_Start_of_Conversion_Source_Enum
         {
             [Description("\"On Demand\" by writing 1 to ADBUSY")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", isAvailable: true)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", isDefault: true)]
             _On_Demand_by_writing_1_to_ADBUSY,
             [Description("Timer 0 Low Overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "", isDefault: false)]
             Timer_0_Low_Overflow,
             [Description("Timer 0 High Overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "", isDefault: false)]
             Timer_0_High_Overflow,
             [Description("Timer 1 Low Overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "", isDefault: false)]
             Timer_1_Low_Overflow,
             [Description("Timer 1 High Overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "", isDefault: false)]
             Timer_1_High_Overflow,
             [Description("EPCA0 synchronization pulse")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "", isDefault: false)]
             EPCA0_synchronization_pulse,
             [Description("I2C0 Timer overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "", isDefault: false)]
             I2C0_Timer_overflow,
             [Description("I2C1 Timer overflow")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "7", 1, "", isDefault: false)]
             I2C1_Timer_overflow,
             [Description("SSG phase defined by ADSP bits")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "8", 1, "", isDefault: false)]
             SSG_phase_defined_by_ADSP_bits,
             /// <summary>
             /// The source values are not consecutive: they run "0" to "8", then jump to "15" for
             /// this pin. Always take the value from the attribute, not from the member's position.
             /// </summary>
             [Description("PB1.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "PB1.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "PB1.6", isDefault: false)]
             PB1_6,
         }
         /// <summary>
         /// All eight timeslot enums list the same members with the same values; only the select
         /// function name differs, by timeslot number. Edit all eight together.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
             /// <summary>
@@ -587,496 +587,496 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
             /// selects "2", and the attribute string is what gets used.
             /// </summary>
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             /// <summary>
             /// There is no PB0.7 choice, and the value "11" is skipped between PB0_9 ("10") and
             /// PB0_14 ("12"). Do not fill these gaps by counting members.
             /// </summary>
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             /// <summary>
             /// Internal sources from here on have an empty pin name, unlike the port pins above,
             /// whose pin name matches their Description.
             /// </summary>
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot0_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.MuxedIn, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
             [Description("PB0.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "2", 1, "PB0.0", isDefault: false)]
             PB0_0,
             [Description("PB0.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "3", 1, "PB0.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "3", 1, "PB0.1", isDefault: false)]
             PB0_1,
             [Description("PB0.2")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "4", 1, "PB0.2", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "4", 1, "PB0.2", isDefault: false)]
             PB0_2,
             [Description("PB0.3")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "5", 1, "PB0.3", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "5", 1, "PB0.3", isDefault: false)]
             PB0_3,
             [Description("PB0.4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "6", 1, "PB0.4", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "6", 1, "PB0.4", isDefault: false)]
             PB0_4,
             [Description("PB0.5")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "7", 1, "PB0.5", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "7", 1, "PB0.5", isDefault: false)]
             PB0_5,
             [Description("PB0.6")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "8", 1, "PB0.6", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "8", 1, "PB0.6", isDefault: false)]
             PB0_6,
             [Description("PB0.8")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "9", 1, "PB0.8", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "9", 1, "PB0.8", isDefault: false)]
             PB0_8,
             [Description("PB0.9")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "10", 1, "PB0.9", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "10", 1, "PB0.9", isDefault: false)]
             PB0_9,
             [Description("PB0.14")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "12", 1, "PB0.14", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "12", 1, "PB0.14", isDefault: false)]
             PB0_14,
             [Description("PB0.15")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "13", 1, "PB0.15", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "13", 1, "PB0.15", isDefault: false)]
             PB0_15,
             [Description("PB1.0")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "14", 1, "PB1.0", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "14", 1, "PB1.0", isDefault: false)]
             PB1_0,
             [Description("PB1.1")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "15", 1, "PB1.1", isDefault: false)]
             PB1_1,
             [Description("IVC0.0 Output (IVC0C0)")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "16", 1, "", isDefault: false)]
             IVC0_0_Output_IVC0C0,
             [Description("VSS")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "17", 1, "", isDefault: false)]
             VSS,
             [Description("1.8V Output of LDO")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "18", 1, "", isDefault: false)]
             _1_8V_Output_of_LDO,
             [Description("VDD")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "19", 1, "", isDefault: false)]
             VDD,
             [Description("Temperature Sensor Output")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "20", 1, "", isDefault: false)]
             Temperature_Sensor_Output,
             [Description("VIOHD / 4")]
-            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", isAvailable: false)]
+            [AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "21", 1, "", isDefault: false)]
             VIOHD_4,
         }
         #endregion

@@ -274,23 +274,23 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 	    BasePtrAddress = @"SI32_USART_1";
 	    AddSignal(new Signal(this, @"USART1_TX") 
 	    {
-	      RequiredIOMode = PinIOMode.OutputPushPull
+	      RequiredIOMode = PinIOMode.DigitalPushPullOutput
 	    });
 	    AddSignal(new Signal(this, @"USART1_RX") 
 	    {
-	      RequiredIOMode = PinIOMode.InputDigital
+	      RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 	    });
 	    AddSignal(new Signal(this, @"USART1_RTS") 
 	    {
-	      RequiredIOMode = PinIOMode.OutputPushPull
+	      RequiredIOMode = PinIOMode.DigitalPushPullOutput
 	    });
 	    AddSignal(new Signal(this, @"USART1_CTS") 
 	    {
-	      RequiredIOMode = PinIOMode.InputDigital
+	      RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 	    });
 	    AddSignal(new Signal(this, @"USART1_UCLK") 
 	    {
-	      RequiredIOMode = PinIOMode.InputDigital
+	      RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 	    });
 	    FirstLevelInterruptHandler firstLevelHandler;
 	    InterruptHandler secondLevelHandler;

@@ -1,12 +1,8 @@
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 {
     using System;
-	using ApplicationBuilder.SiLabs.v3;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.SiLabs.v3.Generators;
     using SiLabsComponents.Infrastructure;
-	using ApplicationBuilder.SiLabs.v3.Generators.Common;
-	using ApplicationBuilder.SiLabs.v3.Generators.Clocks;
 	using DeviceModels.v1_0.Common.Clocks;
 	
     using System.ComponentModel;

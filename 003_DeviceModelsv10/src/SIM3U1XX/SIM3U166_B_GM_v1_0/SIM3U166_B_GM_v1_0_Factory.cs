@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
-using ApplicationBuilder.Utilities;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0;
 using System.ComponentModel;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 
-using ApplicationBuilder.Utilities;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -25,27 +25,27 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
       // open-drain; all the others are push-pull outputs.
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_TX_WS")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_TX_SCK")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_TX_SD")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrainOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_RX_WS")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_RX_SCK")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_RX_SD")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPullOut
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       // The TX first-level handler names the vector function "I2S0TX_IRQHandler". Its Name
       // "I2S0TX" must match the first argument of the interrupt attributes on the Tx properties

@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using DeviceModels.v1_0.Common.Alerts;
 using DeviceModels.v1_0.Common.Clocks;
-using DeviceModels.v1_0.Common.GeneralPurposeIOs;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using System;

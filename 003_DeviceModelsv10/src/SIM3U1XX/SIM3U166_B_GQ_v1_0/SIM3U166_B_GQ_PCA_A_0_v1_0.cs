@@ -1,6 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.DevicePartInfo;
-using ApplicationBuilder.Model.Validation;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0

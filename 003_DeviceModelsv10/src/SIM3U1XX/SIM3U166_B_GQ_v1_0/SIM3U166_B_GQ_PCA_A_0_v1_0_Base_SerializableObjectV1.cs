@@ -1,8 +1,6 @@
 using System;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.DevicePartInfo;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Model.Validation;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0

@@ -192,7 +192,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
             Revision = "A";
 
             // The RTC0_OUT signal requires push-pull mode on whatever pin it is routed to.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The variable is RTC0ALARM_Handler but the handler name is "RTC0ALRM"; the attributes
             // must use the latter.

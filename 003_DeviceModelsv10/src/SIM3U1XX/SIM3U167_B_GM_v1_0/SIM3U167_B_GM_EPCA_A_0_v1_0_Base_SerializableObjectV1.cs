@@ -1,20 +1,10 @@
 using System;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Services;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Services.AppBuilder;
-using SiLabsComponents.Services.Logging;
-using SiLabsComponents.Services.Logging.Interfaces;
-using ApplicationBuilder.Data;
-using ApplicationBuilder.Target;
 using DeviceModels.v1_0.Common;
 using DeviceModels.v1_0.Common.Peripherals;
-using ApplicationBuilder.BuildCategory;
-using SiLabsComponents.Services.ProjectModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Rules;
-using ApplicationBuilder.BuildActions;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {

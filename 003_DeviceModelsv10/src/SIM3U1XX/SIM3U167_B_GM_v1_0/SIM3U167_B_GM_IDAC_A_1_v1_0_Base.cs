@@ -1,16 +1,10 @@
-using System;
-using SiLabsComponentValidate = SiLabsComponents.Infrastructure.BasicSystem.BasicSystemValidate;
 using SiLabsComponents.Infrastructure;
+using System;
 
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilderLanguage.UInt32P;
-using ApplicationBuilderLanguage.UInt32P.Executive;
 using System.Runtime.Serialization;
-using _McuModel = ApplicationBuilder.DeviceModels.McuModel_v1_0;
-using _ApplicationBuilderLanguage = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage;
-using _SiLabsSemicolonSeparatedStrings = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage.SiLabsSemicolonSeparatedStrings;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {
@@ -82,7 +76,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private Settings_Output_Update_Trigger_Enum _Settings_Output_Update_Trigger = Settings_Output_Update_Trigger_Enum.Timer_0_Low_Overflow;
         [Category("Properties|Settings")]
         [DisplayName("Output Update Trigger")]
-        [SortOrder(level0: 100)]
+        [SortOrder(100)]
         public virtual Settings_Output_Update_Trigger_Enum Settings_Output_Update_Trigger
         {
             get { return _Settings_Output_Update_Trigger; }
@@ -132,7 +126,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private Settings_Edge_Trigger_Source_Enum _Settings_Edge_Trigger_Source = Settings_Edge_Trigger_Source_Enum.PB3_2;
         [Category("Properties|Settings")]
         [DisplayName("Edge Trigger Source")]
-        [SortOrder(level0: 100)]
+        [SortOrder(100)]
         public virtual Settings_Edge_Trigger_Source_Enum Settings_Edge_Trigger_Source
         {
             get { return _Settings_Edge_Trigger_Source; }
@@ -174,7 +168,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private bool _FIFO_Overrun_Enable = false;
         [Category("Interrupts|FIFO Overrun")]
         [DisplayName("Enable")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Overrun")]
         public virtual bool FIFO_Overrun_Enable
         {
@@ -186,7 +180,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private string _FIFO_Overrun_Handler;
         [Category("Interrupts|FIFO Overrun")]
         [DisplayName("Handler")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Overrun")]
         public virtual string FIFO_Overrun_Handler
         {
@@ -201,7 +195,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private bool _FIFO_Underrun_Enable = false;
         [Category("Interrupts|FIFO Underrun")]
         [DisplayName("Enable")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Underrun")]
         public virtual bool FIFO_Underrun_Enable
         {
@@ -213,7 +207,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private string _FIFO_Underrun_Handler;
         [Category("Interrupts|FIFO Underrun")]
         [DisplayName("Handler")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Underrun")]
         public virtual string FIFO_Underrun_Handler
         {
@@ -228,7 +222,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private bool _FIFI_Empty_Enable = false;
         [Category("Interrupts|FIFI Empty")]
         [DisplayName("Enable")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerEnable("IDAC1", "FIFI Empty")]
         public virtual bool FIFI_Empty_Enable
         {
@@ -240,7 +234,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private string _FIFI_Empty_Handler;
         [Category("Interrupts|FIFI Empty")]
         [DisplayName("Handler")]
-        [SortOrder(level0: 1000)]
+        [SortOrder(1000)]
         [AppBuilderInterruptHandlerFunction("IDAC1", "FIFI Empty")]
         public virtual string FIFI_Empty_Handler
         {
@@ -309,7 +303,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     {
         #region Peripheral Info
 
-        static private PeripheralInfo infoStatic = new PeripheralInfo(peripheralName: "IDAC1", peripheralType: "IDAC", category: "Analog", peripheralClass: typeof(SIM3U167_B_GM_IDAC_A_1_v1_0));
+        static private PeripheralInfo infoStatic = new PeripheralInfo("IDAC1", "IDAC", "Analog", typeof(SIM3U167_B_GM_IDAC_A_1_v1_0));
 
         /// <summary>
         /// 'new' hides the base class Info, so which one is returned depends on the static type

@@ -1,15 +1,9 @@
-using System;
-using SiLabsComponentValidate = SiLabsComponents.Infrastructure.BasicSystem.BasicSystemValidate;
 using SiLabsComponents.Infrastructure;
+using System;
 
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilderLanguage.UInt32P;
-using ApplicationBuilderLanguage.UInt32P.Executive;
 using System.Runtime.Serialization;
-using _McuModel = ApplicationBuilder.DeviceModels.McuModel_v1_0;
-using _ApplicationBuilderLanguage = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage;
-using _SiLabsSemicolonSeparatedStrings = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage.SiLabsSemicolonSeparatedStrings;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {
@@ -58,7 +52,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     {
         #region Peripheral Info
 
-        static private PeripheralInfo infoStatic = new PeripheralInfo(peripheralName: "IVC0", peripheralType: "IVC", category: "Analog", peripheralClass: typeof(SIM3U167_B_GM_IVC_A_0_v1_0));
+        static private PeripheralInfo infoStatic = new PeripheralInfo("IVC0", "IVC", "Analog", typeof(SIM3U167_B_GM_IVC_A_0_v1_0));
 
         static public new PeripheralInfo Info { get { return infoStatic; } }
         #endregion Peripheral Info

@@ -1,16 +1,10 @@
-using System;
-using SiLabsComponentValidate = SiLabsComponents.Infrastructure.BasicSystem.BasicSystemValidate;
 using SiLabsComponents.Infrastructure;
+using System;
 
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using ApplicationBuilder.Model;
-using ApplicationBuilderLanguage.UInt32P;
-using ApplicationBuilderLanguage.UInt32P.Executive;
 using System.Runtime.Serialization;
-using _McuModel = ApplicationBuilder.DeviceModels.McuModel_v1_0;
-using _ApplicationBuilderLanguage = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage;
-using _SiLabsSemicolonSeparatedStrings = ApplicationBuilderLanguage.UInt32P.Executive.ApplicationBuilderLanguage.SiLabsSemicolonSeparatedStrings;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {
@@ -29,9 +23,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 			
             // The source is added only for the SIM3U1XX context and the three toolchains named in
             // the flags.
-            this.AddSystemSourceName(context: "SIM3U1XX",
-                                     srcName: "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c",
-                                     associatedToolchain: AssociatedToolchain.IAR | AssociatedToolchain.Keil | AssociatedToolchain.SimplicityStudio);
+            this.AddSystemSourceName(groupName: "SIM3U1XX",
+                                     fileName: "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c",
+                                     toolchain: AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
 			this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";
@@ -49,7 +43,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private bool _Settings_LDO_Analog_Enable;
         [Category("Properties|Settings")]
         [DisplayName("LDO Analog Enable")]
-        [SortOrder(level0: 100)]
+        [SortOrder(100)]
         [AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, true, TrueParamName = "", FalseParamName = "")]
         public virtual bool Settings_LDO_Analog_Enable
         {
@@ -64,7 +58,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         private Settings_LDO_Bias_Current_Selection_Enum _Settings_LDO_Bias_Current_Selection = Settings_LDO_Bias_Current_Selection_Enum.High_Bias;
         [Category("Properties|Settings")]
         [DisplayName("LDO Bias Current Selection")]
-        [SortOrder(level0: 100)]
+        [SortOrder(100)]
         public virtual Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection
         {
             get { return _Settings_LDO_Bias_Current_Selection; }
@@ -121,7 +115,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         /// peripheralName "LDO0" is the name this peripheral is listed under, in the Power
         /// category.
         /// </summary>
-        static private PeripheralInfo infoStatic = new PeripheralInfo(peripheralName: "LDO0", peripheralType: "LDO", category: "Power", peripheralClass: typeof(SIM3U167_B_GM_LDO_A_0_v1_0));
+        static private PeripheralInfo infoStatic = new PeripheralInfo("LDO0", "LDO", "Power", typeof(SIM3U167_B_GM_LDO_A_0_v1_0));
 
         static public new PeripheralInfo Info { get { return infoStatic; } }
         #endregion Peripheral Info

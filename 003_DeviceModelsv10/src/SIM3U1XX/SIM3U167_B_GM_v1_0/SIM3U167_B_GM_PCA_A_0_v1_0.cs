@@ -1,12 +1,5 @@
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.ViewModels;
-using SiLabsComponents.BusInterface;
-using SiLabsComponents.Model;
-using SiLabsComponents.Model.BasicTypes;
-using SiLabsComponents.Model.Common;
-using SiLabsComponents.Services;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {

@@ -228,7 +228,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 			// The RTC0_OUT signal requires its pin to be in output mode.
 			AddSignal(new Signal(this, "RTC0_OUT")
 			{
-                RequiredIOMode = PinIOMode.Output
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 
 			FirstLevelInterruptHandler firstLevelInterruptHandler_RTC0ALRM = new FirstLevelInterruptHandler(this);

@@ -11,76 +11,6 @@ using DeviceModels.v1_0.Common.Peripherals;
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 {
     /// <summary>
-    /// Serializable object containing the current peripheral state to save with the project.
-    /// </summary>
-    [DataContract(Name = "SIM3U167_B_GM_SARADC_A_0_v1_0_Base", Namespace = "http://www.appbuilder.example/ApplicationBuilder")]
-    internal class SIM3U167_B_GM_SARADC_A_0_v1_0_Base_SerializableObjectV1 : DeviceModels.v1_0.Common.Peripherals.SARADC_A_v1_0.SARADC_A_v1_0_SerializableObjectV1
-    {
-        /// <summary>
-        /// Enum members go into the saved project by name. Renaming a member of any enum used here
-        /// stops older projects from loading that value.
-        /// </summary>
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel { get; set; }
-
-        [DataMember]
-        internal SIM3U167_B_GM_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel { get; set; }
-
-        /// <summary>
-        /// Each interrupt is stored as an enable flag plus a handler name. The two are saved and
-        /// restored as a pair, in step with the properties of the same names on the peripheral
-        /// class.
-        /// </summary>
-        [DataMember]
-        internal Boolean Conversion_Complete_Enable { get; set; }
-        [DataMember]
-        internal String Conversion_Complete_Handler { get; set; }
-
-        [DataMember]
-        internal Boolean Scan_Complete_Enable { get; set; }
-        [DataMember]
-        internal String Scan_Complete_Handler { get; set; }
-
-        [DataMember]
-        internal Boolean FIFO_Overrun_Enable { get; set; }
-        [DataMember]
-        internal String FIFO_Overrun_Handler { get; set; }
-
-        [DataMember]
-        internal Boolean FIFO_Underrun_Enable { get; set; }
-        [DataMember]
-        internal String FIFO_Underrun_Handler { get; set; }
-
-        [DataMember]
-        internal Boolean Characteristic_0_Window_Compare_Enable { get; set; }
-        [DataMember]
-        internal String Characteristic_0_Window_Compare_Handler { get; set; }
-
-
-    }
-
-    /// <summary>
     /// Design-time model of the SARADC0 instance. It exposes one trigger source, eight timeslot
     /// channels and five interrupts as grid properties. Each property raises a change notification
     /// under its _Name constant, and the settings are copied to and from a serializable object with
@@ -657,7 +587,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_0_Channel_Enum
     {
         /// <summary>
@@ -765,7 +695,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -860,7 +790,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -955,7 +885,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -1050,7 +980,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -1145,7 +1075,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -1240,7 +1170,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]
@@ -1335,7 +1265,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
     /// <summary>
     /// Type: enum
     /// </summary>
-    [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+    [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     {
         [System.ComponentModel.Description("PB0.0")]

@@ -161,7 +161,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         /// be assigned from one timeslot property to another without a cast. The analog IO mode and
         /// the skip validation apply to every member that names a pin.
         /// </summary>
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_0_Channel_Enum
         {
 			/// <summary>
@@ -270,7 +270,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_1_Channel
 		public const string Timeslot_Settings_Timeslot_1_Channel_Name = "Timeslot_Settings_Timeslot_1_Channel";
 		private Timeslot_Settings_Timeslot_1_Channel_Enum _Timeslot_Settings_Timeslot_1_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_1_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB2.2", true)]
@@ -360,7 +360,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_2_Channel
 		public const string Timeslot_Settings_Timeslot_2_Channel_Name = "Timeslot_Settings_Timeslot_2_Channel";
 		private Timeslot_Settings_Timeslot_2_Channel_Enum _Timeslot_Settings_Timeslot_2_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_2_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB2.2", true)]
@@ -450,7 +450,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_3_Channel
 		public const string Timeslot_Settings_Timeslot_3_Channel_Name = "Timeslot_Settings_Timeslot_3_Channel";
 		private Timeslot_Settings_Timeslot_3_Channel_Enum _Timeslot_Settings_Timeslot_3_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_3_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB2.2", true)]
@@ -540,7 +540,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_4_Channel
 		public const string Timeslot_Settings_Timeslot_4_Channel_Name = "Timeslot_Settings_Timeslot_4_Channel";
 		private Timeslot_Settings_Timeslot_4_Channel_Enum _Timeslot_Settings_Timeslot_4_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_4_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB2.2", true)]
@@ -630,7 +630,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_5_Channel
 		public const string Timeslot_Settings_Timeslot_5_Channel_Name = "Timeslot_Settings_Timeslot_5_Channel";
 		private Timeslot_Settings_Timeslot_5_Channel_Enum _Timeslot_Settings_Timeslot_5_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_5_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB2.2", true)]
@@ -720,7 +720,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_6_Channel
 		public const string Timeslot_Settings_Timeslot_6_Channel_Name = "Timeslot_Settings_Timeslot_6_Channel";
 		private Timeslot_Settings_Timeslot_6_Channel_Enum _Timeslot_Settings_Timeslot_6_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_6_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB2.2", true)]
@@ -810,7 +810,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		#region Timeslot_Settings_Timeslot_7_Channel
 		public const string Timeslot_Settings_Timeslot_7_Channel_Name = "Timeslot_Settings_Timeslot_7_Channel";
 		private Timeslot_Settings_Timeslot_7_Channel_Enum _Timeslot_Settings_Timeslot_7_Channel;
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.Analog)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Timeslot_Settings_Timeslot_7_Channel_Enum
         {
 			[AppBuilderPinAttribute("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB2.2", true)]

@@ -1,11 +1,8 @@
 using System.ComponentModel.Composition;
 
 
-using PropertyTools.DataAnnotations;
 
-using ApplicationBuilder.FunctionTypes;
 
-using ApplicationBuilder.VisualStudio;
 
 using ApplicationBuilder.Model;
 
@@ -13,9 +10,7 @@ using Infrastructure = SiLabsComponents.Infrastructure;
 
 using SiLabsComponents;
 
-using SiLabsComponents.Toolbox;
 
-using SiLabsComponents.Startup;
 
 
 

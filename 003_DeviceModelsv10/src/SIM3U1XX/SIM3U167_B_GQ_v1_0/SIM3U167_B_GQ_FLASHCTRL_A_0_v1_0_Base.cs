@@ -1,17 +1,12 @@
 using System;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.Composition;
 using Signal = ApplicationBuilder.Model.Signal;
 using SignalDirection = ApplicationBuilder.Model.Signal.SignalDirection;
 using System.Numerics;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Serialization;
-using SiLabsComponents.Infrastructure.ResultModel;
 using System.Runtime.Serialization;
-using DeviceModels.v1_0.Common.Controllers;
-using DeviceModels.v1_0.Common.Controllers.Configurables;
 using DeviceModels.v1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0

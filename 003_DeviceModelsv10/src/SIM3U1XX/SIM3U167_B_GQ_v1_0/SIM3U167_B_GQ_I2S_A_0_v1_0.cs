@@ -4,7 +4,7 @@ using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Windows;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 
 using DeviceModels.v1_0.Common.Peripherals;
 
@@ -36,12 +36,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
             BasePtrAddress = "SI32_I2S_0";
 
 
-            AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.Output } );
-            AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.Output } );
-            AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.Input } );
-            AddSignal( new Signal( this, "I2S0_RX_WS" ) { RequiredIOMode = PinIOMode.Output } );
-            AddSignal( new Signal( this, "I2S0_RX_SCK" ) { RequiredIOMode = PinIOMode.Output } );
-            AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.Output } );
+            AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+            AddSignal( new Signal( this, "I2S0_RX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal( new Signal( this, "I2S0_RX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 
             FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler( this );
             irq.Name = "I2S0TX";

@@ -221,7 +221,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
             #endregion
             // The RTC0_OUT signal requires its pin in open-drain mode.
             this.AddSignal(new Signal(this, "RTC0_OUT") {
-                    RequiredIOMode = PinIOMode.OpenDrain});
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             FirstLevelInterruptHandler firstLevelInterruptHandler1 = new FirstLevelInterruptHandler(this);
             firstLevelInterruptHandler1.Name = "RTC0ALRM";
             firstLevelInterruptHandler1.Function = "RTC0ALRM_IRQHandler";

@@ -1,5 +1,4 @@
 using SiLabsComponents;
-using SiLabsComponents.Device;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

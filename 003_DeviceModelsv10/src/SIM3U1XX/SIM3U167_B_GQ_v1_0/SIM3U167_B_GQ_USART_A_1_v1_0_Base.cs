@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Providers;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
@@ -387,23 +386,23 @@ public SIM3U167_B_GQ_USART_A_1_v1_0_Base()
     // require filtered input mode.
     AddSignal(new Signal(this, "USART1_TX")
     {
-        RequiredIOMode = PinIOMode.PushPullOut
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
     });
     AddSignal(new Signal(this, "USART1_RX")
     {
-        RequiredIOMode = PinIOMode.InputPullFilter
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
     });
     AddSignal(new Signal(this, "USART1_RTS")
     {
-        RequiredIOMode = PinIOMode.PushPullOut
+        RequiredIOMode = PinIOMode.DigitalPushPullOutput
     });
     AddSignal(new Signal(this, "USART1_CTS")
     {
-        RequiredIOMode = PinIOMode.InputPullFilter
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
     });
     AddSignal(new Signal(this, "USART1_UCLK")
     {
-        RequiredIOMode = PinIOMode.InputPullFilter
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput
     });
     // One first-level handler, "USART1_IRQHandler", serves all five sources below. Each source is
     // added as a second-level handler and is identified by its pending-check function.

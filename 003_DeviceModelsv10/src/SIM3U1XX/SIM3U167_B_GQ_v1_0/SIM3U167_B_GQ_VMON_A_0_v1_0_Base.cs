@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Providers;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0

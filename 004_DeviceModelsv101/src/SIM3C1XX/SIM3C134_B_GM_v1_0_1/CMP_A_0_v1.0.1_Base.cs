@@ -28,7 +28,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
         /// IsSkipped and analog IO mode tell the pin model this selection needs analog pins; VDD
         /// and VREF pass no pin name because they are internal.
         /// </summary>
-        [PinEnum(IsSkipped = true, IOMode = PinIOMode.Analog, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IsSkipped = true, IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             VREF,
         }
 
-        [PinEnum(IsSkipped = true, IOMode = PinIOMode.Analog, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IsSkipped = true, IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -223,8 +223,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             BasePtrAddress = "SI32_CMP_0";
             // Both comparator signals ask for input pins; the analog requirement comes from the
             // pin enums.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.Input });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.Input });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One CMP0 vector dispatches to two second-level handlers, each checking its own
             // pending flag before calling its handler.
             var intHandler = new FirstLevelInterruptHandler(this) { Name = "CMP0", Function = "CMP0_IRQHandler" };

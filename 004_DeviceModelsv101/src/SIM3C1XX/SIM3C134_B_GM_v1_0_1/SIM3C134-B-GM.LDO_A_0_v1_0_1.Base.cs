@@ -107,7 +107,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 
 			// The doubled backslashes survive as escaped separators in the emitted path text, and
 			// the file is tied to the Keil ARM toolchain only.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.abSourceKeilARM);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
 			
 			// Priority 0 orders this peripheral's init among others; LOCK uses -1.
 			InitializationPriority = 0;

@@ -29,7 +29,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 
         #region Enums
 
-        [PinEnum(IOMode = PinIOMode.Input, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
@@ -37,22 +37,22 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             /// PB3_0 carries true in the last flag, and as the first member it is also the default
             /// of the backing field.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", PinIOMode.Input, "PB3.0", true)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "0", 1, "PB3.0", true)]
             [Description("PB3.0")]
             PB3_0,
 
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", PinIOMode.Input, "PB3.1", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "1", 1, "PB3.1", false)]
             [Description("PB3.1")]
             PB3_1,
 
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", PinIOMode.Input, "PB3.2", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "2", 1, "PB3.2", false)]
             [Description("PB3.2")]
             PB3_2,
 
             /// <summary>
             /// The comparator source has no pin name, so selecting it claims no port pin.
             /// </summary>
-            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", PinIOMode.Input, "", false)]
+            [AppBuilderPin("SI32_LPTIMER_A_select_timer_source", "3", 1, "", false)]
             [Description("Comparator 0 Output")]
             Comparator_0_Output,
         }
@@ -71,7 +71,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             BasePtrAddress = "SI32_LPTIMER_0";
 
             // External Input Signals
-            AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = (PinIOMode.Input) }); // External Input
+            AddSignal(new Signal(this, "LPTIMER0_OUT") { RequiredIOMode = (PinIOMode.DigitalOpenDrainInput) }); // External Input
 
             // Interrupt Handlers
             var firstLevelInterruptHandler = new FirstLevelInterruptHandler(this) { Name = "LPTIMER0", Function = "LPTIMER0_IRQHandler" };

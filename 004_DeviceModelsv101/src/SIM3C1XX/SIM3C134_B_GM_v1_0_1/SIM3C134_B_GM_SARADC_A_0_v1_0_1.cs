@@ -34,10 +34,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
         /// class so the tool can create new instances from the metadata.
         /// </summary>
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            name: "SARADC0",
-            displayName: "SARADC",
-            peripheralClass: "Analog",
-            peripheralType: typeof(SIM3C134_B_GM_SARADC_A_0_v1_0_1));
+            "SARADC0",
+            "SARADC",
+            "Analog",
+            typeof(SIM3C134_B_GM_SARADC_A_0_v1_0_1));
 
         /// <summary>
         /// This is run a final time before generation to make sure that all values are correct.

@@ -37,10 +37,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_SSG_0";
-			AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.PushPull });
-			AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.PushPull });
+			AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 		}
 
 		#endregion

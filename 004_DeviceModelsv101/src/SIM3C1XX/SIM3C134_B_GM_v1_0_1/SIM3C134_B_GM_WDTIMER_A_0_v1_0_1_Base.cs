@@ -93,21 +93,19 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
 			// The first-level handler dispatches to the early warning handler, which is enabled
 			// and disabled through the functions named below and detected through the pending
 			// check.
-			AddFirstLevelInterruptHandler(new FirstLevelInterruptHandler(this)
+			FirstLevelInterruptHandler interruptEntriesForWDTIMER0 = new FirstLevelInterruptHandler(this)
 			{
 				Name = "WDTIMER0",
 				Function = "WDTIMER0_IRQHandler",
-				SecondLevelHandlers = new List<InterruptHandler>
-				{
-                    new InterruptHandler("Early Warning", "WDTIMER0_early_warning_handler", false)
-					{
-                        DisabledFunctionName= "SI32_WDTIMER_A_disable_early_warning_interrupt", 
-                        EnabledFunctionName = "SI32_WDTIMER_A_enable_early_warning_interrupt", 
-						PendingCheckFunctions = {
-							new PendingCheckFunction("SI32_WDTIMER_A_is_early_warning_interrupt_pending", "", -1) }
-					},
-				},
-			});
+			};
+			InterruptHandler earlyWarningHandler = new InterruptHandler("Early Warning", "WDTIMER0_early_warning_handler", false)
+			{
+                DisabledFunctionName= "SI32_WDTIMER_A_disable_early_warning_interrupt", 
+                EnabledFunctionName = "SI32_WDTIMER_A_enable_early_warning_interrupt", 
+			};
+			earlyWarningHandler.AddPendingCheckFunction("SI32_WDTIMER_A_is_early_warning_interrupt_pending", "", -1);
+			interruptEntriesForWDTIMER0.AddSecondLevelHandlers(earlyWarningHandler);
+			AddFirstLevelInterruptHandler(interruptEntriesForWDTIMER0);
 		}
 
 	}

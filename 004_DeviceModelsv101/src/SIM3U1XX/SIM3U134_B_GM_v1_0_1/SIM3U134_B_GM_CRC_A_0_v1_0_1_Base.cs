@@ -7,7 +7,6 @@ using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 {
     [Serializable]
-    [SerializableObject(typeof(SIM3U134_B_GM_CRC_A_0_v1_0_1_Base_SerializableObjectV1))]
     public abstract class SIM3U134_B_GM_CRC_A_0_v1_0_1_Base : CRC_A_v1_0_1
     {
         #region State Saving

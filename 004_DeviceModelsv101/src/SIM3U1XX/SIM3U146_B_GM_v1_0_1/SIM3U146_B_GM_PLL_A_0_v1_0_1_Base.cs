@@ -21,7 +21,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
     /// </summary>
     [Category("Interrupts|Locked Interrupt Enable")]
     [DisplayName("Enable")]
-    [AppBuilderInterruptHandlerEnableAttribute(controlType: "PLL0", functionType: "Locked Interrupt Enable")]
+    [AppBuilderInterruptHandlerEnableAttribute("PLL0", "Locked Interrupt Enable")]
     [SortOrder(1000)]
     public virtual bool Locked_Interrupt_Enable_Enable
     {
@@ -44,7 +44,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Locked Interrupt Enable")]
     [DisplayName("Handler")]
-    [AppBuilderInterruptHandlerFunctionAttribute(controlType: "PLL0", functionType: "Locked Interrupt Enable")]
+    [AppBuilderInterruptHandlerFunctionAttribute("PLL0", "Locked Interrupt Enable")]
     [SortOrder(1000)]
     public virtual string Locked_Interrupt_Enable_Handler
     {
@@ -107,8 +107,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
       // The second-level handler name must agree with the controlType and functionType in the
       // attributes on the two properties above.
-      var Locked_Interrupt_Enable_handler = new InterruptHandler(name: "Locked Interrupt Enable", handlerName: "PLL0_locked_handler", declareAsWeakHandler: false);
-      Locked_Interrupt_Enable_handler.AddPendingCheckFunction(function: "SI32_PLL_A_is_locked_interrupt_pending", function_argument: "", priority: -1);
+      var Locked_Interrupt_Enable_handler = new InterruptHandler("Locked Interrupt Enable", "PLL0_locked_handler", false);
+      Locked_Interrupt_Enable_handler.AddPendingCheckFunction("SI32_PLL_A_is_locked_interrupt_pending", "", -1);
       Locked_Interrupt_Enable_handler.DisabledFunctionName = "SI32_PLL_A_disable_locked_interrupt";
       Locked_Interrupt_Enable_handler.EnabledFunctionName = "SI32_PLL_A_enable_locked_interrupt";
       PLL0_irq_handler.AddSecondLevelHandlers(Locked_Interrupt_Enable_handler);

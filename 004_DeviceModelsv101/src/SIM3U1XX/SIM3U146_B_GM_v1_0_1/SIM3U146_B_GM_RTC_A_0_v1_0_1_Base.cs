@@ -21,7 +21,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
     /// </summary>
     [Category("Interrupts|Alarm 0")]
     [DisplayName("Enable")]
-    [AppBuilderInterruptHandlerEnableAttribute(controlType: "RTC0ALRM", functionType: "Alarm 0")]
+    [AppBuilderInterruptHandlerEnableAttribute("RTC0ALRM", "Alarm 0")]
     [SortOrder(1000)]
     public virtual bool Alarm_0_Enable
     {
@@ -40,7 +40,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Alarm 0")]
     [DisplayName("Handler")]
-    [AppBuilderInterruptHandlerFunctionAttribute(controlType: "RTC0ALRM", functionType: "Alarm 0")]
+    [AppBuilderInterruptHandlerFunctionAttribute("RTC0ALRM", "Alarm 0")]
     [SortOrder(1000)]
     public virtual string Alarm_0_Handler
     {
@@ -58,7 +58,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Alarm 1")]
     [DisplayName("Enable")]
-    [AppBuilderInterruptHandlerEnableAttribute(controlType: "RTC0ALRM", functionType: "Alarm 1")]
+    [AppBuilderInterruptHandlerEnableAttribute("RTC0ALRM", "Alarm 1")]
     [SortOrder(1000)]
     public virtual bool Alarm_1_Enable
     {
@@ -76,7 +76,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Alarm 1")]
     [DisplayName("Handler")]
-    [AppBuilderInterruptHandlerFunctionAttribute(controlType: "RTC0ALRM", functionType: "Alarm 1")]
+    [AppBuilderInterruptHandlerFunctionAttribute("RTC0ALRM", "Alarm 1")]
     [SortOrder(1000)]
     public virtual string Alarm_1_Handler
     {
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Alarm 2")]
     [DisplayName("Enable")]
-    [AppBuilderInterruptHandlerEnableAttribute(controlType: "RTC0ALRM", functionType: "Alarm 2")]
+    [AppBuilderInterruptHandlerEnableAttribute("RTC0ALRM", "Alarm 2")]
     [SortOrder(1000)]
     public virtual bool Alarm_2_Enable
     {
@@ -112,7 +112,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 
     [Category("Interrupts|Alarm 2")]
     [DisplayName("Handler")]
-    [AppBuilderInterruptHandlerFunctionAttribute(controlType: "RTC0ALRM", functionType: "Alarm 2")]
+    [AppBuilderInterruptHandlerFunctionAttribute("RTC0ALRM", "Alarm 2")]
     [SortOrder(1000)]
     public virtual string Alarm_2_Handler
     {
@@ -177,7 +177,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
       this.Revision = "A";
 
       // The RTC0_OUT pin signal requires push-pull mode.
-      this.AddSignal(new Signal(this, "RTC0_OUT"){RequiredIOMode = PinIOMode.PushPull});
+      this.AddSignal(new Signal(this, "RTC0_OUT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
       // One first-level handler, "RTC0ALRM_IRQHandler", serves all three alarms; each alarm's
       // pending-check function picks the second-level handler to run.
@@ -188,20 +188,20 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
       };
 
       // Every alarm uses the same shape: a pending check, plus disable and enable function names.
-      var Alarm_0_handler = new InterruptHandler(name: "Alarm 0", handlerName: "RTC0ALRM_alarm0_handler", declareAsWeakHandler: false);
-      Alarm_0_handler.AddPendingCheckFunction(function: "SI32_RTC_A_is_alarm0_interrupt_pending", function_argument: "", priority: -1);
+      var Alarm_0_handler = new InterruptHandler("Alarm 0", "RTC0ALRM_alarm0_handler", false);
+      Alarm_0_handler.AddPendingCheckFunction("SI32_RTC_A_is_alarm0_interrupt_pending", "", -1);
       Alarm_0_handler.DisabledFunctionName = "SI32_RTC_A_disable_alarm0_interrupt";
       Alarm_0_handler.EnabledFunctionName = "SI32_RTC_A_enable_alarm0_interrupt";
       RTC0ALRM_irq_handler.AddSecondLevelHandlers(Alarm_0_handler);
 
-      var Alarm_1_handler = new InterruptHandler(name: "Alarm 1", handlerName: "RTC0ALRM_alarm1_handler", declareAsWeakHandler: false);
-      Alarm_1_handler.AddPendingCheckFunction(function: "SI32_RTC_A_is_alarm1_interrupt_pending", function_argument: "", priority: -1);
+      var Alarm_1_handler = new InterruptHandler("Alarm 1", "RTC0ALRM_alarm1_handler", false);
+      Alarm_1_handler.AddPendingCheckFunction("SI32_RTC_A_is_alarm1_interrupt_pending", "", -1);
       Alarm_1_handler.DisabledFunctionName = "SI32_RTC_A_disable_alarm1_interrupt";
       Alarm_1_handler.EnabledFunctionName = "SI32_RTC_A_enable_alarm1_interrupt";
       RTC0ALRM_irq_handler.AddSecondLevelHandlers(Alarm_1_handler);
 
-      var Alarm_2_handler = new InterruptHandler(name: "Alarm 2", handlerName: "RTC0ALRM_alarm2_handler", declareAsWeakHandler: false);
-      Alarm_2_handler.AddPendingCheckFunction(function: "SI32_RTC_A_is_alarm2_interrupt_pending", function_argument: "", priority: -1);
+      var Alarm_2_handler = new InterruptHandler("Alarm 2", "RTC0ALRM_alarm2_handler", false);
+      Alarm_2_handler.AddPendingCheckFunction("SI32_RTC_A_is_alarm2_interrupt_pending", "", -1);
       Alarm_2_handler.DisabledFunctionName = "SI32_RTC_A_disable_alarm2_interrupt";
       Alarm_2_handler.EnabledFunctionName = "SI32_RTC_A_enable_alarm2_interrupt";
       RTC0ALRM_irq_handler.AddSecondLevelHandlers(Alarm_2_handler);

@@ -20,32 +20,32 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
   {
     public SIM3U166_B_GM_v1_0_1_Base()
     {
-      this.RomStart = 0x0ul;
+      this.RomStart = 0x0;
       // 0x40000 bytes is 256 KiB of flash from address zero, which matches the "256K Flash" in the
       // factory description; change both together.
-      this.RomSize = 0x40000ul;
-      this.RamStart = 0x20000000ul;
+      this.RomSize = 0x40000;
+      this.RamStart = 0x20000000;
       // 0x8000 bytes is 32 KiB, so RAM spans 0x20000000 up to 0x20008000, matching "32K RAM" in
       // the description.
-      this.RamSize = 0x8000ul;
+      this.RamSize = 0x8000;
       // Retention RAM starts at the same address as RAM: 0x20000000 plus 0x1000 (4 KiB) ends
       // exactly where standard RAM begins.
-      this.RetentionRamStart = 0x20000000ul;
-      this.RetentionRamSize = 0x1000ul;
+      this.RetentionRamStart = 0x20000000;
+      this.RetentionRamSize = 0x1000;
       // Standard RAM takes the rest of RAM: 0x1000 + 0x7000 = 0x8000. Retention and standard
       // together must still add up to RamSize if either one changes.
-      this.StandardRamStart = 0x20001000ul;
-      this.StandardRamSize = 0x7000ul;
+      this.StandardRamStart = 0x20001000;
+      this.StandardRamSize = 0x7000;
       // The USB FIFO sits at 0x20010000, above the end of RAM at 0x20008000, so it is not counted
       // in RamSize.
-      this.UsbFifoStart = 0x20010000ul;
-      this.UsbFifoSize = 0x800ul;
+      this.UsbFifoStart = 0x20010000;
+      this.UsbFifoSize = 0x800;
       this.AddSystemIncludeName("sim3u1xx_Types.h");
       // Each source is tagged with a toolchain. Arm, Precision32 and Iar each get their own
       // startup file, while the system source is tagged All and is used by every toolchain.
-      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Arm);
-      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Arm);
-      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Precision32);
+      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.All);
+      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.All);
+      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.All);
       this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
       this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", ApplicationBuilder.Model.AssociatedToolchain.All);
       this.ClockControl = new SIM3U166_B_GM_CLKCTRL_0_v1_0_1(this);

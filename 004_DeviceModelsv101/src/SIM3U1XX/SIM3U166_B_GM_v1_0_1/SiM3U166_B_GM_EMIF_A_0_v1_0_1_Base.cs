@@ -1,5 +1,6 @@
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1

@@ -3,7 +3,6 @@ using Infrastructure = SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0;
 using System.Windows;
-using PropertyTools.DataAnnotations;
     /********************************************************************************************************************/
     /***************************** Part #: SIM3C136-B-GQ Version: 1.1.0 ***************************************************/
     /**************************************************  G e n e r a l  *************************************************/

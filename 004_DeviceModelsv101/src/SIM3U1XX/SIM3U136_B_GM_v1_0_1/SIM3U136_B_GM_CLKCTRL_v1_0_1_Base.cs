@@ -1,0 +1,205 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_0_1.Common;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Xml.Serialization;
+
+namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1
+{
+    /// <summary>
+    /// Concrete CLKCTRL model. It adds nothing to the base and only passes the device on to the
+    /// base constructor.
+    /// </summary>
+    public class SIM3U136_B_GM_CLKCTRL_0_v1_0_1 : SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base
+    {
+        #region Constructors
+        public SIM3U136_B_GM_CLKCTRL_0_v1_0_1(IDevice mode)
+            : base(mode)
+        {
+            
+        }
+        #endregion //Constructors
+
+        #region Methods
+
+        #endregion //Methods
+    }
+
+    #region SerializableObject
+    /// <summary>
+    /// Saved form of the clock-control settings. It holds the AHB source choice, one flag per gated
+    /// AHB and APB clock, the external clock edge and the power mode 3 fast-wake options.
+    /// </summary>
+    [DataContract]
+    public class SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region Accessors
+        /// <summary>
+        /// The setter is empty, so a Name read back from a saved project is discarded. The getter
+        /// always returns this fixed type name.
+        /// </summary>
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base"; }
+            set { }
+        }
+        /// <summary>
+        /// Version works the same way: it is always 1 on save, and the stored value is ignored on
+        /// load.
+        /// </summary>
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+        #endregion //Accessors
+        	/// <summary>
+        	/// This member is typed by an enum nested in the base class. Renaming or removing a
+        	/// member of that enum changes how existing saved projects deserialize.
+        	/// </summary>
+        	[DataMember]
+	public SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select
+	{ get; set; }
+	/// <summary>
+	/// Under DataContract rules, a flag missing from an older saved file keeps its default of
+	/// false, which means that clock stays gated off.
+	/// </summary>
+	[DataMember]
+	public bool AHB_Clock_Gating_Enable_Clock_to_RAM
+	{ get; set; }
+	[DataMember]
+	public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller
+	{ get; set; }
+	[DataMember]
+	public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller
+	{ get; set; }
+	[DataMember]
+	public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0
+	{ get; set; }
+	[DataMember]
+	public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_USART0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_USART1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_UART0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_UART1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SPI0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SPI1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SPI2
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_I2C0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_I2C1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_EPCA0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_PCA0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_PCA1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SSG0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_TIMER0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_TIMER1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SARADC0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_SARADC1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_CMP0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_CMP1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_AES0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_CRC0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_IDAC0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_IDAC1
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_I2S0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_USB0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0
+	{ get; set; }
+	[DataMember]
+	public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0
+	{ get; set; }
+	/// <summary>
+	/// The edge selection and the two fast-wake members below are also nested enums of the base
+	/// class, with the same rule for saved projects.
+	/// </summary>
+	[DataMember]
+	public SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection
+	{ get; set; }
+	[DataMember]
+	public SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake
+	{ get; set; }
+	[DataMember]
+	public SIM3U136_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source
+	{ get; set; }
+}
+#endregion //SerializableObject
+}

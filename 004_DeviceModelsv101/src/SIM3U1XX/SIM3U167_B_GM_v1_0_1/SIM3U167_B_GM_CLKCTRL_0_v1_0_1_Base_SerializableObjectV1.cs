@@ -1,0 +1,170 @@
+using System;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_0_1.Common.Clocks;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
+{
+    /// <summary>
+    /// Saved-state record for the clock control settings. Each member is one persisted setting, and
+    /// the enum members use the enum types nested in the base class.
+    /// </summary>
+    [DataContract]
+    public class SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            // The name is fixed, and the empty setter lets deserialization assign to it without
+            // the stored value ever replacing the constant.
+            get { return "SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base"; }
+            set { }
+        }
+
+        /// <summary>
+        /// Always reports 1. Any value read back from a project file is discarded by the empty
+        /// setter.
+        /// </summary>
+        [DataMember]
+        public int Version { get { return 1; } set { } }
+
+        /// <summary>
+        /// Chosen source for the AHB clock. The clock gating flags that follow each map to one
+        /// peripheral enable.
+        /// </summary>
+        [DataMember]
+        public SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+
+        /// <summary>
+        /// The last three members are enum selections rather than gating flags. They need enum
+        /// types that stay compatible for older saved projects to load.
+        /// </summary>
+        [DataMember]
+        public SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+
+        [DataMember]
+        public SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+
+        [DataMember]
+        public SIM3U167_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+}
