@@ -49,15 +49,16 @@ namespace ApplicationBuilder.Tests
                 "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U144_B_GM", "SIM3U146_B_GM", "SIM3U146_B_GQ",
                 "SIM3U154_B_GM", "SIM3U156_B_GM", "SIM3U156_B_GQ", "SIM3U157_B_GM", "SIM3U157_B_GQ", "SIM3U164_B_GM",
                 "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM", "SIM3U167_B_GQ",
-                "SIM3L134_C_GM", "SIM3L136_C_GM", "SIM3L136_C_GQ", "SIM3L144_C_GM", "SIM3L154_C_GM", "SIM3L156_C_GM",
-                "SIM3L156_C_GQ", "SIM3L157_C_GQ", "SIM3L166_C_GM");
+                "SIM3L134_C_GM", "SIM3L136_C_GM", "SIM3L136_C_GQ", "SIM3L144_C_GM", "SIM3L146_C_GM", "SIM3L154_C_GM",
+                "SIM3L156_C_GM", "SIM3L156_C_GQ", "SIM3L157_C_GQ", "SIM3L166_C_GM", "SIM3L167_C_GQ");
         }
 
         [Fact]
         public void Sdk110OffersItsDevices()
         {
             AssertDevices("1.1.0",
-                "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U144_B_GM", "SIM3U146_B_GQ", "SIM3U156_B_GM", "SIM3U166_B_GQ");
+                "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U144_B_GM", "SIM3U146_B_GQ", "SIM3U156_B_GM",
+                "SIM3U166_B_GQ");
         }
 
         [Fact]
@@ -65,8 +66,8 @@ namespace ApplicationBuilder.Tests
         {
             AssertDevices("1.0.1",
                 "SIM3C134_B_GM",
-                "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U146_B_GM", "SIM3U156_B_GM", "SIM3U166_B_GM",
-                "SIM3U166_B_GQ", "SIM3U167_B_GM");
+                "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U146_B_GM", "SIM3U146_B_GQ", "SIM3U156_B_GM",
+                "SIM3U156_B_GQ", "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM");
         }
 
         [Fact]
@@ -74,7 +75,7 @@ namespace ApplicationBuilder.Tests
         {
             AssertDevices("1.0",
                 "SIM3C134_B_GM", "SIM3C136_B_GQ", "SIM3C157_B_GQ",
-                "SIM3U136_B_GM", "SIM3U144_B_GM", "SIM3U154_B_GM", "SIM3U157_B_GM", "SIM3U167_B_GM");
+                "SIM3U136_B_GM", "SIM3U144_B_GM", "SIM3U154_B_GM", "SIM3U157_B_GM", "SIM3U167_B_GM", "SIM3U167_B_GQ");
         }
     }
 }

@@ -16,9 +16,6 @@ namespace DeviceModels
 		using PropertyTools.Wpf;
 		using ApplicationBuilder.Model;
 		using SiLabsComponents.Infrastructure;
-		using SiLabsComponents.Wpf.Model;
-		using SiLabsComponents.Interface;
-		using DeviceModels.v1_0.Common.Components;
 		using DeviceModels.v1_0.Common.Peripherals;
 		
 		public 
@@ -365,17 +362,17 @@ namespace DeviceModels
 				FirstLevelInterruptHandler fInterruptIDAC0_0 = new FirstLevelInterruptHandler(this);
 				fInterruptIDAC0_0.Name = "IDAC0";
 				fInterruptIDAC0_0.Function = "IDAC0_IRQHandler";
-					InterruptHandler iInterruptIDAC0_0_0 = new InterruptHandler(InterruptSource:"FIFO Overrun", ObjectNameBase: "IDAC0_overrun_handler", IsDefaultValue: false);
+					InterruptHandler iInterruptIDAC0_0_0 = new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler", false);
 					iInterruptIDAC0_0_0.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_pending", "", -1);
 					iInterruptIDAC0_0_0.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_overrun_interrupt";
 					iInterruptIDAC0_0_0.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_overrun_interrupt";
 					fInterruptIDAC0_0.AddSecondLevelHandlers(iInterruptIDAC0_0_0);
-					InterruptHandler iInterruptIDAC0_0_1 = new InterruptHandler(InterruptSource:"FIFO Underrun", ObjectNameBase: "IDAC0_underrun_handler", IsDefaultValue: false);
+					InterruptHandler iInterruptIDAC0_0_1 = new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler", false);
 					iInterruptIDAC0_0_1.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending", "", -1);
 					iInterruptIDAC0_0_1.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt";
 					iInterruptIDAC0_0_1.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt";
 					fInterruptIDAC0_0.AddSecondLevelHandlers(iInterruptIDAC0_0_1);
-					InterruptHandler iInterruptIDAC0_0_2 = new InterruptHandler(InterruptSource:"FIFI Empty", ObjectNameBase: "IDAC0_empty_handler", IsDefaultValue: false);
+					InterruptHandler iInterruptIDAC0_0_2 = new InterruptHandler("FIFI Empty", "IDAC0_empty_handler", false);
 					iInterruptIDAC0_0_2.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", "", -1);
 					iInterruptIDAC0_0_2.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt";
 					iInterruptIDAC0_0_2.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt";

@@ -39,90 +39,29 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
             // the calls that switch it on or off.
             var irqHandler = new FirstLevelInterruptHandler(this)
             {
-                
 				Name="IDAC0",
 				Function="IDAC0_IRQHandler",
-				
-
-				SecondLevelHandlers = new InterruptHandler[]
-				{
-
-                        
-                    new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler", false)
-		            {
-					 	    // IndexPri is -1 for every check function in this vector; there is one
-					 	    // function per list, so no ordering among them is expressed.
-					 	    PendingCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_overrun_interrupt_pending",
-									IndexPri=-1
-							    },
-						    },                                             
-						    EnabledCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_overrun_interrupt_enabled",
-									IndexPri=-1
-							    },
-						    },
-						    DisabledFunctionName="SI32_IDAC_A_disable_buffer_overrun_interrupt",
-                            EnabledFunctionName="SI32_IDAC_A_enable_buffer_overrun_interrupt",
-						    
-					    },
-                        
-                        
-                    new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler", false)
-		            {
-					 	    PendingCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_underrun_interrupt_pending",
-									IndexPri=-1
-							    },
-						    },                                             
-						    EnabledCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_underrun_interrupt_enabled",
-									IndexPri=-1
-							    },
-						    },
-						    DisabledFunctionName="SI32_IDAC_A_disable_buffer_underrun_interrupt",
-                            EnabledFunctionName="SI32_IDAC_A_enable_buffer_underrun_interrupt",
-						    
-					    },
-                        
-                        
-                    new InterruptHandler("FIFO Empty", "IDAC0_empty_handler", false)
-		            {
-					 	    PendingCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_went_empty_interrupt_pending",
-									IndexPri=-1
-							    },
-						    },                                             
-						    EnabledCheckFunctions = new List<FunctionPriority>()
-						    {
-							    new FunctionPriority()
-							    {
-								    FunctionName = "SI32_IDAC_A_is_buffer_went_empty_interrupt_enabled",
-									IndexPri=-1
-							    },
-						    },
-						    DisabledFunctionName="SI32_IDAC_A_disable_buffer_went_empty_interrupt",
-                            EnabledFunctionName="SI32_IDAC_A_enable_buffer_went_empty_interrupt",
-						    
-					    },
-                        
-				},
 			};
+            var subhandler = new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler", false);
+            // IndexPri is -1 for every check function in this vector; there is one
+            // function per list, so no ordering among them is expressed.
+            subhandler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_pending", "", -1);
+            subhandler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_enabled", "", -1);
+            subhandler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_overrun_interrupt";
+            subhandler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_overrun_interrupt";
+            irqHandler.AddSecondLevelHandlers(subhandler);
+            subhandler = new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler", false);
+            subhandler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending", "", -1);
+            subhandler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_enabled", "", -1);
+            subhandler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt";
+            subhandler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt";
+            irqHandler.AddSecondLevelHandlers(subhandler);
+            subhandler = new InterruptHandler("FIFO Empty", "IDAC0_empty_handler", false);
+            subhandler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", "", -1);
+            subhandler.AddEnabledCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_enabled", "", -1);
+            subhandler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt";
+            subhandler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt";
+            irqHandler.AddSecondLevelHandlers(subhandler);
             // The vector's Name "IDAC0" and the entry names "FIFO Overrun", "FIFO Underrun" and
             // "FIFO Empty" are the keys the handler property attributes below refer to; renaming
             // one side alone breaks the link.

@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
     /// member, and previously saved projects would then no longer restore that value.
     /// </summary>
     [DataContractAttribute()]
-    public class SIM3L146_C_GQ_ACCTR_A_0_v1_1_2_Base_SerializableObjectV1 : ValmeRixComponents.Infrastructure.ISerializableObject
+    public class SIM3L146_C_GQ_ACCTR_A_0_v1_1_2_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         
         // Interrupt "Flutter Start" fields

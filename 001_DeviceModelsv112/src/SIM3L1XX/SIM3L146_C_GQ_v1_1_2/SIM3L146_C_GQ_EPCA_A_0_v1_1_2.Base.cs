@@ -685,29 +685,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
         
         #region Ch0 Registers and Fields
         #region Ch0.Capture_Compare_Modes Register
-        /// <summary>
-        /// Output Function Select Enum
-        /// </summary>
-        public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum {
-            /// <summary>
-            /// The grid shows this description text, while the member name matches a driver
-            /// constant, so renaming a member changes what the generated code refers to.
-            /// </summary>
-            [System.ComponentModel.Description("Software Only (Configures the CEX0 pin to be a general-purpose I/O pin.)")]
-            SI32_EPCA_CH_SOFTWARE_ONLY,
-            [System.ComponentModel.Description("High Speed Output (Toggles the CEXn pin when a compare occurs, generating high-speed output signals.)")]
-            SI32_EPCA_CH_HIGH_SPEED_OUTPUT,
-            [System.ComponentModel.Description("Frequency Output (Toggles the CEXn pin at a frequency determined by an 8-bit match register.)")]
-            SI32_EPCA_CH_FREQUENCY_OUTPUT,
-            /// <summary>
-            /// The member order fixes the underlying values from 0 upward, so inserting or
-            /// reordering members changes what saved settings decode to.
-            /// </summary>
-            [System.ComponentModel.Description("PWM (Enables PWM mode, generating output signals based on an 8-bit or 16-bit pulse width and a fixed 8-bit period.)")]
-            SI32_EPCA_CH_PWM,
-            [System.ComponentModel.Description("Capture (Enables input capture mode, allowing signals on CEXn pins to be measured.)")]
-            SI32_EPCA_CH_INPUT_CAPTURE
-        }
         
         /// <summary>
         /// Output Function Select
@@ -781,23 +758,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
                     RaisePropertyChanged(Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
                 }
             }
-        }
-        /// <summary>
-        /// Channel Operating Mode Enum
-        /// </summary>
-        public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum {
-            /// <summary>
-            /// Here the descriptions only repeat the constant names, so the grid shows the raw mode
-            /// names rather than explanations.
-            /// </summary>
-            [System.ComponentModel.Description("EDGE_ALIGNED")]
-            SI32_EPCA_CH_EDGE_ALIGNED,
-            [System.ComponentModel.Description("QUADRATURE")]
-            SI32_EPCA_CH_QUADRATURE,
-            [System.ComponentModel.Description("PULSE_TRAIN_GENERATION")]
-            SI32_EPCA_CH_PULSE_TRAIN_GENERATION,
-            [System.ComponentModel.Description("INTERMEDIATE_OVERFLOW")]
-            SI32_EPCA_CH_INTERMEDIATE_OVERFLOW
         }
         
         /// <summary>
@@ -903,19 +863,12 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
         #endregion
         #region Public Methods
         /// <summary>Validates the properties of the model.</summary>
-        /// <returns>A <see cref="SiLabsComponents.Messages"/> list of validation messages.</returns>
-        public override SiLabsComponents.Messages Validate() 
+        public override void Validate() 
         {
             // This base method only forwards the parent's messages; subclasses such as the device
             // model call it first and may add their own.
-            SiLabsComponents.Messages messages;
-            messages = new SiLabsComponents.Messages();
-
             // Run Base Validation routines first
-            messages = base.Validate();
-            // The list created two lines up is dropped in favor of the parent's result, so callers
-            // receive only the parent's messages.
-            return messages;
+            base.Validate();
         }
         #endregion
     }

@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 	/// Adds this variant's early-warning settings to persisted state on top of the common watchdog
 	/// model.
 	/// </summary>
-	public abstract class SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.TimerWatchdog.WDTIMER_A_v1_1_2
+	public abstract partial class SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.WDTIMER_A_v1_1_2
 	{
 		#region Serializable Object
 
@@ -68,40 +68,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 		}
 		#endregion Serializable Object
 
-		#region Save and Load
-		/// <summary>
-		/// Saves data related to this model to storage medium
-		/// </summary>
-		protected override void SaveState()
-		{
-			base.SaveState();
-
-			// A fresh object is saved with default field values; Early_Warning_Enable and
-			// Early_Warning_Handler are not copied from the model here.
-			var model = new SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1();
-
-			// The key is the base type's full name, so LoadState must read back with the same key.
-			AddStateObject(typeof(SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base).FullName, model);
-		}
-		/// <summary>
-		/// Loads data related to this model from storage medium.
-		/// </summary>
-		protected override void LoadState()
-		{
-			base.LoadState();
-
-			// The "as" cast yields null when no entry exists or it has another type; the result is
-			// not used afterwards.
-			var model = (GetStateObject(typeof(SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base).FullName) as SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base_SerializableObjectV1);
-		}
-		#endregion Save and Load
-
-
-
-		public SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base()
-		{
-			// Peripheral Model Version support
-		}
 	}
 	#endregion Device Model
 }

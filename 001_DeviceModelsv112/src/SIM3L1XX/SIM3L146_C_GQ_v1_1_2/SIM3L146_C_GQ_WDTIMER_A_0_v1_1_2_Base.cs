@@ -1,7 +1,7 @@
 namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 {
     // $[Source Header]
-    public abstract class SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base : Common.Peripherals.WDTIMER_A_v1_1_2
+    public abstract partial class SIM3L146_C_GQ_WDTIMER_A_0_v1_1_2_Base : Common.Peripherals.WDTIMER_A_v1_1_2
     { //$[Source Body]
         /// <summary>
         /// These must equal the property names, because they are the names passed to

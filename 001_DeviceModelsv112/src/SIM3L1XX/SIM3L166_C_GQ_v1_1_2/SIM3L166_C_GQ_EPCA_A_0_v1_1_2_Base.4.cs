@@ -41,18 +41,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							/// <summary>
-							/// No Description-driven driver call is attached to this enum; it only
-							/// feeds the grid and the stored model, with Low at 0 and High at 1.
-							/// </summary>
-							public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch2_Capture_Compare_Control_Initial_Channel_Output_State
 
@@ -76,14 +64,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request
 
@@ -209,23 +189,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							/// <summary>
-							/// Member order fixes the underlying integers, 0 for Output_Compare
-							/// through 3 for Capture_Compare; anything that stores or maps these as
-							/// numbers depends on this order, so add new members only at the end.
-							/// </summary>
-							public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum
-							{
-								[Description("Output Compare")]
-								Output_Compare, 
-								[Description("Watchdog Timer")]
-								Watchdog_Timer, 
-								[Description("Pulse Width Modulator")]
-								Pulse_Width_Modulator, 
-								[Description("Capture/Compare")]
-								Capture_Compare, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
 
@@ -297,43 +260,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							/// <summary>
-							/// Eleven members numbered 0 to 10 in declaration order, with Unused
-							/// last at 10; reordering would shift every stored or mapped mode
-							/// value.
-							/// </summary>
-							public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum
-							{
-								[Description("PWM, 8-Bit Mode")]
-								PWM_8_Bit_Mode, 
-								[Description("PWM, 9, 10, or 11-Bit Mode")]
-								PWM_9__10__or_11_Bit_Mode, 
-								[Description("PWM, 16-Bit Mode")]
-								PWM_16_Bit_Mode, 
-								[Description("Frequency Output Mode")]
-								Frequency_Output_Mode, 
-								/// <summary>
-								/// The Description is the text shown in the grid, while the member
-								/// name is what gets saved and compared, so the two can be edited
-								/// separately but renaming the member breaks any saved
-								/// configuration that refers to it.
-								/// </summary>
-								[Description("Capture Mode, Edge-Triggered Watchdog Timer Mode, or Level-Triggered Watchdog Timer Mode")]
-								Capture_Mode__Edge_Triggered_Watchdog_Timer_Mode__or_Level_Triggered_Watchdog_Timer_Mode, 
-								[Description("Watchdog Timer Mode")]
-								Watchdog_Timer_Mode, 
-								[Description("High-Speed Output Mode")]
-								High_Speed_Output_Mode, 
-								[Description("High-Speed Output Mode or Watchdog Timer Mode")]
-								High_Speed_Output_Mode_or_Watchdog_Timer_Mode, 
-								[Description("Software Timer or High-Speed Output Mode")]
-								Software_Timer_or_High_Speed_Output_Mode, 
-								[Description("Software Timer Mode")]
-								Software_Timer_Mode, 
-								[Description("Unused")]
-								Unused, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture
 
@@ -427,14 +353,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Control_Initial_Active_Channel
 
@@ -458,19 +376,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							/// <summary>
-							/// The order here, Active before Inactive, is the reverse of the
-							/// Low/High pattern; code that maps these to bits must not assume 0
-							/// means off.
-							/// </summary>
-							public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum
-							{
-								[Description("Active")]
-								Active, 
-								[Description("Inactive")]
-								Inactive, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Control_Initial_X_Phase_State
 
@@ -490,14 +395,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Control_Initial_Channel_Output_State
 
@@ -517,14 +414,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request
 
@@ -640,18 +529,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum
-							{
-								[Description("Output Compare")]
-								Output_Compare, 
-								[Description("Watchdog Timer")]
-								Watchdog_Timer, 
-								[Description("Pulse Width Modulator")]
-								Pulse_Width_Modulator, 
-								[Description("Capture/Compare")]
-								Capture_Compare, 
-								
-							}
 						#endregion
 						#region  Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
 
@@ -714,37 +591,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							/// <summary>
-							/// Channel 4 copies the channel 3 mode list member for member; keep
-							/// both lists in step so that the same mode has the same numeric value
-							/// on each channel.
-							/// </summary>
-							public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum
-							{
-								[Description("PWM, 8-Bit Mode")]
-								PWM_8_Bit_Mode, 
-								[Description("PWM, 9, 10, or 11-Bit Mode")]
-								PWM_9__10__or_11_Bit_Mode, 
-								[Description("PWM, 16-Bit Mode")]
-								PWM_16_Bit_Mode, 
-								[Description("Frequency Output Mode")]
-								Frequency_Output_Mode, 
-								[Description("Capture Mode, Edge-Triggered Watchdog Timer Mode, or Level-Triggered Watchdog Timer Mode")]
-								Capture_Mode__Edge_Triggered_Watchdog_Timer_Mode__or_Level_Triggered_Watchdog_Timer_Mode, 
-								[Description("Watchdog Timer Mode")]
-								Watchdog_Timer_Mode, 
-								[Description("High-Speed Output Mode")]
-								High_Speed_Output_Mode, 
-								[Description("High-Speed Output Mode or Watchdog Timer Mode")]
-								High_Speed_Output_Mode_or_Watchdog_Timer_Mode, 
-								[Description("Software Timer or High-Speed Output Mode")]
-								Software_Timer_or_High_Speed_Output_Mode, 
-								[Description("Software Timer Mode")]
-								Software_Timer_Mode, 
-								[Description("Unused")]
-								Unused, 
-								
-							}
 						#endregion
 						#region  Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture
 
@@ -830,14 +676,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch4_Capture_Compare_Control_Initial_Active_Channel
 
@@ -861,14 +699,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum
-							{
-								[Description("Active")]
-								Active, 
-								[Description("Inactive")]
-								Inactive, 
-								
-							}
 						#endregion
 						#region  Ch4_Capture_Compare_Control_Initial_X_Phase_State
 
@@ -888,14 +718,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 						#region  Ch4_Capture_Compare_Control_Initial_Channel_Output_State
 
@@ -915,14 +737,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 							}
 						}
 
-							public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum
-							{
-								[Description("Low")]
-								Low, 
-								[Description("High")]
-								High, 
-								
-							}
 						#endregion
 
 		}

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Project;
 using System.Text.RegularExpressions;
 
 using DeviceModels.v1_1_2.Common.Peripherals;

@@ -18,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("EXT Trigger Source")] 
-        [Category("Properties" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Settings")] 
+        [Category("Properties|Settings")] 
 		public virtual Settings_EXT_Trigger_Source_Enum Settings_EXT_Trigger_Source
 		{
 		    // The default is PB0_7, because that member is 0.
@@ -64,7 +64,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 			[Description("Comparator 0")] [ApplicationBuilder.Model.AppBuilderPin("SI32_LPTIMER_B_select_timer_source", "15", 1, "", false)] Comparator_0 = 11, 
 		}
 		[DisplayName("Enable")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Overflow")] 
+		[Category("Interrupts|Timer Overflow")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Overflow")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual bool Timer_Overflow_Enable
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		private bool _Timer_Overflow_Enable;
         public const string Timer_Overflow_Enable_Name = "Timer_Overflow_Enable";
 		[DisplayName("Handler")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Overflow")] 
+		[Category("Interrupts|Timer Overflow")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Overflow")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual string Timer_Overflow_Handler
@@ -100,7 +100,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		private string _Timer_Overflow_Handler;
         public const string Timer_Overflow_Handler_Name = "Timer_Overflow_Handler";
 		[DisplayName("Enable")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Compare 1")] 
+		[Category("Interrupts|Timer Compare 1")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Compare 1")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual bool Timer_Compare_1_Enable
@@ -118,7 +118,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		private bool _Timer_Compare_1_Enable;
         public const string Timer_Compare_1_Enable_Name = "Timer_Compare_1_Enable";
 		[DisplayName("Handler")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Compare 1")] 
+		[Category("Interrupts|Timer Compare 1")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Compare 1")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual string Timer_Compare_1_Handler
@@ -136,7 +136,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		private string _Timer_Compare_1_Handler;
         public const string Timer_Compare_1_Handler_Name = "Timer_Compare_1_Handler";
 		[DisplayName("Enable")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Compare 0")] 
+		[Category("Interrupts|Timer Compare 0")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerEnable("LPTIMER0", "Timer Compare 0")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual bool Timer_Compare_0_Enable
@@ -154,7 +154,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 		private bool _Timer_Compare_0_Enable;
         public const string Timer_Compare_0_Enable_Name = "Timer_Compare_0_Enable";
 		[DisplayName("Handler")]
-		[Category("Interrupts" + SiLabsComponents.Common.CONSTANTS.CATEGORY_SEPARATOR  + "Timer Compare 0")] 
+		[Category("Interrupts|Timer Compare 0")] 
 		[ApplicationBuilder.Model.AppBuilderInterruptHandlerFunction("LPTIMER0", "Timer Compare 0")]
 		[PropertyTools.Wpf.SortOrder(1000)]
 		public virtual string Timer_Compare_0_Handler

@@ -9,7 +9,6 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
     using ApplicationBuilder.Model;
     using global::DeviceModels.v1_1_2.Common;
     using global::DeviceModels.v1_1_2.Common.Peripherals;
-    using global::DeviceModels.v1_1_2.Common.Peripherals.V1;
     
     #region SIM3L166_C_GQ_VREF_B_0_v1_1_2_Base
     /// <summary>

@@ -28,11 +28,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 				};
 			// Unlike the counter, each signal here also names an enabled-check function alongside
 			// its pending check.
-			irq.AddSecondLevelHandlers(new[] { new InterruptHandler("Operation Complete Interrupt", "AES0_operation_complete_handler", false) { PendingCheckFunctions = { new FunctionOption("SI32_AES_B_is_operation_complete_interrupt_pending", "") }, EnabledCheckFunctions = { new FunctionOption("SI32_AES_B_is_operation_complete_interrupt_enabled", "") }, DisabledFunctionName = "SI32_AES_B_disable_operation_complete_interrupt", EnabledFunctionName = "SI32_AES_B_enable_operation_complete_interrupt"}
+			irq.AddSecondLevelHandlers(new[] { new InterruptHandler("Operation Complete Interrupt", "AES0_operation_complete_handler", false) { PendingCheckFunctions = { new FunctionInfo { FunctionName = "SI32_AES_B_is_operation_complete_interrupt_pending", ParameterName = "", ParameterIndex = -1 } }, EnabledCheckFunctions = { new FunctionInfo { FunctionName = "SI32_AES_B_is_operation_complete_interrupt_enabled", ParameterName = "", ParameterIndex = -1 } }, DisabledFunctionName = "SI32_AES_B_disable_operation_complete_interrupt", EnabledFunctionName = "SI32_AES_B_enable_operation_complete_interrupt"}
 						});
 			// The error signal's pending check tests for a data underrun, and its enabled check is
 			// given the literal name "None".
-			irq.AddSecondLevelHandlers(new[] { new InterruptHandler("Error Interrupt", "AES0_error_handler", false) { PendingCheckFunctions = { new FunctionOption("SI32_AES_B_has_data_underrun_occurred", "") }, EnabledCheckFunctions = { new FunctionOption("None", "") }, DisabledFunctionName = "SI32_AES_B_disable_error_interrupt", EnabledFunctionName = "SI32_AES_B_enable_error_interrupt"}
+			irq.AddSecondLevelHandlers(new[] { new InterruptHandler("Error Interrupt", "AES0_error_handler", false) { PendingCheckFunctions = { new FunctionInfo { FunctionName = "SI32_AES_B_has_data_underrun_occurred", ParameterName = "", ParameterIndex = -1 } }, EnabledCheckFunctions = { new FunctionInfo { FunctionName = "None", ParameterName = "", ParameterIndex = -1 } }, DisabledFunctionName = "SI32_AES_B_disable_error_interrupt", EnabledFunctionName = "SI32_AES_B_enable_error_interrupt"}
 						});
 			AddFirstLevelInterruptHandler(irq);
 		}

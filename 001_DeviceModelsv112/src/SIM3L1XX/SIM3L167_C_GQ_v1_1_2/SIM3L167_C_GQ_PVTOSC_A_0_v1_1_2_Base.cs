@@ -41,7 +41,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2 {
         /// Initialization priority, revision and base pointer name are fixed per device variant.
         /// </summary>
         public SIM3L167_C_GQ_PVTOSC_A_0_v1_1_2_Base() {
-            InitializationPriority = (int)ApplicationBuilder.Model.PeripheralInitializationPriority.ALL;
+            InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_PVTOSC_0";
         }

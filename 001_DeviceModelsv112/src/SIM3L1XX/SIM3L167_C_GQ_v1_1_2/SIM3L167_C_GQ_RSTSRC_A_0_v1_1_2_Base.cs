@@ -169,7 +169,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2 {
             // Doubled backslashes are kept as written; the source is tied to the IAR toolchain
             // only.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
-            InitializationPriority = (int)ApplicationBuilder.Model.PeripheralInitializationPriority.ALL;
+            InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_RSTSRC_0";
         }

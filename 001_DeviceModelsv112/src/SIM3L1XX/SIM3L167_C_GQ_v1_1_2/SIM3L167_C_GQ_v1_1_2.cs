@@ -42,37 +42,37 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
             this.Power = new SIM3L167_C_GQ_POWERMODEL_A_0_v1_1_2(this);
 
             // Add peripherals
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SARADC_A_0_v1_1_2.Info));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SARADC_A_0_v1_1_2.Info, 1));
             // This list must stay in step with PeripheralInfos in the factory, which repeats the
             // same entries in the same order.
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_CMP_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_CMP_A_1_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_IDAC_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_PVTOSC_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_I2C_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LCD_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SPI_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SPI_B_1_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_USART_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_UART_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_DCDC_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_PMU_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_VMON_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LDO_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_VREF_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LPTIMER_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_EPCA_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_1_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_2_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_WDTIMER_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_AES_B_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ECRC_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ACCTR_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LOCK_A_0_v1_1_2.Info));
-            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_RSTSRC_A_0_v1_1_2.Info));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_CMP_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_CMP_A_1_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_IDAC_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_PVTOSC_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_I2C_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LCD_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SPI_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_SPI_B_1_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_USART_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_UART_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_DCDC_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_PMU_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_VMON_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LDO_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_VREF_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LPTIMER_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_EPCA_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_1_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_TIMER_A_2_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_WDTIMER_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_AES_B_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ECRC_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ENCDEC_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_ACCTR_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_LOCK_A_0_v1_1_2.Info, 1));
+            this.AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3L167_C_GQ_RSTSRC_A_0_v1_1_2.Info, 1));
 
 
             // Initialize the port io all at once, because not all

@@ -701,49 +701,4 @@ bool _Counter_Overflow_Limit_Enable = default(bool);
         #endregion
 	}
     
-    #region Serializable class
-    /// <summary>
-    /// The DataMember field names form the saved file contract. Renaming, removing or retyping a
-    /// field stops existing projects from restoring that value.
-    /// </summary>
-    [DataContract]
-    class SIM3C167_B_GQ_PCA_A_0_v1_0_Base_SerializableObjectV1 : VersionedSerializableObject 
-	{ 
-		/// <summary>
-		/// The version number 1 is passed to VersionedSerializableObject, matching the V1 suffix in
-		/// the class name.
-		/// </summary>
-		public SIM3C167_B_GQ_PCA_A_0_v1_0_Base_SerializableObjectV1() : base(1) { }
-		[DataMember] public bool Counter_Overflow_Limit_Enable;
-		[DataMember] public String Counter_Overflow_Limit_Handler;
-		[DataMember] public bool PCA0_CH0_Capture_Compare_Enable;
-		[DataMember] public String PCA0_CH0_Capture_Compare_Handler;
-		[DataMember] public bool PCA0_CH0_Intermediate_Overflow_Enable;
-		[DataMember] public String PCA0_CH0_Intermediate_Overflow_Handler;
-		[DataMember] public bool PCA0_CH1_Capture_Compare_Enable;
-		[DataMember] public String PCA0_CH1_Capture_Compare_Handler;
-		[DataMember] public bool PCA0_CH1_Intermediate_Overflow_Enable;
-		[DataMember] public String PCA0_CH1_Intermediate_Overflow_Handler;
-		/// <summary>
-		/// The enum fields refer to the nested enums of the base class. Moving or renaming those
-		/// enums changes the serialized type and affects loading saved projects.
-		/// </summary>
-		[DataMember] public SIM3C167_B_GQ_PCA_A_0_v1_0_Base.Ch0_Settings_Output_Function_Enum Ch0_Settings_Output_Function;
-		[DataMember] public long Ch0_Settings_PWM_N_Bit_Mode_Width;
-		[DataMember] public SIM3C167_B_GQ_PCA_A_0_v1_0_Base.Ch0_Settings_Channel_Operating_Mode_Enum Ch0_Settings_Channel_Operating_Mode;
-		[DataMember] public bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		[DataMember] public bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		/// <summary>
-		/// This is stored as a long, like the property, so the full 0 to 4294967295 range
-		/// round-trips without truncation.
-		/// </summary>
-		[DataMember] public long Ch0_Capture_Compare_Control_Capture_Compare_Value;
-		[DataMember] public SIM3C167_B_GQ_PCA_A_0_v1_0_Base.Ch1_Settings_Output_Function_Enum Ch1_Settings_Output_Function;
-		[DataMember] public long Ch1_Settings_PWM_N_Bit_Mode_Width;
-		[DataMember] public SIM3C167_B_GQ_PCA_A_0_v1_0_Base.Ch1_Settings_Channel_Operating_Mode_Enum Ch1_Settings_Channel_Operating_Mode;
-		[DataMember] public bool Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture;
-		[DataMember] public bool Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture;
-		[DataMember] public long Ch1_Capture_Compare_Control_Capture_Compare_Value;
-	}
-    #endregion
 }

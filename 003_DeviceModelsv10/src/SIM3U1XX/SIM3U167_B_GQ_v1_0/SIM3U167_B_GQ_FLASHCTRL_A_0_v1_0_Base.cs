@@ -2,7 +2,6 @@ using System;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using Signal = ApplicationBuilder.Model.Signal;
-using SignalDirection = ApplicationBuilder.Model.Signal.SignalDirection;
 using System.Numerics;
 using DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0;
 using SiLabsComponents.Infrastructure;

@@ -12,7 +12,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1 {
   /// Serialized through DataContract, so only members marked DataMember take part in saved state.
   /// </summary>
   [DataContract]
-  public abstract class SIM3U146_B_GQ_EPCA_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.EPCA_A_v1_0_1 {
+  public abstract partial class SIM3U146_B_GQ_EPCA_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.EPCA_A_v1_0_1 {
     /// <summary>
     /// Base settings are saved first. This class's own state object is then stored alongside them
     /// under its own key.
@@ -60,7 +60,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1 {
   /// Concrete, instantiable model for the first EPCA instance. It adds the static type information
   /// and the base signal expansion.
   /// </summary>
-  public class SIM3U146_B_GQ_EPCA_A_0_v1_0_1 : SIM3U146_B_GQ_EPCA_A_0_v1_0_1_Base, IPeripheralModel
+  public class SIM3U146_B_GQ_EPCA_A_0_v1_0_1 : SIM3U146_B_GQ_EPCA_A_0_v1_0_1_Base
   {
     /// <summary>
     /// A single PeripheralInfo is shared by every instance of this type. Its strings give the

@@ -17,8 +17,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
     /// <summary>
     /// SIM3U136_B_GQ - EMIF_A (EMIF0) definition.
     /// </summary>
-    [PeripheralType(pluginName: "SIM3U136_B_GQ", version: "v1_1_0", baseType: true, perOrder: 0.382)]
-    public class SIM3U136_B_GQ_EMIF_A_0_v1_1_0_Base : ApplicationBuilder.Model.PeripheralWithChildren
+    public abstract partial class SIM3U136_B_GQ_EMIF_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.EMIF_A_v1_1_0
     {
         //----------------------------------------------------------------------------------
         // Enums

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Clocks;
+
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
+{
+    /// <summary>
+    /// Model class for peripheral instance SIM3U167_B_GQ_TIMER_A_0
+    /// </summary>
+    public class SIM3U167_B_GQ_TIMER_A_0_v1_0 : SIM3U167_B_GQ_TIMER_A_0_v1_0_Base
+    {
+        /// <summary>
+        /// The static info is created once per type and shared by all instances. The first argument
+        /// "TIMER0" names this instance.
+        /// </summary>
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("TIMER0", "TIMER", "Timers", typeof(SIM3U167_B_GQ_TIMER_A_0_v1_0));
+        /// <summary>
+        /// Gets the peripheral info of this peripheral.
+        /// </summary>
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        /// <summary>
+        /// Validate the IAppBuilderObject.
+        /// </summary>
+        public override void Validate()
+        {
+            // No validation is added beyond the base class.
+            base.Validate();
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SIM3U167_B_GQ_TIMER_A_0_v1_0"/> class.
+        /// </summary>
+        public SIM3U167_B_GQ_TIMER_A_0_v1_0()
+        {
+            // The type info is set before ExpandBaseSignals, in case the expansion depends on it.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+}
