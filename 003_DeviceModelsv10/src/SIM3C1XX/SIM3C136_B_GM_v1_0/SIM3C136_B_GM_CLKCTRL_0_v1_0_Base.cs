@@ -17,7 +17,7 @@ using System.Security.Cryptography;
 
 namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 {
-    public abstract partial class SIM3C136_B_GM_CLKCTRL_0_v1_0_Base : Clock
+    public abstract partial class SIM3C136_B_GM_CLKCTRL_0_v1_0_Base : ClockControlBase
     {
 
         #region SERIALIZATION/DESERIALIZATION METHODS

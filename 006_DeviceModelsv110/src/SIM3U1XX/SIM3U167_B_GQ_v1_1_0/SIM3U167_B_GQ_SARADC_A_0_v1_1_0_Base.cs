@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
@@ -9,7 +10,7 @@ using System.Runtime.Serialization.Json;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 {
-    public partial class SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base : PeripheralBaseModel
+    public abstract partial class SIM3U167_B_GQ_SARADC_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.SARADC_A_v1_1_0
     {
 		//Measurement Control — Start of Conversion Source Enum Definition
 		public enum Measurement_Control_Start_of_Conversion_Source_Enum 
@@ -18,25 +19,25 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 			/// EnumHumanText holds the label shown to the user, while the member name is what gets
 			/// stored, so renaming a member changes saved projects even if the label stays.
 			/// </summary>
-			[EnumHumanText("Start of Conversion w/ Write of 1 to SIM3U167_B_GQ_SARADC_A_0_v1_1_0_SFRTYPE.SFR.ADCnCN.BUSY")]
+			[Description("Start of Conversion w/ Write of 1 to SIM3U167_B_GQ_SARADC_A_0_v1_1_0_SFRTYPE.SFR.ADCnCN.BUSY")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithWriteOf1ToSIM3U167_B_GQ_SARADC_A_0_v1_1_0_SFRTYPE_SFR_ADCnCN_BUSY, 
-			[EnumHumanText("Start of Conversion w/ TC0 Overflow")]
+			[Description("Start of Conversion w/ TC0 Overflow")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC0Overflow, 
-			[EnumHumanText("Start of Conversion w/ TC1 Overflow")]
+			[Description("Start of Conversion w/ TC1 Overflow")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC1Overflow, 
-			[EnumHumanText("Start of Conversion w/ TC2 Overflow")]
+			[Description("Start of Conversion w/ TC2 Overflow")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithTC2Overflow, 
 			/// <summary>
 			/// The label text is shown exactly as written, and the member name repeats the same
 			/// spelling, so correcting one does not correct the other.
 			/// </summary>
-			[EnumHumanText("Start of Conversion w/ External Start of Conversion igger Input")]
+			[Description("Start of Conversion w/ External Start of Conversion igger Input")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithExternalStartOfConversionIgerInput, 
 			/// <summary>
 			/// Last member of the trigger source enum; a new source should be added after it so
 			/// existing members keep their numeric values.
 			/// </summary>
-			[EnumHumanText("Start of Conversion w/ Assigned/Continuous Timing Mode")]
+			[Description("Start of Conversion w/ Assigned/Continuous Timing Mode")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_startOfConversionWithAssignedContinuousTimingMode 
 		}
 
@@ -48,175 +49,175 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 			/// timeslot property has its own type; a change to one list has to be made in all
 			/// eight.
 			/// </summary>
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
 			/// <summary>
 			/// The label stops at P3.3, unlike the other ports, which run to .7.
 			/// </summary>
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
 			/// <summary>
 			/// GND is the last choice; a new channel should be appended after it so the order of
 			/// the existing members stays the same.
 			/// </summary>
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 1 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_1_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 2 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_2_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 3 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_3_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 4 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_4_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 5 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_5_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 6 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_6_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
 
 		//Timeslot Settings — Timeslot 7 Channel Enum Definition
 		public enum Timeslot_Settings_Timeslot_7_Channel_Enum 
 		{ 
-			[EnumHumanText("P0.0 â P0.7")]
+			[Description("P0.0 â P0.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p007Ap007, 
-			[EnumHumanText("P1.0 â P1.7")]
+			[Description("P1.0 â P1.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p107Ap107, 
-			[EnumHumanText("P2.0 â P2.7")]
+			[Description("P2.0 â P2.7")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p207Ap207, 
-			[EnumHumanText("P3.0 â P3.3")]
+			[Description("P3.0 â P3.3")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_p307Ap307, 
-			[EnumHumanText("Temperature Sensor")]
+			[Description("Temperature Sensor")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_temperatureSensor, 
-			[EnumHumanText("VIO/4")]
+			[Description("VIO/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vIO4, 
-			[EnumHumanText("VDD/4")]
+			[Description("VDD/4")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_vDD4, 
-			[EnumHumanText("GND")]
+			[Description("GND")]
 			SIM3U167_B_GQ_SARADC_A_0_v1_1_0_PropertyType_gND 
 		}
     }
