@@ -54,6 +54,17 @@ namespace ApplicationBuilder.Tests
         }
 
         [Fact]
+        public void Sdk111OffersItsDevices()
+        {
+            AssertDevices("1.1.1",
+                "SIM3C144_B_GM", "SIM3C146_B_GM", "SIM3C146_B_GQ", "SIM3C156_B_GQ", "SIM3C157_B_GM", "SIM3C157_B_GQ",
+                "SIM3C166_B_GQ", "SIM3C167_B_GM",
+                "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U146_B_GQ", "SIM3U154_B_GM", "SIM3U156_B_GM", "SIM3U156_B_GQ",
+                "SIM3U166_B_GM", "SIM3U166_B_GQ",
+                "SIM3L144_C_GM", "SIM3L146_C_GM", "SIM3L146_C_GQ", "SIM3L166_C_GM", "SIM3L166_C_GQ");
+        }
+
+        [Fact]
         public void Sdk110OffersItsDevices()
         {
             AssertDevices("1.1.0",
@@ -74,7 +85,7 @@ namespace ApplicationBuilder.Tests
         public void Sdk10OffersItsDevices()
         {
             AssertDevices("1.0",
-                "SIM3C134_B_GM", "SIM3C136_B_GM", "SIM3C136_B_GQ", "SIM3C157_B_GQ",
+                "SIM3C134_B_GM", "SIM3C136_B_GM", "SIM3C136_B_GQ", "SIM3C157_B_GQ", "SIM3C164_B_GM",
                 "SIM3U136_B_GM", "SIM3U144_B_GM", "SIM3U154_B_GM", "SIM3U157_B_GM", "SIM3U167_B_GM", "SIM3U167_B_GQ");
         }
     }

@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 
 using System.Windows.Controls;
 
-using ApplicationBuilder.DataSources;
 
 using System.ComponentModel.Composition;
 using PropertyTools.Wpf;
@@ -465,7 +464,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
 			AddSystemIncludeName("si32_device.h");
 			// The literal contains four backslashes per separator, which compile to two
 			// backslashes in the stored path string.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.GCC);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PLL_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 			// Each poll entry pairs a display label with a library function and the string "true".
 			AddPollFunction("Is Locked", "SI32_PLL_A_is_locked", "true");

@@ -693,7 +693,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
         // The doubled backslashes in this verbatim-free string yield two literal backslashes per
         // separator; the path is registered only for the SiM3xxxx family with the fSiM3L1xx
         // toolchain.
-        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_B_Type.c", (AssociatedToolchain)AssociatedToolchain.fSiM3L1xx);
+        AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_B_Type.c", (AssociatedToolchain)AssociatedToolchain.All);
         Revision = "B";
 
         // Each poll entry pairs a display label with a HAL function and the value "true" that the

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using PropertyTools.Wpf;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using ApplicationBuilder.Presenter;
 
 namespace DeviceModels.v1_1_1.Common.Peripherals
 {

@@ -381,7 +381,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals {
         public AES_B_v1_1_1_Base() {
             AddSystemIncludeName("SI32_AES_B_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_B_Type.c", AssociatedToolchain.BothIARandKeil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_B_Type.c", AssociatedToolchain.All);
             Revision = "B";
         }
     }

@@ -20,8 +20,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         public CAPSENSE_A_v1_1_1() : base()
         {
             string deviceName = this.Project.ActiveDeviceFactory.DeviceName;
-            string part = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FamilyID);
-            string rev = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.RevisionIDVersion1);
+            string part = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
+            string rev = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.FeatureSet);
             // The table is filled only for these family and revision combinations; on other
             // devices it stays empty and the start-of-conversion check never fires.
             if ((part == "U" && rev == "1") || (part == "C" && rev == "1"))

@@ -156,7 +156,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         { 
 			AddSystemIncludeName("SI32_CAPSENSE_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.SimplicityStudio_v5);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A"; 
         }
         

@@ -1,11 +1,9 @@
 namespace DeviceModels.v1_1_1.Common.Peripherals
 {
     using ApplicationBuilder.Model;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel.Composition;
-    using SiLabsDevices;
 
 ////<Aliases>
 ////</Aliases>

@@ -1,14 +1,12 @@
 namespace DeviceModels.v1_1_1.Common.Peripherals
 {
     using ApplicationBuilder.Model;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using System;
     using System.Linq;
     using System.ComponentModel;
     using System.ComponentModel.Composition;
-    using SiLabsDevices;
 
 ////<Aliases>
 ////</Aliases>
@@ -234,7 +232,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     // The header and the HAL source are added for every instance; the source is tied to the Arm
     // toolchain only.
     this.AddSystemIncludeName("si32_device.h");
-    this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ECRC_A_Type.c", AssociatedToolchain.Arm);
+    this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ECRC_A_Type.c", AssociatedToolchain.All);
     Revision = "A";
 ////</InitBody>
     }

@@ -243,7 +243,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			base.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes stay literal in this verbatim-free string as two backslashes
 			// each, and the source is registered only for the Keil v5 toolchain.
-			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.KEIL_v5);
+			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A";
 		}
 		

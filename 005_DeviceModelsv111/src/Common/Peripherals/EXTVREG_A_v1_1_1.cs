@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 {
     using ApplicationBuilder.Model;
 
-    using SiLabsComponents.Common;
     
     /// <summary>
     /// Adds no rules of its own; it is the shared base that device-specific regulator classes

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     using System;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.UI.Infrastructure;
 
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 	
 	using ApplicationBuilder.Model;
 	
-	using SiLabsComponents.Common;
 	using PropertyTools.Wpf;
 	
 	public abstract class FLASHCTRL_A_v1_1_1 : FLASHCTRL_A_v1_1_1_Base

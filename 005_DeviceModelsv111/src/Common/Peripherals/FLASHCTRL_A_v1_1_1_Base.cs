@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 	
 	using ApplicationBuilder.Model;
 	
-	using SiLabsComponents.Common;
 	using PropertyTools.Wpf;
 	
 	/// <summary>
@@ -134,7 +133,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			
 			AddSystemIncludeName("SI32_FLASHCTRL_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.SimplicityStudio);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

@@ -8,7 +8,6 @@ using SiLabsComponents.Utilities;
 
 using PropertyTools.Wpf;
 
-using ApplicationBuilder.Common.Utilities;
 
 using ApplicationBuilder.Common.Converters;
 

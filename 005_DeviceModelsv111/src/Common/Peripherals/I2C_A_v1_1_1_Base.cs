@@ -981,7 +981,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in this regular string literal produce two backslash
 			// characters per separator in the actual path value.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2C_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil_8051);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2C_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			this.Revision = "A";
 		}
 	}

@@ -50,16 +50,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
       /// ActualValue is the same -1 on every member here and across the class. The member is picked
       /// by its function name, not by this number.
       /// </summary>
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_static_mode", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_static_mode", "", -1, true, false)]
       [Description("Static")]
       Static,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_2_mux_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_2_mux_mode", "", -1, false, false)]
       [Description("Two-Mux")]
       Two_Mux,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_3_mux_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_3_mux_mode", "", -1, false, false)]
       [Description("Three-Mux")]
       Three_Mux,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_4_mux_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_4_mux_mode", "", -1, false, false)]
       [Description("Four-Mux")]
       Four_Mux,
     }
@@ -91,16 +91,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
       /// <summary>
       /// Marked IsDefault, and it is also the first member, so it matches the field's zero value.
       /// </summary>
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_auto_contrast_bypass_mode", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_auto_contrast_bypass_mode", "", -1, true, false)]
       [Description("Bypassed")]
       Bypassed,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_auto_contrast_minimum_contrast_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_auto_contrast_minimum_contrast_mode", "", -1, false, false)]
       [Description("Minimum Contrast")]
       Minimum_Contrast,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_auto_contrast_constant_contrast_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_auto_contrast_constant_contrast_mode", "", -1, false, false)]
       [Description("Constant Contrast")]
       Constant_Contrast,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_auto_contrast_auto_bypass_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_auto_contrast_auto_bypass_mode", "", -1, false, false)]
       [Description("Auto Bypass")]
       Auto_Bypass,
     }
@@ -114,7 +114,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Enable Module")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_module", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_module", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_module", -1, "SI32_LCD_A_disable_module", -1, false)]
     public virtual bool Configuration_Enable_Module
     {
       get { return _Configuration_Enable_Module; }
@@ -141,10 +141,10 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     /// </summary>
     public enum Configuration_High_Contrast_Voltage_Comparator_Bias_Enum
     {
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_high_contrast_voltage_comparator_low_bias_mode", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_high_contrast_voltage_comparator_low_bias_mode", "", -1, true, false)]
       [Description("Low Bias")]
       Low_Bias,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_high_contrast_voltage_comparator_high_bias_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_high_contrast_voltage_comparator_high_bias_mode", "", -1, false, false)]
       [Description("High Bias")]
       High_Bias,
     }
@@ -168,10 +168,10 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
       /// The function names use the library's own spelling and must match the library exactly. The
       /// display text is spelled separately.
       /// </summary>
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_high_contrast_voltage_comparator_low_hysterisis_mode", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_high_contrast_voltage_comparator_low_hysterisis_mode", "", -1, true, false)]
       [Description("Low Hysteresis")]
       Low_Hysteresis,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_high_contrast_voltage_comparator_high_hysterisis_mode", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_high_contrast_voltage_comparator_high_hysterisis_mode", "", -1, false, false)]
       [Description("High Hysteresis")]
       High_Hysteresis,
     }
@@ -185,7 +185,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("High Contrast Voltage Comparator Force On Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_high_contrast_voltage_comparator_force_on", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_high_contrast_voltage_comparator_force_on", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_high_contrast_voltage_comparator_force_on", -1, "SI32_LCD_A_disable_high_contrast_voltage_comparator_force_on", -1, false)]
     public virtual bool Configuration_High_Contrast_Voltage_Comparator_Force_On_Enable
     {
       get { return _Configuration_High_Contrast_Voltage_Comparator_Force_On_Enable; }
@@ -200,7 +200,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("High Contrast Voltage Comparator Bypass Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_high_contrast_voltage_comparator_bypass", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_high_contrast_voltage_comparator_bypass", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_high_contrast_voltage_comparator_bypass", -1, "SI32_LCD_A_disable_high_contrast_voltage_comparator_bypass", -1, false)]
     public virtual bool Configuration_High_Contrast_Voltage_Comparator_Bypass_Enable
     {
       get { return _Configuration_High_Contrast_Voltage_Comparator_Bypass_Enable; }
@@ -215,7 +215,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Force Bias Continuous Mode Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_force_bias_continuous_mode", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_force_bias_continuous_mode", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_force_bias_continuous_mode", -1, "SI32_LCD_A_disable_force_bias_continuous_mode", -1, false)]
     public virtual bool Configuration_Force_Bias_Continuous_Mode_Enable
     {
       get { return _Configuration_Force_Bias_Continuous_Mode_Enable; }
@@ -231,7 +231,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Bias Switching Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_automatic_bias_switching", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_automatic_bias_switching", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_automatic_bias_switching", -1, "SI32_LCD_A_disable_automatic_bias_switching", -1, false)]
     public virtual bool Configuration_Bias_Switching_Enable
     {
       get { return _Configuration_Bias_Switching_Enable; }
@@ -246,7 +246,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Comparator Buffer Low Power Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_comparator_buffer_low_power_mode ", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_comparator_buffer_low_power_mode ", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_comparator_buffer_low_power_mode ", -1, "SI32_LCD_A_disable_comparator_buffer_low_power_mode ", -1, false)]
     public virtual bool Configuration_Comparator_Buffer_Low_Power_Enable
     {
       get { return _Configuration_Comparator_Buffer_Low_Power_Enable; }
@@ -261,7 +261,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Charge Pump Oscillator Low Power Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_charge_pump_oscillator_low_power_mode", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_charge_pump_oscillator_low_power_mode", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_charge_pump_oscillator_low_power_mode", -1, "SI32_LCD_A_disable_charge_pump_oscillator_low_power_mode", -1, false)]
     public virtual bool Configuration_Charge_Pump_Oscillator_Low_Power_Enable
     {
       get { return _Configuration_Charge_Pump_Oscillator_Low_Power_Enable; }
@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("VBAT Monitor Low Power Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_vbat_monitor_low_power_mode", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_vbat_monitor_low_power_mode", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_vbat_monitor_low_power_mode", -1, "SI32_LCD_A_disable_vbat_monitor_low_power_mode", -1, false)]
     public virtual bool Configuration_VBAT_Monitor_Low_Power_Enable
     {
       get { return _Configuration_VBAT_Monitor_Low_Power_Enable; }
@@ -292,7 +292,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("High Contrast Voltage Low-Power Mode Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_high_contrast_voltage_low_power_mode", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_high_contrast_voltage_low_power_mode", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_high_contrast_voltage_low_power_mode", -1, "SI32_LCD_A_disable_high_contrast_voltage_low_power_mode", -1, false)]
     public virtual bool Configuration_High_Contrast_Voltage_Low_Power_Mode_Enable
     {
       get { return _Configuration_High_Contrast_Voltage_Low_Power_Mode_Enable; }
@@ -307,7 +307,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Charge Pump Bypass Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_charge_pump_bypass", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_charge_pump_bypass", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_charge_pump_bypass", -1, "SI32_LCD_A_disable_charge_pump_bypass", -1, false)]
     public virtual bool Configuration_Charge_Pump_Bypass_Enable
     {
       get { return _Configuration_Charge_Pump_Bypass_Enable; }
@@ -323,7 +323,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("LCD Bias Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_lcd_bias", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_lcd_bias", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_lcd_bias", -1, "SI32_LCD_A_disable_lcd_bias", -1, false)]
     public virtual bool Configuration_LCD_Bias_Enable
     {
       get { return _Configuration_LCD_Bias_Enable; }
@@ -339,7 +339,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("RTC Clock Request Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_rtc_clock_request", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_rtc_clock_request", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_rtc_clock_request", -1, "SI32_LCD_A_disable_rtc_clock_request", -1, false)]
     public virtual bool Configuration_RTC_Clock_Request_Enable
     {
       get { return _Configuration_RTC_Clock_Request_Enable; }
@@ -354,7 +354,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("LCD Missing Clock Detector Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_lcd_missing_clock_detector", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_lcd_missing_clock_detector", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_lcd_missing_clock_detector", -1, "SI32_LCD_A_disable_lcd_missing_clock_detector", -1, false)]
     public virtual bool Configuration_LCD_Missing_Clock_Detector_Enable
     {
       get { return _Configuration_LCD_Missing_Clock_Detector_Enable; }
@@ -370,7 +370,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Configuration")]
     [DisplayName("Charge Pump Full Power Drive Mode Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_charge_pump_full_drive_mode", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_charge_pump_full_drive_mode", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_charge_pump_full_drive_mode", -1, "SI32_LCD_A_disable_charge_pump_full_drive_mode", -1, false)]
     public virtual bool Configuration_Charge_Pump_Full_Power_Drive_Mode_Enable
     {
       get { return _Configuration_Charge_Pump_Full_Power_Drive_Mode_Enable; }
@@ -397,16 +397,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     /// </summary>
     public enum Clock_Control_RTC_Input_Clock_Divider_Enum
     {
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_rtc_clock_divider_divide_by_1", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_rtc_clock_divider_divide_by_1", "", -1, true, false)]
       [Description("Divide by 1")]
       Divide_by_1,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_rtc_clock_divider_divide_by_2", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_rtc_clock_divider_divide_by_2", "", -1, false, false)]
       [Description("Divide by 2")]
       Divide_by_2,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_rtc_clock_divider_divide_by_4", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_rtc_clock_divider_divide_by_4", "", -1, false, false)]
       [Description("Divide by 4")]
       Divide_by_4,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_rtc_clock_divider_divide_by_8", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_rtc_clock_divider_divide_by_8", "", -1, false, false)]
       [Description("Divide by 8")]
       Divide_by_8,
     }
@@ -420,7 +420,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Clock Control")]
     [DisplayName("Clock Divider")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_clock_divider", MinValue = 0, MaxValue = 1023, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_clock_divider", 1, 0L, 1023L, 0L, false)]
     public virtual long Clock_Control_Clock_Divider
     {
       get { return _Clock_Control_Clock_Divider; }
@@ -436,7 +436,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Blinking Control")]
     [DisplayName("Hardware Blinking Rate Divider Exponent")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_lcd_blink_exponent", MinValue = 0, MaxValue = 15, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_lcd_blink_exponent", 1, 0L, 15L, 0L, false)]
     public virtual long Blinking_Control_Hardware_Blinking_Rate_Divider_Exponent
     {
       get { return _Blinking_Control_Hardware_Blinking_Rate_Divider_Exponent; }
@@ -453,7 +453,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [Category("Properties|Blinking Control")]
     [DisplayName("Hardware Blinking Enable Mask")]
     [Description("This field enables blinking on the lowest eight LCD segments. Setting bit x of this field to 1 enables hardware blinking on segment LCDn.x.")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_lcd_blink_mask", MinValue = 0, MaxValue = 255, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_lcd_blink_mask", 1, 0L, 255L, 0L, false)]
     public virtual long Blinking_Control_Hardware_Blinking_Enable_Mask
     {
       get { return _Blinking_Control_Hardware_Blinking_Enable_Mask; }
@@ -470,7 +470,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Segment Control")]
     [DisplayName("Reset Phase Count")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_reset_phase_count_u8", MinValue = 0, MaxValue = 7, StepValue = 1, defaultValue = 2)]
+    [AppBuilderRange("SI32_LCD_A_write_reset_phase_count_u8", 1, 0L, 7L, 2L, false)]
     public virtual long Segment_Control_Reset_Phase_Count
     {
       get { return _Segment_Control_Reset_Phase_Count; }
@@ -485,7 +485,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Segment Control")]
     [DisplayName("Reset Phase Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_reset_phase", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_reset_phase", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_reset_phase", -1, "SI32_LCD_A_disable_reset_phase", -1, false)]
     public virtual bool Segment_Control_Reset_Phase_Enable
     {
       get { return _Segment_Control_Reset_Phase_Enable; }
@@ -500,7 +500,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Segment Control")]
     [DisplayName("Segment Blank Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_blank_all_segments", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_blank_all_segments", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_blank_all_segments", -1, "SI32_LCD_A_disable_blank_all_segments", -1, false)]
     public virtual bool Segment_Control_Segment_Blank_Enable
     {
       get { return _Segment_Control_Segment_Blank_Enable; }
@@ -526,16 +526,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     /// </summary>
     public enum Segment_Control_Segment_Mode_Enum
     {
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_segment_mode_static", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_segment_mode_static", "", -1, true, false)]
       [Description("Static")]
       Static,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_segment_mode_2_mux", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_segment_mode_2_mux", "", -1, false, false)]
       [Description("Two-Mux")]
       Two_Mux,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_segment_mode_3_mux", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_segment_mode_3_mux", "", -1, false, false)]
       [Description("Three-Mux")]
       Three_Mux,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_segment_mode_4_mux", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_segment_mode_4_mux", "", -1, false, false)]
       [Description("Four-Mux")]
       Four_Mux,
     }
@@ -559,10 +559,10 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     /// </summary>
     public enum Segment_Control_Hardware_Bias_Mode_Enum
     {
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_one_third_bias", ActualValue = -1, IsDefault = true)]
+      [AppBuilderEnum("SI32_LCD_A_select_one_third_bias", "", -1, true, false)]
       [Description("1/3 Bias")]
       _1_3_Bias,
-      [AppBuilderEnum(AppBuilderFunction = "SI32_LCD_A_select_one_half_bias", ActualValue = -1)]
+      [AppBuilderEnum("SI32_LCD_A_select_one_half_bias", "", -1, false, false)]
       [Description("1/2 Bias")]
       _1_2_Bias,
     }
@@ -576,7 +576,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Contrast Control")]
     [DisplayName("Contrast Voltage")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_lcd_contrast", MinValue = 0, MaxValue = 31, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_lcd_contrast", 1, 0L, 31L, 0L, false)]
     public virtual long Contrast_Control_Contrast_Voltage
     {
       get { return _Contrast_Control_Contrast_Voltage; }
@@ -593,7 +593,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|VBAT Monitor Control")]
     [DisplayName("VBAT Monitor Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_vbat_monitor", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_vbat_monitor", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_vbat_monitor", -1, "SI32_LCD_A_disable_vbat_monitor", -1, false)]
     public virtual bool VBAT_Monitor_Control_VBAT_Monitor_Enable
     {
       get { return _VBAT_Monitor_Control_VBAT_Monitor_Enable; }
@@ -608,7 +608,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|VBAT Monitor Control")]
     [DisplayName("VBAT Monitor Offset Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_vbat_monitor_offset", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_vbat_monitor_offset", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_vbat_monitor_offset", -1, "SI32_LCD_A_disable_vbat_monitor_offset", -1, false)]
     public virtual bool VBAT_Monitor_Control_VBAT_Monitor_Offset_Enable
     {
       get { return _VBAT_Monitor_Control_VBAT_Monitor_Offset_Enable; }
@@ -623,7 +623,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|VBAT Monitor Control")]
     [DisplayName("VBAT Monitor Capacitor Divider Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_vbat_monitor_capacitor_divider", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_vbat_monitor_capacitor_divider", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_vbat_monitor_capacitor_divider", -1, "SI32_LCD_A_disable_vbat_monitor_capacitor_divider", -1, false)]
     public virtual bool VBAT_Monitor_Control_VBAT_Monitor_Capacitor_Divider_Enable
     {
       get { return _VBAT_Monitor_Control_VBAT_Monitor_Capacitor_Divider_Enable; }
@@ -638,7 +638,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|VBAT Monitor Control")]
     [DisplayName("VBAT Monitor Threshold")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_vbat_monitor_threshold", MinValue = 0, MaxValue = 31, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_vbat_monitor_threshold", 1, 0L, 31L, 0L, false)]
     public virtual long VBAT_Monitor_Control_VBAT_Monitor_Threshold
     {
       get { return _VBAT_Monitor_Control_VBAT_Monitor_Threshold; }
@@ -654,7 +654,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Segment Masks")]
     [DisplayName("Segment Mask 0")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_segmask0", MinValue = 0, MaxValue = 4294967295, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_segmask0", 1, 0L, 4294967295L, 0L, false)]
     public virtual long Segment_Masks_Segment_Mask_0
     {
       get { return _Segment_Masks_Segment_Mask_0; }
@@ -669,7 +669,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|Segment Masks")]
     [DisplayName("Segment Mask 1")]
-    [AppBuilderRange(AppBuilderFunction = "SI32_LCD_A_write_segmask1", MinValue = 0, MaxValue = 15, StepValue = 1, defaultValue = 0)]
+    [AppBuilderRange("SI32_LCD_A_write_segmask1", 1, 0L, 15L, 0L, false)]
     public virtual long Segment_Masks_Segment_Mask_1
     {
       get { return _Segment_Masks_Segment_Mask_1; }
@@ -685,7 +685,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|DC-DC Control")]
     [DisplayName("DC-DC Bias Standby Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_dcdc_standby", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_dcdc_standby", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_dcdc_standby", -1, "SI32_LCD_A_disable_dcdc_standby", -1, false)]
     public virtual bool DC_DC_Control_DC_DC_Bias_Standby_Enable
     {
       get { return _DC_DC_Control_DC_DC_Bias_Standby_Enable; }
@@ -700,7 +700,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     [SortOrder(100)]
     [Category("Properties|DC-DC Control")]
     [DisplayName("DC-DC Bias Output Enable")]
-    [AppBuilderBool(TrueParamName = "", FalseParamName = "", TrueFunction = "SI32_LCD_A_enable_dcdc_bias", TrueValue = -1, FalseFunction = "SI32_LCD_A_disable_dcdc_bias", FalseValue = -1, defaultValue = false)]
+    [AppBuilderBool("SI32_LCD_A_enable_dcdc_bias", -1, "SI32_LCD_A_disable_dcdc_bias", -1, false)]
     public virtual bool DC_DC_Control_DC_DC_Bias_Output_Enable
     {
       get { return _DC_DC_Control_DC_DC_Bias_Output_Enable; }

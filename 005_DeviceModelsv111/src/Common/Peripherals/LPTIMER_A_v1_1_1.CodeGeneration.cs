@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SilabsWindows.Controls;
 using System.Xml.Serialization;
 using PropertyTools.Wpf;
 

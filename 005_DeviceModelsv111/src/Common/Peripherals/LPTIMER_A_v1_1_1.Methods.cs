@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SilabsWindows.Controls;
 using System.Xml.Serialization;
 using PropertyTools.Wpf;
 
@@ -36,11 +35,11 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
                 foreach (IPin pin in outSignal.AssignedPins)
                 {
                     // Analog is an error, and any other mode except push-pull is only a warning.
-                    if (pin.IOMode == PinIOMode.Analog)
+                    if (pin.IOMode == PinIOMode.AnalogIO)
                     {
                         pin.AddPropertyNotification("IOMode", string.Format("{0} must not be set to Analog I/O mode.", outSignal.Name), NotificationLevel.Error);
                     }
-                    else if (pin.IOMode != PinIOMode.PushPull)
+                    else if (pin.IOMode != PinIOMode.DigitalPushPullOutput)
                     {
                         pin.AddPropertyNotification("IOMode", string.Format("{0} should be set to Digital Push/Pull Output mode.", outSignal.Name), NotificationLevel.Warning);
                     }

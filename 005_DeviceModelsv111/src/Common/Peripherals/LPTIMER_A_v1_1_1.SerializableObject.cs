@@ -3,7 +3,6 @@ using System.Linq;
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SilabsWindows.Controls;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using PropertyTools.Wpf;
@@ -74,9 +73,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         {
             get
             {
-                // The Name string is the Base class name even though the type is for the derived
-                // class, and it is a fixed identity that must not be changed.
-                return "LPTIMER_A_v1_1_1_Base";
+                // The Name string is this class's own name, a fixed identity that must not be changed.
+                return "LPTIMER_A_v1_1_1";
             }
             set
             {

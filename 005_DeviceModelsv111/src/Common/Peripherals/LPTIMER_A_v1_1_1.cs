@@ -1,7 +1,6 @@
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SilabsWindows.Controls;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PropertyTools.Wpf;

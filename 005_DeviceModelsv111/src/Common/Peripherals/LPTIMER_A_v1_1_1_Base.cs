@@ -3,7 +3,6 @@ using System.Linq;
 using SiLabsComponents.Utilities;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.SilabsWindows.Controls;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using PropertyTools.Wpf;
@@ -457,7 +456,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             this.AddFunctionPriority("SI32_LPTIMER_A_start_timer", 1);
             this.AddSystemIncludeName("SI32_LPTIMER_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.SimplicityIDE);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
             // The display names registered here are the keys that GeneratePollingCode looks up in
             // the code-generation postamble.

@@ -1,4 +1,3 @@
-using SiLabsComponents.Utility;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 

@@ -92,7 +92,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim C# string yield two backslash characters per
             // separator in the stored path.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.KEIL);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.All);
 
             // Set the module revision
             Revision = "A";

@@ -1,5 +1,4 @@
-using ApplicationBuilder.DriverLayerFramework;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 

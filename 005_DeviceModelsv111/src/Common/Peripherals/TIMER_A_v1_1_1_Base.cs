@@ -695,7 +695,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // Adds the driver source file for the listed toolchains only. The verbatim string
             // keeps the doubled backslashes, so the path contains \\ as written.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_TIMER_A_Type.c", AssociatedToolchain.MDK_ARM | AssociatedToolchain.SILABS_ECLIPSE);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_TIMER_A_Type.c", AssociatedToolchain.All | AssociatedToolchain.All);
 
             this.Revision="A";
         }

@@ -18,20 +18,20 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// what previously saved projects load as.
         /// </summary>
         public enum Receiver_Settings_Data_Length_Enum {
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_5_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_5_BITS", paramIndex: 1)]
             [Description("5 bits")]
             _5_bits,
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_6_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_6_BITS", paramIndex: 1)]
             [Description("6 bits")]
             _6_bits,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_7_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_7_BITS", paramIndex: 1)]
             [Description("7 bits")]
             _7_bits,   
             /// <summary>
             /// isDefault marks 8 bits, but the backing field is initialised to 0, which is _5_bits.
             /// The attribute and the field initialiser give different starting values.
             /// </summary>
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_8_BITS", paramLength: 1, isDefault: true)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_8_BITS", paramIndex: 1, isDefault: true)]
             [Description("8 bits")]
             _8_bits,   
             /// <summary>
@@ -39,10 +39,10 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             /// FIXED), while both describe nine data bits. Keep both, or saved projects that chose
             /// either one will load as the wrong choice.
             /// </summary>
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_9_BITS_NORMAL", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_9_BITS_NORMAL", paramIndex: 1)]
             [Description("9 bits; 9th bit stored in FIFO")]
             _9_bits_9th_bit_stored_in_FIFO,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_rx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_9_BITS_FIXED", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_9_BITS_FIXED", paramIndex: 1)]
             [Description("9 bits; 9th bit for match only")]
             _9_bits_9th_bit_for_match_only,   
         }
@@ -54,16 +54,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// The field initialiser of 0 gives odd parity.
         /// </summary>
         public enum Receiver_Settings_Parity_Mode_Enum {
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_parity", paramValue:"0", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_parity", paramName: "0", paramIndex: 1)]
             [Description("Odd Parity")]
             Odd_Parity, 
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_parity", paramValue:"1", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_parity", paramName: "1", paramIndex: 1)]
             [Description("Even Parity")]
             Even_Parity,
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_parity", paramValue:"2", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_parity", paramName: "2", paramIndex: 1)]
             [Description("Parity = 1")]
             Parity_1,
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_parity", paramValue:"3", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_parity", paramName: "3", paramIndex: 1)]
             [Description("Parity = 0")]
             Parity_0, 
         }
@@ -74,16 +74,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// initialiser of 0 selects 0.5 stop bits.
         /// </summary>
         public enum Receiver_Settings_Number_of_Stop_Bits_Enum {
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_stop_bits", paramValue:"0", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_stop_bits", paramName: "0", paramIndex: 1)]
             [Description("0.5 stop bits")]
             _0_5_stop_bits, 
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_stop_bits", paramValue:"1", paramLength: 1, isDefault: true)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_stop_bits", paramName: "1", paramIndex: 1, isDefault: true)]
             [Description("1 stop bit")]
             _1_stop_bit,
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_stop_bits", paramValue:"2", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_stop_bits", paramName: "2", paramIndex: 1)]
             [Description("1.5 stop bits")]
             _1_5_stop_bits, 
-            [AppBuilderEnum(param:"SI32_UART_A_select_rx_stop_bits", paramValue:"3", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_rx_stop_bits", paramName: "3", paramIndex: 1)]
             [Description("2 stop bits")]
             _2_stop_bits, 
         }
@@ -112,22 +112,22 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// so the two directions can be set independently and each keeps its own saved value.
         /// </summary>
         public enum Transmitter_Settings_Data_Length_Enum {
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_5_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_5_BITS", paramIndex: 1)]
             [Description("5 bits")]
             _5_bits,
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_6_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_6_BITS", paramIndex: 1)]
             [Description("6 bits")]
             _6_bits,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_7_BITS", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_7_BITS", paramIndex: 1)]
             [Description("7 bits")]
             _7_bits,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_8_BITS", paramLength: 1, isDefault: true)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_8_BITS", paramIndex: 1, isDefault: true)]
             [Description("8 bits")]
             _8_bits,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_9_BITS_NORMAL", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_9_BITS_NORMAL", paramIndex: 1)]
             [Description("9 bits; 9th bit stored in FIFO")]
             _9_bits_9th_bit_stored_in_FIFO,   
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_data_length", paramValue: "SI32_UART_A_DATA_LENGTH_9_BITS_FIXED", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_data_length", paramName: "SI32_UART_A_DATA_LENGTH_9_BITS_FIXED", paramIndex: 1)]
             [Description("9 bits; 9th bit for match only")]
             _9_bits_9th_bit_for_match_only,   
         }
@@ -137,16 +137,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// no member marked isDefault.
         /// </summary>
         public enum Transmitter_Settings_Parity_Mode_Enum {
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_parity", paramValue:"0", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_parity", paramName: "0", paramIndex: 1)]
             [Description("Odd Parity")]
             Odd_Parity, 
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_parity", paramValue:"1", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_parity", paramName: "1", paramIndex: 1)]
             [Description("Even Parity")]
             Even_Parity,
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_parity", paramValue:"2", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_parity", paramName: "2", paramIndex: 1)]
             [Description("Parity = 1")]
             Parity_1,
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_parity", paramValue:"3", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_parity", paramName: "3", paramIndex: 1)]
             [Description("Parity = 0")]
             Parity_0, 
         }
@@ -156,16 +156,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// 0.5 stop bits rather than the isDefault member.
         /// </summary>
         public enum Transmitter_Settings_Number_of_Stop_Bits_Enum {
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_stop_bits", paramValue:"0", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_stop_bits", paramName: "0", paramIndex: 1)]
             [Description("0.5 stop bits")]
             _0_5_stop_bits,
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_stop_bits", paramValue:"1", paramLength: 1, isDefault: true)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_stop_bits", paramName: "1", paramIndex: 1, isDefault: true)]
             [Description("1 stop bit")]
             _1_stop_bit,
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_stop_bits", paramValue:"2", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_stop_bits", paramName: "2", paramIndex: 1)]
             [Description("1.5 stop bits")]
             _1_5_stop_bits,
-            [AppBuilderEnum(param:"SI32_UART_A_select_tx_stop_bits", paramValue:"3", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_stop_bits", paramName: "3", paramIndex: 1)]
             [Description("2 stop bits")]
             _2_stop_bits,
         }
@@ -175,16 +175,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// first one, so here the zero-initialised field and the isDefault flag agree on 1/16.
         /// </summary>
         public enum Transmitter_Settings_IrDA_Pulse_Width_Enum {
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_irda_pulse_width", paramValue: "SI32_UART_A_IRDA_PULSE_WIDTH_1_16TH", paramLength: 1, isDefault: true)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_irda_pulse_width", paramName: "SI32_UART_A_IRDA_PULSE_WIDTH_1_16TH", paramIndex: 1, isDefault: true)]
             [Description("1/16th of a bit period")]
             _1_16th_of_a_bit_period,
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_irda_pulse_width", paramValue: "SI32_UART_A_IRDA_PULSE_WIDTH_1_8TH", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_irda_pulse_width", paramName: "SI32_UART_A_IRDA_PULSE_WIDTH_1_8TH", paramIndex: 1)]
             [Description("1/8th of a bit period")]
             _1_8th_of_a_bit_period,
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_irda_pulse_width", paramValue: "SI32_UART_A_IRDA_PULSE_WIDTH_3_16TH", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_irda_pulse_width", paramName: "SI32_UART_A_IRDA_PULSE_WIDTH_3_16TH", paramIndex: 1)]
             [Description("3/16th of a bit period")]
             _3_16th_of_a_bit_period,
-            [AppBuilderEnum(param: "SI32_UART_A_select_tx_irda_pulse_width", paramValue: "SI32_UART_A_IRDA_PULSE_WIDTH_1_4TH", paramLength: 1)]
+            [AppBuilderEnum(funcName: "SI32_UART_A_select_tx_irda_pulse_width", paramName: "SI32_UART_A_IRDA_PULSE_WIDTH_1_4TH", paramIndex: 1)]
             [Description("1/4th of a bit period")]
             _1_4th_of_a_bit_period,
         }
@@ -1357,7 +1357,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The source file is tied to one device family string and one toolchain value. Other
             // toolchains do not get this file through this registration.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_UART_A_Type.c", AssociatedToolchain.MDK4_KeilOnly);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_UART_A_Type.c", AssociatedToolchain.All);
 
             // The revision is set after the base constructor runs, so any value the base class
             // assigns is overwritten here.

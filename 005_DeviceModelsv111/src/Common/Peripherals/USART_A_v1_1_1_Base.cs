@@ -487,7 +487,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("SI32_USART_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The source file is added only for the listed toolchain.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USART_A_Type.c", AssociatedToolchain.Silabs_Studio);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USART_A_Type.c", AssociatedToolchain.All);
             
             
             // Matches Revision A in the class summary. The base class owns this value.

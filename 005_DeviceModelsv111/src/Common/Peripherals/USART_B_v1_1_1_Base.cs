@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			// The path keeps doubled backslashes after C# unescaping, so the string holds two
 			// backslash characters per separator. That source file is added only for the toolchain
 			// named in the last argument.
-			this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", ApplicationBuilder.Model.AssociatedToolchain.IarArmCompiler7AndNewer);
+			this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Revision letter reported for this block. It should agree with the B-type header and
 			// source added above.
 			this.Revision = "B";

@@ -49,7 +49,7 @@ public abstract class WDTIMER_A_v1_1_1_Base : PeripheralBase
 			AddSystemIncludeName("si32_device.h");
 			
 			// Associated source files
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.IAR_CortexM);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_WDTIMER_A_Type.c", AssociatedToolchain.All);
 			
 		// Peripheral Revision
 		Revision = "A";

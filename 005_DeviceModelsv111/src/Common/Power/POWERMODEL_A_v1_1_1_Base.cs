@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
-using SiLabsComponents.FieldDisplay;
 
 namespace DeviceModels.v1_1_1.Common.Power
 {

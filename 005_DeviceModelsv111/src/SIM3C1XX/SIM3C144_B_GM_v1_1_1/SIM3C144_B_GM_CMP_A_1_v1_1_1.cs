@@ -1,4 +1,3 @@
-using ApplicationBuilder.Core.Helpers;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
@@ -6,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Drivers.MCU.SIM3C1.Analog;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1 {
     public class SIM3C144_B_GM_CMP_A_1_v1_1_1 : SIM3C144_B_GM_CMP_A_1_v1_1_1_Base {

@@ -1,14 +1,11 @@
 using System;
-using ApplicationBuilder.Core.Helpers;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Drivers.MCU.SIM3C1.Analog;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using ApplicationBuilder.Core.Helpers;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
@@ -7,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Controls;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_1.Infrastructure;
 using DeviceModels.v1_1_1.Common.Peripherals;
 
 

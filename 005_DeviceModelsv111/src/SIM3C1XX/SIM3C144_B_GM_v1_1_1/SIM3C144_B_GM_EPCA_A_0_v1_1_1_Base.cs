@@ -1,7 +1,5 @@
 using DeviceModels.v1_1_1.Common.Peripherals;
-using BusDevicePinIp;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 {

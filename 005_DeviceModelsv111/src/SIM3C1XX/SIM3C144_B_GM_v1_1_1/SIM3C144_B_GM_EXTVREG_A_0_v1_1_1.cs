@@ -8,9 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
     using SiLabsComponents.Infrastructure;
 
     using DeviceModels.v1_1_1.Common;
-    using DeviceModels.v1_1_1.Common.Peripherals.Interrupts;
     using DeviceModels.v1_1_1.Common.Peripherals;
-    using ApplicationBuilder.Model.Properties;
 
     #region Serializable Object
 

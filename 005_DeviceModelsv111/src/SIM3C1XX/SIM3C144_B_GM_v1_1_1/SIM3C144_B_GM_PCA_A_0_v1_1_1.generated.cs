@@ -3,12 +3,10 @@
 using System;
 using System.Runtime.Serialization;
 
-using ApplicationBuilder.InstanceCustomization;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 
 using SiLabsComponents;
-using SiLabsComponents.Interfaces;
 using SiLabsComponents.Infrastructure;
 
 using System.ComponentModel.Composition;

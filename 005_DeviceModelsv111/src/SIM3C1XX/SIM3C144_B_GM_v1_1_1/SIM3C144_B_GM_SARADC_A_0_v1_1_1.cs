@@ -1,12 +1,8 @@
-using SiLabsComponents.ComponentBase;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
-using SiLabsComponents.ComponentBase.Sharing;
 using System.Windows;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 {

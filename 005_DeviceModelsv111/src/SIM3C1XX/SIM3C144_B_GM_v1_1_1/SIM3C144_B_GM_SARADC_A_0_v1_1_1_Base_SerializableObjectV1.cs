@@ -3,20 +3,14 @@ using System.Runtime.Serialization;
 using System.Windows;
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.ComponentBase;
-using SiLabsComponents.ComponentBase.Sharing;
-using SiLabsComponents.ComponentBase.Signals;
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.Components.BaseClasses;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1{
     //=================begin class SIM3C144_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1
 	[DataContract]
-    public class SIM3C144_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1: ISerializableObject
+    public partial class SIM3C144_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1: ISerializableObject
 	{
 		//--------------begin [DataMember] Name
 		// This property needs to be hidden since the OfflineDesignTool deserializer

@@ -1,4 +1,4 @@
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 

@@ -12,7 +12,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
     [
     DataContract
     ]
-    public class SIM3C146_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C146_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
         #region Serializable
         [

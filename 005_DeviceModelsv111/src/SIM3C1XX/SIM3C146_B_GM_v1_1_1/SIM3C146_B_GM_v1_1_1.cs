@@ -52,57 +52,57 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
             // Each source file is tied to one toolchain. KEIL gets both a retarget file and an
             // assembly startup file, SDCC and IAR each get one startup file, and GNU_ARM gets only
             // the system file.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.KEIL);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.KEIL);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.SDCC);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.GNU_ARM);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Keil);
 
             // Initialize Clock Control
             ClockControl = new SIM3C146_B_GM_CLKCTRL_0_v1_1_1(this);
 
             // Initialize Peripheral Availability
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SARADC_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SARADC_A_0_v1_1_1.Info, 1));
             // Every peripheral is registered with a count of 1. This list must hold the same
             // peripherals as the factory's PeripheralInfos, or the factory and the device will
             // describe different parts.
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SARADC_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SSG_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_CAPSENSE_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_CMP_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_CMP_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_IVC_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_IDAC_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_IDAC_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_EMIF_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_I2C_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_I2C_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_I2S_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SPI_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SPI_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_SPI_A_2_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_USART_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_USART_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_UART_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_UART_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_FLASHCTRL_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_PMU_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_VMON_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_EXTVREG_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_VREG_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_LDO_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_VREF_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_LPTIMER_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_TIMER_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_TIMER_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_EPCA_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_PCA_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_PCA_A_1_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_WDTIMER_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_AES_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_CRC_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_LOCK_A_0_v1_1_1.Info, 1));
-            AvailablePeripheralsInternal.Add(new PeripheralAvailability((IPeripheralInfo)SIM3C146_B_GM_RSTSRC_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SARADC_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SSG_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_CAPSENSE_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_CMP_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_CMP_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_IVC_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_IDAC_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_IDAC_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_EMIF_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_I2C_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_I2C_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_I2S_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SPI_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SPI_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_SPI_A_2_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_USART_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_USART_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_UART_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_UART_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_FLASHCTRL_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_PMU_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_VMON_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_EXTVREG_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_VREG_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_LDO_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_VREF_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_LPTIMER_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_TIMER_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_TIMER_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_EPCA_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_PCA_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_PCA_A_1_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_WDTIMER_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_AES_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_CRC_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_LOCK_A_0_v1_1_1.Info, 1));
+            AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C146_B_GM_RSTSRC_A_0_v1_1_1.Info, 1));
 
             // Initialize Port IO
             PortIo = new SIM3C146_B_GM_v1_1_1_PortIo(this);
@@ -128,7 +128,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
 
     // Serializable port class.
     [DataContract]
-    public class SIM3C146_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C146_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// DataContract serialization needs a setter on a [DataMember] property. The setter

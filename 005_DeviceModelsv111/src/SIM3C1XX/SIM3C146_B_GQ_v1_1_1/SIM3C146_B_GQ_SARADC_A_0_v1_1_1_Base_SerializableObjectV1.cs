@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
    using ApplicationBuilder.Infrastructure;
    using ApplicationBuilder.Model;
    using ApplicationBuilder.Properties;
-   using PropertyTools.DataAnnotations;
    using System.Windows;
    using System.ComponentModel.Composition;
    using System.Runtime.Serialization;
@@ -16,7 +15,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
 /// on restore.
 /// </summary>
 [DataContract]
-   public class SIM3C146_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1: ISerializableObject
+   public partial class SIM3C146_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1: ISerializableObject
    {
        /// <summary>
        /// The setter is empty on purpose: a stored value is read but ignored, so the name always

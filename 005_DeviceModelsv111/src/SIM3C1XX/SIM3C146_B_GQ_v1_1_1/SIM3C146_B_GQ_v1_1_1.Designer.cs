@@ -35,10 +35,10 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             StandardRamSize = 12288;
 
             AddSystemIncludeName("sim3c1xx_Types.h");
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil_v5);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil_v5);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Keil_v4);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All);
 
             ClockControl = new SIM3C146_B_GQ_CLKCTRL_0_v1_1_1(this);
@@ -98,7 +98,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
     #region SIM3C146_B_GQ_v1_1_1_PortIo_Base Serialization Objects
 
     [DataContract]
-    public class SIM3C146_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C146_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name { get { return "SIM3C146_B_GQ_v1_1_1_PortIo_Base"; } set { } }

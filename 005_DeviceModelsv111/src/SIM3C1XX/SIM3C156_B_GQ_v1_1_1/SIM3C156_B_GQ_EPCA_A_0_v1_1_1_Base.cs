@@ -1,7 +1,4 @@
 using System.ComponentModel.Composition;
-using SiliconLabs.DispatchProcessor;
-using PropertyTools.DataAnnotations;
-using SiliconLabs.IO;
 using System.ComponentModel.DataAnnotations;
 using DeviceModels.v1_1_1.Common.Peripherals;
 

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 {
     using DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1;
-    using SiLabsComponents.Common;
     using SiLabsComponents.ViewModels;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;

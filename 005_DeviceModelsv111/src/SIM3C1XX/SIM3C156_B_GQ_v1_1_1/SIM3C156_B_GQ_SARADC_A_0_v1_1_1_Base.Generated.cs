@@ -2,12 +2,10 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 {
     using SiLabsComponents.ViewModels;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Common;
     using SiLabsComponents.ViewModels;
-    using SiLabsComponents.Model;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
-    public abstract partial class SIM3C156_B_GQ_SARADC_A_0_v1_1_1_Base : SiLabsPeripheral
+    public abstract partial class SIM3C156_B_GQ_SARADC_A_0_v1_1_1_Base : DeviceModels.v1_1_1.Common.Peripherals.SARADC_A_v1_1_1
     {
         #region Signal Accessors
 

@@ -2,12 +2,11 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 {
     using System;
     using System.Runtime.Serialization;
-    using SiLabsComponents.Common;
     using SiLabsComponents.ViewModels;
     using ApplicationBuilder.Model;
     using SiLabsComponents.Infrastructure;
     [DataContract]
-    public class SIM3C156_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C156_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name

@@ -1,5 +1,3 @@
-using SiLabsComponents.CodeGeneration;
-using SiLabsComponents.Helpers;
 using SiLabsComponents.Infrastructure;
 
 using ApplicationBuilder.Model;

@@ -1,7 +1,4 @@
-using ApplicationBuilder.Exceptions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Validation;
-using DeviceModels.v1_1_1.Common.Buses;
 using DeviceModels.v1_1_1.Common.Peripherals;
 using System;
 using System.Runtime.Serialization;
@@ -22,24 +19,24 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
             /// the value a new enum field holds before anything is assigned.
             /// </summary>
             [System.ComponentModel.Description("Toggle")]
-            [ApplicationBuilder.Model.AppBuilderEnumAttribute(source = "SI32_EPCACH_A_select_output_mode_toggle", altSource = "", altValue = -1, defaultSelection = true, writeValue = false, BasePtr="SI32_EPCA_0_CH5")]
+            [ApplicationBuilder.Model.AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
             Toggle = 0,
             /// <summary>
             /// Each member's source names the symbol tied to this choice, and BasePtr binds it to
             /// channel 5 of EPCA 0; keep BasePtr in step with the channel this enum belongs to.
             /// </summary>
             [System.ComponentModel.Description("Set")]
-            [ApplicationBuilder.Model.AppBuilderEnumAttribute(source = "SI32_EPCACH_A_select_output_mode_set", altSource = "", altValue = -1, defaultSelection = false, writeValue = false, BasePtr="SI32_EPCA_0_CH5")]
+            [ApplicationBuilder.Model.AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
             Set = 1,
             [System.ComponentModel.Description("Clear")]
-            [ApplicationBuilder.Model.AppBuilderEnumAttribute(source = "SI32_EPCACH_A_select_output_mode_clear", altSource = "", altValue = -1, defaultSelection = false, writeValue = false, BasePtr="SI32_EPCA_0_CH5")]
+            [ApplicationBuilder.Model.AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
             Clear = 2,
             /// <summary>
             /// None is still a selectable member with its own source symbol, so "None" is a real
             /// choice here and not an empty or unset state.
             /// </summary>
             [System.ComponentModel.Description("None")]
-            [ApplicationBuilder.Model.AppBuilderEnumAttribute(source = "SI32_EPCACH_A_select_output_mode_none", altSource = "", altValue = -1, defaultSelection = false, writeValue = false, BasePtr="SI32_EPCA_0_CH5")]
+            [ApplicationBuilder.Model.AppBuilderEnumAttribute("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
             None = 3,
         }
     }

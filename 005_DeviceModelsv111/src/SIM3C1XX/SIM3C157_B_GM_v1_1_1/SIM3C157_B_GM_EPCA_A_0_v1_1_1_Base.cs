@@ -1,9 +1,6 @@
 using System;
 
-using PropertyTools.DataAnnotations;
 
-using BradeVan.ApplicationFramework;
-using BradeVan.ApplicationFramework.Diagnostics;
 
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;

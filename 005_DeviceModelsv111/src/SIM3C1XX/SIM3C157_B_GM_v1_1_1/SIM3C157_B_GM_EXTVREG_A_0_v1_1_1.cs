@@ -1,15 +1,6 @@
-using ApplicationBuilder.Exceptions;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Util;
-using ApplicationBuilder.Validation;
-using DeviceModels.v1_1_1.Common.Buses;
-using DeviceModels.v1_1_1.Common.CodeWriters;
-using DeviceModels.v1_1_1.Common.Emlibs;
-using DeviceModels.v1_1_1.Common.Includes;
 using DeviceModels.v1_1_1.Common.Peripherals;
 using System;
-using DeviceModels.Utility.Services.CodeGeneration;
-using DeviceModels.v1_1_1.Common.HardwareDefines;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1

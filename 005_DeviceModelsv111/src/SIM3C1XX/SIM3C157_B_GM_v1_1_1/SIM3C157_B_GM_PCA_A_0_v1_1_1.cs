@@ -1,7 +1,5 @@
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System.Xml.Serialization;
-using Common;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Attributes;
-using ApplicationBuilder.ViewModel.Infrastructure;
-using ApplicationBuilder.ViewModel.Implementation;
 using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 {
@@ -42,7 +39,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 	/// Saved settings of the base class; each data member holds one configurable field.
 	/// </summary>
 	[DataContract]
-	public class SIM3C157_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	public partial class SIM3C157_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
 		[DataMember]
 		public string Name { get { return "SIM3C157_B_GM_SARADC_A_0_v1_1_1_Base"; } set {} }

@@ -42,13 +42,13 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
             this.AddSystemIncludeName("sim3c1xx_Types.h");
             // The verbatim string keeps both backslashes, so each path separator here is a doubled
             // backslash; the consumer of these names must accept that form.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.SimplicityStudio);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.SimplicityStudio);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.All);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.All);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Keil);
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.IAR);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The toolchain flags combine as a bit set, so this one system file is added for all
             // three toolchains while each startup file above is tied to a single one.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.SimplicityStudio | AssociatedToolchain.Keil | AssociatedToolchain.IAR);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.All | AssociatedToolchain.Keil | AssociatedToolchain.Iar);
             this.ClockControl = new SIM3C157_B_GM_CLKCTRL_0_v1_1_1(this);
             // This list must name the same peripherals as PeripheralInfos on the factory; adding
             // or removing one here needs the same change there.
@@ -118,7 +118,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
     /// ignore input so deserialization cannot change them.
     /// </summary>
     [DataContract]
-    public class SIM3C157_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C157_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name

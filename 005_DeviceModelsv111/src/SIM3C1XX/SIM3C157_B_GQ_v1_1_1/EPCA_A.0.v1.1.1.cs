@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Infrastructure.Logging;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using System.Windows.Controls;

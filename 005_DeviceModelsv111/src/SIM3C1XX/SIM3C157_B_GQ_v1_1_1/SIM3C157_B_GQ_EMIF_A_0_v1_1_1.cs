@@ -1,4 +1,3 @@
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Windows;
@@ -6,18 +5,11 @@ using System.Windows.Controls;
 using System.Xml.Serialization;
 
 using Microsoft.Win32;
-using SiLabsComponents.Common;
 using System.ComponentModel.Composition;
-using SiLabsComponents.Common;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Views;
 using System.Windows;
 using System.Windows.Controls;
-using ApplicationBuilder.Common.Infrastructure;
 using System.Xml.Serialization;
-using ApplicationBuilder.Prompts;
-using SiLabsComponents.Common;
-using ApplicationBuilder.Common.Infrastructure;
 
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1

@@ -2,9 +2,6 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
 {
 	using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-	using ApplicationBuilderExtensions.Peripheral;
-	using ApplicationBuilderExtensions.Signal;
-	using ApplicationBuilderExtensions.Signal.Routing.DigitalInput;
 
 	/// <summary>
 	/// Concrete PCA0 model for this device. All settings live in the base class; this type only

@@ -2,15 +2,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
 {
 	using System;
 	using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.ComponentModel;
     using System.Runtime.Serialization;
-    using PropertyTools.DataAnnotations;
     using ApplicationBuilder.Model;
-    using ApplicationBuilderExtensions.Peripheral;
-    using ApplicationBuilderExtensions.Signal;
-    using ApplicationBuilderExtensions.Signal.Routing.DigitalInput;
-    using ApplicationBuilderExtensions.Route;
-    using ApplicationBuilderExtensions.Sdk;
 
 	//--------------------------------------------------------
 	// Base Class

@@ -1,12 +1,6 @@
-using ApplicationBuilder.AdaptationUtils;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ModelCallables.CustomSignalsCallable;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Utils;
 using ApplicationBuilder;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.Controller.ModelsLoading;
-using ApplicationBuilder.Model.Metadata;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
 {

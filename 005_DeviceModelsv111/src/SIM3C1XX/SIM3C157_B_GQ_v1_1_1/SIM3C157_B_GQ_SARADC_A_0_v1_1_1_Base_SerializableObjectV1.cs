@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
 {
     [DataContract]
-    public class SIM3C157_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C157_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name

@@ -5,14 +5,8 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
-using SiLabsComponents.Infrastructure.UI;
-using SiLabsComponents.UI.Validations;
-using SiLabsComponents.Systems;
 using System.Windows.Controls;
 using System.Windows;
-using DeviceModels.v1_1_1.SIM3C1XX.SharedModels.Connections;
-using SiLabsComponents.Infrastructure.Converters;
-using SiLabsComponents.UI.Converters;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
 {

@@ -11,11 +11,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
   using SiLabsComponents.Infrastructure;
 
   using DeviceModels.v1_1_1.Common;
-  using DeviceModels.v1_1_1.Common.Core;
   using DeviceModels.v1_1_1.Common.Clocks;
-  using DeviceModels.v1_1_1.Common.Registers;
 
-  using ApplicationBuilder.Utilities.Types;
   
   /// <summary>
   /// Helper class to create non-shared derived instance of the clock source permitting multiple instances to be used.

@@ -12,12 +12,9 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
   using SiLabsComponents.Infrastructure;
 
   using DeviceModels.v1_1_1.Common;
-  using DeviceModels.v1_1_1.Common.Core;
   using DeviceModels.v1_1_1.Common.Clocks;
-  using DeviceModels.v1_1_1.Common.Registers;
   using DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1;
 
-  using ApplicationBuilder.Utilities.Types;
   
   /// <summary>
   /// Abstract base class used to add code to the constructor of the code-behind for the clock clock source.

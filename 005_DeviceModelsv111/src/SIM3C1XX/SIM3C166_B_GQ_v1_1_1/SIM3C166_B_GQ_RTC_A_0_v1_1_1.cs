@@ -12,11 +12,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
   using SiLabsComponents.Infrastructure;
 
   using DeviceModels.v1_1_1.Common;
-  using DeviceModels.v1_1_1.Common.Core;
   using DeviceModels.v1_1_1.Common.Clocks;
-  using DeviceModels.v1_1_1.Common.Registers;
 
-  using ApplicationBuilder.Utilities.Types;
   
   /// <summary>
   /// Abstract base class used to add code to the constructor of the code-behind for the clock clock source.
@@ -258,7 +255,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
       Revision = "A";
 
       // Add the signal to the list of available signals
-      AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.OpenDrain });
+      AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
       // Add interrupt handler information...
       // These are the default mappings for each of the shared interrupt handlers.

@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
     /// rather than edits here, so saved files keep loading.
     /// </summary>
     [DataContract]
-    public class SIM3C166_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1
+    public partial class SIM3C166_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1
     : ISerializableObject
     {
         [DataMember]

@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
     /// discard incoming values, so deserializing never changes them.
     /// </summary>
     [DataContract]
-    public class SIM3C166_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C166_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name { get { return "SIM3C166_B_GQ_v1_1_1_PortIo_Base"; } set { } }

@@ -1,17 +1,5 @@
 using System.ComponentModel.Composition;
 using DeviceModels.v1_1_1.Common.Peripherals;
-using EFx.Blocks;
-using EFx.Blocks.Base;
-using EFx.Blocks.Base.SystemLevelPeripherals;
-using EFx.Common;
-using EFx.CommonTypes;
-using EFx.CommonTypes.Exceptions;
-using EFx.CommonTypes.Misc;
-using EFx.DesignerApplication.CommonServiceInterface;
-using EFx.DesignerApplication.CompositePanelElements;
-using EFx.DesignerApplication.PaletteDefinition;
-using EFx.DesignerProject;
-using EFx.StateServices;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 {

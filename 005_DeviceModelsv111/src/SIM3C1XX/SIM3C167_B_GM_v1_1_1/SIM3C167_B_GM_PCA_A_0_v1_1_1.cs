@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using d = DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Parser;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 {

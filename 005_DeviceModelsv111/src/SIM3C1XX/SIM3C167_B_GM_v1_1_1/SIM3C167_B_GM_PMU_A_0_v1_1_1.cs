@@ -1,6 +1,5 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Views;
 using System.ComponentModel.Composition;
 
 // PPM_USE_TEMPLATE ../LibraryTemplates/Model_Template.cs.jinja DO_NOT_DELETE_THIS_LINE_PPM

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.FileIo;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using SiLabsComponents.FileIo;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
@@ -11,7 +10,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
     /// member by name.
     /// </summary>
     [DataContract]
-    public class SIM3C167_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C167_B_GM_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// The getter always returns a fixed name and the setter ignores input, so a loaded file

@@ -33,12 +33,12 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
             AddSystemIncludeName("sim3c1xx_Types.h");
             // The verbatim strings keep both backslashes, so each stored path contains doubled
             // separators.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Toolchain_KEIL);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Toolchain_KEIL);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Toolchain_XC32);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Toolchain_IAR);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
             // The system source is shared by all three toolchains through the combined flag value.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Toolchain_KEIL | AssociatedToolchain.Toolchain_XC32 | AssociatedToolchain.Toolchain_IAR);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             // Clock control is created before the peripherals are listed and receives this device.
             ClockControl = new SIM3C167_B_GM_CLKCTRL_0_v1_1_1(this);
             // Each entry pairs a peripheral's static Info with the count 1. The list and its order
@@ -94,7 +94,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
     /// discard input, so deserializing never changes them.
     /// </summary>
     [DataContract]
-    public class SIM3C167_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3C167_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
 
         [DataMember]

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_1.Common.Power;
-using DeviceModels.v1_1_1.Common.SPIB;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1 

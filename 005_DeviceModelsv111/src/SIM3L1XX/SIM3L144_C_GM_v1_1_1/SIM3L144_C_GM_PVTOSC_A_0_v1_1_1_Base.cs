@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View.ViewModel;
 
 using PropertyTools.Wpf;
 

@@ -1,8 +1,7 @@
-using ApplicationBuilder.Utilities;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
@@ -11,7 +10,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
         /// Saved form of the port I/O settings, written and read by DataContract serialization.
         /// </summary>
         [DataContract]
-        public class SIM3L144_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+        public partial class SIM3L144_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
         {
             /// <summary>
             /// Name and Version are fixed; their setters ignore incoming values so deserialization

@@ -1,10 +1,8 @@
 using System.ComponentModel.Composition;
-using BradeFen.XGen.Model;
 using System.Linq;
 using System.Windows;
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;
-using XGenBusinessLogicInterfaces;
 
 // This class was auto generated from App note:SIM3L_1XX-146-AN096-v0_2, Supplement:SIM3L_1XX-SUPPLEMENT-AN096-v0_2_0
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 
-using ApplicationBuilder.ComponentBuilder.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
 
 using SiLabsComponents.Infrastructure;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_1_1.Common.Power;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1

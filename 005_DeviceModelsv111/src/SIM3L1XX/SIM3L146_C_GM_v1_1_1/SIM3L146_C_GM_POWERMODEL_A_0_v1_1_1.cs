@@ -1,7 +1,4 @@
-using ApplicationBuilder.ComponentBuilder.Model;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.View;
-using PropertyTools.DataAnnotations;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 {

@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 	/// Version 1 data contract for the port I/O settings, used to save and restore them.
 	/// </summary>
 	[DataContract]
-	public class SIM3L146_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+	public partial class SIM3L146_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
 	{
 		/// <summary>
 		/// The getter always returns the fixed base class name and the setter discards its input. A

@@ -3,12 +3,7 @@ using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Property;
-using ApplicationBuilder.Model.Generators;
-using ApplicationBuilder.Model.Preview;
-using ApplicationBuilder.Model.GestureModels;
 using System.ComponentModel.Composition.Hosting;
-using DeviceModels.v1_1_1.Common.Peripheral;
 using DeviceModels.v1_1_1.Common.Power;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1

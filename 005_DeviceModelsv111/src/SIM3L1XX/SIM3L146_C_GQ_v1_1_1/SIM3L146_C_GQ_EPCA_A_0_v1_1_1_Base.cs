@@ -2,8 +2,6 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 {
     using System.ComponentModel.Composition;
     using ApplicationBuilder;
-    using ApplicationBuilder.PropertyEditors;
-    using DeviceModels.Common.Resources;
     using DevModels = DeviceModels.v1_1_1.Common.Peripherals;
 
     public abstract partial class SIM3L146_C_GQ_EPCA_A_0_v1_1_1_Base : DevModels.EPCA_A_v1_1_1

@@ -79,9 +79,9 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
             // the file into or out of that toolchain's build.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Simplicity);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.All);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.ArmgccKeilIar);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.All);
 
             // ClockControl and Power are created before the peripheral availability list and
             // before PortIo. Both receive this partly constructed device, so they must not depend
@@ -136,7 +136,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
     #region SIM3L146_C_GQ_v1_1_1_PortIo_Base
 
     [System.Runtime.Serialization.DataContract]
-    public class SIM3L146_C_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3L146_C_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// Name and Version are fixed constants, and their setters discard any incoming value. Data

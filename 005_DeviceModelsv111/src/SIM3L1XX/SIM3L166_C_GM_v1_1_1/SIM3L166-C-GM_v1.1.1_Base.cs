@@ -1,4 +1,3 @@
-using SiLabsComponents.Infrastructure.EventAggregator;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
@@ -25,15 +24,15 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
             StandardRamSize = 0x0000000000007000;
             AddSystemIncludeName("sim3l1xx_Types.h");
             // RetargetIO and retarget initialization
-	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.KEIL);
+	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             // startup and associated initialization
-	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.KEIL);
+	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
             // Each startup file is registered for exactly one toolchain, so every supported
             // toolchain gets its own startup source.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.SDCC);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.IAR);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
             // system initialization
-	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.ALL);
+	        AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\system_sim3l1xx.c", AssociatedToolchain.All);
             // Clock and power models receive this device, so they are built inside the constructor
             // after the memory layout is set.
             ClockControl = new SIM3L166_C_GM_CLKCTRL_0_v1_1_1(this);

@@ -1,4 +1,3 @@
-using SiLabsComponents.Infrastructure.EventAggregator;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization; 
-using SiLabsComponents.Infrastructure.EventAggregator;
 using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
 {
@@ -8,7 +7,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
     // DeviceModel SIM3L166_C_GM_v1_1_1_PortIo_Base serialized
     //
     [DataContract]
-    public class SIM3L166_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3L166_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// Name and Version are fixed on write and ignore the values read back. Restoring a stored

@@ -1,6 +1,4 @@
 using DeviceModels.v1_1_1.Common.Peripherals;
-using DeviceModels.v1_1_1.Common.RegisterFields;
-using BradeFen.WixDevtools.DomAbstraction.Interfaces;
 using System.Xml.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1

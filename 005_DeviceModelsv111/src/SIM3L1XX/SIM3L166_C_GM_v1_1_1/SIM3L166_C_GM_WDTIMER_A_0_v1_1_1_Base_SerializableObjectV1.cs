@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Infrastructure;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_1.System;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1

@@ -1,4 +1,3 @@
-using SiLabsComponents.Infrastructure.EventAggregator;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;

@@ -25,14 +25,14 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
             // The doubled backslashes in the C# source become "\\" in each path string. Each
             // source is tagged with the toolchains that build it, so each toolchain receives one
             // startup file.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.ARMCC5);
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.ARMCC5);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             // GCC uses a C startup file, while ARMCC5 and IAR use assembler startup files.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.GCC);
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.IARARM);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The system source is shared, so it is registered once with all three toolchain flags
             // combined.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", ApplicationBuilder.Model.AssociatedToolchain.ARMCC5 | ApplicationBuilder.Model.AssociatedToolchain.GCC | ApplicationBuilder.Model.AssociatedToolchain.IARARM);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\system_sim3l1xx.c", ApplicationBuilder.Model.AssociatedToolchain.Keil | ApplicationBuilder.Model.AssociatedToolchain.Gcc | ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The clock and power models receive this device, so the device must already have its
             // memory fields set.
             this.ClockControl = new SIM3L166_C_GQ_CLKCTRL_0_v1_1_1(this);
@@ -98,7 +98,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
     /// member set should come with a new version.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3L166_C_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+    public partial class SIM3L166_C_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name

@@ -1,12 +1,7 @@
 using System.ComponentModel.Composition;
 using System.Windows;
-using DeviceDriversV3;
-using DeviceInterfaces.v1_1_1;
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;
-using DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1.ModelBase_Dependencies;
-using DeviceModels.v1_1_1.Common.Comm;
-using BradeFen.ApplicationBuilder.Common;
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
 {
 	public abstract partial class SIM3L166_C_GQ_EPCA_A_0_v1_1_1_Base : EPCA_A_v1_1_1

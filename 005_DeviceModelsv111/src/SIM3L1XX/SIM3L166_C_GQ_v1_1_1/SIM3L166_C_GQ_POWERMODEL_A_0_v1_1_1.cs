@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using SiLabsComponents;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ComponentSystem;
-using SiLabsComponents.StandardComponent;
 using SiLabsComponents.Infrastructure;
-using DataModels;
 using DeviceModels.v1_1_1.Common.Power;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1

@@ -4,13 +4,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
-using SiLabsComponents.StandardComponent;
-using ApplicationBuilder.ComponentSystem;
-using SiLabsComponents.MetaData;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1;
-using DataModels;
 
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1

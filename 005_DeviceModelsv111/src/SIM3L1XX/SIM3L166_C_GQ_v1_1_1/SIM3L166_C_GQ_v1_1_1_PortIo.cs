@@ -1,5 +1,3 @@
-using ApplicationBuilder.DeviceModel;
-using ApplicationBuilder.DeviceModel.PIN;
 using SiLabsDevice = ApplicationBuilder.Model.IDevice;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1

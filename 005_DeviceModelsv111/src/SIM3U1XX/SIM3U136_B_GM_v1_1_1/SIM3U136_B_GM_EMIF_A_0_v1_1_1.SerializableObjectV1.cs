@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SiLabsComponents.Serialization;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1

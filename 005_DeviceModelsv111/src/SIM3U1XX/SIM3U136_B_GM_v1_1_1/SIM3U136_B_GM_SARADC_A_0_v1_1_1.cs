@@ -1,10 +1,5 @@
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Labels;
-using SiLabsComponents.Model;
-using SiLabsComponents.Model.SignalSources;
-using SiLabsComponents.Model.SignalDestinations;
-using SiLabsComponents.Model.PinDestinations;
 using System.Collections.Concurrent;
 using System.Runtime.Serialization.Json;
 

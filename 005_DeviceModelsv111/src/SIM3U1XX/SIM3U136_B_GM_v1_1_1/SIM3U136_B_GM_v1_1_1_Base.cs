@@ -41,13 +41,13 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
             AddSystemIncludeName( "sim3u1xx_Types.h" );
             // Each toolchain gets its own startup file; the retarget file is added for the ARM
             // compiler only.
-            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.ARM_Compiler );
-            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.ARM_Compiler );
-            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.P_and_E_GNU_MCU_Eclipse_Compiler );
-            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.IAR_Compiler );
+            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil );
+            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil );
+            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc );
+            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar );
             // The system source is shared, so its toolchain flags are combined with a bitwise OR;
             // dropping a flag leaves that toolchain without the file.
-            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.ARM_Compiler | AssociatedToolchain.P_and_E_GNU_MCU_Eclipse_Compiler | AssociatedToolchain.IAR_Compiler );
+            AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar );
 
             // Clock control is created before the peripherals and pin I/O and receives this device
             // as its owner.

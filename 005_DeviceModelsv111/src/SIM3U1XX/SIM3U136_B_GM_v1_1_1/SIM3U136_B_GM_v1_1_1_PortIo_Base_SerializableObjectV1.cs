@@ -11,7 +11,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
     /// Serialized representation of the device's owned objects.
     /// </summary>
     [DataContract]
-    public class SIM3U136_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3U136_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// Gets or sets the name of the serialized object.

@@ -5,11 +5,8 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-using ApplicationBuilder.Helpers;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 

@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using DeviceModels.ModelObjects;
-using DeviceModels.v1_1_1.Core;
-using DeviceModels.v1_1_1.PeripheralModels.SARADC;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1 

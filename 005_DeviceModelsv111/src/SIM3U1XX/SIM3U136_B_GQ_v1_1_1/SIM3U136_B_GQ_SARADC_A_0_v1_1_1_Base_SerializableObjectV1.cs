@@ -1,8 +1,6 @@
 using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using DeviceModels.v1_1_1.PeripheralModels.SARADC;
-using DeviceModels.v1_1_1.Core;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
 {
@@ -10,7 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
 	/// Saved form of the base settings; only members marked DataMember are written and read back.
 	/// </summary>
 	[DataContract]
-	public class SIM3U136_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	public partial class SIM3U136_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
 	{	
 		/// <summary>
 		/// Name is fixed and its setter ignores input, so a loaded file can never change it.

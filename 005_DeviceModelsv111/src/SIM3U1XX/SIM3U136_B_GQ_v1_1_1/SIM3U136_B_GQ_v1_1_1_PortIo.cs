@@ -1,4 +1,3 @@
-using ApplicationBuilder.ComponentModel;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using SiLabsComponents.EnumBase;
 using SiLabsComponents.Infrastructure;
 
 
@@ -9,7 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
     /// Data contract that records which port I/O layout was serialized and at what version.
     /// </summary>
     [DataContract]
-    public class SIM3U136_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3U136_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name

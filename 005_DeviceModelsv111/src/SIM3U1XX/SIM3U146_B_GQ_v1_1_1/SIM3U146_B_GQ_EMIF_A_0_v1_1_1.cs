@@ -39,9 +39,9 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 		/// when the constructor reads it.
 		/// </summary>
 		private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo(
-				name: "EMIF0",
-				type: "EMIF",
-				group: "Communications",
+				typeName: "EMIF0",
+				description: "EMIF",
+				category: "Communications",
 				peripheralType: typeof(SIM3U146_B_GQ_EMIF_A_0_v1_1_1));
         
 	}//class SIM3U146_B_GQ_EMIF_A_0_v1_1_1

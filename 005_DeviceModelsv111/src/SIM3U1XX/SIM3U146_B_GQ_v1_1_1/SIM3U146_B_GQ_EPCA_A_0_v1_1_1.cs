@@ -5,14 +5,8 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;
-using DeviceModels.v1_1_1.Common.Infrastructure;
-using SiLabsComponents.CommonServices.Infrastructure.Logging;
-using ApplicationBuilder.SignalModelCreator.Generation.Models;
 
 
-using APCOM = DeviceModels.v1_1_1.Common.Signals.Common.Processing.AP_Common;
-using CFRMCOM = DeviceModels.v1_1_1.Common.Signals.Common.Processing.CFR_Common;
-using CDHCOM = DeviceModels.v1_1_1.Common.Signals.Common.Processing.CDH_Common;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 {

@@ -3,10 +3,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;
-using DeviceModels.v1_1_1.Common.Infrastructure;
-using DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1.IO;
-using SiLabsComponents.CommonServices.Infrastructure.Logging;
-using ApplicationBuilder.Generation.ProjectGeneration;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1

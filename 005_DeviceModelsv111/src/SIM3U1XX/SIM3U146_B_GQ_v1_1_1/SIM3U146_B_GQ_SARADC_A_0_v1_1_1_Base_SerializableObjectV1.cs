@@ -1,10 +1,6 @@
 using System;
 using SiLabsComponents;
-using SiLabsComponents.Utility;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Core;
-using SiLabsComponents.Core;
-using SiLabsComponents.Data;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1

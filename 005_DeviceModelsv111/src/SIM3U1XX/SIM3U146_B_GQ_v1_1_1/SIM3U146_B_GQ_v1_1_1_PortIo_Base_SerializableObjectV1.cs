@@ -14,7 +14,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
     /// belongs to.
     /// </summary>
     [DataContract]
-    public class SIM3U146_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3U146_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
 
         [DataMember]

@@ -1,8 +1,5 @@
 using DeviceModels.v1_1_1.Common.Peripherals;
 using ApplicationBuilder;
-using SiLabsComponents.Packages.v1_1_1;
-using SiLabsComponents.Packages.v1_1_1.Common;
-using SiLabsComponents.Packages.v1_1_1.Peripherals;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
 {

@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DM = DeviceModeling;
 using APBldrModel = ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1

@@ -1,9 +1,6 @@
-using PropertyTools.DataAnnotations;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DM = DeviceModeling;
 using APBldrModel = ApplicationBuilder.Model;
-using Global = DeviceModels.v1_1_1.Global;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
 {

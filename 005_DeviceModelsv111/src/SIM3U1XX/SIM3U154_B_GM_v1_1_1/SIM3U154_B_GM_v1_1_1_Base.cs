@@ -33,13 +33,13 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
 			AddSystemIncludeName( "sim3u1xx_Types.h" );
 			// Double backslashes in these verbatim-free strings put two backslash characters into
 			// each path, so path handling elsewhere must accept that form.
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c",                       AssociatedToolchain.ARM ); 
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",          AssociatedToolchain.ARM ); 
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",          AssociatedToolchain.SilabsGeneric ); 
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",          AssociatedToolchain.IAR ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c",                       AssociatedToolchain.Keil ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",          AssociatedToolchain.Keil ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",          AssociatedToolchain.All ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",          AssociatedToolchain.Iar ); 
 			// The system source is shared, so its flag combines all three toolchains instead of
 			// being listed once per toolchain.
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c",               AssociatedToolchain.ARM | AssociatedToolchain.SilabsGeneric | AssociatedToolchain.IAR ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c",               AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar ); 
 
 			// Clock control is created before the peripherals and port I/O, which receive this
 			// device in a partly built state.

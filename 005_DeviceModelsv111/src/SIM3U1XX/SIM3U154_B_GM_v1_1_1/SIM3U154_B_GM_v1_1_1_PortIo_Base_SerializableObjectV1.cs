@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
 	/// setters discard values so deserialization cannot change them.
 	/// </summary>
 	[DataContract]
-	public class SIM3U154_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+	public partial class SIM3U154_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
 	{
 		[DataMember]
 		public string Name { get { return "SIM3U154_B_GM_v1_1_1_PortIo_Base"; } set { } }

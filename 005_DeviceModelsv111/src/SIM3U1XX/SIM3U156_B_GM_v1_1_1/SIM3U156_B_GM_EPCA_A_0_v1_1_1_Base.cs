@@ -1,25 +1,7 @@
 using System.Windows;
-using System.Windows.Forms;
 using System.Xml.Serialization;
-using SiliconLabs.AppBuilder.Common.Datastore;
-using SiliconLabs.AppBuilder.Common.GUI;
-using SiliconLabs.AppBuilder.LibDelegates.Ram;
-using SiliconLabs.AppBuilder.LibDelegates.Halbin;
-using SiliconLabs.AppBuilder.LibDelegates.NmeCpu;
-using SiliconLabs.AppBuilder.LibDelegates.NmeGpiolib;
-using SiliconLabs.AppBuilder.LibDelegates.NmeMemoryMap;
-using SiliconLabs.AppBuilder.LibDelegates.HalGpiolib;
-using SiliconLabs.AppBuilder.LibDelegates.NmePm;
-using SiliconLabs.AppBuilder.SDK.IO;
-using SiliconLabs.AppBuilder.SDK.Model;
-using SiliconLabs.AppBuilder.SDK.Editor;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Controls;
-using SiliconLabs.AppBuilder.LibDelegates.IBuildProperties;
-using SiliconLabs.AppBuilder.SDK.Validation.v2;
-using SiliconLabs.AppBuilder.SDK.SimplicityStudio.v3;
-using SiliconLabs.AppBuilder.Common.Entities;
 using DeviceModels.v1_1_1.Common.Peripherals;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1

@@ -1,9 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DeviceasaService;
-using ApplicationBuilder.Model.Properties;
-using ApplicationBuilder.Model.Results;
-using ApplicationBuilder.Model.Utils;
-using PropertyTools.DataAnnotations;
 using SerializableObject = DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1.SIM3U156_B_GM_PCA_A_0_v1_1_1_Base_SerializableObjectV1;
 using System;
 using System.Runtime.Serialization;

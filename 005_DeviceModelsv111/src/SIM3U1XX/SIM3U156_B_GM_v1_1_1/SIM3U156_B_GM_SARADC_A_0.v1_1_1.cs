@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.Interfaces;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1 {

@@ -9,10 +9,10 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
   {
     /// <summary>initializer for static framework required fields needed by the Application Code Framework</summary>
     private static PeripheralInfo infoStatic = new PeripheralInfo(
-      instanceName: "PCA0",
-      peripheralName: "PCA",
+      typeName: "PCA0",
+      description: "PCA",
       category: "Timers",
-      fullyQualifiedClass: typeof(SIM3U156_B_GQ_PCA_A_0_v1_1_1));
+      peripheralType: typeof(SIM3U156_B_GQ_PCA_A_0_v1_1_1));
 
     /// <summary>Gets the static version of the framework required PeripheralTypeInfo.</summary>
     /// <value>The informational.</value>

@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
     /// dropped on save and load.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIM3U156_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 
+    public partial class SIM3U156_B_GQ_SARADC_A_0_v1_1_1_Base_SerializableObjectV1 
         : SiLabsComponents.Infrastructure.ISerializableObject
     {
         /// <summary>

@@ -1,7 +1,3 @@
-using DeviceDriverGenerator.Common;
-using DeviceDriverGenerator.Common.Components;
-using DeviceDriverGenerator.Common.DataModel;
-using DeviceDriverGenerator.Common.DataModel.Implementation;
 using DeviceModels.v1_1_1.Common.Peripherals;
 using System.ComponentModel.Composition;
 

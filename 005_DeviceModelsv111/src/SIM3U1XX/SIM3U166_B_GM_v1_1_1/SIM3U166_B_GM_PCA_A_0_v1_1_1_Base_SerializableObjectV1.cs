@@ -1,8 +1,6 @@
 #pragma warning disable 109
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Devices.Properties;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1

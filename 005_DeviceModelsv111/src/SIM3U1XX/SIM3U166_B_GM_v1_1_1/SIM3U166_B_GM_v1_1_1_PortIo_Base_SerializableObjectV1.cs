@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using ApplicationBuilder.Model;
-  using SiLabsComponents.Infrastructure.Persist;
   using SiLabsComponents.Infrastructure;
   using System.ComponentModel; 
   using System.Runtime.Serialization;
@@ -16,7 +15,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
   /// always reports this name and version 1.
   /// </summary>
   [DataContract]
-  public class SIM3U166_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+  public partial class SIM3U166_B_GM_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
   {
       [DataMember]
       public string Name { get { return "SIM3U166_B_GM_v1_1_1_PortIo_Base"; } set { } }

@@ -3,7 +3,6 @@ using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Knowledge;
 using System.Windows;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1 {

@@ -29,13 +29,13 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
       
       // Each source is tagged with the toolchains that use it; ARM gets both a retarget file and
       // its own startup file.
-      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.ARM);
-      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.ARM);
-      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Simplicity_Studio);
-      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.IAR);
+      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.All);
+      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
       // The system file is shared, so its flags are combined with bitwise OR across all three
       // toolchains.
-      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.ARM | AssociatedToolchain.Simplicity_Studio | AssociatedToolchain.IAR);
+      AddSystemSourceName ("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar);
       // Clock control gets this device before the peripheral list is filled.
       ClockControl = new SIM3U166_B_GQ_CLKCTRL_0_v1_1_1 (this);
       

@@ -6,7 +6,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
   /// Serialization stub that records only a fixed name and version for the port I/O base.
   /// </summary>
   [System.Runtime.Serialization.DataContract]
-  public class SIM3U166_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+  public partial class SIM3U166_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
   {
     [System.Runtime.Serialization.DataMember]
     public string Name

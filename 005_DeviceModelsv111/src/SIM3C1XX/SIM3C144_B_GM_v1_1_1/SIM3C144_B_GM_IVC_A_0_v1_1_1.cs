@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel.Composition;
+using System.ComponentModel.DataAnnotations;
+using SiLabsComponents;
+using ApplicationBuilder;
+using System.Diagnostics.Contracts;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Windows.Controls;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
+{
+	class 
+	SIM3C144_B_GM_IVC_A_0_v1_1_1 : SIM3C144_B_GM_IVC_A_0_v1_1_1_Base
+	{
+		#region Constructor
+		
+		/// <summary>
+		/// Sets this instance's identity from the shared Info object before expanding signals.
+		/// </summary>
+		public SIM3C144_B_GM_IVC_A_0_v1_1_1()
+			: base()
+		{
+			//
+			// Set peripheral identification items
+			//
+			this.PeripheralTypeInfo = Info;
+			
+			this.ExpandBaseSignals();	// If the base device uses partial signals, this will expand the remaining signals so pin assignment is correct in the UI.
+		}
+
+		#endregion // Constructor
+
+		#region Properties
+	
+		/// <summary>
+		/// Shared Peripheral Type Info Static Instance
+		/// </summary>
+		public static  PeripheralInfo Info
+		{
+			get { return infoStatic; }
+		}
+		/// <summary>
+		/// A single static instance is shared by every IVC0 model object.
+		/// </summary>
+		private static  
+		PeripheralInfo 
+		infoStatic = new PeripheralInfo("IVC0","IVC","Analog",typeof(SIM3C144_B_GM_IVC_A_0_v1_1_1));
+
+		#endregion // Properties
+		#region Methods
+
+		
+		public override 
+		void 
+		Validate()
+		{
+			base.Validate();
+		}
+		
+		#endregion // Methods
+	}
+}

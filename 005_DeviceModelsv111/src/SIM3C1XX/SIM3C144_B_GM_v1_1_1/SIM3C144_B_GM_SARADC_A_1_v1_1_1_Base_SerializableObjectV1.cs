@@ -1,0 +1,67 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
+{
+/// <summary>
+/// Snapshot of the SARADC base settings written into the project; member names and types must stay
+/// stable or saved projects will not restore them.
+/// </summary>
+[DataContract]
+public class SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+{	
+	/// <summary>
+	/// Name and Version are fixed and their setters discard input, so a loaded file cannot change
+	/// them; they only label the stored record.
+	/// </summary>
+	[DataMember]
+	public string Name { get { return "SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base"; } set { } }
+	[DataMember]
+	public int Version { get { return 1; } set { } }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel { get; set; }
+	[DataMember]
+	public SIM3C144_B_GM_SARADC_A_1_v1_1_1_Base.Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel { get; set; }
+	/// <summary>
+	/// Each interrupt is stored as an enable flag plus a handler function name, mirroring the
+	/// property pairs on the peripheral.
+	/// </summary>
+	[DataMember]
+	public bool Conversion_Complete_Enable { get; set; }
+	[DataMember]
+	public string Conversion_Complete_Handler { get; set; }
+	[DataMember]
+	public bool Scan_Complete_Enable { get; set; }
+	[DataMember]
+	public string Scan_Complete_Handler { get; set; }
+	[DataMember]
+	public bool FIFO_Overrun_Enable { get; set; }
+	[DataMember]
+	public string FIFO_Overrun_Handler { get; set; }
+	[DataMember]
+	public bool FIFO_Underrun_Enable { get; set; }
+	[DataMember]
+	public string FIFO_Underrun_Handler { get; set; }
+	[DataMember]
+	public bool Window_Compare_Enable { get; set; }
+	[DataMember]
+	public string Window_Compare_Handler { get; set; }
+}
+}

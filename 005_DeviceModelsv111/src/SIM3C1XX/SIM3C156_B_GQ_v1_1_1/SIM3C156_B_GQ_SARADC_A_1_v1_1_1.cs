@@ -1,0 +1,45 @@
+using System.IO.Ports;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Concrete SARADC1 model. It adds only the peripheral type info and signal expansion on top of
+    /// the generated base class.
+    /// </summary>
+    public class SIM3C156_B_GQ_SARADC_A_1_v1_1_1 : SIM3C156_B_GQ_SARADC_A_1_v1_1_1_Base
+	{
+		/// <summary>
+		/// Shared by every instance. The type argument lets the tool create this model from the
+		/// info entry.
+		/// </summary>
+		private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("SARADC1", "SARADC", "Analog", typeof(DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1.SIM3C156_B_GQ_SARADC_A_1_v1_1_1));
+		/// <summary>
+		/// Gets information about this peripheral type.
+		/// </summary>
+		public static ApplicationBuilder.Model.PeripheralInfo Info
+		{
+			get
+			{
+				return infoStatic;
+			}
+		}
+		public override void Validate()
+		{
+			// Call base.Validate() first to ensure that the semantic checks defined in
+			// the peripheral file are run.
+
+			base.Validate();
+		}
+		public SIM3C156_B_GQ_SARADC_A_1_v1_1_1()
+			: base()
+		{
+			// Set before ExpandBaseSignals so that any code reading the type info during expansion
+			// sees this peripheral's entry.
+			PeripheralTypeInfo = Info;
+			
+			// Expand all signals into module-level signals.
+			ExpandBaseSignals();
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
+{
+    using DeviceModels.v1_1_1.Common.Peripherals;
+    using DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1;
+    using ApplicationBuilder.Model;
+    using SiLabsComponents.Infrastructure;
+    using System;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+
+    public class SIM3C156_B_GQ_USART_A_1_v1_1_1 : SIM3C156_B_GQ_USART_A_1_v1_1_1_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("USART1", "USART", "Communications", typeof(SIM3C156_B_GQ_USART_A_1_v1_1_1));
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3C156_B_GQ_USART_A_1_v1_1_1() : base()
+        {
+            this.PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

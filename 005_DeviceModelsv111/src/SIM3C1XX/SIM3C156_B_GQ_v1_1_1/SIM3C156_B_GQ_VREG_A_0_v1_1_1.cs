@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common.Peripherals;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
+{
+    public class SIM3C156_B_GQ_VREG_A_0_v1_1_1: 
+        SIM3C156_B_GQ_VREG_A_0_v1_1_1_Base
+    {
+        /// <summary>
+        /// Shared by every instance; the constructor hands it to PeripheralTypeInfo.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("VREG0", "VREG", "Power", typeof(SIM3C156_B_GQ_VREG_A_0_v1_1_1));
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+        
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3C156_B_GQ_VREG_A_0_v1_1_1()
+        {
+            this.PeripheralTypeInfo = Info;
+            // Runs after PeripheralTypeInfo is set.
+            this.ExpandBaseSignals();
+        }
+    }
+}

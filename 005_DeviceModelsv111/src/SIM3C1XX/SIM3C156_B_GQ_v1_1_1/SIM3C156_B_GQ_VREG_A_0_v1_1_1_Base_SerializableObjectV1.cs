@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common.Peripherals;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
+{
+    [DataContract()]
+    public class SIM3C156_B_GQ_VREG_A_0_v1_1_1_Base_SerializableObjectV1: ISerializableObject
+    {
+        [DataMember()]
+        public string Name
+        {
+            get
+            {
+                // Name and Version are fixed and their setters ignore input, so a loaded object
+                // always reports these values.
+                return "SIM3C156_B_GQ_VREG_A_0_v1_1_1_Base";
+            }
+            set
+            {
+            }
+        }
+        
+        [DataMember()]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+        
+        [DataMember()]
+        public bool VBUS_Invalid_Enable
+        {
+            get;
+            set;
+        }
+        
+        [DataMember()]
+        public string VBUS_Invalid_Handler
+        {
+            get;
+            set;
+        }
+    }
+}

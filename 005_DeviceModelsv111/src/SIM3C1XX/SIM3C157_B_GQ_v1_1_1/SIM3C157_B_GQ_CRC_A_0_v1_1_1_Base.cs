@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// CRC0 model with no settings of its own; it still writes an empty state object so the saved
+    /// layout matches the other peripherals.
+    /// </summary>
+    public abstract class SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base : DeviceModels.v1_1_1.Common.Peripherals.CRC_A_v1_1_1
+    {
+
+        protected override void SaveState()
+        {
+            base.SaveState();
+
+            SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base_SerializableObjectV1 serializableObject = new SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base_SerializableObjectV1();
+
+            // Stored under the abstract base type's full name; that key must stay fixed for saved
+            // projects to load.
+            AddStateObject(typeof(SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base).FullName, serializableObject);
+        }
+
+        /// <summary>
+        /// Only checks that the state object exists; no values are restored.
+        /// </summary>
+        protected override void LoadState()
+        {
+            base.LoadState();
+
+            SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base_SerializableObjectV1 serializableObject = GetStateObject(typeof(SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base).FullName) as SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base_SerializableObjectV1;
+
+            if (serializableObject == null)
+            {
+                return;
+            }
+
+        }
+
+        public SIM3C157_B_GQ_CRC_A_0_v1_1_1_Base()
+            : base()
+        {
+            this.InitializationPriority = 0; 
+            this.Revision = "A";
+             this.BasePtrAddress = "SI32_CRC_0";
+        }
+    }
+}

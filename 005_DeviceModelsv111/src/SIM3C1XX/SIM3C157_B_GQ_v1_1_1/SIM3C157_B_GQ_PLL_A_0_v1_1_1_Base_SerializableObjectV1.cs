@@ -1,0 +1,38 @@
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common.Clocks;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Saved PLL settings; a missing handler name deserializes as null.
+    /// </summary>
+    [DataContract]
+    public class SIM3C157_B_GQ_PLL_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3C157_B_GQ_PLL_A_0_v1_1_1_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+
+        [DataMember]
+        public bool Locked_Interrupt_Enable_Enable { get; set; }
+
+        [DataMember]
+        public string Locked_Interrupt_Enable_Handler { get; set; }
+    }
+}

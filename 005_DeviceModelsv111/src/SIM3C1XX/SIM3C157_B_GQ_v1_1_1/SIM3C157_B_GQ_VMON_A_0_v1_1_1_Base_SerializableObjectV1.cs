@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents;
+using DeviceModels.v1_1_1.Common.Peripherals;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Version 1 saved form; Name and Version are constant and ignore writes.
+    /// </summary>
+    [DataContract]
+    public class SIM3C157_B_GQ_VMON_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3C157_B_GQ_VMON_A_0_v1_1_1_Base"; }
+            set { }
+        }
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+        [DataMember]
+        public bool VDD_Low_Interrupt_Enable
+        {
+            get;
+            set;
+        }
+        [DataMember]
+        public string VDD_Low_Interrupt_Handler
+        {
+            get;
+            set;
+        }
+        [DataMember]
+        public bool VREG_Low_Interrupt_Enable
+        {
+            get;
+            set;
+        }
+        [DataMember]
+        public string VREG_Low_Interrupt_Handler
+        {
+            get;
+            set;
+        }
+    }
+}

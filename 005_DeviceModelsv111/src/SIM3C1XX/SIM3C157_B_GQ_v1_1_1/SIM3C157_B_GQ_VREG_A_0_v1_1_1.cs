@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using DeviceModels.v1_1_1.Common.Peripherals;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
+{
+    public class SIM3C157_B_GQ_VREG_A_0_v1_1_1 : SIM3C157_B_GQ_VREG_A_0_v1_1_1_Base
+    {
+        #region Constructor, static stuff...
+        /// <summary>
+        /// One PeripheralInfo instance is shared by all instances of this type and returned by
+        /// Info.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("VREG0",
+            "VREG", "Power", typeof(SIM3C157_B_GQ_VREG_A_0_v1_1_1));
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public SIM3C157_B_GQ_VREG_A_0_v1_1_1()
+        {
+            this.PeripheralTypeInfo = Info;
+            // Called after PeripheralTypeInfo is set, so that value is already assigned when
+            // ExpandBaseSignals runs.
+            this.ExpandBaseSignals();
+        }
+
+        #endregion
+    }
+}

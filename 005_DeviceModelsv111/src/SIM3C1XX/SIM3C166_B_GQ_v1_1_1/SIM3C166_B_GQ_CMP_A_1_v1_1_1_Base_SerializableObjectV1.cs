@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Design;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
+{
+    [DataContract]
+    public class SIM3C166_B_GQ_CMP_A_1_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3C166_B_GQ_CMP_A_1_v1_1_1_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+
+        [DataMember]
+        public SIM3C166_B_GQ_CMP_A_1_v1_1_1_Base.Inputs_Positive_Input_Enum Inputs_Positive_Input { get; set; }
+
+        [DataMember]
+        public SIM3C166_B_GQ_CMP_A_1_v1_1_1_Base.Inputs_Negative_Input_Enum Inputs_Negative_Input { get; set; }
+
+        [DataMember]
+        public bool Falling_Edge_Interrupt_Enable { get; set; }
+
+        [DataMember]
+        public string Falling_Edge_Interrupt_Handler { get; set; }
+
+        [DataMember]
+        public bool Rising_Edge_Interrupt_Enable { get; set; }
+
+        [DataMember]
+        public string Rising_Edge_Interrupt_Handler { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Storage for the two LDO settings plus a fixed Name and Version whose setters throw away the
+    /// loaded values.
+    /// </summary>
+    [DataContract]
+    public class SIM3C166_B_GQ_LDO_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name { get { return "SIM3C166_B_GQ_LDO_A_0_v1_1_1_Base"; } set { } }
+
+        [DataMember]
+        public int Version { get { return 1; } set { } }
+
+        [DataMember]
+        public bool Settings_LDO_Analog_Enable { get; set; }
+
+        [DataMember]
+        public SIM3C166_B_GQ_LDO_A_0_v1_1_1_Base.Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using SerializableObject = SiLabsComponents.Infrastructure.ISerializableObject;
+using PropertyTools.Wpf;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
+{
+    public class SIM3C166_B_GQ_WDTIMER_A_0_v1_1_1 : SIM3C166_B_GQ_WDTIMER_A_0_v1_1_1_Base
+    {
+        #region Static Properties
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        /// <summary>
+        /// Shared by all instances; the constructor assigns it to PeripheralTypeInfo before
+        /// ExpandBaseSignals runs.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("WDTIMER0", "WDTIMER", "Timers", typeof(SIM3C166_B_GQ_WDTIMER_A_0_v1_1_1));
+        #endregion
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C166_B_GQ_WDTIMER_A_0_v1_1_1()
+        {
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

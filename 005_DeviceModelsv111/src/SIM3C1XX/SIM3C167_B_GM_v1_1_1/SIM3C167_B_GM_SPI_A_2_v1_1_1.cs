@@ -1,0 +1,38 @@
+namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
+{
+    using ApplicationBuilder.Model;
+
+    /// <summary>
+    /// Concrete SPI2 peripheral of the SIM3C167_B-GM model; all settings and interrupts come from
+    /// the base class.
+    /// </summary>
+    public class SIM3C167_B_GM_SPI_A_2_v1_1_1 : SIM3C167_B_GM_SPI_A_2_v1_1_1_Base
+    {
+        /// <summary>
+        /// Shared by every instance: name SPI2, type SPI, group Communications.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("SPI2", "SPI", "Communications", typeof(SIM3C167_B_GM_SPI_A_2_v1_1_1));
+        /// <summary>Gets the peripheral information of this peripheral.</summary>
+        public static PeripheralInfo Info
+        {
+          get
+          {
+            return infoStatic;
+          }
+        }
+
+        /// <summary>Validation function for SIM3C167_B_GM_SPI_A_2_v1_1_1 peripheral.</summary>
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C167_B_GM_SPI_A_2_v1_1_1()
+        {
+            // Set before ExpandBaseSignals so expansion runs with this peripheral's type info
+            // already in place.
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Json;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
+{
+    /// <summary>
+    /// State object for the RTC alarm settings, three enable and handler pairs.
+    /// </summary>
+    [DataContract]
+    public class SIM3L144_C_GM_RTC_B_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public String Name
+        { 
+            get
+            {
+                // Fixed tag matching the owning base class name.
+                return "SIM3L144_C_GM_RTC_B_0_v1_1_1_Base";
+            }
+            set
+            {
+            }
+        }
+
+        [DataMember]
+        public int Version
+        { 
+            get
+            {
+                // Layout version; the setter ignores loaded values.
+                return 1;
+            }
+            set
+            {
+            }
+        }
+        
+        #region Serializable Properties
+        /// <summary>
+        /// Member names must stay as they are, or saved files no longer load into them; an absent
+        /// member loads as false or null.
+        /// </summary>
+        [DataMember]
+        public  bool Alarm_0_Enable { get; set; }
+        
+        [DataMember]
+        public  string Alarm_0_Handler { get; set; }
+        
+        [DataMember]
+        public  bool Alarm_1_Enable { get; set; }
+        
+        [DataMember]
+        public  string Alarm_1_Handler { get; set; }
+        
+        [DataMember]
+        public  bool Alarm_2_Enable { get; set; }
+        
+        [DataMember]
+        public  string Alarm_2_Handler { get; set; }
+        #endregion
+    
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using ComponentModel = System.ComponentModel;
+using Runtime = System.Runtime;
+using DataContract = System.Runtime.Serialization.DataContractAttribute;
+using DataMember = System.Runtime.Serialization.DataMemberAttribute;
+using PropertyTools.Wpf;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
+{
+    /// <summary>
+    /// 'SIM3L146-C-GM-VREF_B_0_v1_1_1:This is where model 
+    /// specific customizations go.
+    /// </summary>
+    public class SIM3L146_C_GM_VREF_B_0_v1_1_1 : SIM3L146_C_GM_VREF_B_0_v1_1_1_Base
+    {
+        static PeripheralInfo infoStatic = new PeripheralInfo("VREF0", "VREF", "Power", typeof(SIM3L146_C_GM_VREF_B_0_v1_1_1));
+        /// <summary>
+        /// Peripheral Information
+        /// </summary>
+        public static PeripheralInfo Info { get { return infoStatic; } }
+        
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3L146_C_GM_VREF_B_0_v1_1_1() {
+            PeripheralTypeInfo = Info;
+            
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using SiLabsComponents.Utilities;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
+{
+    public partial class SIM3L146_C_GM_v1_1_1_PortIo_Base_SerializableObjectV1
+    {
+
+        [DataMember]
+        public SIM3L146_C_GM_v1_1_1_PortIo_Base.Low_Power_Timer_LPTIMER_Output_Select_Enum Low_Power_Timer_LPTIMER_Output_Select { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Infrastructure;
+using PropertyTools.Wpf;
+using ApplicationBuilder.Model;
+using System.ComponentModel.Composition;
+using DeviceModels.v1_1_1.Common.Peripherals;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
+{
+    /// <summary>
+    /// Concrete ECRC0 instance. It supplies the shared type info.
+    /// </summary>
+    public class SIM3L166_C_GQ_ECRC_A_0_v1_1_1 : SIM3L166_C_GQ_ECRC_A_0_v1_1_1_Base
+    {
+        static PeripheralInfo infoStatic = new PeripheralInfo("ECRC0", "ECRC", "Other", typeof(SIM3L166_C_GQ_ECRC_A_0_v1_1_1));
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3L166_C_GQ_ECRC_A_0_v1_1_1()
+        {
+            PeripheralTypeInfo = Info;
+            // This runs after PeripheralTypeInfo is set.
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Xml.Serialization;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using System.Windows;
+using PropertyTools.Wpf;
+using System.Windows.Input;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
+{
+  /// <summary>
+  /// Concrete LOCK0 model. It is listed under the "Other" grouping, unlike the LDO block, which
+  /// sits under "Power".
+  /// </summary>
+  public class SIM3L166_C_GQ_LOCK_A_0_v1_1_1 : SIM3L166_C_GQ_LOCK_A_0_v1_1_1_Base
+  {
+    /// <summary>
+    /// Instance data that characterizes this peripheral
+    /// </summary>
+    private static PeripheralInfo infoStatic = new PeripheralInfo("LOCK0", // Peripheral class name
+      "LOCK", // Peripheral base name
+      "Other", // Peripheral grouping
+      typeof(DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1.SIM3L166_C_GQ_LOCK_A_0_v1_1_1)); // Peripheral class type
+
+    /// <summary>
+    /// Getter for peripheral instance data
+    /// </summary>
+    public static PeripheralInfo Info { get { return infoStatic;  } }
+
+    /// <summary>
+    /// Validation routine
+    /// </summary>
+    public override void Validate()
+    {
+      base.Validate();
+    }
+
+    #region Constructor
+    
+    /// <summary>
+    /// Constructor Applies Info property
+    /// </summary>
+    public SIM3L166_C_GQ_LOCK_A_0_v1_1_1()
+    {
+      // Set before ExpandBaseSignals, so the type info is already in place when that call runs.
+      PeripheralTypeInfo = Info;
+      
+      ExpandBaseSignals();
+    }
+    
+    #endregion              
+  }
+}

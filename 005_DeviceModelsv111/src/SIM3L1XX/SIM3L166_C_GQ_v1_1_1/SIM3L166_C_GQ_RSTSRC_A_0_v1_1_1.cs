@@ -1,0 +1,28 @@
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
+{
+    /// <summary>
+    /// Concrete RSTSRC0 model, registered under the "Other" group.
+    /// </summary>
+    public class SIM3L166_C_GQ_RSTSRC_A_0_v1_1_1 : SIM3L166_C_GQ_RSTSRC_A_0_v1_1_1_Base
+    {
+        /// <summary>
+        /// This hides the base static so this type keeps its own PeripheralInfo.
+        /// </summary>
+        new private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("RSTSRC0", "RSTSRC", "Other", typeof(SIM3L166_C_GQ_RSTSRC_A_0_v1_1_1));
+        public static ApplicationBuilder.Model.PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3L166_C_GQ_RSTSRC_A_0_v1_1_1()
+        {
+            // The identity is assigned before the signal list is expanded.
+            PeripheralTypeInfo = Info;
+
+            // Auto-generate including Signals that are on the ports.
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
+{
+    using System;
+    using System.Runtime.Serialization;
+    using SiLabsComponents.Infrastructure;
+    using ApplicationBuilder;
+    using ApplicationBuilder.Model;
+    using global::DeviceModels.v1_1_1.Common;
+    using global::DeviceModels.v1_1_1.Common.Peripherals;
+
+    /// <summary>
+    /// Only Name and Version are serialized. The empty setters ignore the values read from a file.
+    /// </summary>
+    [DataContract()]
+    public class SIM3L166_C_GQ_VREF_B_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember()]
+        public string Name
+        {
+            get
+            {
+                return "SIM3L166_C_GQ_VREF_B_0_v1_1_1_Base";
+            }
+            set
+            {
+            }
+        }
+
+        [DataMember()]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
+{
+/// <summary>
+/// SIM3U136_B_GM_Clocks Component Serialized Object Model .
+/// </summary>
+[DataContract()]
+public class SIM3U136_B_GM_EXTOSC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject{
+	/// <summary>
+	///Gets the set name.
+	/// </summary>
+	[DataMember()]
+	public String Name {
+		// Fixed record name; the setter drops incoming values so loading cannot change it.
+		get {return "SIM3U136_B_GM_EXTOSC_A_0_v1_1_1_Base";}
+		set {}
+	}
+	/// <summary>
+	///Gets the set version.
+	/// </summary>
+	[DataMember()]
+	public int Version {
+		// Fixed at version 1; the empty setter only lets deserialization complete.
+		get {return 1;}
+		set {}
+	}
+}
+}

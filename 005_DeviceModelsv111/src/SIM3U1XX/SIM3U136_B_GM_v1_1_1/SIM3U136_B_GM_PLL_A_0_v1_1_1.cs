@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
+{
+/// SIM3U136_B_GM_PLL clock source instance.
+/// </summary>
+[ExportClockSourceGroup(DeviceType = typeof (SIM3U136_B_GM_v1_1_1))]
+[PartCreationPolicy(CreationPolicy.NonShared)]
+public class SIM3U136_B_GM_PLL_A_0_v1_1_1 : SIM3U136_B_GM_PLL_A_0_v1_1_1_Base {
+
+    /// <summary>
+    /// Non-shared export gives each import a separate PLL model with its own interrupt settings.
+    /// </summary>
+    public SIM3U136_B_GM_PLL_A_0_v1_1_1() {
+    }
+}
+}

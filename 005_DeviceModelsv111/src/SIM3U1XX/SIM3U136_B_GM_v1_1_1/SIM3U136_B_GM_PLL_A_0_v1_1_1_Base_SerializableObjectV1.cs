@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
+{
+/// <summary>
+/// SIM3U136_B_GM_Clocks Component Serialized Object Model .
+/// </summary>
+[DataContract()]
+public class SIM3U136_B_GM_PLL_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject{
+	/// <summary>
+	///Gets the set name.
+	/// </summary>
+	[DataMember()]
+	public String Name {
+		// Fixed record name; the setter discards the stored value.
+		get {return "SIM3U136_B_GM_PLL_A_0_v1_1_1_Base";}
+		set {}
+	}
+	/// <summary>
+	///Gets the set version.
+	/// </summary>
+	[DataMember()]
+	public int Version {
+		// Version is 1; any stored number is ignored on load.
+		get {return 1;}
+		set {}
+	}
+	/// <summary>
+	/// Gets or sets the Locked_Interrupt_Enable_Enable.
+	/// </summary>
+	[DataMember()]
+	public bool Locked_Interrupt_Enable_Enable {get; set;}
+	/// <summary>
+	/// Gets or sets the Locked_Interrupt_Enable_Handler.
+	/// </summary>
+	[DataMember()]
+	public string Locked_Interrupt_Enable_Handler {get; set;}
+}
+}

@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Collections.Generic;
+using SiLabsComponents.Infrastructure;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common.Peripherals;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
+{
+    /// <summary>
+    /// Concrete USART0 model that adds the static peripheral info on top of the base settings.
+    /// </summary>
+    public class SIM3U136_B_GM_USART_A_0_v1_1_1 : SIM3U136_B_GM_USART_A_0_v1_1_1_Base
+    {
+        /// <summary>
+        /// A single PeripheralInfo is shared by all instances and identifies this type as USART0 in
+        /// the Communications group.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("USART0", "USART", "Communications", typeof(SIM3U136_B_GM_USART_A_0_v1_1_1));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        // default constructor
+        public SIM3U136_B_GM_USART_A_0_v1_1_1() : base()
+        {
+            // Type info is assigned before ExpandBaseSignals is called.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+
+   }
+}

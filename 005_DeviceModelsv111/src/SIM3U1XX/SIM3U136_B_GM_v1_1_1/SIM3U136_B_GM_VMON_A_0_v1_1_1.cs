@@ -1,0 +1,42 @@
+using SiLabsComponents.Infrastructure;
+using System;
+using System.ComponentModel;
+using System.Linq;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
+{
+    /// <summary>
+    /// Concrete VMON0 model, listed in the "Power" category.
+    /// </summary>
+    public class SIM3U136_B_GM_VMON_A_0_v1_1_1 : SIM3U136_B_GM_VMON_A_0_v1_1_1_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("VMON0", "VMON", "Power", typeof(SIM3U136_B_GM_VMON_A_0_v1_1_1));
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+
+        #region Validation Methods
+
+		public override void Validate()
+		{
+		    // base.Validate may have already complained about some things
+		    base.Validate();
+		}
+		
+		#endregion // VALIDATION METHODS
+
+        #region Constructor
+
+        public SIM3U136_B_GM_VMON_A_0_v1_1_1() : base()
+        {
+            // The type info is assigned before ExpandBaseSignals.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,36 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
+{
+    using System;
+    using System.Runtime.Serialization;
+    using ApplicationBuilder.Model;
+    using SiLabsComponents.Infrastructure;
+    using DeviceModels.v1_1_1.Common.Peripherals;
+
+    /// <summary>Version independent class.</summary>
+    public class SIM3U136_B_GQ_IVC_A_0_v1_1_1 : SIM3U136_B_GQ_IVC_A_0_v1_1_1_Base
+    {
+        /// <summary>
+        /// One shared PeripheralInfo names the instance "IVC0" in the "Analog" group.
+        /// </summary>
+        private static PeripheralInfo infoStatic=new PeripheralInfo("IVC0", "IVC", "Analog", typeof(SIM3U136_B_GQ_IVC_A_0_v1_1_1));
+
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3U136_B_GQ_IVC_A_0_v1_1_1()
+        {
+            PeripheralTypeInfo=Info;
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
+{
+	public class SIM3U136_B_GQ_VREF_A_0_v1_1_1 : SIM3U136_B_GQ_VREF_A_0_v1_1_1_Base
+	{
+		
+		private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("VREF0", "VREF", "Power", typeof(SIM3U136_B_GQ_VREF_A_0_v1_1_1));
+		public static ApplicationBuilder.Model.PeripheralInfo Info { get { return infoStatic; } }
+
+		#region Validation
+
+		public override void Validate()
+		{
+			base.Validate();
+
+		}
+
+		#endregion		
+
+		public SIM3U136_B_GQ_VREF_A_0_v1_1_1() : base()
+		{
+			// The type info is assigned before the base signals are expanded.
+			this.PeripheralTypeInfo = Info;
+			this.ExpandBaseSignals();
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
+{
+	[System.Runtime.Serialization.DataContract]
+	public class SIM3U136_B_GQ_VREF_A_0_v1_1_1_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+	{
+		[System.Runtime.Serialization.DataMember]
+		public string Name
+		{
+			get { return "SIM3U136_B_GQ_VREF_A_0_v1_1_1_Base"; }
+			set { }
+		}
+
+		[System.Runtime.Serialization.DataMember]
+		public int Version
+		{
+			get { return 1; }
+			set { }
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using SiLabsComponents.Infrastructure;
+using System;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Saved form of the RTC's three alarm interrupts, each with an enable flag and a handler name.
+    /// </summary>
+    [DataContract]
+    public class SIM3U146_B_GQ_RTC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U146_B_GQ_RTC_A_0_v1_1_1_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get { return 1; }
+            set { }
+        }
+
+        [DataMember]
+        public bool Alarm_0_Enable { get; set; }
+
+        [DataMember]
+        public string Alarm_0_Handler { get; set; }
+
+        [DataMember]
+        public bool Alarm_1_Enable { get; set; }
+
+        [DataMember]
+        public string Alarm_1_Handler { get; set; }
+
+        [DataMember]
+        public bool Alarm_2_Enable { get; set; }
+
+        [DataMember]
+        public string Alarm_2_Handler { get; set; }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_1.Common.Peripherals;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
+{
+	/// <summary>
+	/// The SSG0 block adds no settings of its own beyond SSG_A_v1_1_1. It still saves an empty
+	/// state object, so a saved project contains an entry for it.
+	/// </summary>
+	public abstract class SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base : SSG_A_v1_1_1
+    {
+		#region Save/Load
+        
+        protected override void SaveState()
+        {
+            base.SaveState ();
+
+            var stateObject = new SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base_SerializableObjectV1();
+            
+            AddStateObject(typeof(SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base).FullName, stateObject);
+        }
+
+        protected override void LoadState()
+        {
+            base.LoadState ();
+            var stateObject = GetStateObject(typeof(SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base).FullName) as SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base_SerializableObjectV1;
+            // A missing or mistyped state entry is ignored. There are no fields to restore either
+            // way.
+            if (stateObject == null)
+                return;
+            
+        }
+		#endregion
+
+        public SIM3U146_B_GQ_SSG_A_0_v1_1_1_Base()
+        {
+            InitializationPriority = 0;
+
+            Revision = "A";
+            BasePtrAddress = "SI32_SSG_0";
+
+            #region Pins & Signals
+            // All four SSG0 outputs require their pins to be in analog IO mode.
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.AnalogIO });
+            #endregion
+        }
+	}
+}

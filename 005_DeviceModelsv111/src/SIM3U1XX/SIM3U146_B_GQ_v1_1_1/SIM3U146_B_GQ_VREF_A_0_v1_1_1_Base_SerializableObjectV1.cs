@@ -1,0 +1,36 @@
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Contains only Name and Version; no VREF choices are stored here.
+    /// </summary>
+    [DataContract]
+    public class SIM3U146_B_GQ_VREF_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get
+            {
+                return "SIM3U146_B_GQ_VREF_A_0_v1_1_1_Base";
+            }
+            set
+            {
+            }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+            }
+        }
+    }
+}

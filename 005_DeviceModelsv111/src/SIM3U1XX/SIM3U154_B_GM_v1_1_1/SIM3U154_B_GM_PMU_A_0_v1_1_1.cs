@@ -1,0 +1,28 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
+{
+    /// <summary>
+    /// Concrete PMU0 model; the static Info ties the instance name, peripheral kind and category to
+    /// this type.
+    /// </summary>
+    public class SIM3U154_B_GM_PMU_A_0_v1_1_1 : SIM3U154_B_GM_PMU_A_0_v1_1_1_Base
+    {
+        static PeripheralInfo infoStatic = new PeripheralInfo("PMU0", "PMU", "Power", typeof (SIM3U154_B_GM_PMU_A_0_v1_1_1));
+        public static PeripheralInfo Info { get { return infoStatic; } }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3U154_B_GM_PMU_A_0_v1_1_1()
+        {
+            // Info is assigned before ExpandBaseSignals so the expansion sees this peripheral's
+            // type information.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

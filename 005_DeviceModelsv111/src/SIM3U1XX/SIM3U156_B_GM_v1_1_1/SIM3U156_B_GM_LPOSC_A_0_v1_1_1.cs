@@ -1,0 +1,21 @@
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using DeviceModels.v1_1_1.Common.Clocks;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
+{
+    /// <summary>
+    /// A new instance for each MEF import, so state is never shared between devices.
+    /// </summary>
+    [PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3U156_B_GM_v1_1_1))]
+    public class SIM3U156_B_GM_LPOSC_A_0_v1_1_1 : SIM3U156_B_GM_LPOSC_A_0_v1_1_1_Base
+    {
+ 
+    }
+}

@@ -1,0 +1,48 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
+{
+    using System.Runtime.Serialization;
+    using SiLabsComponents.Infrastructure;
+
+    /// <summary>
+    /// Stored settings for the comparator. Member names and enum types must stay stable for saved
+    /// files to reload.
+    /// </summary>
+    [DataContract]
+    public class SIM3U156_B_GQ_CMP_A_0_v1_1_1_Base_SerializableObjectV1 :
+        ISerializableObject
+    {
+		/// <summary>
+		/// Constant name. Values read from a file are discarded by the empty setter.
+		/// </summary>
+		[DataMember]
+		public string Name { get { return "SIM3U156_B_GQ_CMP_A_0_v1_1_1_Base"; } set { } }
+
+		/// <summary>
+		/// Fixed at 1. A layout change needs a new record type, because the loader casts to this
+		/// exact class.
+		/// </summary>
+		[DataMember]
+		public int Version { get { return 1; } set { } }
+		
+        /// <summary>
+        /// Stored by enum member name, so it depends on the base class enum names staying
+        /// unchanged.
+        /// </summary>
+        [DataMember]
+        public SIM3U156_B_GQ_CMP_A_0_v1_1_1_Base.Inputs_Positive_Input_Enum Inputs_Positive_Input { get; set; }
+
+        [DataMember]
+        public SIM3U156_B_GQ_CMP_A_0_v1_1_1_Base.Inputs_Negative_Input_Enum Inputs_Negative_Input { get; set; }
+
+        [DataMember]
+        public bool Falling_Edge_Interrupt_Enable { get; set; }
+        [DataMember]
+		public string Falling_Edge_Interrupt_Handler { get; set; }
+
+        [DataMember]
+        public bool Rising_Edge_Interrupt_Enable { get; set; }
+        [DataMember]
+		public string Rising_Edge_Interrupt_Handler { get; set; }
+
+	}
+}

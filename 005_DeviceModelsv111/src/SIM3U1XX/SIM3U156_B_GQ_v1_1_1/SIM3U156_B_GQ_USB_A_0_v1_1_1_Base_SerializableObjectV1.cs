@@ -1,0 +1,32 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
+{
+	using ApplicationBuilder.Model;
+	using System;
+	using System.ComponentModel;
+	using System.ComponentModel.Composition;
+	using System.Runtime.Serialization;
+	using DeviceModels.v1_1_1.Common.Clocks;
+	using SiLabsComponents.Infrastructure;
+
+	/// <summary>
+	/// Name and Version have empty setters so deserialization succeeds while the values written are
+	/// always the constants in the getters.
+	/// </summary>
+	[DataContract]
+	public class SIM3U156_B_GQ_USB_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	{
+		[DataMember]
+		public string Name
+		{ 
+			get { return "SIM3U156_B_GQ_USB_A_0_v1_1_1_Base"; }
+			set { }
+		}
+
+		[DataMember]
+		public int Version
+		{
+			get { return 1; }
+			set { }
+		}
+	}
+}

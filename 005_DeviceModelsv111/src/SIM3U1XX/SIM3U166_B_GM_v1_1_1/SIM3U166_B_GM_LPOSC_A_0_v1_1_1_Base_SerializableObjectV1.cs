@@ -1,0 +1,33 @@
+using System;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using PropertyTools.Wpf;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
+{
+    /// <summary>
+    /// Only identity is persisted for the low-power oscillator.
+    /// </summary>
+    [DataContract]
+    public class SIM3U166_B_GM_LPOSC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get { return "SIM3U166_B_GM_LPOSC_A_0_v1_1_1_Base"; }
+            set { }
+        }
+
+        [DataMember]
+        public int Version 
+        {
+            get { return 1; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
+{
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1;
+using DeviceModels.v1_1_1.Common.Peripherals;
+
+// ------------------------------------------------------------------------------------------------
+// SIM3U166_B_GM_TIMER_A_1_v1_1_1
+// ------------------------------------------------------------------------------------------------
+public class SIM3U166_B_GM_TIMER_A_1_v1_1_1 : SIM3U166_B_GM_TIMER_A_1_v1_1_1_Base
+{
+	/// <summary>
+	/// The info names the TIMER1 instance and ties it to this class.
+	/// </summary>
+	private static PeripheralInfo infoStatic = new PeripheralInfo("TIMER1", "TIMER", "Timers", typeof(SIM3U166_B_GM_TIMER_A_1_v1_1_1));
+
+    public static PeripheralInfo Info
+    {
+        get
+        {
+            return infoStatic;
+        }
+    }
+
+	public override void Validate()
+    {
+        base.Validate();
+    }
+    
+    /// <summary>
+    /// PeripheralTypeInfo is set before ExpandBaseSignals, after the base constructor has added the
+    /// signals.
+    /// </summary>
+    public SIM3U166_B_GM_TIMER_A_1_v1_1_1() : base()
+    {
+        PeripheralTypeInfo = Info;
+        ExpandBaseSignals();
+    }
+}
+}

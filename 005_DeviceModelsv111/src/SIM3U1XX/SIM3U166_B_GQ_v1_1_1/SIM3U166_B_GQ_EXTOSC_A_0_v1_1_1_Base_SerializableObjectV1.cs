@@ -1,0 +1,37 @@
+using System;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
+{
+	[DataContract]
+	public class SIM3U166_B_GQ_EXTOSC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	{ 
+		[DataMember]
+		public string Name
+		{ 
+			get
+			{ 
+				return "SIM3U166_B_GQ_EXTOSC_A_0_v1_1_1_Base";
+			} 
+			set
+			{ 
+			} 
+		} 
+		[DataMember]
+		public int Version
+		{ 
+			get
+			{ 
+				return 1; 
+			} 
+			set
+			{ 
+			} 
+		}
+	}
+}

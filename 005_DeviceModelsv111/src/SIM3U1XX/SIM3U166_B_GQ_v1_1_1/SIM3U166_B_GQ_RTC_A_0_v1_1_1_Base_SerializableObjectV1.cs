@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using DeviceModels.v1_1_1.Common.Clocks;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
+{
+	/// <summary>
+	/// Saved form of the RTC alarm settings. The member names must match those used in SaveState
+	/// and LoadState.
+	/// </summary>
+	[DataContract]
+	public class SIM3U166_B_GQ_RTC_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	{ 
+		[DataMember]
+		public string Name
+		{ 
+			get
+			{ 
+				return "SIM3U166_B_GQ_RTC_A_0_v1_1_1_Base";
+			} 
+			set
+			{ 
+			} 
+		} 
+		[DataMember]
+		public int Version
+		{ 
+			get
+			{ 
+				return 1; 
+			} 
+			set
+			{ 
+			} 
+		}
+		[DataMember]
+		public bool Alarm_0_Enable
+		{ 
+			get; set;
+		} 
+		[DataMember]
+		public string Alarm_0_Handler
+		{ 
+			get; set;
+		} 
+		[DataMember]
+		public bool Alarm_1_Enable
+		{ 
+			get; set;
+		} 
+		[DataMember]
+		public string Alarm_1_Handler
+		{ 
+			get; set;
+		} 
+		[DataMember]
+		public bool Alarm_2_Enable
+		{ 
+			get; set;
+		} 
+		[DataMember]
+		public string Alarm_2_Handler
+		{ 
+			get; set;
+		} 
+	}
+}

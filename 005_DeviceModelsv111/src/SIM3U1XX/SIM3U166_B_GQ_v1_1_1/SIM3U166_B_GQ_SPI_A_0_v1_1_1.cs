@@ -1,0 +1,33 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
+{
+    using ApplicationBuilder.Model;
+    using PropertyTools.Wpf;
+    using SiLabsComponents.Infrastructure;
+    using System.ComponentModel.Composition;
+    using DeviceModels.v1_1_1.Common.Peripherals;
+
+    public class SIM3U166_B_GQ_SPI_A_0_v1_1_1 : SIM3U166_B_GQ_SPI_A_0_v1_1_1_Base
+    {
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("SPI0", "SPI", "Communications", typeof(SIM3U166_B_GQ_SPI_A_0_v1_1_1));
+
+        /// <summary>
+        /// Gets Peripheral Information.
+        /// </summary>
+        public static ApplicationBuilder.Model.PeripheralInfo Info {
+            get {
+                return SIM3U166_B_GQ_SPI_A_0_v1_1_1.infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3U166_B_GQ_SPI_A_0_v1_1_1()
+        {
+            this.PeripheralTypeInfo = Info;
+            this.ExpandBaseSignals();
+        }
+    }
+}
