@@ -22,17 +22,24 @@ namespace ApplicationBuilder.Tests
                 .ToArray();
         }
 
-        private static string Device(string family, string folder, string version)
+        /// <summary>
+        /// The entry of a device named by its folder, e.g. SIM3U167_B_GQ: family SIM3U1XX, device
+        /// SIM3U167-B-GQ, revision B, class DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2.SIM3U167_B_GQ_v1_1_2.
+        /// </summary>
+        private static string Device(string folder, string version)
         {
             string[] parts = folder.Split('_');
-            return family + "|" + parts[0] + "-" + parts[1] + "-" + parts[2] + "|" + parts[1] + "|DeviceModels.v" + version.Replace('.', '_')
-                + "." + family + "." + folder + "_v" + version.Replace('.', '_') + "." + folder + "_v" + version.Replace('.', '_');
+            string family = folder.Substring(0, 5) + "1XX";
+            string versionSuffix = "v" + version.Replace('.', '_');
+            string deviceClass = folder + "_" + versionSuffix;
+            return family + "|" + string.Join("-", parts) + "|" + parts[1] + "|DeviceModels." + versionSuffix
+                + "." + family + "." + deviceClass + "." + deviceClass;
         }
 
         private static void AssertDevices(string version, params string[] devices)
         {
             string[] expected = devices
-                .Select(d => Device(d.StartsWith("SIM3C") ? "SIM3C1XX" : d.StartsWith("SIM3U") ? "SIM3U1XX" : "SIM3L1XX", d, version))
+                .Select(d => Device(d, version))
                 .OrderBy(name => name)
                 .ToArray();
 

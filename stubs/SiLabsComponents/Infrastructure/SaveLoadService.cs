@@ -23,7 +23,7 @@ namespace SiLabsComponents.Infrastructure
 
         public void Register(ISaveLoadParticipant participant, string name)
         {
-            participants.RemoveAll(p => p.Key == name);
+            UnRegister(name);
             participants.Add(new KeyValuePair<string, ISaveLoadParticipant>(name, participant));
         }
 

@@ -1,4 +1,5 @@
 // Stand-in for SiLabsComponents (the maker's component library): an undo stack and a redo stack of IUndoRedoAction.
+using System;
 using System.Collections.ObjectModel;
 
 namespace SiLabsComponents.Infrastructure
@@ -74,14 +75,7 @@ namespace SiLabsComponents.Infrastructure
 
         public void Undo(int numActions)
         {
-            for (int i = 0; i < numActions && undoList.Count > 0; i++)
-            {
-                IUndoRedoAction action = undoList[0];
-                undoList.RemoveAt(0);
-                action.UnExecute();
-                redoList.Insert(0, action);
-            }
-            RaiseCanChanged();
+            Move(undoList, redoList, numActions, action => action.UnExecute());
         }
 
         public void Redo()
@@ -91,12 +85,20 @@ namespace SiLabsComponents.Infrastructure
 
         public void Redo(int numActions)
         {
-            for (int i = 0; i < numActions && redoList.Count > 0; i++)
+            Move(redoList, undoList, numActions, action => action.Execute());
+        }
+
+        /// <summary>
+        /// Applies up to numActions of the newest actions of one list and moves them to the front of the other.
+        /// </summary>
+        private void Move(ObservableCollection<IUndoRedoAction> from, ObservableCollection<IUndoRedoAction> to, int numActions, Action<IUndoRedoAction> apply)
+        {
+            for (int i = 0; i < numActions && from.Count > 0; i++)
             {
-                IUndoRedoAction action = redoList[0];
-                redoList.RemoveAt(0);
-                action.Execute();
-                undoList.Insert(0, action);
+                IUndoRedoAction action = from[0];
+                from.RemoveAt(0);
+                apply(action);
+                to.Insert(0, action);
             }
             RaiseCanChanged();
         }
