@@ -221,6 +221,14 @@ namespace ApplicationBuilder.Model
             return obj;
         }
 
+        /// <summary>
+        /// Tells bindings that the properties a LoadState override just restored have changed.
+        /// </summary>
+        protected void RaiseStatePropertiesChanged()
+        {
+            RaisePropertyChanged(string.Empty, false);
+        }
+
         #endregion
 
         #region Public Properties
