@@ -68,7 +68,7 @@ namespace ApplicationBuilder.Tests
                 "SIM3C144_B_GM", "SIM3C146_B_GM", "SIM3C146_B_GQ", "SIM3C156_B_GQ", "SIM3C157_B_GM", "SIM3C157_B_GQ",
                 "SIM3C166_B_GQ", "SIM3C167_B_GM",
                 "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U146_B_GQ", "SIM3U154_B_GM", "SIM3U156_B_GM", "SIM3U156_B_GQ",
-                "SIM3U166_B_GM", "SIM3U166_B_GQ",
+                "SIM3U157_B_GQ", "SIM3U166_B_GM", "SIM3U166_B_GQ",
                 "SIM3L144_C_GM", "SIM3L146_C_GM", "SIM3L146_C_GQ", "SIM3L166_C_GM", "SIM3L166_C_GQ");
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel.Composition;
-using ValmeRixComponents.Components.Devices.v1.Common;
 using ApplicationBuilder.Model;
-using ValmeRixComponents.Infrastructure;
-using ValmeRixComponents.Infrastructure.Services;
+using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
       this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
       // Exactly one startup file is registered per toolchain: Keil, Simplicity and IAR. A new
       // toolchain needs its own entry here.
-      this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.Simplicity);
+      this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.Gcc);
       this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.Iar);
       // The system file is registered for every toolchain, so it must not be repeated in the
       // per-toolchain entries.

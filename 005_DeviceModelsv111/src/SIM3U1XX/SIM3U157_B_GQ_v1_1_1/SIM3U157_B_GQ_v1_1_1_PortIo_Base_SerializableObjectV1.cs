@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
-using ValmeRixComponents.Infrastructure;
+using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
@@ -11,7 +10,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
     /// no effect, so deserialization cannot change them.
     /// </summary>
     [DataContract]
-    public class SIM3U157_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
+    public partial class SIM3U157_B_GQ_v1_1_1_PortIo_Base_SerializableObjectV1 : ISerializableObject
     {
         [DataMember]
         public string Name { get { return "SIM3U157_B_GQ_v1_1_1_PortIo_Base"; } set { } }

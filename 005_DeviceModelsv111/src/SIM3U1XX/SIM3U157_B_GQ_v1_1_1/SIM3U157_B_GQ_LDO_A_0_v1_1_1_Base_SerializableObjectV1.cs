@@ -1,0 +1,43 @@
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
+{
+    using DeviceModels.v1_1_1.Common.Peripherals;
+    using System;
+    using System.Runtime.Serialization;
+    using System.ComponentModel;
+    using ApplicationBuilder.Model;
+    using PropertyTools.Wpf;
+    using SiLabsComponents.Infrastructure;
+
+    [DataContractAttribute()]
+    public class SIM3U157_B_GQ_LDO_A_0_v1_1_1_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject {
+        [DataMemberAttribute()]
+        public string Name {
+            get {
+                return "SIM3U157_B_GQ_LDO_A_0_v1_1_1_Base";
+            }
+            set {
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public int Version {
+            get {
+                return 1;
+            }
+            set {
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public bool Settings_LDO_Analog_Enable {
+            get;
+            set;
+        }
+        
+        [DataMemberAttribute()]
+        public SIM3U157_B_GQ_LDO_A_0_v1_1_1_Base.Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
+{
+	//============================================================================
+	[DataContract]
+	public class SIM3U157_B_GQ_USB_A_0_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+	{
+		/// <summary>
+		/// Name and Version are fixed by their getters; setters ignore incoming values, so
+		/// deserialization cannot change them.
+		/// </summary>
+		[DataMember]
+		public string Name
+		{
+			get
+			{
+				return "SIM3U157_B_GQ_USB_A_0_v1_1_1_Base";
+			}
+			set
+			{
+				return;
+			}
+		}
+
+		//--------------------------------------------------
+		// This is the object version NOT the Name version
+		// Version 1 covers name versions 1.0-1.9
+		[DataMember]
+		public Int32 Version
+		{
+			get
+			{
+				return 1;
+			}
+			set
+			{
+				return;
+			}
+		}
+	}
+}

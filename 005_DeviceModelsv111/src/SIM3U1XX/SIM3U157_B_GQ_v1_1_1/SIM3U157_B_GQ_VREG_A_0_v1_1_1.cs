@@ -1,0 +1,36 @@
+using ApplicationBuilder.Model;
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U157_B_GQ_v1_1_1
+{
+    /// <summary>
+    /// Concrete VREG0 type: it shares one static PeripheralInfo across all instances and sets it
+    /// before ExpandBaseSignals runs.
+    /// </summary>
+    public class SIM3U157_B_GQ_VREG_A_0_v1_1_1 : SIM3U157_B_GQ_VREG_A_0_v1_1_1_Base
+    {
+        private static PeripheralInfo infoStatic = new PeripheralInfo("VREG0", "VREG", "Power", typeof(SIM3U157_B_GQ_VREG_A_0_v1_1_1));
+        
+        public static PeripheralInfo Info
+        {
+            get { return SIM3U157_B_GQ_VREG_A_0_v1_1_1.infoStatic; }
+        }
+        
+ 
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3U157_B_GQ_VREG_A_0_v1_1_1() 
+        {
+            // Set before ExpandBaseSignals so that call sees this peripheral's type info.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}
