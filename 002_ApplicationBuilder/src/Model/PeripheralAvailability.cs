@@ -33,11 +33,11 @@ namespace ApplicationBuilder.Model
         /// </summary>
         /// <param name="info">Information about the selected device.</param>
         /// <param name="numAvailable">Info about device feature availability.</param>
-        public PeripheralAvailability(PeripheralInfo info, int numAvailable)
+        public PeripheralAvailability(IPeripheralInfo info, int numAvailable)
         {
             // Both assignments go through the property setters, so each raises a change
             // notification when the value differs from the default (null, zero).
-            Info = info;
+            Info = (PeripheralInfo)info;
             NumAvailable = numAvailable;
         }
 

@@ -4,7 +4,7 @@ namespace DeviceModels.v1_0.SIM3C1XX
     /// Shared base for this variant's port I/O; it only passes the device up to the family port I/O
     /// class.
     /// </summary>
-    public abstract class SIM3C146_B_GQ_v1_0_PortIo_Base : SIM3C1XX_v1_0_PortIo
+    public abstract class SIM3C146_B_GQ_v1_0_PortIo_Base : ApplicationBuilder.Model.PortIoBase
     {
 		public SIM3C146_B_GQ_v1_0_PortIo_Base(ApplicationBuilder.Model.IDevice mode)
             : base(mode)

@@ -7,7 +7,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 	/// name for instance 0, and it stores its own state block next to the one the common model
 	/// saves.
 	/// </summary>
-	public abstract class SIM3C146_B_GM_EPCA_A_0_v1_0_Base : DeviceModels.v1_0.Common.Peripherals.EPCA_A_v1_0
+	public abstract partial class SIM3C146_B_GM_EPCA_A_0_v1_0_Base : DeviceModels.v1_0.Common.Peripherals.EPCA_A_v1_0
 	{
 
 		/// <summary>
@@ -44,6 +44,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			// The register base name is kept verbatim. It is emitted as a symbol, so changing its
 			// spelling changes what generated code refers to.
 			this.BasePtrAddress = @"SI32_EPCA_0";
+			AddSignalsAndInterruptHandlers();
 		}
 	}
 	/// <summary>

@@ -63,7 +63,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             /// projects.
             /// </summary>
             [Description("Data register")]
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true, isDefault : true)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
             Data_register = 0x07
         }
 

@@ -995,7 +995,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			// The first argument must equal the second argument of the matching
 			// AppBuilderInterruptHandlerEnable and Function attributes, here "Conversion
 			// Complete". That string is the only link between the property pair and this handler.
-			var handler = new InterruptHandler("Conversion Complete", "SARADC1_conv_complete_handler", isCustom: false);
+			var handler = new InterruptHandler("Conversion Complete", "SARADC1_conv_complete_handler", false);
 			// Within the shared IRQ routine this check picks out the single-conversion flag.
 			// Without it the sub-handler could not tell its own event apart from the other four.
 			handler.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending");
@@ -1007,21 +1007,21 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			
 			// The name "Scan Complete" must match the category and attribute text on
 			// Scan_Complete_Enable and Scan_Complete_Handler.
-			handler = new InterruptHandler("Scan Complete", "SARADC1_scan_done_handler", isCustom: false);
+			handler = new InterruptHandler("Scan Complete", "SARADC1_scan_done_handler", false);
 			handler.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending");
 			handler.DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt";
 			handler.EnabledFunctionName = "SI32_SARADC_A_enable_scan_done_interrupt";
 			irqHandler_SARADC1.AddSecondLevelHandlers(handler);
 			
 			// The name "FIFO Overrun" must match the attributes on the FIFO_Overrun properties.
-			handler = new InterruptHandler("FIFO Overrun", "SARADC1_fifo_overrun_handler", isCustom: false);
+			handler = new InterruptHandler("FIFO Overrun", "SARADC1_fifo_overrun_handler", false);
 			handler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending");
 			handler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt";
 			handler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_overrun_interrupt";
 			irqHandler_SARADC1.AddSecondLevelHandlers(handler);
 			
 			// The name "FIFO Underrun" must match the attributes on the FIFO_Underrun properties.
-			handler = new InterruptHandler("FIFO Underrun", "SARADC1_fifo_underrun_handler", isCustom: false);
+			handler = new InterruptHandler("FIFO Underrun", "SARADC1_fifo_underrun_handler", false);
 			handler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending");
 			handler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt";
 			handler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_underrun_interrupt";
@@ -1030,7 +1030,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
 			// The display name mentions characteristic 0, and so do the enable and disable
 			// functions. The pending check instead names the generic window-compare flag, so only
 			// these strings tie this handler to characteristic 0.
-			handler = new InterruptHandler("Characteristic 0 Window Compare", "SARADC1_window_compare_handler", isCustom: false);
+			handler = new InterruptHandler("Characteristic 0 Window Compare", "SARADC1_window_compare_handler", false);
 			handler.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending");
 			handler.DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt";
 			handler.EnabledFunctionName = "SI32_SARADC_A_enable_characteristic0_window_comparison_interrupt";

@@ -13,7 +13,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
     /// <remarks>
     /// This class is located in the base layer due to how the model assembly looks for source files via generated namespaces.
     /// </remarks>
-    public abstract class SIM3C157_B_GM_EPCA_A_0_v1_0_Base: DeviceModels.v1_0.Common.Peripherals.EPCA_A_v1_0
+    public abstract partial class SIM3C157_B_GM_EPCA_A_0_v1_0_Base: DeviceModels.v1_0.Common.Peripherals.EPCA_A_v1_0
     {
         /// <summary>
         /// Saves this model's settings into the project after the inherited model has saved its
@@ -312,6 +312,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             // The base pointer is kept as the symbolic name SI32_EPCA_0, not as a numeric address.
             this.BasePtrAddress = "SI32_EPCA_0";
             #endregion
+            AddSignalsAndInterruptHandlers();
         }
     }
 

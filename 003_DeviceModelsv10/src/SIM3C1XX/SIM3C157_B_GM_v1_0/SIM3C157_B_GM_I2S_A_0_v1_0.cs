@@ -127,14 +127,14 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
       FirstLevelInterruptHandler i2s0tx = new FirstLevelInterruptHandler(this) { Name = "I2S0TX", Function = "I2S0TX_IRQHandler" };
       // Each source gets a display name, a default handler name, a pending-check function and
       // enable/disable function names. All of these are passed through as strings.
-      InterruptHandler tx_underflow = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", async: false);
+      InterruptHandler tx_underflow = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", false);
       tx_underflow.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending");
       tx_underflow.DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_underflow_interrupt";
       tx_underflow.EnabledFunctionName  = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt";
       // Attaches the source under I2S0TX, so it is dispatched from I2S0TX_IRQHandler.
       i2s0tx.AddSecondLevelHandlers(tx_underflow);
 
-      InterruptHandler tx_watermark = new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler", async: false);
+      InterruptHandler tx_watermark = new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler", false);
       tx_watermark.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending");
       tx_watermark.DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_watermark_interrupt";
       tx_watermark.EnabledFunctionName  = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt";
@@ -145,13 +145,13 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 
       // Rx Interrupts
       FirstLevelInterruptHandler i2s0rx = new FirstLevelInterruptHandler(this) { Name = "I2S0RX", Function = "I2S0RX_IRQHandler" };
-      InterruptHandler rx_overflow = new InterruptHandler("Rx Overflow", "I2S0_rx_underflow_handler", async: false);
+      InterruptHandler rx_overflow = new InterruptHandler("Rx Overflow", "I2S0_rx_underflow_handler", false);
       rx_overflow.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending");
       rx_overflow.DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_overflow_interrupt";
       rx_overflow.EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt";
       i2s0rx.AddSecondLevelHandlers(rx_overflow);
 
-      InterruptHandler rx_watermark = new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler", async: false);
+      InterruptHandler rx_watermark = new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler", false);
       rx_watermark.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending");
       rx_watermark.DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_watermark_interrupt";
       rx_watermark.EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt";

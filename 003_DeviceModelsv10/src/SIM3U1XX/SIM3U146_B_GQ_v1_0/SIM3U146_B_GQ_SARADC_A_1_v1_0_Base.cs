@@ -1012,7 +1012,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [Category("Interrupts|Conversion Complete")]
-        [AppBuilderInterruptHandlerEnable("SARADC1", "Conversion Complete", new object[] { })]
+        [AppBuilderInterruptHandlerEnable("SARADC1", "Conversion Complete")]
         public virtual bool Conversion_Complete_Enable
         {
             get
@@ -1050,7 +1050,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Handler")]
         [Category("Interrupts|Conversion Complete")]
-        [AppBuilderInterruptHandlerFunction("SARADC1", "Conversion Complete", new object[] { })]
+        [AppBuilderInterruptHandlerFunction("SARADC1", "Conversion Complete")]
         public virtual string Conversion_Complete_Handler
         {
             get
@@ -1088,7 +1088,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [Category("Interrupts|Scan Complete")]
-        [AppBuilderInterruptHandlerEnable("SARADC1", "Scan Complete", new object[] { })]
+        [AppBuilderInterruptHandlerEnable("SARADC1", "Scan Complete")]
         public virtual bool Scan_Complete_Enable
         {
             get
@@ -1124,7 +1124,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Handler")]
         [Category("Interrupts|Scan Complete")]
-        [AppBuilderInterruptHandlerFunction("SARADC1", "Scan Complete", new object[] { })]
+        [AppBuilderInterruptHandlerFunction("SARADC1", "Scan Complete")]
         public virtual string Scan_Complete_Handler
         {
             get
@@ -1160,7 +1160,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [Category("Interrupts|FIFO Overrun")]
-        [AppBuilderInterruptHandlerEnable("SARADC1", "FIFO Overrun", new object[] { })]
+        [AppBuilderInterruptHandlerEnable("SARADC1", "FIFO Overrun")]
         public virtual bool FIFO_Overrun_Enable
         {
             get
@@ -1196,7 +1196,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Handler")]
         [Category("Interrupts|FIFO Overrun")]
-        [AppBuilderInterruptHandlerFunction("SARADC1", "FIFO Overrun", new object[] { })]
+        [AppBuilderInterruptHandlerFunction("SARADC1", "FIFO Overrun")]
         public virtual string FIFO_Overrun_Handler
         {
             get
@@ -1232,7 +1232,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [Category("Interrupts|FIFO Underrun")]
-        [AppBuilderInterruptHandlerEnable("SARADC1", "FIFO Underrun", new object[] { })]
+        [AppBuilderInterruptHandlerEnable("SARADC1", "FIFO Underrun")]
         public virtual bool FIFO_Underrun_Enable
         {
             get
@@ -1268,7 +1268,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Handler")]
         [Category("Interrupts|FIFO Underrun")]
-        [AppBuilderInterruptHandlerFunction("SARADC1", "FIFO Underrun", new object[] { })]
+        [AppBuilderInterruptHandlerFunction("SARADC1", "FIFO Underrun")]
         public virtual string FIFO_Underrun_Handler
         {
             get
@@ -1305,7 +1305,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Enable")]
         [Category("Interrupts|Characteristic 0 Window Compare")]
-        [AppBuilderInterruptHandlerEnable("SARADC1", "Characteristic 0 Window Compare", new object[] { })]
+        [AppBuilderInterruptHandlerEnable("SARADC1", "Characteristic 0 Window Compare")]
         public virtual bool Characteristic_0_Window_Compare_Enable
         {
             get
@@ -1341,7 +1341,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         [SortOrder(1000)]
         [DisplayName("Handler")]
         [Category("Interrupts|Characteristic 0 Window Compare")]
-        [AppBuilderInterruptHandlerFunction("SARADC1", "Characteristic 0 Window Compare", new object[] { })]
+        [AppBuilderInterruptHandlerFunction("SARADC1", "Characteristic 0 Window Compare")]
         public virtual string Characteristic_0_Window_Compare_Handler
         {
             get

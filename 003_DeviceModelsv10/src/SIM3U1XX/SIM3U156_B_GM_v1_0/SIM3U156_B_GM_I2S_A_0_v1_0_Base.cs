@@ -298,12 +298,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 			FirstLevelInterruptHandler firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
 			firstLevelInterruptHandler.Name = "I2S0TX";
 			firstLevelInterruptHandler.Function = "I2S0TX_IRQHandler";
-			InterruptHandler interruptHandler = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", passAsParameter: false);
+			InterruptHandler interruptHandler = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", false);
 			interruptHandler.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending");
 			interruptHandler.DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_underflow_interrupt";
 			interruptHandler.EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt";
 			firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
-			interruptHandler = new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler", passAsParameter: false);
+			interruptHandler = new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler", false);
 			interruptHandler.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending");
 			interruptHandler.DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_watermark_interrupt";
 			interruptHandler.EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt";
@@ -317,12 +317,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 			// The generated function name for Rx Overflow is "I2S0_rx_underflow_handler", although
 			// its display name and check functions say overflow; the display name "Rx Overflow" is
 			// what the property attributes refer to.
-			interruptHandler = new InterruptHandler("Rx Overflow", "I2S0_rx_underflow_handler", passAsParameter: false);
+			interruptHandler = new InterruptHandler("Rx Overflow", "I2S0_rx_underflow_handler", false);
 			interruptHandler.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending");
 			interruptHandler.DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_overflow_interrupt";
 			interruptHandler.EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt";
 			firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
-			interruptHandler = new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler", passAsParameter: false);
+			interruptHandler = new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler", false);
 			interruptHandler.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending");
 			interruptHandler.DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_watermark_interrupt";
 			interruptHandler.EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt";

@@ -271,28 +271,21 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			{
 				Name = "I2S0TX",
 				Function = "I2S0TX_IRQHandler",
-				SecondLevelHandlers = new List<InterruptHandler>()
-				{
-					new InterruptHandler( "Tx Underflow", "I2S0_tx_underflow_handler", false )
-					{ 
-						PendingCheckFunctionList = new List<PendingCheckFunctionInfo>
-					    {
-					        new PendingCheckFunctionInfo( "SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending" )
-					    },
-						DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_underflow_interrupt",
-						EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt"
-					},
-					new InterruptHandler( "Tx Watermark", "I2S0_tx_watermark_handler", false )
-					{ 
-						PendingCheckFunctionList = new List<PendingCheckFunctionInfo>
-					    {
-					        new PendingCheckFunctionInfo( "SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending" )
-					    },
-						DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_watermark_interrupt",
-						EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt"
-					},
-				}
 			};
+			var handler1 = new InterruptHandler( "Tx Underflow", "I2S0_tx_underflow_handler", false )
+			{ 
+				DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_underflow_interrupt",
+				EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt"
+			};
+			handler1.AddPendingCheckFunction( "SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending" );
+			fli.AddSecondLevelHandlers(handler1);
+			var handler2 = new InterruptHandler( "Tx Watermark", "I2S0_tx_watermark_handler", false )
+			{ 
+				DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_watermark_interrupt",
+				EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt"
+			};
+			handler2.AddPendingCheckFunction( "SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending" );
+			fli.AddSecondLevelHandlers(handler2);
 			AddFirstLevelInterruptHandler(fli);
 			
 			// The receive interrupts are set up the same way, on a separate vector.
@@ -300,28 +293,21 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			{
 				Name = "I2S0RX",
 				Function = "I2S0RX_IRQHandler",
-				SecondLevelHandlers = new List<InterruptHandler>()
-				{
-					new InterruptHandler( "Rx Overflow", "I2S0_rx_underflow_handler", false )
-					{ 
-						PendingCheckFunctionList = new List<PendingCheckFunctionInfo>
-					    {
-					        new PendingCheckFunctionInfo( "SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending" )
-					    },
-						DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_overflow_interrupt",
-						EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt"
-					},
-					new InterruptHandler( "Rx Watermark", "I2S0_rx_watermark_handler", false )
-					{ 
-						PendingCheckFunctionList = new List<PendingCheckFunctionInfo>
-					    {
-					        new PendingCheckFunctionInfo( "SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending" )
-					    },
-						DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_watermark_interrupt",
-						EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt"
-					},
-				}
 			};
+			var handler3 = new InterruptHandler( "Rx Overflow", "I2S0_rx_underflow_handler", false )
+			{ 
+				DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_overflow_interrupt",
+				EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt"
+			};
+			handler3.AddPendingCheckFunction( "SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending" );
+			fli.AddSecondLevelHandlers(handler3);
+			var handler4 = new InterruptHandler( "Rx Watermark", "I2S0_rx_watermark_handler", false )
+			{ 
+				DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_watermark_interrupt",
+				EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt"
+			};
+			handler4.AddPendingCheckFunction( "SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending" );
+			fli.AddSecondLevelHandlers(handler4);
 			AddFirstLevelInterruptHandler(fli);
 		}
 	}

@@ -7,7 +7,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
   /// <summary>
   /// Peripheral with do nothing implementation
   /// </summary>
-  public abstract class SIM3U164_B_GM_EPCA_A_0_v1_0_Base : EPCA_A_v1_0
+  public abstract partial class SIM3U164_B_GM_EPCA_A_0_v1_0_Base : EPCA_A_v1_0
   {
     /// <summary>
     /// SaveState

@@ -346,54 +346,54 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
         /// </summary>
         [PinEnum]
         public enum Settings_Output_Update_Trigger_Enum {
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             [Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow = 0,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             [Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow1 = 1,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
             [Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow = 2,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
             [Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow2 = 3,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
             [Description("Rising Edge")]
             Rising_Edge = 4,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
             [Description("Falling Edge")]
             Falling_Edge = 5,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
             [Description("Any Edge")]
             Any_Edge = 6,
             /// <summary>
             /// Marked as the tool's default although the backing field starts at value 0.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", false)]
             [Description("Data register")]
             Data_register = 7,
         }
 
         [PinEnum]
         public enum Settings_Edge_Trigger_Source_Enum {
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "", false)]
             [Description("PB3.0")]
             PB3_0 = 0,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "", false)]
             [Description("PB3.1")]
             PB3_1 = 1,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "", false)]
             [Description("PB3.2")]
             PB3_2 = 2,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "", false)]
             [Description("PB3.3")]
             PB3_3 = 3,
             /// <summary>
             /// No package pin is given for this source, unlike the PB3 entries; its register
             /// constant is DACNT7, not DACNT4.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", 1, 1, "", false)]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
             [Description("SSG0 EX3")]
             SSG0_EX3 = 4
         }

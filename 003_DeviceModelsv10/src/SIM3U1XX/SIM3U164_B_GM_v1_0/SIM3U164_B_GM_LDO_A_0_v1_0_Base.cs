@@ -137,7 +137,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
         /// Unlike the IDAC pin enums, members map to parameterless calls through AppBuilderEnum.
         /// </summary>
         public enum Settings_LDO_Bias_Current_Selection_Enum {
-            [AppBuilderEnum("SI32_LDO_A_select_high_bias", "", -1, true, false, isDefault: true)]
+            [AppBuilderEnum("SI32_LDO_A_select_high_bias", "", -1, true, false)]
             [Description("High Bias")]
             High_Bias = 0,
             [AppBuilderEnum("SI32_LDO_A_select_low_bias", "", -1, false, false)]

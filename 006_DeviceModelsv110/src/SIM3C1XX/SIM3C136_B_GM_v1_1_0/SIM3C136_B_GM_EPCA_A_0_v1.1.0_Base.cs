@@ -283,7 +283,7 @@ public class SIM3C136_B_GM_EPCA_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializ
 /// Device-specific layer over the common EPCA model. It fixes the revision and register base name
 /// and registers its own saved object.
 /// </summary>
-public abstract class SIM3C136_B_GM_EPCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.EPCA_A_v1_1_0
+public abstract partial class SIM3C136_B_GM_EPCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.EPCA_A_v1_1_0
 {
 	/// <summary>
 	/// Runs the base save first, then adds this layer's object under its own key.

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Views.Controls;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 

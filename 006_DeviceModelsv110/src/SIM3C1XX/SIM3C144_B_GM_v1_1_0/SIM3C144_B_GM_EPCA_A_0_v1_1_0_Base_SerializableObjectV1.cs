@@ -2,14 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Models;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Pages;
-using ApplicationBuilder.Utils;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Components;
-using DeviceModels.v1_1_0.Common.Devices;
-using DeviceModels.SiLabsConverter;
 using DeviceModels.v1_1_0.Common.Peripherals;
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 {

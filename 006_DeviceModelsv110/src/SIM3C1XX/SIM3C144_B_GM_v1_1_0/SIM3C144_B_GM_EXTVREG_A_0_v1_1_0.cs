@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using ApplicationBuilder.Models;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Pages;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_0.Common.Devices;
-using DeviceModels.SiLabsConverter;
 using DeviceModels.v1_1_0.Common.Peripherals;
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 {

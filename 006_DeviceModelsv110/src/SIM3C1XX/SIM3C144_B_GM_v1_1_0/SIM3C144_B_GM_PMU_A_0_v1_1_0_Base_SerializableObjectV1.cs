@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Resources;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 {

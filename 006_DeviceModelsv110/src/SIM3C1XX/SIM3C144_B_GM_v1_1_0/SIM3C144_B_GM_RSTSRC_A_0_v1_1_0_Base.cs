@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using PropertyTools.Wpf;
 using System.Windows;
-using SiLabsComponents.Resources;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 

@@ -3,8 +3,6 @@
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 {
 	using System;
-	using ApplicationBuilder.Rule.v1_7;
-	using ApplicationBuilder.Globals.Model.v1_7;
 	using SiLabsComponents.Infrastructure;
 	using System.ComponentModel.Composition;
 	using System.Runtime.Serialization;

@@ -1,8 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization.Json;
 using ApplicationBuilder.Model;
-using SiLabsComponents.IO;
-using SiLabsComponents.Script;  
 using SiLabsComponents.Infrastructure;  
 
 

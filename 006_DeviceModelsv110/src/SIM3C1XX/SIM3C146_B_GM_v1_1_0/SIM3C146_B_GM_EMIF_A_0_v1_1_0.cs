@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 {
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.ClusitSerializerMultiFileV2;
 
     public class SIM3C146_B_GM_EMIF_A_0_v1_1_0 : SIM3C146_B_GM_EMIF_A_0_v1_1_0_Base
     {

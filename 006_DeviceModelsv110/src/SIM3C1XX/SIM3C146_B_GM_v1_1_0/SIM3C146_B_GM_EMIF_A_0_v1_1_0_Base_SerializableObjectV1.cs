@@ -1,5 +1,4 @@
 using System;
-using SiLabsComponents.ClusitSerializerMultiFileV2;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using SiLabsComponents;

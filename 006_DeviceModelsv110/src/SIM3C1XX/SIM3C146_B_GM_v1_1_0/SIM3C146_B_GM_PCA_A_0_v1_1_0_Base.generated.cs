@@ -1,14 +1,10 @@
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 {
-	using ApplicationBuilder.ModelBase;
 	using ApplicationBuilder.Model;
-	using SiLabsComponents.Application;
-	using SiLabsComponents.Document;
 	using SiLabsComponents.Infrastructure;
 	using System;
 	using System.Windows;
 	using System.Runtime.Serialization;
-	using ImportHelper = SiLabsComponents.Infrastructure.ImportHelper;
 	
 	public class SIM3C146_B_GM_PCA_A_0_v1_1_0 : SIM3C146_B_GM_PCA_A_0_v1_1_0_Base
 	{

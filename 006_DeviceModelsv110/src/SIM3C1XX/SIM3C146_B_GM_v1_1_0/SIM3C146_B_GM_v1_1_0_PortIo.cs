@@ -1,7 +1,4 @@
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.ValueType;
-using ApplicationBuilder.Model.DeviceIoConfiguration;
-using ConfigurationComponents.PinAllocation;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 {

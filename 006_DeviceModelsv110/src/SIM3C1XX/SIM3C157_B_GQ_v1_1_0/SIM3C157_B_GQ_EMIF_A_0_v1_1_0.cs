@@ -36,9 +36,9 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 		}
 		
 		private static PeripheralInfo infoStatic = new PeripheralInfo(
-		    ComponentName:		    "EMIF0", 
-		    DisplayName:		    "EMIF", 
-		    FunctionalCategory:	    "Communications", 
-		    ComponentType:		    typeof(SIM3C157_B_GQ_EMIF_A_0_v1_1_0));
+		    "EMIF0", 
+		    "EMIF", 
+		    "Communications", 
+		    typeof(SIM3C157_B_GQ_EMIF_A_0_v1_1_0));
 	}
 }

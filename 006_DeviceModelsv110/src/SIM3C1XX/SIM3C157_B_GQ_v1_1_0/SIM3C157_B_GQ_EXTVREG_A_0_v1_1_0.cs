@@ -4,11 +4,6 @@ using ApplicationBuilder.Model;
 
 // Configuration extension namespaces
 
-using ApplicationBuilder.Pipeline;
-using ApplicationBuilder.Services;
-using ApplicationBuilder.Services.Output;
-using ApplicationBuilder.Services.Validation;
-using SiLabsComponents.Exceptions;
 using System.ComponentModel.Composition;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0

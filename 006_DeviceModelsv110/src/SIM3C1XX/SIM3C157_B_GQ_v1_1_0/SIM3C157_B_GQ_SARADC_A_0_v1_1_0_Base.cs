@@ -107,8 +107,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 		  _serializableObject.FIFO_Overrun_Handler = FIFO_Overrun_Handler;
 		  _serializableObject.FIFO_Underrun_Enable = FIFO_Underrun_Enable;
 		  _serializableObject.FIFO_Underrun_Handler = FIFO_Underrun_Handler;
-		  _serializableObject.Characteristic_0_Window_Compare_Enable = Characteristic_0_Window_Compare_Enable;
-		  _serializableObject.Characteristic_0_Window_Compare_Handler = Characteristic_0_Window_Compare_Handler;
+		  _serializableObject.Characteristic_0_Window_Compare_Enable = Window_Compare_Enable;
+		  _serializableObject.Characteristic_0_Window_Compare_Handler = Window_Compare_Handler;
 		  return _serializableObject;
 	  }
 	  /// <summary>
@@ -142,8 +142,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 		  FIFO_Overrun_Handler = obj.FIFO_Overrun_Handler;
 		  FIFO_Underrun_Enable = (bool)obj.FIFO_Underrun_Enable;
 		  FIFO_Underrun_Handler = obj.FIFO_Underrun_Handler;
-		  Characteristic_0_Window_Compare_Enable = (bool)obj.Characteristic_0_Window_Compare_Enable;
-		  Characteristic_0_Window_Compare_Handler = obj.Characteristic_0_Window_Compare_Handler;
+		  Window_Compare_Enable = (bool)obj.Characteristic_0_Window_Compare_Enable;
+		  Window_Compare_Handler = obj.Characteristic_0_Window_Compare_Handler;
 	  }
    }
 

@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DerivedTraits;
-using ApplicationBuilder.Model.Utilities;
-using ApplicationBuilder.Commands;
 using System.Windows.Controls;
-using ApplicationBuilder.Model.Exceptions;
 using System.Windows;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0

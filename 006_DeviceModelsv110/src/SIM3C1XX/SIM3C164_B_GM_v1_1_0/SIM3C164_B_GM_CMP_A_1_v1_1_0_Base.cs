@@ -1,12 +1,7 @@
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Signals;
-using ApplicationBuilder.Model.Interface;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Generator;
-using SiLabsComponents.Interfaces;
 using DeviceModels.v1_1_0.SIM3C1XX;
-using PropertyTools.DataAnnotations;
 using DeviceModels.v1_1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0

@@ -1,17 +1,10 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Windows;
-using ApplicationBuilder.Controller;
-using ApplicationBuilder.Controller.Project;
-using ApplicationBuilder.Controller.Notification;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Models;
-using SiLabsComponents.Generator;
-using SiLabsComponents.Interfaces;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.SIM3C1XX;
-using PropertyTools.DataAnnotations;
 using System.Runtime.Serialization;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0

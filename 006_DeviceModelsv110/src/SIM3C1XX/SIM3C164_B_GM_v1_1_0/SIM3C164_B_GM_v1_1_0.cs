@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.GeneratorIntermediates.CodeGeneration;
 using System.ComponentModel.Composition;
 
 /** @file SIM3C164_B_GM_v1_1_0_Datastructures_v1.cs

@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.GeneratorIntermediates.CodeGeneration;
 using System.ComponentModel.Composition;
 
 /** @file SIM3C164_B_GM_Base_v1_1_0_Datastructures_v1.cs
@@ -62,47 +61,47 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
 
          // Defines the peripherals available on this device
          // Use a separate line for each peripheral since no one else is using this class
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SARADC_A_0_v1_1_0.Info, instances:1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SARADC_A_0_v1_1_0.Info, 1));
          // Each peripheral instance is registered as its own entry with instances:1. Keep this
          // list in step with PeripheralInfos in the factory, which lists the same entries.
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SARADC_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SSG_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CAPSENSE_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CMP_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CMP_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IVC_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IDAC_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IDAC_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2C_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2C_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2S_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_2_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_USART_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_USART_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_UART_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_UART_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_FLASHCTRL_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PMU_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VMON_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_EXTVREG_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VREG_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LDO_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VREF_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LPTIMER_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_TIMER_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_TIMER_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_EPCA_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PCA_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PCA_A_1_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_WDTIMER_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_AES_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CRC_A_0_v1_1_0.Info, instances:1));
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LOCK_A_0_v1_1_0.Info, instances:1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SARADC_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SSG_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CAPSENSE_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CMP_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CMP_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IVC_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IDAC_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_IDAC_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2C_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2C_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_I2S_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_SPI_A_2_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_USART_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_USART_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_UART_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_UART_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_FLASHCTRL_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PMU_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VMON_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_EXTVREG_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VREG_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LDO_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_VREF_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LPTIMER_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_TIMER_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_TIMER_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_EPCA_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PCA_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_PCA_A_1_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_WDTIMER_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_AES_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_CRC_A_0_v1_1_0.Info, 1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_LOCK_A_0_v1_1_0.Info, 1));
          // Peripheral availability is filled in before PortIo is built, so pin routing can see the
          // full peripheral set.
-         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_RSTSRC_A_0_v1_1_0.Info, instances:1));
+         AvailablePeripheralsInternal.Add(new PeripheralAvailability(SIM3C164_B_GM_RSTSRC_A_0_v1_1_0.Info, 1));
 
          // Set up pin configuration data structures
          PortIo = new SIM3C164_B_GM_v1_1_0_PortIo(this);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.GeneratorIntermediates.CodeGeneration;
 
 /** @file SIM3C164_B_GM_v1_1_0_Factory_v1.cs
  * @brief Chip Factory Definition File

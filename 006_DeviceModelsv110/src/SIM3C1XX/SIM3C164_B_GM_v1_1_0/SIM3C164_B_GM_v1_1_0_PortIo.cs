@@ -1,6 +1,5 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.GeneratorIntermediates.CodeGeneration;
 
 /** @file SIM3C164_B_GM_PortIo_Base_v1_1_0_Datastructures_v1.cs
  * @brief Model class definition for a device with XBAR and Port routed peripherals

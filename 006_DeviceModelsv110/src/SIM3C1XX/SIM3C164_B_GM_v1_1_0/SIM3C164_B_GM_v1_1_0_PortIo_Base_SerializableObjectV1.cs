@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using ApplicationBuilder.GeneratorIntermediates.CodeGeneration;
 
 /** @file SIM3C164_B_GM_PortIo_Base_v1_1_0_PortIoDataStructures_v1.cs
  * @brief Port IO data structures

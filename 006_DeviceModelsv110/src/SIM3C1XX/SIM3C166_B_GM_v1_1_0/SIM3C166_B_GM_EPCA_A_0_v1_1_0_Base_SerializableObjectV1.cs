@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools;
-using SortableBindingListLib;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
 {

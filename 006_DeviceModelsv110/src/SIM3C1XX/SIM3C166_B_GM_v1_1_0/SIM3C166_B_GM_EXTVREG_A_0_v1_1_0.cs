@@ -1,7 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools;
-using SortableBindingListLib;
 using DeviceModels.v1_1_0.Common;
 using DeviceModels.v1_1_0.Common.Peripherals;
 

@@ -1,7 +1,6 @@
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using PropertyTools;
-using SortableBindingListLib;
 using DeviceModels.v1_1_0.Common;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0;

@@ -1,6 +1,5 @@
 #region Using directives
 
-using SiLabsComponents.SIM3C1XX;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;

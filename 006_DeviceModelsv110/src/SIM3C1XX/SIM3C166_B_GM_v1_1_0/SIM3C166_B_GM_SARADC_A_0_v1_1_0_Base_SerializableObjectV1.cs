@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using SiLabsComponents.SIM3C1XX;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;

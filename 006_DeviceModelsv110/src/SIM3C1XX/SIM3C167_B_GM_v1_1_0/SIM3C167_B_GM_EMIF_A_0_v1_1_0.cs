@@ -6,11 +6,7 @@ using System.Runtime.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.DesignRule;
-using ArchitectInterface;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Resources.SIM3C1XX;
-using SiLabsComponents.Resources;
 //This file has been changed since the auto-generation
 
 

@@ -3,7 +3,6 @@ using System.Linq;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using ApplicationBuilder.ViewModel.MetaData;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 {

@@ -1,13 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 {
 	using ApplicationBuilder.Model;
-	using SiLabsComponents.Infrastructure.DataAccess;
-	using SiLabsComponents.Infrastructure.DataAccess.DataAccessLookupServices;
-	using SiLabsComponents.Infrastructure.Utilities;
-	using MPLAB_Harmony_v1_0_0;
-	using SiLabs_Application_v1_0;
 	using System.ComponentModel.Composition;
-	using SiLabsComponents.Infrastructure.Utilities.RmuLoader;
 
 	// Class SIM3C167_B_GM_SARADC_A_0_v1_1_0
 	public class SIM3C167_B_GM_SARADC_A_0_v1_1_0 : SIM3C167_B_GM_SARADC_A_0_v1_1_0_Base

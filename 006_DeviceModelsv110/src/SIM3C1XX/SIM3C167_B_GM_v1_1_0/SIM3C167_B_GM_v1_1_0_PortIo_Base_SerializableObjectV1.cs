@@ -1,6 +1,5 @@
 using System;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0

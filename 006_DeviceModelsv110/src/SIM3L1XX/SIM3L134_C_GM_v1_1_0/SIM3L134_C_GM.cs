@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Services;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_0.Common.ClockSources;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 {

@@ -1,4 +1,3 @@
-using ApplicationBuilder.Common.ComponentModel;
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0.SignalGroups;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 {

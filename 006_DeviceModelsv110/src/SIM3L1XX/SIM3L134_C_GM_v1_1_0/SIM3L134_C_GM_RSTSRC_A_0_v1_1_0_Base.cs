@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
-using DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0.SignalGroups;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 {

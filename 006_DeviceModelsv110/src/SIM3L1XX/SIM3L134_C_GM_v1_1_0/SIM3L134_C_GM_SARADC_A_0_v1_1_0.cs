@@ -9,7 +9,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
     using global::System.Text;
     using global::System.Runtime.Serialization;
     using global::ApplicationBuilder.Model;
-    using global::ApplicationBuilder.Model.Infrastructure;
     using global::SiLabsComponents.Infrastructure;
 
     /// <summary>

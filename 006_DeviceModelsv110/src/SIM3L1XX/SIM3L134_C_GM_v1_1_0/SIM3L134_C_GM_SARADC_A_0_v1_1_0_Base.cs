@@ -97,28 +97,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       var interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Conversion Complete", "SARADC0_conv_complete_handler");
       // All five pending checks are added with the same order, -1, so none of them is given
       // priority over another by this value.
-      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", order:-1);
+      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending");
       interruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_single_conversion_complete_interrupt";
       interruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_single_conversion_complete_interrupt";
       firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
 
       // The title "Scan Complete" must equal the title used in the Scan_Complete attributes.
       interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Scan Complete", "SARADC0_scan_done_handler");
-      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending", order:-1);
+      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending");
       interruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt";
       interruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_scan_done_interrupt";
       firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
 
       // The title "FIFO Overrun" must equal the title used in the FIFO_Overrun attributes.
       interruptHandler = new ApplicationBuilder.Model.InterruptHandler("FIFO Overrun", "SARADC0_fifo_overrun_handler");
-      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", order:-1);
+      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending");
       interruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt";
       interruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_overrun_interrupt";
       firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
 
       // The title "FIFO Underrun" must equal the title used in the FIFO_Underrun attributes.
       interruptHandler = new ApplicationBuilder.Model.InterruptHandler("FIFO Underrun", "SARADC0_fifo_underrun_handler");
-      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", order:-1);
+      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending");
       interruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt";
       interruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_underrun_interrupt";
       firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
@@ -126,7 +126,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       // The title "Characteristic 0 Window Compare" must equal the title used in the
       // Characteristic_0_Window_Compare attributes.
       interruptHandler = new ApplicationBuilder.Model.InterruptHandler("Characteristic 0 Window Compare", "SARADC0_window_compare_handler");
-      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending", order:-1);
+      interruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending");
       interruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt";
       interruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_characteristic0_window_comparison_interrupt";
       firstLevelInterruptHandler.AddSecondLevelHandlers(interruptHandler);
@@ -600,25 +600,25 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       /// <summary>
       /// isDefaultPin is set on member 0, which is also the value an unset field holds.
       /// </summary>
-      [Description("\"On Demand\" by writing 1 to ADBUSY"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", isDefaultPin: true)]
+      [Description("\"On Demand\" by writing 1 to ADBUSY"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "0", 1, "", true)]
       _On_Demand_by_writing_1_to_ADBUSY=0,
-      [Description("Timer 0 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1")]
+      [Description("Timer 0 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "1", 1, "")]
       Timer_0_Low_Overflow=1,
-      [Description("Timer 0 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2")]
+      [Description("Timer 0 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "2", 1, "")]
       Timer_0_High_Overflow=2,
-      [Description("Timer 1 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3")]
+      [Description("Timer 1 Low Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "3", 1, "")]
       Timer_1_Low_Overflow=3,
-      [Description("Timer 1 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4")]
+      [Description("Timer 1 High Overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "4", 1, "")]
       Timer_1_High_Overflow=4,
-      [Description("EPCA0 synchronization pulse"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5")]
+      [Description("EPCA0 synchronization pulse"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "5", 1, "")]
       EPCA0_synchronization_pulse=5,
-      [Description("I2C0 Timer overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6")]
+      [Description("I2C0 Timer overflow"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "6", 1, "")]
       I2C0_Timer_overflow=6,
       /// <summary>
       /// The register argument jumps from "6" to "15" while the enum value continues at 7. The two
       /// numbers cannot be derived from each other.
       /// </summary>
-      [Description("ADCnT15 routed through crossbar"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15")]
+      [Description("ADCnT15 routed through crossbar"), AppBuilderPin("SI32_SARADC_A_select_start_of_conversion_source", "15", 1, "")]
       ADCnT15_routed_through_crossbar=7
     }
 
@@ -634,7 +634,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       /// Two members are described as "PB0.3". PB0_31 (value 0) passes "0" and PB0_32 (value 19)
       /// passes "23", so they remain distinct choices.
       /// </summary>
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -682,28 +682,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       /// From VSS onward the register argument is always the enum value plus 4. For example, VSS is
       /// 20 and passes "24", and END is 27 and passes "31".
       /// </summary>
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot0_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_1_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -743,28 +743,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot1_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_2_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -804,28 +804,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot2_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_3_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -865,28 +865,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot3_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_4_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -926,28 +926,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot4_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_5_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -987,28 +987,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot5_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_6_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -1048,28 +1048,28 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot6_channel", "31", 1, "")]
       END=27
     }
 
     [PinEnum]
     public enum Timeslot_Settings_Timeslot_7_Channel_Enum
     {
-      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB0.3", isDefaultPin: true)]
+      [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "0", 1, "PB0.3", true)]
       PB0_31=0,
       [Description("PB0.9"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "1", 1, "PB0.9")]
       PB0_9=1,
@@ -1109,21 +1109,21 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
       PB0_2=18,
       [Description("PB0.3"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "23", 1, "PB0.3")]
       PB0_32=19,
-      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "24")]
+      [Description("VSS"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "24", 1, "")]
       VSS=20,
-      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "25")]
+      [Description("Digital LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "25", 1, "")]
       Digital_LDO_Output=21,
-      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "26")]
+      [Description("Memory LDO Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "26", 1, "")]
       Memory_LDO_Output=22,
-      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "27")]
+      [Description("VDC"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "27", 1, "")]
       VDC=23,
-      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "28")]
+      [Description("VBAT"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "28", 1, "")]
       VBAT=24,
-      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "29")]
+      [Description("1/2 Charge Pump Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "29", 1, "")]
       _1_2_Charge_Pump_Output=25,
-      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "30")]
+      [Description("Temperature Sensor Output"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "30", 1, "")]
       Temperature_Sensor_Output=26,
-      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31")]
+      [Description("END"), AppBuilderPin("SI32_SARADC_A_select_timeslot7_channel", "31", 1, "")]
       END=27
     }
     #endregion

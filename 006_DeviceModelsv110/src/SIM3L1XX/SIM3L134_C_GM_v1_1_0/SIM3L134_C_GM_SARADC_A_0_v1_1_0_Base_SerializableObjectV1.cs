@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
     using global::System.Linq;
     using global::System.Text;
     using global::ApplicationBuilder.Model;
-    using global::ApplicationBuilder.Model.Infrastructure;
     using global::SiLabsComponents.Infrastructure;
     using global::System.CodeDom;
     using global::System.CodeDom.Compiler;
@@ -15,7 +14,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
     using global::System.Reflection;
     using global::System.Runtime.Serialization;
     using global::PropertyTools;
-    using global::PropertyTools.DataAnnotations;
 
     /// <summary>
     /// Data contract that stores the base peripheral's settings when a project is saved or loaded.

@@ -1,9 +1,7 @@
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 {
   using ApplicationBuilder.Common;
-  using ApplicationBuilder.Metadata.Extension;
   using ApplicationBuilder.Model;
-  using ApplicationBuilder.Status;
   using PropertyTools.Wpf;
   using SiLabsComponents.Infrastructure;
   using System;

@@ -1,11 +1,6 @@
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Plugins.Functions;
 using System;
-using DeviceModels.v1_1_0.Common.Infrastructure;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using DeviceModels.v1_1_0.Common.Families;
-using Peripherals.DataStructures;
 using System.Windows;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;

@@ -1,10 +1,7 @@
 using System;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Plugins.Functions;
 using System.Windows;
-using DeviceModels.v1_1_0.Common.Families;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0

@@ -1,10 +1,5 @@
-using ApplicationBuilder.Framework;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Plugins.Functions;
-using DeviceModels.v1_1_0.Common.Infrastructure;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using DeviceModels.v1_1_0.Common.Families;
-using Peripherals.DataStructures;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
 

@@ -11,10 +11,10 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
     public class SIM3L136_C_GQ_LPTIMER_B_0_v1_1_0 : SIM3L136_C_GQ_LPTIMER_B_0_v1_1_0_Base
     {
         private static PeripheralInfo infoStatic = new PeripheralInfo(
-            Peripheral: "LPTIMER0",
-            Library: "LPTIMER",
-            Category: "Timers",
-            T: typeof(SIM3L136_C_GQ_LPTIMER_B_0_v1_1_0));
+            "LPTIMER0",
+            "LPTIMER",
+            "Timers",
+            typeof(SIM3L136_C_GQ_LPTIMER_B_0_v1_1_0));
             
         /// <summary>
         /// Static metadata shared by every instance: peripheral LPTIMER0 in the Timers category,

@@ -37,7 +37,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             // match the second argument of the matching property attributes exactly.
             var overflowHandler = new InterruptHandler("Timer Overflow", "LPTIMER0_overflow_handler")
             {
-                IsResolved = false
             };
             // The pending-check function picks this source out inside the shared
             // LPTIMER0_IRQHandler, and the enable and disable names switch the source on and off
@@ -51,7 +50,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
             var compare1Handler = new InterruptHandler("Timer Compare 1", "LPTIMER0_compare1_handler")
             {
-                IsResolved = false,
             };
             compare1Handler.AddPendingCheckFunction("SI32_LPTIMER_B_is_compare1_interrupt_pending");
             compare1Handler.DisabledFunctionName = "SI32_LPTIMER_B_disable_compare1_interrupt";
@@ -60,7 +58,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
             var compare0Handler = new InterruptHandler("Timer Compare 0", "LPTIMER0_compare0_handler")
             {
-                IsResolved = false
             };
             compare0Handler.AddPendingCheckFunction("SI32_LPTIMER_B_is_compare0_interrupt_pending");
             compare0Handler.DisabledFunctionName = "SI32_LPTIMER_B_disable_compare0_interrupt";

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Conversions;
-using SiLabsComponents.Conversions.ConversionFunctions;
-using SiLabsComponents.Conversions.ConversionFunctions.Converters;
 using DeviceModels.v1_1_0.Common.Power;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 {

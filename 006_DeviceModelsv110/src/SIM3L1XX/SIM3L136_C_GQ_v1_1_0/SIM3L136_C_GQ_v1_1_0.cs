@@ -2,7 +2,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Windows;
-using ApplicationBuilder.Model.Validation;
 
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0

@@ -3,7 +3,6 @@ using SiLabsComponents.Infrastructure;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using System.Windows;
-using ApplicationBuilder.Model.Validation;
 using System;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0

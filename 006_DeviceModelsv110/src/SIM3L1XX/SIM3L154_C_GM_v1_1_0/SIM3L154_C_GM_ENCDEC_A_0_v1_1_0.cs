@@ -4,9 +4,7 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
 
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization.Json;

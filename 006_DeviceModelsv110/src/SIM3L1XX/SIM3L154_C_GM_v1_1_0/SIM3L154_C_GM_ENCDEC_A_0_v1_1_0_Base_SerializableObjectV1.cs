@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.Composition;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using SiLabsComponents.Infrastructure;
 
 using System.Runtime.Serialization;

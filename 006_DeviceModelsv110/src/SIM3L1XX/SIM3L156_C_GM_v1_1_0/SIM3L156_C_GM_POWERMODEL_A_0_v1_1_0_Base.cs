@@ -1,7 +1,6 @@
 using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Exceptions;
 using SiLabsComponents;
 using SiLabsComponents.Utilities;
 

@@ -4,7 +4,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.Control;
     using DeviceModels.v1_1_0.Common.Peripherals;
 
     /// <summary>

@@ -1,6 +1,4 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Compiler;
-using SiLabsComponents.Diagnostics;
 using ApplicationBuilder.Model;
 using System.ComponentModel;
 using PropertyTools.Wpf;

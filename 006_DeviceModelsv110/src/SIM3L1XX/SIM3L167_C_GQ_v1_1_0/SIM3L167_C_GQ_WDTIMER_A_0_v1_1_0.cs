@@ -1,9 +1,5 @@
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Project;
-using ApplicationBuilder.Utilities;
-using ApplicationBuilder.ViewModel;
-using DeviceModels.v1_1_0.Common.Watchdog;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;

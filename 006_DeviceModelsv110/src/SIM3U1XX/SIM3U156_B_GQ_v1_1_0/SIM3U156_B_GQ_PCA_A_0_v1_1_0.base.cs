@@ -84,7 +84,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
     }
     #endregion
 
-    public class SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base : PeripheralViewModelBuilder
+    public abstract partial class SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.PCA_A_v1_1_0
     {
         /// <summary>
         /// Members take the default values 0 through 3, in declared order.

@@ -1,0 +1,314 @@
+using System.Collections.Generic;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using ApplicationBuilder.Model;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_0.Common.Peripherals;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
+{
+    /// <summary>
+    /// Abstract half of TIMER0: holds the interrupt settings, their persistence and the pin and
+    /// interrupt layout, while the concrete subclass below adds the static peripheral info.
+    /// </summary>
+    public abstract class SIM3C166_B_GQ_TIMER_A_0_v1_0_Base : TIMER_A_v1_0
+    {
+
+
+	
+
+        #region Constructor, methods, and reset
+		/// <summary>
+		/// Each property name constant is passed to RaisePropertyChanged, so it must match the
+		/// property's identifier exactly or bound views will not refresh.
+		/// </summary>
+		public const string Low_Timer_Extra_Enable_Name = "Low_Timer_Extra_Enable";
+		private bool _Low_Timer_Extra_Enable;
+		/// <summary>
+		/// The enable and handler properties of one interrupt share a category and the same
+		/// "TIMER0L" plus display-name pair, which must match the handler names registered in the
+		/// constructor.
+		/// </summary>
+		[Category("Interrupts|Low Timer Extra")]
+		[DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("TIMER0L","Low Timer Extra")]
+		[SortOrder(1000)]
+		public virtual bool Low_Timer_Extra_Enable
+		{
+		    get
+		    {
+		        return _Low_Timer_Extra_Enable;
+		    }
+		    set
+		    {
+		        // Notification fires only on a real change, so assigning the current value again,
+		        // as LoadState may do, raises no event.
+		        if(_Low_Timer_Extra_Enable != value)
+		        {
+		            _Low_Timer_Extra_Enable = value;
+		            RaisePropertyChanged(Low_Timer_Extra_Enable_Name);
+		        }
+		    }
+		}
+		
+		public const string Low_Timer_Extra_Handler_Name = "Low_Timer_Extra_Handler";
+		private string _Low_Timer_Extra_Handler;
+		[Category("Interrupts|Low Timer Extra")]
+		[DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("TIMER0L","Low Timer Extra")]
+		[SortOrder(1000)]
+		public virtual string Low_Timer_Extra_Handler
+		{
+		    get
+		    {
+		        return _Low_Timer_Extra_Handler;
+		    }
+		    set
+		    {
+		        // Handler names are compared as strings; null and an empty string count as
+		        // different, so switching between them still notifies.
+		        if(_Low_Timer_Extra_Handler != value)
+		        {
+		            _Low_Timer_Extra_Handler = value;
+		            RaisePropertyChanged(Low_Timer_Extra_Handler_Name);
+		        }
+		    }
+		}
+		
+		public const string Low_Timer_Overflow_Enable_Name = "Low_Timer_Overflow_Enable";
+		private bool _Low_Timer_Overflow_Enable;
+		[Category("Interrupts|Low Timer Overflow")]
+		[DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("TIMER0L","Low Timer Overflow")]
+		[SortOrder(1000)]
+		public virtual bool Low_Timer_Overflow_Enable
+		{
+		    get
+		    {
+		        return _Low_Timer_Overflow_Enable;
+		    }
+		    set
+		    {
+		        if(_Low_Timer_Overflow_Enable != value)
+		        {
+		            _Low_Timer_Overflow_Enable = value;
+		            RaisePropertyChanged(Low_Timer_Overflow_Enable_Name);
+		        }
+		    }
+		}
+		
+		public const string Low_Timer_Overflow_Handler_Name = "Low_Timer_Overflow_Handler";
+		private string _Low_Timer_Overflow_Handler;
+		[Category("Interrupts|Low Timer Overflow")]
+		[DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("TIMER0L","Low Timer Overflow")]
+		[SortOrder(1000)]
+		public virtual string Low_Timer_Overflow_Handler
+		{
+		    get
+		    {
+		        return _Low_Timer_Overflow_Handler;
+		    }
+		    set
+		    {
+		        if(_Low_Timer_Overflow_Handler != value)
+		        {
+		            _Low_Timer_Overflow_Handler = value;
+		            RaisePropertyChanged(Low_Timer_Overflow_Handler_Name);
+		        }
+		    }
+		}
+		
+		public const string High_Timer_Extra_Enable_Name = "High_Timer_Extra_Enable";
+		private bool _High_Timer_Extra_Enable;
+		[Category("Interrupts|High Timer Extra")]
+		[DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("TIMER0H","High Timer Extra")]
+		[SortOrder(1000)]
+		public virtual bool High_Timer_Extra_Enable
+		{
+		    get
+		    {
+		        return _High_Timer_Extra_Enable;
+		    }
+		    set
+		    {
+		        if(_High_Timer_Extra_Enable != value)
+		        {
+		            _High_Timer_Extra_Enable = value;
+		            RaisePropertyChanged(High_Timer_Extra_Enable_Name);
+		        }
+		    }
+		}
+		
+		public const string High_Timer_Extra_Handler_Name = "High_Timer_Extra_Handler";
+		private string _High_Timer_Extra_Handler;
+		[Category("Interrupts|High Timer Extra")]
+		[DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("TIMER0H","High Timer Extra")]
+		[SortOrder(1000)]
+		public virtual string High_Timer_Extra_Handler
+		{
+		    get
+		    {
+		        return _High_Timer_Extra_Handler;
+		    }
+		    set
+		    {
+		        if(_High_Timer_Extra_Handler != value)
+		        {
+		            _High_Timer_Extra_Handler = value;
+		            RaisePropertyChanged(High_Timer_Extra_Handler_Name);
+		        }
+		    }
+		}
+		
+		public const string High_Timer_Overflow_Enable_Name = "High_Timer_Overflow_Enable";
+		private bool _High_Timer_Overflow_Enable;
+		[Category("Interrupts|High Timer Overflow")]
+		[DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("TIMER0H","High Timer Overflow")]
+		[SortOrder(1000)]
+		public virtual bool High_Timer_Overflow_Enable
+		{
+		    get
+		    {
+		        return _High_Timer_Overflow_Enable;
+		    }
+		    set
+		    {
+		        if(_High_Timer_Overflow_Enable != value)
+		        {
+		            _High_Timer_Overflow_Enable = value;
+		            RaisePropertyChanged(High_Timer_Overflow_Enable_Name);
+		        }
+		    }
+		}
+		
+		public const string High_Timer_Overflow_Handler_Name = "High_Timer_Overflow_Handler";
+		private string _High_Timer_Overflow_Handler;
+		[Category("Interrupts|High Timer Overflow")]
+		[DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("TIMER0H","High Timer Overflow")]
+		[SortOrder(1000)]
+		public virtual string High_Timer_Overflow_Handler
+		{
+		    get
+		    {
+		        return _High_Timer_Overflow_Handler;
+		    }
+		    set
+		    {
+		        if(_High_Timer_Overflow_Handler != value)
+		        {
+		            _High_Timer_Overflow_Handler = value;
+		            RaisePropertyChanged(High_Timer_Overflow_Handler_Name);
+		        }
+		    }
+		}
+		
+		
+        /// <summary>
+        /// The base state is saved first and this block is then stored under the base type's full
+        /// name, which LoadState must use as the same key.
+        /// </summary>
+        protected override void SaveState()
+        {
+            base.SaveState();
+            // Private fields are copied directly, so saving raises no change notifications.
+            SIM3C166_B_GQ_TIMER_A_0_v1_0_Base_SerializableObjectV1 state = 
+                new SIM3C166_B_GQ_TIMER_A_0_v1_0_Base_SerializableObjectV1();
+		    state.Low_Timer_Extra_Enable = _Low_Timer_Extra_Enable;
+		    state.Low_Timer_Extra_Handler = _Low_Timer_Extra_Handler;
+		    state.Low_Timer_Overflow_Enable = _Low_Timer_Overflow_Enable;
+		    state.Low_Timer_Overflow_Handler = _Low_Timer_Overflow_Handler;
+		    state.High_Timer_Extra_Enable = _High_Timer_Extra_Enable;
+		    state.High_Timer_Extra_Handler = _High_Timer_Extra_Handler;
+		    state.High_Timer_Overflow_Enable = _High_Timer_Overflow_Enable;
+		    state.High_Timer_Overflow_Handler = _High_Timer_Overflow_Handler;
+            AddStateObject(typeof(SIM3C166_B_GQ_TIMER_A_0_v1_0_Base).FullName, state);
+        }
+
+		/// <summary>
+		/// Values are restored through the public setters so that each changed setting raises its
+		/// notification.
+		/// </summary>
+		protected override void LoadState()
+		{
+			base.LoadState();
+			SIM3C166_B_GQ_TIMER_A_0_v1_0_Base_SerializableObjectV1 state = GetStateObject(typeof(SIM3C166_B_GQ_TIMER_A_0_v1_0_Base).FullName) as SIM3C166_B_GQ_TIMER_A_0_v1_0_Base_SerializableObjectV1;
+			// A project saved without this block leaves every interrupt setting at its current
+			// value instead of failing.
+			if (state == null)
+				return;
+		    Low_Timer_Extra_Enable = state.Low_Timer_Extra_Enable;
+		    Low_Timer_Extra_Handler = state.Low_Timer_Extra_Handler;
+		    Low_Timer_Overflow_Enable = state.Low_Timer_Overflow_Enable;
+		    Low_Timer_Overflow_Handler = state.Low_Timer_Overflow_Handler;
+		    High_Timer_Extra_Enable = state.High_Timer_Extra_Enable;
+		    High_Timer_Extra_Handler = state.High_Timer_Extra_Handler;
+		    High_Timer_Overflow_Enable = state.High_Timer_Overflow_Enable;
+		    High_Timer_Overflow_Handler = state.High_Timer_Overflow_Handler;
+		}
+
+        /// <summary>
+        /// Signals and interrupt handlers are registered in the constructor, so every instance
+        /// declares the same pins and entry points before any state is loaded.
+        /// </summary>
+        public SIM3C166_B_GQ_TIMER_A_0_v1_0_Base()
+        {
+            InitializationPriority = 0;
+
+			Revision = "A";
+			BasePtrAddress = "SI32_TIMER_0";
+
+			// Add signals
+			AddSignal(new Signal(this, "TIMER0_EX"));
+			// The CT signal must be an input pin, while EX carries no IO-mode requirement.
+			AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput }); 
+            // The low and high halves each get their own first-level handler, TIMER0L and TIMER0H,
+            // and each dispatches to two second-level handlers.
+            FirstLevelInterruptHandler First = new FirstLevelInterruptHandler(this);
+            ((AppBuilderObject)First).Name = "TIMER0L";
+            First.Function = "TIMER0L_IRQHandler";
+            InterruptHandler LowLevel = new InterruptHandler("Low Timer Extra", "TIMER0L_low_extra_handler", false);
+            // Only the overflow handlers also register an enabled-check function; the extra
+            // handlers rely on the pending check alone.
+            LowLevel.AddPendingCheckFunction("SI32_TIMER_A_is_low_extra_interrupt_pending", "", -1);
+            LowLevel.DisabledFunctionName = "SI32_TIMER_A_disable_low_extra_interrupt";
+            LowLevel.EnabledFunctionName = "SI32_TIMER_A_enable_low_extra_interrupt";
+            First.AddSecondLevelHandlers(new InterruptHandler[] { LowLevel });
+            LowLevel = new InterruptHandler("Low Timer Overflow", "TIMER0L_low_overflow_handler", false);
+            LowLevel.AddPendingCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_pending", "", -1);
+            LowLevel.AddEnabledCheckFunction("SI32_TIMER_A_is_low_overflow_interrupt_enabled", "", -1);
+            LowLevel.DisabledFunctionName = "SI32_TIMER_A_disable_low_overflow_interrupt";
+            LowLevel.EnabledFunctionName = "SI32_TIMER_A_enable_low_overflow_interrupt";
+            First.AddSecondLevelHandlers(new InterruptHandler[] { LowLevel });
+// The low handler is registered before the variable is reused for the high handler, so both are
+// added as separate objects.
+AddFirstLevelInterruptHandler(First);
+            First = new FirstLevelInterruptHandler(this);
+            ((AppBuilderObject)First).Name = "TIMER0H";
+            First.Function = "TIMER0H_IRQHandler";
+            LowLevel = new InterruptHandler("High Timer Extra", "TIMER0H_high_extra_handler", false);
+            LowLevel.AddPendingCheckFunction("SI32_TIMER_A_is_high_extra_interrupt_pending", "", -1);
+            LowLevel.DisabledFunctionName = "SI32_TIMER_A_disable_high_extra_interrupt";
+            LowLevel.EnabledFunctionName = "SI32_TIMER_A_enable_high_extra_interrupt";
+            First.AddSecondLevelHandlers(new InterruptHandler[] { LowLevel });
+            LowLevel = new InterruptHandler("High Timer Overflow", "TIMER0H_high_overflow_handler", false);
+            LowLevel.AddPendingCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_pending", "", -1);
+            LowLevel.AddEnabledCheckFunction("SI32_TIMER_A_is_high_overflow_interrupt_enabled", "", -1);
+            LowLevel.DisabledFunctionName = "SI32_TIMER_A_disable_high_overflow_interrupt";
+            LowLevel.EnabledFunctionName = "SI32_TIMER_A_enable_high_overflow_interrupt";
+            First.AddSecondLevelHandlers(new InterruptHandler[] { LowLevel });
+AddFirstLevelInterruptHandler(First);
+
+        }
+
+        #endregion
+
+    }
+}

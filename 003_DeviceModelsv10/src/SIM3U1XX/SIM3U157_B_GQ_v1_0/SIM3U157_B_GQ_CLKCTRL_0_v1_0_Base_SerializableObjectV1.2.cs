@@ -1,0 +1,153 @@
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.Composition;
+
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+
+using  DeviceModels.v1_0.Common;
+using  DeviceModels.v1_0.Common.Clocks;
+using  DeviceModels.v1_0.Common.Peripherals;
+
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
+{
+    /// <summary>
+    /// Saved-state record for the clock-control block. Members marked DataMember are written to and
+    /// read from the project by the data contract serializer, so renaming or removing one changes
+    /// what older project files restore.
+    /// </summary>
+    [DataContract]
+    public class SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        #region ISerializableObject Members
+
+        /// <summary>
+        /// Name always returns the fixed type name; the empty setter lets the serializer assign a
+        /// stored value on load without error while the fixed name still wins.
+        /// </summary>
+        [DataMember]
+        public string Name
+        {
+            get
+            {
+                return "SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base";
+            }
+            set { }
+        }
+
+        /// <summary>
+        /// Version is fixed at 1 and the setter ignores input, so a loaded record always reports
+        /// version 1 whatever the file held.
+        /// </summary>
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set { }
+        }
+        #endregion
+
+        /// <summary>
+        /// Enum-typed members depend on the enum values declared in the base class; changing those
+        /// values alters how saved projects deserialize.
+        /// </summary>
+        [DataMember]
+        public SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+        /// <summary>
+        /// Each clock-gating flag is a plain bool; a missing member in an older file deserializes
+        /// as false.
+        /// </summary>
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+        /// <summary>
+        /// This single flag gates the clock for every block listed in its name together.
+        /// </summary>
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+        [DataMember]
+        public SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+        [DataMember]
+        public SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+        [DataMember]
+        public SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+}

@@ -1,0 +1,174 @@
+using System;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
+{
+	/// <summary>
+	/// Data contract that holds the clock-control settings when a project is saved. The property
+	/// names are the serialized member names, so renaming one breaks loading of projects saved
+	/// before the rename.
+	/// </summary>
+	[DataContract]
+	public class SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		#region ISerializable Implementation
+
+		/// <summary>
+		/// Fixed identifier for this contract; the setter ignores input, so a loaded file cannot
+		/// change it.
+		/// </summary>
+		[DataMember]
+		public string Name { get { return "SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base"; } set {} }
+
+		/// <summary>
+		/// Schema version of this contract. Like Name, the setter discards the stored value, so a
+		/// file never overrides it.
+		/// </summary>
+		[DataMember]
+		public Int32 Version { get { return 1; } set {} }
+		
+		/// <summary>
+		/// Enum types for the AHB source, clock edge and fast-wake settings are nested in the base
+		/// model class, so renaming or moving them changes the serialized type.
+		/// </summary>
+		[DataMember]
+		public SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+		
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+		
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+		
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+		
+		[DataMember]
+		public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+		
+		
+		/// <summary>
+		/// Each APB gating flag below stands for one clock-enable switch, named after the
+		/// peripherals it feeds. Some flags cover several peripherals at once.
+		/// </summary>
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+		
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+		
+		[DataMember]
+		public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+		
+		/// <summary>
+		/// The last three members are enums rather than flags; a value missing from the enum cannot
+		/// be loaded.
+		/// </summary>
+		[DataMember]
+		public SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+		
+		[DataMember]
+		public SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+		
+		[DataMember]
+		public SIM3C136_B_GQ_CLKCTRL_0_v1_1_0_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+		
+		#endregion
+		
+	}
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Runtime.Serialization;
+using DeviceModels.v1_1_0.SIM3C1XX;
+using SiLabsComponents.Infrastructure;
+using DeviceModels.v1_1_0;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
+{
+    /// <summary>
+    /// Serializable CMP object structure.
+    /// </summary>
+    [DataContract()]
+    public class SIM3C136_B_GQ_CMP_A_1_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Name of type that this data object is for.
+        /// </summary>
+        [DataMember()]
+        public string Name
+        {
+            get
+            {
+                // Fixed type name stored with the data; it matches the Base class name, not this
+                // data class, and is what ties the stored data to its block.
+                return "SIM3C136_B_GQ_CMP_A_1_v1_1_0_Base";
+            }
+            // The setter is empty on purpose, so a loaded value never replaces the fixed name.
+            set
+            {
+            }
+        }
+        /// <summary>
+        /// CMP data structure version
+        /// </summary>
+        [DataMember()]
+        public int Version
+        {
+            get
+            {
+                // Layout version 1 of the stored CMP settings; the value is fixed and cannot be
+                // changed by loading.
+                return 1;
+            }
+            // Deserialization can call this setter, but the stored version value is dropped.
+            set
+            {
+            }
+        }
+        /// <summary>
+        /// CMP Positive Input
+        /// </summary>
+        [DataMember()]
+        public SIM3C136_B_GQ_CMP_A_1_v1_1_0_Base.Inputs_Positive_Input_Enum Inputs_Positive_Input { get; set; }
+        /// <summary>
+        /// CMP Negative Input
+        /// </summary>
+        [DataMember()]
+        public SIM3C136_B_GQ_CMP_A_1_v1_1_0_Base.Inputs_Negative_Input_Enum Inputs_Negative_Input { get; set; }
+        /// <summary>
+        /// CMP Falling Edge Interrupt Enable
+        /// </summary>
+        [DataMember()]
+        public bool Falling_Edge_Interrupt_Enable { get; set; }
+        /// <summary>
+        /// CMP Falling Edge Interrupt Handler
+        /// </summary>
+        [DataMember()]
+        public string Falling_Edge_Interrupt_Handler { get; set; }
+        /// <summary>
+        /// CMP Rising Edge Interrupt Enable
+        /// </summary>
+        [DataMember()]
+        public bool Rising_Edge_Interrupt_Enable { get; set; }
+        /// <summary>
+        /// CMP Rising Edge Interrupt Handler
+        /// </summary>
+        [DataMember()]
+        public string Rising_Edge_Interrupt_Handler { get; set; }
+    }
+}

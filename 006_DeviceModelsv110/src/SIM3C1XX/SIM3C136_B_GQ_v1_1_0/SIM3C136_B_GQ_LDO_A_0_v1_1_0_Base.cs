@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
+{
+    /// <summary>
+    /// Unlike the other two models this derives directly from PeripheralBase, so the header, source
+    /// file and base pointer are set here.
+    /// </summary>
+    public abstract class SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base : PeripheralBase
+    {
+        public const string Settings_LDO_Analog_Enable_Name="Settings_LDO_Analog_Enable";
+        public const string Settings_LDO_Bias_Current_Selection_Name="Settings_LDO_Bias_Current_Selection";
+
+        private bool _Settings_LDO_Analog_Enable;
+        private Settings_LDO_Bias_Current_Selection_Enum _Settings_LDO_Bias_Current_Selection;
+
+        #region Settings Properties
+
+        public enum Settings_LDO_Bias_Current_Selection_Enum
+        {
+            /// <summary>
+            /// High_Bias is marked by the true flag and Low_Bias is not; each member carries the
+            /// driver call used for that choice.
+            /// </summary>
+            [AppBuilderEnum("SI32_LDO_A_select_high_bias", "", -1, true, false)]
+            [Description("High Bias")]
+            High_Bias=0,
+            [AppBuilderEnum("SI32_LDO_A_select_low_bias", "", -1, false, false)]
+            [Description("Low Bias")]
+            Low_Bias=1
+        }
+
+        [Category("Properties|Settings")]
+        [SortOrder(100)]
+        [DisplayName("LDO Analog Enable")]
+        [AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, true, TrueParamName="", FalseParamName="")]
+        public virtual bool Settings_LDO_Analog_Enable
+        {
+            get
+            {
+                return _Settings_LDO_Analog_Enable;
+            }
+            set
+            {
+                if(_Settings_LDO_Analog_Enable!=value)
+                {
+                    _Settings_LDO_Analog_Enable=value;
+                    RaisePropertyChanged(Settings_LDO_Analog_Enable_Name);
+                }
+            }
+        }
+        [Category("Properties|Settings")]
+        [SortOrder(100)]
+        [DisplayName("LDO Bias Current Selection")]
+        public virtual Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection
+        {
+            get
+            {
+                return _Settings_LDO_Bias_Current_Selection;
+            }
+            set
+            {
+                if(_Settings_LDO_Bias_Current_Selection!=value)
+                {
+                    _Settings_LDO_Bias_Current_Selection=value;
+                    RaisePropertyChanged(Settings_LDO_Bias_Current_Selection_Name);
+                }
+            }
+        }
+        #endregion
+        #region Unlock Other Properties
+
+
+        #endregion
+        #region Protected Settings Properties
+
+
+        #endregion
+        #region Save & Load State
+
+
+        protected override void SaveState()
+        {
+            base.SaveState();
+            SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base_SerializableObjectV1 objectToSave=new SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base_SerializableObjectV1();
+            objectToSave.Settings_LDO_Analog_Enable=_Settings_LDO_Analog_Enable;
+            objectToSave.Settings_LDO_Bias_Current_Selection=_Settings_LDO_Bias_Current_Selection;
+            AddStateObject(typeof(SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base).FullName, objectToSave );
+        }
+        /// <summary>
+        /// A missing or mistyped state object leaves both settings at their current values.
+        /// </summary>
+        protected override void LoadState()
+        {
+            base.LoadState();
+            SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base_SerializableObjectV1 libraryObject=GetStateObject(typeof(SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base).FullName) as SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base_SerializableObjectV1;
+            if(libraryObject==null) return;
+            Settings_LDO_Analog_Enable=libraryObject.Settings_LDO_Analog_Enable;
+            Settings_LDO_Bias_Current_Selection=libraryObject.Settings_LDO_Bias_Current_Selection;
+        }
+        #endregion
+
+        public SIM3C136_B_GQ_LDO_A_0_v1_1_0_Base()
+        {
+            AddSystemIncludeName("SI32_LDO_A_Type.h");
+            AddSystemIncludeName("si32_device.h");
+            // The doubled backslashes in the literal become two backslash characters in the path
+            // string.
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
+            InitializationPriority=0;
+            Revision="A";
+            BasePtrAddress="SI32_LDO_0";
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
+{
+	/// <summary>
+	/// Version 1 of the serializable object for WDTIMER
+	/// </summary>
+	[DataContract]
+	public class SIM3C146_B_GM_WDTIMER_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+		/// <summary>
+		/// Gets the name of the serialized object.
+		/// </summary>
+		[DataMember]
+		public string Name
+		{
+			get
+			{
+				// Constant; the empty setter ignores whatever the file holds.
+				return "SIM3C146_B_GM_WDTIMER_A_0_v1_1_0_Base";
+			}
+			
+			set
+			{
+			}
+		}
+		
+		/// <summary>
+		/// Gets the version of the serialized object format.
+		/// </summary>
+		[DataMember]
+		public int Version
+		{
+			get
+			{
+				// Always reports 1 whatever was read, keeping the stored format version fixed for
+				// this class.
+				return 1;
+			}
+			
+			set
+			{
+			}
+		}
+		
+		#region Serialized Properties
+		/// <summary>
+		/// Member names are the stored keys; renaming breaks loading of existing projects.
+		/// </summary>
+		[DataMember]
+		public bool Early_Warning_Enable{ get; set; }
+
+		[DataMember]
+		public string Early_Warning_Handler{ get; set; }
+		#endregion
+		
+	}
+}

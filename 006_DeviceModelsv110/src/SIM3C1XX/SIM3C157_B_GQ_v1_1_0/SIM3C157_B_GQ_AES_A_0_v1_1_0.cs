@@ -1,0 +1,38 @@
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_0.Common.Peripherals;
+using PropertyTools.Wpf;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
+{
+    public class SIM3C157_B_GQ_AES_A_0_v1_1_0 : SIM3C157_B_GQ_AES_A_0_v1_1_0_Base
+    {
+        /// <summary>
+        /// Static, so every AES0 instance reports the same PeripheralInfo object.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("AES0", "AES", "Other", typeof(SIM3C157_B_GQ_AES_A_0_v1_1_0));
+        public static PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C157_B_GQ_AES_A_0_v1_1_0()
+        {
+            PeripheralTypeInfo = Info;
+            // PeripheralTypeInfo is assigned before ExpandBaseSignals runs.
+            ExpandBaseSignals();
+        }
+    }
+}

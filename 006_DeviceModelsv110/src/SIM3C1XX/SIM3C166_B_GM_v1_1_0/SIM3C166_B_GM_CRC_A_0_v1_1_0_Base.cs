@@ -1,0 +1,48 @@
+using System.Runtime.Serialization;
+using DeviceModels.v1_1_0.Common;
+using DeviceModels.v1_1_0.Common.Peripherals;
+using System;
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
+{
+	public abstract class SIM3C166_B_GM_CRC_A_0_v1_1_0_Base
+		: CRC_A_v1_1_0
+	{
+	  #region BaseObject
+
+		/// <summary>
+		/// Base state is saved first, then this level's object is added under the type's full name.
+		/// </summary>
+		protected override void SaveState()
+		{
+			base.SaveState();
+
+			var ownState = new SIM3C166_B_GM_CRC_A_0_v1_1_0_Base_SerializableObjectV1();
+
+			// The key is the base type's full name, so LoadState must look it up with the same
+			// key.
+			AddStateObject(typeof(SIM3C166_B_GM_CRC_A_0_v1_1_0_Base).FullName, ownState);
+		}
+
+		protected override void LoadState()
+		{
+			base.LoadState();
+
+			// The "as" cast yields null if the entry is missing or of another type.
+			var ownState = GetStateObject(typeof(SIM3C166_B_GM_CRC_A_0_v1_1_0_Base).FullName) as SIM3C166_B_GM_CRC_A_0_v1_1_0_Base_SerializableObjectV1;
+		}
+
+#endregion
+
+		public SIM3C166_B_GM_CRC_A_0_v1_1_0_Base()
+		{
+			InitializationPriority = 0;
+			Revision = "A";
+      // Register base pointer name for CRC0; Revision "A" matches the type name.
+      BasePtrAddress = "SI32_CRC_0";
+		}
+	}
+}

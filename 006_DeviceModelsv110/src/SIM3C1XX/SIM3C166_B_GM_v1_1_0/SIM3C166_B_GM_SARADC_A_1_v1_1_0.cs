@@ -1,0 +1,32 @@
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
+{
+    /// <summary>
+    /// Concrete SARADC1 model; the static Info below is what identifies this type to the rest of
+    /// the application.
+    /// </summary>
+    public class SIM3C166_B_GM_SARADC_A_1_v1_1_0 : SIM3C166_B_GM_SARADC_A_1_v1_1_0_Base
+    {
+        private static ApplicationBuilder.Model.PeripheralInfo infoStatic = new ApplicationBuilder.Model.PeripheralInfo("SARADC1", "SARADC", "Analog", typeof(SIM3C166_B_GM_SARADC_A_1_v1_1_0));
+
+        public static ApplicationBuilder.Model.PeripheralInfo Info
+        {
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+
+        public SIM3C166_B_GM_SARADC_A_1_v1_1_0()
+        {
+            // PeripheralTypeInfo is set before ExpandBaseSignals so the expansion runs with this
+            // peripheral's identity already in place.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
+{
+    /// <summary>SIM3C167_B_GM_USART_A_0_v1_1_0 class.</summary>
+    public class SIM3C167_B_GM_USART_A_0_v1_1_0 : SIM3C167_B_GM_USART_A_0_v1_1_0_Base
+    {
+        /// <summary>Peripheral Info.</summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("USART0", "USART", "Communications", typeof(SIM3C167_B_GM_USART_A_0_v1_1_0));
+
+        /// <summary>Peripheral Info.</summary>
+        public static PeripheralInfo Info
+        {
+            // Returns one shared static descriptor, so every instance reports the same peripheral
+            // identity.
+            get
+            {
+                return infoStatic;
+            }
+        }
+
+
+        /// <summary>Validate the property settings.</summary>
+        public override void Validate()
+        {
+            // Must call base class in order for validation rules to run
+            base.Validate();
+        }
+
+        /// <summary>Initializes a new instance of the SIM3C167_B_GM_USART_A_0_v1_1_0 class</summary>
+        public SIM3C167_B_GM_USART_A_0_v1_1_0() : base()
+        {
+            // PeripheralTypeInfo must be set before ExpandBaseSignals, which runs after the base
+            // constructor has added the signals.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using System;
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
+{
+    /// <summary>
+    /// Data contract for this port's saved settings; renaming a member breaks reading older saved
+    /// projects.
+    /// </summary>
+    [DataContract()]
+    public class SIM3L154_C_GM_I2C_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        /// <summary>
+        /// Name and Version are fixed and their setters ignore input, so a loaded object always
+        /// reports this name and version 1.
+        /// </summary>
+        [DataMember()]
+        public string Name { get { return "SIM3L154_C_GM_I2C_A_0_v1_1_0_Base"; } set {} }
+        [DataMember()]
+        public int Version { get { return 1; } set { } }
+        /// <summary>
+        /// Each member mirrors one property of the port and is copied one to one on save and load.
+        /// </summary>
+        [DataMember()]
+        public bool Transmit_Complete_Enable {get; set;}
+        [DataMember()]
+        public string Transmit_Complete_Handler {get; set;}
+        [DataMember()]
+        public bool Receive_Complete_Enable {get; set;}
+        [DataMember()]
+        public string Receive_Complete_Handler {get; set;}
+        [DataMember()]
+        public bool Acknowledge_Enable {get; set;}
+        [DataMember()]
+        public string Acknowledge_Handler {get; set;}
+        [DataMember()]
+        public bool Stop_Enable {get; set;}
+        [DataMember()]
+        public string Stop_Handler {get; set;}
+        [DataMember()]
+        public bool Start_Enable {get; set;}
+        [DataMember()]
+        public string Start_Handler {get; set;}
+        [DataMember()]
+        public bool Arbitration_Lost_Enable {get; set;}
+        [DataMember()]
+        public string Arbitration_Lost_Handler {get; set;}
+        [DataMember()]
+        public bool Timer_byte_0_overflow_Enable {get; set;}
+        [DataMember()]
+        public string Timer_byte_0_overflow_Handler {get; set;}
+        [DataMember()]
+        public bool Timer_byte_1_overflow_Enable {get; set;}
+        [DataMember()]
+        public string Timer_byte_1_overflow_Handler {get; set;}
+        [DataMember()]
+        public bool Timer_byte_2_overflow_Enable {get; set;}
+        [DataMember()]
+        public string Timer_byte_2_overflow_Handler {get; set;}
+        [DataMember()]
+        public bool Timer_byte_3_overflow_Enable {get; set;}
+        [DataMember()]
+        public string Timer_byte_3_overflow_Handler {get; set;}
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+
+using SiLabsComponents;
+using SiLabsComponents.Infrastructure;
+
+using DeviceModels.v1_1_0.Common;
+using DeviceModels.v1_1_0.Common.Peripherals;
+using DeviceModels.v1_1_0.SIM3L1XX;
+
+using ApplicationBuilder.Model;
+
+
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
+{
+    //-*****************************************************************************************************************
+    //**
+    //** A base class defining all the specific user settable properties the SIM3L167_C_GQ_FLASHCTRL_A_0 device has.
+    //** We expect these properties to be inherited.
+    //**
+    //-*****************************************************************************************************************
+    /// <summary>
+    /// This is a base class that defines all the settable properties the SIM3L167_C_GQ_FLASHCTRL_A_0 has. It only contains
+    /// specific SIM3L167_C_GQ_FLASHCTRL_A_0 properties, no base unit properties are declared here.
+    /// </summary>
+    public abstract class SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base : FLASHCTRL_A_v1_1_0
+    {
+
+        #region State Methods
+        /// <summary>
+        /// Over-ridden to use custom serializable object rather than base peripheral one.
+        /// </summary>
+        protected override void SaveState()
+        {
+            // The base state is saved first, and then this part's own state object is added under
+            // its own key.
+            base.SaveState ();
+            // This state type holds only Name and Version, so no peripheral-specific settings are
+            // written.
+            SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base_SerializableObjectV1 state = new SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base_SerializableObjectV1 ();
+
+            // The key is the runtime type's full name. A subclass therefore saves under its own
+            // name, and LoadState must look it up with the same key.
+            this.AddStateObject( this.GetType().FullName, state );
+        }
+
+        /// <summary>
+        /// Over-ridden to use custom serializable object rather than base peripheral one.
+        /// </summary>
+        protected override void LoadState()
+        {
+            // The base state loads first, the same order SaveState uses.
+            base.LoadState ();
+
+            // The "as" cast yields null when no object is stored under this key or the object is
+            // of another type.
+            SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base_SerializableObjectV1 state = this.GetStateObject( this.GetType().FullName ) as SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base_SerializableObjectV1;
+
+        }
+        #endregion // State Methods
+
+        /// <summary>
+        /// Default constructor, sets the initialization priority, revision and base pointer.
+        /// </summary>
+        public SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base()
+        {
+            // The initialization priority is 0 for this flash controller.
+            InitializationPriority = 0;
+            // The revision and base pointer are fixed in the constructor, before the derived
+            // constructor expands signals that rely on them.
+            Revision = "A";
+            BasePtrAddress = "SI32_FLASHCTRL_0";
+        }
+
+
+
+    }
+
+    //-*****************************************************************************************************************
+    //**
+    //** A class defining the base SIM3L167_C_GQ_FLASHCTRL_A_0 
+    //**
+    //-*****************************************************************************************************************
+    /// <summary>
+    /// A class defining the base SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0 
+    /// Only additional unique properties are declared here.
+    /// </summary>
+    public class SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0 : SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0_Base
+    {
+        /// <summary>
+        /// A static PeripheralInfo that provides all the needed information about the peripheral type that
+        /// is specific to the v1_1_0 part family. 
+        /// All common information that all parts share is found in the Info property.
+        /// Note this is static. Properties are copied from this if needed during run time.
+        /// </summary>
+        public static new PeripheralInfo Info { get { return infoStatic; } }
+
+        /// <summary>
+        /// Validates the peripheral settings using the base validation.
+        /// </summary>
+        public override void Validate()
+        {
+            // No checks are added, so validation is left entirely to the FLASHCTRL base.
+            base.Validate();
+        }
+        /// <summary>
+        /// Default constructor runs Info description and expands any needed signals defined in the 
+        /// xml description with BasePtr set.
+        /// </summary>
+        public SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0()
+        {
+            // Info is static and shared by every instance, so this assignment points at the same
+            // PeripheralInfo each time.
+            PeripheralTypeInfo = Info ;
+            // Signal expansion must follow the type-info assignment, the same as in the EPCA
+            // constructor.
+            ExpandBaseSignals();
+        }
+        /// <summary>
+        /// Defines the PeripheralInfo for this class. This is static when retrieved.
+        /// PeripheralInfo tells the app about the peripheral type.
+        /// Note Intrinsics are automatically handled in the base constructor and should not be defined here.
+        /// </summary>
+        private static PeripheralInfo infoStatic = new PeripheralInfo("FLASHCTRL0", "FLASHCTRL", "Memory",
+                                                                       typeof (SIM3L167_C_GQ_FLASHCTRL_A_0_v1_1_0 ));
+    }
+
+}

@@ -1,0 +1,37 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_1_0.Common;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
+{
+  /// <summary>
+  /// Concrete CMP1 model; the shared PeripheralInfo registers it under name "CMP1", type "CMP" and
+  /// group "Analog".
+  /// </summary>
+  public class SIM3U156_B_GQ_CMP_A_1_v1_1_0
+    : SIM3U156_B_GQ_CMP_A_1_v1_1_0_Base
+  {
+    private static PeripheralInfo infoStatic = new PeripheralInfo("CMP1", "CMP", "Analog", typeof (DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0.SIM3U156_B_GQ_CMP_A_1_v1_1_0));
+
+    public static PeripheralInfo Info
+    {
+      get
+      {
+        return infoStatic;
+      }
+    }
+
+    public override void Validate()
+    {
+      base.Validate();
+    }
+
+    public SIM3U156_B_GQ_CMP_A_1_v1_1_0()
+    {
+      // Type info must be set before ExpandBaseSignals, which runs next and may read it.
+      this.PeripheralTypeInfo = (IPeripheralInfo) SIM3U156_B_GQ_CMP_A_1_v1_1_0.Info;
+      this.ExpandBaseSignals();
+    }
+  }
+}

@@ -1,0 +1,50 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using DeviceModels.v1_1_0.Common.Peripherals;
+
+namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
+{
+	/// <summary>
+	/// Version stays at 1 in the stored object. The five data members must keep the same names and
+	/// types as the properties saved in SaveState.
+	/// </summary>
+	[DataContract]
+	public class SIM3U156_B_GQ_LPTIMER_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+	{
+	
+		[DataMember]
+		public string Name
+		{
+			get { return "SIM3U156_B_GQ_LPTIMER_A_0_v1_1_0_Base"; }
+			set {}
+		}
+		
+		
+		[DataMember]
+		public int Version
+		{
+			get { return 1; }
+			set {}
+		}     
+
+
+		[DataMember]
+		public SIM3U156_B_GQ_LPTIMER_A_0_v1_1_0_Base.Settings_EXT_Trigger_Source_Enum Settings_EXT_Trigger_Source { get; set; }
+
+		[DataMember]
+		public bool Timer_Overflow_Enable { get; set; }
+
+		[DataMember]
+		public string Timer_Overflow_Handler { get; set; }
+
+		[DataMember]
+		public bool Timer_Compare_Enable { get; set; }
+
+		[DataMember]
+		public string Timer_Compare_Handler { get; set; }
+
+	}
+}
