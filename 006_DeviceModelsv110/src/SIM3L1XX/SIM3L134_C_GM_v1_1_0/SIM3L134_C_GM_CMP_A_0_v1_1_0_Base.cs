@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 
-
 #pragma warning disable 1591
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
@@ -173,7 +172,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
         }
 
         #endregion
-
 
         #region Serialization
 

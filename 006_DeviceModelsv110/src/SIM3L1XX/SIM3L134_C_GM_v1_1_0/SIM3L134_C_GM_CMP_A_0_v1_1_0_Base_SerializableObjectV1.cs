@@ -33,7 +33,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
         public bool Rising_Edge_Interrupt_Enable { get; set; }
         [DataMember]
         public string Rising_Edge_Interrupt_Handler { get; set; }
-        
 
         public SIM3L134_C_GM_CMP_A_0_v1_1_0_Base_SerializableObjectV1()
         {

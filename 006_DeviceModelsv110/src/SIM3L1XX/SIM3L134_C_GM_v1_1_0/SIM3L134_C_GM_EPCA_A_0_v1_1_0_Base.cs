@@ -1,914 +1,169 @@
-#pragma warning disable 1591
+using DeviceModels.v1_1_0.Common.Peripherals;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 {
-	using ApplicationBuilder.Model;
-	using System.ComponentModel;
-	using PropertyTools.Wpf;
-
-	public abstract partial class SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.EPCA_A_v1_1_0
-	{
-
-		/// <summary>
-		/// The interrupt settings use SortOrder 1000 and the channel 0 settings use 100, so the
-		/// channel options sort ahead of the interrupt list.
-		/// </summary>
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Counter Flow/Limit Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|Counter Flow/Limit Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool Counter_Flow_Limit_Interrupt_Enable
-		{
-            get
-            {
-			    return this._Counter_Flow_Limit_Interrupt_Enable;
-			}
-			set
-            {
-				// The change event fires only when the stored value actually differs. A
-				// re-assignment of the same value stays silent, so a grid write-back cannot start
-				// a notification loop. The same guard sits in every setter below.
-				if(this._Counter_Flow_Limit_Interrupt_Enable != value)
-				{
-					this._Counter_Flow_Limit_Interrupt_Enable = value;
-					// The name passed here must be the name constant for this same property. If it
-					// names another property, listeners refresh the wrong row and this one goes
-					// stale.
-					this.RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// The handler string pairs with the Enable flag above through the matching peripheral name
-		/// and interrupt text in the attribute.
-		/// </summary>
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Counter Flow/Limit Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|Counter Flow/Limit Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string Counter_Flow_Limit_Interrupt_Handler
-		{
-            get
-            {
-			    return this._Counter_Flow_Limit_Interrupt_Handler;
-			}
-			set
-            {
-				// For strings, != compares contents, so assigning an equal handler name raises
-				// nothing. A switch between null and an empty string still counts as a change and
-				// raises the event.
-				if(this._Counter_Flow_Limit_Interrupt_Handler != value)
-				{
-					this._Counter_Flow_Limit_Interrupt_Handler = value;
-					this.RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Halt Input Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|Halt Input Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool Halt_Input_Interrupt_Enable
-		{
-            get
-            {
-			    return this._Halt_Input_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._Halt_Input_Interrupt_Enable != value)
-				{
-					this._Halt_Input_Interrupt_Enable = value;
-					this.RaisePropertyChanged(Halt_Input_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Halt Input Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|Halt Input Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string Halt_Input_Interrupt_Handler
-		{
-            get
-            {
-			    return this._Halt_Input_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._Halt_Input_Interrupt_Handler != value)
-				{
-					this._Halt_Input_Interrupt_Handler = value;
-					this.RaisePropertyChanged(Halt_Input_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// The Category string is split at the "|" into a group and a subgroup, so every
-		/// Enable/Handler pair that shares the text after "Interrupts|" appears together under one
-		/// heading in the property grid. The two attributes on a pair must use the same peripheral
-		/// name and source text, or the enable and its handler are no longer tied to the same
-		/// interrupt.
-		/// </summary>
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 0 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH0_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH0_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH0_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH0_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 0 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH0_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH0_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH0_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH0_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// Each channel has two interrupt sources, capture/compare and intermediate overflow. Both
-		/// are declared with the same Enable/Handler pattern.
-		/// </summary>
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// Channels 1 to 5 repeat the channel 0 interrupt layout, and only the channel number in
-		/// the name, attribute and category changes.
-		/// </summary>
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 1 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH1_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH1_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH1_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH1_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 1 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH1_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH1_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH1_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH1_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 2 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH2_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH2_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH2_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH2_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 2 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH2_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH2_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH2_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH2_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 3 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH3_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH3_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH3_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH3_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 3 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH3_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH3_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH3_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH3_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 4 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH4_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH4_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH4_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH4_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 4 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH4_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH4_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH4_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH4_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 5 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH5_Capture_Compare_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH5_Capture_Compare_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH5_Capture_Compare_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH5_Capture_Compare_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 5 Capture/Compare Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH5_Capture_Compare_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH5_Capture_Compare_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH5_Capture_Compare_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH5_Capture_Compare_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Enable")]
-
-		public virtual bool EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable
-		{
-            get
-            {
-			    return this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
-			}
-			set
-            {
-				if(this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable != value)
-				{
-					this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = value;
-					this.RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name);
-				}
-			}
-		}
-
-		[AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
-
-        [SortOrder(1000)]
-
-        [Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt")]
-
-        [DisplayName("Handler")]
-
-		public virtual string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler
-		{
-            get
-            {
-			    return this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
-			}
-			set
-            {
-				if(this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler != value)
-				{
-					this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = value;
-					this.RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// A true value maps to the enable function and a false value maps to the disable function.
-		/// The empty parameter names and the -1 arguments apply to both branches. BasePtr names
-		/// channel 0 as the target for both calls.
-		/// </summary>
-		[AppBuilderBoolAttribute("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, TrueParamName = "", FalseParamName = "", BasePtr = "SI32_EPCA_0_CH0")]
-
-        [SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Modes")]
-
-        [DisplayName("Differential Signal Generator")]
-
-		public virtual bool Ch0_Capture_Compare_Modes_Differential_Signal_Generator
-		{
-            // The properties are virtual, so a device class derived from this abstract base can
-            // override a getter or setter. An override that skips the equality guard or the change
-            // event breaks the grid's change reporting.
-            get
-            {
-			    return this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator != value)
-				{
-					this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// The positive and negative edge captures are separate booleans, so both can be true at
-		/// once. Each one maps to its own enable and disable pair on channel 0.
-		/// </summary>
-		[AppBuilderBoolAttribute("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, TrueParamName = "", FalseParamName = "", BasePtr = "SI32_EPCA_0_CH0")]
-
-        [SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Control")]
-
-        [DisplayName("Positive Edge Input Capture")]
-
-		public virtual bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture != value)
-				{
-					this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
-				}
-			}
-		}
-
-		[AppBuilderBoolAttribute("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, TrueParamName = "", FalseParamName = "", BasePtr = "SI32_EPCA_0_CH0")]
-
-        [SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Control")]
-
-        [DisplayName("Negative Edge Input Capture")]
-
-		public virtual bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture != value)
-				{
-					this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// Allowed widths run from 0 to 15 with a default of 0. The setter accepts any long, so a
-		/// value outside 0..15 reaches the field unless the range attribute is enforced before the
-		/// write.
-		/// </summary>
-		[AppBuilderRangeAttribute("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EPCA_0_CH0")]
-
-        [SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Modes")]
-
-        [DisplayName("PWM N-Bit Mode Width")]
-
-		public virtual long Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value)
-				{
-					this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// Unlike the other channel 0 settings, this enum property and the operating mode below
-		/// carry no AppBuilder attribute here. They are only shown and reported, with no
-		/// register-write function named next to them.
-		/// </summary>
-		[SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Modes")]
-
-        [DisplayName("Output Function Select")]
-
-		public virtual SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Modes_Output_Function_Select_Enum Ch0_Capture_Compare_Modes_Output_Function_Select
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Modes_Output_Function_Select;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Modes_Output_Function_Select != value)
-				{
-					this._Ch0_Capture_Compare_Modes_Output_Function_Select = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Output_Function_Select_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// The grid lists the operating mode as an enum, so a value set in code can still be one
-		/// the enum does not name. The setter stores it without checking.
-		/// </summary>
-		[SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Modes")]
-
-        [DisplayName("Channel Operating Mode")]
-
-		public virtual SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode != value)
-				{
-					this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name);
-				}
-			}
-		}
-
-		/// <summary>
-		/// The range is 0 to 4294967295, which is 2^32 - 1, the full unsigned 32-bit span. That is
-		/// why the property is a long and not an int: an int tops out at 2147483647, so only half
-		/// the range would fit. The setter does not clamp, so the bounds hold only where this
-		/// attribute is enforced.
-		/// </summary>
-		[AppBuilderRangeAttribute("SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr = "SI32_EPCA_0_CH0")]
-
-        [SortOrder(100)]
-
-        [Category("Ch0|Capture/Compare Control")]
-
-        [DisplayName("Capture/Compare Value")]
-
-		public virtual long Ch0_Capture_Compare_Control_Capture_Compare_Value
-		{
-            get
-            {
-			    return this._Ch0_Capture_Compare_Control_Capture_Compare_Value;
-			}
-			set
-            {
-				if(this._Ch0_Capture_Compare_Control_Capture_Compare_Value != value)
-				{
-					this._Ch0_Capture_Compare_Control_Capture_Compare_Value = value;
-					this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Capture_Compare_Value_Name);
-				}
-			}
-		}
-	}
-
+    /// <summary>
+    ///  Auto generated class. Create a new class which inherits from this class and overrides the virtual methods, if needed.
+    /// </summary>
+    public abstract partial class SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base : EPCA_A_v1_1_0 {
+        /// <summary>
+        /// Serializes this instance. Used for project save.
+        /// </summary>
+        protected override void SaveState() {
+            // The base class saves its own state first; this override only adds the fields
+            // declared at this level, so dropping this call would lose the inherited settings from
+            // the saved project.
+            base.SaveState();
+            // A fresh serializable object is built on every save, so nothing from an earlier save
+            // carries over; any field not copied below is simply left at its default in the saved
+            // project.
+            var obj = new SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base_SerializableObjectV1();
+            // Each peripheral-level interrupt is saved as a pair: the enable setting and its
+            // handler. Both halves need to be copied, because restoring one without the other
+            // leaves the project with an enabled interrupt that has no handler, or a handler for
+            // an interrupt that is off.
+            obj.Counter_Flow_Limit_Interrupt_Enable = _Counter_Flow_Limit_Interrupt_Enable;
+            obj.Counter_Flow_Limit_Interrupt_Handler = _Counter_Flow_Limit_Interrupt_Handler;
+            obj.Halt_Input_Interrupt_Enable = _Halt_Input_Interrupt_Enable;
+            obj.Halt_Input_Interrupt_Handler = _Halt_Input_Interrupt_Handler;
+            // The per-channel interrupts follow the same enable and handler pairing, two interrupt
+            // sources for each of channels 0 through 5, giving twelve assignments per source kind
+            // and twenty-four lines in total. Adding a channel or an interrupt source means adding
+            // both the field here and the matching member on the serializable object, or the value
+            // is silently dropped on save.
+            obj.EPCA0_CH0_Capture_Compare_Interrupt_Enable = _EPCA0_CH0_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH0_Capture_Compare_Interrupt_Handler = _EPCA0_CH0_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH1_Capture_Compare_Interrupt_Enable = _EPCA0_CH1_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH1_Capture_Compare_Interrupt_Handler = _EPCA0_CH1_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH2_Capture_Compare_Interrupt_Enable = _EPCA0_CH2_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH2_Capture_Compare_Interrupt_Handler = _EPCA0_CH2_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH3_Capture_Compare_Interrupt_Enable = _EPCA0_CH3_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH3_Capture_Compare_Interrupt_Handler = _EPCA0_CH3_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH4_Capture_Compare_Interrupt_Enable = _EPCA0_CH4_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH4_Capture_Compare_Interrupt_Handler = _EPCA0_CH4_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH5_Capture_Compare_Interrupt_Enable = _EPCA0_CH5_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH5_Capture_Compare_Interrupt_Handler = _EPCA0_CH5_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
+            // Each channel's block starts with its four mode settings: output function, PWM N-bit
+            // width, differential signal generator and operating mode. These are copied as plain
+            // values, with no check that the combination is consistent; any cross-field rules are
+            // left to whatever code loads or applies the settings.
+            obj.Ch0_Capture_Compare_Modes_Output_Function_Select = _Ch0_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch0_Capture_Compare_Modes_Differential_Signal_Generator = _Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch0_Capture_Compare_Modes_Channel_Operating_Mode = _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
+            // The control settings for a channel are the ten fields from here through the
+            // intermediate overflow sync signal. Together with the four mode fields above, that
+            // makes fourteen values per channel and eighty-four for the six channels; a channel
+            // block with fewer lines has lost a setting.
+            obj.Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            // The capture/compare value is copied as it stands, with no range check against the
+            // PWM width chosen above, so the saved project keeps exactly what the user entered,
+            // valid or not.
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_Value = _Ch0_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch0_Capture_Compare_Control_Initial_Y_Phase_State = _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch0_Capture_Compare_Control_Initial_Active_Channel = _Ch0_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch0_Capture_Compare_Control_Initial_X_Phase_State = _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 1 repeats the channel 0 layout field for field. Keeping the blocks in the
+            // same order makes a missing or misnamed field easy to spot by comparing one block
+            // with the next.
+            obj.Ch1_Capture_Compare_Modes_Output_Function_Select = _Ch1_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch1_Capture_Compare_Modes_Differential_Signal_Generator = _Ch1_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch1_Capture_Compare_Modes_Channel_Operating_Mode = _Ch1_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_Value = _Ch1_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch1_Capture_Compare_Control_Initial_Y_Phase_State = _Ch1_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch1_Capture_Compare_Control_Initial_Active_Channel = _Ch1_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch1_Capture_Compare_Control_Initial_X_Phase_State = _Ch1_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 2 follows the same fourteen-field layout.
+            obj.Ch2_Capture_Compare_Modes_Output_Function_Select = _Ch2_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch2_Capture_Compare_Modes_Differential_Signal_Generator = _Ch2_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch2_Capture_Compare_Modes_Channel_Operating_Mode = _Ch2_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_Value = _Ch2_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch2_Capture_Compare_Control_Initial_Y_Phase_State = _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch2_Capture_Compare_Control_Initial_Active_Channel = _Ch2_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch2_Capture_Compare_Control_Initial_X_Phase_State = _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 3 follows the same fourteen-field layout.
+            obj.Ch3_Capture_Compare_Modes_Output_Function_Select = _Ch3_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch3_Capture_Compare_Modes_Differential_Signal_Generator = _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch3_Capture_Compare_Modes_Channel_Operating_Mode = _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_Value = _Ch3_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch3_Capture_Compare_Control_Initial_Y_Phase_State = _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch3_Capture_Compare_Control_Initial_Active_Channel = _Ch3_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch3_Capture_Compare_Control_Initial_X_Phase_State = _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 4 follows the same fourteen-field layout.
+            obj.Ch4_Capture_Compare_Modes_Output_Function_Select = _Ch4_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch4_Capture_Compare_Modes_Differential_Signal_Generator = _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch4_Capture_Compare_Modes_Channel_Operating_Mode = _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_Value = _Ch4_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch4_Capture_Compare_Control_Initial_Y_Phase_State = _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch4_Capture_Compare_Control_Initial_Active_Channel = _Ch4_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch4_Capture_Compare_Control_Initial_X_Phase_State = _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 5 is the last channel saved; no fields for any channel beyond it are
+            // written.
+            obj.Ch5_Capture_Compare_Modes_Output_Function_Select = _Ch5_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch5_Capture_Compare_Modes_Differential_Signal_Generator = _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch5_Capture_Compare_Modes_Channel_Operating_Mode = _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_Value = _Ch5_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch5_Capture_Compare_Control_Initial_Y_Phase_State = _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch5_Capture_Compare_Control_Initial_Active_Channel = _Ch5_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch5_Capture_Compare_Control_Initial_X_Phase_State = _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // The object is registered under this class's full type name rather than the runtime
+            // type, so a subclass that overrides SaveState and calls this one stores its extra
+            // fields under a different key without overwriting these. Renaming or moving this
+            // class changes the key, and projects saved under the old name would no longer find
+            // their settings under this one.
+            AddStateObject(typeof(SIM3L134_C_GM_EPCA_A_0_v1_1_0_Base).FullName, obj);
+        }
+    }
 }
-#pragma warning restore 1591

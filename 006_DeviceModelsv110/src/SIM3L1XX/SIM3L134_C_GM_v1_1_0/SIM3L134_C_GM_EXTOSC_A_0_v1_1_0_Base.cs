@@ -53,24 +53,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
         }
    }
 
-   /// <summary>
-   /// Exported to the composition container for this device type; NonShared gives each import its
-   /// own instance.
-   /// </summary>
-   [ExportClockSourceGroup( DeviceType = typeof( SIM3L134_C_GM_v1_1_0 ) ), PartCreationPolicy( System.ComponentModel.Composition.CreationPolicy.NonShared )]
-   public class SIM3L134_C_GM_EXTOSC_A_0_v1_1_0: SIM3L134_C_GM_EXTOSC_A_0_v1_1_0_Base
-   { 
-   }
-
-[DataContract]
-public class SIM3L134_C_GM_EXTOSC_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-{
-    //Property to set and retrieve version and object name
-    [DataMember]
-    public string Name { get { return "SIM3L134_C_GM_EXTOSC_A_0_v1_1_0_Base"; } set { } }
-    [DataMember]
-    public int Version { get { return 1; } set { } }
-}
-   
-
 }

@@ -110,7 +110,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             plllockinth.Name = "PLL0";
             plllockinth.Function = "PLL0_IRQHandler";
 
-
             // The section name must match the one in the interrupt attributes above so the enable
             // flag and handler bind to this entry.
             InterruptHandler pllinthL = new InterruptHandler( "Locked Interrupt Enable", "PLL0_locked_handler", false );
@@ -126,32 +125,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             AddFirstLevelInterruptHandler( plllockinth );
             SetClockSourceName("PLL", "PLL0");
 
-
         }
    }
-
-   [ExportClockSourceGroup( DeviceType = typeof( SIM3L134_C_GM_v1_1_0 ) ), PartCreationPolicy( System.ComponentModel.Composition.CreationPolicy.NonShared )]
-   public class SIM3L134_C_GM_PLL_A_0_v1_1_0: SIM3L134_C_GM_PLL_A_0_v1_1_0_Base
-   { 
-   }
-
-/// <summary>
-/// Snapshot holding the PLL interrupt settings; member names must stay stable for saved projects.
-/// </summary>
-[DataContract]
-public class SIM3L134_C_GM_PLL_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-{
-    //Property to set and retrieve version and object name
-    [DataMember]
-    public string Name { get { return "SIM3L134_C_GM_PLL_A_0_v1_1_0_Base"; } set { } }
-    [DataMember]
-    public int Version { get { return 1; } set { } }
-
-    [DataMember]
-    public bool Locked_Interrupt_Enable_Enable { get; set; }
-    [DataMember]
-    public string Locked_Interrupt_Enable_Handler { get; set; }
-        }
-   
 
 }

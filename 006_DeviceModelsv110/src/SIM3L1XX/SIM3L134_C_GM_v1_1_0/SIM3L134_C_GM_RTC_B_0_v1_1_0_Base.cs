@@ -198,12 +198,10 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
                 }
             );
 
-
             //--------1st LEVEL INTERRUPT HANDLERS--------
             FirstLevelInterruptHandler rtc0alrminth = new FirstLevelInterruptHandler( this );
             rtc0alrminth.Name = "RTC0ALRM";
             rtc0alrminth.Function = "RTC0ALRM_IRQHandler";
-
 
             // Alarm names here must match the section names in the interrupt attributes so each
             // enable flag and handler bind to the right alarm.
@@ -237,43 +235,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             SetClockSourceName("RTC", "RTC0");
             SetClockSourceName("LFOSC", "LFOSC0");
 
-
         }
    }
-
-   /// <summary>
-   /// NonShared so each project gets its own RTC instance.
-   /// </summary>
-   [ExportClockSourceGroup( DeviceType = typeof( SIM3L134_C_GM_v1_1_0 ) ), PartCreationPolicy( System.ComponentModel.Composition.CreationPolicy.NonShared )]
-   public class SIM3L134_C_GM_RTC_B_0_v1_1_0: SIM3L134_C_GM_RTC_B_0_v1_1_0_Base
-   { 
-   }
-
-/// <summary>
-/// Snapshot of the three alarm settings; member names must stay stable for saved projects.
-/// </summary>
-[DataContract]
-public class SIM3L134_C_GM_RTC_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-{
-    //Property to set and retrieve version and object name
-    [DataMember]
-    public string Name { get { return "SIM3L134_C_GM_RTC_B_0_v1_1_0_Base"; } set { } }
-    [DataMember]
-    public int Version { get { return 1; } set { } }
-
-    [DataMember]
-    public bool Alarm_0_Enable { get; set; }
-    [DataMember]
-    public string Alarm_0_Handler { get; set; }
-    [DataMember]
-    public bool Alarm_1_Enable { get; set; }
-    [DataMember]
-    public string Alarm_1_Handler { get; set; }
-    [DataMember]
-    public bool Alarm_2_Enable { get; set; }
-    [DataMember]
-    public string Alarm_2_Handler { get; set; }
-        }
-   
 
 }

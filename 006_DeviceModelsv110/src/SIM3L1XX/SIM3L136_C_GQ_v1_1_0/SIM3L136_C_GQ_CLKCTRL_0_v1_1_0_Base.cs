@@ -976,8 +976,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 			// runs at 1.25 MHz.
 			base.AddSignal(new Signal(this, "AHB Clock / 16"));
 
-
-
 			ClockDivider AHBClockDivider = new ClockDivider(this);
 			AHBClockDivider.Name = "AHB Clock Divider";
 			// The AHB output is held to 50 MHz or less. A source above that needs a divider of 2
@@ -999,8 +997,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 			AHBClockDivider.Provider = this.SourceMux;
 			base.AddDivider(AHBClockDivider);
 
-
-
 			ClockDivider APBClockDivider = new ClockDivider(this);
 			APBClockDivider.Name = "APB Clock Divider";
 			// APB has the same 50 MHz ceiling. Because it divides the already-capped AHB clock, /1
@@ -1015,8 +1011,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 			// find. With AHB at 20 MHz, APB /2 gives 10 MHz.
 			APBClockDivider.Provider = (IFrequencyProvider)this.GetDivider("AHB Clock Divider");
 			base.AddDivider(APBClockDivider);
-
-
 
 			// Every destination name below must match, character for character, the DestName on
 			// the gating property that switches it. Spacing and commas count: "PBCFG0,PBSTD0,..."

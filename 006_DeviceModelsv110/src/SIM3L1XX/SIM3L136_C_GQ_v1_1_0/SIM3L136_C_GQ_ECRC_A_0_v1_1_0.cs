@@ -6,53 +6,6 @@ using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 {
-	/// <summary>
-	/// CRC unit 0 model: adds no settings of its own, but still saves and loads an empty state
-	/// object so the saved layout matches the other peripherals.
-	/// </summary>
-	public abstract class SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.ECRC_A_v1_1_0
-	{
-		
-		
-		
-		protected override void SaveState()
-		{
-			base.SaveState();
-
-			SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base_SerializableObjectV1 so = new SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base_SerializableObjectV1();
-		
-		
-			AddStateObject(typeof(SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base).FullName, so);
-		}
-
-		protected override void LoadState()
-		{
-			base.LoadState();
-
-			var so = GetStateObject(typeof(SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base).FullName) as SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base_SerializableObjectV1;
-			// With no settings at this level, a missing state object changes nothing.
-			if(so == null)
-				return;
-		
-		
-		}
-
-		/// <summary>
-		/// No signals or interrupt handlers are declared here, so this peripheral adds none to the
-		/// pin setup or the generated handler code.
-		/// </summary>
-		public SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base()			
-		{			
-			InitializationPriority = 0;
-			Revision = "A";
-			BasePtrAddress = "SI32_ECRC_0";
-			
-			
-			
-		}
-
-		
-	}
 
 	/// <summary>
 	/// SIM3L136_C_GQ_ECRC_A_0_v1_1_0 : SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base
@@ -66,7 +19,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         /// Gets the Info for this peripheral.
         /// </summary>
         public static PeripheralInfo Info { get { return infoStatic; } }
-		
 
 		public override void Validate()
 		{
@@ -78,7 +30,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 		public SIM3L136_C_GQ_ECRC_A_0_v1_1_0() : base() 
 		{
 
-		  	
 		  	PeripheralTypeInfo = Info;
 
             ExpandBaseSignals();
@@ -87,36 +38,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 	}
 }
 
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0 
 {
-	/// <summary>
-	/// Holds only the type name and version; fields added later would be read as their default
-	/// values from files saved under version 1.
-	/// </summary>
-	[DataContract]
-	public class SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-	{
-		[DataMember]
-		public string Name 
-		{
-			get 
-			{
-				return "SIM3L136_C_GQ_ECRC_A_0_v1_1_0_Base";
-			}
-			set {}
-		}
-
-		[DataMember]
-		public int Version 
-		{
-			get 
-			{
-				return 1;
-			}
-			set {}
-		}
-		
-       
-	}
 }

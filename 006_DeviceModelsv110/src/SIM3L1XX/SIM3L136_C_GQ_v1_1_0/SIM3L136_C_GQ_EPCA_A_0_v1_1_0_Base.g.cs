@@ -44,7 +44,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 		    None = 3,
 	    }
 
-        
         /// <summary>
         /// Each interrupt has an Enable and a Handler property that share a category and the same
         /// two attribute strings. Both strings must match across the pair, or the enable switch and
@@ -2390,7 +2389,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             // use the SI32_EPCA_0_CHn names set on each of them below.
             BasePtrAddress = "SI32_EPCA_0";
 
-
             // Six compare/capture signals, one per channel, CEX0 to CEX5. They carry no required
             // I/O mode, so the pin direction is left open.
             AddSignal(new Signal(this, "EPCA0_STD_CEX0"));
@@ -2553,7 +2551,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         } 
 
 	// ENUMERATIONS
-
 
 	// EPCA_A_Ch0_Capture_Compare_Control_simple
 

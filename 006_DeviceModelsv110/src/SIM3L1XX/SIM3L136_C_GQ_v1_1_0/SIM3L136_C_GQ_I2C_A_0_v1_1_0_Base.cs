@@ -12,77 +12,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 	/// <summary>
     /// SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base
     /// </summary>
-	[DataContract]
-	public class SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-		/// <summary>
-		/// Name and Version are fixed by their getters and the setters discard any value, so a
-		/// loaded object always reports this name and version 1 whatever the stored data held.
-		/// </summary>
-		[DataMember]
-	    public string Name
-	    {
-	        get { return "SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base"; }
-	        set { ;; }
-	    }
-
-	    [DataMember]
-	    public int Version
-	    {
-	        get { return 1; }
-	        set { ;; }
-	    }
-
-
-		/// <summary>
-		/// The DataMember names below are the keys in saved projects; renaming a property breaks
-		/// loading of data saved under the old name.
-		/// </summary>
-		[DataMember]
-		public bool Transmit_Complete_Enable { get; set; }
-		[DataMember]
-		public string Transmit_Complete_Handler { get; set; }
-		[DataMember]
-		public bool Receive_Complete_Enable { get; set; }
-		[DataMember]
-		public string Receive_Complete_Handler { get; set; }
-		[DataMember]
-		public bool Acknowledge_Enable { get; set; }
-		[DataMember]
-		public string Acknowledge_Handler { get; set; }
-		[DataMember]
-		public bool Stop_Enable { get; set; }
-		[DataMember]
-		public string Stop_Handler { get; set; }
-		[DataMember]
-		public bool Start_Enable { get; set; }
-		[DataMember]
-		public string Start_Handler { get; set; }
-		[DataMember]
-		public bool Arbitration_Lost_Enable { get; set; }
-		[DataMember]
-		public string Arbitration_Lost_Handler { get; set; }
-		[DataMember]
-		public bool Timer_byte_0_overflow_Enable { get; set; }
-		[DataMember]
-		public string Timer_byte_0_overflow_Handler { get; set; }
-		[DataMember]
-		public bool Timer_byte_1_overflow_Enable { get; set; }
-		[DataMember]
-		public string Timer_byte_1_overflow_Handler { get; set; }
-		[DataMember]
-		public bool Timer_byte_2_overflow_Enable { get; set; }
-		[DataMember]
-		public string Timer_byte_2_overflow_Handler { get; set; }
-		[DataMember]
-		public bool Timer_byte_3_overflow_Enable { get; set; }
-		[DataMember]
-		public string Timer_byte_3_overflow_Handler { get; set; }
-
-	}
-	/// <summary>
-    /// SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base
-    /// </summary>
 	public abstract class SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.I2C_A_v1_1_0
     {
 		/// <summary>
@@ -133,7 +62,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         private string _Timer_byte_2_overflow_Handler = @"";
 		private bool _Timer_byte_3_overflow_Enable = false;
         private string _Timer_byte_3_overflow_Handler = @"";
-
 
 	    /// <summary>
 	    /// Each interrupt source is a pair of properties, Enable and Handler, sharing one category
@@ -670,39 +598,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         }
 	}
 
-	/// <summary>
-    /// SIM3L136_C_GQ_I2C_A_0_v1_1_0
-    /// This is the instance implementation of SIM3L136_C_GQ_I2C_A_0_v1_1_0
-    /// </summary>
-    public class SIM3L136_C_GQ_I2C_A_0_v1_1_0 : SIM3L136_C_GQ_I2C_A_0_v1_1_0_Base
-    {
-        /// <summary>
-        /// A single shared info object per type describes this peripheral as "I2C0" in the
-        /// "Communications" group for every instance.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("I2C0", "I2C", "Communications", typeof (SIM3L136_C_GQ_I2C_A_0_v1_1_0));
-
-        public static PeripheralInfo Info
-        {
-            get { return infoStatic; }
-        }
-
-        /// <summary>
-        /// Adds no checks of its own; validation is entirely the base class's.
-        /// </summary>
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        /// <summary>
-        /// PeripheralTypeInfo is set before ExpandBaseSignals so the expansion runs with this
-        /// peripheral's type information in place.
-        /// </summary>
-        public SIM3L136_C_GQ_I2C_A_0_v1_1_0()
-        {
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-    }
 }

@@ -5,8 +5,6 @@
  * Studio v2.
  ******************************************************************************/
 
-
-
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
@@ -14,40 +12,6 @@ using System;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_0.Common.Peripherals;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0 { 
-    /// <summary>
-    /// This LCD0 instance adds no properties of its own. It only sets its priority, revision and
-    /// base pointer, and it keeps an empty state object under its type name.
-    /// </summary>
-    public abstract class SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base : LCD_A_v1_1_0{
-        /// <summary>
-        /// Save component's state.
-        /// </summary>
-        protected override void SaveState() {
-            base.SaveState();
-            // The saved object holds only Name and Version. It marks that this level's state
-            // exists so a later version could add fields.
-            var internalState = new SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base_SerializableObjectV1();
-            AddStateObject(typeof(SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base).FullName, internalState);
-        }
-        /// <summary>
-        /// Load component's state.
-        /// </summary>
-        protected override void LoadState() {
-            base.LoadState();
-            // The lookup uses the same Base type key as SaveState. The result carries no data to
-            // apply.
-            var internalState = GetStateObject(typeof(SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base).FullName) as SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base_SerializableObjectV1;
-        }
-        /// <summary>
-        /// initialize property values and create required signals and FirstLevelInterruptHandlers.
-        /// </summary>
-        public SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base() {
-            // Priority 1 places LCD0 after IDAC0, which uses 0.
-            this.InitializationPriority = 1;
-            this.Revision = "A";
-            this.BasePtrAddress = "SI32_LCD_0";
-        } 
-    } // class SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base
     public class SIM3L136_C_GQ_LCD_A_0_v1_1_0 : SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base 
     {
         /// <summary>
@@ -73,25 +37,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0 {
         /// </summary>
         static PeripheralInfo infoStatic = new PeripheralInfo("LCD0", "LCD", "Communications", typeof(SIM3L136_C_GQ_LCD_A_0_v1_1_0));
     } // class SIM3L136_C_GQ_LCD_A_0_v1_1_0
-    /// <summary>
-    /// A class for saving component state. Version 1.
-    /// </summary>
-    [DataContract]
-    public class SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject 
-    {
-        /// <summary>
-        /// The setter ignores its input, so Name always returns this constant after
-        /// deserialization.
-        /// </summary>
-        [DataMember]
-        public string Name {
-            get { return "SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base"; }
-            set {; }
-        }
-        [DataMember]
-        public int Version {
-            get { return 1; }
-            set {; }
-        }
-    } // class SIM3L136_C_GQ_LCD_A_0_v1_1_0_Base_SerializableObjectV1
 } // namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0

@@ -43,25 +43,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         }
 	}
 
-    #region Serialization object
-    [DataContract]
-    public class SIM3L136_C_GQ_LPOSC_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
-    {
-        #region SerializableObject members
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L136_C_GQ_LPOSC_A_0_v1_1_0_Base"; }
-            set { }
-        }
-
-        [DataMember]
-        public int Version
-        {
-            get { return 1; }
-            set { }
-        }
-        #endregion SerializableObject members
-    }
-    #endregion Serialization object
 }

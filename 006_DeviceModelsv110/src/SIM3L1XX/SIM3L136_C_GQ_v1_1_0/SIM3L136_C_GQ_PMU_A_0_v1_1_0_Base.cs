@@ -3,8 +3,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
     using ApplicationBuilder.Model;
     using PropertyTools.Wpf;
     using System.ComponentModel;
-    
-    
+
     /// <summary>
     /// Abstract, editable model of the PMU peripheral. Each property carries a display name, a
     /// property-grid category and a sort order for the editor. Each also names the driver call to

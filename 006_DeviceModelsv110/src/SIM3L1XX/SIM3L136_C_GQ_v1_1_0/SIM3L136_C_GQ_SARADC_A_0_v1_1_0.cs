@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 using PropertyTools;
 
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 {
     public class SIM3L136_C_GQ_SARADC_A_0_v1_1_0 : DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0.SIM3L136_C_GQ_SARADC_A_0_v1_1_0_Base

@@ -214,7 +214,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         }
         #endregion
 
-
         /// <summary>
         /// The base state is saved first, then this class adds its own object. The key is this base
         /// type's full name rather than the runtime type, so the concrete subclass saves under the
@@ -268,7 +267,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
               Receive_Error_Handler = serializableObject.Receive_Error_Handler;
 }
 
-
         /// <summary>
         /// Declares the pin signals and the interrupt tree. Revision "B" matches the USART_B base
         /// class.
@@ -321,33 +319,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
     }
 
-    /// <summary>
-    /// SIM3L136_C_GQ USART 0 peripheral
-    /// </summary>
-    public class SIM3L136_C_GQ_USART_B_0_v1_1_0 : SIM3L136_C_GQ_USART_B_0_v1_1_0_Base
-    {
-        /// <summary>
-        /// Shared by every instance and assigned to each one as PeripheralTypeInfo in the
-        /// constructor.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("USART0","USART", "Communications", typeof(SIM3L136_C_GQ_USART_B_0_v1_1_0));
-        public static PeripheralInfo Info { get { return infoStatic; } }
-
-        /// <summary>
-        /// Adds no checks beyond the base class.
-        /// </summary>
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L136_C_GQ_USART_B_0_v1_1_0()
-        {
-            PeripheralTypeInfo = Info;
-            // Runs after the base constructors have added the USART0 signals and after
-            // PeripheralTypeInfo is set.
-            ExpandBaseSignals();
-
-        }
-    }
 }

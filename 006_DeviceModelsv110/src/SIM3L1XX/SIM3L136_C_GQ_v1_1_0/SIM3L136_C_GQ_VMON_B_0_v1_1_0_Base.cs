@@ -60,7 +60,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         }
         #endregion
 
-
         /// <summary>
         /// Keyed by the base type's full name, so the concrete subclass saves and loads under the
         /// same key.
@@ -90,7 +89,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
               VBAT_Low_Interrupt_Handler = serializableObject.VBAT_Low_Interrupt_Handler;
 }
 
-
         /// <summary>
         /// No pin signals are declared. The only routing is the VBAT low interrupt under the
         /// VDDLOW_IRQHandler first-level handler.
@@ -114,27 +112,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
         }
 
-    /// <summary>
-    /// SIM3L136_C_GQ VMON 0 peripheral
-    /// </summary>
-    public class SIM3L136_C_GQ_VMON_B_0_v1_1_0 : SIM3L136_C_GQ_VMON_B_0_v1_1_0_Base
-    {
-        /// <summary>
-        /// Shared by all instances and listed as "VMON0" in the "Power" category.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("VMON0","VMON", "Power", typeof(SIM3L136_C_GQ_VMON_B_0_v1_1_0));
-        public static PeripheralInfo Info { get { return infoStatic; } }
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L136_C_GQ_VMON_B_0_v1_1_0()
-        {
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-
-        }
-    }
 }

@@ -14,9 +14,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
     /// </summary>
     public abstract class SIM3L136_C_GQ_VREF_B_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.VREF_B_v1_1_0
     {
-        #region Properties
-        #endregion
-
 
         /// <summary>
         /// This class has no settings of its own, yet an object holding only Name and Version is
@@ -42,7 +39,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
 }
 
-
         /// <summary>
         /// No signals and no interrupt handlers are declared for VREF0.
         /// </summary>
@@ -56,27 +52,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
     }
 
-    /// <summary>
-    /// SIM3L136_C_GQ VREF 0 peripheral
-    /// </summary>
-    public class SIM3L136_C_GQ_VREF_B_0_v1_1_0 : SIM3L136_C_GQ_VREF_B_0_v1_1_0_Base
-    {
-        /// <summary>
-        /// Shared by all instances. VREF0 sits in the same "Power" category as VMON0.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("VREF0","VREF", "Power", typeof(SIM3L136_C_GQ_VREF_B_0_v1_1_0));
-        public static PeripheralInfo Info { get { return infoStatic; } }
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L136_C_GQ_VREF_B_0_v1_1_0()
-        {
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-
-        }
-    }
 }

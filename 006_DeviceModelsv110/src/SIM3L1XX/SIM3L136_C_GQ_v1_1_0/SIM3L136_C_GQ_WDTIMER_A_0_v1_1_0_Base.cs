@@ -60,7 +60,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         }
         #endregion
 
-
         /// <summary>
         /// Saved after the base state under this base type's full name, so any subclass shares the
         /// key.
@@ -88,7 +87,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
               Early_Warning_Enable = serializableObject.Early_Warning_Enable;
               Early_Warning_Handler = serializableObject.Early_Warning_Handler;
 }
-
 
         public SIM3L136_C_GQ_WDTIMER_A_0_v1_1_0_Base()
         {

@@ -43,8 +43,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         private bool _Port_Match_Interrupt_Enable;
         private string _Port_Match_Interrupt_Handler;
 
-
-
         public SIM3L136_C_GQ_v1_1_0_PortIo_Base(IDevice mode)
             : base(mode)
         {
@@ -1264,7 +1262,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }
         }
 
-
         /// <summary>
         /// Each enum member's attribute names the function emitted for it. The boolean marks the
         /// reset default, which is the first member here.
@@ -1296,8 +1293,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }
         }
 
-
-
         /// <summary>
         /// Unlocked is the flagged default. Locked selects the lock function.
         /// </summary>
@@ -1327,8 +1322,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
-
 
         /// <summary>
         /// The attribute ties this flag to the "PBEXT0" handler and its "External Interrupt INT0"
@@ -1371,7 +1364,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
 
         /// <summary>
         /// PinEnum marks the members as pin choices. Each attribute carries the select function,
@@ -1457,8 +1449,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }
         }
 
-
-
         /// <summary>
         /// Active Low is the flagged default for INT0 polarity.
         /// </summary>
@@ -1488,8 +1478,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
-
 
         /// <summary>
         /// Level Sensitive is the flagged default. The four modes map to four distinct select
@@ -1530,8 +1518,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }
         }
 
-
-
         [AppBuilderInterruptHandlerEnable("PBEXT1", "External Interrupt INT1")]
         [SortOrder(1000)]
         [DisplayName("Enable")]
@@ -1565,7 +1551,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
 
         [PinEnum]
         public enum External_Interrupt_INT1_INT1_Pin_Enum
@@ -1643,8 +1628,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }
         }
 
-
-
         public enum External_Interrupt_INT1_INT1_Polarity_Enum
         {
             [AppBuilderEnum("SI32_PBCFG_A_set_interrupt_1_polarity_low", "", -1, true)]
@@ -1671,8 +1654,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
-
 
         public enum External_Interrupt_INT1_INT1_Sensitivity_Enum
         {
@@ -1708,8 +1689,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
-
 
         /// <summary>
         /// This flag is linked to the PMATCH handler. It is separate from the per-pin
@@ -1748,7 +1727,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                 }
             }
         }
-
 
         protected override void SaveState()
         {

@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
 
-    
     /// <summary>
     /// SIM3L154_C_GM_ACCTR_A_0_v1_1_0_Base
     /// <para> A_CCTR accelerated Quadrature Counter </para>
@@ -63,8 +62,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
         private bool _Direction_Change_Enable;
         private string _Direction_Change_Handler;
         #endregion // Fields
-        
-        
+
         #region Properties
         
         /// <summary>
@@ -93,8 +91,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         /// <summary>
         /// The handler name is a free string with no validation here; null and empty pass straight
         /// through to the field and into the saved state.
@@ -120,8 +117,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Flutter Stop")]
         [Category("Interrupts|Flutter Stop")]
@@ -141,8 +137,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Flutter Stop")]
         [Category("Interrupts|Flutter Stop")]
         [SortOrder(1000)]
@@ -162,8 +157,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Quadrature Error")]
         [Category("Interrupts|Quadrature Error")]
@@ -183,8 +177,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Handler")]
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Quadrature Error")]
         [Category("Interrupts|Quadrature Error")]
@@ -204,8 +197,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Integrator Transition")]
         [Category("Interrupts|Integrator Transition")]
@@ -225,8 +217,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Handler")]
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Integrator Transition")]
         [Category("Interrupts|Integrator Transition")]
@@ -246,8 +237,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Digital Comparator 1")]
         [Category("Interrupts|Digital Comparator 1")]
@@ -267,8 +257,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Handler")]
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Digital Comparator 1")]
         [Category("Interrupts|Digital Comparator 1")]
@@ -288,8 +277,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Digital Comparator 0")]
         [Category("Interrupts|Digital Comparator 0")]
@@ -309,8 +297,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Handler")]
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Digital Comparator 0")]
         [Category("Interrupts|Digital Comparator 0")]
@@ -330,8 +317,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Counter Overflow")]
         [Category("Interrupts|Counter Overflow")]
@@ -351,8 +337,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Counter Overflow")]
         [Category("Interrupts|Counter Overflow")]
         [SortOrder(1000)]
@@ -372,8 +357,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("ACCTR0", "Direction Change")]
         [Category("Interrupts|Direction Change")]
@@ -393,8 +377,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [AppBuilderInterruptHandlerFunction("ACCTR0", "Direction Change")]
         [Category("Interrupts|Direction Change")]
         [SortOrder(1000)]
@@ -415,7 +398,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             }
         }
         #endregion // Properties
-        
 
 	#region Save and Load State
         /// <summary>
@@ -490,7 +472,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 
 	#endregion // Save and Load State
 
-        
         /// <summary>
         ///  Create an instance of the SIM3L154_C_GM_ACCTR_A_0_v1_1_0_Base class.
         /// </summary>
@@ -572,106 +553,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             AddFirstLevelInterruptHandler(ACCTR0);
         }        
     }
-    
-    
-    /// <summary>
-    /// SIM3L154_C_GM_ACCTR_A_0_v1_1_0.
-    /// <para> A_CCTR accelerated Quadrature Counter </para>
-    /// </summary>
-    public class SIM3L154_C_GM_ACCTR_A_0_v1_1_0 : SIM3L154_C_GM_ACCTR_A_0_v1_1_0_Base
-    {
-        /// <summary>
-        /// This is built once per type and shared by every instance through Info.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("ACCTR0", "ACCTR", "Other", typeof(SIM3L154_C_GM_ACCTR_A_0_v1_1_0));
-        
-        public static PeripheralInfo Info
-        {
-            get { return infoStatic; }
-        }
-        
-        /// <summary>
-        ///  Perform validation for SIM3L154_C_GM_ACCTR_A_0_v1_1_0 
-        /// </summary>
-        public override void Validate()
-        {
-            // No rule specific to this peripheral is added; only the base validation runs.
-            base.Validate();
-        }
-        
-        public SIM3L154_C_GM_ACCTR_A_0_v1_1_0()
-        {
-            // The type info is assigned before ExpandBaseSignals, because that call runs after the
-            // base constructor and so sees the fully configured instance.
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-    }
 
-    [DataContract]
-    public class SIM3L154_C_GM_ACCTR_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        #region ISerializableObject Members
-
-        /// <summary>
-        /// The Name and Version members have no setters that store anything, so deserialized values
-        /// are discarded and the constants are always reported.
-        /// </summary>
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L154_C_GM_ACCTR_A_0_v1_1_0_Base"; }
-            set {}
-        }
-
-        [DataMember]
-        public int Version
-        {
-            // This version matches the V1 suffix of the class name; a layout change would need a
-            // new type, because LoadState casts to this one.
-            get { return 1; }
-            set {}
-        }
-
-        #endregion //ISerializableObject
-        
-        #region Members serialized for Save/Restore
-        /// <summary>
-        /// A member missing from older saved data comes back as the default, which is false for
-        /// flags and null for handler names.
-        /// </summary>
-        [DataMember]
-        public bool Flutter_Start_Enable { get; set; }
-        [DataMember]
-        public string Flutter_Start_Handler { get; set; }
-        [DataMember]
-        public bool Flutter_Stop_Enable { get; set; }
-        [DataMember]
-        public string Flutter_Stop_Handler { get; set; }
-        [DataMember]
-        public bool Quadrature_Error_Enable { get; set; }
-        [DataMember]
-        public string Quadrature_Error_Handler { get; set; }
-        [DataMember]
-        public bool Integrator_Transition_Enable { get; set; }
-        [DataMember]
-        public string Integrator_Transition_Handler { get; set; }
-        [DataMember]
-        public bool Digital_Comparator_1_Enable { get; set; }
-        [DataMember]
-        public string Digital_Comparator_1_Handler { get; set; }
-        [DataMember]
-        public bool Digital_Comparator_0_Enable { get; set; }
-        [DataMember]
-        public string Digital_Comparator_0_Handler { get; set; }
-        [DataMember]
-        public bool Counter_Overflow_Enable { get; set; }
-        [DataMember]
-        public string Counter_Overflow_Handler { get; set; }
-        [DataMember]
-        public bool Direction_Change_Enable { get; set; }
-        [DataMember]
-        public string Direction_Change_Handler { get; set; }
-        #endregion // Members serialized for Save/Restore
-    }
 }

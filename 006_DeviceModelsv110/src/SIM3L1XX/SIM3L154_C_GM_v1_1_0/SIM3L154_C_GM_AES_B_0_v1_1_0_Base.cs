@@ -8,7 +8,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
 
-    
     /// <summary>
     /// SIM3L154_C_GM_AES_B_0_v1_1_0_Base
     /// <para> Advanced Encryption Standard (AES) Engine </para>
@@ -35,8 +34,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
         private bool _Error_Interrupt_Enable;
         private string _Error_Interrupt_Handler;
         #endregion // Fields
-        
-        
+
         #region Properties
         
         [DisplayName("Enable")]
@@ -60,8 +58,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         /// <summary>
         /// The handler name is not validated; null and empty are stored and saved as they are.
         /// </summary>
@@ -84,8 +81,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [DisplayName("Enable")]
         [AppBuilderInterruptHandlerEnable("AES0", "Error Interrupt")]
         [Category("Interrupts|Error Interrupt")]
@@ -105,8 +101,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
                 }
             }
         }
-        
-        
+
         [AppBuilderInterruptHandlerFunction("AES0", "Error Interrupt")]
         [Category("Interrupts|Error Interrupt")]
         [SortOrder(1000)]
@@ -127,7 +122,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             }
         }
         #endregion // Properties
-        
 
 	#region Save and Load State
         /// <summary>
@@ -173,7 +167,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 
 	#endregion // Save and Load State
 
-        
         /// <summary>
         ///  Create an instance of the SIM3L154_C_GM_AES_B_0_v1_1_0_Base class.
         /// </summary>
@@ -214,45 +207,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             AddFirstLevelInterruptHandler(AES0);
         }        
     }
-    
-    
-    
-    [DataContract]
-    public partial class SIM3L154_C_GM_AES_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        #region ISerializableObject Members
 
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L154_C_GM_AES_B_0_v1_1_0_Base"; }
-            set {}
-        }
-
-        /// <summary>
-        /// This always reports 1, whatever value was deserialized.
-        /// </summary>
-        [DataMember]
-        public int Version
-        {
-            get { return 1; }
-            set {}
-        }
-
-        #endregion //ISerializableObject
-        
-        #region Members serialized for Save/Restore
-        /// <summary>
-        /// A member absent from the saved data comes back as false or null.
-        /// </summary>
-        [DataMember]
-        public bool Operation_Complete_Interrupt_Enable { get; set; }
-        [DataMember]
-        public string Operation_Complete_Interrupt_Handler { get; set; }
-        [DataMember]
-        public bool Error_Interrupt_Enable { get; set; }
-        [DataMember]
-        public string Error_Interrupt_Handler { get; set; }
-        #endregion // Members serialized for Save/Restore
-    }
 }

@@ -1652,7 +1652,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
         #endregion
 
         #endregion
-        
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SIM3L154_C_GM_CLKCTRL_0_v1_1_0_Base"/> class.

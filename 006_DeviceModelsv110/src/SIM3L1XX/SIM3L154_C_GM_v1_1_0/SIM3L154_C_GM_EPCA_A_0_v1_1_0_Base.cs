@@ -1,578 +1,169 @@
-namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0 {
+using DeviceModels.v1_1_0.Common.Peripherals;
 
-    public abstract partial class SIM3L154_C_GM_EPCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.EPCA_A_v1_1_0 {
-
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
+{
+    /// <summary>
+    ///  Auto generated class. Create a new class which inherits from this class and overrides the virtual methods, if needed.
+    /// </summary>
+    public abstract partial class SIM3L154_C_GM_EPCA_A_0_v1_1_0_Base : EPCA_A_v1_1_0 {
         /// <summary>
-        /// The first string ("EPCA0") and the interrupt text pair this Enable with the Handler
-        /// property that carries the same two values. Change both attributes together or the pair
-        /// no longer matches.
+        /// Serializes this instance. Used for project save.
         /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Counter Flow/Limit Interrupt")]
-        [System.ComponentModel.Category("Interrupts|Counter Flow/Limit Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool Counter_Flow_Limit_Interrupt_Enable {
-            // Getters only return the backing field. Reads never raise notifications, so the grid
-            // can poll them freely.
-            get {
-                return _Counter_Flow_Limit_Interrupt_Enable;
-            }
-            // Every setter in this class follows the same rule: store the value and notify only
-            // when it differs. Re-assigning the current value is a no-op, which keeps a binding
-            // from echoing a value back into a notification loop.
-            set {
-                if ((_Counter_Flow_Limit_Interrupt_Enable != value)) {
-                    _Counter_Flow_Limit_Interrupt_Enable = value;
-                    // The event uses the matching *_Name member rather than a literal. If a
-                    // property is renamed, its *_Name must change with it, or listeners stop
-                    // seeing the change.
-                    RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// This is the handler-name half of the "Counter Flow/Limit Interrupt" pair. SortOrder 1000
-        /// is shared by every interrupt entry and is higher than the 100 used by the channel
-        /// settings.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Counter Flow/Limit Interrupt")]
-        [System.ComponentModel.Category("Interrupts|Counter Flow/Limit Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string Counter_Flow_Limit_Interrupt_Handler {
-            get {
-                return _Counter_Flow_Limit_Interrupt_Handler;
-            }
-            // For strings, != compares by value, so assigning an equal but distinct string
-            // instance raises nothing. null and "" count as different values, so switching between
-            // them still raises a notification.
-            set {
-                // No check is made on the text. An empty name, a null name, or a name that
-                // duplicates another handler is stored and announced as given.
-                if ((_Counter_Flow_Limit_Interrupt_Handler != value)) {
-                    _Counter_Flow_Limit_Interrupt_Handler = value;
-                    RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// This has the same Enable/Handler pairing as above, keyed on ("EPCA0", "Halt Input
-        /// Interrupt").
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Halt Input Interrupt")]
-        [System.ComponentModel.Category("Interrupts|Halt Input Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool Halt_Input_Interrupt_Enable {
-            get {
-                return _Halt_Input_Interrupt_Enable;
-            }
-            set {
-                if ((_Halt_Input_Interrupt_Enable != value)) {
-                    _Halt_Input_Interrupt_Enable = value;
-                    RaisePropertyChanged(Halt_Input_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Halt Input Interrupt")]
-        [System.ComponentModel.Category("Interrupts|Halt Input Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string Halt_Input_Interrupt_Handler {
-            get {
-                return _Halt_Input_Interrupt_Handler;
-            }
-            set {
-                if ((_Halt_Input_Interrupt_Handler != value)) {
-                    _Halt_Input_Interrupt_Handler = value;
-                    RaisePropertyChanged(Halt_Input_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// From here on, the attribute text ("Channel 0 ...") and the grid Category ("EPCA0_CH0 -
-        /// ...") are worded differently. Pairing goes by the attribute strings, and the Category
-        /// only decides where the row appears.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 0 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH0_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH0_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH0_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH0_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// This pairs with EPCA0_CH0_Capture_Compare_Interrupt_Enable through the identical
-        /// ("EPCA0", "Channel 0 Capture/Compare Interrupt") strings.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 0 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH0_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH0_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH0_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH0_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Each channel has two interrupt sources, Capture/Compare and Intermediate Overflow. Each
-        /// source has its own Enable and Handler, so channels 0 to 5 contribute twelve properties.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Channel 1 follows the same layout as channel 0. Only the number in the attribute text,
-        /// the Category and the names changes.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 1 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH1_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH1_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH1_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH1_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 1 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH1_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH1_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH1_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH1_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Channel 2 uses the same pattern. Its attribute text must read "Channel 2" to stay paired
-        /// with its Handler.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 2 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH2_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH2_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH2_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH2_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 2 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH2_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH2_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH2_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH2_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Channel 3 uses the same pattern as the other channels.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 3 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH3_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH3_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH3_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH3_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 3 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH3_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH3_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH3_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH3_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Channel 4 uses the same pattern as the other channels.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 4 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH4_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH4_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH4_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH4_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 4 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH4_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH4_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH4_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH4_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Channel 5 is the last channel with interrupt rows in this class.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 5 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH5_Capture_Compare_Interrupt_Enable {
-            get {
-                return _EPCA0_CH5_Capture_Compare_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH5_Capture_Compare_Interrupt_Enable != value)) {
-                    _EPCA0_CH5_Capture_Compare_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 5 Capture/Compare Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH5_Capture_Compare_Interrupt_Handler {
-            get {
-                return _EPCA0_CH5_Capture_Compare_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH5_Capture_Compare_Interrupt_Handler != value)) {
-                    _EPCA0_CH5_Capture_Compare_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerEnableAttribute("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Enable"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual bool EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable {
-            get {
-                return _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
-            }
-            set {
-                if ((_EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable != value)) {
-                    _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = value;
-                    RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name);
-                }
-            }
-        }
-
-        [ApplicationBuilder.Model.AppBuilderInterruptHandlerFunctionAttribute("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
-        [System.ComponentModel.Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt"), System.ComponentModel.DisplayName("Handler"), PropertyTools.Wpf.SortOrderAttribute(1000)]
-        public virtual string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler {
-            get {
-                return _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
-            }
-            set {
-                if ((_EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler != value)) {
-                    _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = value;
-                    RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Only channel 0 has mode and control settings here. They are grouped under "Ch0" and
-        /// ordered at 100, so they come before the interrupt rows at 1000.
-        /// </summary>
-        [System.ComponentModel.Category("Ch0|Capture/Compare Modes"), System.ComponentModel.DisplayName("Output Function Select"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual Ch0_Capture_Compare_Modes_Output_Function_Select_Enum Ch0_Capture_Compare_Modes_Output_Function_Select {
-            get {
-                return _Ch0_Capture_Compare_Modes_Output_Function_Select;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Modes_Output_Function_Select != value)) {
-                    _Ch0_Capture_Compare_Modes_Output_Function_Select = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Output_Function_Select_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// The driver call is named in the attribute and aimed at the channel through BasePtr
-        /// "SI32_EPCA_0_CH0". The setter does not enforce the 0 and 15 carried in the attribute, so
-        /// any long is stored.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderRangeAttribute("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr="SI32_EPCA_0_CH0")]
-        [System.ComponentModel.Category("Ch0|Capture/Compare Modes"), System.ComponentModel.DisplayName("PWM N-Bit Mode Width"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual long Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width {
-            get {
-                return _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value)) {
-                    _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
-                }
-            }
-        }
-
-        // Associated code:
-        //   (none) SI32_EPCACH_A_enable_differential_signal_generator
-        //   (none) SI32_EPCACH_A_disable_differential_signal_generator
-        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
-        [System.ComponentModel.Category("Ch0|Capture/Compare Modes"), System.ComponentModel.DisplayName("Differential Signal Generator"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual bool Ch0_Capture_Compare_Modes_Differential_Signal_Generator {
-            get {
-                return _Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Modes_Differential_Signal_Generator != value)) {
-                    _Ch0_Capture_Compare_Modes_Differential_Signal_Generator = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Like Output Function Select, this enum setting has no attribute linking it to a driver
-        /// call.
-        /// </summary>
-        [System.ComponentModel.Category("Ch0|Capture/Compare Modes"), System.ComponentModel.DisplayName("Channel Operating Mode"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode {
-            get {
-                return _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Modes_Channel_Operating_Mode != value)) {
-                    _Ch0_Capture_Compare_Modes_Channel_Operating_Mode = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name);
-                }
-            }
-        }
-
-        // Associated code:
-        //   (none) SI32_EPCACH_A_enable_positive_edge_input_capture
-        //   (none) SI32_EPCACH_A_disable_positive_edge_input_capture
-        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
-        [System.ComponentModel.Category("Ch0|Capture/Compare Control"), System.ComponentModel.DisplayName("Positive Edge Input Capture"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture {
-            get {
-                return _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture != value)) {
-                    _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
-                }
-            }
-        }
-
-        // Associated code:
-        //   (none) SI32_EPCACH_A_enable_negative_edge_input_capture
-        //   (none) SI32_EPCACH_A_disable_negative_edge_input_capture
-        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
-        [System.ComponentModel.Category("Ch0|Capture/Compare Control"), System.ComponentModel.DisplayName("Negative Edge Input Capture"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture {
-            get {
-                return _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
-            }
-            set {
-                if ((_Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture != value)) {
-                    _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
-                }
-            }
-        }
-
-        /// <summary>
-        /// 4294967295 is the largest unsigned 32-bit value. The property must be long because int
-        /// stops at 2147483647 and could not hold the upper end.
-        /// </summary>
-        [ApplicationBuilder.Model.AppBuilderRangeAttribute("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr="SI32_EPCA_0_CH0")]
-        [System.ComponentModel.Category("Ch0|Capture/Compare Control"), System.ComponentModel.DisplayName("Capture/Compare Value"), PropertyTools.Wpf.SortOrderAttribute(100)]
-        public virtual long Ch0_Capture_Compare_Control_Capture_Compare_Value {
-            get {
-                return _Ch0_Capture_Compare_Control_Capture_Compare_Value;
-            }
-            set {
-                // Comparing longs is exact, so every distinct value, including 0, raises its own
-                // notification.
-                if ((_Ch0_Capture_Compare_Control_Capture_Compare_Value != value)) {
-                    _Ch0_Capture_Compare_Control_Capture_Compare_Value = value;
-                    RaisePropertyChanged(Ch0_Capture_Compare_Control_Capture_Compare_Value_Name);
-                }
-            }
+        protected override void SaveState() {
+            // The base class saves its own state first; this override only adds the fields
+            // declared at this level, so dropping this call would lose the inherited settings from
+            // the saved project.
+            base.SaveState();
+            // A fresh serializable object is built on every save, so nothing from an earlier save
+            // carries over; any field not copied below is simply left at its default in the saved
+            // project.
+            var obj = new SIM3L154_C_GM_EPCA_A_0_v1_1_0_Base_SerializableObjectV1();
+            // Each peripheral-level interrupt is saved as a pair: the enable setting and its
+            // handler. Both halves need to be copied, because restoring one without the other
+            // leaves the project with an enabled interrupt that has no handler, or a handler for
+            // an interrupt that is off.
+            obj.Counter_Flow_Limit_Interrupt_Enable = _Counter_Flow_Limit_Interrupt_Enable;
+            obj.Counter_Flow_Limit_Interrupt_Handler = _Counter_Flow_Limit_Interrupt_Handler;
+            obj.Halt_Input_Interrupt_Enable = _Halt_Input_Interrupt_Enable;
+            obj.Halt_Input_Interrupt_Handler = _Halt_Input_Interrupt_Handler;
+            // The per-channel interrupts follow the same enable and handler pairing, two interrupt
+            // sources for each of channels 0 through 5, giving twelve assignments per source kind
+            // and twenty-four lines in total. Adding a channel or an interrupt source means adding
+            // both the field here and the matching member on the serializable object, or the value
+            // is silently dropped on save.
+            obj.EPCA0_CH0_Capture_Compare_Interrupt_Enable = _EPCA0_CH0_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH0_Capture_Compare_Interrupt_Handler = _EPCA0_CH0_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH1_Capture_Compare_Interrupt_Enable = _EPCA0_CH1_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH1_Capture_Compare_Interrupt_Handler = _EPCA0_CH1_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH2_Capture_Compare_Interrupt_Enable = _EPCA0_CH2_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH2_Capture_Compare_Interrupt_Handler = _EPCA0_CH2_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH3_Capture_Compare_Interrupt_Enable = _EPCA0_CH3_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH3_Capture_Compare_Interrupt_Handler = _EPCA0_CH3_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH4_Capture_Compare_Interrupt_Enable = _EPCA0_CH4_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH4_Capture_Compare_Interrupt_Handler = _EPCA0_CH4_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
+            obj.EPCA0_CH5_Capture_Compare_Interrupt_Enable = _EPCA0_CH5_Capture_Compare_Interrupt_Enable;
+            obj.EPCA0_CH5_Capture_Compare_Interrupt_Handler = _EPCA0_CH5_Capture_Compare_Interrupt_Handler;
+            obj.EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
+            obj.EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
+            // Each channel's block starts with its four mode settings: output function, PWM N-bit
+            // width, differential signal generator and operating mode. These are copied as plain
+            // values, with no check that the combination is consistent; any cross-field rules are
+            // left to whatever code loads or applies the settings.
+            obj.Ch0_Capture_Compare_Modes_Output_Function_Select = _Ch0_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch0_Capture_Compare_Modes_Differential_Signal_Generator = _Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch0_Capture_Compare_Modes_Channel_Operating_Mode = _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
+            // The control settings for a channel are the ten fields from here through the
+            // intermediate overflow sync signal. Together with the four mode fields above, that
+            // makes fourteen values per channel and eighty-four for the six channels; a channel
+            // block with fewer lines has lost a setting.
+            obj.Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            // The capture/compare value is copied as it stands, with no range check against the
+            // PWM width chosen above, so the saved project keeps exactly what the user entered,
+            // valid or not.
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_Value = _Ch0_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch0_Capture_Compare_Control_Initial_Y_Phase_State = _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch0_Capture_Compare_Control_Initial_Active_Channel = _Ch0_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch0_Capture_Compare_Control_Initial_X_Phase_State = _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 1 repeats the channel 0 layout field for field. Keeping the blocks in the
+            // same order makes a missing or misnamed field easy to spot by comparing one block
+            // with the next.
+            obj.Ch1_Capture_Compare_Modes_Output_Function_Select = _Ch1_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch1_Capture_Compare_Modes_Differential_Signal_Generator = _Ch1_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch1_Capture_Compare_Modes_Channel_Operating_Mode = _Ch1_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_Value = _Ch1_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch1_Capture_Compare_Control_Initial_Y_Phase_State = _Ch1_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch1_Capture_Compare_Control_Initial_Active_Channel = _Ch1_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch1_Capture_Compare_Control_Initial_X_Phase_State = _Ch1_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 2 follows the same fourteen-field layout.
+            obj.Ch2_Capture_Compare_Modes_Output_Function_Select = _Ch2_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch2_Capture_Compare_Modes_Differential_Signal_Generator = _Ch2_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch2_Capture_Compare_Modes_Channel_Operating_Mode = _Ch2_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_Value = _Ch2_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch2_Capture_Compare_Control_Initial_Y_Phase_State = _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch2_Capture_Compare_Control_Initial_Active_Channel = _Ch2_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch2_Capture_Compare_Control_Initial_X_Phase_State = _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 3 follows the same fourteen-field layout.
+            obj.Ch3_Capture_Compare_Modes_Output_Function_Select = _Ch3_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch3_Capture_Compare_Modes_Differential_Signal_Generator = _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch3_Capture_Compare_Modes_Channel_Operating_Mode = _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_Value = _Ch3_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch3_Capture_Compare_Control_Initial_Y_Phase_State = _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch3_Capture_Compare_Control_Initial_Active_Channel = _Ch3_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch3_Capture_Compare_Control_Initial_X_Phase_State = _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 4 follows the same fourteen-field layout.
+            obj.Ch4_Capture_Compare_Modes_Output_Function_Select = _Ch4_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch4_Capture_Compare_Modes_Differential_Signal_Generator = _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch4_Capture_Compare_Modes_Channel_Operating_Mode = _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_Value = _Ch4_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch4_Capture_Compare_Control_Initial_Y_Phase_State = _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch4_Capture_Compare_Control_Initial_Active_Channel = _Ch4_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch4_Capture_Compare_Control_Initial_X_Phase_State = _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // Channel 5 is the last channel saved; no fields for any channel beyond it are
+            // written.
+            obj.Ch5_Capture_Compare_Modes_Output_Function_Select = _Ch5_Capture_Compare_Modes_Output_Function_Select;
+            obj.Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            obj.Ch5_Capture_Compare_Modes_Differential_Signal_Generator = _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
+            obj.Ch5_Capture_Compare_Modes_Channel_Operating_Mode = _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
+            obj.Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture = _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            obj.Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture = _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_Value = _Ch5_Capture_Compare_Control_Capture_Compare_Value;
+            obj.Ch5_Capture_Compare_Control_Initial_Y_Phase_State = _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
+            obj.Ch5_Capture_Compare_Control_Initial_Active_Channel = _Ch5_Capture_Compare_Control_Initial_Active_Channel;
+            obj.Ch5_Capture_Compare_Control_Initial_X_Phase_State = _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request = _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            obj.Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal = _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            obj.Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            obj.Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            // The object is registered under this class's full type name rather than the runtime
+            // type, so a subclass that overrides SaveState and calls this one stores its extra
+            // fields under a different key without overwriting these. Renaming or moving this
+            // class changes the key, and projects saved under the old name would no longer find
+            // their settings under this one.
+            AddStateObject(typeof(SIM3L154_C_GM_EPCA_A_0_v1_1_0_Base).FullName, obj);
         }
     }
 }

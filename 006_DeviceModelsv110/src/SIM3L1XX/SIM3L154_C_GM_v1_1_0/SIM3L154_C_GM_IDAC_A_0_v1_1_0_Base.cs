@@ -189,7 +189,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 			}
 		}
 
-
 		[SortOrder(1000)]
 		[Category("Interrupts|FIFO Overrun")]
 		[AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Overrun")]
@@ -224,7 +223,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 			}
 		}
 
-
 		[DisplayName("Handler")]
 		[Category("Interrupts|FIFO Underrun")]
 		[SortOrder(1000)]
@@ -258,7 +256,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 				}
 			}
 		}
-
 
 		[DisplayName("Handler")]
 		[Category("Interrupts|FIFO Empty")]

@@ -17,7 +17,6 @@ public class SIM3L154_C_GM_SPI_B_1_v1_1_0 : SIM3L154_C_GM_SPI_B_1_v1_1_0_Base
 		base.Validate();
 	}
 
-
 	public SIM3L154_C_GM_SPI_B_1_v1_1_0() : base()
 	{
 		PeripheralTypeInfo = Info;

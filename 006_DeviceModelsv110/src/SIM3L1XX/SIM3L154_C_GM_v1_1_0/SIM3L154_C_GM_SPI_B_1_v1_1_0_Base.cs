@@ -6,50 +6,6 @@ using PropertyTools.Wpf;
 using System.ComponentModel;
 using System.Windows;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0 {
-/// <summary>
-/// Snapshot for the SPI1 block, laid out the same as SPI0. Its distinct Name keeps the saved data
-/// of the two blocks apart.
-/// </summary>
-[DataContract]
-public class SIM3L154_C_GM_SPI_B_1_v1_1_0_Base_SerializableObjectV1 : ISerializableObject {
-	[DataMember]
-	public string Name { get {return "SIM3L154_C_GM_SPI_B_1_v1_1_0_Base";} set {;} }
-	[DataMember]
-	public int Version { get { return 1; } set { }}
-	[DataMember]
-	public bool Rx_FIFO_Read_Request_Enable { get; set; }
-	[DataMember]
-	public string Rx_FIFO_Read_Request_Handler { get; set; }
-	[DataMember]
-	public bool Rx_FIFO_Overrun_Enable { get; set; }
-	[DataMember]
-	public string Rx_FIFO_Overrun_Handler { get; set; }
-	[DataMember]
-	public bool Tx_FIFO_Write_Request_Enable { get; set; }
-	[DataMember]
-	public string Tx_FIFO_Write_Request_Handler { get; set; }
-	[DataMember]
-	public bool Tx_FIFO_Overrun_Enable { get; set; }
-	[DataMember]
-	public string Tx_FIFO_Overrun_Handler { get; set; }
-	[DataMember]
-	public bool Slave_Selected_Enable { get; set; }
-	[DataMember]
-	public string Slave_Selected_Handler { get; set; }
-	[DataMember]
-	public bool Mode_Fault_Enable { get; set; }
-	[DataMember]
-	public string Mode_Fault_Handler { get; set; }
-	[DataMember]
-	public bool Underrun_Enable { get; set; }
-	[DataMember]
-	public string Underrun_Handler { get; set; }
-	[DataMember]
-	public bool Shift_Register_Enable { get; set; }
-	[DataMember]
-	public string Shift_Register_Handler { get; set; }
-}
-
 
 /// <summary>
 /// Model of the SPI1 block. It is the same as SPI0 except for the "SPI1" instance name, pointer
@@ -407,12 +363,10 @@ public abstract class SIM3L154_C_GM_SPI_B_1_v1_1_0_Base : DeviceModels.v1_1_0.Co
 
 		this.BasePtrAddress = "SI32_SPI_1";
 
-
 		AddSignal(new Signal(this, "SPI1_SCK"));
 		AddSignal(new Signal(this, "SPI1_MISO"));
 		AddSignal(new Signal(this, "SPI1_MOSI"));
 		AddSignal(new Signal(this, "SPI1_NSS"));
-
 
 		// All eight sources share SPI1_IRQHandler, and dispatch relies on each source's pending
 		// and enabled check functions.
@@ -420,7 +374,6 @@ public abstract class SIM3L154_C_GM_SPI_B_1_v1_1_0_Base : DeviceModels.v1_1_0.Co
 		interruptHandlerGroup = new FirstLevelInterruptHandler(this);
 		interruptHandlerGroup.Name = "SPI1";
 		interruptHandlerGroup.Function = "SPI1_IRQHandler";
-
 
 		InterruptHandler interruptHandler;
 		// This label must match the attribute event text. The default handler name carries the

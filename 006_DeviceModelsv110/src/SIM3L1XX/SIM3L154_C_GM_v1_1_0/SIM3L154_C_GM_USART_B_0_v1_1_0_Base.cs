@@ -335,10 +335,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 
 		#endregion // Interrupt Handler 'Receive_Error'
 
-
 		#endregion // First Level Event Handlers
 
-        
 		#region Constructor
 
 		/// <summary>
@@ -386,8 +384,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
             }
 			  );
-
-
 
             // One first-level handler owns the hardware vector USART0_IRQHandler. The five
             // second-level handlers below are added to it in order, and that order is the order
@@ -525,145 +521,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 		#endregion // Private Methods
 
 	}
-
-    // AppBuilderPeripheralClass
-    // <summary>
-    // Peripheral Class.
-    // </summary>
-    public class SIM3L154_C_GM_USART_B_0_v1_1_0 : DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0.SIM3L154_C_GM_USART_B_0_v1_1_0_Base
-    {
-        #region Public static final fields
-        /// <summary>
-        /// Type information shared by every instance of this peripheral.
-        /// </summary>
-        public static PeripheralInfo Info { get { return infoStatic; } }
-        #endregion // Public static final fields
-
-        #region Public virtual methods
-
-		// AppBuilderValidateFunction
-        // <summary>
-        // Validate this object.
-        // </summary>
-        public override void Validate()
-        {
-			base.Validate();
-        }
-		#endregion // Public virtual methods
-
-		#region Constructors
-
-        // AppBuilderConstructor
-        // <summary>
-        //Constructor.
-        //</summary>
-        public SIM3L154_C_GM_USART_B_0_v1_1_0()
-            : base()
-        {
-            // PeripheralTypeInfo is set before ExpandBaseSignals runs, and the base constructor
-            // has already added the USART0 signals.
-            this.PeripheralTypeInfo = Info;
-			this.ExpandBaseSignals();
-        }
-        #endregion // Constructors
-
-        #region Private static fields
-        /// <summary>
-        /// The instance name, type name and group name under which this peripheral is listed.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("USART0", "USART", "Communications", typeof(DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0.SIM3L154_C_GM_USART_B_0_v1_1_0));
-        #endregion // Private static fields
-
-    }
-
-
-	#region SIM3L154_C_GM_USART_B_0_v1_1_0_Base_SerializableObjectV1
-	/// <summary>
-	/// Serializable Representation of <see cref="SIM3L154_C_GM_USART_B_0_v1_1_0_Base"/> version 1.
-	/// </summary>
-    [DataContract]
-	public class SIM3L154_C_GM_USART_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-	{
-		#region ISerializableObject members
-		#region Name
-
-		/// <summary>
-		/// <see cref="ISerializableObject.Name"/>
-		/// </summary>
-		[DataMember]
-		public string Name 
-		{
-			// Name always reports this fixed string, and its setter discards any incoming value so
-			// that deserialization cannot change it.
-			get
-			{
-				return "SIM3L154_C_GM_USART_B_0_v1_1_0_Base";
-			}
-			set{}
-		}
-		#endregion // Name
-
-		#region Version
-
-		/// <summary>
-		/// <see cref="ISerializableObject.Version"/>
-		/// </summary>
-		[DataMember]
-		public int Version 
-		{
-			// Version is fixed at 1. Any change to the stored members needs a new versioned type
-			// rather than edits to this one.
-			get
-			{
-				return 1;
-			}
-			set{}
-		}
-		#endregion // Version
-		#endregion // ISerializableObject members
-
-		// Class interrupt-[USART0_Transmit_Complete]
-        [DataMember]
-        public bool Transmit_Complete_Enable { get; set; }
-
-		// Class interrupt-[USART0_Transmit_Complete]
-        [DataMember]
-        public string Transmit_Complete_Handler { get; set; }
-
-		// Class interrupt-[USART0_Transmit_Data_Request]
-        [DataMember]
-        public bool Transmit_Data_Request_Enable { get; set; }
-
-		// Class interrupt-[USART0_Transmit_Data_Request]
-        [DataMember]
-        public string Transmit_Data_Request_Handler { get; set; }
-
-		// Class interrupt-[USART0_Transmit_Error]
-        [DataMember]
-        public bool Transmit_Error_Enable { get; set; }
-
-		// Class interrupt-[USART0_Transmit_Error]
-        [DataMember]
-        public string Transmit_Error_Handler { get; set; }
-
-		// Class interrupt-[USART0_Receive_Data_Request]
-        [DataMember]
-        public bool Receive_Data_Request_Enable { get; set; }
-
-		// Class interrupt-[USART0_Receive_Data_Request]
-        [DataMember]
-        public string Receive_Data_Request_Handler { get; set; }
-
-		// Class interrupt-[USART0_Receive_Error]
-        [DataMember]
-        public bool Receive_Error_Enable { get; set; }
-
-		// Class interrupt-[USART0_Receive_Error]
-        [DataMember]
-        public string Receive_Error_Handler { get; set; }
-
-	}
-
-	#endregion // SIM3L154_C_GM_USART_B_0_v1_1_0_Base_SerializableObjectV1
 
 }

@@ -79,10 +79,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 
 		#endregion // Interrupt Handler 'VBAT_Low_Interrupt'
 
-
 		#endregion // First Level Event Handlers
 
-        
 		#region Constructor
 
 		/// <summary>
@@ -96,7 +94,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 		
 			this.Revision = "B";
 			this.BasePtrAddress = "SI32_VMON_0";
-
 
             // The vector is named VDDLOW, but its only source is the VBAT-low check, and its
             // default handler is VBATLOW_vbat_low_handler.
@@ -163,106 +160,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 		#endregion // Private Methods
 
 	}
-
-    // AppBuilderPeripheralClass
-    // <summary>
-    // Peripheral Class.
-    // </summary>
-    public class SIM3L154_C_GM_VMON_B_0_v1_1_0 : DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0.SIM3L154_C_GM_VMON_B_0_v1_1_0_Base
-    {
-        #region Public static final fields
-        public static PeripheralInfo Info { get { return infoStatic; } }
-        #endregion // Public static final fields
-
-        #region Public virtual methods
-
-		// AppBuilderValidateFunction
-        // <summary>
-        // Validate this object.
-        // </summary>
-        public override void Validate()
-        {
-			base.Validate();
-        }
-		#endregion // Public virtual methods
-
-		#region Constructors
-
-        // AppBuilderConstructor
-        // <summary>
-        //Constructor.
-        //</summary>
-        public SIM3L154_C_GM_VMON_B_0_v1_1_0()
-            : base()
-        {
-            this.PeripheralTypeInfo = Info;
-			this.ExpandBaseSignals();
-        }
-        #endregion // Constructors
-
-        #region Private static fields
-        /// <summary>
-        /// Listed as VMON0 in the Power group.
-        /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("VMON0", "VMON", "Power", typeof(DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0.SIM3L154_C_GM_VMON_B_0_v1_1_0));
-        #endregion // Private static fields
-
-    }
-
-
-	#region SIM3L154_C_GM_VMON_B_0_v1_1_0_Base_SerializableObjectV1
-	/// <summary>
-	/// Serializable Representation of <see cref="SIM3L154_C_GM_VMON_B_0_v1_1_0_Base"/> version 1.
-	/// </summary>
-    [DataContract]
-	public class SIM3L154_C_GM_VMON_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-	{
-		#region ISerializableObject members
-		#region Name
-
-		/// <summary>
-		/// <see cref="ISerializableObject.Name"/>
-		/// </summary>
-		[DataMember]
-		public string Name 
-		{
-			get
-			{
-				// A fixed name with an ignoring setter, so a stored value can never rename the
-				// object.
-				return "SIM3L154_C_GM_VMON_B_0_v1_1_0_Base";
-			}
-			set{}
-		}
-		#endregion // Name
-
-		#region Version
-
-		/// <summary>
-		/// <see cref="ISerializableObject.Version"/>
-		/// </summary>
-		[DataMember]
-		public int Version 
-		{
-			get
-			{
-				return 1;
-			}
-			set{}
-		}
-		#endregion // Version
-		#endregion // ISerializableObject members
-
-		// Class interrupt-[VDDLOW_VBAT_Low]
-        [DataMember]
-        public bool VBAT_Low_Interrupt_Enable { get; set; }
-
-		// Class interrupt-[VDDLOW_VBAT_Low]
-        [DataMember]
-        public string VBAT_Low_Interrupt_Handler { get; set; }
-
-	}
-
-	#endregion // SIM3L154_C_GM_VMON_B_0_v1_1_0_Base_SerializableObjectV1
 
 }

@@ -4,8 +4,6 @@ using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 using System.Runtime.Serialization;
 
-
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 {
     /// <summary>

@@ -77,10 +77,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 
 		#endregion // Interrupt Handler 'Early_Warning'
 
-
 		#endregion // First Level Event Handlers
 
-        
 		#region Constructor
 
 		/// <summary>
@@ -95,7 +93,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 			// WDTIMER_A function names.
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_WDTIMER_0";
-
 
             // A single source is attached, so the vector's dispatch consists of only the
             // early-warning pending and enabled checks.

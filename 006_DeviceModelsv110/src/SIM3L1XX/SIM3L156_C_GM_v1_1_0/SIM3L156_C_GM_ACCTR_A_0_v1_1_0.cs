@@ -42,7 +42,6 @@ public override void Validate()
     base.Validate();
 }
 
-
 /// <summary>
 /// Creates an instance of the
 /// <see cref="SIM3L156_C_GM_ACCTR_A_0_v1_1_0"/> class.
@@ -51,8 +50,6 @@ public override void Validate()
     public SIM3L156_C_GM_ACCTR_A_0_v1_1_0() : base()       // constructor
     {
         // the peripheral type information...
-
-
 
         this.PeripheralTypeInfo = Info;
     

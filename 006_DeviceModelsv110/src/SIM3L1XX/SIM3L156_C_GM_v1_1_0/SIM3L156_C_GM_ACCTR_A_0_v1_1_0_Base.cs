@@ -551,8 +551,6 @@ public abstract class SIM3L156_C_GM_ACCTR_A_0_v1_1_0_Base : ACCTR_A_v1_1_0
 
     private string _Direction_Change_Handler;
 
-
-
     /// <summary>
     /// This method is called when the component's state is to be saved.  
     /// </summary>
@@ -674,7 +672,6 @@ public abstract class SIM3L156_C_GM_ACCTR_A_0_v1_1_0_Base : ACCTR_A_v1_1_0
 
         // peripheral base pointer
         this.BasePtrAddress = "SI32_ACCTR_0";
-
 
         // Firstlevel Interrupts
         FirstLevelInterruptHandler tFirstLevelInterruptHandler;

@@ -43,9 +43,6 @@ public class SIM3L156_C_GM_ACCTR_A_0_v1_1_0_Base_SerializableObjectV1 : ISeriali
         set { }
     }
 
-
-
-
 /// <summary>
 /// The DataMember name is the property name. Renaming it stops older saved projects from restoring
 /// this value, which then falls back to false.

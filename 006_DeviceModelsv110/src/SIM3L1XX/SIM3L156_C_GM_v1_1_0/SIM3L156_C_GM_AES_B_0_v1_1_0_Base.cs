@@ -161,8 +161,6 @@ public abstract class SIM3L156_C_GM_AES_B_0_v1_1_0_Base : AES_B_v1_1_0
 
     private string _Error_Interrupt_Handler;
 
-
-
     /// <summary>
     /// This method is called when the component's state is to be saved.  
     /// </summary>
@@ -252,7 +250,6 @@ public abstract class SIM3L156_C_GM_AES_B_0_v1_1_0_Base : AES_B_v1_1_0
 
         // peripheral base pointer
         this.BasePtrAddress = "SI32_AES_0";
-
 
         // Firstlevel Interrupts
         FirstLevelInterruptHandler tFirstLevelInterruptHandler;

@@ -8,7 +8,6 @@ using PropertyTools.Wpf;
 // This file is marked as NoWarn since it is auto-generated
 #pragma warning disable
 
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 {
 	public abstract class SIM3L156_C_GM_CLKCTRL_0_v1_1_0_Base : ClockControlBase
@@ -979,7 +978,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 				}
 			}
 		}
-
 
 		/// <summary>
 		/// Writes every backing field into a new serializable object. The key is the full name of

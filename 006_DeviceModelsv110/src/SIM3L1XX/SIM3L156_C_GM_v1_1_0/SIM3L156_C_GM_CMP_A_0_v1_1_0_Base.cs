@@ -143,8 +143,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 
         }
 
-
-
         // Name Strings
 
         public const string Inputs_Positive_Input_Name = "Inputs_Positive_Input";
@@ -157,8 +155,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         public const string Falling_Edge_Interrupt_Handler_Name = "Falling_Edge_Interrupt_Handler";
         public const string Rising_Edge_Interrupt_Enable_Name = "Rising_Edge_Interrupt_Enable";
         public const string Rising_Edge_Interrupt_Handler_Name = "Rising_Edge_Interrupt_Handler";
-
-
 
         // Private members
 
@@ -191,9 +187,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         /// Handler
         /// </summary>
         private string _Rising_Edge_Interrupt_Handler;
-
-
-
 
         // Public members
 
@@ -359,7 +352,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             serializableObject.Rising_Edge_Interrupt_Enable = _Rising_Edge_Interrupt_Enable;
             serializableObject.Rising_Edge_Interrupt_Handler = _Rising_Edge_Interrupt_Handler;
 
-
             AddStateObject(typeof(SIM3L156_C_GM_CMP_A_0_v1_1_0_Base).FullName, serializableObject);
         }
 
@@ -390,7 +382,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             Rising_Edge_Interrupt_Handler = serializableObject.Rising_Edge_Interrupt_Handler;
         }
         #endregion
-
 
         #region Constructor, Initialization
         public SIM3L156_C_GM_CMP_A_0_v1_1_0_Base() : base()
@@ -435,81 +426,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         #endregion
     }
 
-
-    /// <summary>
-    /// CMP_A
-    /// </summary>	
-	public class SIM3L156_C_GM_CMP_A_0_v1_1_0 : SIM3L156_C_GM_CMP_A_0_v1_1_0_Base
-    {
-        private static PeripheralInfo infoStatic = new PeripheralInfo("CMP0", "CMP", "Analog", typeof(SIM3L156_C_GM_CMP_A_0_v1_1_0));
-        public static PeripheralInfo Info
-        {
-            get
-            {
-                return infoStatic;
-            }
-        }
-
-        #region Validate
-        public override void Validate()
-        {
-            base.Validate();
-        }    
-        #endregion
-
-        #region Constructor, Initialization
-        public SIM3L156_C_GM_CMP_A_0_v1_1_0()
-            : base()
-        {            
-            // Set before ExpandBaseSignals so that the expansion runs with this type's descriptor
-            // already in place.
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-        #endregion
-    }
-
-    /// <summary>
-    /// Serializable object for base class properties.
-    /// </summary>
-    [DataContract]
-    public class SIM3L156_C_GM_CMP_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        /// <summary>
-        /// Name and Version are fixed by their getters and have empty setters, so whatever a stored
-        /// record holds for them is dropped on load. Version 1 identifies this layout of the
-        /// record.
-        /// </summary>
-        [DataMember]
-        public string Name { get { return "SIM3L156_C_GM_CMP_A_0_v1_1_0_Base"; } set { } }
-
-        [DataMember]
-        public int Version { get { return 1; } set { } }
-
-        // Only serialize properties that you want to save from one session to the next.
-
-        // Inputs_Positive_Input
-        [DataMember]
-        public SIM3L156_C_GM_CMP_A_0_v1_1_0_Base.Inputs_Positive_Input_Enum Inputs_Positive_Input { get; set; }
-
-        // Inputs_Negative_Input
-        [DataMember]
-        public SIM3L156_C_GM_CMP_A_0_v1_1_0_Base.Inputs_Negative_Input_Enum Inputs_Negative_Input { get; set; }
-
-        // Falling_Edge_Interrupt_Enable
-        [DataMember]
-        public bool Falling_Edge_Interrupt_Enable { get; set; }
-
-        // Falling_Edge_Interrupt_Handler
-        [DataMember]
-        public string Falling_Edge_Interrupt_Handler { get; set; }
-
-        // Rising_Edge_Interrupt_Enable
-        [DataMember]
-        public bool Rising_Edge_Interrupt_Enable { get; set; }
-
-        // Rising_Edge_Interrupt_Handler
-        [DataMember]
-        public string Rising_Edge_Interrupt_Handler { get; set; }                  
-    }
 }

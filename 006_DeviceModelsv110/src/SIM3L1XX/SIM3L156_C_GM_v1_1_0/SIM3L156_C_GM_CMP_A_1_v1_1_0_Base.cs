@@ -24,7 +24,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         public const string Rising_Edge_Interrupt_Enable_Name = "Rising_Edge_Interrupt_Enable";
         public const string Rising_Edge_Interrupt_Handler_Name = "Rising_Edge_Interrupt_Handler";
 
-
         /// <summary>
         /// Only analog inputs can be selected, and each chosen pin is checked for analog input mode
         /// and for being skipped by the crossbar.
@@ -267,7 +266,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
                 }
             }
         }
-
 
         /// <summary>
         /// Save the model state to the state file.

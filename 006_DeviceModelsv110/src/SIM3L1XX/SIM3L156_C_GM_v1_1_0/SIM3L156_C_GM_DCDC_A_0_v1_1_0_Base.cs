@@ -63,7 +63,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             }
         }
 
-
         /// <summary>
         /// Save the model state to the state file.
         /// </summary>

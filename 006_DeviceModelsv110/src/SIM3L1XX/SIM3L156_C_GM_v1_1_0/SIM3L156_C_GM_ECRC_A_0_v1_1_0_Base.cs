@@ -20,7 +20,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 
             SIM3L156_C_GM_ECRC_A_0_v1_1_0_Base_SerializableObjectV1 state = new SIM3L156_C_GM_ECRC_A_0_v1_1_0_Base_SerializableObjectV1();
 
-
             // An object is always stored, even with no fields, under this type's full name.
             AddStateObject(typeof(SIM3L156_C_GM_ECRC_A_0_v1_1_0_Base).FullName, state);
         }

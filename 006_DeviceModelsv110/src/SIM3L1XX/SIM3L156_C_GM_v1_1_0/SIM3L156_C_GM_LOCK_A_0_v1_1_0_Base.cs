@@ -141,49 +141,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 
     }
   }
-      
-  // ------------------------------------------------------------------------------------------------
-  public  class SIM3L156_C_GM_LOCK_A_0_v1_1_0 : SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base
-  {
-    static PeripheralInfo infoStatic = new PeripheralInfo("LOCK0", "LOCK", "Other", typeof(SIM3L156_C_GM_LOCK_A_0_v1_1_0));
-    public static PeripheralInfo Info { get { return infoStatic; } }
 
-    public override void Validate()
-    {
-      base.Validate();
-    }
-
-    public SIM3L156_C_GM_LOCK_A_0_v1_1_0()
-    {
-      PeripheralTypeInfo = Info;
-      ExpandBaseSignals();
-    }
-  }
-
-#region ---------------------------------- Serialization code ------------------
-
-  /// <summary>
-  /// Name and Version are fixed and their setters ignore input, so a loaded file cannot alter them.
-  /// </summary>
-  [DataContract]
-  public class SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-  {
-    [DataMember]
-    public string Name
-    { get { return "SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base"; } set { } }
-  
-    [DataMember]
-    public int Version
-    { get { return 1; } set { } }
-  
-    [DataMember]
-    public SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base.Key_Peripheral_Locking_Registers_Enum Key_Peripheral_Locking_Registers
-    { get; set; }
-  
-    [DataMember]
-    public SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base.Usage_All_Modules_Enum Usage_All_Modules
-    { get; set; }
-  
-  }
-#endregion
 }

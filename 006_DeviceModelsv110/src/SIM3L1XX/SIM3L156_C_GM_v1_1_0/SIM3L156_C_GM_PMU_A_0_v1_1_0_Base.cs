@@ -45,8 +45,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             : base()
         {
             // AddCategoryExpanders
-            
-            
+
             // AddDefaultDependencyMethodsAndSystemIncludes
             
             AddSystemIncludeName("SI32_PMU_A_Type.h");
@@ -63,8 +62,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             // Priority 0 is assigned here. Subclasses can overwrite it after this constructor
             // runs.
             InitializationPriority = 0;
-            
-            
+
             // Revision and BasePtrAddress name the PMU instance that the emitted macros act on.
             // They must match the SI32_PMU_A names used in the attributes.
             Revision = "A";

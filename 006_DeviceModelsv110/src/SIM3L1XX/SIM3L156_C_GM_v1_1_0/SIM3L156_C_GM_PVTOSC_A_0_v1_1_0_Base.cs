@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.Common.Peripherals;
 
-
 // ***********************************************************************
 // NOTE: THIS FILE IS GENERATED. 
 //       PLEASE DO NOT MODIFY.

@@ -6,7 +6,6 @@ using ApplicationBuilder.Model;
 using Microsoft.Win32;
 using SiLabsComponents.Infrastructure;
 
-
 // ***********************************************************************
 // NOTE: THIS FILE IS GENERATED. 
 //       PLEASE DO NOT MODIFY.

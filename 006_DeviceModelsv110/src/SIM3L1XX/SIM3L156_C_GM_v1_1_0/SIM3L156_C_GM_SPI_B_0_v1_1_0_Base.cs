@@ -4,7 +4,6 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_0.Common.Peripherals;
 
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 {
 	/// <summary>
@@ -614,7 +613,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 		#endregion
 
 		#region peripheral base and constructor
-
 
 		public SIM3L156_C_GM_SPI_B_0_v1_1_0_Base()
 		{

@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 
-
 //-----------------------------------------------------------------------
 // Overridable Object
 //
@@ -50,9 +49,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             }
         }
 
-        #endregion
-
-        #region USART_B Controller
         #endregion
 
         #region Constructor

@@ -5,7 +5,6 @@ using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 
@@ -383,13 +382,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH0.AddEnabledCheckFunction("SI32_USART_B_is_tx_complete_interrupt_enabled", "");
             intH0.DisabledFunctionName = "SI32_USART_B_disable_tx_complete_interrupt";
             intH0.EnabledFunctionName = "SI32_USART_B_enable_tx_complete_interrupt";
-            
-            #region additional intH0 config
-            #endregion // additional intH0 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             // Second-level handlers are added one at a time, so they end up in declaration order:
             // Transmit Complete, Data Request, Error, then Receive.
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH0 });
@@ -401,13 +394,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH1.AddEnabledCheckFunction("SI32_USART_B_is_tx_data_request_interrupt_enabled", "");
             intH1.DisabledFunctionName = "SI32_USART_B_disable_tx_data_request_interrupt";
             intH1.EnabledFunctionName = "SI32_USART_B_enable_tx_data_request_interrupt";
-            
-            #region additional intH1 config
-            #endregion // additional intH1 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH1 });
             
             // Unlike the other handlers, this one registers two pending checks and no enabled
@@ -419,13 +406,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH2.AddPendingCheckFunction("SI32_USART_B_is_tx_smartcard_parity_error_interrupt_pending", "");
             intH2.DisabledFunctionName = "SI32_USART_B_disable_tx_error_interrupts";
             intH2.EnabledFunctionName = "SI32_USART_B_enable_tx_error_interrupts";
-            
-            #region additional intH2 config
-            #endregion // additional intH2 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH2 });
             
             InterruptHandler intH3 = new InterruptHandler("Receive Data Request", 
@@ -435,13 +416,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH3.AddEnabledCheckFunction("SI32_USART_B_is_rx_data_request_interrupt_enabled", "");
             intH3.DisabledFunctionName = "SI32_USART_B_disable_rx_data_request_interrupt";
             intH3.EnabledFunctionName = "SI32_USART_B_enable_rx_data_request_interrupt";
-            
-            #region additional intH3 config
-            #endregion // additional intH3 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH3 });
             
             // Three pending checks cover the overrun, parity and frame errors under a single
@@ -454,22 +429,12 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH4.AddPendingCheckFunction("SI32_USART_B_is_rx_frame_error_interrupt_pending", "");
             intH4.DisabledFunctionName = "SI32_USART_B_disable_rx_error_interrupts";
             intH4.EnabledFunctionName = "SI32_USART_B_enable_rx_error_interrupts";
-            
-            #region additional intH4 config
-            #endregion // additional intH4 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH4 });
 
             // Add first level handlers
             AddFirstLevelInterruptHandler(firstLevelH0);
 
-            
-            #region Additional configuration
-            #endregion // Additional configuration
-            
         }
         #endregion
     } // SIM3L156_C_GM_USART_B_0_v1_1_0_Base

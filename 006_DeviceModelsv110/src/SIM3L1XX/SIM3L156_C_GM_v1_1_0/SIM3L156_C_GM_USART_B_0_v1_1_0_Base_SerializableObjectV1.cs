@@ -2,7 +2,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 

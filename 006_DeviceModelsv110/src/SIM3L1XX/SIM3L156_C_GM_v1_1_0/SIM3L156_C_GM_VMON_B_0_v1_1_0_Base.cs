@@ -5,7 +5,6 @@ using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 
@@ -136,22 +135,12 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH0.AddEnabledCheckFunction("SI32_VMON_B_is_vbat_low_interrupt_enabled", "");
             intH0.DisabledFunctionName = "SI32_VMON_B_disable_vbat_low_interrupt";
             intH0.EnabledFunctionName = "SI32_VMON_B_enable_vbat_low_interrupt";
-            
-            #region additional intH0 config
-            #endregion // additional intH0 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH0 });
 
             // Add first level handlers
             AddFirstLevelInterruptHandler(firstLevelH0);
 
-            
-            #region Additional configuration
-            #endregion // Additional configuration
-            
         }
         #endregion
     } // SIM3L156_C_GM_VMON_B_0_v1_1_0_Base

@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 
-
 //-----------------------------------------------------------------------
 // Overridable Object
 //
@@ -45,9 +44,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             }
         }
 
-        #endregion
-
-        #region VREF_B Controller
         #endregion
 
         #region Constructor

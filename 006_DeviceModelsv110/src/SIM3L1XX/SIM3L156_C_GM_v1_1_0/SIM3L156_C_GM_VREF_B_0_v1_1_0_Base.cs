@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 
@@ -55,10 +54,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             Revision = "B";
             BasePtrAddress = "SI32_VREF_0";
 
-            
-            #region Additional configuration
-            #endregion // Additional configuration
-            
         }
         #endregion
     } // SIM3L156_C_GM_VREF_B_0_v1_1_0_Base

@@ -2,7 +2,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 
@@ -48,10 +47,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         #endregion
 
         #endregion // Serializable State Object referencing SerializableObjectBase
-
-        #region Class attributes
-
-        #endregion // Class attributes
 
         #endregion
     }

@@ -5,7 +5,6 @@ using DeviceModels.v1_1_0.Common.Peripherals;
 using SiLabsComponents.Infrastructure;
 using PropertyTools.Wpf;
 
-
 //----------------------------------------------------------------------------------------------
 // This class has been automatically generated based on a peripheral model, version, and device
 // base. 
@@ -134,13 +133,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             intH0.AddEnabledCheckFunction("SI32_WDTIMER_A_is_early_warning_interrupt_enabled", "");
             intH0.DisabledFunctionName = "SI32_WDTIMER_A_disable_early_warning_interrupt";
             intH0.EnabledFunctionName = "SI32_WDTIMER_A_enable_early_warning_interrupt";
-            
-            #region additional intH0 config
-            #endregion // additional intH0 config
-            
-            #region additional FLIH0 config
-            #endregion // additional FLIH0 config
-            
+
             // The handler must be attached before the first-level handler is registered, so
             // registration sees the complete tree.
             firstLevelH0.AddSecondLevelHandlers(new InterruptHandler[]{ intH0 });
@@ -148,10 +141,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             // Add first level handlers
             AddFirstLevelInterruptHandler(firstLevelH0);
 
-            
-            #region Additional configuration
-            #endregion // Additional configuration
-            
         }
         #endregion
     } // SIM3L156_C_GM_WDTIMER_A_0_v1_1_0_Base

@@ -28,7 +28,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 		public const string Input_Ready_Enable_Name = "Input_Ready_Enable";
 		public const string Input_Ready_Handler_Name = "Input_Ready_Handler";
 
-
 		//
 		// Private member variables
 		//
@@ -40,7 +39,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 
 		private bool _Input_Ready_Enable;
 		private string _Input_Ready_Handler;
-
 
         //
         // Interrupt Handlers
@@ -218,8 +216,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 		}
 
 		#endregion // Peripheral Serialization/Deserialization
-		
-		
+
 		//
 		// Constructor
 		//
@@ -229,25 +226,21 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			InitializationPriority = 0;		
 			Revision = "A";
 			BasePtrAddress = "SI32_ENCDEC_0";
-			
-			
+
 			// Interrupt Handlers
 			FirstLevelInterruptHandler ENCDEC0Handler = new FirstLevelInterruptHandler(this);
 			// The first-level handler name matches the "ENCDEC0" used in the interrupt attributes
 			// on the properties above.
 			ENCDEC0Handler.Name = "ENCDEC0";
 			ENCDEC0Handler.Function = "ENCDEC0_IRQHandler";
-			
-			
-			
+
 			// The first argument matches the interrupt name in the attributes ("Error Interrupt")
 			// that link a property to this handler.
 			InterruptHandler Error_Interrupt_Handler = new InterruptHandler("Error Interrupt", "ENCDEC0_error_interrupt_handler", false);
 			// The error interrupt registers a pending check only, with no enabled check, unlike
 			// the two ready interrupts.
 			Error_Interrupt_Handler.AddPendingCheckFunction("SI32_ENCDEC_A_is_error_interrupt_flag_pending", "", -1);
-			
-				
+
 			Error_Interrupt_Handler.DisabledFunctionName = "SI32_ENCDEC_A_disable_error_interrupt";
 			Error_Interrupt_Handler.EnabledFunctionName = "SI32_ENCDEC_A_enable_error_interrupt";
 			
@@ -258,8 +251,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			InterruptHandler Output_Ready_Handler = new InterruptHandler("Output Ready", "ENCDEC0_output_ready_handler", false);
 			Output_Ready_Handler.AddPendingCheckFunction("SI32_ENCDEC_A_is_output_ready_interrupt_pending", "", -1);
 			Output_Ready_Handler.AddEnabledCheckFunction("SI32_ENCDEC_A_is_output_ready_interrupt_enabled", "", -1);
-			
-				
+
 			Output_Ready_Handler.DisabledFunctionName = "SI32_ENCDEC_A_disable_output_ready_interrupt";
 			Output_Ready_Handler.EnabledFunctionName = "SI32_ENCDEC_A_enable_output_ready_interrupt";
 			
@@ -268,15 +260,12 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			InterruptHandler Input_Ready_Handler = new InterruptHandler("Input Ready", "ENCDEC0_input_ready_handler", false);
 			Input_Ready_Handler.AddPendingCheckFunction("SI32_ENCDEC_A_is_input_ready_interrupt_pending", "", -1);
 			Input_Ready_Handler.AddEnabledCheckFunction("SI32_ENCDEC_A_is_input_ready_interrupt_enabled", "", -1);
-			
-				
+
 			Input_Ready_Handler.DisabledFunctionName = "SI32_ENCDEC_A_disable_input_ready_interrupt";
 			Input_Ready_Handler.EnabledFunctionName = "SI32_ENCDEC_A_enable_input_ready_interrupt";
 			
 			ENCDEC0Handler.AddSecondLevelHandlers(Input_Ready_Handler);
-			
-			
-			
+
 			// Registered only after all three second-level handlers are attached.
 			AddFirstLevelInterruptHandler(ENCDEC0Handler);
 		}

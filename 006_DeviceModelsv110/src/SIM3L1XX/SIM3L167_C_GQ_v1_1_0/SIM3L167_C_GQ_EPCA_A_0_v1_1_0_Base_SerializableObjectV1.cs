@@ -1,358 +1,341 @@
 using System;
-
-using System.Runtime.Serialization;
-using SiLabsComponents;
-using SiLabsComponents.Infrastructure;
-
-using DeviceModels.v1_1_0.Common;
-using DeviceModels.v1_1_0.SIM3L1XX;
-
-using ApplicationBuilder.Model;
-
-
+using System.Linq;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 {
+    #region SerializableObject
+
     /// <summary>
-    /// In code State Info for SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base
+    /// Data contract holding the saved EPCA settings: interrupt enables and handler names, then six
+    /// channels of capture/compare options. DataContract serialization matches members by name, so
+    /// renaming a property drops its saved value on load.
     /// </summary>
-    [DataContract()]
-    public class SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
     {
-
-        #region Name, Version
         /// <summary>
-        /// Name of the state object.
+        /// Name always returns the same fixed string and its setter ignores input, so a
+        /// deserialized value never replaces it. The empty setter is there only because
+        /// DataContract serialization needs a settable member.
         /// </summary>
-        [DataMember()]
-        public string Name { get { return "SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base"; } set { ; } }
-
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name
+        {
+            // This string matches the base class name used as the state key, so saved state and
+            // class can be matched up.
+            get { return "SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base"; }
+            set { }
+        }
         /// <summary>
-        /// Version to help identify the state object.
+        /// Version is fixed at 1 and its setter ignores input, so reading old data never changes
+        /// it. Raise it and add a new contract class if the member set changes in a way old files
+        /// can't follow.
         /// </summary>
-        [DataMember()]
-        public int Version { get { return 1 ; } set { ; } }
-        #endregion // Name, Version
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Version
+        {
+            // A reader can compare this against the stored number to tell which contract layout
+            // produced the data.
+            get { return 1; }
+            set { }
+        }
 
-        #region Interrupts
-        /// <summary>
-        /// The interrupt members come in pairs, an Enable flag and a Handler name for each source.
-        /// When the handler is not set it stays null after construction.
-        /// </summary>
-        [DataMember()]
+        #region >--- Serializable properties from User Group ---
+
+        //Counter Flow Limit
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Counter_Flow_Limit_Interrupt_Enable { get; set; }
         /// <summary>
-        /// This is a plain string with no check, so an empty or null name is stored exactly as
-        /// given.
+        /// Handler name paired with the enable flag above. It is a plain string, so it may be null
+        /// when a file lacks it or when nothing was set.
         /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Counter_Flow_Limit_Interrupt_Handler { get; set; }
-        /// <summary>
-        /// The halt input interrupt uses the same Enable and Handler pairing as the counter
-        /// overflow and limit source above.
-        /// </summary>
-        [DataMember()]
-        public bool Halt_Input_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string Halt_Input_Interrupt_Handler { get; set; }
-        /// <summary>
-        /// The per-channel interrupts repeat two pairs for CH0 through CH5. Adding a channel means
-        /// adding four members here.
-        /// </summary>
-        [DataMember()]
-        public bool EPCA0_CH0_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH0_Capture_Compare_Interrupt_Handler { get; set; }
-        /// <summary>
-        /// The intermediate overflow interrupt is separate from the capture/compare one on the same
-        /// channel, and each has its own enable flag and handler.
-        /// </summary>
-        [DataMember()]
-        public bool EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH1_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH1_Capture_Compare_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH2_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH2_Capture_Compare_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH3_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH3_Capture_Compare_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH4_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH4_Capture_Compare_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        /// <summary>
-        /// CH5 is the last channel held in this state object, and it matches the channel-5 enum
-        /// defined in the base class.
-        /// </summary>
-        [DataMember()]
-        public bool EPCA0_CH5_Capture_Compare_Interrupt_Enable { get; set; }
-        [DataMember()]
-        public string EPCA0_CH5_Capture_Compare_Interrupt_Handler { get; set; }
-        [DataMember()]
-        public bool EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable { get; set; }
-        /// <summary>
-        /// Renaming any DataMember changes the name written to saved data. Older files would then
-        /// leave this member at its default when they load.
-        /// </summary>
-        [DataMember()]
-        public string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler { get; set; }
-        #endregion // Interrupts
 
-        #region Channel 0
+        //Halt Input
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Halt_Input_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Halt_Input_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 0 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH0_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH0_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 0 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 1 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH1_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH1_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 1 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 2 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH2_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH2_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 2 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 3 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH3_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH3_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 3 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 4 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH4_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH4_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 4 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 5 Capture Compare
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH5_Capture_Compare_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH5_Capture_Compare_Interrupt_Handler { get; set; }
+
+        //EPCA0 Channel 5 Intermediate Overflow
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler { get; set; }
+
+        #endregion
+        #region >--- Serializable properties from CH0 Peripheral Registers ---
         /// <summary>
-        /// This field is typed by the nested enums of the base class, so the enum names and their
-        /// numeric order set the serialized value.
+        /// Channel 0 register settings. The CH1 to CH5 regions repeat the same fourteen members
+        /// with only the channel prefix changed, so any edit here must be made in all six.
         /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Modes_Output_Function_Select_Enum Ch0_Capture_Compare_Modes_Output_Function_Select { get; set; }
         /// <summary>
-        /// The width is stored as a long with no range check in this class. Any limit has to come
-        /// from elsewhere.
+        /// Int64 is used for the width and the compare value. No range is enforced in this class,
+        /// so any limits must be checked elsewhere.
         /// </summary>
-        [DataMember()]
-        public long Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        /// <summary>
-        /// The operating mode is kept apart from the output function, and the two can be saved in
-        /// any combination.
-        /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        /// <summary>
-        /// The positive-edge and negative-edge capture are independent bools, so both, either or
-        /// neither can be stored.
-        /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
         /// <summary>
-        /// The compare value is held as a long, so out-of-range values are stored without error.
+        /// Stored as given. Nothing here clamps it to a register's width.
         /// </summary>
-        [DataMember()]
-        public long Ch0_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch0_Capture_Compare_Control_Capture_Compare_Value { get; set; }
         /// <summary>
-        /// There are four initial-state enums per channel: the Y phase, the active channel, the X
-        /// phase and the output state.
+        /// Enum members are written by name. A renamed or removed enum constant makes older saved
+        /// data fail to deserialize.
         /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum Ch0_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch0_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        /// <summary>
-        /// Each channel has its own DMA-request and sync-signal flags, kept separately for
-        /// capture/compare and for intermediate overflow.
-        /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 0
+        #endregion
 
-        #region Channel 1
+        #region >--- Serializable properties from CH1 Peripheral Registers ---
         /// <summary>
-        /// Channels 1 through 5 repeat the Channel 0 layout member for member. A change to one
-        /// channel's set is expected in all six.
+        /// Same layout as channel 0. Keep member order and names in step with the other channels.
         /// </summary>
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Modes_Output_Function_Select_Enum Ch1_Capture_Compare_Modes_Output_Function_Select { get; set; }
-        [DataMember()]
-        public long Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
-        [DataMember()]
-        public long Ch1_Capture_Compare_Control_Capture_Compare_Value { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch1_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum Ch1_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch1_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 1
+        #endregion
 
-        #region Channel 2
-        [DataMember()]
+        #region >--- Serializable properties from CH2 Peripheral Registers ---
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Modes_Output_Function_Select_Enum Ch2_Capture_Compare_Modes_Output_Function_Select { get; set; }
-        [DataMember()]
-        public long Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
-        [DataMember()]
-        public long Ch2_Capture_Compare_Control_Capture_Compare_Value { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch2_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum Ch2_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch2_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 2
+        #endregion
 
-        #region Channel 3
-        [DataMember()]
+        #region >--- Serializable properties from CH3 Peripheral Registers ---
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Modes_Output_Function_Select_Enum Ch3_Capture_Compare_Modes_Output_Function_Select { get; set; }
-        [DataMember()]
-        public long Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
-        [DataMember()]
-        public long Ch3_Capture_Compare_Control_Capture_Compare_Value { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch3_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum Ch3_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 3
+        #endregion
 
-        #region Channel 4
-        [DataMember()]
+        #region >--- Serializable properties from CH4 Peripheral Registers ---
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Modes_Output_Function_Select_Enum Ch4_Capture_Compare_Modes_Output_Function_Select { get; set; }
-        [DataMember()]
-        public long Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
-        [DataMember()]
-        public long Ch4_Capture_Compare_Control_Capture_Compare_Value { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch4_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum Ch4_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 4
+        #endregion
 
-        #region Channel 5
-        /// <summary>
-        /// This uses Ch5_Capture_Compare_Modes_Output_Function_Select_Enum from the base class.
-        /// Reordering that enum changes how saved values here are read back.
-        /// </summary>
-        [DataMember()]
+        #region >--- Serializable properties from CH5 Peripheral Registers ---
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum Ch5_Capture_Compare_Modes_Output_Function_Select { get; set; }
-        [DataMember()]
-        public long Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Modes_Differential_Signal_Generator { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
-        [DataMember()]
-        public long Ch5_Capture_Compare_Control_Capture_Compare_Value { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Int64 Ch5_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum Ch5_Capture_Compare_Control_Initial_Active_Channel { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_X_Phase_State { get; set; }
-        [DataMember()]
-        public SIM3L167_C_GQ_EPCA_A_0_v1_1_0_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request { get; set; }
-        [DataMember()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal { get; set; }
-        #endregion // Channel 5
+        #endregion
+
     }
+    #endregion SerializableObject
 
 }

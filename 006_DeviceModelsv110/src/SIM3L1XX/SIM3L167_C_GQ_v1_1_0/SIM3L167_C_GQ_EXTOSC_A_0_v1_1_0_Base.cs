@@ -2,64 +2,16 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 {
     using DeviceModels.v1_1_0.Common.Clocks;
 
-
     using SiLabsComponents.Infrastructure;
-
 
     using ApplicationBuilder.Model;
 
-
     using System;
-
-
-
-
-
 
     using System.ComponentModel;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
     using System.Runtime.Serialization;
 
-
-    
-    /// <summary>
-    /// Snapshot object for EXTOSC with no settings of its own beyond the fixed Name and Version. It
-    /// is still stored so that loading finds an entry under this class's key.
-    /// </summary>
-    [DataContractAttribute]
-    public class SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0_Base_SerializableObjectV1: ISerializableObject
-    {
-/// <summary>   Gets or sets the name.</summary>
-///
-/// <value> The name.</value>
-[DataMemberAttribute(EmitDefaultValue=false)] public string Name{ get{return("SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0_Base");}set{}}
-
-/// <summary>   Gets or sets the version.</summary>
-///
-/// <value> The version.</value>
-[DataMemberAttribute(EmitDefaultValue=false)]public int Version{get{return(1);}set{}}
-	}
-	/// <summary>   Implementation class for EXTOSC, revision A.</summary>
-    [ExportClockSourceGroup(DeviceType = typeof(SIM3L167_C_GQ_v1_1_0))]
-	[System.ComponentModel.Composition.PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
-	public class SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0 : SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0_Base
-	{
-	}
 	/// <summary>
 	/// Device-specific EXTOSC layer over the common revision A model. It only sets the identity
 	/// fields and contributes an empty state object.
@@ -74,8 +26,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 
 			// Save state for this class
 			SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0_Base_SerializableObjectV1 serializedObject = new SIM3L167_C_GQ_EXTOSC_A_0_v1_1_0_Base_SerializableObjectV1();
-
-
 
 			// The key is the full type name of this base class, not of the exported subclass.
 			// Renaming or moving this class changes the key, and projects saved earlier would no
@@ -97,8 +47,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			{
 				return;
 			}
-
-
 
 		}
 

@@ -9,8 +9,6 @@ using DeviceModels.v1_1_0.SIM3L1XX;
 
 using ApplicationBuilder.Model;
 
-
-
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 {
     /// <summary>

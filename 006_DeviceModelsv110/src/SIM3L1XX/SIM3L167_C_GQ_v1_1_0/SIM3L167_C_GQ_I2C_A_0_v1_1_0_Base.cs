@@ -554,12 +554,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
             // Configure Initialization Priority
             InitializationPriority = 0;
 
-		
-
             // Configure Revision
             Revision = "A";		
-
-
 
             // Configure the SFR Pointer
             BasePtrAddress = "SI32_I2C_0";
@@ -669,12 +665,8 @@ FirstLevelInterruptHandler FirstLevelInterruptHandler_0 = new FirstLevelInterrup
                 // The first-level handler is registered only after all ten second-level sources
                 // are attached, so the registered handler is complete.
                 AddFirstLevelInterruptHandler(FirstLevelInterruptHandler_0);
-						
 
-
-	
 			}
 
-        
     }
 }

@@ -37,43 +37,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
     }
   }
 
-  public class SIM3L167_C_GQ_LCD_A_0_v1_1_0 :
-    SIM3L167_C_GQ_LCD_A_0_v1_1_0_Base
-  {
-    static PeripheralInfo infoStatic
-      = new PeripheralInfo("LCD0", "LCD", "Communications", typeof(SIM3L167_C_GQ_LCD_A_0_v1_1_0));
-
-    public static PeripheralInfo Info { get { return infoStatic; } }
-
-    public override void Validate()
-    {
-      base.Validate();
-    }
-
-            public SIM3L167_C_GQ_LCD_A_0_v1_1_0()
-    {
-      this.PeripheralTypeInfo = Info;
-      this.ExpandBaseSignals();
-    }
-  }
-
-  [DataContract]
-  public class SIM3L167_C_GQ_LCD_A_0_v1_1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
-  {
-    [DataMember]
-    public string Name
-    {
-      // Both getters are fixed and the setters ignore input, so the stored object carries only
-      // this name and version 1.
-      get { return "SIM3L167_C_GQ_LCD_A_0_v1_1_0_Base"; }
-      set { }
-    }
-
-    [DataMember]
-    public int Version
-    {
-      get { return 1; }
-      set { }
-    }
-  }
 }

@@ -2,64 +2,16 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 {
     using DeviceModels.v1_1_0.Common.Clocks;
 
-
     using SiLabsComponents.Infrastructure;
-
 
     using ApplicationBuilder.Model;
 
-
     using System;
-
-
-
-
-
 
     using System.ComponentModel;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
     using System.Runtime.Serialization;
 
-
-    
-    /// <summary>
-    /// Snapshot object for LPOSC holding only the fixed Name and Version, written so every saved
-    /// project has an entry for this block.
-    /// </summary>
-    [DataContractAttribute]
-    public class SIM3L167_C_GQ_LPOSC_A_0_v1_1_0_Base_SerializableObjectV1: ISerializableObject
-    {
-/// <summary>   Gets or sets the name.</summary>
-///
-/// <value> The name.</value>
-[DataMemberAttribute(EmitDefaultValue=false)] public string Name{ get{return("SIM3L167_C_GQ_LPOSC_A_0_v1_1_0_Base");}set{}}
-
-/// <summary>   Gets or sets the version.</summary>
-///
-/// <value> The version.</value>
-[DataMemberAttribute(EmitDefaultValue=false)]public int Version{get{return(1);}set{}}
-	}
-	/// <summary>   Implementation class for LPOSC, revision A.</summary>
-    [ExportClockSourceGroup(DeviceType = typeof(SIM3L167_C_GQ_v1_1_0))]
-	[System.ComponentModel.Composition.PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
-	public class SIM3L167_C_GQ_LPOSC_A_0_v1_1_0 : SIM3L167_C_GQ_LPOSC_A_0_v1_1_0_Base
-	{
-	}
 	/// <summary>
 	/// Device-specific LPOSC layer over the common revision A model; it names the oscillator and
 	/// its divided output.
@@ -74,8 +26,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 
 			// Save state for this class
 			SIM3L167_C_GQ_LPOSC_A_0_v1_1_0_Base_SerializableObjectV1 serializedObject = new SIM3L167_C_GQ_LPOSC_A_0_v1_1_0_Base_SerializableObjectV1();
-
-
 
 			// Keyed by this base type's full name, so the saved entry follows this class rather
 			// than the exported subclass.
@@ -96,8 +46,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			{
 				return;
 			}
-
-
 
 		}
 

@@ -265,7 +265,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 	        }
 	    }
 
-	
 	    [AppBuilderBool("SI32_PMU_A_enable_comparator0_wake_event", -1, "SI32_PMU_A_disable_comparator0_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 	    [DisplayName("Comparator 0")]
 	    [SortOrder(100)]
@@ -282,7 +281,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 	            }
 	        }
 	    }
-
 
 	    [AppBuilderBool("SI32_PMU_A_enable_advanced_capture_counter_wake_event", -1, "SI32_PMU_A_disable_advanced_capture_counter_wake_event", -1, false, TrueParamName = "", FalseParamName = "")]
 	    [DisplayName("ACCTR0")]
@@ -573,7 +571,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 	        }
 	    }
 		#endregion
-
 
 		#region Serialization
 		protected override void SaveState()

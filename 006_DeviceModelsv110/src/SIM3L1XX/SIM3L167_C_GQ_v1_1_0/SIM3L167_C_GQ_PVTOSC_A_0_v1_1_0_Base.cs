@@ -5,7 +5,6 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 
-
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using DeviceModels.v1_1_0.Common;

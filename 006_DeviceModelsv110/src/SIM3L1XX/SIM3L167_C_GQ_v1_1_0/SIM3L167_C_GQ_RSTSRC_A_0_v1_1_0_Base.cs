@@ -6,7 +6,6 @@ using ApplicationBuilder;
 using ApplicationBuilder.Model;
 using System.ComponentModel.Composition;
 
-
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_0.Common;
 using DeviceModels.v1_1_0.Common.Peripherals;

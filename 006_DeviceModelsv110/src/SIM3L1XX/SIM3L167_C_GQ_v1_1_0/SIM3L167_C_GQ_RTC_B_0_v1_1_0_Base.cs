@@ -2,81 +2,16 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 {
     using DeviceModels.v1_1_0.Common.Clocks;
 
-
     using SiLabsComponents.Infrastructure;
-
 
     using ApplicationBuilder.Model;
 
-
     using System;
-
-
-
-
-
 
     using System.ComponentModel;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
     using System.Runtime.Serialization;
 
-    
-    /// <summary>
-    /// Snapshot of the three RTC alarm interrupts, an enable flag and a handler name for each.
-    /// Handler strings may be null and are still written.
-    /// </summary>
-    [DataContractAttribute]
-    public class SIM3L167_C_GQ_RTC_B_0_v1_1_0_Base_SerializableObjectV1: ISerializableObject
-    {
-/// <summary>   Gets or sets the name.</summary>
-///
-/// <value> The name.</value>
-[DataMemberAttribute(EmitDefaultValue=false)] public string Name{ get{return("SIM3L167_C_GQ_RTC_B_0_v1_1_0_Base");}set{}}
-
-/// <summary>   Gets or sets the version.</summary>
-///
-/// <value> The version.</value>
-[DataMemberAttribute(EmitDefaultValue=false)]public int Version{get{return(1);}set{}}
-/// <summary>   Gets or sets Alarm_0 Enable.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public bool Alarm_0_Enable { get; set; }
-/// <summary>   Gets or sets Alarm_0 Handler.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public string Alarm_0_Handler { get; set; }
-/// <summary>   Gets or sets Alarm_1 Enable.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public bool Alarm_1_Enable { get; set; }
-/// <summary>   Gets or sets Alarm_1 Handler.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public string Alarm_1_Handler { get; set; }
-/// <summary>   Gets or sets Alarm_2 Enable.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public bool Alarm_2_Enable { get; set; }
-/// <summary>   Gets or sets Alarm_2 Handler.</summary>
-	[DataMemberAttribute(EmitDefaultValue=true)]
-		public string Alarm_2_Handler { get; set; }
-	}
-	/// <summary>   Implementation class for RTC, revision B.</summary>
-    [ExportClockSourceGroup(DeviceType = typeof(SIM3L167_C_GQ_v1_1_0))]
-	[System.ComponentModel.Composition.PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
-	public class SIM3L167_C_GQ_RTC_B_0_v1_1_0 : SIM3L167_C_GQ_RTC_B_0_v1_1_0_Base
-	{
-	}
 	/// <summary>
 	/// Device-specific RTC layer over the common revision B model, adding three alarm interrupts
 	/// under one vector, an output signal and two clock source names.
@@ -111,8 +46,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         private string _Alarm_2_Handler;
 
         #endregion
-
-
 
         #region Interrupt Handling Properties
 
@@ -265,8 +198,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 
         #endregion
 
-
-
         /// <summary>   Saves the state.</summary>
 		protected override void SaveState()
         {
@@ -323,7 +254,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 		    this.Priority = 0;
             // Revision B, matching the common RTC_B model this class derives from.
             this.Revision = "B";
-
 
 		    // The RTC output signal asks for a push-pull pin mode when routed to a pin.
 		    AddSignal(new Signal(this, "RTC0_OUT") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});

@@ -5,7 +5,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0 {
 	using SiLabsComponents.Infrastructure;
     using DeviceModels.v1_1_0.Common.Peripherals;
 
-
     /// <summary>
     /// This class holds the interrupt settings for instance SPI0. There is one Enable and one
     /// Handler property for each second-level source, stored in the project state. Instance data

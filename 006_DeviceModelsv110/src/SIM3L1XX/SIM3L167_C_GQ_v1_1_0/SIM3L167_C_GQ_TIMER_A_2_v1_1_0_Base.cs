@@ -288,11 +288,9 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			// Only the TIMER2_CT signal requires a digital input pin; TIMER2_EX sets no IO mode.
 			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
-
 			FirstLevelInterruptHandler ret1;
 			InterruptHandler ret2;
-			
-			
+
 			// The low 16-bit half gets its own vector, TIMER2L, with its extra and overflow
 			// sources beneath it.
 			ret1 = new FirstLevelInterruptHandler(this);
@@ -342,65 +340,5 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			ret1.AddSecondLevelHandlers(ret2);
 			AddFirstLevelInterruptHandler(ret1);
 		}
-	}
-	/// <summary>
-	/// This is the concrete type that the static PeripheralInfo names, so it is the one the tool
-	/// creates.
-	/// </summary>
-	public class SIM3L167_C_GQ_TIMER_A_2_v1_1_0: SIM3L167_C_GQ_TIMER_A_2_v1_1_0_Base
-	{
-		/// <summary>
-		/// Created once per type and shared by all instances through Info.
-		/// </summary>
-		static private PeripheralInfo infoStatic = new PeripheralInfo("TIMER2","TIMER","Timers",typeof(SIM3L167_C_GQ_TIMER_A_2_v1_1_0));
-		static public PeripheralInfo Info { get { return infoStatic; } }
-
-		public override void Validate()
-		{
-			base.Validate();
-		}
-		public SIM3L167_C_GQ_TIMER_A_2_v1_1_0()
-		{
-			// PeripheralTypeInfo is set before ExpandBaseSignals runs.
-			PeripheralTypeInfo = Info;
-			ExpandBaseSignals();
-		}
-	}
-	/// <summary>
-	/// The Name and Version getters are fixed and their setters ignore input, so deserialized data
-	/// cannot change them; the Version of 1 matches the V1 in the type name.
-	/// </summary>
-	[DataContract]
-	public class SIM3L167_C_GQ_TIMER_A_2_v1_1_0_Base_SerializableObjectV1: ISerializableObject
-	{
-		[DataMember]
-		public string Name { get { return "SIM3L167_C_GQ_TIMER_A_2_v1_1_0_Base"; } set { } }
-
-		[DataMember]
-		public int Version { get { return 1; } set { } }
-
-		[DataMember]
-		public bool Low_Timer_Extra_Enable { get; set; }
-
-		[DataMember]
-		public string Low_Timer_Extra_Handler { get; set; }
-
-		[DataMember]
-		public bool Low_Timer_Overflow_Enable { get; set; }
-
-		[DataMember]
-		public string Low_Timer_Overflow_Handler { get; set; }
-
-		[DataMember]
-		public bool High_Timer_Extra_Enable { get; set; }
-
-		[DataMember]
-		public string High_Timer_Extra_Handler { get; set; }
-
-		[DataMember]
-		public bool High_Timer_Overflow_Enable { get; set; }
-
-		[DataMember]
-		public string High_Timer_Overflow_Handler { get; set; }
 	}
 }

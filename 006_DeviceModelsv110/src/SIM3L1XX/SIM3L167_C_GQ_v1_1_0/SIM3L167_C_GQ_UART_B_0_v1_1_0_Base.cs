@@ -265,11 +265,9 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
-
 			FirstLevelInterruptHandler ret1;
 			InterruptHandler ret2;
-			
-			
+
 			ret1 = new FirstLevelInterruptHandler(this);
 			ret1.Name = "UART0";
 			ret1.Function = "UART0_IRQHandler";
@@ -310,58 +308,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 		}
 	}
 
-	public class SIM3L167_C_GQ_UART_B_0_v1_1_0: SIM3L167_C_GQ_UART_B_0_v1_1_0_Base
-	{
-		static private PeripheralInfo infoStatic = new PeripheralInfo("UART0","UART","Communications",typeof(SIM3L167_C_GQ_UART_B_0_v1_1_0));
-		static public PeripheralInfo Info { get { return infoStatic; } }
-
-		public override void Validate()
-		{
-			base.Validate();
-		}
-		/// <summary>
-		/// PeripheralTypeInfo is assigned before ExpandBaseSignals is called.
-		/// </summary>
-		public SIM3L167_C_GQ_UART_B_0_v1_1_0()
-		{
-			PeripheralTypeInfo = Info;
-			ExpandBaseSignals();
-		}
-	}
-	/// <summary>
-	/// Name and Version are fixed, and their setters discard deserialized values.
-	/// </summary>
-	[DataContract]
-	public class SIM3L167_C_GQ_UART_B_0_v1_1_0_Base_SerializableObjectV1: ISerializableObject
-	{
-		[DataMember]
-		public string Name { get { return "SIM3L167_C_GQ_UART_B_0_v1_1_0_Base"; } set { } }
-
-		[DataMember]
-		public int Version { get { return 1; } set { } }
-
-		[DataMember]
-		public bool Transmit_Complete_Enable { get; set; }
-
-		[DataMember]
-		public string Transmit_Complete_Handler { get; set; }
-
-		[DataMember]
-		public bool Transmit_Data_Request_Enable { get; set; }
-
-		[DataMember]
-		public string Transmit_Data_Request_Handler { get; set; }
-
-		[DataMember]
-		public bool Receive_Data_Request_Enable { get; set; }
-
-		[DataMember]
-		public string Receive_Data_Request_Handler { get; set; }
-
-		[DataMember]
-		public bool Receive_Error_Enable { get; set; }
-
-		[DataMember]
-		public string Receive_Error_Handler { get; set; }
-	}
 }

@@ -39,7 +39,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         private bool _Receive_Error_Enable;
         private string _Receive_Error_Handler;
 
-
         #region Display Properties
 
         [AppBuilderInterruptHandlerEnable("USART0", "Transmit Complete")]
@@ -323,68 +322,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         }
     }
 
-    /// <summary>
-    /// Concrete USART0 type, registered through its static PeripheralInfo under the
-    /// "Communications" group.
-    /// </summary>
-    public class SIM3L167_C_GQ_USART_B_0_v1_1_0 : SIM3L167_C_GQ_USART_B_0_v1_1_0_Base
-    {
-        public static PeripheralInfo Info { get { return infoStatic; } }
-        private static PeripheralInfo infoStatic = new PeripheralInfo("USART0", "USART", "Communications", typeof(SIM3L167_C_GQ_USART_B_0_v1_1_0));
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L167_C_GQ_USART_B_0_v1_1_0()
-            : base()
-        {
-            // The type info is set before ExpandBaseSignals, keeping this order.
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-    }
-
-    /// <summary>
-    /// On-disk shape of the USART settings. Name and Version are fixed: their setters discard the
-    /// deserialized value, so they always report this contract.
-    /// </summary>
-    [DataContract]
-    public class SIM3L167_C_GQ_USART_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L167_C_GQ_USART_B_0_v1_1_0_Base"; }
-            set { }
-        }
-        [DataMember]
-        public int Version
-        {
-            get { return 1; }
-            set { }
-        }
-
-        [DataMember]
-        public bool Transmit_Complete_Enable { get; set; }
-        [DataMember]
-        public string Transmit_Complete_Handler { get; set; }
-        [DataMember]
-        public bool Transmit_Data_Request_Enable { get; set; }
-        [DataMember]
-        public string Transmit_Data_Request_Handler { get; set; }
-        [DataMember]
-        public bool Transmit_Error_Enable { get; set; }
-        [DataMember]
-        public string Transmit_Error_Handler { get; set; }
-        [DataMember]
-        public bool Receive_Data_Request_Enable { get; set; }
-        [DataMember]
-        public string Receive_Data_Request_Handler { get; set; }
-        [DataMember]
-        public bool Receive_Error_Enable { get; set; }
-        [DataMember]
-        public string Receive_Error_Handler { get; set; }
-    }
 }

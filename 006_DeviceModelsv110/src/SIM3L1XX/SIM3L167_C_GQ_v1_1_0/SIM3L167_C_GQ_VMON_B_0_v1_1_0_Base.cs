@@ -19,7 +19,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         private bool _VBAT_Low_Interrupt_Enable;
         private string _VBAT_Low_Interrupt_Handler;
 
-
         #region Display Properties
 
         [AppBuilderInterruptHandlerEnable("VDDLOW", "VBAT Low Interrupt")]
@@ -114,47 +113,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         }
     }
 
-    public class SIM3L167_C_GQ_VMON_B_0_v1_1_0 : SIM3L167_C_GQ_VMON_B_0_v1_1_0_Base
-    {
-        public static PeripheralInfo Info { get { return infoStatic; } }
-        private static PeripheralInfo infoStatic = new PeripheralInfo("VMON0", "VMON", "Power", typeof(SIM3L167_C_GQ_VMON_B_0_v1_1_0));
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L167_C_GQ_VMON_B_0_v1_1_0()
-            : base()
-        {
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-    }
-
-    /// <summary>
-    /// Persisted VMON settings. Name and Version always report this contract because their setters
-    /// ignore incoming values.
-    /// </summary>
-    [DataContract]
-    public class SIM3L167_C_GQ_VMON_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L167_C_GQ_VMON_B_0_v1_1_0_Base"; }
-            set { }
-        }
-        [DataMember]
-        public int Version
-        {
-            get { return 1; }
-            set { }
-        }
-
-        [DataMember]
-        public bool VBAT_Low_Interrupt_Enable { get; set; }
-        [DataMember]
-        public string VBAT_Low_Interrupt_Handler { get; set; }
-    }
 }

@@ -20,7 +20,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
             // present without carrying any data.
             var so = new SIM3L167_C_GQ_VREF_B_0_v1_1_0_Base_SerializableObjectV1();
 
-
             AddStateObject(typeof(SIM3L167_C_GQ_VREF_B_0_v1_1_0_Base).FullName, so);
         }
 
@@ -47,41 +46,4 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         }
     }
 
-    public class SIM3L167_C_GQ_VREF_B_0_v1_1_0 : SIM3L167_C_GQ_VREF_B_0_v1_1_0_Base
-    {
-        public static PeripheralInfo Info { get { return infoStatic; } }
-        private static PeripheralInfo infoStatic = new PeripheralInfo("VREF0", "VREF", "Power", typeof(SIM3L167_C_GQ_VREF_B_0_v1_1_0));
-
-        public override void Validate()
-        {
-            base.Validate();
-        }
-
-        public SIM3L167_C_GQ_VREF_B_0_v1_1_0()
-            : base()
-        {
-            PeripheralTypeInfo = Info;
-            ExpandBaseSignals();
-        }
-    }
-
-    /// <summary>
-    /// Empty contract for VREF; only the fixed Name and Version are written.
-    /// </summary>
-    [DataContract]
-    public class SIM3L167_C_GQ_VREF_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
-    {
-        [DataMember]
-        public string Name
-        {
-            get { return "SIM3L167_C_GQ_VREF_B_0_v1_1_0_Base"; }
-            set { }
-        }
-        [DataMember]
-        public int Version
-        {
-            get { return 1; }
-            set { }
-        }
-    }
 }

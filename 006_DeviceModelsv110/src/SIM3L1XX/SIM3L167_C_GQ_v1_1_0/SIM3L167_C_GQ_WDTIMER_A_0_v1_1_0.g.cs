@@ -16,7 +16,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         {
             base.Validate();
         }
-        
 
         public SIM3L167_C_GQ_WDTIMER_A_0_v1_1_0()
             : base()

@@ -17,7 +17,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
         private bool _Early_Warning_Enable;
         private string _Early_Warning_Handler;
 
-
         #region Display Properties
 
         [AppBuilderInterruptHandlerEnable("WDTIMER0", "Early Warning")]

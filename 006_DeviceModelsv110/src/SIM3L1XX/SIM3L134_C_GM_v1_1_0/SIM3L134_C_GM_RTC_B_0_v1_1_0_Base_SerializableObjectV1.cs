@@ -1,0 +1,42 @@
+using System;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using SiLabsComponents;
+using SiLabsComponents.Infrastructure;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0;
+using PropertyTools.Wpf;
+using DeviceModels.v1_1_0.Common.Clocks;
+
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
+{
+
+/// <summary>
+/// Snapshot of the three alarm settings; member names must stay stable for saved projects.
+/// </summary>
+[DataContract]
+public class SIM3L134_C_GM_RTC_B_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+{
+    //Property to set and retrieve version and object name
+    [DataMember]
+    public string Name { get { return "SIM3L134_C_GM_RTC_B_0_v1_1_0_Base"; } set { } }
+    [DataMember]
+    public int Version { get { return 1; } set { } }
+
+    [DataMember]
+    public bool Alarm_0_Enable { get; set; }
+    [DataMember]
+    public string Alarm_0_Handler { get; set; }
+    [DataMember]
+    public bool Alarm_1_Enable { get; set; }
+    [DataMember]
+    public string Alarm_1_Handler { get; set; }
+    [DataMember]
+    public bool Alarm_2_Enable { get; set; }
+    [DataMember]
+    public string Alarm_2_Handler { get; set; }
+        }
+
+}

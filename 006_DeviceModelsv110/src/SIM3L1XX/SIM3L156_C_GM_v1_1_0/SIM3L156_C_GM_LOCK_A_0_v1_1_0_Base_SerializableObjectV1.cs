@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using ApplicationBuilder.Model;
+using ApplicationBuilder;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using System.Windows.Input;
+using System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
+{
+
+#region ---------------------------------- Serialization code ------------------
+
+  /// <summary>
+  /// Name and Version are fixed and their setters ignore input, so a loaded file cannot alter them.
+  /// </summary>
+  [DataContract]
+  public class SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject
+  {
+    [DataMember]
+    public string Name
+    { get { return "SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base"; } set { } }
+  
+    [DataMember]
+    public int Version
+    { get { return 1; } set { } }
+  
+    [DataMember]
+    public SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base.Key_Peripheral_Locking_Registers_Enum Key_Peripheral_Locking_Registers
+    { get; set; }
+  
+    [DataMember]
+    public SIM3L156_C_GM_LOCK_A_0_v1_1_0_Base.Usage_All_Modules_Enum Usage_All_Modules
+    { get; set; }
+  
+  }
+#endregion
+}
