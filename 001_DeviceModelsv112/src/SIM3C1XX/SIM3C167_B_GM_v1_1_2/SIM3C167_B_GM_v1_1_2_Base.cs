@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
          AddSystemSourceName("SiM3xxxx", @"si32Hal\sim3c1xx\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
          AddSystemSourceName("SiM3xxxx", @"si32Hal\sim3c1xx\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
          AddSystemSourceName("SiM3xxxx", @"si32Hal\sim3c1xx\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
-         AddSystemSourceName("SiM3xxxx", @"si32Hal\sim3c1xx\system_sim3c1xx.c", AssociatedToolchain.Gcc);
+         AddSystemSourceName("SiM3xxxx", @"si32Hal\sim3c1xx\system_sim3c1xx.c", AssociatedToolchain.All);
 
          // Clock control is set up before the peripheral list and port I/O, which receive this
          // device as their owner.

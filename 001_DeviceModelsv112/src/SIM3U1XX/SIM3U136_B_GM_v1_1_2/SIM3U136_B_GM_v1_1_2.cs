@@ -36,14 +36,14 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
 			AddSystemIncludeName("sim3u1xx_Types.h");
 			// These paths are verbatim strings, so each doubled backslash is kept as two
-			// characters in the stored path. Each toolchain gets only the files tagged for it: GCC
-			// gets an assembly startup plus retarget_arm.c, p32 gets a C startup, IAR gets its own
-			// assembly startup, and Keil gets only system_sim3u1xx.c.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Gcc);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Gcc);
+			// characters in the stored path. Each toolchain gets only the files tagged for it: Keil
+			// gets an assembly startup plus retarget_arm.c, GCC gets a C startup, IAR gets its own
+			// assembly startup, and all three get system_sim3u1xx.c.
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);			
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Keil);			
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.All);			
 		
 			
 			// The clock controller takes this device so that it can read the device's settings. It

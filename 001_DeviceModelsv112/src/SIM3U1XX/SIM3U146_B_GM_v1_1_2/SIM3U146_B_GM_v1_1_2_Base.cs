@@ -37,9 +37,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			this.AddSystemIncludeName("sim3u1xx_Types.h");
 			// Each toolchain gets its own startup file; the escaped backslashes put a doubled
 			// backslash into the stored path.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c",  AssociatedToolchain.Gcc);
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",  AssociatedToolchain.Gcc);
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",  AssociatedToolchain.All);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c",  AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",  AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",  AssociatedToolchain.Gcc);
 			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",  AssociatedToolchain.Iar);
 			// The system source is tagged for all toolchains, so every build gets it whatever
 			// startup file is chosen.

@@ -25,11 +25,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
 			StandardRamSize = 0x00007000L;
 
 			AddSystemIncludeName("sim3c1xx_Types.h");
-			// Each source is tied to toolchain flags. ARM gets the retarget file and an assembly
-			// startup, KEIL gets a C startup, and IAR gets its own assembly startup.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			// Each source is tied to toolchain flags. Keil gets the retarget file and an assembly
+			// startup, GCC gets a C startup, and IAR gets its own assembly startup.
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
 			// The system file is shared, so all three toolchain flags are combined on one entry.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", ApplicationBuilder.Model.AssociatedToolchain.Iar | ApplicationBuilder.Model.AssociatedToolchain.Keil | ApplicationBuilder.Model.AssociatedToolchain.Gcc);

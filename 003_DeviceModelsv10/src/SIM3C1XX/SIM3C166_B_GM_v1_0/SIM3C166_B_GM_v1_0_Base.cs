@@ -30,15 +30,15 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             AddSystemIncludeName("sim3c1xx_Types.h");
 
             // Retargeting source is added only for the ArmGcc toolchain.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c",                  AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c",                  AssociatedToolchain.Keil);
 
             // Each toolchain gets its own startup file in its own format; exactly one startup file
             // is tied to each of the three toolchains.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s",    AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s",    AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c",    AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s",    AssociatedToolchain.Iar);
             // The system source is shared, so its toolchain value combines all three flags.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c",         AssociatedToolchain.Gcc | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c",         AssociatedToolchain.All);
             
             // Clock control is created before the peripherals and port model and receives this
             // device as its owner.

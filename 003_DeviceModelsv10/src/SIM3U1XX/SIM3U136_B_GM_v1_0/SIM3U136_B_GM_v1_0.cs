@@ -57,16 +57,16 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             AddSystemIncludeName("sim3u1xx_Types.h");
 
             // Add System Source Files below
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             // Each startup file is tied to exactly one toolchain, so a project built with one
             // toolchain gets only its own startup source.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Gcc);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
             // The flags are OR-ed, so this single system source is included for GCC_Arm,
             // Simplicity_IDE and IAR alike. A toolchain left out of the mask would get no system
             // source.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.Gcc | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.All);
 
 
             ClockControl = new SIM3U136_B_GM_CLKCTRL_0_v1_0(this);

@@ -49,12 +49,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
       AddSystemIncludeName("sim3u1xx_Types.h");
       
       // Each toolchain gets its own startup files. Keil is the only one registered with two files,
-      // a retarget file and an assembly startup. GCC is given only the system source.
+      // a retarget file and an assembly startup. GCC is given a C startup, and every toolchain the system source.
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.Gcc);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.All);
       ClockControl = new SIM3U166_B_GQ_CLKCTRL_0_v1_0(this);
       // Every peripheral instance is listed with an availability of 1. This list must name the
       // same Info objects as the factory's PeripheralInfos. Otherwise the created device and the

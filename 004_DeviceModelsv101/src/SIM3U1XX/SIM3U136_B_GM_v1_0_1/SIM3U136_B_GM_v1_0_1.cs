@@ -30,11 +30,11 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1
             AddSystemIncludeName("sim3u1xx_Types.h");
             // Each source is tied to one toolchain; a project built with a given toolchain gets
             // only the files tagged for it.
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c",AssociatedToolchain.All);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",AssociatedToolchain.All);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c",AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",AssociatedToolchain.Iar);
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c",AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c",AssociatedToolchain.All);
             // Clock control is created before the peripherals and port I/O, and gets this device
             // as its owner.
             this.ClockControl = new SIM3U136_B_GM_CLKCTRL_0_v1_0_1(this);

@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
 			// each path, so path handling elsewhere must accept that form.
 			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c",                       AssociatedToolchain.Keil ); 
 			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",          AssociatedToolchain.Keil ); 
-			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",          AssociatedToolchain.All ); 
+			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",          AssociatedToolchain.Gcc ); 
 			AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",          AssociatedToolchain.Iar ); 
 			// The system source is shared, so its flag combines all three toolchains instead of
 			// being listed once per toolchain.

@@ -38,9 +38,9 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
       // Each startup or support source is tied to the toolchain flags passed with it. Arm gets the
       // assembly startup plus retarget_arm.c, SiStudio gets a C startup, and Iar gets its own
       // assembly startup.
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.All );
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.All );
-      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.All );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil );
+      AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc );
       AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar );
       // The flags are OR-ed, so the shared system source is included for all three toolchains.
       AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.All | AssociatedToolchain.All | AssociatedToolchain.Iar );

@@ -35,18 +35,18 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 			AddSystemIncludeName("sim3c1xx_Types.h");
 
 			// Add System Source files.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Gcc);
-			// Each toolchain gets exactly one startup file. GccMDK uses the _arm.s assembly, Keil
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
+			// Each toolchain gets exactly one startup file. Keil uses the _arm.s assembly, GCC
 			// the _p32.c source and Iar the _iar.s assembly. Adding a second startup file for the
 			// same toolchain would put two startup files in that toolchain's build.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
 			// In a regular C# string "\\\\" becomes two literal backslash characters in the stored
 			// path.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
 			// The system source is registered once for all three toolchains through the combined
 			// GccMDKKeilIar value, not once per toolchain.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.All);
 
 			// Add clock control.
 			ClockControl = new SIM3C144_B_GM_CLKCTRL_0_v1_1_0 (this);

@@ -43,24 +43,24 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             
             // The path strings are verbatim literals, so each doubled backslash stays two
             // characters in the stored path.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 
             
             // Every startup and system source is registered under the same "SiM3xxxx" key, and
             // each differs only in its associated toolchain value.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 
             
             // This C startup file is tied to the Compiler toolchain value, while the assembly
             // startup files go to Generic and Assembler.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
 
             
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", ApplicationBuilder.Model.AssociatedToolchain.Iar);
 
             
-            // The system source is registered only for the Gcc toolchain value.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            // The system source is registered for every toolchain.
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
             
             /// Instantiate clock control and peripheral availability here

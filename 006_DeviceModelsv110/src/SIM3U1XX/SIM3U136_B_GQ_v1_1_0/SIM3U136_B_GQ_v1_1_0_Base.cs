@@ -31,15 +31,15 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             // Startup code for the supported compilers.
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\CPU\\retarget_arm.c",
-                ApplicationBuilder.Model.AssociatedToolchain.All);
+                ApplicationBuilder.Model.AssociatedToolchain.Keil);
             // Each startup file is tied to one toolchain flag, so only the matching compiler's
             // file goes into a build.
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s",
-                ApplicationBuilder.Model.AssociatedToolchain.All);
+                ApplicationBuilder.Model.AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c",
-                ApplicationBuilder.Model.AssociatedToolchain.All);
+                ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx",
                 @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s",
                 ApplicationBuilder.Model.AssociatedToolchain.Iar);

@@ -34,11 +34,11 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
             UsbFifoSize = 0x0800;
 
             AddSystemIncludeName("sim3u1xx_Types.h");
-            // Each toolchain must end up with exactly one startup file: GCC gets an assembly
-            // startup plus the retarget source, KEIL a C startup, IAR its own assembly startup.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Gcc);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Gcc);
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Keil);
+            // Each toolchain must end up with exactly one startup file: Keil gets an assembly
+            // startup plus the retarget source, GCC a C startup, IAR its own assembly startup.
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
             // The system source is shared, so the toolchain flags are combined with bitwise OR,
             // which assumes AssociatedToolchain values are distinct bit flags.

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0
             // Each toolchain gets its own startup file. Keil and IAR use assembly startups, and
             // Simplicity uses a C startup.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", global::ApplicationBuilder.Model.AssociatedToolchain.All);
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.Iar);
             // The toolchain values are combined with bitwise OR, so AssociatedToolchain is used as
             // flags. This one system source is shared by all three toolchains.
