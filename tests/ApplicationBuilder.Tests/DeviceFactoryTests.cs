@@ -87,9 +87,10 @@ namespace ApplicationBuilder.Tests
         public void Sdk101OffersItsDevices()
         {
             AssertDevices("1.0.1",
-                "SIM3C134_B_GM",
+                "SIM3C134_B_GM", "SIM3C146_B_GM", "SIM3C154_B_GM", "SIM3C156_B_GM", "SIM3C157_B_GQ", "SIM3C166_B_GM",
+                "SIM3C167_B_GM",
                 "SIM3U134_B_GM", "SIM3U136_B_GM", "SIM3U136_B_GQ", "SIM3U146_B_GM", "SIM3U146_B_GQ", "SIM3U156_B_GM",
-                "SIM3U156_B_GQ", "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM");
+                "SIM3U156_B_GQ", "SIM3U157_B_GQ", "SIM3U166_B_GM", "SIM3U166_B_GQ", "SIM3U167_B_GM");
         }
 
         [Fact]

@@ -12,10 +12,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
 
         public static PeripheralInfo Info { get { return infoStatic; } }
         static PeripheralInfo infoStatic = new PeripheralInfo(
-            peripheralInstance: "PCA0",
-            peripheralType: "PCA",
-            toolchain: "Timers",
-            type: typeof(SIM3C154_B_GM_PCA_A_0_v1_0_1));
+            "PCA0",
+            "PCA",
+            "Timers",
+            typeof(SIM3C154_B_GM_PCA_A_0_v1_0_1));
 
         public override void Validate()
         {

@@ -195,7 +195,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
 			Revision="A";
 			
 			// RTC0_OUT needs open-drain low mode on whatever pin it is routed to.
-			Signal s_0 = new Signal(this, "RTC0_OUT");			s_0.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.OpenDrainLow;
+			Signal s_0 = new Signal(this, "RTC0_OUT");			s_0.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO;
 			
 			AddSignal(s_0);
 						// A single RTC0ALRM vector serves all three alarms. Each alarm's

@@ -4,7 +4,7 @@ using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
-	public partial class SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base : Peripheral {
+	public partial class SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.EMIF_A_v1_0_1 {
 		/// <summary>
 		/// The Base class holds no backing fields: every setting is stored by its string key
 		/// through Get and Set, so a key must match its property name exactly, and a mistyped key

@@ -1,0 +1,194 @@
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
+{
+    /// <summary>
+    /// Concrete class over the shared base. It adds nothing and only passes the device to the base
+    /// constructor.
+    /// </summary>
+    public class SIM3C146_B_GM_CLKCTRL_0_v1_0_1 : SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base
+    {
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_1(IDevice mode) : base(mode) { }
+    }
+
+    /// <summary>
+    /// Save-file record for the CLKCTRL base settings. Its member names are the data contract, so
+    /// renaming one stops older project files from restoring that setting.
+    /// </summary>
+    [DataContract]
+    public class SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+    {
+
+        /// <summary>
+        /// Fixed identifier for this record. The setter discards its value so that deserialization
+        /// can run without changing the name.
+        /// </summary>
+        [DataMember]
+        public string Name
+        {
+            get
+            {
+                return "SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base";
+            }
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Schema version of this record, fixed at 1. Like Name, the setter ignores whatever the
+        /// stored file holds.
+        /// </summary>
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Enum types are nested in the base class, so renaming or moving a member there changes
+        /// how saved values map back.
+        /// </summary>
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+
+        [DataMember]
+        public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+
+        /// <summary>
+        /// The long gating names follow the peripheral groups they cover. Keep them unchanged
+        /// because they act as serialized keys.
+        /// </summary>
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+
+        [DataMember]
+        public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+
+        /// <summary>
+        /// The two Power Mode 3 settings and the edge selection are kept as enum values, not text.
+        /// Reordering an enum's members would remap values already saved.
+        /// </summary>
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+
+        [DataMember]
+        public SIM3C146_B_GM_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+    }
+}

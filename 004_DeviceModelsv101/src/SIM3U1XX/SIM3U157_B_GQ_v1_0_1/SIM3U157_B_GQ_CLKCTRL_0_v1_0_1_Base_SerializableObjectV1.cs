@@ -1,0 +1,175 @@
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1
+{
+	/// <summary>
+	/// Version 1 of the saved CLKCTRL settings. Renaming or retyping a member changes the contract,
+	/// so existing project files would no longer load that value.
+	/// </summary>
+	[DataContract()]
+	public class SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base_SerializableObjectV1 : ISerializableObject
+	{
+		/// <summary>
+		/// Fixed identity of the record. The setter ignores input so that deserializing can never
+		/// replace it.
+		/// </summary>
+		[DataMember()]
+		public string Name
+		{
+			get { return "SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base"; }
+			set { }
+		}
+
+		/// <summary>
+		/// Always 1 for this class. A changed layout needs a new class instead of a change to this
+		/// value.
+		/// </summary>
+		[DataMember()]
+		public int Version
+		{
+			get { return 1; }
+			set { }
+		}
+
+		/// <summary>
+		/// The type is an enum nested in the base class, so renaming or reordering its members
+		/// affects saved projects.
+		/// </summary>
+		[DataMember()]
+		public SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base.AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select { get; set; }
+
+		[DataMember()]
+		public bool AHB_Clock_Gating_Enable_Clock_to_RAM { get; set; }
+
+		[DataMember()]
+		public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller { get; set; }
+
+		[DataMember()]
+		public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller { get; set; }
+
+		[DataMember()]
+		public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0 { get; set; }
+
+		[DataMember()]
+		public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_USART1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_UART1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SPI2 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2C1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_EPCA0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_PCA1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SSG0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_TIMER1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_SARADC1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_CMP1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_AES0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_CRC0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_IDAC1 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_I2S0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_USB0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0 { get; set; }
+
+		/// <summary>
+		/// This gate and the next two cover shared or grouped registers, not a single peripheral.
+		/// </summary>
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0 { get; set; }
+
+		[DataMember()]
+		public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0 { get; set; }
+
+		/// <summary>
+		/// Like the other enum members here, this depends on enum names declared in the base class.
+		/// </summary>
+		[DataMember()]
+		public SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base.Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection { get; set; }
+
+		[DataMember()]
+		public SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake { get; set; }
+
+		[DataMember()]
+		public SIM3U157_B_GQ_CLKCTRL_0_v1_0_1_Base.Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source { get; set; }
+	}
+}
