@@ -285,6 +285,9 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             Receive_Data_Request_Handler = serializableObject.Receive_Data_Request_Handler;
             Receive_Error_Enable = serializableObject.Receive_Error_Enable;
             Receive_Error_Handler = serializableObject.Receive_Error_Handler;
+#if !VSWIN8
+            base.RaiseStatePropertiesChanged();
+#endif
         }
 
         public SIM3C144_B_GM_USART_A_1_v1_0_Base()

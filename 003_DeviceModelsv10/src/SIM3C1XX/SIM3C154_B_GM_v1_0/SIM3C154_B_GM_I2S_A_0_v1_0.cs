@@ -274,7 +274,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         {
             base.LoadState();
 
-            ISerializableObject iserializableState = this.GetStateObject(typeof(SIM3C154_B_GM_I2S_A_0_v1_0_Base).FullName);
+            ISerializableObject iserializableState = this.GetStateObject(typeof(SIM3C154_B_GM_I2S_A_0_v1_0_Base).FullName) as ISerializableObject;
             // A missing or differently typed state object gives null here.
             SIM3C154_B_GM_I2S_A_0_v1_0_Base_SerializableObjectV1 state = iserializableState as SIM3C154_B_GM_I2S_A_0_v1_0_Base_SerializableObjectV1;
             if (state == null)

@@ -311,7 +311,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
         {
             base.LoadState();
 
-            ISerializableObject iserializableState = this.GetStateObject(typeof(SIM3C154_B_GM_IDAC_A_0_v1_0_Base).FullName);
+            ISerializableObject iserializableState = this.GetStateObject(typeof(SIM3C154_B_GM_IDAC_A_0_v1_0_Base).FullName) as ISerializableObject;
             SIM3C154_B_GM_IDAC_A_0_v1_0_Base_SerializableObjectV1 state = iserializableState as SIM3C154_B_GM_IDAC_A_0_v1_0_Base_SerializableObjectV1;
             if (state == null)
             {

@@ -48,31 +48,31 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
                     // pending-check tuple is the empty string.
                     DisabledFunctionName = "SI32_SARADC_A_disable_single_conversion_complete_interrupt",
                     EnabledFunctionName = "SI32_SARADC_A_enable_single_conversion_complete_interrupt",
-                    PendingCheckFunctions = new Tuple<string, string>[] {new Tuple<string, string>("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "")}
+                    PendingCheckFunctions = { new FunctionInfo("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "", -1) }
                 },
                 new InterruptHandler("Scan Complete", "SARADC0_scan_done_handler", false)
                 {
                     DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt",
                     EnabledFunctionName = "SI32_SARADC_A_enable_scan_done_interrupt",
-                    PendingCheckFunctions = new Tuple<string, string>[] {new Tuple<string, string>("SI32_SARADC_A_is_scan_done_interrupt_pending", "")}
+                    PendingCheckFunctions = { new FunctionInfo("SI32_SARADC_A_is_scan_done_interrupt_pending", "", -1) }
                 },
                 new InterruptHandler("FIFO Overrun", "SARADC0_fifo_overrun_handler", false)
                 {
                     DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt",
                     EnabledFunctionName = "SI32_SARADC_A_enable_fifo_overrun_interrupt",
-                    PendingCheckFunctions = new Tuple<string, string>[] {new Tuple<string, string>("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", "")}
+                    PendingCheckFunctions = { new FunctionInfo("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", "", -1) }
                 },
                 new InterruptHandler("FIFO Underrun", "SARADC0_fifo_underrun_handler", false)
                 {
                     DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt",
                     EnabledFunctionName = "SI32_SARADC_A_enable_fifo_underrun_interrupt",
-                    PendingCheckFunctions = new Tuple<string, string>[] {new Tuple<string, string>("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", "")}
+                    PendingCheckFunctions = { new FunctionInfo("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", "", -1) }
                 },
                 new InterruptHandler("Characteristic 0 Window Compare", "SARADC0_window_compare_handler", false)
                 {
                     DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt",
                     EnabledFunctionName = "SI32_SARADC_A_enable_characteristic0_window_comparison_interrupt",
-                    PendingCheckFunctions = new Tuple<string, string>[] {new Tuple<string, string>("SI32_SARADC_A_is_window_compare_interrupt_pending", "")}
+                    PendingCheckFunctions = { new FunctionInfo("SI32_SARADC_A_is_window_compare_interrupt_pending", "", -1) }
                 },
             });
             // The handler group is registered only after all five second-level handlers have been

@@ -34,6 +34,9 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             {
                 return;
             }
+#if !VSWIN8
+            base.RaiseStatePropertiesChanged();
+#endif
         }
 
         public SIM3C156_B_GM_VREF_A_0_v1_0_Base()

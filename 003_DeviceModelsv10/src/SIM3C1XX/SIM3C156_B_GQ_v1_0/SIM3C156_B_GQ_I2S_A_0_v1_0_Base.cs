@@ -265,12 +265,14 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             // four entries.
             fli0.AddSecondLevelHandlers(new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", false) { 
                 DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_underflow_interrupt",
-                EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt"
-            }.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending"));
+                EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_underflow_interrupt",
+                PendingCheckFunctions = { new FunctionInfo("SI32_I2S_A_is_tx_fifo_underflow_interrupt_pending", "", -1) }
+            });
             fli0.AddSecondLevelHandlers(new InterruptHandler("Tx Watermark", "I2S0_tx_watermark_handler", false) { 
                 DisabledFunctionName = "SI32_I2S_A_disable_tx_fifo_watermark_interrupt",
-                EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt"
-            }.AddPendingCheckFunction("SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending"));
+                EnabledFunctionName = "SI32_I2S_A_enable_tx_fifo_watermark_interrupt",
+                PendingCheckFunctions = { new FunctionInfo("SI32_I2S_A_is_tx_fifo_watermark_interrupt_pending", "", -1) }
+            });
             AddFirstLevelInterruptHandler(fli0);
             
             // Receive interrupts use a separate first-level handler with the same layout as the
@@ -278,12 +280,14 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             var fli1 = new FirstLevelInterruptHandler(this) { Name="I2S0RX", Function="I2S0RX_IRQHandler" };
             fli1.AddSecondLevelHandlers(new InterruptHandler("Rx Overflow", "I2S0_rx_underflow_handler", false) { 
                 DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_overflow_interrupt",
-                EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt"
-            }.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending"));
+                EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_overflow_interrupt",
+                PendingCheckFunctions = { new FunctionInfo("SI32_I2S_A_is_rx_fifo_overflow_interrupt_pending", "", -1) }
+            });
             fli1.AddSecondLevelHandlers(new InterruptHandler("Rx Watermark", "I2S0_rx_watermark_handler", false) { 
                 DisabledFunctionName = "SI32_I2S_A_disable_rx_fifo_watermark_interrupt",
-                EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt"
-            }.AddPendingCheckFunction("SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending"));
+                EnabledFunctionName = "SI32_I2S_A_enable_rx_fifo_watermark_interrupt",
+                PendingCheckFunctions = { new FunctionInfo("SI32_I2S_A_is_rx_fifo_watermark_interrupt_pending", "", -1) }
+            });
             AddFirstLevelInterruptHandler(fli1);
         }
     }

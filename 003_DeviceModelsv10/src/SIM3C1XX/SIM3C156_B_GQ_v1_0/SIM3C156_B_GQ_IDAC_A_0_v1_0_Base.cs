@@ -9,7 +9,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
         /// last argument is true only on Data_register, which is also the declaration order's last
         /// member, while the field default is the first member, Timer_0_Low_Overflow.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnumAttribute()]
+        [global::ApplicationBuilder.Model.PinEnum()]
         public enum Settings_Output_Update_Trigger_Enum
         {
             [global::System.ComponentModel.Description("Timer 0 Low Overflow")]
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
         /// The field default is PB3_2, the first member, which is also the only one whose last
         /// attribute argument is true.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnumAttribute()]
+        [global::ApplicationBuilder.Model.PinEnum()]
         public enum Settings_Edge_Trigger_Source_Enum
         {
             [global::System.ComponentModel.Description("PB3.2")]

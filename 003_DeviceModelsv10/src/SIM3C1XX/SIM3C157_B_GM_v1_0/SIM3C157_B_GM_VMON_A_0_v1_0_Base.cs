@@ -134,6 +134,9 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
             VDD_Low_Interrupt_Handler = serializableObject.VDD_Low_Interrupt_Handler;
             VREG_Low_Interrupt_Enable = serializableObject.VREG_Low_Interrupt_Enable;
             VREG_Low_Interrupt_Handler = serializableObject.VREG_Low_Interrupt_Handler;
+#if !VSWIN8
+            base.RaiseStatePropertiesChanged();
+#endif
         }
 
         public SIM3C157_B_GM_VMON_A_0_v1_0_Base()

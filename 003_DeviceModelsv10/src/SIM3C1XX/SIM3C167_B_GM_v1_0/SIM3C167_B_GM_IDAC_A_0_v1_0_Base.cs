@@ -36,7 +36,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 		/// Each member maps to the SDK call and value the tool emits; the last bool argument marks
 		/// the member that is flagged true, here PB3.2, the first one.
 		/// </summary>
-		[ApplicationBuilder.Model.PinEnumAttribute()]
+		[ApplicationBuilder.Model.PinEnum()]
 		public enum Settings_Edge_Trigger_Source_Enum
 		{
 			
@@ -77,7 +77,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 			SSG0_EX2 = 7,
 		}
 		
-		[ApplicationBuilder.Model.PinEnumAttribute()]
+		[ApplicationBuilder.Model.PinEnum()]
 		public enum Settings_Output_Update_Trigger_Enum
 		{
 			

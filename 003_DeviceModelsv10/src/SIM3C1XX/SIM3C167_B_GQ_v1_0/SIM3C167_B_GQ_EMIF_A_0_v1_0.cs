@@ -11,7 +11,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         /// <summary>
         /// The peripheral information for this component.
         /// </summary>
-        private static PeripheralInfo infoStatic = new PeripheralInfo("EMIF0", ifName: "EMIF", category: "Communications", type: typeof(SIM3C167_B_GQ_EMIF_A_0_v1_0));
+        private static PeripheralInfo infoStatic = new PeripheralInfo("EMIF0", "EMIF", "Communications", typeof(SIM3C167_B_GQ_EMIF_A_0_v1_0));
 
         /// <summary>
         /// Gets the peripheral information for this component.

@@ -1335,7 +1335,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         var secondLevelInterruptHandler = new InterruptHandler(
             name: "Conversion Complete",
             defaultHandlerFunction: "SARADC1_conv_complete_handler",
-            enable: false);
+            defaultEnabled: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_single_conversion_complete_interrupt";
         secondLevelInterruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_single_conversion_complete_interrupt";
@@ -1346,7 +1346,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         secondLevelInterruptHandler = new InterruptHandler(
             name: "Scan Complete",
             defaultHandlerFunction: "SARADC1_scan_done_handler",
-            enable: false);
+            defaultEnabled: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt";
         secondLevelInterruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_scan_done_interrupt";
@@ -1357,7 +1357,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         secondLevelInterruptHandler = new InterruptHandler(
             name: "FIFO Overrun",
             defaultHandlerFunction: "SARADC1_fifo_overrun_handler",
-            enable: false);
+            defaultEnabled: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt";
         secondLevelInterruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_overrun_interrupt";
@@ -1368,7 +1368,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         secondLevelInterruptHandler = new InterruptHandler(
             name: "FIFO Underrun",
             defaultHandlerFunction: "SARADC1_fifo_underrun_handler",
-            enable: false);
+            defaultEnabled: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt";
         secondLevelInterruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_underrun_interrupt";
@@ -1379,7 +1379,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         secondLevelInterruptHandler = new InterruptHandler(
             name: "Characteristic 0 Window Compare",
             defaultHandlerFunction: "SARADC1_window_compare_handler",
-            enable: false);
+            defaultEnabled: false);
         secondLevelInterruptHandler.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending", "", -1);
         secondLevelInterruptHandler.DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt";
         secondLevelInterruptHandler.EnabledFunctionName = "SI32_SARADC_A_enable_characteristic0_window_comparison_interrupt";

@@ -5,7 +5,7 @@ using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
 {
-    public abstract partial class SIM3U134_B_GM_CLKCTRL_0_v1_0_Base : DeviceModels.v1_0.Common.Clocks.CLKCTRL_A_v2_0
+    public abstract partial class SIM3U134_B_GM_CLKCTRL_0_v1_0_Base : ClockControlBase
     {
         /// <summary>
         /// These names are the keys passed when a setting changes, so each must match its property

@@ -231,7 +231,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         {
             // InitializationPriority, Revision and BasePtrAddress are set before the signals and
             // handlers are built, so later steps see this peripheral's identity.
-            InitializationPriority = (int) InitializationPriorities.eInitPriority_0;
+            InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_I2S_0";
 

@@ -43,29 +43,29 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
         {
             // Set Memory
 
-            RomStart = (System.UInt64)0;
+            RomStart = (System.Int64)0;
             // 32768 bytes is the 32K Flash named in the factory Description; the two must change
             // together.
-            RomSize = (System.UInt64)32768;
+            RomSize = (System.Int64)32768;
 
-            RamStart = (System.UInt64)0x20000000;
+            RamStart = (System.Int64)0x20000000;
             // 8192 bytes is the 8K RAM named in the factory Description.
-            RamSize = (System.UInt64)8192;
+            RamSize = (System.Int64)8192;
 
             // Retention RAM and standard RAM split the 8192-byte RAM block into two halves:
             // 0x20000000 plus 4096 bytes ends at 0x20001000, where standard RAM starts, and
             // 0x20001000 plus 4096 ends at 0x20002000, the end of RamStart plus RamSize. Resizing
             // either half means moving the other and keeping RamSize equal to their sum.
-            RetentionRamStart = (System.UInt64)0x20000000;
-            RetentionRamSize = (System.UInt64)4096;
+            RetentionRamStart = (System.Int64)0x20000000;
+            RetentionRamSize = (System.Int64)4096;
 
-            StandardRamStart = (System.UInt64)0x20001000;
-            StandardRamSize = (System.UInt64)4096;
+            StandardRamStart = (System.Int64)0x20001000;
+            StandardRamSize = (System.Int64)4096;
 
             // The USB FIFO starts at 0x20008000, past the end of the 8192-byte RAM at 0x20002000,
             // so it is a separate 2048-byte region rather than part of RamSize.
-            UsbFifoStart = (System.UInt64)0x20008000;
-            UsbFifoSize = (System.UInt64)2048;
+            UsbFifoStart = (System.Int64)0x20008000;
+            UsbFifoSize = (System.Int64)2048;
 
 
             // Set System Files.

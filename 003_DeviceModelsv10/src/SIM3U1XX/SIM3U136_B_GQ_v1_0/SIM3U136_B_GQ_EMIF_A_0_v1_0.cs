@@ -1,4 +1,3 @@
-using DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0.SIM3U136_B_GQ_EMIF_A_0_v1_0;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 {

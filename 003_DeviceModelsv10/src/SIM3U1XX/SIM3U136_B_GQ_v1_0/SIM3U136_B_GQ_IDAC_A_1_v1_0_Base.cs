@@ -18,64 +18,32 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       /// set_external_trigger_channel with the matching ETRIG value; only this first entry is
       /// marked for PAL routing.
       /// </summary>
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE",
-         paramIndex: 1,
-         isPalRouting: true)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "PB3.2", true)]
       [Description("PB3.2")]
       PB3_2,
       [Description("PB3.3")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.3", false)]
       PB3_3,
       [Description("PB3.5")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.5", false)]
       PB3_5,
       [Description("PB3.6")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.6", false)]
       PB3_6,
       [Description("PB3.7")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE", 1, "PB3.7", false)]
       PB3_7,
       [Description("PB3.8")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE", 1, "PB3.8", false)]
       PB3_8,
       [Description("PB3.9")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, "PB3.9", false)]
       PB3_9,
       /// <summary>
       /// This source has an empty pin name, so choosing it claims no package pin.
       /// </summary>
       [Description("SSG0 EX3")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_external_trigger_channel",
-         paramName: "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false)]
       SSG0_EX3
     }
 
@@ -86,67 +54,35 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
     [PinEnum()]
     public enum Settings_Output_Update_Trigger_Enum {
       [Description("Timer 0 Low Overflow")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
       Timer_0_Low_Overflow,
       /// <summary>
       /// Two members share the "Timer 1 High Overflow" label and differ only by their numeric
       /// suffix and OUPDT value, so the label alone cannot tell them apart in the grid.
       /// </summary>
       [Description("Timer 1 High Overflow")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
       Timer_1_High_Overflow1,
       [Description("Timer 1 Low Overflow")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
       Timer_1_Low_Overflow,
       [Description("Timer 1 High Overflow")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false)]
       Timer_1_High_Overflow2,
       [Description("Rising Edge")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false)]
       Rising_Edge,
       [Description("Falling Edge")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false)]
       Falling_Edge,
       [Description("Any Edge")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE",
-         paramIndex: 1,
-         isPalRouting: false)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false)]
       Any_Edge,
       /// <summary>
       /// Only this member is marked for PAL routing in this enum.
       /// </summary>
       [Description("Data register")]
-      [AppBuilderPin(
-         funcName: "SI32_IDAC_A_set_output_update_trigger",
-         paramName: "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE",
-         paramIndex: 1,
-         isPalRouting: true)]
+      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true)]
       Data_register
     }
 
@@ -172,28 +108,28 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
       first_level_IDAC.AddSecondLevelHandlers(
           new[] {
            new InterruptHandler(
-             operationName: "FIFO Overrun",
-             functionName: "IDAC1_overrun_handler",
-             enableAfterInitialization: false) { 
+             "FIFO Overrun",
+             "IDAC1_overrun_handler",
+             false) { 
                // The pending check takes no extra arguments, so generated code passes only the
                // peripheral pointer if the framework adds one.
-               PendingCheckFunction = { FunctionName = "SI32_IDAC_A_is_buffer_overrun_interrupt_pending", ArgumentList = "" }, 
+               PendingCheckFunction = "SI32_IDAC_A_is_buffer_overrun_interrupt_pending", 
                DisabledFunctionName = "SI32_IDAC_A_disable_buffer_overrun_interrupt", 
                EnabledFunctionName = "SI32_IDAC_A_enable_buffer_overrun_interrupt" 
            },
            new InterruptHandler(
-             operationName: "FIFO Underrun",
-             functionName: "IDAC1_underrun_handler",
-             enableAfterInitialization: false) { 
-               PendingCheckFunction = { FunctionName = "SI32_IDAC_A_is_buffer_underrun_interrupt_pending", ArgumentList = "" }, 
+             "FIFO Underrun",
+             "IDAC1_underrun_handler",
+             false) { 
+               PendingCheckFunction = "SI32_IDAC_A_is_buffer_underrun_interrupt_pending", 
                DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt", 
                EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt" 
            },
            new InterruptHandler(
-             operationName: "FIFI Empty",
-             functionName: "IDAC1_empty_handler",
-             enableAfterInitialization: false) { 
-               PendingCheckFunction = { FunctionName = "SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", ArgumentList = "" }, 
+             "FIFI Empty",
+             "IDAC1_empty_handler",
+             false) { 
+               PendingCheckFunction = "SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", 
                DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt", 
                EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt" 
            }});

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
-using VarPortDef = System.Collections.Generic.List<ApplicationBuilder.Model.SignalPortMapping>;
-using VarRvAltDef = System.Collections.Generic.Dictionary<string, ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesSettingsInfo>;
-using VarRvsetDef = System.Collections.Generic.Dictionary<string, ApplicationBuilder.Model.GenericPeripheralModel.ResourceValueAlternativesSettingsInfo>;
 using VarRvChanDef = System.Collections.Generic.Dictionary<long, string>;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0

@@ -7,47 +7,6 @@ using DeviceModels.v1_0.Common.Peripherals;
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 {
     /// <summary>
-    /// Snapshot of every user setting of this ADC, stored with the project. Property names and
-    /// types must stay as they are, or previously saved projects will no longer restore into these
-    /// members.
-    /// </summary>
-    [System.SerializableAttribute()]
-    public class SIM3U156_B_GQ_SARADC_A_0_v1_0_Base_SerializableObjectV1
-    {
-        /// <summary>
-        /// The enum is stored by its underlying integer. Reordering or inserting members in the
-        /// enum therefore changes which choice an existing project reloads as.
-        /// </summary>
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Measurement_Control_Start_of_Conversion_Source_Enum Measurement_Control_Start_of_Conversion_Source { get; set; }
-        /// <summary>
-        /// The same rule applies to all eight timeslot values. Each enum's integer follows
-        /// declaration order, not the register value passed in its AppBuilderPin attribute.
-        /// </summary>
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_0_Channel_Enum Timeslot_Settings_Timeslot_0_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_1_Channel_Enum Timeslot_Settings_Timeslot_1_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_2_Channel_Enum Timeslot_Settings_Timeslot_2_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_3_Channel_Enum Timeslot_Settings_Timeslot_3_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_4_Channel_Enum Timeslot_Settings_Timeslot_4_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_5_Channel_Enum Timeslot_Settings_Timeslot_5_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_6_Channel_Enum Timeslot_Settings_Timeslot_6_Channel { get; set; }
-        public SIM3U156_B_GQ_SARADC_A_0_v1_0_Base.Timeslot_Settings_Timeslot_7_Channel_Enum Timeslot_Settings_Timeslot_7_Channel { get; set; }
-        /// <summary>
-        /// Enable flags and handler names are kept in pairs, one pair per second-level interrupt
-        /// registered in the constructor.
-        /// </summary>
-        public System.Boolean Conversion_Complete_Enable { get; set; }
-        public System.String Conversion_Complete_Handler { get; set; }
-        public System.Boolean Scan_Complete_Enable { get; set; }
-        public System.String Scan_Complete_Handler { get; set; }
-        public System.Boolean FIFO_Overrun_Enable { get; set; }
-        public System.String FIFO_Overrun_Handler { get; set; }
-        public System.Boolean FIFO_Underrun_Enable { get; set; }
-        public System.String FIFO_Underrun_Handler { get; set; }
-        public System.Boolean Characteristic_0_Window_Compare_Enable { get; set; }
-        public System.String Characteristic_0_Window_Compare_Handler { get; set; }
-    }
-
-    /// <summary>
     /// Generated model of ADC 0 on this part. Each setting is a property whose attributes drive the
     /// property grid and code generation. Its values are persisted through SaveState/LoadState as a
     /// SIM3U156_B_GQ_SARADC_A_0_v1_0_Base_SerializableObjectV1.

@@ -1144,7 +1144,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
             // The first argument must match, character for character, the second argument of the
             // Conversion Complete attributes. The second argument is the default handler function
             // name. Each source is registered as not shared.
-            InterruptHandler ih = new InterruptHandler("Conversion Complete", "SARADC1_conv_complete_handler", isShared: false);
+            InterruptHandler ih = new InterruptHandler("Conversion Complete", "SARADC1_conv_complete_handler", false);
             // The pending check and the enable and disable functions are library function names,
             // emitted as text. They are not called here.
             ih.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "", -1);
@@ -1156,21 +1156,21 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 
             // The name must match "Scan Complete" in the attributes. The function names use
             // scan_done.
-            ih = new InterruptHandler("Scan Complete", "SARADC1_scan_done_handler", isShared: false);
+            ih = new InterruptHandler("Scan Complete", "SARADC1_scan_done_handler", false);
             ih.AddPendingCheckFunction("SI32_SARADC_A_is_scan_done_interrupt_pending", "", -1);
             ih.DisabledFunctionName = "SI32_SARADC_A_disable_scan_done_interrupt";
             ih.EnabledFunctionName = "SI32_SARADC_A_enable_scan_done_interrupt";
             fliHandler_SARADC1.AddSecondLevelHandlers(ih);
 
             // The name must match "FIFO Overrun" in the attributes.
-            ih = new InterruptHandler("FIFO Overrun", "SARADC1_fifo_overrun_handler", isShared: false);
+            ih = new InterruptHandler("FIFO Overrun", "SARADC1_fifo_overrun_handler", false);
             ih.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_overrun_interrupt_pending", "", -1);
             ih.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_overrun_interrupt";
             ih.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_overrun_interrupt";
             fliHandler_SARADC1.AddSecondLevelHandlers(ih);
 
             // The name must match "FIFO Underrun" in the attributes.
-            ih = new InterruptHandler("FIFO Underrun", "SARADC1_fifo_underrun_handler", isShared: false);
+            ih = new InterruptHandler("FIFO Underrun", "SARADC1_fifo_underrun_handler", false);
             ih.AddPendingCheckFunction("SI32_SARADC_A_is_fifo_underrun_interrupt_pending", "", -1);
             ih.DisabledFunctionName = "SI32_SARADC_A_disable_fifo_underrun_interrupt";
             ih.EnabledFunctionName = "SI32_SARADC_A_enable_fifo_underrun_interrupt";
@@ -1178,7 +1178,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 
             // The name must match "Characteristic 0 Window Compare" in the attributes. The pending
             // check uses a shorter function name than the enable and disable pair.
-            ih = new InterruptHandler("Characteristic 0 Window Compare", "SARADC1_window_compare_handler", isShared: false);
+            ih = new InterruptHandler("Characteristic 0 Window Compare", "SARADC1_window_compare_handler", false);
             ih.AddPendingCheckFunction("SI32_SARADC_A_is_window_compare_interrupt_pending", "", -1);
             ih.DisabledFunctionName = "SI32_SARADC_A_disable_characteristic0_window_comparison_interrupt";
             ih.EnabledFunctionName = "SI32_SARADC_A_enable_characteristic0_window_comparison_interrupt";

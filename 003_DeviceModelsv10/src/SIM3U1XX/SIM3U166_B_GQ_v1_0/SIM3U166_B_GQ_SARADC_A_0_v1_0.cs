@@ -8,7 +8,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
     /// project keeps its own settings.
     /// </summary>
     [PartCreationPolicy(CreationPolicy.NonShared)]
-    [Export(typeof(ApplicationBuilder.Model.IPeripheralModel))]
+    [Export(typeof(ApplicationBuilder.Model.IPeripheral))]
     public class SIM3U166_B_GQ_SARADC_A_0_v1_0 : SIM3U166_B_GQ_SARADC_A_0_v1_0_Base
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 
-namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0.SIM3U136_B_GQ_EMIF_A_0_v1_0
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
 {
     /// <summary>
     /// Stores both memory interfaces, 0 and 1, with the same set of fields, so any field added for

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using PropertyTools.Wpf;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Clocks;
+using System.ComponentModel;
+using ApplicationBuilder.Model;
+using Microsoft.Win32;
+using System.Security.Cryptography;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
+{
+	/// <summary>
+	/// The LDO model derives straight from PeripheralBase, so everything it offers is declared
+	/// here.
+	/// </summary>
+	public abstract class SIM3C156_B_GQ_LDO_A_0_v1_0_Base : PeripheralBase
+	{
+		#region constants
+		public const string Settings_LDO_Analog_Enable_Name = "Settings_LDO_Analog_Enable";
+		public const string Settings_LDO_Bias_Current_Selection_Name = "Settings_LDO_Bias_Current_Selection";
+		#endregion 
+
+		#region enums
+		/// <summary>
+		/// No PinEnum attribute; each member maps to its own driver call through AppBuilderEnum.
+		/// </summary>
+		public enum Settings_LDO_Bias_Current_Selection_Enum
+		{
+			[Description("High Bias")]
+			[AppBuilderEnum("SI32_LDO_A_select_high_bias", "", -1, true, false)]
+			High_Bias,
+			[Description("Low Bias")]
+			[AppBuilderEnum("SI32_LDO_A_select_low_bias", "", -1, false, false)]
+			Low_Bias,
+		}
+		#endregion 
+
+		#region fields
+		private bool _Settings_LDO_Analog_Enable;
+		private Settings_LDO_Bias_Current_Selection_Enum _Settings_LDO_Bias_Current_Selection;
+		#endregion 
+
+		#region properties
+		[Category("Properties|Settings")]
+		[PropertyTools.Wpf.SortOrder(100)]
+		[DisplayName("LDO Analog Enable")]
+		[AppBuilderBool("SI32_LDO_A_enable_bias", (int)(-1), "SI32_LDO_A_disable_bias", (int)(-1), true, TrueParamName="", FalseParamName="")]
+		public virtual bool Settings_LDO_Analog_Enable
+		{
+		    get { return _Settings_LDO_Analog_Enable; }
+		    set {
+		        if (_Settings_LDO_Analog_Enable != value)
+		        {
+		            _Settings_LDO_Analog_Enable = value;
+		            RaisePropertyChanged(Settings_LDO_Analog_Enable_Name);
+		        }
+		    }
+		}
+
+		[Category("Properties|Settings")]
+		[PropertyTools.Wpf.SortOrder(100)]
+		[DisplayName("LDO Bias Current Selection")]
+		public virtual Settings_LDO_Bias_Current_Selection_Enum Settings_LDO_Bias_Current_Selection
+		{
+		    get { return _Settings_LDO_Bias_Current_Selection; }
+		    set {
+		        if (_Settings_LDO_Bias_Current_Selection != value)
+		        {
+		            _Settings_LDO_Bias_Current_Selection = value;
+		            RaisePropertyChanged(Settings_LDO_Bias_Current_Selection_Name);
+		        }
+		    }
+		}
+
+		#endregion 
+
+		#region serialization
+		protected override void SaveState()
+		{
+		    base.SaveState();
+		    SIM3C156_B_GQ_LDO_A_0_v1_0_Base_SerializableObjectV1 serializableObject = new SIM3C156_B_GQ_LDO_A_0_v1_0_Base_SerializableObjectV1();
+		    serializableObject.Settings_LDO_Analog_Enable = _Settings_LDO_Analog_Enable;
+		    serializableObject.Settings_LDO_Bias_Current_Selection = _Settings_LDO_Bias_Current_Selection;
+		    AddStateObject(typeof(SIM3C156_B_GQ_LDO_A_0_v1_0_Base).FullName, serializableObject);
+		} 
+		protected override void LoadState()
+		{
+		    base.LoadState();
+		    SIM3C156_B_GQ_LDO_A_0_v1_0_Base_SerializableObjectV1 serializableObject = GetStateObject(typeof(SIM3C156_B_GQ_LDO_A_0_v1_0_Base).FullName) as SIM3C156_B_GQ_LDO_A_0_v1_0_Base_SerializableObjectV1;
+		    if (serializableObject == null)
+		    {
+		        return;
+		    }
+		    Settings_LDO_Analog_Enable = serializableObject.Settings_LDO_Analog_Enable;
+		    Settings_LDO_Bias_Current_Selection = serializableObject.Settings_LDO_Bias_Current_Selection;
+		} 
+		#endregion 
+
+		public SIM3C156_B_GQ_LDO_A_0_v1_0_Base()
+		{
+		    AddSystemIncludeName(@"SI32_LDO_A_Type.h");
+		    AddSystemIncludeName(@"si32_device.h");
+		    // The source file is added only for the Keil and IAR toolchains, whose flags are
+		    // combined with a bitwise or.
+		    AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", ((AssociatedToolchain)(((int)(((AssociatedToolchain)(AssociatedToolchain.Keil))) | ((int)(AssociatedToolchain.Iar))))));
+		    InitializationPriority = 0;
+		    Revision = @"A";
+		    BasePtrAddress = @"SI32_LDO_0";
+		}
+	}
+}

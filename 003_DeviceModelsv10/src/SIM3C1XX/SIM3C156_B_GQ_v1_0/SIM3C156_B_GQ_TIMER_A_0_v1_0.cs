@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using System.ComponentModel;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+using DeviceModels.v1_0.Common.Peripherals;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
+{
+    /// <summary>
+    /// Concrete TIMER0 model. Its static Info registers it under the "Timers" group with the
+    /// peripheral name "TIMER0".
+    /// </summary>
+    public class SIM3C156_B_GQ_TIMER_A_0_v1_0 : SIM3C156_B_GQ_TIMER_A_0_v1_0_Base
+    {
+        #region PeripheralInfo
+        private static PeripheralInfo infoStatic = new PeripheralInfo("TIMER0", "TIMER", "Timers", typeof(SIM3C156_B_GQ_TIMER_A_0_v1_0));
+
+        public static PeripheralInfo Info
+        {
+            get { return infoStatic; }
+        }
+        #endregion
+
+        public override void Validate()
+        {
+            base.Validate();
+        }
+        
+        public SIM3C156_B_GQ_TIMER_A_0_v1_0()
+        {
+            // PeripheralTypeInfo is assigned before ExpandBaseSignals runs, so the expansion
+            // already sees this instance's info.
+            PeripheralTypeInfo = Info;
+           
+            ExpandBaseSignals();
+        }
+    }
+}

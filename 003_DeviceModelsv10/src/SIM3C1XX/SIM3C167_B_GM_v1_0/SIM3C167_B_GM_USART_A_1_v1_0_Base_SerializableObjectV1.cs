@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using DeviceModels.v1_0.Common.Clocks;
+using ApplicationBuilder.Model;
+using DeviceModels.v1_0.Common;
+using DeviceModels.v1_0.Common.Peripherals;
+using SiLabsComponents.Infrastructure;
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+using PropertyTools.Wpf;
+using MEF = System.ComponentModel.Composition;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
+{
+    // Serializable object, containing all information you want to save/load
+    [DataContract(Name = "SIM3C167_B_GM_USART_A_1_v1_0_Base")]
+    public class SIM3C167_B_GM_USART_A_1_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember(Name = "Name")]
+        public string Name {
+            get { return "SIM3C167_B_GM_USART_A_1_v1_0_Base"; }
+            set { }
+        }
+
+        [DataMember(Name = "Version")]
+        public int Version {
+            get { return 1; }
+            set { }
+        }
+
+        [DataMember]
+        public bool Transmit_Complete_Enable { get; set; }
+
+        [DataMember]
+        public string Transmit_Complete_Handler { get; set; }
+
+        [DataMember]
+        public bool Transmit_Data_Request_Enable { get; set; }
+
+        [DataMember]
+        public string Transmit_Data_Request_Handler { get; set; }
+
+        [DataMember]
+        public bool Transmit_Error_Enable { get; set; }
+
+        [DataMember]
+        public string Transmit_Error_Handler { get; set; }
+
+        [DataMember]
+        public bool Receive_Data_Request_Enable { get; set; }
+
+        [DataMember]
+        public string Receive_Data_Request_Handler { get; set; }
+
+        [DataMember]
+        public bool Receive_Error_Enable { get; set; }
+
+        [DataMember]
+        public string Receive_Error_Handler { get; set; }
+
+    }
+}

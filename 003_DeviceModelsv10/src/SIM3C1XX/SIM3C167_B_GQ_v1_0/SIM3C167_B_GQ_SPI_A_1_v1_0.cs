@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using Microsoft.Win32;
+using ApplicationBuilder;
+using ApplicationBuilder.Model;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
+{
+    /// <summary>
+    ///   Represents the SPI peripheral property model for SIM3C167_B_GQ.  This is a .net
+    ///   object that represents the configuration for SPI1.  It is designed to
+    ///   be serialized into a data stream.
+    /// </summary>
+    public class SIM3C167_B_GQ_SPI_A_1_v1_0 : SIM3C167_B_GQ_SPI_A_1_v1_0_Base
+    {
+        // --------------------------------------------------------------------
+        #region Static Fields
+        
+        private static PeripheralInfo infoStatic = new PeripheralInfo("SPI1",
+                                                                      "SPI",
+                                                                      "Communications",
+                                                                      typeof(SIM3C167_B_GQ_SPI_A_1_v1_0));
+
+        /// <summary>
+        /// Provides the information about this peripheral type.
+        /// </summary>
+        static public PeripheralInfo Info { get { return infoStatic; } }
+
+        #endregion
+
+        // --------------------------------------------------------------------
+        #region Member Methods
+        
+        /// <summary>
+        /// Validates that the properties of this peripheral instance
+        /// are consistent with the requirements of this device.
+        /// </summary>
+        public override void Validate()
+        {
+            // There are no SPI1-specific checks, so all validation comes from the base class.
+            base.Validate();
+        }
+
+
+        #endregion
+
+        // --------------------------------------------------------------------
+        #region Constructors, Destructors, and Initialization Code
+
+        public SIM3C167_B_GQ_SPI_A_1_v1_0()
+        {
+            // The type info is set before ExpandBaseSignals, in the same order as in SPI0.
+            PeripheralTypeInfo = Info;
+            ExpandBaseSignals();
+        }
+
+        #endregion 
+    }
+}

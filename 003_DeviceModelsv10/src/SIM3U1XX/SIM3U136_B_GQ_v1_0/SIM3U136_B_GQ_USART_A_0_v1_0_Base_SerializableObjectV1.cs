@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using System.Runtime.Serialization;
+using SiLabsComponents.Infrastructure;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
+{
+    /// <summary>
+    /// Saved form of the base class settings; member names must stay the same, or older saved
+    /// projects will no longer restore these values.
+    /// </summary>
+    [DataContract]
+    public class SIM3U136_B_GQ_USART_A_0_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+	    /// <summary>
+	    /// Name and Version are fixed; their empty setters let deserialization run without changing
+	    /// the values.
+	    /// </summary>
+	    [DataMember]
+	    public string Name { get { return "SIM3U136_B_GQ_USART_A_0_v1_0_Base"; } set {} }
+	    [DataMember]
+	    public int Version { get { return 1; } set {} }
+
+	    /// <summary>
+	    /// A member missing from saved data deserializes as false or null, and LoadState copies
+	    /// that default into the model.
+	    /// </summary>
+	    [DataMember] public bool Transmit_Complete_Enable { get; set; }
+	    [DataMember] public string Transmit_Complete_Handler { get; set; }
+	    [DataMember] public bool Transmit_Data_Request_Enable { get; set; }
+	    [DataMember] public string Transmit_Data_Request_Handler { get; set; }
+	    [DataMember] public bool Transmit_Error_Enable { get; set; }
+	    [DataMember] public string Transmit_Error_Handler { get; set; }
+	    [DataMember] public bool Receive_Data_Request_Enable { get; set; }
+	    [DataMember] public string Receive_Data_Request_Handler { get; set; }
+	    [DataMember] public bool Receive_Error_Enable { get; set; }
+	    [DataMember] public string Receive_Error_Handler { get; set; }
+
+    }
+}

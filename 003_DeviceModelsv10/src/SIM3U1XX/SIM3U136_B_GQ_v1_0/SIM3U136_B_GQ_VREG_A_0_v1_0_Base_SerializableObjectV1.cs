@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using SiLabsComponents.Infrastructure;
+using PropertyTools.Wpf;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Composition;
+using System.Runtime.Serialization;
+using ApplicationBuilder.Common;
+using ApplicationBuilder.Model;
+using ApplicationBuilder.Properties;
+using DeviceModels.v1_0.Common.Peripherals;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
+{
+    /// <summary>
+    /// Members need public setters for DataContract deserialization; Name and Version discard the
+    /// values they receive.
+    /// </summary>
+    [DataContract]
+    public class SIM3U136_B_GQ_VREG_A_0_v1_0_Base_SerializableObjectV1 : SiLabsComponents.Infrastructure.ISerializableObject
+    {
+        [DataMember]
+        public string Name { get => nameof(SIM3U136_B_GQ_VREG_A_0_v1_0_Base); set { } }
+        [DataMember]
+        public int Version { get => 1; set { } }
+        [DataMember]
+        public bool VBUS_Invalid_Enable { get; set; }
+        [DataMember]
+        public string VBUS_Invalid_Handler { get; set; }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using DeviceModels.v1_0.Common.Peripherals;
+using DeviceModels.v1_0.Common.Clocks;
+using System;
+using ApplicationBuilder.Model;
+using SiLabsComponents.Infrastructure;
+using System.ComponentModel.Composition;
+using PropertyTools.Wpf;
+using System.Runtime.Serialization;
+
+namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
+{
+    /// <summary>
+    /// Saved-state snapshot for the PCA1 model; Name and Version are fixed so a restored object
+    /// always reports the layout it was written with.
+    /// </summary>
+    [DataContract]
+    public class SIM3U166_B_GQ_PCA_A_1_v1_0_Base_SerializableObjectV1 : ISerializableObject
+    {
+        [DataMember]
+        public string Name
+        {
+            get
+            {
+                return "SIM3U166_B_GQ_PCA_A_1_v1_0_Base";
+            }
+
+            // Setter is empty on purpose so deserialization cannot overwrite the fixed name.
+            set
+            {
+            }
+        }
+
+        [DataMember]
+        public int Version
+        {
+            get
+            {
+                return 1;
+            }
+
+            // Ignored on load; the version is always 1 for this layout, so a changed field set
+            // needs a new type rather than a new number.
+            set
+            {
+            }
+        }
+        
+		[DataMember]
+        public bool Counter_Overflow_Limit_Enable { get; set; }
+		[DataMember]
+        public string Counter_Overflow_Limit_Handler { get; set; }
+		[DataMember]
+        public bool PCA1_CH0_Capture_Compare_Enable { get; set; }
+		[DataMember]
+        public string PCA1_CH0_Capture_Compare_Handler { get; set; }
+		[DataMember]
+        public bool PCA1_CH0_Intermediate_Overflow_Enable { get; set; }
+		[DataMember]
+        public string PCA1_CH0_Intermediate_Overflow_Handler { get; set; }
+		[DataMember]
+        public bool PCA1_CH1_Capture_Compare_Enable { get; set; }
+		[DataMember]
+        public string PCA1_CH1_Capture_Compare_Handler { get; set; }
+		[DataMember]
+        public bool PCA1_CH1_Intermediate_Overflow_Enable { get; set; }
+		[DataMember]
+        public string PCA1_CH1_Intermediate_Overflow_Handler { get; set; }
+		/// <summary>
+		/// Enum-typed members depend on the nested enums of the base class; renaming or renumbering
+		/// those values changes what older saved projects restore to.
+		/// </summary>
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch0_Settings_Output_Function_Enum Ch0_Settings_Output_Function { get; set; }
+		[DataMember]
+        public long Ch0_Settings_PWM_N_Bit_Mode_Width { get; set; }
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch0_Settings_Channel_Operating_Mode_Enum Ch0_Settings_Channel_Operating_Mode { get; set; }
+		[DataMember]
+        public bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
+		[DataMember]
+        public bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
+		[DataMember]
+        public long Ch0_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch1_Settings_Output_Function_Enum Ch1_Settings_Output_Function { get; set; }
+		[DataMember]
+        public long Ch1_Settings_PWM_N_Bit_Mode_Width { get; set; }
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch1_Settings_Channel_Operating_Mode_Enum Ch1_Settings_Channel_Operating_Mode { get; set; }
+		[DataMember]
+        public bool Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture { get; set; }
+		[DataMember]
+        public bool Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture { get; set; }
+		[DataMember]
+        public long Ch1_Capture_Compare_Control_Capture_Compare_Value { get; set; }
+		[DataMember]
+        public SIM3U166_B_GQ_PCA_A_1_v1_0_Base.Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State { get; set; }
+    }
+}
