@@ -5,7 +5,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
   using PropertyTools.Wpf;
   using SiLabsComponents.Infrastructure;
 
-  public partial class SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base : Peripheral
+  public partial class SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base : ClockControlBase
   {
     /// <summary>
     /// The member names are the stored form. The backing field holds the name as a string, and
@@ -791,7 +791,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       base.SaveState();
 
       var state = new SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base_SerializableObjectV1();
-
+      CopyToState(state);
 
       // Add the serializable state object to the model's state.
       AddStateObject(typeof(SIM3U157_B_GQ_CLKCTRL_0_v1_0_Base).FullName, state);
@@ -813,7 +813,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       {
         return;
       }
-
+      CopyFromState(state);
     }
 
   }
