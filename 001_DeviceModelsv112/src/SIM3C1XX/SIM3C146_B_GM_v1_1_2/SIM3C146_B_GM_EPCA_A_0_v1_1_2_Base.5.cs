@@ -166,7 +166,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
       // The channel type source is tied to the Si32 toolchain only, while the header above is
       // added with no toolchain condition.
-      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Si32);
+      this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
       //
       // Globals.
@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
       // Only the external clock input carries a required pin mode; the six channel signals leave
       // their direction open.
-      this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.Input });
+      this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       //
       // Add interrupt handlers.
@@ -205,7 +205,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Counter Flow/Limit Interrupt handler.
       //
-      var handler_0 = new InterruptHandler("Counter Flow/Limit Interrupt", "EPCA0_counter_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_0 = new InterruptHandler("Counter Flow/Limit Interrupt", "EPCA0_counter_overflow_handler", false);
       // The counter-level handlers take pending and enabled check functions with no channel
       // argument, since they apply to the whole counter.
       handler_0.AddPendingCheckFunction("SI32_EPCA_A_is_counter_timer_overflow_interrupt_pending");
@@ -221,7 +221,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Halt Input Interrupt handler.
       //
-      var handler_1 = new InterruptHandler("Halt Input Interrupt", "EPCA0_halt_input_handler", enablesGlobalInterrupts: false);
+      var handler_1 = new InterruptHandler("Halt Input Interrupt", "EPCA0_halt_input_handler", false);
       handler_1.AddPendingCheckFunction("SI32_EPCA_A_is_halt_input_interrupt_pending");
       handler_1.AddEnabledCheckFunction("SI32_EPCA_A_is_halt_interrupt_enabled");
 
@@ -232,7 +232,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 0 Capture/Compare Interrupt handler.
       //
-      var handler_2 = new InterruptHandler("Channel 0 Capture/Compare Interrupt", "EPCA0_EPCACH0_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_2 = new InterruptHandler("Channel 0 Capture/Compare Interrupt", "EPCA0_EPCACH0_capture_compare_handler", false);
       // The pending check for a channel passes the channel number as a string argument; the
       // trailing 1 is passed through as the generator expects and is the same for every channel
       // handler.
@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 0 Intermediate Overflow Interrupt handler.
       //
-      var handler_3 = new InterruptHandler("Channel 0 Intermediate Overflow Interrupt", "EPCA0_EPCACH0_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_3 = new InterruptHandler("Channel 0 Intermediate Overflow Interrupt", "EPCA0_EPCACH0_intermediate_overflow_handler", false);
       // Capture/compare and intermediate overflow handlers for a channel differ only in function
       // names; keep the channel index here equal to the CHn in the base addresses below.
       handler_3.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0", 1);
@@ -266,7 +266,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 1 Capture/Compare Interrupt handler.
       //
-      var handler_4 = new InterruptHandler("Channel 1 Capture/Compare Interrupt", "EPCA0_EPCACH1_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_4 = new InterruptHandler("Channel 1 Capture/Compare Interrupt", "EPCA0_EPCACH1_capture_compare_handler", false);
       handler_4.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_capture_compare_interrupt_pending", "1", 1);
 
       handler_4.DisabledFunctionName = "SI32_EPCACH_A_disable_capture_compare_interrupt";
@@ -278,7 +278,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 1 Intermediate Overflow Interrupt handler.
       //
-      var handler_5 = new InterruptHandler("Channel 1 Intermediate Overflow Interrupt", "EPCA0_EPCACH1_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_5 = new InterruptHandler("Channel 1 Intermediate Overflow Interrupt", "EPCA0_EPCACH1_intermediate_overflow_handler", false);
       handler_5.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1", 1);
 
       handler_5.DisabledFunctionName = "SI32_EPCACH_A_disable_intermediate_overflow_interrupt";
@@ -290,7 +290,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 2 Capture/Compare Interrupt handler.
       //
-      var handler_6 = new InterruptHandler("Channel 2 Capture/Compare Interrupt", "EPCA0_EPCACH2_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_6 = new InterruptHandler("Channel 2 Capture/Compare Interrupt", "EPCA0_EPCACH2_capture_compare_handler", false);
       handler_6.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_capture_compare_interrupt_pending", "2", 1);
 
       handler_6.DisabledFunctionName = "SI32_EPCACH_A_disable_capture_compare_interrupt";
@@ -302,7 +302,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 2 Intermediate Overflow Interrupt handler.
       //
-      var handler_7 = new InterruptHandler("Channel 2 Intermediate Overflow Interrupt", "EPCA0_EPCACH2_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_7 = new InterruptHandler("Channel 2 Intermediate Overflow Interrupt", "EPCA0_EPCACH2_intermediate_overflow_handler", false);
       handler_7.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "2", 1);
 
       handler_7.DisabledFunctionName = "SI32_EPCACH_A_disable_intermediate_overflow_interrupt";
@@ -314,7 +314,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 3 Capture/Compare Interrupt handler.
       //
-      var handler_8 = new InterruptHandler("Channel 3 Capture/Compare Interrupt", "EPCA0_EPCACH3_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_8 = new InterruptHandler("Channel 3 Capture/Compare Interrupt", "EPCA0_EPCACH3_capture_compare_handler", false);
       handler_8.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_capture_compare_interrupt_pending", "3", 1);
 
       handler_8.DisabledFunctionName = "SI32_EPCACH_A_disable_capture_compare_interrupt";
@@ -326,7 +326,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 3 Intermediate Overflow Interrupt handler.
       //
-      var handler_9 = new InterruptHandler("Channel 3 Intermediate Overflow Interrupt", "EPCA0_EPCACH3_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_9 = new InterruptHandler("Channel 3 Intermediate Overflow Interrupt", "EPCA0_EPCACH3_intermediate_overflow_handler", false);
       handler_9.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "3", 1);
 
       handler_9.DisabledFunctionName = "SI32_EPCACH_A_disable_intermediate_overflow_interrupt";
@@ -338,7 +338,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 4 Capture/Compare Interrupt handler.
       //
-      var handler_10 = new InterruptHandler("Channel 4 Capture/Compare Interrupt", "EPCA0_EPCACH4_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_10 = new InterruptHandler("Channel 4 Capture/Compare Interrupt", "EPCA0_EPCACH4_capture_compare_handler", false);
       handler_10.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_capture_compare_interrupt_pending", "4", 1);
 
       handler_10.DisabledFunctionName = "SI32_EPCACH_A_disable_capture_compare_interrupt";
@@ -350,7 +350,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 4 Intermediate Overflow Interrupt handler.
       //
-      var handler_11 = new InterruptHandler("Channel 4 Intermediate Overflow Interrupt", "EPCA0_EPCACH4_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_11 = new InterruptHandler("Channel 4 Intermediate Overflow Interrupt", "EPCA0_EPCACH4_intermediate_overflow_handler", false);
       handler_11.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "4", 1);
 
       handler_11.DisabledFunctionName = "SI32_EPCACH_A_disable_intermediate_overflow_interrupt";
@@ -362,7 +362,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 5 Capture/Compare Interrupt handler.
       //
-      var handler_12 = new InterruptHandler("Channel 5 Capture/Compare Interrupt", "EPCA0_EPCACH5_capture_compare_handler", enablesGlobalInterrupts: false);
+      var handler_12 = new InterruptHandler("Channel 5 Capture/Compare Interrupt", "EPCA0_EPCACH5_capture_compare_handler", false);
       handler_12.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_capture_compare_interrupt_pending", "5", 1);
 
       handler_12.DisabledFunctionName = "SI32_EPCACH_A_disable_capture_compare_interrupt";
@@ -374,7 +374,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       //
       // Configure the Channel 5 Intermediate Overflow Interrupt handler.
       //
-      var handler_13 = new InterruptHandler("Channel 5 Intermediate Overflow Interrupt", "EPCA0_EPCACH5_intermediate_overflow_handler", enablesGlobalInterrupts: false);
+      var handler_13 = new InterruptHandler("Channel 5 Intermediate Overflow Interrupt", "EPCA0_EPCACH5_intermediate_overflow_handler", false);
       handler_13.AddPendingCheckFunction("SI32_EPCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "5", 1);
 
       handler_13.DisabledFunctionName = "SI32_EPCACH_A_disable_intermediate_overflow_interrupt";

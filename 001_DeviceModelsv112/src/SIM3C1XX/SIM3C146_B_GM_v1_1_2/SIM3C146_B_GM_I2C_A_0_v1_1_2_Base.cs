@@ -639,8 +639,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			this.BasePtrAddress = "SI32_I2C_0";
             // Both I2C lines require open-drain mode, because the bus is shared and lines are only
             // pulled low. Pin assignment is expected to honour RequiredIOMode.
-            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.OpenDrain});
-            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.OpenDrain});
+            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 	        // A single first-level handler, I2C0_IRQHandler, serves all ten sources. Each source
 	        // is added as a second-level handler that is told apart by its own pending and enabled

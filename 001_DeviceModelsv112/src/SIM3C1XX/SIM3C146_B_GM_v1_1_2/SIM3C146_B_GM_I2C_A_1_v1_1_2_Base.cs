@@ -656,8 +656,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
          
 // Both bus lines require open-drain pin mode, as I2C lines do, because the devices on the bus only
 // pull them low.
-base.AddSignal(new Signal(this, "I2C1_SDA"){RequiredIOMode = PinIOMode.OpenDrain });
-base.AddSignal(new Signal(this, "I2C1_SCL"){RequiredIOMode = PinIOMode.OpenDrain });
+base.AddSignal(new Signal(this, "I2C1_SDA"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+base.AddSignal(new Signal(this, "I2C1_SCL"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 // One first-level handler stands for the whole peripheral; each interrupt source below is attached
 // to it as a second-level handler.
 var interruptHandler_0 = new FirstLevelInterruptHandler(this);

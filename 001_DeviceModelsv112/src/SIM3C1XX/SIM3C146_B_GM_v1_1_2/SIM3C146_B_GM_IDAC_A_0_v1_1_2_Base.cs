@@ -224,25 +224,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
                 /// The numeric values are what gets saved with the project, so renumbering or
                 /// reordering members changes what older saved projects load as.
                 /// </summary>
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")]
                 [Description("Timer 0 Low Overflow")]
                 Timer_0_Low_Overflow = 0,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")]
                 [Description("Timer 0 High Overflow")]
                 Timer_0_High_Overflow = 1,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]
                 [Description("Timer 1 Low Overflow")]
                 Timer_1_Low_Overflow = 2,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]
                 [Description("Timer 1 High Overflow")]
                 Timer_1_High_Overflow = 3,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")]
                 [Description("Rising Edge")]
                 Rising_Edge = 4,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "")]
                 [Description("Falling Edge")]
                 Falling_Edge = 5,
-                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1)]
+                [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "")]
                 [Description("Any Edge")]
                 Any_Edge = 6,
                 /// <summary>
@@ -293,7 +293,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_IDAC_0";
             #region Adding a signal
             // The output signal requires analog mode on whatever pin it is routed to.
-            Signal idacOutputSignal = new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.Analog};
+            Signal idacOutputSignal = new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.AnalogIO};
             AddSignal(idacOutputSignal);
             #endregion
 

@@ -29,25 +29,25 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             /// Every trigger member uses the same setter and differs only in the value constant, so
             /// adding a member needs both a constant and a Description.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", (int)IoType.Both, "", false), Description("Timer 0 Low Overflow")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false), Description("Timer 0 Low Overflow")]
             Timer_0_Low_Overflow,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", (int)IoType.Both, "", false), Description("Timer 0 High Overflow")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false), Description("Timer 0 High Overflow")]
             Timer_0_High_Overflow,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", (int)IoType.Both, "", false), Description("Timer 1 Low Overflow")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false), Description("Timer 1 Low Overflow")]
             Timer_1_Low_Overflow,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", (int)IoType.Both, "", false), Description("Timer 1 High Overflow")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "", false), Description("Timer 1 High Overflow")]
             Timer_1_High_Overflow,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", (int)IoType.Both, "", false), Description("Rising Edge")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "", false), Description("Rising Edge")]
             Rising_Edge,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", (int)IoType.Both, "", false), Description("Falling Edge")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT13_VALUE", 1, "", false), Description("Falling Edge")]
             Falling_Edge,
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", (int)IoType.Both, "", false), Description("Any Edge")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT14_VALUE", 1, "", false), Description("Any Edge")]
             Any_Edge,
             /// <summary>
             /// Data_register is the only member with the last flag set to true, while every other
             /// member has false.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", (int)IoType.Both, "", true), Description("Data register")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT15_VALUE", 1, "", true), Description("Data register")]
             Data_register
         }
 
@@ -87,24 +87,24 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             /// <summary>
             /// PB3_2 is the only member with the last flag set to true.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", (int)IoType.Both, "PB3.2", true), Description("PB3.2")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT0_VALUE", 1, "PB3.2", true), Description("PB3.2")]
             PB3_2,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", (int)IoType.Both, "PB3.3", false), Description("PB3.3")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT1_VALUE", 1, "PB3.3", false), Description("PB3.3")]
             PB3_3,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", (int)IoType.Both, "PB3.5", false), Description("PB3.5")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT2_VALUE", 1, "PB3.5", false), Description("PB3.5")]
             PB3_5,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", (int)IoType.Both, "PB3.6", false), Description("PB3.6")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT3_VALUE", 1, "PB3.6", false), Description("PB3.6")]
             PB3_6,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE", (int)IoType.Both, "PB3.7", false), Description("PB3.7")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT4_VALUE", 1, "PB3.7", false), Description("PB3.7")]
             PB3_7,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE", (int)IoType.Both, "PB3.8", false), Description("PB3.8")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT5_VALUE", 1, "PB3.8", false), Description("PB3.8")]
             PB3_8,
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", (int)IoType.Both, "PB3.9", false), Description("PB3.9")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT6_VALUE", 1, "PB3.9", false), Description("PB3.9")]
             PB3_9,
             /// <summary>
             /// The trailing comma after the last member is legal in C#; it is not an extra value.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", (int)IoType.Both, "", false), Description("SSG0 EX3")]
+            [AppBuilderPin("SI32_IDAC_A_set_external_trigger_channel", "SI32_IDAC_A_CONTROL_ETRIG_DACNT7_VALUE", 1, "", false), Description("SSG0 EX3")]
             SSG0_EX3,
         }
 
@@ -333,7 +333,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_IDAC_1";
 
             // The IDAC1_T0 signal requires push-pull pin mode wherever it is routed.
-            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.PushPull });
+            this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             {
                 // One first-level vector, IDAC1_IRQHandler, dispatches to the three FIFO
                 // second-level handlers added below.

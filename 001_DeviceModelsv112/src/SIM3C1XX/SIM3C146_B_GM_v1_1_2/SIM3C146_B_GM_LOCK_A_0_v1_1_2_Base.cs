@@ -41,7 +41,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The escaped backslashes leave doubled separators in the path string itself, not
             // single ones.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.C_Source);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // Priority -1 is lower than the LPTIMER's 0, so this peripheral's setup is ordered
             // apart from it by the initialization sequence.

@@ -663,7 +663,7 @@ this.RaisePropertyChanged(Ch1_Capture_Compare_Control_Initial_Channel_Output_Sta
     // digital input.
     this.AddSignal(new Signal(this, "PCA0_CEX0"));
     this.AddSignal(new Signal(this, "PCA0_CEX1"));
-    this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalInput });
+    this.AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
     // A single first-level handler, PCA0_IRQHandler, dispatches to the five second-level handlers
     // below by checking each one's pending flag.
     var firstLevelHandler = new FirstLevelInterruptHandler(this);

@@ -843,7 +843,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			// In a regular C# string each "\\\\" becomes two backslash characters. The stored path
 			// is therefore si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c with doubled separators.
 			// This source is registered only for the IAR toolchain.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.IAR);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
 
 			// The initialization priority is 0 for this peripheral.
 			InitializationPriority = 0;
@@ -859,7 +859,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 				AddSignal(new Signal(this, "PCA1_CEX1"));
 				// Only the external clock input signal is restricted to input mode. The two
 				// channel signals take no required IO mode.
-				AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.Input});
+				AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			#endregion
 
 			#region Interrupt Handlers
@@ -882,7 +882,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 				// attributes on Counter_Overflow_Limit_Enable and Counter_Overflow_Limit_Handler.
 				// That shared string is the only link between the editable properties and this
 				// handler. The same pairing holds for each channel handler below.
-				ih = new InterruptHandler ("Counter Overflow/Limit", "PCA1_counter_overflow_handler", generatesVariable:false);
+				ih = new InterruptHandler ("Counter Overflow/Limit", "PCA1_counter_overflow_handler", false);
 
 				// The counter overflow handler has both a pending check and an enabled check. The
 				// channel handlers below register only a pending check.
@@ -895,7 +895,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 				
 
-				ih = new InterruptHandler ("Channel 0 Capture/Compare", "PCA1_PCACH0_capture_handler", generatesVariable:false);
+				ih = new InterruptHandler ("Channel 0 Capture/Compare", "PCA1_PCACH0_capture_handler", false);
 
 				// Unlike the counter overflow check, the channel checks pass the channel number
 				// "0" with 1 instead of "" with -1. The channel 1 handlers pass "1".
@@ -911,7 +911,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 				
 
-				ih = new InterruptHandler ("Channel 0 Intermediate Overflow", "PCA1_PCACH0_intermediate_handler", generatesVariable:false);
+				ih = new InterruptHandler ("Channel 0 Intermediate Overflow", "PCA1_PCACH0_intermediate_handler", false);
 
 				ih.AddPendingCheckFunction ("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "0", 1);
 				ih.DisabledFunctionName = "SI32_PCACH_A_disable_intermediate_overflow_interrupt";
@@ -922,7 +922,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 				
 
-				ih = new InterruptHandler ("Channel 1 Capture/Compare", "PCA1_PCACH1_capture_handler", generatesVariable:false);
+				ih = new InterruptHandler ("Channel 1 Capture/Compare", "PCA1_PCACH1_capture_handler", false);
 
 				ih.AddPendingCheckFunction ("SI32_PCA_A_is_channel_n_capture_compare_interrupt_pending", "1", 1);
 				ih.DisabledFunctionName = "SI32_PCACH_A_disable_capture_compare_interrupt";
@@ -933,7 +933,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 				
 
-				ih = new InterruptHandler ("Channel 1 Intermediate Overflow", "PCA1_PCACH1_intermediate_handler", generatesVariable:false);
+				ih = new InterruptHandler ("Channel 1 Intermediate Overflow", "PCA1_PCACH1_intermediate_handler", false);
 
 				ih.AddPendingCheckFunction ("SI32_PCA_A_is_channel_n_intermediate_overflow_interrupt_pending", "1", 1);
 				ih.DisabledFunctionName = "SI32_PCACH_A_disable_intermediate_overflow_interrupt";

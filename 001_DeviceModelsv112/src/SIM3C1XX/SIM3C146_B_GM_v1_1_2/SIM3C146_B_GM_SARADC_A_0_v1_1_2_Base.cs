@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
             // The signal is registered with Input as its required pin mode. The name "SARADC0_T15"
             // is kept exactly as it stands.
-            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.Input });
+            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, SARADC0_IRQHandler, dispatches to five second-level
             // handlers. Each of those is checked with its pending and enabled functions.

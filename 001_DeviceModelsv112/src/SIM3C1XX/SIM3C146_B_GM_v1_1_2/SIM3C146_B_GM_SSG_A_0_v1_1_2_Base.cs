@@ -31,13 +31,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       this.Revision = "A";
       this.BasePtrAddress = "SI32_SSG_0";
       this.AddSignal(new Signal(this, "SSG0_EX0") {
-              RequiredIOMode = PinIOMode.OpenDrain});
+              RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
       this.AddSignal(new Signal(this, "SSG0_EX1") {
-              RequiredIOMode = PinIOMode.OpenDrain});
+              RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
       this.AddSignal(new Signal(this, "SSG0_EX2") {
-              RequiredIOMode = PinIOMode.OpenDrain});
+              RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
       this.AddSignal(new Signal(this, "SSG0_EX3") {
-              RequiredIOMode = PinIOMode.OpenDrain});
+              RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
     }
   }
   

@@ -303,7 +303,7 @@ TIMER0_EX = new Signal(this, "TIMER0_EX");
 			Signal TIMER0_CT;
 TIMER0_CT = new Signal(this, "TIMER0_CT");
 			// Only the CT signal demands a particular pin I/O mode; EX is added without one.
-			TIMER0_CT.RequiredIOMode = PinIOMode.OpenDrainPushPull;
+			TIMER0_CT.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			this.AddSignal(TIMER0_CT);
 			FirstLevelInterruptHandler TIMER_A_ISR;
 TIMER_A_ISR = new FirstLevelInterruptHandler(this);

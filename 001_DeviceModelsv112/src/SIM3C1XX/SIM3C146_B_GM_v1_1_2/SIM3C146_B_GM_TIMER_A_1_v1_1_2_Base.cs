@@ -286,7 +286,7 @@ TIMER1_EX = new Signal(this, "TIMER1_EX");
 			Signal TIMER1_CT;
 TIMER1_CT = new Signal(this, "TIMER1_CT");
 			// The CT signal requires a particular pin I/O mode; the EX signal does not.
-			TIMER1_CT.RequiredIOMode = PinIOMode.OpenDrainPushPull;
+			TIMER1_CT.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			this.AddSignal(TIMER1_CT);
 			FirstLevelInterruptHandler TIMER_A_ISR;
 TIMER_A_ISR = new FirstLevelInterruptHandler(this);

@@ -28,12 +28,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			// port.
 			BasePtrAddress = "SI32_UART_0";
             // Add peripheral signals.
-            this.AddSignal(new Signal(this,"UART0_TX") { RequiredIOMode = PinIOMode.PushPullOutput });
+            this.AddSignal(new Signal(this,"UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Receive and clear-to-send are inputs, while transmit and request-to-send are
             // push-pull outputs, so the pin setup gives each signal the direction it needs.
-            this.AddSignal(new Signal(this,"UART0_RX") { RequiredIOMode = PinIOMode.InputOnly });
-            this.AddSignal(new Signal(this,"UART0_RTS") { RequiredIOMode = PinIOMode.PushPullOutput });
-            this.AddSignal(new Signal(this,"UART0_CTS") { RequiredIOMode = PinIOMode.InputOnly });
+            this.AddSignal(new Signal(this,"UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this,"UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // UART0 - First Level Interrupt Handlers
 

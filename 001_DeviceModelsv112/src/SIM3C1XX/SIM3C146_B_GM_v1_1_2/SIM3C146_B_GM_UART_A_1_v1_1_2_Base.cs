@@ -31,19 +31,19 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
          // push-pull and inputs (RX, CTS) are digital inputs.
          AddSignal(new Signal(this,"UART1_TX") 
          { 
-             RequiredIOMode = PinIOMode.PushPull
+             RequiredIOMode = PinIOMode.DigitalPushPullOutput
          });
          AddSignal(new Signal(this,"UART1_RX") 
          { 
-             RequiredIOMode = PinIOMode.DigitalInput
+             RequiredIOMode = PinIOMode.DigitalOpenDrainInput
          });
          AddSignal(new Signal(this,"UART1_RTS") 
          { 
-             RequiredIOMode = PinIOMode.PushPull
+             RequiredIOMode = PinIOMode.DigitalPushPullOutput
          });
          AddSignal(new Signal(this,"UART1_CTS") 
          { 
-             RequiredIOMode = PinIOMode.DigitalInput
+             RequiredIOMode = PinIOMode.DigitalOpenDrainInput
          });
 
          // A single vector, "UART1_IRQHandler", serves every UART1 event; the second-level

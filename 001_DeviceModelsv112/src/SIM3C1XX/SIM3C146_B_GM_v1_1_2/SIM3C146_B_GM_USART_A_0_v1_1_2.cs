@@ -352,23 +352,23 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			// input pins.
 			AddSignal(new Signal(this, "USART0_TX")
 			{
-				RequiredIOMode = PinIOMode.Output,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			AddSignal(new Signal(this, "USART0_RX")
 			{
-				RequiredIOMode = PinIOMode.Input,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 			AddSignal(new Signal(this, "USART0_RTS")
 			{
-				RequiredIOMode = PinIOMode.Output,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			AddSignal(new Signal(this, "USART0_CTS")
 			{
-				RequiredIOMode = PinIOMode.Input,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 			AddSignal(new Signal(this, "USART0_UCLK")
 			{
-				RequiredIOMode = PinIOMode.Input,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 
 			// All five sources share the single USART0_IRQHandler entry; the second-level handlers

@@ -335,11 +335,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_USART_1";
             // The TX and RTS pins are outputs. RX, CTS and UCLK are inputs with pull-ups, so they
             // read a defined level when nothing drives them.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputPullUp });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.Output });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputPullUp });
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.InputPullUp });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_TX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RX") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_RTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_CTS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "USART1_UCLK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // One vector, USART1_IRQHandler, serves every USART1 source. The second-level handlers
             // below tell the sources apart through their pending checks.
             ApplicationBuilder.Model.FirstLevelInterruptHandler handler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

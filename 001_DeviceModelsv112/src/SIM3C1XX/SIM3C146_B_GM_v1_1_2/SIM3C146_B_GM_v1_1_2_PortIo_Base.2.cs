@@ -61,9 +61,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar0.PortBanks[0].AddPin(15);
 				
 			// Of the three IOMode choices, only DigitalInput carries true.
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
 										
 			// Both values map to the same write function. The chosen value decides the bit, so the
 			// bool is what distinguishes the two entries, not the function name.
@@ -78,8 +78,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
 							
-			xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true, 0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false, 0);						
+			xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false, 0);						
 
 			xbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
@@ -89,8 +89,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 				
 			// OutputLatchValue One is the marked entry, the opposite of the Zero-marked
 			// PortMatchValue above. The two properties are independent.
-			xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.One, "SI32_PBSTD_A_write_pins_high", true, 0);	    
-			xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Zero, "SI32_PBSTD_A_write_pins_low", false, 0);	    
+			xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);	    
+			xbar0.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);	    
 
 			// This is a bank-wide setting, not per pin, so it uses AddPortBankPropertyFunction. On
 			// the standard banks the enable side is marked. On the high-drive bank the disable
@@ -194,9 +194,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar0.PortBanks[1].AddPin(14);
             xbar0.PortBanks[1].AddPin(15);
 				
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
 										
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -207,8 +207,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
 							
-			xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true, 0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false, 0);						
+			xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false, 0);						
 
 			xbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
@@ -216,8 +216,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             xbar0.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
 				
-			xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.One, "SI32_PBSTD_A_write_pins_high", true, 0);	    
-			xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Zero, "SI32_PBSTD_A_write_pins_low", false, 0);	    
+			xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);	    
+			xbar0.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);	    
 
 			xbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			xbar0.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);						
@@ -840,9 +840,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             // and the rest are marked unavailable.
             xbar1.PortBanks[0].AddPin(14);
 				
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
 										
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -853,8 +853,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
 							
-			xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true, 0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false, 0);						
+			xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false, 0);						
 
 			xbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
@@ -862,8 +862,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             xbar1.PortBanks[0].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
 				
-			xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.One, "SI32_PBSTD_A_write_pins_high", true, 0);	    
-			xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Zero, "SI32_PBSTD_A_write_pins_low", false, 0);	    
+			xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);	    
+			xbar1.PortBanks[0].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);	    
 
 			xbar1.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			xbar1.PortBanks[0].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);						
@@ -921,9 +921,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar1.PortBanks[1].AddPin(10);
             xbar1.PortBanks[1].AddPin(11);
 				
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBSTD_A_set_pins_analog", false, 0);                
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog", false, 0);                
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true, 0);                
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output", false, 0);                
 										
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true, "SI32_PBSTD_A_write_pbskipen", false, 0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true, 0);
@@ -934,8 +934,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", true, "SI32_PBSTD_A_write_pmen", false, 0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("EnablePortMatch", false, "SI32_PBSTD_A_write_pmen", true, 0);
 							
-			xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Zero, "SI32_PBSTD_A_write_pm", true, 0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.One, "SI32_PBSTD_A_write_pm", false, 0);						
+			xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.Low, "SI32_PBSTD_A_write_pm", true, 0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("PortMatchValue", PinPortMatchValue.High, "SI32_PBSTD_A_write_pm", false, 0);						
 
 			xbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", true, "SI32_PBSTD_A_write_pblock", false, 0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("LockPinSettings", false, "SI32_PBSTD_A_write_pblock", true, 0);
@@ -943,8 +943,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             xbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", true, "SI32_PBSTD_A_write_pbpgmask", false, 0);
             xbar1.PortBanks[1].AddPinPropertyFunction("EnablePulseGenerator", false, "SI32_PBSTD_A_write_pbpgmask", true, 0);
 				
-			xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.One, "SI32_PBSTD_A_write_pins_high", true, 0);	    
-			xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Zero, "SI32_PBSTD_A_write_pins_low", false, 0);	    
+			xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBSTD_A_write_pins_high", true, 0);	    
+			xbar1.PortBanks[1].AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBSTD_A_write_pins_low", false, 0);	    
 
 			xbar1.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", true, "SI32_PBSTD_A_enable_pullup_resistors", true);
 			xbar1.PortBanks[1].AddPortBankPropertyFunction("EnablePullups", false, "SI32_PBSTD_A_disable_pullup_resistors", false);						
@@ -1357,9 +1357,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 										
 			// IOMode keeps the standard-bank pattern, with DigitalInput marked, but calls the PBHD
 			// function family.
-			pb4.AddPinPropertyFunction("IOMode", PinIOMode.Analog, "SI32_PBHD_A_set_pins_analog", false, 0);
-			pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
-			pb4.AddPinPropertyFunction("IOMode", PinIOMode.PushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
+			pb4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog", false, 0);
+			pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true, 0);
+			pb4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output", false, 0);
 							
 			pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength", true, 0);
 			pb4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);
@@ -1367,8 +1367,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			pb4.AddPinPropertyFunction("LockPinSettings", true, "SI32_PBHD_A_write_pblock", false, 0);
 			pb4.AddPinPropertyFunction("LockPinSettings", false, "SI32_PBHD_A_write_pblock", true, 0);	    
 				
-			pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.One, "SI32_PBHD_A_write_pins_high", true, 0);	    
-			pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Zero, "SI32_PBHD_A_write_pins_low", false, 0);	    
+			pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.High, "SI32_PBHD_A_write_pins_high", true, 0);	    
+			pb4.AddPinPropertyFunction("OutputLatchValue", PinOutputLatchValue.Low, "SI32_PBHD_A_write_pins_low", false, 0);	    
 							
 			// These driver and current-limit entries omit the trailing argument that the
 			// standard-bank entries pass.
@@ -1412,8 +1412,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			pb4.AddPortBankPropertyFunction("NChannelCurrentLimit", null, "SI32_PBHD_A_select_nchannel_current_limit", false, null, 1);
 			pb4.AddPortBankPropertyFunction("PChannelCurrentLimit", null, "SI32_PBHD_A_select_pchannel_current_limit", false, null, 1);
 							
-			pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Level, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
-			pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.Deglitch, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
+			pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "");
+			pb4.AddPortBankPropertyFunction("SafeStateSignalMode", HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "");
 
 
 
@@ -1483,26 +1483,26 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 			// Each pin registers four safe states on one select_pinN_safe_state function. HighZ is
 			// the marked entry on every pin.
-			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighZ, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
 
-			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighZ, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			pb4.StandalonePins[0].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin0_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
 
-			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighZ, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			pb4.StandalonePins[1].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin1_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
 
-			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
-			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighZ, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
+			pb4.StandalonePins[2].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin2_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.HighImpedance, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIZ", 1, 0, true);
 			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.High, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_HIGH", 1, 0, false);
 			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Low, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_LOW", 1, 0, false);
 
-			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Ignore, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
+			pb4.StandalonePins[3].AddPropertyFunction("SafeState", HighDrivePinSafeState.Unchanged, "SI32_PBHD_A_select_pin3_safe_state", "SI32_PBHD_A_SAFE_STATE_IGNORE", 1, 0, false);
 
 			// The standalone bank has to be registered before GetPin(new PinPosition(4, n)) is
 			// called in the package section.
@@ -1511,7 +1511,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 			// JTAG claims two port pins, PB0.15 and PB0.14. These match the TDI and TDO/SWV labels
 			// on package pins 42 and 43.
-			SetInterface(CrossbarInterfaceType.JTAG, 
+			SetInterface(CrossbarInterfaceType.Jtag, 
                          "SI32_PBCFG_A_enable_jtag", 
                          "SI32_PBCFG_A_disable_jtag", 
                          "PB0.15", 
@@ -1520,7 +1520,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 
 			// SWD uses the same enable/disable functions as JTAG but claims only PB0.14. SWCLK and
 			// SWDIO have dedicated pads, so they are not port pins.
-			SetInterface(CrossbarInterfaceType.SWD,
+			SetInterface(CrossbarInterfaceType.Swv,
 						 "SI32_PBCFG_A_enable_jtag",
 						 "SI32_PBCFG_A_disable_jtag",
 						 "PB0.14");
@@ -1536,7 +1536,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			fp.Name = "64 pin QFN";
 			fp.Subtitle = "(Top View)";
 			fp.PadDescription = "VSS";
-			fp.FirstPinIndicatorPosition = PinPackageCorner.UpperLeft;
+			fp.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
 
 			// Left Pins
 			fp.LeftPins.Add(new PackagePin { Name = "1", Description = "PB4.3", AssociatedPin = GetPin(new PinPosition(4, 3))});

@@ -31,19 +31,19 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C134_B_GM_v1_1_1
             // Create pin signals
             AddSignal(new Signal(this, "SSG0_EX0")
             {
-                RequiredIOMode = PinIOMode.DigitalOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "SSG0_EX1")
             {
-                RequiredIOMode = PinIOMode.DigitalOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "SSG0_EX2")
             {
-                RequiredIOMode = PinIOMode.DigitalOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "SSG0_EX3")
             {
-                RequiredIOMode = PinIOMode.DigitalOut
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
         }
         #endregion

@@ -1,5 +1,4 @@
 using DeviceModels.v1_1_1.Common.Peripherals;
-using DeviceModels.v1_1_1.Common.Code;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_1.SIM3C1XX.SIM3C164_B_GM_v1_1_1;
 using SiLabsComponents.Infrastructure;

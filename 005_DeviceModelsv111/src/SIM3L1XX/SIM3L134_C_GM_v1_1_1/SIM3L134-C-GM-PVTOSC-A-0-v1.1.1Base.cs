@@ -1,5 +1,4 @@
 using System;
-using SiLabsComponents.Utility;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 

@@ -1,11 +1,9 @@
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L134_C_GM_v1_1_1
 {
     using ApplicationBuilder.Model;
-    using PropertyTools.DataAnnotations;
     using PropertyTools.Wpf;
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel.Composition;
-    using SiLabsDevices;
     using DeviceModels.v1_1_1.Common.Peripherals;
 
 ////<Aliases>

@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using SiLabsComponents.FieldDisplay;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using DeviceModels.v1_1_1.Common.Power;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SiLabsComponents.Utility;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
 

@@ -1,7 +1,6 @@
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L136_C_GM_v1_1_1
 {
     using System;
-    using DeviceModels.v1_1_1.Common.Mapping;
     using DeviceModels.v1_1_1.Common.Power;
     using ApplicationBuilder.Model;
     using System.ComponentModel;

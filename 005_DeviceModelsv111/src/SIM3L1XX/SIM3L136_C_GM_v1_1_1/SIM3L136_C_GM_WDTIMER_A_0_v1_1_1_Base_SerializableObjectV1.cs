@@ -1,10 +1,7 @@
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L136_C_GM_v1_1_1
 {
     using System;
-    using DeviceModels.v1_1_1.Common.Mapping;
-    using DeviceModels.v1_1_1.Common.Peripherals.WDTIMER;
     using ApplicationBuilder.Model;
-    using PropertyTools.DataAnnotations;
     using System.Windows;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

@@ -201,7 +201,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L136_C_GQ_v1_1_1
             Priority = 0;
             Revision = "B";
             // The RTC output signal requires push-pull mode on whatever pin it is routed to.
-            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.PushPull });
+            AddSignal(new Signal(this, "RTC0_OUT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 
             // All three alarms share one vector. The generated top-level routine checks each
             // pending function to pick the alarm handler.

@@ -1,10 +1,7 @@
 using System;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Models;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Interfaces;
-using SiLabsComponents.Infrastructure.Models;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_1.Common.Power;
 

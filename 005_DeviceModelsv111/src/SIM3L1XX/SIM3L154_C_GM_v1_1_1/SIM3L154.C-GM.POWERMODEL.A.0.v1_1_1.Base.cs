@@ -1,8 +1,5 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model.Interface;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interface;
-using ApplicationBuilder.ViewModel.Infrastructure;
 using DeviceModels.v1_1_1.Common.Power;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L154_C_GM_v1_1_1

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Model.Interface;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Interface;
-using ApplicationBuilder.ViewModel.Infrastructure;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L154_C_GM_v1_1_1
 {

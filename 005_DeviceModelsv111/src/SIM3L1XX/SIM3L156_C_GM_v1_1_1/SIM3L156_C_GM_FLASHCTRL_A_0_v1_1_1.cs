@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_1.Common.Peripherals;
 using System.Runtime.Serialization;
 using System;
-using ApplicationBuilder.Infrastructure.Validation;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
 

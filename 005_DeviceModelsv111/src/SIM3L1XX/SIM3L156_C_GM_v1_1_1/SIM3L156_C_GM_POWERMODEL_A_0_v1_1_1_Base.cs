@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Windows.Threading;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Definitions;
-using ApplicationBuilder.Definitions.Codegen;
-using ApplicationBuilder.Definitions.Runtime;
 using SiLabsComponents.Infrastructure;
 
 

@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 using System.Windows.Threading;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Definitions;
-using ApplicationBuilder.Definitions.Codegen;
-using ApplicationBuilder.Definitions.Runtime;
 
 using SiLabsComponents.Infrastructure;
 

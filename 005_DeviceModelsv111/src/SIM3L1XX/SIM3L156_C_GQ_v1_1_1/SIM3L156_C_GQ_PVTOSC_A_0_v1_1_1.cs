@@ -5,7 +5,6 @@ using System.Windows;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ComponentControl;
 using DeviceModels.v1_1_1.Common;
 using DeviceModels.v1_1_1.Common.Peripherals;
 using PropertyTools.Wpf;

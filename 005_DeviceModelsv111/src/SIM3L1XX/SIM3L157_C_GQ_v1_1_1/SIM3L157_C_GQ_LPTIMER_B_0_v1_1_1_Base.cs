@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1
         private string _Timer_Compare_0_Handler;
         
 		//Enumerator type for selection
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.Digital_Input, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum {
             /// <summary>
             /// Enum values run 0 to 13 without gaps, but the second AppBuilderPin argument skips 10

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1
 		{
 			base.LoadState();
 			// This key must match the one SaveState uses, or the lookup finds a different record.
-			ISerializableObject stateObject = base.GetStateObject(typeof(SIM3L157_C_GQ_POWERMODEL_A_0_v1_1_1_Base).FullName);
+			ISerializableObject stateObject = base.GetStateObject(typeof(SIM3L157_C_GQ_POWERMODEL_A_0_v1_1_1_Base).FullName) as ISerializableObject;
 			// The cast yields null when no record is stored or the record is of another type.
 			SIM3L157_C_GQ_POWERMODEL_A_0_v1_1_1_Base_SerializableObjectV1 serializableObject = stateObject as SIM3L157_C_GQ_POWERMODEL_A_0_v1_1_1_Base_SerializableObjectV1;
 		}

@@ -1,11 +1,9 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Instrumentation.Serializable;
 using System;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1;
-using DeviceModels.v1_1_1.Common.Base;
 using DeviceModels.v1_1_1.Common.Peripherals;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1

@@ -1,12 +1,10 @@
 using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Instrumentation.Serializable;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1;
-using DeviceModels.v1_1_1.Common.Base;
 
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1
 {
@@ -231,7 +229,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1
             AddSystemIncludeName("si32_device.h");
             // The backslashes are doubled here on top of C# escaping. That gives two literal
             // backslashes per path separator, presumably for a later unescaping step.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.SimplicityStudio);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
             InitializationPriority = 0;
             Revision = "A";
 

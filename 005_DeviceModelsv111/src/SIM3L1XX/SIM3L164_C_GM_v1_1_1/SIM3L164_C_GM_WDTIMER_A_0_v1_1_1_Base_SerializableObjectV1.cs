@@ -1,7 +1,5 @@
 using System;
-using TextElement = ApplicationBuilder.Model.TextElement;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
 using SiLabsComponents.Infrastructure;
 
 #pragma warning disable 1591

@@ -8,8 +8,6 @@ using System.ComponentModel.Composition;
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
 using System.Runtime.Serialization;
-using SiLabsComponents.Architecture.Interfaces;
-using ApplicationBuilder.Utils.Range;
 
 #pragma warning disable 1591
 namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L167_C_GQ_v1_1_1
@@ -37,12 +35,12 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L167_C_GQ_v1_1_1
         public const string Timer_Compare_0_Handler_Name = "Timer_Compare_0_Handler";
         
         // Ordered enum
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.InOnly,
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput,
             ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             [AppBuilderPin("SI32_LPTIMER_B_select_timer_source",
-                "0", 1, "PB0.8", Default: true)]
+                "0", 1, "PB0.8", true)]
             [Description("PB0.8")]
             PB0_8 = 0,
             [AppBuilderPin("SI32_LPTIMER_B_select_timer_source",

@@ -5,14 +5,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L167_C_GQ_v1_1_1
     using SiLabsComponents.Infrastructure;
     using System.ComponentModel.Composition;
     using ApplicationBuilder.Model;
-    using DeviceModels.v1_1_1.Common.Memory;
-    using ApplicationBuilder.ViewModels;
     using DeviceModels.v1_1_1.Common.Power;
-    using ApplicationBuilder.Model.Utilities;
-    using SiLabsComponents.Infrastructure.WPF;
-    using SiLabsComponents.Infrastructure.WPF.Views;
-    using SiLabsComponents.Infrastructure.WPF.Converters;
-    using PropertyTools.DataAnnotations;
     
     
     /// <summary>

@@ -1,8 +1,5 @@
-using ApplicationBuilder.Core;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Peripherals;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_1.Common.Model;
 
 namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U134_B_GM_v1_1_1
 {

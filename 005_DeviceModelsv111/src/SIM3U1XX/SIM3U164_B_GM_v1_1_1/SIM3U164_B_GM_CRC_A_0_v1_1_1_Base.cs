@@ -2,12 +2,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U164_B_GM_v1_1_1
 {
     using System.Windows;
     using System.ComponentModel.Composition;
-    using PropertyTools.DataAnnotations;
-    using PropertyTools.DataAnnotations.Serialization;
     using SiLabsComponents.Infrastructure;
-    using SiLabsComponents.Infrastructure.UnitConvert;
-    using SiLabsComponents.Infrastructure.SimplePropertyGrid;
-    using SiLabsComponents.Infrastructure.SimplePropertyGrid.Attributes;
     using DeviceModels.v1_1_1.SIM3U1XX.SIM3U164_B_GM_v1_1_1;
     using DeviceModels.v1_1_1.Common.Peripherals;
 

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.Common.Peripherals;
 using DeviceModels;
-using DeviceModels.v1_1_0.Peripherals;
 using DeviceModels.v1_1_0;
 using DeviceModels.v1_1_0.Common.Peripherals;
 

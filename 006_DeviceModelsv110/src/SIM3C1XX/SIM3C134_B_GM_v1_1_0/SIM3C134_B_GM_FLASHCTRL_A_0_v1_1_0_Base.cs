@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using DeviceModels.Common.Peripherals;
 using DeviceModels.v1_1_0;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using ApplicationBuilder.Model;

@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;

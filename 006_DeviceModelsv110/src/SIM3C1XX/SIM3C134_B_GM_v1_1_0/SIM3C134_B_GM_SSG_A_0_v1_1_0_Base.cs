@@ -1,8 +1,6 @@
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
-using SiLabsComponents.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
@@ -40,10 +38,10 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
             // instance.
             BasePtrAddress = "SI32_SSG_0";
             // The four EX pins are declared open-drain, one for each EX output setting.
-            AddSignal(new Signal(this, "SSG0_EX0", null, PinIOMode.DigitalOpenDrainIO));
-            AddSignal(new Signal(this, "SSG0_EX1", null, PinIOMode.DigitalOpenDrainIO));
-            AddSignal(new Signal(this, "SSG0_EX2", null, PinIOMode.DigitalOpenDrainIO));
-            AddSignal(new Signal(this, "SSG0_EX3", null, PinIOMode.DigitalOpenDrainIO));
+            AddSignal(new Signal(this, "SSG0_EX0") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX1") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX2") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "SSG0_EX3") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         }
 
     }

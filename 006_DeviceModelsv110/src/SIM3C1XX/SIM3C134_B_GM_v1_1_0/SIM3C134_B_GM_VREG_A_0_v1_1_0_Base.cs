@@ -6,7 +6,6 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
     using System.Xml.Serialization;
     using SiLabsComponents;
     using SiLabsComponents.Infrastructure;
-    using SiLabsFramework;
     using PropertyTools.Wpf;
 
     /// <summary>

@@ -3,13 +3,8 @@ using System.Runtime.Serialization;
 using System.Windows.Controls;
 using ApplicationBuilder;
 using ApplicationBuilder.Model;
-using BusOnFpgaComponent;
 using DeviceModels.v1_1_0.Common;
-using DeviceModels.v1_1_0.MMDRV;
-using DeviceModels.v1_1_0.Signals;
-using PropertyTools.DataAnnotations;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Serialization;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GQ_v1_1_0
 {

@@ -1,10 +1,6 @@
 using System;
-using ApplicationBuilder.Tools;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Services;
-using SiLabsComponents.Plugins;
 using System.Runtime.Serialization;
-using MemberVisibilityLibrary;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C154_B_GM_v1_1_0
 {

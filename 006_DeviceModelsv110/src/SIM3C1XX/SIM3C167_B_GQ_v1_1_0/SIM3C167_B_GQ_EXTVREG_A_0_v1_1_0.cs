@@ -1,12 +1,7 @@
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Infrastructure.TextGeneration;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Model.Events;
-using ApplicationBuilder.Model.Runtime;
-using ApplicationBuilder.Services.Events;
 using System.Windows;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.Common;
 
 namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GQ_v1_1_0
 {

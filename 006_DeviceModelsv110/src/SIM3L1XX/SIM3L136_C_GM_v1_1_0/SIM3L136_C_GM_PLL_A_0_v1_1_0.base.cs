@@ -3,7 +3,6 @@ using ApplicationBuilder.Model;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.Common.Clocks;
-using DeviceModels.v1_1_0.SharedComponents.Spec;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GM_v1_1_0
 {

@@ -2,11 +2,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GM_v1_1_0
 {
     using System;
     using System.Runtime.Serialization;
-    using SiLabsComponents.Core;
     using SiLabsComponents.Infrastructure;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Build;
-    using SiLabsComponents.Util;
     
     [DataContractAttribute]
     public class SIM3L136_C_GM_WDTIMER_A_0_v1_1_0_Base_SerializableObjectV1 : ISerializableObject

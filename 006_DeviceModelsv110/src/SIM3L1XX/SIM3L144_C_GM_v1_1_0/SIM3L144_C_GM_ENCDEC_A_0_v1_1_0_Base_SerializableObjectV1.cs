@@ -1,11 +1,8 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Infrastructure.Resource;
-using SiLabsComponents.Infrastructure.ViewModel;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using SiLabsComponents.Infrastructure.Model;
 using System.Windows;
 using System.Runtime.Serialization.Json;
 

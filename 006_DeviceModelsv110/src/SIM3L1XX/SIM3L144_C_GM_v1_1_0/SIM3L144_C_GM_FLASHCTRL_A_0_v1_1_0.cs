@@ -1,4 +1,3 @@
-using ApplicationBuilder.Database;
 using ApplicationBuilder.Model;
 using System;
 using System.Runtime.Serialization;

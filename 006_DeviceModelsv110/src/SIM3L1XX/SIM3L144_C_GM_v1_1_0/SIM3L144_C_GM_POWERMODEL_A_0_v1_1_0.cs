@@ -2,7 +2,6 @@ using System.Linq;
 using ApplicationBuilder.Common;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
-using DeviceModels.v1_1_0.Common.Cmu;
 using DeviceModels.v1_1_0.Common.Power;
 using System.ComponentModel.Composition;
 using System.Runtime.CompilerServices;

@@ -6,19 +6,6 @@ using System.Runtime.Serialization;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.CompilerServices;
 using DeviceModels.v1_1_0.Common.Power;
-using DeviceModels.v1_1_0.Common.Timer;
-using DeviceModels.v1_1_0.Common.Core;
-using DeviceModels.v1_1_0.Common.I2C;
-using DeviceModels.v1_1_0.Common.Uart;
-using DeviceModels.v1_1_0.Common.Lesense;
-using DeviceModels.v1_1_0.Common.Keypad;
-using DeviceModels.v1_1_0.Common.Calibration;
-using DeviceModels.v1_1_0.Common.Cmu;
-using DeviceModels.v1_1_0.Common.Comparator;
-using DeviceModels.v1_1_0.Common.Connectivity;
-using DeviceModels.v1_1_0.Common.Device;
-using DeviceModels.v1_1_0.Common.Dma;
-using DeviceModels.v1_1_0.Common.Emu;
 
 
 

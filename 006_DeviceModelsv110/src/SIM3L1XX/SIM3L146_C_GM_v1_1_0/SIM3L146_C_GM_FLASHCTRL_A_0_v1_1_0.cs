@@ -1,12 +1,9 @@
 using System;
 using DeviceModels.v1_1_0.Common;
-using System.ApplicationBuilder;
 using ApplicationBuilder.Model;
-using PinMapUtility.Signal;
 using SiLabsComponents.Infrastructure;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using PropertyTools.DataAnnotations;
 using System.Windows;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using System.ComponentModel.Composition;

@@ -1,11 +1,7 @@
-using System.ApplicationBuilder;
 using DeviceModels.v1_1_0.Common;
 using ApplicationBuilder.Model;
-using PinMapUtility.Signal;
-using PinMapUtility.Console;
 using SiLabsComponents.Infrastructure;
 using System.Windows.Controls;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using System.Windows;
 using System.Windows.Markup;

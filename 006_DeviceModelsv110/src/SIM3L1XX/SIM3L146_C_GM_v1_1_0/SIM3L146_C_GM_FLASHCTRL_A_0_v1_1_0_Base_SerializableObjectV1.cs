@@ -5,13 +5,9 @@ using System.Windows;
 using System.Windows.Controls;
 using DeviceModels.v1_1_0.Common.Peripherals;
 using ApplicationBuilder.Model;
-using PinMapUtility.Signal;
 using Common = DeviceModels.v1_1_0.Common;
 using System.ComponentModel.Composition;
-using PropertyTools.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
-using PinMapUtility.Console;
-using SiLabsComponents.Infrastructure.ObjectModel;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
 {

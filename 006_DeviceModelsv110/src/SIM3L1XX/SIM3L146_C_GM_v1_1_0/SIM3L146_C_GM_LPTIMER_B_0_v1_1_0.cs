@@ -2,7 +2,6 @@ using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Types;
 using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0

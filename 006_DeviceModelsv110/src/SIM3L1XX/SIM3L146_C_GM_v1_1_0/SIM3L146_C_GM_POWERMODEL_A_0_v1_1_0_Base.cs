@@ -1,14 +1,10 @@
-using DeviceModels.Resources;
 using System.ComponentModel;
 using System.ComponentModel.Composition;
 
 using ApplicationBuilder.Model;
 using SiLabsComponents;
-using SiLabsComponents.CrossPlatform;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Util;
 
-using SiLabsComponents.Metadata;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
 {

@@ -1,8 +1,6 @@
 using ApplicationBuilder.Model;
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Util;
-using SiLabsComponents.Metadata;
 
 using System;
 using System.ComponentModel.Composition;

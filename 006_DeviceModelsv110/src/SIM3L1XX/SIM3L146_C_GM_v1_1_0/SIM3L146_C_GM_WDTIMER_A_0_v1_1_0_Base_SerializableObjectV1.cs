@@ -1,7 +1,5 @@
 using SiLabsComponents;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Util;
-using SiLabsComponents.Metadata;
 
 using System;
 using System.ComponentModel.Composition;

@@ -1,7 +1,6 @@
 using System;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Model;
-using SiLabsComponents.Communications;
 using System.ComponentModel;
 using PropertyTools.Wpf;
 using System.Runtime.Serialization;

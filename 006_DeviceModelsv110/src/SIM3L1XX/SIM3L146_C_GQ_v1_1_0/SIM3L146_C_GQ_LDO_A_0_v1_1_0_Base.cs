@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Messaging;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;
@@ -55,7 +54,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0{
         [PropertyTools.Wpf.SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Analog LDO Output Voltage")]
-        [AppBuilderRange("SI32_LDO_A_set_analog_output_value", PeripheralRange.UseSpecifiedValues, 0, 31, 20, false)]
+        [AppBuilderRange("SI32_LDO_A_set_analog_output_value", 1, 0, 31, 20, false)]
        
         public virtual long Settings_Analog_LDO_Output_Voltage
         {
@@ -160,7 +159,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0{
         [PropertyTools.Wpf.SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Memory LDO Output Voltage")]
-        [AppBuilderRange("SI32_LDO_A_set_memory_output_value", PeripheralRange.UseSpecifiedValues, 0, 31, 20, false)]
+        [AppBuilderRange("SI32_LDO_A_set_memory_output_value", 1, 0, 31, 20, false)]
        
         public virtual long Settings_Memory_LDO_Output_Voltage
         {
@@ -256,7 +255,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0{
         [PropertyTools.Wpf.SortOrder(100)]
         [Category("Properties|Settings")]
         [DisplayName("Digital LDO Output Voltage")]
-        [AppBuilderRange("SI32_LDO_A_set_digital_output_value", PeripheralRange.UseSpecifiedValues, 0, 31, 20, false)]
+        [AppBuilderRange("SI32_LDO_A_set_digital_output_value", 1, 0, 31, 20, false)]
        
         public virtual long Settings_Digital_LDO_Output_Voltage
         {

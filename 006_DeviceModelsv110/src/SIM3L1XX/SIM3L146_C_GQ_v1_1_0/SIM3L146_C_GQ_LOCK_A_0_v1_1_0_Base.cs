@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Infrastructure;
-using ApplicationBuilder.Messaging;
 using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System.ComponentModel;

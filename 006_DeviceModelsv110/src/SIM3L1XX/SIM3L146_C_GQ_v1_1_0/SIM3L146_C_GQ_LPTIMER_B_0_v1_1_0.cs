@@ -1,13 +1,5 @@
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Software.BuilderActions;
-using SiLabsComponents.Constraints;
-using ApplicationBuilder.BuilderActions.CommonActions;
-using ApplicationBuilder.Controller.BuilderMenu;
-using ApplicationBuilder.Macros;
-using ApplicationBuilder.Logging;
 using ApplicationBuilder.Model;
-using DeviceModels.v1_1_0.Common.Templating;
-using DeviceModels.v1_1_0.Common.Expressions;
 
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0

@@ -1,14 +1,7 @@
 using System.ComponentModel;
-using ApplicationBuilder.Macros;
-using ApplicationBuilder.Logging;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Controller.BuilderMenu;
-using ApplicationBuilder.BuilderActions.CommonActions;
-using DeviceModels.v1_1_0.Common.Templating;
-using DeviceModels.v1_1_0.Common.Expressions;
 using PropertyTools.Wpf;
 using SiLabsComponents.Infrastructure;
-using SiLabsComponents.Constraints;
 using DeviceModels.v1_1_0.Common.Peripherals;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
 {

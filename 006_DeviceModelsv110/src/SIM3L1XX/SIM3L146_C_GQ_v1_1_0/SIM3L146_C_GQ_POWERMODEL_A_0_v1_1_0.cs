@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Properties;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Common;
 using SiLabsComponents.Infrastructure;
 

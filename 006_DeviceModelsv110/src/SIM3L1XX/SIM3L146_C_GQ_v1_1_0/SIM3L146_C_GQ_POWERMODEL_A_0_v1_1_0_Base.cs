@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using ApplicationBuilder;
 using ApplicationBuilder.Properties;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.ViewModel;
 using ApplicationBuilder.Common;
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0;
@@ -15,10 +14,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
     using System.ComponentModel;
     using System.ComponentModel.Composition;
     using System.Resources;
-    using PropertyTools.DataAnnotations;
     using ApplicationBuilder.Model;
-    using SiLabsComponents.Models.Infrastructure;
-    using DeviceModels.v1_1_0.Common.CommonSystem;
     using DeviceModels.v1_1_0.Common.Power;
     using SiLabsComponents.Infrastructure;
  

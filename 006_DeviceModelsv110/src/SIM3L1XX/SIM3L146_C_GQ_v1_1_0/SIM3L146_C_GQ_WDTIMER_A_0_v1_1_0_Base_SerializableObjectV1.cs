@@ -2,8 +2,6 @@ using ApplicationBuilder.Model;
 using SiLabsComponents.Infrastructure;
 using System;
 using System.Runtime.Serialization;
-using DeviceModels.v1_1_0.Common.Platform;
-using DeviceModels.v1_1_0.Common.CommonSystem;
 
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
 {

@@ -1,13 +1,8 @@
-using ApplicationBuilder.Generators;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using DeviceModels.v1_1_0.Common.Peripherals.Ports;
-using DeviceModels.v1_1_0.Internal.Peripherals;
-using DeviceModels.v1_1_0.Internal.Macros;
 using System;
 using System.Windows;
 using System.ComponentModel.Composition;
-using Generators;
 using DeviceModels.v1_1_0.Common;
 using System.Runtime.Serialization;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GQ_v1_1_0

@@ -4,20 +4,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GQ_v1_1_0
     using System.Runtime.Serialization;
     using ApplicationBuilder.Model;
     using Common.Clocks;
-    using Common.Digital;
-    using DeviceModels.v1_1_0.Common.Analog.ADC;
-    using DeviceModels.v1_1_0.Common.Analog.ADC.ADC;
-    using DeviceModels.v1_1_0.Common.Analog.ADC.FifoU;
-    using DeviceModels.v1_1_0.Common.Analog.DAC.SilabsComponents.MODELS.DAC;
-    using DeviceModels.v1_1_0.Common.Analog.DAC.SilabsComponents.MODELS.DAC.MonitorDac;
-    using DeviceModels.v1_1_0.Common.Analog.DAC.SilabsComponents.MODELS.DAC.OutputDac;
-    using DeviceModels.v1_1_0.Common.CPU;
-    using DeviceModels.v1_1_0.Common.Digital.I2C;
-    using DeviceModels.v1_1_0.Common.Digital.PCA;
-    using DeviceModels.v1_1_0.Common.Digital.UART;
     using DeviceModels.v1_1_0.Common.Power;
-    using DeviceModels.v1_1_0.Common.Timers;
-    using DeviceModels.v1_1_0.Common.USB.SilabsComponents.MODELS.USB;
     using SiLabsComponents.Infrastructure;
 
     [DataContract]

@@ -8,15 +8,11 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L157_C_GQ_v1_1_0
 	using System.Runtime.Serialization;
 
 	using PropertyTools;
-	using PropertyTools.DataAnnotations;
 	using PropertyTools.Wpf;
 	using SiLabsComponents.Infrastructure;
-	using SiLabsComponents.Infrastructure.Extensions;
 
 	using ApplicationBuilder.Model;
-	using ApplicationBuilder.Interface;
 	using ApplicationBuilder.Infrastructure;
-	using ApplicationBuilder.Infrastructure.Extensions;
 	
 	using DeviceModels.v1_1_0.Common.Peripherals;
 

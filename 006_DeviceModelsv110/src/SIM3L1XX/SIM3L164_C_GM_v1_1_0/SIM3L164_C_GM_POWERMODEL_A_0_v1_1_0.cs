@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System;
 using System.ComponentModel;
 using SiLabsComponents.Infrastructure;

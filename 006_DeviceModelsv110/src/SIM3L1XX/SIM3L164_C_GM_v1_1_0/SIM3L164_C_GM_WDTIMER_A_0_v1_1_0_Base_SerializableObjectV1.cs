@@ -1,5 +1,4 @@
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 using System;
 using SiLabsComponents.Infrastructure;
 using System.Runtime.Serialization;

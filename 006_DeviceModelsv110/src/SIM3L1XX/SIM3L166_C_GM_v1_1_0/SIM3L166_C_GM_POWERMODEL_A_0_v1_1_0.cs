@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0
     using DeviceModels.v1_1_0.Common;
     using DeviceModels.v1_1_0.Common.Power;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Persistence;
     using SiLabsComponents.Infrastructure;
 
     /// <summary>

@@ -3,30 +3,16 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0
     using DeviceModels.v1_1_0.Common;
     using DeviceModels.v1_1_0.Common.Power;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.Persistence;
     using SiLabsComponents.Infrastructure;
 
     using System.ComponentModel.Composition;
     using System.ComponentModel;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.TestApplication;
-    using System.Windows.TestApplication.DataModels;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System;
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Infrastructure.BusyTasks;
-    using ApplicationBuilder.Infrastructure.ViewModels;
-	using System.Windows.TestApplication.Services;
-    using DeviceModels.v1_1_0.Common.Services.Interface;
-    using DeviceModels.v1_1_0.Common.Services;
-    using DeviceModels.v1_1_0.Common.Services.Render;
-    using DeviceModels.v1_1_0.Common.Services.Render.Enum;
-    using DeviceModels.v1_1_0.Common.Services.Render.Interfaces;
-	using ViewizeServices;
-	using CollectionManagementServices;
-	using SearchSortPageServices;
     /// <summary>
     /// Provides the base class for POWERMODEL_A_0_v1_1_0 component.
     /// </summary>

@@ -9,21 +9,11 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0
     using System;
     using System.Windows;
     using System.Windows.Controls;
-    using System.Windows.TestApplication;
-    using System.Windows.TestApplication.DataModels;
     
     using PropertyTools.Wpf;
-    using ApplicationBuilder.Infrastructure.BusyTasks;
-    using ApplicationBuilder.Infrastructure.ViewModels;
-    using System.Windows.TestApplication.Services;
 	using SiLabsComponents.Infrastructure;
 	using System;
-	using DeviceModels.v1_1_0.Common.Base;
-    using DeviceModels.v1_1_0.Common.Services.Interface;
     
-	using ViewizeServices;
-	using CollectionManagementServices;
-	using SearchSortPageServices;
 	
 	
 	#region SIM3L166_C_GM_WDTIMER_A_0_v1_1_0_Base.cs classes

@@ -1,7 +1,6 @@
 using System;
 using DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0;
 using ApplicationBuilder.Model;
-using PropertyTools.DataAnnotations;
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
 {
     #region class SIM3L166_C_GQ_FLASHCTRL_A_0_v1_1_0

@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 
 using SiLabsComponents.Infrastructure;
 using DeviceModels.v1_1_0.Common.Peripherals;
-using DeviceModels.v1_1_0.Common.Config;
-using DeviceModels.v1_1_0.Common.Metadata;
-using DeviceModels.v1_1_0.Common.OEM;
 #pragma warning disable 1591
 namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GQ_v1_1_0
 {

@@ -1,6 +1,3 @@
-using SiLabsComponents.Infrastructure.Common;
-using SiLabsComponents.Infrastructure.Common.Peripherals;
-using SiLabsComponents.Common.TypeDescriptors;
 using ApplicationBuilder.Model;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U154_B_GM_v1_1_0

@@ -1,12 +1,6 @@
 using System;
 
-using SiLabsComponents.Infrastructure.Common;
-using SiLabsComponents.Infrastructure.Common.Extensions;
-using SiLabsComponents.Infrastructure.Common.Peripherals;
-using SiLabsComponents.Common;
-using SiLabsComponents.Common.TypeDescriptors;
 using System.Windows;
-using SiLabsComponents.Controls.PropertyGridControl;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;

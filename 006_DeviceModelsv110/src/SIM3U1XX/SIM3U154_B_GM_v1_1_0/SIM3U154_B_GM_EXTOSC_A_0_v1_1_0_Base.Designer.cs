@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Common;
 using PropertyTools.Wpf;
-using GeneratedDesignComponents;
 using System.ComponentModel.Composition;
 using System.ComponentModel;
 using DeviceModels.v1_1_0.SIM3U1XX;

@@ -2,7 +2,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GM_v1_1_0
 {
   using SiLabsComponents.Infrastructure;
 	using ApplicationBuilder.Model;
-  using ApplicationBuilder.Model.StudioModel.PseudoRegister;
 	
 	public class  SIM3U157_B_GM_FLASHCTRL_A_0_v1_1_0 : SIM3U157_B_GM_FLASHCTRL_A_0_v1_1_0_Base
 	{

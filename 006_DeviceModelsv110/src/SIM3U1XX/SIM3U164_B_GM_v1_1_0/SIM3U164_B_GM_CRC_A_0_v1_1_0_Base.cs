@@ -4,7 +4,6 @@ using DeviceModels.v1_1_0.Common.Peripherals;
 using System;
 using System.ComponentModel.Composition;
 using ApplicationBuilder.Model;
-using ApplicationBuilder.Resources;
 using SiLabsComponents.Infrastructure;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0

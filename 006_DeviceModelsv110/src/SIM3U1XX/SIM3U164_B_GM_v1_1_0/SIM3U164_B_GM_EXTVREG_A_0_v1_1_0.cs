@@ -1,11 +1,8 @@
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
 {
     using SiLabsComponents.Infrastructure;
-    using DeviceModels.Common;
     using ApplicationBuilder.Common;
     using ApplicationBuilder.Model;
-    using ApplicationBuilder.BuildProcess;
-    using ApplicationBuilder.Util.Parsers;
     using DeviceModels.v1_1_0.Common;
     
     

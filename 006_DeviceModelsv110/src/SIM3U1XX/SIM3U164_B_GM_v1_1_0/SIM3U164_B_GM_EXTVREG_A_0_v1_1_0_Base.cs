@@ -3,7 +3,6 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
     using System;
     using System.Runtime.Serialization;
     using SiLabsComponents.Infrastructure;
-    using DeviceModels.Common;
     using DeviceModels.v1_1_0.Common;
     
     

@@ -1,15 +1,9 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Xml.Serialization;
-using SiLabs.Firmware.States;
-using SiLabs.Firmware.Persist;
-using SiLabs.Comm.Framework.Common;
-using ApplicationBuilder.Downloader;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Common;
 using PropertyTools.Wpf;
-using SiLabs.Firmware.SiLibs.Infrastructure;
-using SiLabs.Firmware.SiLibs.SiLabsComponents.DeviceRegisters.v0_3_2;
 using System.Windows;
 
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GM_v1_1_0 {
