@@ -15,8 +15,9 @@ namespace PropertyTools.Wpf
     /// <summary>
     /// Shows the browsable properties of SelectedObject, grouped by category and ordered by
     /// SortOrder, each with an editor bound to the object: a check box for bool, a combo box for
-    /// enums, a text box otherwise (through the PropertyConverter of a [Convertable] property),
-    /// and a browse button for [DirectoryPath] properties. Edits made here are reported through
+    /// enums and for the values an [ItemsSourceProperty] names, a text box otherwise (through the
+    /// PropertyConverter of a [Convertable] property), and a browse button for [DirectoryPath]
+    /// properties. Edits made here are reported through
     /// PropertyValueChanged.
     /// </summary>
     public class PropertyEditor : ContentControl
@@ -179,6 +180,7 @@ namespace PropertyTools.Wpf
             DependencyProperty target;
             Type type = Nullable.GetUnderlyingType(descriptor.PropertyType) ?? descriptor.PropertyType;
             var convertable = descriptor.Attributes[typeof(ConvertableAttribute)] as ConvertableAttribute;
+            var itemsSource = descriptor.Attributes[typeof(ItemsSourcePropertyAttribute)] as ItemsSourcePropertyAttribute;
 
             if (convertable != null && typeof(PropertyConverter).IsAssignableFrom(convertable.ConverterType))
             {
@@ -195,6 +197,12 @@ namespace PropertyTools.Wpf
             else if (type.IsEnum)
             {
                 editor = new ComboBox { ItemsSource = Enum.GetValues(type), IsEnabled = !descriptor.IsReadOnly };
+                target = Selector_SelectedItem;
+            }
+            else if (itemsSource != null)
+            {
+                editor = new ComboBox { DisplayMemberPath = itemsSource.DisplayMemberPath, IsEnabled = !descriptor.IsReadOnly };
+                editor.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(itemsSource.PropertyName) { Source = component });
                 target = Selector_SelectedItem;
             }
             else

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using GalaSoft.MvvmLight;
 using ApplicationBuilder.Model;
 
@@ -9,6 +10,7 @@ namespace ApplicationBuilder.Crossbar
     public class CellViewModel : ViewModelBase
     {
         public const string SelectedName = "Selected";
+        public const string AssignedName = "Assigned";
 
         private bool selected;
 
@@ -19,6 +21,8 @@ namespace ApplicationBuilder.Crossbar
             Column = column;
             SignalSlot = signalSlot;
             Pin = pin;
+            // A weak subscription, so the pins do not keep the cells of a closed grid alive.
+            PropertyChangedEventManager.AddHandler(pin, OnPinPropertyChanged, IPinNames.AssignedSignalName);
         }
 
         public CrossbarGridViewModel Grid { get; private set; }
@@ -33,6 +37,14 @@ namespace ApplicationBuilder.Crossbar
 
         public string Name { get; set; }
 
+        /// <summary>
+        /// Whether the row's signal sits on this column's pin, as the crossbar assigned it.
+        /// </summary>
+        public bool Assigned
+        {
+            get { return SignalSlot.PeripheralSignal != null && Pin.AssignedSignal == SignalSlot.PeripheralSignal; }
+        }
+
         public bool Selected
         {
             get { return selected; }
@@ -44,6 +56,11 @@ namespace ApplicationBuilder.Crossbar
                     RaisePropertyChanged(SelectedName);
                 }
             }
+        }
+
+        private void OnPinPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            RaisePropertyChanged(AssignedName);
         }
     }
 }

@@ -52,6 +52,7 @@ namespace ApplicationBuilder.Model
       [SortOrder(0)]
       [Category("Pin")]
       [DisplayName("Function")]
+      [ItemsSourceProperty("InputFunctions", DisplayMemberPath = "Name")]
       public PinInputFunction SelectedInputFunction
       {
          get

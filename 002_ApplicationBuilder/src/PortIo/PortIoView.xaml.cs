@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using SiLabsComponents.Controls;
 using SiLabsComponents.Infrastructure;
 using ApplicationBuilder.Packages;
@@ -85,6 +86,42 @@ namespace ApplicationBuilder.PortIo
       e.Handled = true;
     }
 
+    #endregion
+
+    #region Crossbar Selection
+    /// <summary>
+    /// A click on a crossbar cell, pin header or port bank header selects through the grid view
+    /// model: a plain click selects it alone, Ctrl toggles it, Shift selects the range to it, and
+    /// Ctrl+Shift adds that range.
+    /// </summary>
+    void OnCrossbarMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+    {
+      PortIoViewModel vm = DataContext as PortIoViewModel;
+      CrossbarGridViewModel grid = vm == null ? null : vm.GridViewModel as CrossbarGridViewModel;
+      if (grid == null)
+      {
+        return;
+      }
+
+      object source = ((FrameworkElement)sender).DataContext;
+      if (Keyboard.Modifiers == (ModifierKeys.Control | ModifierKeys.Shift))
+      {
+        grid.AddToSelectionFromRange(source);
+      }
+      else if (Keyboard.Modifiers == ModifierKeys.Control)
+      {
+        grid.ModifySelection(source);
+      }
+      else if (Keyboard.Modifiers == ModifierKeys.Shift)
+      {
+        grid.CreateSelectionFromRange(source);
+      }
+      else
+      {
+        grid.CreateSelection(source);
+      }
+      e.Handled = true;
+    }
     #endregion
 
     #region Event Handlers

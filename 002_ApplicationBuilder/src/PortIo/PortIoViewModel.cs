@@ -421,7 +421,13 @@ namespace ApplicationBuilder.PortIo
         public IPinPackage PinPackage { get; set; }
 
         /// <summary>
+        /// The <see cref="PinPackageViewModel" /> property's name.
+        /// </summary>
+        public const string PinPackageViewModelName = "PinPackageViewModel";
+
+        /// <summary>
         /// Sets and gets the PinPackageViewModel property.
+        /// Changes to that property's value raise the PropertyChanged event.
         /// </summary>
 		private IPinPackageViewModel pinPackageViewModel;
         public IPinPackageViewModel PinPackageViewModel
@@ -446,6 +452,7 @@ namespace ApplicationBuilder.PortIo
                         ((INotifyCollectionChanged)pinPackageViewModel.SelectedPackagePins).CollectionChanged +=
                             OnPackagePinSelectionChanged;
                     }
+                    RaisePropertyChanged(PinPackageViewModelName);
                 }
             }
         }
