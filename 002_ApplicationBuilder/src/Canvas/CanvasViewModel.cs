@@ -307,9 +307,11 @@ namespace ApplicationBuilder.Canvas
                 var existingPeripheral = dropInfo.Data as IPeripheral;
                 if (existingPeripheral != null && existingPeripheral.Mode == Mode)
                 {
-                    // The index is clamped to the last slot because the item already counts within
-                    // the list. For example, dropping past the end of 5 items moves it to 4.
-                    Mode.MovePeripheral(existingPeripheral, Math.Min(dropInfo.InsertIndex, Mode.InstantiatedPeripherals.Count - 1));
+                    // The insert index counts the item's own slot, so a move downward goes one slot
+                    // less. For example, dropping item 0 of 5 below item 2 (index 3) moves it to 2,
+                    // and past the end (index 5) to 4.
+                    int oldIndex = Mode.InstantiatedPeripherals.IndexOf(existingPeripheral);
+                    Mode.MovePeripheral(existingPeripheral, oldIndex < dropInfo.InsertIndex ? dropInfo.InsertIndex - 1 : dropInfo.InsertIndex);
                 }
                 else
                 {
