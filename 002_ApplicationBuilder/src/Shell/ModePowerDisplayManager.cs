@@ -22,8 +22,10 @@ namespace ApplicationBuilder.Shell
         /// </summary>
         Dictionary<IDevice, DisplayFormat> displayFormats = new Dictionary<IDevice, DisplayFormat>();
 
-        public ModePowerDisplayManager()
+        [ImportingConstructor]
+        public ModePowerDisplayManager(IProject project)
         {
+            this.project = project;
             if (this.project != null)
             {
                 ((System.Collections.Specialized.INotifyCollectionChanged)this.project.Modes).CollectionChanged += OnModeListChanged;
@@ -82,8 +84,8 @@ namespace ApplicationBuilder.Shell
         }
 
         /// <summary>
-        /// Only removals are handled, so formats for deleted modes are dropped. Adds, replaces and
-        /// resets leave the dictionary untouched.
+        /// Formats for removed modes are dropped, and all of them when the list is cleared at once
+        /// (as migrating does). Adds and replaces leave the dictionary untouched.
         /// </summary>
         void OnModeListChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
@@ -99,6 +101,9 @@ namespace ApplicationBuilder.Shell
                             }
                         }
                     }
+                    break;
+                case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
+                    this.displayFormats.Clear();
                     break;
             }
         }
