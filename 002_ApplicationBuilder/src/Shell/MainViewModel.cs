@@ -17,7 +17,7 @@ namespace ApplicationBuilder.Shell
     using ApplicationBuilder.Common.Messages;
     using ApplicationBuilder.Properties;
     using GalaSoft.MvvmLight;
-    using GalaSoft.MvvmLight.Command;
+    using GalaSoft.MvvmLight.CommandWpf;
     using GalaSoft.MvvmLight.Messaging;
     using GalaSoft.MvvmLight.Threading;
     using Microsoft.Win32;

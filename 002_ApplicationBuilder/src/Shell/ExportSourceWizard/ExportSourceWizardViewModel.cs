@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using ApplicationBuilder.Model;
 using GalaSoft.MvvmLight;
-using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.CommandWpf;
 
 namespace ApplicationBuilder.Shell.ExportSourceWizard
 {
