@@ -293,6 +293,30 @@ namespace ApplicationBuilder
                 }
             }
         }
+
+        /// <summary>
+        /// Undo and redo act on the undo manager of the active document, which the view model
+        /// wraps.
+        /// </summary>
+        private void OnUndoExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            (this.DataContext as MainViewModel).UndoRedoManager.Undo();
+        }
+
+        private void OnUndoCanExecute(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = this.DataContext is MainViewModel viewModel && viewModel.UndoRedoManager.CanUndo;
+        }
+
+        private void OnRedoExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            (this.DataContext as MainViewModel).UndoRedoManager.Redo();
+        }
+
+        private void OnRedoCanExecute(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = this.DataContext is MainViewModel viewModel && viewModel.UndoRedoManager.CanRedo;
+        }
         #endregion
     }
 }
