@@ -229,6 +229,9 @@ namespace ApplicationBuilder
                     view.ViewModel.IncludePath = args["sdkPath"];
                 }
 
+                // The shell window built above stays open though never shown, so the program ends
+                // when the wizard, its main window, closes.
+                this.ShutdownMode = ShutdownMode.OnMainWindowClose;
                 App.Current.MainWindow = view;
                 App.Current.MainWindow.Show();
             }

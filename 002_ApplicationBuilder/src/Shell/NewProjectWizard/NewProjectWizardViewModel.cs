@@ -12,7 +12,7 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
     using ApplicationBuilder.Model;
     using ApplicationBuilder.Model.ExtensionMethods;
     using GalaSoft.MvvmLight;
-    using GalaSoft.MvvmLight.Command;
+    using GalaSoft.MvvmLight.CommandWpf;
     using GalaSoft.MvvmLight.Messaging;
     using SiLabsComponents.Infrastructure;
     using ProjectOptions = ApplicationBuilder.Model.ProjectOptions;
@@ -74,7 +74,7 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                 // Init Cancel Button
                 this.CancelCommand = new RelayCommand(() => this.Cancel());
 
-                // The worker is wired up here, but CreateProject runs the migration on the calling
+                // The worker is wired up here, but CreateProject runs its work on the calling
                 // thread and never starts it.
                 this.backgroundWorker.WorkerReportsProgress = true;
                 this.backgroundWorker.WorkerSupportsCancellation = true;
@@ -1311,6 +1311,10 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
             // Migrate mode starts with the family, device and revision lists locked, and the user
             // has to unlock them on purpose; new mode leaves them unlocked.
             this.AreFamilyDeviceRevListsEnabled = !this.IsEnableFamilyDeviceRevListsVisible;
+            // The backup and report options belong to migrating; the title, toolset, compiler and
+            // location only to a new project.
+            this.IsCreateBackupVisible = this.IsShowReportVisible = this.Function == WizardFunction.Migrate;
+            this.IsProjectTitleVisible = this.IsToolsetVisible = this.IsCompilerVisible = this.IsDirectoryPathVisible = this.Function == WizardFunction.New;
 
             // The setters below cascade: each one rebuilds the next list and clears the selections
             // beneath it, so family, device, revision and version must be set in this order or
@@ -1440,18 +1444,9 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                 project.SdkPath = this.IncludePath;
                 this.IsBusyOverlayVisible = true;
 
-                // A fresh list per run means MigrationMessages only ever holds the messages of the
-                // latest migration, never a mix from earlier attempts.
-                this.migrationMessages = new List<MigrationNotificationMessage>();
-                // Migration progress arrives as MigrationNotificationMessage broadcasts; the
-                // handler is registered only for the length of the Migrate call, so messages sent
-                // by other migrations are not collected into this wizard's list.
-                Messenger.Default.Register<MigrationNotificationMessage>(this, this.OnMigrationMessage);
-                Messenger.Default.Send(new BeginMigrationMessage());
-                project.Migrate(selectedDeviceFactory);
-                // Unregistering right after Migrate returns keeps later broadcasts from reaching
-                // this view model once the dialog has closed.
-                Messenger.Default.Unregister<MigrationNotificationMessage>(this);
+                // The worker's work (the backup, then the migration) runs here on the calling
+                // thread: the views that close on BeginMigrationMessage must be closed on it.
+                this.OnWorkerStarted(this.backgroundWorker, null);
 
                 this.IsBusyOverlayVisible = false;
                 this.DialogResult = true;
@@ -1599,9 +1594,9 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                 // A separate SaveLoadService writes the backup, and the project is unregistered
                 // after saving so this service holds no reference to it.
                 var backupProject = new SaveLoadService();
-                backupProject.Register(this.project, "Project");
+                backupProject.Register(this.project, "Model");
                 backupProject.Save(backupFileName);
-                backupProject.UnRegister("Project");
+                backupProject.UnRegister("Model");
             }
 
             // The bar jumps from 0 to 20 when migration starts; no other progress values are
