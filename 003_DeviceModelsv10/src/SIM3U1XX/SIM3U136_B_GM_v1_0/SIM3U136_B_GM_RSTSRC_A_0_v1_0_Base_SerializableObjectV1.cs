@@ -42,6 +42,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
 		public Boolean Settings_Comparator_1_Reset { get; set; }
 
 		[DataMember]
+		public Boolean Settings_USB0_Reset { get; set; }
+
+		[DataMember]
 		public Boolean Settings_RTC0_Reset { get; set; }
 
 	}

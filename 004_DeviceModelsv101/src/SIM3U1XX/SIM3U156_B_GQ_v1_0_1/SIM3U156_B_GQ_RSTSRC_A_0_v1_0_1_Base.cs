@@ -21,6 +21,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 		public const string Settings_Watchdog_Timer_Reset_Name = "Settings_Watchdog_Timer_Reset";
 		public const string Settings_Comparator_0_Reset_Name = "Settings_Comparator_0_Reset";
 		public const string Settings_Comparator_1_Reset_Name = "Settings_Comparator_1_Reset";
+		public const string Settings_USB0_Reset_Name = "Settings_USB0_Reset";
 		public const string Settings_RTC0_Reset_Name = "Settings_RTC0_Reset";
 
 		private bool _Settings_VDD_Monitor_Reset;
@@ -74,6 +75,15 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 			get{ return _Settings_Comparator_1_Reset; } 
 			set { if(_Settings_Comparator_1_Reset != value) { _Settings_Comparator_1_Reset = value; RaisePropertyChanged(Settings_Comparator_1_Reset_Name); } }
 		}
+		private bool _Settings_USB0_Reset;
+		[AppBuilderBool("SI32_RSTSRC_A_enable_usb0_reset_source", -1, "SI32_RSTSRC_A_disable_usb0_reset_source", -1, false, TrueParamName="", FalseParamName="")]
+		[DisplayName("USB0 Reset")]
+		[Category("Properties|Settings")]
+		[SortOrder(100)]
+		public virtual bool Settings_USB0_Reset {
+			get{ return _Settings_USB0_Reset; } 
+			set { if(_Settings_USB0_Reset != value) { _Settings_USB0_Reset = value; RaisePropertyChanged(Settings_USB0_Reset_Name); } }
+		}
 		private bool _Settings_RTC0_Reset;
 		[AppBuilderBool("SI32_RSTSRC_A_enable_rtc0_reset_source", -1, "SI32_RSTSRC_A_disable_rtc0_reset_source", -1, false, TrueParamName="", FalseParamName="")]
 		[DisplayName("RTC0 Reset")]
@@ -106,6 +116,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 		stateObj.Settings_Comparator_0_Reset = this._Settings_Comparator_0_Reset;
 
 		stateObj.Settings_Comparator_1_Reset = this._Settings_Comparator_1_Reset;
+
+		stateObj.Settings_USB0_Reset = this._Settings_USB0_Reset;
 
 		stateObj.Settings_RTC0_Reset = this._Settings_RTC0_Reset;
 
@@ -140,6 +152,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 
 		this.Settings_Comparator_1_Reset = stateObj.Settings_Comparator_1_Reset;
 
+		this.Settings_USB0_Reset = stateObj.Settings_USB0_Reset;
+
 		this.Settings_RTC0_Reset = stateObj.Settings_RTC0_Reset;
 
 		}
@@ -158,7 +172,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
             base.AddSystemIncludeName("si32_device.h");
 
             // Specify the peripheral source file for this peripheral type
-            base.AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c");
+            base.AddSystemSourceName(@"SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c");
 
             // Interrupt Priority
             base.InitializationPriority = 0;

@@ -42,6 +42,9 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1
 		public Boolean Settings_Comparator_1_Reset { get; set; }
 
 		[DataMember]
+		public Boolean Settings_USB0_Reset { get; set; }
+
+		[DataMember]
 		public Boolean Settings_RTC0_Reset { get; set; }
 
 	}
