@@ -1,5 +1,6 @@
 namespace ApplicationBuilder.Output
 {
+    using System;
     using System.Windows.Controls;
     using GalaSoft.MvvmLight.Messaging;
 
@@ -8,7 +9,8 @@ namespace ApplicationBuilder.Output
         public DebugOutputView()
         {
             InitializeComponent();
-            Messenger.Default.Register<OutputMessage>(this, m => textBox.AppendText(m.Message + "\n"));
+            // Messages may come from worker threads (a power model retrieval): append on the view's own thread.
+            Messenger.Default.Register<OutputMessage>(this, m => Dispatcher.BeginInvoke(new Action(() => textBox.AppendText(m.Message + "\n"))));
         }
 
         /// <summary>
