@@ -80,18 +80,18 @@ namespace ApplicationBuilder.PowerTips
                 var item = obj as IAppBuilderObject;
                 if (item.PowerTips != null)
                 {
-                    // This shares the object's own collection rather than copying it, so a later
-                    // Clear on this list empties that object's tips as well.
+                    // This shares the object's own collection rather than copying it, so it is
+                    // replaced, never cleared, when another selection comes.
                     this.PowerTips = item.PowerTips;
                 }
                 else
                 {
-                    this.PowerTips.Clear();
+                    this.PowerTips = new ObservableCollection<string>();
                 }
             }
             else
             {
-                this.PowerTips.Clear();
+                this.PowerTips = new ObservableCollection<string>();
             }
         }
 
