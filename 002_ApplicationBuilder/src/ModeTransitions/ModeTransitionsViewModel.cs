@@ -133,6 +133,7 @@ namespace ApplicationBuilder.ModeTransitions
                 {
                     addModeFrom = value;
                     RaisePropertyChanged(AddModeFromName);
+                    AddTransitionCommand.RaiseCanExecuteChanged();
                 }
             }
         }
@@ -146,6 +147,7 @@ namespace ApplicationBuilder.ModeTransitions
                 {
                     addModeTo = value;
                     RaisePropertyChanged(AddModeToName);
+                    AddTransitionCommand.RaiseCanExecuteChanged();
                 }
             }
         }
