@@ -80,7 +80,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
         #endregion
 
         #region Global Variables
-        private ApplicationBuilder.Common.PinClaimer pinClaimer;
+        private ApplicationBuilder.Common.PinClaimer pinClaimer = new ApplicationBuilder.Common.PinClaimer();
 
         /// <summary>
         /// Holds value for <see cref="ExternalCmosFrequency"/>.
@@ -284,8 +284,6 @@ namespace DeviceModels.v1_1_1.Common.Clocks
         /// </summary>
         public RTC_A_v1_1_1() : base()
         {
-            this.pinClaimer = new ApplicationBuilder.Common.PinClaimer();
-
             // Set defaults
             this.externalCmosFrequency = 16400;
             this.crystalPowerMode = PowerMode.Highest;

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
 
 		#region Fields
 
-		private ApplicationBuilder.Common.PinClaimer pinClaimer;
+		private ApplicationBuilder.Common.PinClaimer pinClaimer = new ApplicationBuilder.Common.PinClaimer();
 		private ulong externalCmosFrequency;
 		private RtcClockingMode clockingMode;
 		private LoadCapacitance crystalLoadCapacitance;
@@ -41,8 +41,6 @@ namespace DeviceModels.v1_1_1.Common.Clocks
 		public RTC_B_v1_1_1()
 			: base()
 		{
-			pinClaimer = new ApplicationBuilder.Common.PinClaimer();
-
 			externalCmosFrequency = 16400;
 			crystalPowerMode = PowerMode.Highest;
 
