@@ -834,7 +834,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             // is the entry flagged true.
             tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Fastest, "SI32_PBHD_A_select_slew_rate", true, "SI32_PBHD_A_SLEW_FASTEST", 1, 0);
             tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Faster, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_FASTER", 1, 0);
-            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slower, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWER", 1, 0);
             tempHDSPB.AddPortBankPropertyFunction("SlewRate", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSlewRate.Slowest, "SI32_PBHD_A_select_slew_rate", false, "SI32_PBHD_A_SLEW_SLOWEST", 1, 0);
             tempHDSPB.AddPortBankPropertyFunction("EnablePortBias", true, "SI32_PBHD_A_enable_bias", false, null, -1, 0);
             tempHDSPB.AddPortBankPropertyFunction("EnablePortBias", false, "SI32_PBHD_A_disable_bias", true, null, -1, 0);
@@ -849,7 +849,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             // Both entries pass an empty string instead of null, with -1, so no extra argument
             // constant is given. Level_Sensitive is the one flagged true.
             tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_disable_kill_signal_deglitch", true, "", -1, 0);
-            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.RawKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
+            tempHDSPB.AddPortBankPropertyFunction("SafeStateSignalMode", ApplicationBuilder.Model.HighDrivePortBank.HighDrivePortBankSafeStateSignalMode.DeglitchedKillSignal, "SI32_PBHD_A_enable_kill_signal_deglitch", false, "", -1, 0);
             // Each high-drive pin lists its selectable functions through one per-pin select call.
             // GPIO is the entry flagged true on every pin.
             tempPIF = new ApplicationBuilder.Model.PinInputFunction("GPIO", "SI32_PBHD_A_select_pin0_function", "SI32_PBHD_A_FUNCTION_GPIO", 1, true);
