@@ -8,9 +8,7 @@ using System; using System.Collections.Generic; using System.Linq; using System.
             public SIM3C136_B_GM_LDO_A_0_v1_1_2_Base() : base() {
 				AddSystemIncludeName("SI32_LDO_A_Type.h");
 				AddSystemIncludeName("si32_device.h");
-				// The source file is added for the SIM3C1XX family and only for the toolchain
-				// given.
-				AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+				AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 				InitializationPriority = 0;
 				Revision = "A";
 				BasePtrAddress = "SI32_LDO_0"; 

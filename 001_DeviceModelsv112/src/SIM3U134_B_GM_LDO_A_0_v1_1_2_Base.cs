@@ -97,11 +97,9 @@ namespace DeviceModels. v1_1_2 . SIM3U1XX . SIM3U134_B_GM_v1_1_2 {
         }
 
         public SIM3U134_B_GM_LDO_A_0_v1_1_2_Base() {
-            // These headers and HAL source are added only for this block; the source file is tied
-            // to the three listed toolchains.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.All);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

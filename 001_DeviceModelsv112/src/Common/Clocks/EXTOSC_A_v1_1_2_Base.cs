@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.Common.Clocks
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes leave escaped backslashes in the stored path text, not
 			// single separators.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTOSC_A_Type.c", AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTOSC_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A";
 			// The "Is External Oscillator Valid" key registered here is what
 			// GenerateSourceSequence later passes to GeneratePollingCode.

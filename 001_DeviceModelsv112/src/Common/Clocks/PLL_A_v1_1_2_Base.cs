@@ -395,13 +395,9 @@ namespace DeviceModels.v1_1_2.Common.Clocks {
 			base.AddSystemIncludeName("SI32_PLL_A_Type.h");
 			base.AddSystemIncludeName("si32_device.h");
 
-			// The source file is registered for the three listed toolchains only. A project built
-			// with any other toolchain does not get this file from this registration.
 			base.AddSystemSourceName("SiM3xxxx",
 				@"si32Hal\\SI32_Modules\\SI32_PLL_A_Type.c",
-				AssociatedToolchain.Gcc |
-				AssociatedToolchain.Keil |
-				AssociatedToolchain.Iar
+				AssociatedToolchain.All
 			);
 
 			// Default Revision

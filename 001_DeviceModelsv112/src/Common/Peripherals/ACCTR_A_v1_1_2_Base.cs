@@ -2892,8 +2892,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddFunctionPriority("SI32_ACCTR_A_start_sequencer", -1);
             this.AddSystemIncludeName("SI32_ACCTR_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            // The source file is registered for the KeilC51 toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
             // The third argument is passed as the string "false", not as a bool.
             this.AddPollFunction("Is Write In Progress", "SI32_ACCTR_A_is_write_in_progress", "false");

@@ -620,7 +620,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes inside a normal string literal give two backslash characters
 			// in the stored path.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

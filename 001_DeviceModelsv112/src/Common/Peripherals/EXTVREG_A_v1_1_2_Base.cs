@@ -977,9 +977,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // building for the specified tool chains
              AddSystemIncludeName("SI32_EXTVREG_A_Type.h");
              AddSystemIncludeName("si32_device.h");
-             // This source file is registered only for the KEIL_8051 toolchain, while the two
-             // header includes above carry no toolchain.
-             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.Keil);
+             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.All);
         	// The revision letter is set last, after the include and source names are registered.
         	Revision = "A";
         }

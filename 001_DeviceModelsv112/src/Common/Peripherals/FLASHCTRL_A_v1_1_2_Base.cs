@@ -151,7 +151,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
       AddSystemIncludeName("si32_device.h");
       // The doubled backslashes are literal in a verbatim string, so the path really holds two
       // backslashes between each folder.
-      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.Keil);
+      AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.All);
       Revision = "A";
     }
 

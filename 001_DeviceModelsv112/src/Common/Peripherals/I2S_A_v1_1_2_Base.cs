@@ -1511,7 +1511,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // In a regular C# string literal, each "\\\\" becomes two backslash characters. The
             // stored path therefore reads si32Hal\\SI32_Modules\\SI32_I2S_A_Type.c, with doubled
             // separators, exactly as given.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
             // The two poll functions share the SI32_I2S_A prefix used by the attribute call names
             // above, so they name library routines in the same module as the setters.

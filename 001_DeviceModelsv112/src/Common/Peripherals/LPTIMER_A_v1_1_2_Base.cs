@@ -385,7 +385,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // Set Base Class Properties
             AddSystemIncludeName("SI32_LPTIMER_A_Type.h");            
             AddSystemIncludeName("si32_device.h");            
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.Keil);            
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.All);            
             Revision = "A";
             // These names are what GeneratePollingCode looks up; the generated code waits until
             // the status call returns true.

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             // The doubled backslashes are deliberate in a regular string: each pair yields two
             // backslash characters, presumably escaped again when the path is written into
             // generated output.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.All);
             // Revision "A" matches the SPI_A driver prefix used for every call and header in this
             // class.
             this.Revision = "A";

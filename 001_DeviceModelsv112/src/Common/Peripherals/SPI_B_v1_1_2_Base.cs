@@ -486,7 +486,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in the literal give two backslash characters in each path
 			// separator of the string.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", AssociatedToolchain.All);
 			// This marks the peripheral as revision B, matching the SPI_B names used throughout
 			// the class.
 			Revision = "B";

@@ -349,11 +349,9 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         public SSG_A_v1_1_2_Base()
             : base()
         {
-            // Every SSG model contributes these headers and the HAL source file to the generated
-            // project; the source file is tied to the Keil toolchain only.
             AddSystemIncludeName("SI32_SSG_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SSG_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
         #endregion // Autogen

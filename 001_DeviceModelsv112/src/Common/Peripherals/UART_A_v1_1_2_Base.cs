@@ -1663,9 +1663,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             
             // The C# literal doubles each escape, so every "\\\\" becomes two backslash characters
-            // in the stored path, for example si32Hal\\SI32_Modules\\SI32_UART_A_Type.c. The file
-            // is tied to the Keil toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.Keil);
+            // in the stored path, for example si32Hal\\SI32_Modules\\SI32_UART_A_Type.c.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.All);
             // Revision letter for this peripheral model. It is a plain string, and the constructor
             // sets it to "A" on every instance.
             Revision = "A";

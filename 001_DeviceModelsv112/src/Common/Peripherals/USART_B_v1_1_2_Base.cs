@@ -1667,16 +1667,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
 
             // The doubled backslashes are escaped once more by C# itself, so the string holds two
-            // backslash characters at each separator. The path is registered for the listed
-            // toolchains, combined with bitwise OR. A toolchain left out of this set does not get
-            // the driver source added.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.Iar 
-																									 | AssociatedToolchain.Keil 
-																									 | AssociatedToolchain.Iar 
-																									 | AssociatedToolchain.Iar 
-																									 | AssociatedToolchain.Keil 
-																									 | AssociatedToolchain.Keil 
-																									 | AssociatedToolchain.Keil);
+            // backslash characters at each separator.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", AssociatedToolchain.All);
 
                         // Revision letter of this peripheral model; it should stay in line with
                         // the USART_B type used in the include and source names above.

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddSystemIncludeName("SI32_VREF_B_Type.h");
             this.AddSystemIncludeName("si32_device.h");
 
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.All);
 
             this.Revision = "B";
         }

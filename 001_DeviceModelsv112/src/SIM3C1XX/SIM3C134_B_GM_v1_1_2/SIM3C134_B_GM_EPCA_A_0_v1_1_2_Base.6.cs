@@ -159,8 +159,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			// the next line.
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// With the verbatim string, each doubled backslash stays as two backslash characters
-			// in the stored path. This source file is tied to the KEIL toolchain only.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+			// in the stored path.
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			// Generated code refers to the peripheral by this base pointer name. Channel handlers

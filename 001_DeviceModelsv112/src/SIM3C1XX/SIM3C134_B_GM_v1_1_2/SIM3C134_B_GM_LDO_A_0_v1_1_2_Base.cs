@@ -155,7 +155,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // Set Base Class Properties
             AddSystemIncludeName("SI32_LDO_A_Type.h");            
             AddSystemIncludeName("si32_device.h");            
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);            
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);            
             // Priority 0; the LOCK model sets -1, so this ordering value differs between the two
             // models.
             InitializationPriority = 0;

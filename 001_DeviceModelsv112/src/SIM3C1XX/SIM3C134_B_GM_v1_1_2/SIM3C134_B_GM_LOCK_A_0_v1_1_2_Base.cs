@@ -151,7 +151,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // Set Base Class Properties
             AddSystemIncludeName("SI32_LOCK_A_Type.h");            
             AddSystemIncludeName("si32_device.h");            
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil);            
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);            
             // -1 is below the 0 that the LDO model sets, so this ordering value differs from the
             // LDO's.
             InitializationPriority = -1;

@@ -806,10 +806,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
     #region Constructors
 		public SIM3C134_B_GM_PCA_A_0_v1_1_2_Base() : base()
         {
-            // The header is added for every toolchain, while the matching source below is tied
-            // only to the IAR and Simplicity Studio toolchains.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             // This is the module-level base pointer; the channel-level routines are given

@@ -748,7 +748,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2 {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The verbatim-free literal "\\\\" yields two backslash characters in the stored path,
             // not one.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The initialization priority is 0 and the revision is "A" for this peripheral
             // instance.
             InitializationPriority = 0;

@@ -80,8 +80,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
         public SIM3C136_B_GM_LOCK_A_0_v1_1_2_Base() {
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // This source file is attached only for the GCC toolchain.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // A priority of -1 here, against 0 for the low-power timer, orders the lock setup
             // relative to other peripherals.
             InitializationPriority = -1;

@@ -172,8 +172,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			// adds, because the channel interrupt functions below come from the channel module.
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The regular string literal has each doubled pair unescape to two backslash
-			// characters at runtime, not one. This source file is tied to the Keil toolchain only.
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+			// characters at runtime, not one.
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			// Zero is the initialization priority given to this peripheral relative to others in
 			// generated code.
 			this.InitializationPriority = 0;

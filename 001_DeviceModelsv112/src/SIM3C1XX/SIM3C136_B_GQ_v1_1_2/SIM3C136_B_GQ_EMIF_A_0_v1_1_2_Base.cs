@@ -1637,11 +1637,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             // these modules.
             AddSystemIncludeName(@"SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName(@"SI32_PBCFG_A_Type.h");
-            // The source files are tied to one toolchain value. The first argument groups the
-            // module file under the family-wide set and the port bank file under this device
-            // family.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
-            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            // The first argument groups the module file under the family-wide set and the
+            // port bank file under this device family.
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
+            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The initialization priority is set to 0. Its effect on when this peripheral is
             // initialized relative to others is decided outside this class.
             InitializationPriority = 000;

@@ -92,7 +92,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             base.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim path are kept as written in the text that is
             // generated.
-            base.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
+            base.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             base.InitializationPriority = 0;
             base.Revision = "A";
             base.BasePtrAddress = "SI32_LDO_0";

@@ -105,7 +105,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 		{
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 			// LOCK takes priority -1, one below LPTIMER's 0, which sets where its setup falls in
 			// generated initialization.
 			InitializationPriority = -1;

@@ -155,9 +155,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             // call SI32_EPCACH_A functions.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The path keeps doubled backslashes in the string itself, because "\\\\" in a C#
-            // literal is two backslash characters. The file is tied only to the Simplicity Studio
-            // toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            // literal is two backslash characters.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The initialization priority is 0, the value the tool uses to order setup of this
             // peripheral among others.
             this.InitializationPriority = 0;

@@ -17,9 +17,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
         {
             base.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // Each path separator is written as \\\\ in C# source, so the stored string holds two
-            // literal backslashes per separator. The flags are OR'd, so this source is attached
-            // only for the IAR_ARM and GCC_ARM toolchains.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc);
+            // literal backslashes per separator.
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             base.InitializationPriority = 0;
             base.Revision = "A";

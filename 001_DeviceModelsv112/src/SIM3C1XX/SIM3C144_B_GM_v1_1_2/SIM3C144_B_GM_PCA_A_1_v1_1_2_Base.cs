@@ -882,8 +882,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In a regular C# literal, "\\\\" yields two backslash characters in the stored path.
-			// The file is tied to the KEIL toolchain only.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			// The channel attributes and handlers use SI32_PCA_1_CH0 and SI32_PCA_1_CH1, which

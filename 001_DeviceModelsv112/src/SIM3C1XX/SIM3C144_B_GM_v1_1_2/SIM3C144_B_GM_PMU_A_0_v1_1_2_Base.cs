@@ -530,7 +530,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The verbatim string keeps the doubled backslashes literally, so the stored path
             // contains two backslashes between each folder name.
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is assigned to this peripheral's initialization; changing it alters where
             // its generated setup runs relative to other peripherals.
             InitializationPriority = 0;

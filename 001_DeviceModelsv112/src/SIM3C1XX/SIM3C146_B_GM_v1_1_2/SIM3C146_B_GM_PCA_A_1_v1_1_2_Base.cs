@@ -842,8 +842,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In a regular C# string each "\\\\" becomes two backslash characters. The stored path
 			// is therefore si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c with doubled separators.
-			// This source is registered only for the IAR toolchain.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
 			// The initialization priority is 0 for this peripheral.
 			InitializationPriority = 0;

@@ -399,7 +399,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
             AddSystemIncludeName("si32_device.h");
             // Backslashes are escaped twice in the literal, so the stored path keeps doubled
             // separators; this appears to be meant for a later escaping step.
-            AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c",AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c",AssociatedToolchain.All);
             // Priority 0 places PMU setup first among peripherals ordered by this value.
             InitializationPriority = 0;
             Revision = "A";

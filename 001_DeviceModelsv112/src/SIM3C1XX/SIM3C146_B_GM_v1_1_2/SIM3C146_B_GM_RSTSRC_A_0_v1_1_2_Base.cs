@@ -186,7 +186,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
         {
             this.AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is the initialization order given to this block among the peripherals.
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             // SI32_PCACH_A functions named by the attributes below; the double-escaped backslashes
             // leave a literal pair of backslashes in the path string.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");            
-            AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",AssociatedToolchain.All);
             
             // Priority zero is this peripheral's place in the generated initialization order
             // relative to other peripherals.

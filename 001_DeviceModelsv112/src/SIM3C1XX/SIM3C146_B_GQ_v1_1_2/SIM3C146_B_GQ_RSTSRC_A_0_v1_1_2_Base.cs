@@ -18,8 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
 
             this.AddSystemIncludeName("si32_device.h");
 
-            // Adds the reset-source driver source for the Simplicity Studio toolchain only.
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 
             // Priority 0 is the lowest value this constructor can set; how it orders
             // initialization against other peripherals is decided by the base class.

@@ -172,9 +172,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             // interrupts below call SI32_EPCACH_A functions through a per-channel base address.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // In a verbatim string each doubled backslash stays as two characters in the stored
-            // path. The toolchain flags are combined with a bitwise OR, so this source is
-            // associated with all three listed toolchains at once.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
+            // path.
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
             // Priority 0 is passed to the tool as this peripheral's initialization priority.
             InitializationPriority = 0;

@@ -102,11 +102,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 
         public SIM3C154_B_GM_LDO_A_0_v1_1_2_Base()
         {
-            // Adds the LDO type header, the device header and the SiM3C1xx LDO source file for the
-            // SimplicityIDE toolchain.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
             int configurationPriority = 0;
             this.InitializationPriority = configurationPriority;

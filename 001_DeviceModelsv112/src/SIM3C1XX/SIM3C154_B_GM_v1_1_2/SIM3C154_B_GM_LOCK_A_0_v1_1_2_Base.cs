@@ -91,8 +91,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2 {
         public SIM3C154_B_GM_LOCK_A_0_v1_1_2_Base() {
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// The source file is registered for the GNU, IAR and Keil ARM toolchains only.
-			AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c",ApplicationBuilder.Model.AssociatedToolchain.Gcc|ApplicationBuilder.Model.AssociatedToolchain.Iar|ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c",ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Priority -1 here against 0 for the timer sets the order of generated initialization
 			// between peripherals.
 			InitializationPriority = -1;

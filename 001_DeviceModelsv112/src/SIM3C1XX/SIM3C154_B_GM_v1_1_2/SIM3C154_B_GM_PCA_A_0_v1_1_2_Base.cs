@@ -778,7 +778,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
       // The doubled backslashes in this verbatim-free literal yield two backslash characters per
       // separator in the stored path string, so the value carries escaped separators rather than
       // single ones.
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
       //  InitializationPriority:
       InitializationPriority = 0;

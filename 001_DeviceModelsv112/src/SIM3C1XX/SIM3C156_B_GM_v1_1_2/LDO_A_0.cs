@@ -114,9 +114,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			// Both headers are always added for generated code.
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// The doubled backslashes in the literal become the escaped path text. The source file
-			// is attached only for the IAR toolchain.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar);
+			// The doubled backslashes in the literal become the escaped path text.
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			// The instance identity is base pointer SI32_LDO_0, revision "A" and priority 0.

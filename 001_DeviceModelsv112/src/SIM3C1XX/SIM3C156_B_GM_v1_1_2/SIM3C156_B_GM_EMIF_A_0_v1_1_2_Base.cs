@@ -26,10 +26,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
             //Add Include Files to support functions.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            // These two source files are registered only for the GCC toolchain. The two headers
-            // above are registered with no toolchain restriction.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Gcc);
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
           
             //Initialize the peripheral model. 
             

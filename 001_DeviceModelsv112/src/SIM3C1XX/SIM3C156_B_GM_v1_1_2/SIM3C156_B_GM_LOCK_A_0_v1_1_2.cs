@@ -93,7 +93,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2 {
         public SIM3C156_B_GM_LOCK_A_0_v1_1_2_Base() {
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 			// A priority of -1 places the lock before the timer, which uses 0, if lower values are
 			// initialized earlier.
 			InitializationPriority = -1;

@@ -741,7 +741,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			// These register the channel type's header and source with generated code. The doubled
 			// escape produces two literal backslashes in each path separator of the source path.
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			
 			// This sets the value of InitializationPriority for this peripheral; how it orders
 			// initialisation is decided outside this class.

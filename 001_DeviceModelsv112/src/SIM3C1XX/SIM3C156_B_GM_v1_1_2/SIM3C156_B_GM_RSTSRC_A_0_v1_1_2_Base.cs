@@ -231,10 +231,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
         {
 			// Add generic SI32_RSTSRC_A includes and sources
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
-			// Headers are named without a toolchain, while the source below is added for the Keil
-			// 8051 toolchain only.
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			// Priority 0 sets where this unit falls in the initialization order.
 			InitializationPriority = 0;
 			Revision = "A";	

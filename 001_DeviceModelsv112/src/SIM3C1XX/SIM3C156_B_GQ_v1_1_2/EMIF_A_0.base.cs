@@ -950,9 +950,9 @@ Non_Muxed_Mode,
             // actual value. For example, the path becomes
             // si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c, with doubled separators in the text
             // passed on. The first argument groups the source under "SiM3xxxx".
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
             // The PBCFG source is filed under "SIM3C1XX" rather than "SiM3xxxx".
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // "SI32_EMIF_0" is the peripheral base. The per-interface attributes use its IF0 and

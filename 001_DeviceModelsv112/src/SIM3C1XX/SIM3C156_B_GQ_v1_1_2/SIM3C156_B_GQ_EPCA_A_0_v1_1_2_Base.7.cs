@@ -171,9 +171,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         {
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The path is written with doubled backslashes inside a normal string literal, so each
-            // separator in the stored value is two backslash characters. The file is tied to the
-            // KEIL toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            // separator in the stored value is two backslash characters.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             // A priority of 0 is this peripheral's slot in the initialization order used by the
             // tool.

@@ -112,10 +112,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         public SIM3C156_B_GQ_LDO_A_0_v1_1_2_Base()
         {
             // The headers and the HAL source are registered so that generated code compiles
-            // against the LDO driver. The source path applies to the Si32_v4 toolchain.
+            // against the LDO driver.
             AddSystemIncludeName ("SI32_LDO_A_Type.h");
             AddSystemIncludeName ("si32_device.h");
-            AddSystemSourceName ("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName ("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
             
             Revision = "A";

@@ -1003,7 +1003,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         public SIM3C156_B_GQ_PCA_A_0_v1_1_2_Base()
         {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // The peripheral's initialization priority is set to 0.
             InitializationPriority = 0;
             Revision = "A";

@@ -211,9 +211,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 			
 			this.AddSystemIncludeName("si32_device.h");
 			
-			// The escaped backslashes in a verbatim string stay doubled in the path. The file is
-			// tied only to the KEIL and SiSDK_v3 toolchains.
-			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+			// The escaped backslashes in a verbatim string stay doubled in the path.
+			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			
             // Initialization priority 0 for this peripheral.
             this.InitializationPriority = 0;

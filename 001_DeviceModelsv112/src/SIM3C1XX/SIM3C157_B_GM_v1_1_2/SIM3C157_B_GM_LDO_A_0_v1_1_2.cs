@@ -113,9 +113,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// The doubled backslashes are kept in the string as written. This source file is added
-			// only for the IAR toolchain.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar);
+			// The doubled backslashes are kept in the string as written.
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_LDO_0";

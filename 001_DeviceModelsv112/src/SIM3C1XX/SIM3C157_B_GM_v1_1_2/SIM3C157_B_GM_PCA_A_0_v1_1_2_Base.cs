@@ -724,8 +724,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
         public SIM3C157_B_GM_PCA_A_0_v1_1_2_Base(){
             AddSystemIncludeName ("SI32_PCACH_A_Type.h");
             // The doubled backslashes in the verbatim-free literal produce two backslash
-            // characters in the stored path string. The file is tied to the KEIL toolchain only.
-            AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            // characters in the stored path string.
+            AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             // Channel-level calls use SI32_PCA_0_CH0 and SI32_PCA_0_CH1 through their own BasePtr

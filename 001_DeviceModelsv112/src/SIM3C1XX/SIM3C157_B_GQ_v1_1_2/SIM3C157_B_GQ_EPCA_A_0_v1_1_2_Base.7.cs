@@ -176,9 +176,7 @@ Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = readVariable.Ch5
             // the same channel type.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 
-            // The source is attached only for the toolchain named here and is grouped under the
-            // "SiM3xxxx" family key.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             // An initialization priority of zero is set for this peripheral; changing it can
             // change where its setup code lands relative to other peripherals in the generated

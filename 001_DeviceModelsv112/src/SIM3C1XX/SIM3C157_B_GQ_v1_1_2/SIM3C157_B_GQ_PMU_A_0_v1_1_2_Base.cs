@@ -195,7 +195,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 		{
 			AddSystemIncludeName("SI32_PMU_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Gcc | AssociatedToolchain.Gcc | AssociatedToolchain.Iar | AssociatedToolchain.Iar);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			// Priority 0 together with the base pointer name decides where this peripheral's
 			// initialization lands in the generated code.
 			InitializationPriority = 0;

@@ -106,9 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// The doubled backslashes are kept as written; the source is added for the IAR, Keil
-			// and GNU ARM toolchains.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 
 			Revision = "A";

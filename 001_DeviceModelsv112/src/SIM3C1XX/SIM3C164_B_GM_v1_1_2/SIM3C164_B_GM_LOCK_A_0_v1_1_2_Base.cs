@@ -116,8 +116,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         {
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The HAL source is registered only for the ARM GNU toolchain given here.
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // Priority -1 sets where this peripheral falls in the generated initialization order
             // relative to others, such as the timer at 0.
             InitializationPriority = -1;

@@ -50,7 +50,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The C# literal "\\\\" holds two backslash characters, so the stored path has doubled
             // separators.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // Other peripherals may be ordered against this priority value, so changing it can
             // move this peripheral's place among them.
             this.InitializationPriority = 0;

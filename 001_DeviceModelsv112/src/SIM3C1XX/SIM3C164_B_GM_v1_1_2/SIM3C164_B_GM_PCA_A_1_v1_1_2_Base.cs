@@ -27,8 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         {
             // Object Properties
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            // This HAL source file is registered only for the KEIL toolchain.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             // Every channel-level base pointer below (SI32_PCA_1_CH0, SI32_PCA_1_CH1) belongs to

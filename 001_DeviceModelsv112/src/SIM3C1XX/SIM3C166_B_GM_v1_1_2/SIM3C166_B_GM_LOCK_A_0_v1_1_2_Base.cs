@@ -174,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 
             this.AddSystemIncludeName("si32_device.h");
 
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc | AssociatedToolchain.Keil | AssociatedToolchain.Iar | AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // A priority of -1 places this peripheral ahead of those at 0, such as the low-power
             // timer, if lower values initialize first.

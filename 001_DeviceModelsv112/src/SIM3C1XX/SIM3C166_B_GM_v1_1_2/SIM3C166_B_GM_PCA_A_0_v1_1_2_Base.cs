@@ -756,9 +756,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			: base()
 		{
 			this.AddSystemIncludeName( "SI32_PCACH_A_Type.h" );
-			// The HAL channel source is added only for the toolchains flagged here; the doubled
-			// backslashes are kept as written because the path is emitted into generated text.
-			this.AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc | AssociatedToolchain.All );
+			this.AddSystemSourceName( "SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All );
 			// An initialization priority of zero; its meaning relative to other peripherals is
 			// decided by the caller that orders initialization.
 			this.InitializationPriority = 0;

@@ -933,7 +933,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // In C source the doubled backslashes in this literal become two backslash characters
             // at each path separator.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Every BasePtr in this class, such as SI32_PCA_1_CH0, is derived from this base

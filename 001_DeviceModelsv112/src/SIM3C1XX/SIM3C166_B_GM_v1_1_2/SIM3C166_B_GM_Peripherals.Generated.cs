@@ -160,8 +160,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             // which calls the SI32_EPCACH_A functions below can compile.
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // This is a verbatim string, so the doubled backslashes stay as two characters each in
-            // the stored path. The source is tied only to the SiliconLabsIDE toolchain.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            // the stored path.
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // The module-wide handlers and generated setup code address the module through this

@@ -201,7 +201,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2 {
             this.AddSystemIncludeName("si32_device.h");
             // The path is a C# regular string literal, so every pair of backslashes becomes one
             // backslash in the stored string.
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_RSTSRC_0";

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
         {
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             
 
             // Priority 0 for this block during initialization.

@@ -112,9 +112,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
         public SIM3C167_B_GM_LDO_A_0_v1_1_2_Base()
         {
              
-            // Only this model adds system include and source files; the source is registered for
-            // the two listed toolchains combined as flags.
-            this.AddSystemIncludeName("SI32_LDO_A_Type.h");this.AddSystemIncludeName("si32_device.h");this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+            this.AddSystemIncludeName("SI32_LDO_A_Type.h");this.AddSystemIncludeName("si32_device.h");this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
        
             this.Revision = "A";

@@ -124,7 +124,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 			
 			// This peripheral is given -1 while the timer is given 0.
 			InitializationPriority = -1;

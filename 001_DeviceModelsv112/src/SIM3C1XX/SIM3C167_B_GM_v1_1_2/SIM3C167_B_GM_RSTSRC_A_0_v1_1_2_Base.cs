@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 			
 			AddSystemIncludeName("si32_device.h"); // Hardware Base Address - SI32_RSTSRC->BaseAddress
 			
-			AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			
 			InitializationPriority = 0;
 			Revision = "A";

@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // The path is written with doubled escapes. Each "\\\\" in this C# literal becomes two
             // backslash characters in the stored string, so the value is meant to be escaped again
             // further down the line.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			
 			// A priority of zero places this block's initialization at the level the code
 			// generator treats as zero. Changing it changes where the EPCA setup falls relative to

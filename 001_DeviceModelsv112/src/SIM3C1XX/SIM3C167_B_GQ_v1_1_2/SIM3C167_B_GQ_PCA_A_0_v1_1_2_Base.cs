@@ -732,9 +732,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // The header and source are registered so that generated firmware can compile the
             // channel driver calls named in the attributes.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            // The source is registered for the three toolchains combined with bitwise OR, so each
-            // flag must be a distinct bit.
-            this.AddSystemSourceName(("SiM3xxxx"), (@"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c"), AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Iar);
+            this.AddSystemSourceName(("SiM3xxxx"), (@"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c"), AssociatedToolchain.All);
             // Priority 0 is passed on as given. How it orders this module's initialization against
             // others is decided outside this class.
             this.InitializationPriority = 0;

@@ -213,9 +213,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
 
 			this.AddSystemIncludeName("si32_device.h");
 
-			// The HAL source is tied to the Keil toolchain only. The doubled backslashes remain in
-			// the path string itself.
-			this.AddSystemSourceName("SIM3L1XX","si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			// The doubled backslashes remain in the path string itself.
+			this.AddSystemSourceName("SIM3L1XX","si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
 			this.InitializationPriority = 0;
 			

@@ -175,7 +175,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // Because the string is verbatim, each "\\" stays two backslash characters rather than
             // one. The path therefore reaches the tool exactly as written.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             // Every instance of this type starts with initialization priority 0.
             InitializationPriority = 0;

@@ -148,8 +148,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             // header together with the device header.
             AddSystemIncludeName("si32_device.h");
 
-            // Toolchains.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // Initialization Priority.
             InitializationPriority = -1;

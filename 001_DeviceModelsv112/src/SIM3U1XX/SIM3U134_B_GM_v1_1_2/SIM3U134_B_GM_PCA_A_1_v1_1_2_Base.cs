@@ -28,9 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			// module.
 			this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
-			// This source file is registered only for the toolchain named here. Any other
-			// toolchain association has to be added separately.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\SI32_Modules\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\SI32_Modules\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
 			// Priority 0 is set explicitly here rather than left to the base constructor.
 			this.InitializationPriority = 0;

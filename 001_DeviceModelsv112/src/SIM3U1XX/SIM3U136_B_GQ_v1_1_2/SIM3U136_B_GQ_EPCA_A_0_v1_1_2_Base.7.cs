@@ -169,11 +169,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
             // source. Both name the EPCACH_A type, which provides the per-channel functions
             // referenced by the channel interrupts.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-            // The source path is tied only to AssociatedToolchain.Keil. In a regular C# string,
-            // "\\\\" yields two backslash characters, so the stored path holds a doubled backslash
-            // at each separator. If the literal is changed to a single escaped backslash, the
-            // stored text changes too.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            // In a regular C# string, "\\\\" yields two backslash characters, so the stored path
+            // holds a doubled backslash at each separator. If the literal is changed to a single
+            // escaped backslash, the stored text changes too.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             // Revision "A" matches the "_A" suffix on the SI32_EPCA_A and SI32_EPCACH_A function
             // names used below.

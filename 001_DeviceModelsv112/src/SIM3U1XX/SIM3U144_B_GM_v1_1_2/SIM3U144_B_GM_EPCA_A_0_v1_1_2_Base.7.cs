@@ -170,9 +170,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             // enable and disable calls below use SI32_EPCACH_A functions rather than SI32_EPCA_A
             // ones.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-            // The source file is tied only to the SimplicityStudio toolchain, so other toolchains
-            // do not receive it through this call.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // This name is written into the generated calls that act on the whole timer.

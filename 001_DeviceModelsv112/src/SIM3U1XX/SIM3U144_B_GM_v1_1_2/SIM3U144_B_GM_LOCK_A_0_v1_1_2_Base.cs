@@ -151,7 +151,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
             this.AddSystemIncludeName( "si32_device.h" );
             // The doubled backslashes in the literal produce two backslash characters in the
             // stored path.
-            this.AddSystemSourceName( "SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc );
+            this.AddSystemSourceName( "SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All );
 
 
             #endregion // Peripheral Source File Definition

@@ -135,9 +135,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 		public SIM3U144_B_GM_PCA_A_0_v1_1_2_Base()
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			// The source file is registered for the IAR, GCC and Keil ARM toolchains. A toolchain
-			// left out of this mask would not get the file.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Gcc | AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_PCA_0";

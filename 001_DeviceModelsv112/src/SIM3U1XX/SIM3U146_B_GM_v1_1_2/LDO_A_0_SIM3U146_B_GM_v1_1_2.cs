@@ -134,7 +134,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in this verbatim-free literal give two backslash characters
 			// per separator in the resulting string.
-			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.Gcc|AssociatedToolchain.Keil|AssociatedToolchain.Iar);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.All);
 
 			InitializationPriority = 0;
 			Revision = "A";

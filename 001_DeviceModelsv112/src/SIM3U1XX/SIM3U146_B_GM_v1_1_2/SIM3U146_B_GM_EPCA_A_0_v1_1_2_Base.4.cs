@@ -164,9 +164,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			// This header is the channel type used by the per-channel enable and disable functions
 			// below.
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-			// The channel driver source is registered only for the Keil toolchain under the
-			// SiM3xxxx family key.
-			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// This peripheral's initialization priority is 0.
 			InitializationPriority = 0;
 			// The revision letter matches the "A" suffix in the driver and type names used

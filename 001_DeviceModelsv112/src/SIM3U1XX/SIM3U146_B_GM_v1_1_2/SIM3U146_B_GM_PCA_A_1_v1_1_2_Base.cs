@@ -819,7 +819,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// The C# literal "\\\\" yields two backslash characters in the stored path, not one.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			// InitializationPriority is set to 0 for this block.
 			InitializationPriority = 0;
 			Revision = "A";

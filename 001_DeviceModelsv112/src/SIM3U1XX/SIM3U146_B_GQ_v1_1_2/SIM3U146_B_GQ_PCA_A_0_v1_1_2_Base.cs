@@ -56,10 +56,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         public SIM3U146_B_GQ_PCA_A_0_v1_1_2_Base() : 
                 base()
         {
-            // This header and the Keil source below are the driver files the generated project
-            // will include for the channel type.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName( "SiM3xxxx" , "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c" , AssociatedToolchain.Keil);
+            this.AddSystemSourceName( "SiM3xxxx" , "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c" , AssociatedToolchain.All);
             // The initialization priority is 0 and the revision is "A" for this peripheral. The
             // meaning of these values is defined by the base types.
             this.InitializationPriority = 0;

@@ -977,10 +977,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GQ_v1_1_2
         /// </summary>
 		public SIM3U146_B_GQ_PCA_A_1_v1_1_2_Base()
         {
-            // The type header and source are registered per model. The source path keeps doubled
-            // backslashes as written, and it is tied to the Simplicity toolchain only.
+            // The type header and source are registered per model.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // All settings of this model share one initialization priority value.
             InitializationPriority = 0;
             Revision = "A";

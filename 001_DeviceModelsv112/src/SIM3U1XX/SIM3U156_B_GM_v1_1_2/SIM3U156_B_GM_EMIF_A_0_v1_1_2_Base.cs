@@ -1223,14 +1223,11 @@ protected override void LoadState()
 public SIM3U156_B_GM_EMIF_A_0_v1_1_2_Base() : 
         base()
 {
-    // The header names are bare file names. The source entries below pair a group name with a
-    // relative path and tie each file to a single toolchain.
+    // The header names are bare file names.
     this.AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
     this.AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-    // These sources are registered only for the IAR ARM toolchain. Builds for any other toolchain
-    // get no source entry from this call.
-    this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Iar);
-    this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Iar);
+    this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+    this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
     // The initialization priority is fixed at zero here. A subclass that needs a different order
     // must set it after this base constructor runs.
     this.InitializationPriority = 0;

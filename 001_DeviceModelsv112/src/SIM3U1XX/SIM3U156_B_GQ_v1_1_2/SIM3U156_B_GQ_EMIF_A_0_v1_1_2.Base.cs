@@ -1998,10 +1998,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             this.AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             this.AddSystemIncludeName("SI32_PBCFG_A_Type.h");
             // The C# literal "\\\\" yields two backslash characters in the stored path, so each
-            // separator reaches the consumer doubled. These sources are registered only for the
-            // Keil toolchain.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Keil);
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
+            // separator reaches the consumer doubled.
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             // This sets the initialization priority to 0 and the revision to "A".
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -93,11 +93,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         public SIM3U156_B_GQ_LDO_A_0_v1_1_2_Base()
             : base()
         {
-            // These headers and the HAL source are added to generated projects for all three
-            // listed toolchains.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Gcc );
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All );
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

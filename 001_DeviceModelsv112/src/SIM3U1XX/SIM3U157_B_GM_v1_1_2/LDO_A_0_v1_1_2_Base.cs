@@ -16,13 +16,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
         public SIM3U157_B_GM_LDO_A_0_v1_1_2_Base()
             : base()
         {
-            // Both headers are registered. The single source file is registered for the IAR,
-            // MDK_ARM and Simplicity toolchains only.
+            // Both headers are registered.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes in this verbatim-free string produce two literal backslashes
 			// in each path separator.
-			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -16,7 +16,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are escaped again in the string, so the stored path keeps a
             // literal double backslash.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // Priority -1 is lower than the timer's 0, so this model is ordered differently from
             // peripherals left at 0 in initialization.
             InitializationPriority = -1;

@@ -181,8 +181,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // driver functions named below.
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The verbatim C# literal "\\\\" yields two backslash characters in the stored path,
-            // one pair for each separator. This source file is added only for the Keil toolchain.
-            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            // one pair for each separator.
+            base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
 
 

@@ -1304,8 +1304,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
             // The "\\\\" in a normal C# string literal becomes two backslash characters. The
             // stored path text is therefore si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c, with
             // doubled separators, and not a single-backslash path.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Priority 0 and revision "A" are fixed for this device model. They are not derived
             // from any of the settings above.
             this.InitializationPriority = 0;

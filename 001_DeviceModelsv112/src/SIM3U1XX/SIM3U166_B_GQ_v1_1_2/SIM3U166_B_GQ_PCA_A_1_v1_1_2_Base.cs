@@ -837,8 +837,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In this regular string literal each pair of backslashes becomes one backslash. The
 			// path therefore keeps two backslashes between segments, which is the form the
-			// consumer receives. The file is registered only for the Keil toolchain.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+			// consumer receives.
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			// The channel-level calls below use SI32_PCA_1_CH0 and SI32_PCA_1_CH1 as their base

@@ -105,10 +105,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             // generated code.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source path is a verbatim string that still contains doubled backslashes, so the
-            // path passes on with both characters of each pair; it is tied to the SIM3U1XX family
-            // and the Keil_51_802 toolchain value.
-            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_LDO_0";

@@ -155,9 +155,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 		public SIM3U167_B_GM_EPCA_A_0_v1_1_2_Base()
 		{
 			base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-			// The path string holds two backslash characters at each separator, and this source
-			// file is registered only for the IAR toolchain, not for any other.
-			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Iar);
+			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Priority, revision and base pointer name are fixed for this block and not read from
 			// saved state.
 			base.InitializationPriority = 0;

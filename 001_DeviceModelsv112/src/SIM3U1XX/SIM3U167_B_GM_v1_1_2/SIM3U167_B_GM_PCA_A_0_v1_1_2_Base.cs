@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
 			// This is a normal string, not a verbatim one, so each "\\\\" becomes two backslash
 			// characters at run time. The path therefore holds doubled separators, and they are
 			// kept as written.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			InitializationPriority = (System.Int32)0;
 			Revision = (System.String)("A");
 			BasePtrAddress = (System.String)("SI32_PCA_0");

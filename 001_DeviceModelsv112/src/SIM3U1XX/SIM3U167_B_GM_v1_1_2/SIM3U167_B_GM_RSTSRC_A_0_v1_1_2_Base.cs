@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
                 AddSystemIncludeName("si32_device.h");
 
             // Add system source file references
-                AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+                AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 
             // Priority 0 for this peripheral's generated initialization, taken as-is from the base
             // class ordering.

@@ -15,12 +15,10 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2 {
 		public SIM3U167_B_GQ_PMU_A_0_v1_1_2_Base()
 			: base()
 		{
-			// Headers and the Keil-only source file registered here are pulled into generated
-			// projects for this peripheral.
 			AddSystemIncludeName("SI32_PMU_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes yield two literal backslash characters in the path string.
-			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			
 			// Priority 0 sets where this peripheral's initialization falls relative to others that
 			// use a different value.

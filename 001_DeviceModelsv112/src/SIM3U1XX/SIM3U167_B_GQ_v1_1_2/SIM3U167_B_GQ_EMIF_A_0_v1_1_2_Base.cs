@@ -1176,8 +1176,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			Revision = "A";
 			AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
 			AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Keil);
-			AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+			AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
 			// Initialization priority 0 for this peripheral.
 			InitializationPriority = 0;
         }

@@ -119,7 +119,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			// this peripheral.
 			this.AddSystemIncludeName("SI32_LDO_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
-			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_LDO_0";

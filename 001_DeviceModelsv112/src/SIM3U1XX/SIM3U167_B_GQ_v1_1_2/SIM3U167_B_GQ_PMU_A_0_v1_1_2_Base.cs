@@ -394,7 +394,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
       {
                         this.AddSystemIncludeName( "SI32_RSTSRC_A_Type.h");
 		         this.AddSystemIncludeName( "si32_device.h");
-				 this.AddSystemSourceName( "SIM3U1XX",  @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+				 this.AddSystemSourceName( "SIM3U1XX",  @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 				 // Initialization priority 0 places this block relative to other peripherals when
 				 // initialization code is ordered.
 				 this.InitializationPriority = (int)0;

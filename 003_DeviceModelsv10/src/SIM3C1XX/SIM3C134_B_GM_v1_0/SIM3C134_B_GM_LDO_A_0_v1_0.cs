@@ -22,7 +22,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
 		{
 		AddSystemIncludeName("SI32_LDO_A_Type.h");
 		AddSystemIncludeName("si32_device.h");
-		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 		
 		// Priority 0 orders this peripheral's start-up code relative to others, for example after
 		// LOCK0 at -1, if lower values are emitted first.

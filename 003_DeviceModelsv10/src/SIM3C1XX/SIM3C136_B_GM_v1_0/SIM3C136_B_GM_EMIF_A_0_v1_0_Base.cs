@@ -1538,7 +1538,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 			
             // This source is registered under the device family group, while the one above is
             // under the shared group.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
 			
             #endregion
 

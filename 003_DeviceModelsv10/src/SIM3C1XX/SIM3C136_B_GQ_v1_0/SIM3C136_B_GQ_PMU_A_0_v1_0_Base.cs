@@ -267,8 +267,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             // peripheral.
             AddSystemIncludeName(@"SI32_PMU_A_Type.h");
             AddSystemIncludeName(@"si32_device.h");
-            // The HAL source is registered only for the Keil4 toolchain here.
-            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 decides where this peripheral falls in the order of generated
             // initialization.
             InitializationPriority = 0;

@@ -106,7 +106,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 			AddSystemIncludeName( "si32_device.h" );
 			// Inside a verbatim string the doubled backslashes stay doubled in the path that is
 			// passed on.
-			AddSystemSourceName( "SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil );
+			AddSystemSourceName( "SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All );
 
             InitializationPriority = 0;
             Revision = "A";

@@ -34,9 +34,9 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
 			// Each "\\\\" in a regular C# literal yields two backslash characters in the stored
-			// path, not one. The path is tied to the KeilC51 toolchain only.
+			// path, not one.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
 			// Priority 0 is kept as given. Its meaning is decided by whatever orders
 			// initialization, not by this class.
 			InitializationPriority = 0;

@@ -23,9 +23,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
 
-            // The verbatim string keeps the doubled backslashes literally. The source is
-            // registered for the Keil toolchain only.
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
+            // The verbatim string keeps the doubled backslashes literally.
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0;
             this.Revision = "A";

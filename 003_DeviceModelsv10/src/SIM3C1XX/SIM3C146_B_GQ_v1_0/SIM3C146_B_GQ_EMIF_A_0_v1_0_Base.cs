@@ -1420,7 +1420,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
             // Doubled backslashes inside a verbatim string stay as two characters in the path;
             // this is the value the build step receives.
             this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
-            this.AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Priority 0 decides where this peripheral's initialization falls relative to others
             // in the generated code.
             this.InitializationPriority = 0;

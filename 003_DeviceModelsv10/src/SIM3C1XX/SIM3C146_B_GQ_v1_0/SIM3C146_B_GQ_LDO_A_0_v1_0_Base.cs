@@ -103,9 +103,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
 		{
 		    AddSystemIncludeName(@"SI32_LDO_A_Type.h");
 		    AddSystemIncludeName(@"si32_device.h");
-		    // The source file is added only for the Keil and IAR toolchains, whose flags are
-		    // combined with a bitwise or.
-		    AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", ((AssociatedToolchain)(((int)(((AssociatedToolchain)(AssociatedToolchain.Keil))) | ((int)(AssociatedToolchain.Iar))))));
+		    AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 		    InitializationPriority = 0;
 		    Revision = @"A";
 		    BasePtrAddress = @"SI32_LDO_0";

@@ -516,7 +516,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             AddSystemIncludeName("si32_device.h");
             // The path doubles each backslash inside an ordinary string literal, so the stored
             // text holds two backslashes per separator.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // A priority of 0 sets this unit's place in the order of initialization relative to
             // other peripherals.

@@ -32,10 +32,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             //Add Include Files to support functions.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            // These two source files are registered only for the GCC toolchain. The two headers
-            // above are registered with no toolchain restriction.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\sim3c1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
           
             //Initialize the peripheral model. 
             

@@ -381,7 +381,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
         {
             this.AddSystemIncludeName("SI32_PMU_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_PMU_0";

@@ -124,8 +124,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes survive into the string as two characters each, so the
-			// stored path contains "\\" pairs. The source file is tied to the named toolchain.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Iar);
+			// stored path contains "\\" pairs.
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_LDO_0";

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
 		{
 		AddSystemIncludeName("SI32_LOCK_A_Type.h");
 		AddSystemIncludeName("si32_device.h");
-		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 		
 		InitializationPriority = -1;
 		Revision = "A";

@@ -137,9 +137,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 		AddSystemIncludeName("SI32_LDO_A_Type.h");
 		AddSystemIncludeName("si32_device.h");
 		
-		// The doubled escapes put double backslashes in the stored path string; the file is tied
-		// to no toolchain.
-		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+		AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 		
 		InitializationPriority = 0;
 		Revision = "A";

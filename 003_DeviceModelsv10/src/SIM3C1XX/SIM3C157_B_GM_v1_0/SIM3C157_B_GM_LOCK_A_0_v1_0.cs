@@ -102,7 +102,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
         {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName(@"si32_device.h");
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_LOCK_A_Type.c", AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // This value is lower than the LPTIMER's priority of 0.
             this.InitializationPriority = -1;
             this.Revision = "A";

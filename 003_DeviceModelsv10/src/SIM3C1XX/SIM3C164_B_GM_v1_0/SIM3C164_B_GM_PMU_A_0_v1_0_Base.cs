@@ -594,7 +594,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
 			this.AddSystemIncludeName("si32_device.h");
 			
 			// Add system source names
-			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			// Initialization priority 0 for this peripheral.
 			this.InitializationPriority = 0;
 			// Revision "A" matches the _A_ in the SI32_PMU_A names used by the property

@@ -89,12 +89,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
       }
       public SIM3C167_B_GM_LDO_A_0_v1_0_Base() : base()
       {
-         // The constructor registers the LDO header files and the HAL source for the SimplicityIDE
-         // toolchain only. The doubled backslashes in the verbatim-free string give two backslash
-         // characters in the actual path.
+         // The doubled backslashes in the verbatim-free string give two backslash characters in
+         // the actual path.
          this.AddSystemIncludeName("SI32_LDO_A_Type.h");
          this.AddSystemIncludeName("si32_device.h");
-         this.AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.Gcc);
+         this.AddSystemSourceName("SIM3C1XX","si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c",AssociatedToolchain.All);
          this.InitializationPriority = 0;
          this.Revision = "A";
          this.BasePtrAddress = "SI32_LDO_0";

@@ -1432,9 +1432,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
             // The C# literal uses escaped backslashes, so the stored path contains doubled
             // backslash pairs. Keep the same form as the neighbouring entry when editing it.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
-            // Like the line above, this is registered with the same toolchain value but under the
-            // SIM3C1XX family name rather than SiM3xxxx.
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // This base pointer name is the stem of the IF0 and IF1 base pointers named in the

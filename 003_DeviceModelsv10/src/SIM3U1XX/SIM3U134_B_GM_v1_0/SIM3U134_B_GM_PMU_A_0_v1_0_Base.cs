@@ -408,8 +408,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             AddSystemIncludeName("SI32_PMU_A_Type.h");
             AddSystemIncludeName("si32_device.h");
 
-            // The source file is registered only for the KEIL toolchain and the SIM3U1XX family.
-            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // This PMU model uses initialization priority 0.
             InitializationPriority = 0;
             Revision = "A";

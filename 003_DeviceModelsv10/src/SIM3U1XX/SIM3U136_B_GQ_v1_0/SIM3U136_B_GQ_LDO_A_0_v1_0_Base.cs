@@ -36,12 +36,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0 {
     #region Constructor
 
     public SIM3U136_B_GQ_LDO_A_0_v1_0_Base() {
-      // The headers and the HAL source go into generated projects; the source path uses Windows
-      // separators and is tied to the HWConfig toolchain.
       this.AddSystemIncludeName("SI32_LDO_A_Type.h");
       this.AddSystemIncludeName("si32_device.h");
 
-      this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+      this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
       this.InitializationPriority = 0;
       this.Revision = "A";
       this.BasePtrAddress = @"SI32_LDO_0";

@@ -153,9 +153,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
             // them to generated projects.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-						// The source applies to the SIM3U1XX family and only to the Simplicity
-						// Studio toolchain.
-						AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+						AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
 			InitializationPriority = 0;
 			Revision = "A";

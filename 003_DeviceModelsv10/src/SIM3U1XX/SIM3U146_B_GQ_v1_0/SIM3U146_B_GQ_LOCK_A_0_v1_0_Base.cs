@@ -93,7 +93,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
         {
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // A priority of -1 here against 0 on the low-power timer sets the lock apart from the
             // timer when initialization code is ordered.
             this.InitializationPriority = -1;

@@ -104,7 +104,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// The verbatim string keeps the doubled backslashes literally in the source path.
-			AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			// ===== Misc ===== //
 			InitializationPriority = 0;
 			Revision = "A";

@@ -23,11 +23,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
 			
-            // The source is added only for the SIM3U1XX context and the three toolchains named in
-            // the flags.
             this.AddSystemSourceName(groupName: "SIM3U1XX",
                                      fileName: "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c",
-                                     toolchain: AssociatedToolchain.Iar | AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+                                     toolchain: AssociatedToolchain.All);
 			this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

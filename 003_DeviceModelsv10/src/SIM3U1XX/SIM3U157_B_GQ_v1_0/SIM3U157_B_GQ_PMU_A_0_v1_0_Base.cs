@@ -418,7 +418,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			this.AddSystemIncludeName(@"si32_device.h");
 			
 			// AssociatedSystemSources
-			this.AddSystemSourceName(@"SIM3U1XX", @"si32Hal\sim3u1xx\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+			this.AddSystemSourceName(@"SIM3U1XX", @"si32Hal\sim3u1xx\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			
 			// Priority 0 places PMU setup in the earliest initialization group relative to
 			// peripherals with higher values.

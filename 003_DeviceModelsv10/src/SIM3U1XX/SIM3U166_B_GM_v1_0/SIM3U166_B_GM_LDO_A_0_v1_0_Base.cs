@@ -18,8 +18,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
             // These include and source names are registered once, in the constructor.
             AddSystemIncludeName("SI32_LDO_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source file is tied to the IAR toolchain only.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Iar);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0;
             Revision = "A";

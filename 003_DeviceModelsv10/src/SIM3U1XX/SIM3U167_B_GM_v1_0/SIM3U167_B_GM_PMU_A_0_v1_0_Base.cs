@@ -390,8 +390,7 @@ public abstract class SIM3U167_B_GM_PMU_A_0_v1_0_Base : PeripheralBase
             // Generated code that uses this peripheral needs these headers to compile.
             AddSystemIncludeName("SI32_PMU_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The PMU source file is added only to the Keil project for the SIM3U1XX family.
-            AddSystemSourceName("SIM3U1XX",@"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c",AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX",@"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c",AssociatedToolchain.All);
             // Priority 0 sets where this peripheral falls in the order of initialization.
             InitializationPriority = 0;
             Revision = "A";

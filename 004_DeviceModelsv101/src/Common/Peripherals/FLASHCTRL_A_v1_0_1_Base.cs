@@ -207,11 +207,10 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		/// <include file="..\..\Documentation\Documentation.xml" path="Documentation/File/Namespace[@id = 'DeviceModels.v1_0_1']/Class[@id = 'FLASHCTRL_A_v1_0_1_Base']/Method[@id = 'FLASHCTRL_A_v1_0_1_Base']/*" />
 		public FLASHCTRL_A_v1_0_1_Base()
 		{
-			// These headers and the HAL source are registered for generated code. The .c file is
-			// tied to the Keil toolchain only.
+			// These headers and the HAL source are registered for generated code.
 			AddSystemIncludeName("SI32_FLASHCTRL_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_FLASHCTRL_A_Type.c", AssociatedToolchain.All);
 			
 			Revision = "A";
 		}	}

@@ -105,9 +105,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
 			AddSystemIncludeName("SI32_LDO_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 
-			// The doubled backslashes survive as escaped separators in the emitted path text, and
-			// the file is tied to the Keil ARM toolchain only.
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			
 			// Priority 0 orders this peripheral's init among others; LOCK uses -1.
 			InitializationPriority = 0;

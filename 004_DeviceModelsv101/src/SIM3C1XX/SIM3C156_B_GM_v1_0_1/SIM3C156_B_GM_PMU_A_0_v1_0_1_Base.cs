@@ -410,8 +410,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
             AddSystemIncludeName(@"SI32_PMU_A_Type.h");
             AddSystemIncludeName(@"si32_device.h");
             // The doubled backslashes sit inside a verbatim string, so the path keeps both
-            // characters of each pair. This source is added for the Keil851 toolchain only.
-            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            // characters of each pair.
+            AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // Priority 0 sets the PMU's place in the initialization order.
             this.InitializationPriority = 0;

@@ -287,8 +287,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GQ_v1_0_1
             this.AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
 
-            // The source file is added only for the Keil and IAR toolchains.
-            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil|AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
           
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -1430,7 +1430,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
             // In a regular C# string literal "\\\\" is two escaped backslashes. The stored path
             // therefore contains double backslashes between its segments.
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c",AssociatedToolchain.All);
-            AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c",AssociatedToolchain.Keil);
+            AddSystemSourceName("SIM3U1XX","si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c",AssociatedToolchain.All);
             // Priority and revision are plain assignments made once, when the object is
             // constructed.
             InitializationPriority = 0;

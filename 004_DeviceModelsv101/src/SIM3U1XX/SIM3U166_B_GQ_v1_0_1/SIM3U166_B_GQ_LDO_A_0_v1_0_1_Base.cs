@@ -123,13 +123,11 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
         /// </summary>
         public SIM3U166_B_GQ_LDO_A_0_v1_0_1_Base()
         {
-            // Adds the driver header and source files for this peripheral; the source file is tied
-            // only to the toolchains named in the flags.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are escaped in the string itself, so the stored path holds
             // two backslashes between each folder name.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
 			// for any instance.
 			AddSystemIncludeName("SI32_USB_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USB_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USB_A_Type.c", AssociatedToolchain.All);
 
 			this.Revision = "A";
 

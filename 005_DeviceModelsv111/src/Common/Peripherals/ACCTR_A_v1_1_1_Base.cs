@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 
             // Each "\\\\" in this ordinary string literal becomes two backslash characters in the
             // stored path.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ACCTR_A_Type.c", AssociatedToolchain.All);
 
             // The Revision value fixes which peripheral revision, "A", this model describes. It
             // matches the _A suffix on the driver names used throughout.

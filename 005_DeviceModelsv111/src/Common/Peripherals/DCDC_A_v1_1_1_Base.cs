@@ -741,7 +741,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             // per separator in the stored path, so the registered name is
             // si32Hal\\SI32_Modules\\SI32_DCDC_A_Type.c as text; change escaping only together
             // with whatever consumes this path.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_DCDC_A_Type.c", AssociatedToolchain.All | AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_DCDC_A_Type.c", AssociatedToolchain.All);
 
             // Revision records the peripheral's revision letter alongside its includes and
             // sources.

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes make the C# string itself hold two backslashes per
             // separator, as the path is written here.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
 

@@ -265,7 +265,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes are in a verbatim-free literal, so the path actually carries
             // two backslashes between folders.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
         #endregion Constructors/Destructors

@@ -423,7 +423,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             AddSystemIncludeName("SI32_LPTIMER_B_Type.h");
 
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_B_Type.c", AssociatedToolchain.Keil );
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_LPTIMER_B_Type.c", AssociatedToolchain.All );
             Revision = "B";
             AddPollFunction("Has Timer Read Occurred", "SI32_LPTIMER_B_has_timer_read_occurred", "true");
             AddPollFunction("Has Timer Write Occurred", "SI32_LPTIMER_B_has_timer_write_occurred", "true");

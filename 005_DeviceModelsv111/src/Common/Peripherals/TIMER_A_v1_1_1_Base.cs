@@ -693,9 +693,9 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             this.AddFunctionPriority("SI32_TIMER_A_start_low_timer", -1);
             AddSystemIncludeName("SI32_TIMER_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // Adds the driver source file for the listed toolchains only. The verbatim string
-            // keeps the doubled backslashes, so the path contains \\ as written.
-            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_TIMER_A_Type.c", AssociatedToolchain.All | AssociatedToolchain.All);
+            // The verbatim string keeps the doubled backslashes, so the path contains \\ as
+            // written.
+            AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_TIMER_A_Type.c", AssociatedToolchain.All);
 
             this.Revision="A";
         }

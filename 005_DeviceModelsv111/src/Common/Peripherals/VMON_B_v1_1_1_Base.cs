@@ -21,9 +21,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             this.AddSystemIncludeName("SI32_VMON_B_Type.h");
             this.AddSystemIncludeName("si32_device.h");
 
-            // The doubled backslashes in the literal yield two backslash characters in the path
-            // string; the source is tied to the IAR ARM toolchain only.
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.Iar);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.All);
 
             this.Revision = "B";
         }

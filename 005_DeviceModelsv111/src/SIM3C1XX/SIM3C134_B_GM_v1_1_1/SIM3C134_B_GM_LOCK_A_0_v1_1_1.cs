@@ -174,7 +174,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C134_B_GM_v1_1_1
         { 
             this.AddSystemIncludeName("SI32_LOCK_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // -1 is lower than the LDO's 0, which gives the LOCK peripheral its own place in the
             // generated initialization order.
             this.InitializationPriority = -1;

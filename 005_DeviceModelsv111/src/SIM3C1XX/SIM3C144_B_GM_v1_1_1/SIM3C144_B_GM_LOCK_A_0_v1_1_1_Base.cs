@@ -112,7 +112,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 		{
 			AddSystemIncludeName("SI32_LOCK_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Gcc);
+			AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 			// A priority of -1 sets this block apart from the low-power timer, which uses 0.
 			InitializationPriority = -1;
 			Revision = "A";

@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
     {
     AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
     AddSystemIncludeName("si32_device.h");
-    AddSystemSourceName("SIM3C1XX","si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+    AddSystemSourceName("SIM3C1XX","si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
       InitializationPriority = 0;
     Revision = "A";
     BasePtrAddress = "SI32_RSTSRC_0";

@@ -3114,8 +3114,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
             this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The literal "\\\\" gives two backslash characters in the actual string, so the path
             // is stored as si32Hal, two backslashes, SI32_Modules, two backslashes, then the file
-            // name. This source file is tied to the ARM C toolchain only.
-            this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            // name.
+            this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             // Sets the initialization priority this block reports to the code generator. It is set
             // to zero here.
             this.InitializationPriority = 0;

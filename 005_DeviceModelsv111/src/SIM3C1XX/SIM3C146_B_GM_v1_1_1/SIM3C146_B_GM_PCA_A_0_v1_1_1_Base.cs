@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
             // adds, because channel-level functions are called through separate channel base
             // pointers.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Base pointer for peripheral-wide calls. Channel-level calls use the per-channel

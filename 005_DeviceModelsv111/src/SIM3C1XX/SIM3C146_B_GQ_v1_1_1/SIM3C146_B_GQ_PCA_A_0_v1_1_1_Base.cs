@@ -53,7 +53,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             // The doubled backslashes in the literal become two backslash characters in the
             // string, so the emitted path keeps escaped separators wherever this text is written
             // out again.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // This sets the initialization priority of this peripheral relative to the other
             // device models. The value is compared by code outside this class, so it is kept as
             // given.

@@ -21,9 +21,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
       AddSystemIncludeName("SI32_PMU_A_Type.h");
       AddSystemIncludeName("si32_device.h");
 
-      // The same HAL source file is registered for Keil4, Keil5, GCC and IAR ARM, so every
-      // toolchain compiles the PMU driver. InitializationPriority is set to 0 on the same line.
-      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);      InitializationPriority = 0;
+      // InitializationPriority is set to 0 on the same line.
+      AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);      InitializationPriority = 0;
       Revision = "A";
       // This is the base pointer name passed to the generated driver calls.
       BasePtrAddress = "SI32_PMU_0";

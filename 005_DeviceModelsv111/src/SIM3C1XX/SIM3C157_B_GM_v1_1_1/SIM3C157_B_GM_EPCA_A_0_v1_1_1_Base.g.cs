@@ -2884,8 +2884,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
             // come from the base class.
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The path is a verbatim string, so each \\ stays two backslash characters in the
-            // value passed on. The source is tied only to the SiliconLabsIDE toolchain.
-            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Gcc);
+            // value passed on.
+            base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             base.InitializationPriority = 0;
             base.Revision = "A";
             // This is the symbol written into generated code as the peripheral's base pointer. The

@@ -765,8 +765,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
     public SIM3C157_B_GM_PCA_A_1_v1_1_1_Base()
     {
       AddSystemIncludeName("SI32_PCACH_A_Type.h");
-      // The source file is registered only for the KEIL toolchain.
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
       InitializationPriority = 0;
       Revision = "A";
       BasePtrAddress = "SI32_PCA_1";

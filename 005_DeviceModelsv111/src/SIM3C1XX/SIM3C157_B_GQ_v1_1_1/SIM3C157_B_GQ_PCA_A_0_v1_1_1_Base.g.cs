@@ -20,9 +20,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
             : base()
         {
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            // This source file is tied to the given toolchain group, so other toolchains do not
-            // get it from this call.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // Sets where this module falls in the tool's ordering of initialization code.
             this.InitializationPriority = 0;
             this.Revision = @"A";

@@ -159,9 +159,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
         {
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source file is registered only for the Keil toolchain. The doubled escapes put
-            // two backslash characters into the path string.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            // The doubled escapes put two backslash characters into the path string.
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Priority 0 together with the base pointer name feeds the generated driver
             // initialization.
             InitializationPriority = 0;

@@ -649,7 +649,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The doubled backslashes in this verbatim-free literal give two backslash characters
             // in the path string, one pair per separator.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c",ApplicationBuilder.Model.AssociatedToolchain.All);
             // Initialization priority 0 for this peripheral; the order it sets against others is
             // decided by the tool.
             InitializationPriority = 0;

@@ -2455,8 +2455,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
             // Adds system include file(s)
             this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
         
-            // Adds system source file(s) and (optionally) associated toolchains
-            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
     
             // Sets the initialization priority (the order in which peripherals get initialized comparative to other peripherals.)
             // Negative values get initialized earlier; positive values get initialized later.

@@ -450,7 +450,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 			// The doubled backslashes in this verbatim-free literal yield two backslash characters
 			// per separator in the stored string, so the path is kept escaped for whatever later
 			// writes it out as text.
-			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			
 			base.InitializationPriority = 0;
 			base.Revision = "A";

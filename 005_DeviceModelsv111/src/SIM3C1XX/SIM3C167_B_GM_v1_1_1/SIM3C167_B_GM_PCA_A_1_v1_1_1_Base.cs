@@ -822,8 +822,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
             // Each doubled backslash in the literal leaves two backslash characters in the runtime
-            // string, not one. The path is tied to the Keil C51 toolchain only.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            // string, not one.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             
             InitializationPriority = 0;
             

@@ -234,7 +234,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
             // The C# literal "\\\\" produces two backslash characters. The stored path is
             // therefore si32Hal\\sim3l1xx\\SI32_RSTSRC_A_Type.c, with doubled separators,
             // presumably for escaping in generated output.
-            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All | ApplicationBuilder.Model.AssociatedToolchain.All | ApplicationBuilder.Model.AssociatedToolchain.All);
+            this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // SI32_RSTSRC_0 is the base pointer name used for this peripheral instance, and it is

@@ -223,13 +223,11 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L157_C_GQ_v1_1_1
         public SIM3L157_C_GQ_RSTSRC_A_0_v1_1_1_Base()
             : base()
         {
-            // Generated projects need these headers, and the source file is added only for the
-            // SIM3L1XX family with the Simplicity Studio toolchain.
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The backslashes are doubled here on top of C# escaping. That gives two literal
             // backslashes per path separator, presumably for a later unescaping step.
-            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
 

@@ -658,9 +658,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GM_v1_1_1
             #region Init
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
-            // The doubled escapes make the string hold two backslashes between path parts. This
-            // source file is added only for the toolchain given as the third argument.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Gcc);
+            // The doubled escapes make the string hold two backslashes between path parts.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             #region InitSettings
             Signal signal;

@@ -19,13 +19,12 @@ public abstract class SIM3U136_B_GQ_EMIF_A_0_v1_1_1_Base :  DeviceModels.v1_1_1.
        // The header names are added without a path. The source entries below carry the paths.
        AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
        AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-       // The source files are registered only for the KEIL toolchain. In these C# literals each
-       // "\\\\" becomes two backslash characters in the stored path.
-       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.Keil);
+       // In these C# literals each "\\\\" becomes two backslash characters in the stored path.
+       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
        // This source is tied to the SIM3U1XX family, while the entry above uses the broader
        // "SiM3xxxx" group. The two differ because one module source is shared across the family
        // group and the other is device specific.
-       AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.Keil);
+       AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
       InitializationPriority = 0;
        Revision = "A";
        // Property attributes in this class use "SI32_EMIF_0_IF0" and "SI32_EMIF_0_IF1". Those

@@ -20,8 +20,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
         {
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            // The source file is tied to the Keil toolchain by this call.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\sim3u1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -597,8 +597,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
             // channel functions named in the attributes of this class come from them.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The double backslashes inside a verbatim string stay as two characters each in the
-            // path. The source is registered only for the KEIL toolchain.
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            // path.
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";
             // This base pointer is used for the PCA-level HAL calls in the interrupt checks below.

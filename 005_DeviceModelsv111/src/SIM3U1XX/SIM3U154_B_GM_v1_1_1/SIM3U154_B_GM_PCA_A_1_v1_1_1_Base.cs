@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
       AddSystemIncludeName ("SI32_PCACH_A_Type.h");
       // The doubled backslashes in this regular string literal yield two backslash characters per
       // separator in the stored path.
-      AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+      AddSystemSourceName ("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0;
 

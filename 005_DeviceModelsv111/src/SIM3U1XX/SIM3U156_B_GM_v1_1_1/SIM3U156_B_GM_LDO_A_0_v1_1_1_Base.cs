@@ -108,13 +108,12 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
         
         public SIM3U156_B_GM_LDO_A_0_v1_1_1_Base()
         {
-            // These headers and the HAL source are added for every LDO instance. The source is
-            // tied to the SIM3U1XX family and the GNU ARM toolchain.
+            // These headers and the HAL source are added for every LDO instance.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes inside the C# literal give two backslash characters in the
             // stored path string.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LDO_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_LDO_0";

@@ -17,8 +17,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
         {
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
-            // The ARM toolchain association limits this source file to builds with that toolchain.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             
             // Priority 0 and revision "A" are fixed for this peripheral instance; the base pointer
             // name below is reused as the BasePtr for channel calls as SI32_PCA_0_CH0 and

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim text become two literal backslashes in the
             // path string.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Iar);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 places the PMU in the lowest initialization-priority slot; how that
             // orders generated init code depends on the consumer.
             InitializationPriority = 0;

@@ -456,7 +456,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 
                 this.AddSystemIncludeName("si32_device.h");
 
-                this.AddSystemSourceName("SIM3U1XX", @"si32Hal\sim3u1xx\SI32_PMU_A_Type.c", AssociatedToolchain.Gcc);
+                this.AddSystemSourceName("SIM3U1XX", @"si32Hal\sim3u1xx\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 orders this unit's initialization calls relative to other peripherals;
             // changing it can reorder generated startup code.
             this.InitializationPriority = 0;

@@ -220,9 +220,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 			AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// In a regular C# string each "\\\\" becomes two backslash characters. At runtime the
-			// path reads si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c. This source file is registered
-			// only for the GccC toolchain.
-			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Gcc);
+			// path reads si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c.
+			AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 			
 			// The initialization priority is set to 0 for this block.
 			InitializationPriority =  0 ;

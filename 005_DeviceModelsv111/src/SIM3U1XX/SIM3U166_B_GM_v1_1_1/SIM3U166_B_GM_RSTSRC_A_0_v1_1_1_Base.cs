@@ -230,7 +230,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
             AddSystemIncludeName(@"si32_device.h");
             
             // Add aditional system source file
-            AddSystemSourceName(@"SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is the value this peripheral contributes to the ordering of generated
             // initialization.
             InitializationPriority = 0;

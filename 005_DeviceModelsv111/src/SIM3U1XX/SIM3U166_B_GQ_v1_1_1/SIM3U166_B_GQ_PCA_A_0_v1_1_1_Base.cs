@@ -24,9 +24,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
             // The channel type header and source are registered as well as the peripheral's own
             // files, because every channel setting below calls SI32_PCACH_A functions.
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            // This source is tied to the IAR ARM toolchain only. The string is verbatim, so each
-            // backslash pair is kept exactly as written.
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
+            // The string is verbatim, so each backslash pair is kept exactly as written.
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             // Initialization priority for this peripheral relative to others in the generated
             // start-up code.

@@ -245,7 +245,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
             this.AddSystemIncludeName("si32_device.h");
             // The verbatim string keeps both doubled backslashes, so the stored path contains two
             // backslashes between each folder name.
-            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             // Priority 0 fixes where PMU initialization falls relative to other peripherals.
             this.InitializationPriority = 0;
             this.Revision = "A";

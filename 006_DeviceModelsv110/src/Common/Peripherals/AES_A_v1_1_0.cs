@@ -36,8 +36,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             // functions named in the attributes below.
             AddSystemIncludeName("SI32_AES_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The driver source is added only for the KEIL toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_AES_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
         #endregion

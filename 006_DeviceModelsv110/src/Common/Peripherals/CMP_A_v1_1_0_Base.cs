@@ -391,11 +391,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         public CMP_A_v1_1_0_Base()
             : base()
         {
-            // Registers the headers and the HAL source file that the generated code needs; the
-            // source file is tied to the Keil toolchain only.
             AddSystemIncludeName("SI32_CMP_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CMP_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

@@ -254,7 +254,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // The doubled escapes leave two backslash characters between each folder in the
             // resulting string.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIF_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIF_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
         }
     }

@@ -349,9 +349,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			// against.
 			AddSystemIncludeName("SI32_ENCDEC_A_Type.h");			
 			AddSystemIncludeName("si32_device.h");
-			// The source path is attached only for the named toolchain. The doubled backslashes in
-			// the literal yield a path with double separators.
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.Iar);
+			// The doubled backslashes in the literal yield a path with double separators.
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.All);
 			Revision = "A";
 		}
 	}

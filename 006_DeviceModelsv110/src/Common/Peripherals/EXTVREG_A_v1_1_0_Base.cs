@@ -759,7 +759,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             this.AddSystemIncludeName(@"SI32_EXTVREG_A_Type.h");
             this.AddSystemIncludeName(@"si32_device.h");
-            this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.All);
 
             // The revision letter matches the _A suffix used in the class name and in the driver
             // function names.

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim-free string give two literal backslashes per
             // separator, so the path reaches the build step in that escaped form.
-            AddSystemSourceName(groupName: "SiM3xxxx", fileName: "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", toolchain: AssociatedToolchain.Keil);
+            AddSystemSourceName(groupName: "SiM3xxxx", fileName: "si32Hal\\\\SI32_Modules\\\\SI32_IDAC_A_Type.c", toolchain: AssociatedToolchain.All);
             this.Revision = "A";
         }
         public const string Settings_IDAC_Enable_Name = "Settings_IDAC_Enable";

@@ -175,7 +175,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         {
             AddSystemIncludeName("SI32_IVC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.Gcc);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_IVC_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
         }
     }

@@ -312,7 +312,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
             // The HAL source is registered under the family key "SiM3xxxx", because this model is
             // shared across devices.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LPTIMER_A_Type.c", AssociatedToolchain.All);
             Revision = "A";
 
             // Named poll functions let generated code wait on a status call until it returns true.

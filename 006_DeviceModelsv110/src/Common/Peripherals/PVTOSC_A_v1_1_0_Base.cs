@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
                 // The path has doubled backslashes in its value, each written with C# escaping as
                 // four.
-                AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PVTOSC_A_Type.c",AssociatedToolchain.Keil);
+                AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PVTOSC_A_Type.c",AssociatedToolchain.All);
 
 			// The subclass constructor sets Revision again, after this one runs.
 			Revision = "A";

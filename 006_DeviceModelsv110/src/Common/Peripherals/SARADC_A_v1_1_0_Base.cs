@@ -1807,9 +1807,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 			
 			AddSystemIncludeName("SI32_SARADC_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// The source file is tied to the IAR ARM toolchain only; the doubled backslashes in
-			// the literal yield two backslashes per separator in the resulting string.
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.Iar);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_SARADC_A_Type.c", AssociatedToolchain.All);
 
             Revision = "A";
         }

@@ -11,11 +11,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     {
 		public SPI_A_v1_1_0_Base()
 		{
-			// Generated code needs the module type header and the device header, and the module
-			// source is added only for the keil toolchain.
 			AddSystemIncludeName("SI32_SPI_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.Keil); 
+			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_A_Type.c", AssociatedToolchain.All); 
 			Revision = "A";
 		}
 		

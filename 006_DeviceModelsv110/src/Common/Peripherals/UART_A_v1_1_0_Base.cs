@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
             // In a C# regular string, "\\\\" yields two literal backslashes, so the stored path
             // keeps doubled separators between folders.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", AssociatedToolchain.All);
             this.Revision = "A";
         }
 

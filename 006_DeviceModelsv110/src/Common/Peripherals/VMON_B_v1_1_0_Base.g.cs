@@ -124,7 +124,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     {
       AddSystemIncludeName("SI32_VMON_B_Type.h");
       AddSystemIncludeName("si32_device.h");
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.Iar);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VMON_B_Type.c", AssociatedToolchain.All);
       Revision = "B";
     }
 

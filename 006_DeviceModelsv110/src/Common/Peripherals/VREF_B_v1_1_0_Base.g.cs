@@ -154,7 +154,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       AddPowerTip("Disable the VREF0 module if it is not in use.");
       AddSystemIncludeName("SI32_VREF_B_Type.h");
       AddSystemIncludeName("si32_device.h");
-      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.Iar);
+      AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_VREF_B_Type.c", AssociatedToolchain.All);
       Revision = "B";
     }
 

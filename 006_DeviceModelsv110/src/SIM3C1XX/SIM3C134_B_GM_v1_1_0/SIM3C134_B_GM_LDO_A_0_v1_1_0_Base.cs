@@ -133,7 +133,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
 
             // The path is meant for a generated C string, so the double backslash in this
             // verbatim-free literal becomes one escaped separator in the output.
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
             // The priority is 0 here and -1 for LOCK, which orders the peripherals' initialization
             // code.
             InitializationPriority = 0;

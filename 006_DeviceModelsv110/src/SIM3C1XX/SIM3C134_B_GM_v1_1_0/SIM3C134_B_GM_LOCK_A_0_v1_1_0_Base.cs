@@ -125,7 +125,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
 
-            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All);
+            AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
             // The priority is -1, below LDO's 0, which orders this peripheral's initialization
             // relative to the others.
             InitializationPriority = -1;

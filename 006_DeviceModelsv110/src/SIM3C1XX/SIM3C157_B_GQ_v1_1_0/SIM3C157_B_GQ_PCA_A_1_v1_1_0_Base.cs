@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
         public SIM3C157_B_GQ_PCA_A_1_v1_1_0_Base()
         {
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // The fixed priority value of 0 goes to the base class's initialization ordering.
             // Changing it moves this instance relative to other peripherals that share the
             // mechanism.

@@ -2380,9 +2380,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             // call SI32_EPCACH_A functions on the per-channel base addresses.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The doubled escapes in the literal give two backslash characters between each path
-            // part in the stored string. This source file is registered only for the Keil_4078
-            // toolchain.
-            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.Keil);
+            // part in the stored string.
+            AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0x0;
             Revision = "A";

@@ -208,7 +208,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             AddSystemIncludeName(@"si32_device.h");
             
             // Add aditional system source file
-            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Iar | AssociatedToolchain.Keil);
+            AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is the value this peripheral contributes to the ordering of generated
             // initialization.
             InitializationPriority = 0;

@@ -582,10 +582,9 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             : base()
         {
             // Registering the PCACH header and its source with the system lists makes the
-            // generated project include the channel module's type definitions. The source is tied
-            // to the KEIL51 toolchain only, so other toolchains do not get it from this call.
+            // generated project include the channel module's type definitions.
             this.AddSystemIncludeName(@"SI32_PCACH_A_Type.h");
-            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             // Every generated call that has no BasePtr of its own is aimed at this peripheral

@@ -208,7 +208,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
       {
                         this.AddSystemIncludeName( "SI32_RSTSRC_A_Type.h");
 		         this.AddSystemIncludeName( "si32_device.h");
-				 this.AddSystemSourceName( "SIM3C1XX",  @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil);
+				 this.AddSystemSourceName( "SIM3C1XX",  @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 				 // Initialization priority 0 places this block relative to other peripherals when
 				 // initialization code is ordered.
 				 this.InitializationPriority = (int)0;

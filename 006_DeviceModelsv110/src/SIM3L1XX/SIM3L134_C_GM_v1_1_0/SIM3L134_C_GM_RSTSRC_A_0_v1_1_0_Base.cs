@@ -188,7 +188,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 
                 // The source file is registered for the SIM3L1XX family, whereas PVTOSC registers
                 // its source under SiM3xxxx.
-                AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c",AssociatedToolchain.Keil);
+                AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c",AssociatedToolchain.All);
 
                 InitializationPriority = 0;
 

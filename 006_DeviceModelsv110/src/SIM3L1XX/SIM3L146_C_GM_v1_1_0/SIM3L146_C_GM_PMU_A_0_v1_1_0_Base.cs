@@ -904,7 +904,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
 			AddSystemIncludeName("si32_device.h");
 			
 			// specify addition source(s)
-			AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.Iar);
+			AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			
 			// specify addition Initialization Priority
 			InitializationPriority = 0;

@@ -883,7 +883,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
 			//Serialization Source names
-			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Iar);
+			AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
 			// A priority of 0 sets where this peripheral's initialization falls relative to the
 			// others.

@@ -182,7 +182,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
         public SIM3U134_B_GM_RSTSRC_A_0_v1_1_0_Base() {
             this.AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // Initialization priority 0 is stored with the block's setup calls.
             this.InitializationPriority = 0;
             this.Revision = "A";

@@ -893,11 +893,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
         public SIM3U136_B_GM_PCA_A_0_v1_1_0_Base()
             : base()
         {
-            // Generated code includes the channel type header, and the matching .c file is added
-            // only for the Keil SiM3xxxx toolchain.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
-            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+            AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0;
 

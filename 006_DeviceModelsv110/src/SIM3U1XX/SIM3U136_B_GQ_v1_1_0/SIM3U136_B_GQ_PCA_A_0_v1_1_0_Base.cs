@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
         public SIM3U136_B_GQ_PCA_A_0_v1_1_0_Base()
         {
 			this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			// Priority 0 for initialization ordering relative to other peripherals.
 			this.InitializationPriority = 0;
 			this.Revision = "A";

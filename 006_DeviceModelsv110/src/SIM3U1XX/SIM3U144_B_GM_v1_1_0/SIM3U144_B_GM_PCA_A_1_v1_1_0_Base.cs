@@ -754,8 +754,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
 		public SIM3U144_B_GM_PCA_A_1_v1_1_0_Base()
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			// The source file is tied to the Keil C toolchain only.
-			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.Keil);
+			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
 			InitializationPriority = 0;
 			Revision = "A";

@@ -152,9 +152,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
             AddSystemIncludeName("SI32_LOCK_A_Type.h");
             AddSystemIncludeName("si32_device.h");
 
-            // The source is registered for the SIM3U1XX family and for all three listed
-            // toolchains.
-            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.Iar | AssociatedToolchain.All);
+            AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
             // Sets this block's place in the initialization ordering relative to other
             // peripherals.

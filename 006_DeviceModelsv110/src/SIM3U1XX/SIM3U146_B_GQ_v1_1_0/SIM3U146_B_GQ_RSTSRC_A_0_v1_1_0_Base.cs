@@ -204,9 +204,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
         {
             this.AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
-            // The doubled backslashes sit inside a verbatim string, so they stay doubled in the
-            // path value; the source is tied to the two toolchains flagged here.
-            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All);
+            this.AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_RSTSRC_0";

@@ -200,8 +200,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
     public SIM3U156_B_GM_RSTSRC_A_0_v1_1_0_Base() {
       AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
       AddSystemIncludeName("si32_device.h");
-      // The source is registered only for the Keil Cortex toolchain, under the SIM3U1XX family.
-      AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
+      AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
       // An initialization priority of 0 places this peripheral's setup relative to others by that
       // value.
       InitializationPriority = 0;

@@ -117,9 +117,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
 	{
 		AddSystemIncludeName("SI32_LOCK_A_Type.h");
 		AddSystemIncludeName("si32_device.h");
-		// The doubled backslashes in the path keep a literal escaped backslash in the string; the
-		// source is tied to the IAR ARM toolchain only.
-		AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.Iar);
+		AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_LOCK_A_Type.c", AssociatedToolchain.All);
 
 		// Priority -1 here and 0 for the low-power timer; how the ordering uses it is decided by
 		// the base model.

@@ -249,7 +249,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.AddSystemIncludeName("si32_device.h");
 
             // Adds the module source file SI32_RSTSRC_A_Type.c to the project when this module is instantiated.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.All);
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 
             // Priority 0 is assigned to this module's setup code.
             this.InitializationPriority = 0;

@@ -466,8 +466,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
             this.AddSystemIncludeName("si32_device.h");
 
             // The regular string "\\\\" holds two backslash characters, so the stored path reads
-            // si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c. The file is tied to the Keil toolchain only.
-            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.Keil);
+            // si32Hal\\sim3u1xx\\SI32_PMU_A_Type.c.
+            this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // Gets initialization priority 0, and "SI32_PMU_0" is recorded as the base pointer
             // name for the generated calls.
