@@ -692,14 +692,14 @@ namespace DeviceModels.v1_1_0.Common.Clocks
 
 		private void RaiseVisibilityAndEnabledEvents()
 		{
-			RaisePropertyChanged("IsCrystalLoadCapacitanceVisible");
-			RaisePropertyChanged("IsCrystalPowerModeVisible");
-			RaisePropertyChanged("IsExternalCmosFrequencyVisible");
-			RaisePropertyChanged("IsRTC_Timer_Settings_Missing_Clock_DetectorVisible");
-			RaisePropertyChanged("IsRTC_Timer_Settings_High_Speed_ModeVisible");
-			RaisePropertyChanged("IsRTC_Timer_Settings_External_Output_EnableVisible");
-			RaisePropertyChanged("IsRTC_Timer_Settings_RTC_Start_Stop_TimerVisible");
-			RaisePropertyChanged("IsRTC_External_Oscillator_Load_Cap_ValueEnabled");
+			RaisePropertyChanged("IsCrystalLoadCapacitanceVisible", false);
+			RaisePropertyChanged("IsCrystalPowerModeVisible", false);
+			RaisePropertyChanged("IsExternalCmosFrequencyVisible", false);
+			RaisePropertyChanged("IsRTC_Timer_Settings_Missing_Clock_DetectorVisible", false);
+			RaisePropertyChanged("IsRTC_Timer_Settings_High_Speed_ModeVisible", false);
+			RaisePropertyChanged("IsRTC_Timer_Settings_External_Output_EnableVisible", false);
+			RaisePropertyChanged("IsRTC_Timer_Settings_RTC_Start_Stop_TimerVisible", false);
+			RaisePropertyChanged("IsRTC_External_Oscillator_Load_Cap_ValueEnabled", false);
 		}
 
 		#endregion
