@@ -1,0 +1,15 @@
+using System.ComponentModel.Composition;
+using ApplicationBuilder.Model;
+
+namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
+{
+    /// <summary>
+    /// Exported for this device type only; one instance per project.
+    /// </summary>
+    [ExportClockSourceGroup(DeviceType = typeof(SIM3C157_B_GM_v1_0))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class SIM3C157_B_GM_RTC_A_0_v1_0 : SIM3C157_B_GM_RTC_A_0_v1_0_Base
+    {
+
+    }
+}
