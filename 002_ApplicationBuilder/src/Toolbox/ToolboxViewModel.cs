@@ -189,6 +189,7 @@ namespace ApplicationBuilder.Toolbox
             foreach (KeyValuePair<string, List<PeripheralAvailability>> kvp in availabilityByCategory) {
                 cvm = new CategoryViewModel();
                 cvm.Name = kvp.Key;
+                cvm.MenuItems.Add(this.addAllItemsMenuItem);
                 foreach (PeripheralAvailability info in kvp.Value) {
                     cvm.AddAvailability(info);
                 }
