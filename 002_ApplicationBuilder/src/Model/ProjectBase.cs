@@ -842,6 +842,8 @@ namespace ApplicationBuilder.Model
             // schedule validation.
             IsValid = false;
             Name = string.Empty;
+            IndentSpaces = 2;
+            Properties.CopyrightBlock = "// Copyright (c) " + DateTime.Now.Year;
             // Clearing the factory also sets the reset mode to null and empties the target name.
             ActiveDeviceFactory = null;
 
