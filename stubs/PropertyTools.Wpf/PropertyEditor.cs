@@ -1,6 +1,7 @@
 // Stand-in for the PropertyTools.Wpf library: a plain WPF property grid with the members this
 // program uses.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
@@ -13,12 +14,11 @@ using System.Windows.Media;
 namespace PropertyTools.Wpf
 {
     /// <summary>
-    /// Shows the browsable properties of SelectedObject, grouped by category and ordered by
-    /// SortOrder, each with an editor bound to the object: a check box for bool, a combo box for
-    /// enums and for the values an [ItemsSourceProperty] names, a text box otherwise (through the
-    /// PropertyConverter of a [Convertable] property), and a browse button for [DirectoryPath]
-    /// properties. Edits made here are reported through
-    /// PropertyValueChanged.
+    /// Shows the browsable properties of SelectedObject, or those that all SelectedObjects share,
+    /// grouped by category and ordered by SortOrder, each with an editor: a check box for bool, a
+    /// combo box for enums and for the values an [ItemsSourceProperty] names, a text box otherwise
+    /// (through the PropertyConverter of a [Convertable] property), and a browse button for
+    /// [DirectoryPath] properties. Edits made here are reported through PropertyValueChanged.
     /// </summary>
     public class PropertyEditor : ContentControl
     {
@@ -42,6 +42,20 @@ namespace PropertyTools.Wpf
             set { SetValue(PropertyStateProviderProperty, value); }
         }
 
+        public static readonly DependencyProperty SelectedObjectsProperty =
+            DependencyProperty.Register("SelectedObjects", typeof(IEnumerable), typeof(PropertyEditor),
+                new FrameworkPropertyMetadata(null, (d, e) => ((PropertyEditor)d).Rebuild()));
+
+        /// <summary>
+        /// Objects edited together while SelectedObject is null: each shared property shows their
+        /// common value (blank where they differ), and an edit sets the value on each of them.
+        /// </summary>
+        public IEnumerable SelectedObjects
+        {
+            get { return (IEnumerable)GetValue(SelectedObjectsProperty); }
+            set { SetValue(SelectedObjectsProperty, value); }
+        }
+
         /// <summary>
         /// Opens the folder picker for [DirectoryPath] properties; without it their browse button
         /// is disabled.
@@ -52,16 +66,15 @@ namespace PropertyTools.Wpf
 
         private readonly ScrollViewer scrollViewer = new ScrollViewer { VerticalScrollBarVisibility = ScrollBarVisibility.Auto };
         private readonly List<Row> rows = new List<Row>();
-        private INotifyPropertyChanged observedObject;
+        private List<object> components = new List<object>();
 
         /// <summary>
-        /// One shown property: its descriptor, the value last seen (the old value of the next
-        /// edit), and the elements whose state follows the state provider.
+        /// One shown property: the value its editor edits, and the elements whose state follows
+        /// the state provider.
         /// </summary>
         private class Row
         {
-            public PropertyDescriptor Descriptor;
-            public object LastValue;
+            public SharedProperty Property;
             public TextBlock Label;
             public FrameworkElement Editor;
             public Grid Line;
@@ -75,37 +88,38 @@ namespace PropertyTools.Wpf
 
         private void Rebuild()
         {
-            if (observedObject != null)
+            foreach (INotifyPropertyChanged observedObject in components.OfType<INotifyPropertyChanged>())
                 observedObject.PropertyChanged -= ObservedObjectPropertyChanged;
-            observedObject = null;
             rows.Clear();
 
-            object component = SelectedObject;
-            if (component == null)
+            if (SelectedObject != null)
+                components = new List<object> { SelectedObject };
+            else
+                components = SelectedObjects == null ? new List<object>() : SelectedObjects.Cast<object>().Where(o => o != null).ToList();
+            if (components.Count == 0)
             {
                 scrollViewer.Content = null;
                 return;
             }
 
             var panel = new StackPanel();
-            var descriptors = TypeDescriptor.GetProperties(component).Cast<PropertyDescriptor>()
-                .Where(pd => pd.IsBrowsable)
-                .Select((pd, index) => new { pd, index })
-                .OrderBy(x => GetSortOrder(x.pd))
+            var properties = SharedProperty.Find(components, OnEdited)
+                .Select((property, index) => new { property, index })
+                .OrderBy(x => GetSortOrder(x.property.Descriptor))
                 .ThenBy(x => x.index)
-                .Select(x => x.pd)
+                .Select(x => x.property)
                 .ToList();
 
             // Categories keep the order in which their first property comes.
-            foreach (var group in descriptors.GroupBy(pd => pd.Category ?? string.Empty))
+            foreach (var group in properties.GroupBy(property => property.Descriptor.Category ?? string.Empty))
             {
                 var grid = new Grid { Margin = new Thickness(4, 2, 4, 2) };
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(2, GridUnitType.Star) });
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(3, GridUnitType.Star) });
 
-                foreach (PropertyDescriptor descriptor in group)
+                foreach (SharedProperty property in group)
                 {
-                    Row row = CreateRow(component, descriptor);
+                    Row row = CreateRow(property);
                     grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
                     Grid.SetRow(row.Line, grid.RowDefinitions.Count - 1);
                     Grid.SetColumnSpan(row.Line, 2);
@@ -123,8 +137,7 @@ namespace PropertyTools.Wpf
 
             scrollViewer.Content = panel;
 
-            observedObject = component as INotifyPropertyChanged;
-            if (observedObject != null)
+            foreach (INotifyPropertyChanged observedObject in components.OfType<INotifyPropertyChanged>())
                 observedObject.PropertyChanged += ObservedObjectPropertyChanged;
 
             UpdateStates();
@@ -136,13 +149,10 @@ namespace PropertyTools.Wpf
             return attribute != null ? attribute.Order : int.MaxValue;
         }
 
-        private Row CreateRow(object component, PropertyDescriptor descriptor)
+        private Row CreateRow(SharedProperty property)
         {
-            var row = new Row
-            {
-                Descriptor = descriptor,
-                LastValue = GetValue(component, descriptor)
-            };
+            PropertyDescriptor descriptor = property.Descriptor;
+            var row = new Row { Property = property };
 
             row.Label = new TextBlock
             {
@@ -154,7 +164,7 @@ namespace PropertyTools.Wpf
             if (!string.IsNullOrEmpty(descriptor.Description))
                 row.Label.ToolTip = descriptor.Description;
 
-            row.Editor = CreateEditor(component, descriptor, row);
+            row.Editor = CreateEditor(property, row);
             row.Editor.Margin = new Thickness(0, 2, 0, 2);
 
             row.Line = new Grid();
@@ -166,13 +176,13 @@ namespace PropertyTools.Wpf
             return row;
         }
 
-        private FrameworkElement CreateEditor(object component, PropertyDescriptor descriptor, Row row)
+        private FrameworkElement CreateEditor(SharedProperty property, Row row)
         {
-            var binding = new Binding(descriptor.Name)
+            PropertyDescriptor descriptor = property.Descriptor;
+            var binding = new Binding("Value")
             {
-                Source = component,
-                Mode = descriptor.IsReadOnly ? BindingMode.OneWay : BindingMode.TwoWay,
-                NotifyOnSourceUpdated = true,
+                Source = property,
+                Mode = property.IsReadOnly ? BindingMode.OneWay : BindingMode.TwoWay,
                 ValidatesOnExceptions = true
             };
 
@@ -186,34 +196,33 @@ namespace PropertyTools.Wpf
             {
                 binding.Converter = new PropertyConverterAdapter((PropertyConverter)Activator.CreateInstance(convertable.ConverterType));
                 binding.UpdateSourceTrigger = UpdateSourceTrigger.LostFocus;
-                editor = new TextBox { IsReadOnly = descriptor.IsReadOnly };
+                editor = new TextBox { IsReadOnly = property.IsReadOnly };
                 target = TextBox.TextProperty;
             }
             else if (type == typeof(bool))
             {
-                editor = new CheckBox { IsEnabled = !descriptor.IsReadOnly, VerticalAlignment = VerticalAlignment.Center };
+                editor = new CheckBox { IsEnabled = !property.IsReadOnly, VerticalAlignment = VerticalAlignment.Center };
                 target = ToggleButton_IsChecked;
             }
             else if (type.IsEnum)
             {
-                editor = new ComboBox { ItemsSource = Enum.GetValues(type), IsEnabled = !descriptor.IsReadOnly };
+                editor = new ComboBox { ItemsSource = Enum.GetValues(type), IsEnabled = !property.IsReadOnly };
                 target = Selector_SelectedItem;
             }
             else if (itemsSource != null)
             {
-                editor = new ComboBox { DisplayMemberPath = itemsSource.DisplayMemberPath, IsEnabled = !descriptor.IsReadOnly };
-                editor.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(itemsSource.PropertyName) { Source = component });
+                editor = new ComboBox { DisplayMemberPath = itemsSource.DisplayMemberPath, IsEnabled = !property.IsReadOnly };
+                editor.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(itemsSource.PropertyName) { Source = property.Components[0] });
                 target = Selector_SelectedItem;
             }
             else
             {
                 binding.UpdateSourceTrigger = UpdateSourceTrigger.LostFocus;
-                editor = new TextBox { IsReadOnly = descriptor.IsReadOnly };
+                editor = new TextBox { IsReadOnly = property.IsReadOnly };
                 target = TextBox.TextProperty;
             }
 
             editor.SetBinding(target, binding);
-            Binding.AddSourceUpdatedHandler(editor, (s, e) => OnEdited(component, row));
 
             if (descriptor.Attributes[typeof(DirectoryPathAttribute)] != null)
             {
@@ -222,9 +231,9 @@ namespace PropertyTools.Wpf
                     Content = "...",
                     Margin = new Thickness(2, 0, 0, 0),
                     Padding = new Thickness(4, 0, 4, 0),
-                    IsEnabled = !descriptor.IsReadOnly
+                    IsEnabled = !property.IsReadOnly
                 };
-                browseButton.Click += (s, e) => BrowseForDirectory(component, row);
+                browseButton.Click += (s, e) => BrowseForDirectory(row);
                 var dock = new DockPanel();
                 DockPanel.SetDock(browseButton, Dock.Right);
                 dock.Children.Add(browseButton);
@@ -238,37 +247,30 @@ namespace PropertyTools.Wpf
         private static readonly DependencyProperty ToggleButton_IsChecked = System.Windows.Controls.Primitives.ToggleButton.IsCheckedProperty;
         private static readonly DependencyProperty Selector_SelectedItem = System.Windows.Controls.Primitives.Selector.SelectedItemProperty;
 
-        private void BrowseForDirectory(object component, Row row)
+        private void BrowseForDirectory(Row row)
         {
             if (FolderBrowserDialogService == null)
                 return;
 
-            string directory = GetValue(component, row.Descriptor) as string;
-            if (FolderBrowserDialogService.ShowFolderBrowserDialog(ref directory, true, row.Descriptor.DisplayName, true))
-            {
-                row.Descriptor.SetValue(component, directory);
-                OnEdited(component, row);
-            }
+            string directory = row.Property.Value as string;
+            if (FolderBrowserDialogService.ShowFolderBrowserDialog(ref directory, true, row.Property.Descriptor.DisplayName, true))
+                row.Property.Value = directory;
         }
 
         /// <summary>
-        /// Called after an editor wrote its value into the object.
+        /// Called by a row's SharedProperty after an edit changed the objects' value.
         /// </summary>
-        private void OnEdited(object component, Row row)
+        private void OnEdited(string propertyName, object oldValue, object newValue)
         {
-            object oldValue = row.LastValue;
-            object newValue = GetValue(component, row.Descriptor);
-            row.LastValue = newValue;
-
-            if (!Equals(oldValue, newValue) && PropertyValueChanged != null)
-                PropertyValueChanged(this, new PropertyValueChangedEventArgs(row.Descriptor.Name, oldValue, newValue));
+            if (PropertyValueChanged != null)
+                PropertyValueChanged(this, new PropertyValueChangedEventArgs(propertyName, oldValue, newValue));
 
             UpdateStates();
         }
 
         /// <summary>
-        /// Changes made elsewhere (undo, other views) refresh the remembered values, so the next
-        /// edit reports the right old value, and the rows' states.
+        /// Changes made elsewhere (undo, other views) refresh the shown values and the rows'
+        /// states.
         /// </summary>
         private void ObservedObjectPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -280,15 +282,18 @@ namespace PropertyTools.Wpf
 
             foreach (Row row in rows)
             {
-                if (string.IsNullOrEmpty(e.PropertyName) || row.Descriptor.Name == e.PropertyName)
-                    row.LastValue = GetValue(sender, row.Descriptor);
+                if (string.IsNullOrEmpty(e.PropertyName) || row.Property.Descriptor.Name == e.PropertyName)
+                    row.Property.Refresh();
             }
             UpdateStates();
         }
 
+        /// <summary>
+        /// A row shows and is enabled when it is so for every object; it tells the first error or
+        /// warning an object has.
+        /// </summary>
         private void UpdateStates()
         {
-            object component = SelectedObject;
             IPropertyStateProvider provider = PropertyStateProvider;
 
             foreach (Row row in rows)
@@ -297,12 +302,13 @@ namespace PropertyTools.Wpf
                 bool enabled = true;
                 string error = null;
                 string warning = null;
-                if (provider != null && component != null)
+                if (provider != null)
                 {
-                    visible = provider.IsVisible(component, row.Descriptor);
-                    enabled = provider.IsEnabled(component, row.Descriptor);
-                    error = provider.GetError(component, row.Descriptor);
-                    warning = provider.GetWarning(component, row.Descriptor);
+                    var targets = row.Property.Components.Zip(row.Property.Descriptors, (c, d) => new { c, d }).ToList();
+                    visible = targets.All(t => provider.IsVisible(t.c, t.d));
+                    enabled = targets.All(t => provider.IsEnabled(t.c, t.d));
+                    error = targets.Select(t => provider.GetError(t.c, t.d)).FirstOrDefault(m => !string.IsNullOrEmpty(m));
+                    warning = targets.Select(t => provider.GetWarning(t.c, t.d)).FirstOrDefault(m => !string.IsNullOrEmpty(m));
                 }
 
                 row.Line.Visibility = visible ? Visibility.Visible : Visibility.Collapsed;
@@ -316,18 +322,6 @@ namespace PropertyTools.Wpf
                     row.Label.Foreground = Brushes.DarkOrange;
                 else
                     row.Label.ClearValue(TextBlock.ForegroundProperty);
-            }
-        }
-
-        private static object GetValue(object component, PropertyDescriptor descriptor)
-        {
-            try
-            {
-                return descriptor.GetValue(component);
-            }
-            catch (Exception)
-            {
-                return null;
             }
         }
 
