@@ -43,6 +43,8 @@ namespace ApplicationBuilder.Packages
             {
                 this.Assigned = this.packagePin.AssociatedPin.AssignedSignal != null;
                 this.UpdateName();
+                // A colour the pin had before this view model was made shows as well.
+                this.OnPinPropertyChanged(this.packagePin.AssociatedPin, new PropertyChangedEventArgs(IPinNames.BackgroundColorName));
 
                 // These subscriptions are never removed, so the model pin keeps this view model
                 // alive for as long as the model pin lives.
