@@ -122,6 +122,24 @@ namespace ApplicationBuilder.PortIo
       }
       e.Handled = true;
     }
+
+    /// <summary>
+    /// A signal or functional group header under the pointer highlights what it affects, a cell
+    /// its row and column; each of the two grid methods passes over the other's sources.
+    /// </summary>
+    void OnCrossbarMouseEnter(object sender, MouseEventArgs e)
+    {
+      PortIoViewModel vm = DataContext as PortIoViewModel;
+      CrossbarGridViewModel grid = vm == null ? null : vm.GridViewModel as CrossbarGridViewModel;
+      if (grid == null)
+      {
+        return;
+      }
+
+      object source = ((FrameworkElement)sender).DataContext;
+      grid.UpdateHighlights(source);
+      grid.UpdateCurrentFocus(source);
+    }
     #endregion
 
     #region Event Handlers
