@@ -318,13 +318,13 @@ namespace ApplicationBuilder.Canvas
                     var list = dropInfo.Data as ICollection<PeripheralInfo>;
                     if (list != null)
                     {
+                        int index = dropInfo.InsertIndex;
                         foreach (var item in list)
                         {
-                            // Every item uses the same insert index, so their final order depends
-                            // on how InsertPeripheral places them.
-                            var newPeripheral = Mode.InsertPeripheral(item, dropInfo.InsertIndex);
+                            var newPeripheral = Mode.InsertPeripheral(item, index);
                             if (newPeripheral != null)
                             {
+                                index++;
                                 var undoRedoAction = new UndoRedoAddPeripheralAction(UndoRedoAddPeripheralAction.FirstAction.Add, Mode, newPeripheral);
                                 UndoRedo.RecordAction(undoRedoAction);
                             }
