@@ -822,8 +822,6 @@ namespace ApplicationBuilder.Model
 
         public void RemoveSystemSourceReference(string groupName, string fileName, AssociatedToolchain toolchain)
         {
-            // Removal depends on GroupFile equality; with reference equality this new instance
-            // would match nothing.
             systemSourceFiles.Remove(new GroupFile(groupName, fileName, toolchain));
         }
 

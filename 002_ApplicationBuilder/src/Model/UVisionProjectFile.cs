@@ -77,8 +77,8 @@ namespace ApplicationBuilder.Model
                 // object itself.
                 var fixedName = file.FileName.Replace("\\\\", "\\");
                 file.FileName = fixedName;
-                // Groups come out in the order they are first seen. Duplicates are judged by
-                // reference, so two objects with the same path both remain.
+                // Groups come out in the order they are first seen. A file already in its group
+                // with the same path and toolchain is kept once, as it was first added.
                 if (groupedFiles.ContainsKey(file.Group))
                 {
                     groupedFiles[file.Group].Add(file);
