@@ -368,7 +368,7 @@ namespace ApplicationBuilder
                 this.Model.GeneratedRoot.Update();
 
                 ISourceExporter exporter;
-                // Any toolset other than Precision32 or Iar falls through to the uVision exporter.
+                // Any toolset other than Precision32, Iar or Iar65 falls through to the uVision exporter.
                 if (toolset == ToolsetType.Precision32)
                 {
                     exporter = new Precision32IdeSourceExporter();
@@ -376,6 +376,10 @@ namespace ApplicationBuilder
                 else if (toolset == ToolsetType.Iar)
                 {
                     exporter = new IARSourceExporter();
+                }
+                else if (toolset == ToolsetType.Iar65)
+                {
+                    exporter = new IARSourceExporter { SelectedToolset = ToolsetType.Iar65 };
                 }
                 else
                 {

@@ -1417,6 +1417,10 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                     {
                         exporter = new IARSourceExporter();
                     }
+                    else if (options.Toolset == ProjectOptions.ToolsetType.Iar65)
+                    {
+                        exporter = new IARSourceExporter { SelectedToolset = ProjectOptions.ToolsetType.Iar65 };
+                    }
 
                     // A toolset with no matching exporter skips the export, but the application
                     // still shuts down.
