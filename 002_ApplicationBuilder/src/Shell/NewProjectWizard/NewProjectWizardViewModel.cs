@@ -1445,7 +1445,6 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
             }
             else
             {
-                project.SdkPath = this.IncludePath;
                 this.IsBusyOverlayVisible = true;
 
                 // The worker's work (the backup, then the migration) runs here on the calling
@@ -1602,6 +1601,9 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                 backupProject.Save(backupFileName);
                 backupProject.UnRegister("Model");
             }
+
+            // The new SDK path is given after the backup, so the backup keeps the old one.
+            project.SdkPath = this.IncludePath;
 
             // The bar jumps from 0 to 20 when migration starts; no other progress values are
             // reported.
