@@ -1417,6 +1417,10 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                     {
                         exporter = new IARSourceExporter();
                     }
+                    else if (options.Toolset == ProjectOptions.ToolsetType.Iar65)
+                    {
+                        exporter = new IARSourceExporter { SelectedToolset = ProjectOptions.ToolsetType.Iar65 };
+                    }
 
                     // A toolset with no matching exporter skips the export, but the application
                     // still shuts down.
@@ -1441,7 +1445,6 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
             }
             else
             {
-                project.SdkPath = this.IncludePath;
                 this.IsBusyOverlayVisible = true;
 
                 // The worker's work (the backup, then the migration) runs here on the calling
@@ -1598,6 +1601,9 @@ namespace ApplicationBuilder.Shell.NewProjectWizard
                 backupProject.Save(backupFileName);
                 backupProject.UnRegister("Model");
             }
+
+            // The new SDK path is given after the backup, so the backup keeps the old one.
+            project.SdkPath = this.IncludePath;
 
             // The bar jumps from 0 to 20 when migration starts; no other progress values are
             // reported.
