@@ -517,8 +517,8 @@ namespace ApplicationBuilder.Model
 			target.CurrentOut = source.CurrentOut;
 			target.VoltageOut = source.VoltageOut;
 			target.Id = source.Id;
-			// These are added to the existing list without clearing it, so repeated merges
-			// accumulate entries.
+			// The list is refilled, not added to, so repeated merges keep one entry per property.
+			target.ConstituentProperties.Clear();
 			source.ConstituentProperties.ForEach(p => target.ConstituentProperties.Add(p));
 			target.ModeProperties = source.ModeProperties;
 

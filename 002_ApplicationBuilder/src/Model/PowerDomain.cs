@@ -226,7 +226,7 @@ namespace ApplicationBuilder.Model
         #region Methods
         /// <summary>
         /// This requires the target tree to already have the same shape, since subdomains are
-        /// matched by Id. The target's constituent property list is appended to, not replaced.
+        /// matched by Id. The target's constituent property list is replaced by the source's.
         /// </summary>
         public void CopyDomainProperties(IPowerDomain source)
         {
@@ -242,6 +242,7 @@ namespace ApplicationBuilder.Model
             this.Id = source.Id;
             this.ModeProperties = source.ModeProperties;
 
+            this.ConstituentProperties.Clear();
             source.ConstituentProperties.ForEach(p => this.ConstituentProperties.Add(p));
 
             foreach (var sourceSub in source.SubDomains)
