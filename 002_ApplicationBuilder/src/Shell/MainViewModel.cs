@@ -122,6 +122,7 @@ namespace ApplicationBuilder.Shell
         private Action checkSaveAction;
         private string powerconsumptionText;
         private IDevice activeMode;
+        private IPowerDomain activePowerModel;
         private ModePowerDisplayManager powerDisplayManager;
         private ISaveLoadService saveLoadService;
         #endregion
@@ -228,10 +229,9 @@ namespace ApplicationBuilder.Shell
                     if (activeMode != null)
                     {
                         activeMode.PropertyChanged -= OnActiveModePropertyChanged;
-                        if (activeMode.Power != null && activeMode.Power.PowerModel != null)
+                        if (activeMode.Power != null)
                         {
                             activeMode.Power.PropertyChanged -= OnActiveModePropertyChanged;
-                            activeMode.Power.PowerModel.PropertyChanged -= OnActiveModePropertyChanged;
                         }
                     }
 
@@ -240,13 +240,13 @@ namespace ApplicationBuilder.Shell
                     if (activeMode != null)
                     {
                         activeMode.PropertyChanged += OnActiveModePropertyChanged;
-                        if (activeMode.Power != null && activeMode.Power.PowerModel != null)
+                        if (activeMode.Power != null)
                         {
                             activeMode.Power.PropertyChanged += OnActiveModePropertyChanged;
-                            activeMode.Power.PowerModel.PropertyChanged += OnActiveModePropertyChanged;
                         }
                     }
 
+                    FollowPowerModel();
                     RaisePropertyChanged(ActiveModeName);
                     UpdatePowerStatus();
                 }
@@ -428,7 +428,31 @@ namespace ApplicationBuilder.Shell
 
         private void OnActiveModePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            if (e.PropertyName == "PowerModel")
+            {
+                FollowPowerModel();
+            }
+
             UpdatePowerStatus();
+        }
+
+        /// <summary>
+        /// Moves the status bar's subscription to the power model that the active mode's Power holds
+        /// now: a merge that changes the tree's shape replaces the model.
+        /// </summary>
+        private void FollowPowerModel()
+        {
+            if (activePowerModel != null)
+            {
+                activePowerModel.PropertyChanged -= OnActiveModePropertyChanged;
+            }
+
+            activePowerModel = (activeMode != null && activeMode.Power != null) ? activeMode.Power.PowerModel : null;
+
+            if (activePowerModel != null)
+            {
+                activePowerModel.PropertyChanged += OnActiveModePropertyChanged;
+            }
         }
 
         private void UpdatePowerStatus()
