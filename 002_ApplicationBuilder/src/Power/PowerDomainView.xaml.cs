@@ -1,7 +1,12 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using ApplicationBuilder.Model;
 
 namespace ApplicationBuilder.Power
 {
@@ -89,7 +94,7 @@ namespace ApplicationBuilder.Power
                                                                             "ShowEmptyItems",
                                                                             typeof(bool),
                                                                             typeof(PowerDomainView),
-                                                                            new FrameworkPropertyMetadata());
+                                                                            new FrameworkPropertyMetadata(new PropertyChangedCallback(ShowEmptyItemsChangedCallback)));
 
         [System.ComponentModel.Category("Common")]
         public bool ShowEmptyItems
@@ -102,6 +107,61 @@ namespace ApplicationBuilder.Power
         /// Mirrors ShowPower so that bindings are rebuilt only when the value really changes.
         /// </summary>
         private bool showPower;
+
+        /// <summary>
+        /// The view model whose selected domain the legend and the pie chart show, and that domain's
+        /// subdomains, watched for changes of their current.
+        /// </summary>
+        private PowerDomainViewModel model;
+        private List<IPowerDomain> subDomains = new List<IPowerDomain>();
+
+        private static void ShowEmptyItemsChangedCallback(
+                DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            if (!(d is PowerDomainView))
+                return;
+
+            ((PowerDomainView)d).UpdateItems();
+        }
+
+        /// <summary>
+        /// Gives the legend and the pie chart the selected domain's subdomains; without ShowEmptyItems
+        /// those that draw no current are left out.
+        /// </summary>
+        private void UpdateItems()
+        {
+            subDomains.ForEach(d => d.PropertyChanged -= OnSubDomainPropertyChanged);
+            subDomains.Clear();
+            IList items = null;
+            if (model != null && model.SelectedPowerDomain != null)
+            {
+                subDomains.AddRange(model.SelectedPowerDomain.SubDomains);
+                subDomains.ForEach(d => d.PropertyChanged += OnSubDomainPropertyChanged);
+                items = ShowEmptyItems ? (IList)model.SelectedPowerDomain.SubDomains : subDomains.Where(d => d.Current != 0).ToList();
+            }
+            pieChart.ItemsSource = items;
+            legend.ItemsSource = items;
+        }
+
+        /// <summary>
+        /// A subdomain whose current starts or stops leaves or joins the items shown without ShowEmptyItems.
+        /// </summary>
+        private void OnSubDomainPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            IPowerDomain domain = (IPowerDomain)sender;
+            if (e.PropertyName == "Current" && !ShowEmptyItems && (domain.Current != 0) != pieChart.ItemsSource.Contains(domain))
+            {
+                UpdateItems();
+            }
+        }
+
+        private void OnModelPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == PowerDomainViewModel.SelectedPowerDomainName)
+            {
+                UpdateItems();
+            }
+        }
 
         private static void ShowPowerChangedCallback(
                 DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -163,6 +223,17 @@ namespace ApplicationBuilder.Power
 
         void OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            if (model != null)
+            {
+                model.PropertyChanged -= OnModelPropertyChanged;
+            }
+            model = this.DataContext as PowerDomainViewModel;
+            if (model != null)
+            {
+                model.PropertyChanged += OnModelPropertyChanged;
+            }
+            UpdateItems();
+
             // Only a PowerDomainViewModel triggers a rebuild; any other DataContext keeps the old
             // bindings.
             if (this.DataContext is PowerDomainViewModel)
