@@ -33,8 +33,9 @@ class PowerDomain(object):
         return self
 
 
-def compute(peripheral_table, getProperty, isCancelling):
-    """peripheral_table: kind, instances, static mA, mA per MHz of the APB clock."""
+def compute(peripheral_table, getProperty, isCancelling, enables={}):
+    """peripheral_table: kind, instances, static mA, mA per MHz of the APB clock. A peripheral counts while the
+    device holds it (<NAME>_Name), or, when enables names it, while one of the settings listed there is on."""
     names = NAMES + ['%s%d' % (kind, i) for kind, count, static, per_mhz in peripheral_table for i in range(count)]
     ahb_mhz = float(getProperty('AHBDIV_Frequency', 20000000)) / 1e6
     apb_mhz = float(getProperty('APBDIV_Frequency', 20000000)) / 1e6
@@ -55,9 +56,10 @@ def compute(peripheral_table, getProperty, isCancelling):
             if isCancelling():
                 break
             name = '%s%d' % (kind, i)
-            if getProperty(name + '_Name', None) is not None:
+            keys = enables.get(name)
+            if any([getProperty(key, False) for key in keys]) if keys else getProperty(name + '_Name', None) is not None:
                 peripherals.subdomains.append(PowerDomain(names, name, CORE_VOLTAGE, static + per_mhz * apb_mhz, CORE_VOLTAGE,
-                    [name + '_Name', 'APBDIV_Frequency']))
+                    (keys or [name + '_Name']) + ['APBDIV_Frequency']))
 
     ldo = PowerDomain(names, 'LDO0', SUPPLY_VOLTAGE, 0.0, CORE_VOLTAGE, [])
     ldo.subdomains = [core, clocks.supply(), peripherals.supply()]

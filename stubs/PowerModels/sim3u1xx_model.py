@@ -13,6 +13,10 @@ PERIPHERALS = [
     ('EMIF', 1, 0.0, 0.012), ('USB', 1, 4.0, 0.020), ('VREF', 1, 0.08, 0.0), ('VMON', 1, 0.005, 0.0),
     ('VREG', 1, 0.05, 0.0), ('EXTVREG', 1, 0.02, 0.0), ('IVC', 1, 0.01, 0.0), ('SSG', 1, 0.0, 0.004)]
 
+# USB0 is a clock source group of every SIM3U device model, so USB0_Name is always there: USB0 counts while its
+# oscillator is enabled or the clock control gates the APB clock to it
+ENABLES = {'USB0': ['USB0_Settings_Enable_USB_Oscillator', 'CLKCTRL_0_APB_Clock_Gating_Enable_Clock_to_USB0']}
+
 
 def compute(getProperty, isCancelling):
-    return power_model.compute(PERIPHERALS, getProperty, isCancelling)
+    return power_model.compute(PERIPHERALS, getProperty, isCancelling, ENABLES)
