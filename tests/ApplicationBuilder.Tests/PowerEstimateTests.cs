@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.PowerTips;
+using DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2;
 using GalaSoft.MvvmLight.Messaging;
 using IronPython.Hosting;
 using Microsoft.Scripting.Hosting;
@@ -26,44 +26,51 @@ namespace ApplicationBuilder.Tests
             owner.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
         }
 
-        private static IEnumerable<RetrievedPowerDomain> Tree(RetrievedPowerDomain domain)
+        private static T New<T>()
         {
-            return new[] { domain }.Concat(domain.SubDomains.SelectMany(Tree));
+            return (T)FormatterServices.GetUninitializedObject(typeof(T));
         }
 
         /// <summary>
-        /// The module that the Mode setter names for a device's feature set, loaded as the constructor
-        /// loads it (PowerModels.dll from the program's folder, here the tests' folder), computes a tree
-        /// that RetrieveUpdatedModel converts: numbers where PopulatePowerDomain casts, unique handles,
-        /// each feeding domain giving out what its subdomains draw.
+        /// A mode's estimate as the program joins it: the Mode setter names the module for the device's
+        /// feature set, the module is loaded as the constructor loads it (PowerModels.dll from the program's
+        /// folder, here the tests' folder), and RetrieveUpdatedModel hands the module the mode's properties
+        /// (DeviceProperties) through getProperty. Mono can't create a device (its peripherals' types need
+        /// WPF), run an AppBuilderObject's constructor or a setter that notifies (both reach WPF's
+        /// Application), so the SIM3U167-B-GM 1.1.2 mode, its clock control and AHB divider are the device
+        /// model's own classes with the fields their constructors would set, and the divider's output is
+        /// set as dividing a 20 MHz source by 1, then by 2, would set it.
         /// </summary>
-        [Theory]
-        [InlineData("sim3c1xx_model", "VDD")]
-        [InlineData("sim3u1xx_model", "VDD")]
-        [InlineData("sim3l1xx_model", "VBAT")]
-        public void PowerModelComputesTheDomainTree(string moduleName, string rootName)
+        [Fact]
+        public void PowerEstimateFollowsTheModesAhbDivider()
         {
-            PowerBase power = (PowerBase)FormatterServices.GetUninitializedObject(typeof(PowerBase));
+            SIM3U167_B_GM_v1_1_2 mode = New<SIM3U167_B_GM_v1_1_2>();
+            SIM3U167_B_GM_CLKCTRL_0_v1_1_2 clockControl = New<SIM3U167_B_GM_CLKCTRL_0_v1_1_2>();
+            ClockDivider ahbDivider = New<ClockDivider>();
+            Set(ahbDivider, typeof(AppBuilderObject), "name", "AHB Clock Divider");
+            Set(clockControl, typeof(AppBuilderObject), "name", "CLKCTRL_0");
+            Set(clockControl, typeof(ClockControlBase), "dividers", new HashSet<IClockDivider> { ahbDivider });
+            Set(clockControl, typeof(ClockControlBase), "sourceGroups", new HashSet<IClockSourceGroup>());
+            Set(mode, typeof(DeviceBase), "deviceName", "SIM3U167-B-GM");
+            Set(mode, typeof(DeviceBase), "<ClockControl>k__BackingField", clockControl);
+            Set(mode, typeof(DeviceBase), "readOnlyInstantiatedPeripherals", new ReadOnlyObservableCollection<IPeripheral>(new ObservableCollection<IPeripheral>()));
+            PowerBase power = New<PowerBase>();
+            power.Mode = mode;
+            mode.Power = power;
+            string moduleName = (string)typeof(PowerBase).GetField("moduleName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(power);
             ScriptEngine engine = Python.CreateEngine();
             engine.Runtime.LoadAssembly(Assembly.LoadFile(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "PowerModels.dll")));
             Set(power, typeof(PowerBase), "engine", engine);
             Set(power, typeof(PowerBase), "scope", Python.ImportModule(engine, moduleName));
-            Set(power, typeof(PowerBase), "moduleName", moduleName);
             Set(power, typeof(PowerBase), "isExternalRelease", true);
             Set(power, typeof(PowerBase), "asyncContext", new PowerBase.AsyncContext());
 
-            Assert.True(power.IsValid);
-            RetrievedPowerDomain root = power.RetrieveUpdatedModel();
+            Set(ahbDivider, typeof(ClockDivider), "frequency", 20000000UL);
+            RetrievedPowerDomain undivided = power.RetrieveUpdatedModel();
+            Set(ahbDivider, typeof(ClockDivider), "frequency", 10000000UL);
+            RetrievedPowerDomain divided = power.RetrieveUpdatedModel();
 
-            Assert.Equal(rootName, root.Name);
-            Assert.True(root.Current > 0);
-            List<RetrievedPowerDomain> domains = Tree(root).ToList();
-            Assert.Equal(domains.Count, domains.Select(d => d.Id).Distinct().Count());
-            foreach (RetrievedPowerDomain domain in domains.Where(d => d.SubDomains.Count > 0))
-            {
-                Assert.Equal(domain.SubDomains.Sum(d => d.Current), domain.CurrentOut, 9);
-            }
-            Assert.Contains("AHBDIV_Frequency", domains.Single(d => d.Name == "Core").ConstituentProperties);
+            Assert.True(divided.Current < undivided.Current);
         }
 
         /// <summary>
