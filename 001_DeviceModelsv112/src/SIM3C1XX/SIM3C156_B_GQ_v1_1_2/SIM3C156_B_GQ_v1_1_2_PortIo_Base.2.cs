@@ -45,7 +45,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar0.PortBanks[0].AddPin(14);
         crossbar0.PortBanks[0].AddPin(15);
         crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
         crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         // Skipped maps both values to the same write_pbskipen call. The selected value decides
         // which bit pattern is written, so a single function name serves both entries. The same
@@ -158,7 +158,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar0.PortBanks[1].AddPin(14);
         crossbar0.PortBanks[1].AddPin(15);
         crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
@@ -610,7 +610,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar1.PortBanks[0].AddPin(13);
         crossbar1.PortBanks[0].AddPin(14);
         crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar1.PortBanks[0].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
@@ -697,7 +697,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         crossbar1.PortBanks[1].AddPin(10);
         crossbar1.PortBanks[1].AddPin(11);
         crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBSTD_A_set_pins_analog",             false, 0);
-        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
+        crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO,   "SI32_PBSTD_A_set_pins_digital_input",       true, 0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output",    false, 0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", true,  "SI32_PBSTD_A_write_pbskipen", false, 0);
         crossbar1.PortBanks[1].AddPinPropertyFunction("Skipped", false, "SI32_PBSTD_A_write_pbskipen", true,  0);
@@ -998,7 +998,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 
         #region Port Properties
         standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO,         "SI32_PBHD_A_set_pins_analog",             false, 0);
-        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput,   "SI32_PBHD_A_set_pins_digital_input",       true, 0);
+        standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO,   "SI32_PBHD_A_set_pins_digital_input",       true, 0);
         standaloneHDPort4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output",    false, 0);
         standaloneHDPort4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low,  "SI32_PBHD_A_set_pins_low_drive_strength",  true,  0);
         standaloneHDPort4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength", false, 0);

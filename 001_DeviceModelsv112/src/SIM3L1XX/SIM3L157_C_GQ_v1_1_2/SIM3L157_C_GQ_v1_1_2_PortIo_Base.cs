@@ -83,7 +83,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             // Each property maps every possible value to the library call that produces it. Of the
             // three IO modes, only DigitalInput carries true in the fourth argument.
             crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBSTD_A_set_pins_analog"          , false, 0);
-            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
+            crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
             crossbar0.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             // Both values of Skipped name the same call, write_pbskipen. The value decides what is
             // written, not which function is used. EnablePortMatch, PortMatchValue and
@@ -159,7 +159,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[1].AddPin( 10 );
             crossbar0.PortBanks[1].AddPin( 11 );
             crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBSTD_A_set_pins_analog"          , false, 0);
-            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
+            crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[1].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
@@ -233,7 +233,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[2].AddPin( 14 );
             crossbar0.PortBanks[2].AddPin( 15 );
             crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBSTD_A_set_pins_analog"          , false, 0);
-            crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
+            crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[2].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
@@ -303,7 +303,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             crossbar0.PortBanks[3].AddPin( 14 );
             crossbar0.PortBanks[3].AddPin( 15 );
             crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBSTD_A_set_pins_analog"          , false, 0);
-            crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
+            crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO    , "SI32_PBSTD_A_set_pins_digital_input"   , true , 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBSTD_A_set_pins_push_pull_output" , false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", true                     , "SI32_PBSTD_A_write_pbskipen"          , false, 0);
             crossbar0.PortBanks[3].AddPinPropertyFunction("Skipped", false                    , "SI32_PBSTD_A_write_pbskipen"          , true , 0);
@@ -597,7 +597,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             port4.AddSystemIncludeName("SI32_PBSTD_A_Type.h");
             port4.AddSystemIncludeName("SI32_PBGP_A_Type.h" );
             port4.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO          , "SI32_PBGP_A_set_pins_analog"           , false, 0);
-            port4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput    , "SI32_PBGP_A_set_pins_digital_input"    , true , 0);
+            port4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO    , "SI32_PBGP_A_set_pins_digital_input"    , true , 0);
             port4.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput  , "SI32_PBGP_A_set_pins_push_pull_output" , false, 0);
             port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low , "SI32_PBGP_A_set_pins_low_drive_strength"  , true , 0);
             port4.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBGP_A_set_pins_high_drive_strength" , false, 0);

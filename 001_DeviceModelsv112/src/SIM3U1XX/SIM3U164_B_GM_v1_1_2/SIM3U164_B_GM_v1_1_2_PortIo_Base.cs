@@ -106,7 +106,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2 {
 				// Each property value maps to a setter function. The trailing true marks the reset
 				// default, which generated code need not write.
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				// The true and false entries use the same function. The chosen value decides which
 				// pin mask bit the function writes.
@@ -210,7 +210,7 @@ toBeAdded.PortBanks[0].CrossbarPins[15].Functions.Add(new PinFunction(){Name="GP
 				#endregion
 				#region Port Bank Functions
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
@@ -897,7 +897,7 @@ toBeAdded.PortBanks[1].CrossbarPins[15].Available=false;
 				#endregion
 				#region Port Bank Functions
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
@@ -989,7 +989,7 @@ toBeAdded.PortBanks[0].CrossbarPins[14].Available=false;
 				#endregion
 				#region Port Bank Functions
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBSTD_A_set_pins_analog");
-				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBSTD_A_set_pins_digital_input", true);
+				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO, "SI32_PBSTD_A_set_pins_digital_input", true);
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBSTD_A_set_pins_push_pull_output");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen");
 				toBeAdded.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen", true);
@@ -1448,7 +1448,7 @@ toBeAdded.PortBanks[1].CrossbarPins[11].Available=false;
 				// Unlike the standard banks, the high-drive bank has its own PBHD setter set and
 				// no skip, port match or pulse-generator properties.
 				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.AnalogIO, "SI32_PBHD_A_set_pins_analog");
-				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainInput, "SI32_PBHD_A_set_pins_digital_input", true);
+				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalOpenDrainIO, "SI32_PBHD_A_set_pins_digital_input", true);
 				toBeAdded.AddPinPropertyFunction("IOMode", PinIOMode.DigitalPushPullOutput, "SI32_PBHD_A_set_pins_push_pull_output");
 				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.Low, "SI32_PBHD_A_set_pins_low_drive_strength",true);
 				toBeAdded.AddPinPropertyFunction("DriveStrength", PinDriveStrength.High, "SI32_PBHD_A_set_pins_high_drive_strength");

@@ -386,7 +386,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             	// property carries DefaultFunction, and it marks the reset choice. For IOMode that
             	// is digital input.
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainIO, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	// Both values of Skipped, and of each boolean pin property below, name the same
             	// write function. The value chosen decides the bit written, not the call.
@@ -447,7 +447,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             	crossbar.PortBanks[1].AddPin(14);
             	crossbar.PortBanks[1].AddPin(15);
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainIO, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
@@ -891,7 +891,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             	crossbar.PortBanks[0].AddPin(13);
             	crossbar.PortBanks[0].AddPin(14);
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainIO, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[0].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
@@ -943,7 +943,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             	crossbar.PortBanks[1].AddPin(10);
             	crossbar.PortBanks[1].AddPin(11);
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBSTD_A_set_pins_analog");
-            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
+            	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainIO, functionName: "SI32_PBSTD_A_set_pins_digital_input", isDefault: true);
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBSTD_A_set_pins_push_pull_output");
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: true, functionName: "SI32_PBSTD_A_write_pbskipen");
             	crossbar.PortBanks[1].AddPinPropertyFunction(pinPropertyName: "Skipped", value: false, functionName: "SI32_PBSTD_A_write_pbskipen", isDefault: true);
@@ -1235,7 +1235,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
                 // The high-drive bank uses its own API family. Unlike the standard banks, it has
                 // no Skipped, port match or pulse generator properties.
                 bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.AnalogIO, functionName: "SI32_PBHD_A_set_pins_analog");
-                bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainInput, functionName: "SI32_PBHD_A_set_pins_digital_input", isDefault: true);
+                bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalOpenDrainIO, functionName: "SI32_PBHD_A_set_pins_digital_input", isDefault: true);
                 bank.AddPinPropertyFunction(pinPropertyName: "IOMode", value: PinIOMode.DigitalPushPullOutput, functionName: "SI32_PBHD_A_set_pins_push_pull_output");
                 bank.AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.Low, functionName: "SI32_PBHD_A_set_pins_low_drive_strength", isDefault: true);
                 bank.AddPinPropertyFunction(pinPropertyName: "DriveStrength", value: PinDriveStrength.High, functionName: "SI32_PBHD_A_set_pins_high_drive_strength");

@@ -59,7 +59,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 			// third argument set to true marks the single flagged value of each property. For
 			// IOMode that is DigitalInput, and for DriveStrength it is LowDrive.
 			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainIO,"SI32_PBSTD_A_set_pins_digital_input",true,0);
 			xbar0.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			// Both values of Skipped, and likewise of EnablePortMatch, PortMatchValue,
 			// LockPinSettings and EnablePulseGenerator, use the same write function. The property
@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 			xbar0.PortBanks[1].AddPin(14);
 			xbar0.PortBanks[1].AddPin(15);
 			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainIO,"SI32_PBSTD_A_set_pins_digital_input",true,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar0.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
@@ -646,7 +646,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 			xbar1.PortBanks[0].AddPin(13);
 			xbar1.PortBanks[0].AddPin(14);
 			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainIO,"SI32_PBSTD_A_set_pins_digital_input",true,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar1.PortBanks[0].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
@@ -759,7 +759,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 			xbar1.PortBanks[1].AddPin(10);
 			xbar1.PortBanks[1].AddPin(11);
 			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBSTD_A_set_pins_analog",false,0);
-			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBSTD_A_set_pins_digital_input",true,0);
+			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainIO,"SI32_PBSTD_A_set_pins_digital_input",true,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBSTD_A_set_pins_push_pull_output",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped",true,"SI32_PBSTD_A_write_pbskipen",false,0);
 			xbar1.PortBanks[1].AddPinPropertyFunction("Skipped",false,"SI32_PBSTD_A_write_pbskipen",true,0);
@@ -1067,7 +1067,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 			// The high-drive bank has no Skipped, port-match or pulse-generator properties. It
 			// adds driver, current-limit and safe-state controls instead.
 			hda.AddPinPropertyFunction("IOMode",PinIOMode.AnalogIO,"SI32_PBHD_A_set_pins_analog",false,0);
-			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainInput,"SI32_PBHD_A_set_pins_digital_input",true,0);
+			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalOpenDrainIO,"SI32_PBHD_A_set_pins_digital_input",true,0);
 			hda.AddPinPropertyFunction("IOMode",PinIOMode.DigitalPushPullOutput,"SI32_PBHD_A_set_pins_push_pull_output",false,0);
 			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.Low,"SI32_PBHD_A_set_pins_low_drive_strength",true,0);
 			hda.AddPinPropertyFunction("DriveStrength",PinDriveStrength.High,"SI32_PBHD_A_set_pins_high_drive_strength",false,0);
