@@ -40,6 +40,10 @@ namespace ApplicationBuilder.Model
         public const string ResetModeName = "ResetMode";
         public const string TargetDeviceNameName = "TargetDeviceName";
         public const string TestModeName = "TestMode";
+        /// <summary>
+        /// The indent size a new project starts with.
+        /// </summary>
+        public const uint DefaultIndentSpaces = 2;
         #endregion
 
         #region Private Data Members
@@ -59,7 +63,7 @@ namespace ApplicationBuilder.Model
         private ProjectOptions options = new ProjectOptions();
         private uint stackSize = 512;
         private uint heapSize = 4096;
-        private uint indentSpaces = 2;
+        private uint indentSpaces = DefaultIndentSpaces;
         private string latestSdkVersionName;
         private List<GroupFile> systemSourceFiles = new List<GroupFile>();
         private IModeTransitions modeTransitions = new ModeTransitions();
@@ -840,8 +844,8 @@ namespace ApplicationBuilder.Model
             // schedule validation.
             IsValid = false;
             Name = string.Empty;
-            IndentSpaces = 2;
-            Properties.CopyrightBlock = "// Copyright (c) " + DateTime.Now.Year;
+            IndentSpaces = DefaultIndentSpaces;
+            Properties.CopyrightBlock = ProjectProperties.DefaultCopyrightBlock;
             // Clearing the factory also sets the reset mode to null and empties the target name.
             ActiveDeviceFactory = null;
 

@@ -12,7 +12,15 @@ namespace ApplicationBuilder.Model
         {
             // The default header carries the year at construction time; a loaded project
             // overwrites it.
-            CopyrightBlock = "// Copyright (c) " + DateTime.Now.Year;
+            CopyrightBlock = DefaultCopyrightBlock;
+        }
+
+        /// <summary>
+        /// The header a new project starts with.
+        /// </summary>
+        public static string DefaultCopyrightBlock
+        {
+            get { return "// Copyright (c) " + DateTime.Now.Year; }
         }
 
         private string copyrightBlock;
