@@ -57,9 +57,14 @@ def compute(peripheral_table, getProperty, isCancelling, enables={}):
                 break
             name = '%s%d' % (kind, i)
             keys = enables.get(name)
-            if any([getProperty(key, False) for key in keys]) if keys else getProperty(name + '_Name', None) is not None:
+            if keys:
+                counted = any([getProperty(key, False) for key in keys])
+            else:
+                keys = [name + '_Name']
+                counted = getProperty(keys[0], None) is not None
+            if counted:
                 peripherals.subdomains.append(PowerDomain(names, name, CORE_VOLTAGE, static + per_mhz * apb_mhz, CORE_VOLTAGE,
-                    (keys or [name + '_Name']) + ['APBDIV_Frequency']))
+                    keys + ['APBDIV_Frequency']))
 
     ldo = PowerDomain(names, 'LDO0', SUPPLY_VOLTAGE, 0.0, CORE_VOLTAGE, [])
     ldo.subdomains = [core, clocks.supply(), peripherals.supply()]
