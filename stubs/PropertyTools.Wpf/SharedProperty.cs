@@ -10,7 +10,8 @@ namespace PropertyTools.Wpf
     /// <summary>
     /// A property that every edited component has (same name and type, browsable in each). Value
     /// is the components' common value, or null where they differ; setting it sets the property on
-    /// each component and reports the value it replaced and the new one.
+    /// each component and reports the value it replaced (of several components, each one's, in their
+    /// order) and the new one.
     /// </summary>
     internal class SharedProperty : INotifyPropertyChanged
     {
@@ -61,12 +62,13 @@ namespace PropertyTools.Wpf
                     value = Descriptor.Converter.ConvertFrom(null, CultureInfo.CurrentCulture, value);
 
                 object oldValue = Value;
+                object[] oldValues = Components.Select((c, i) => GetValue(c, Descriptors[i])).ToArray();
                 for (int i = 0; i < Components.Count; i++)
                     Descriptors[i].SetValue(Components[i], value);
 
                 object newValue = Value;
                 if (!Equals(oldValue, newValue) && edited != null)
-                    edited(Descriptor.Name, oldValue, newValue);
+                    edited(Descriptor.Name, Components.Count > 1 ? oldValues : oldValue, newValue);
             }
         }
 

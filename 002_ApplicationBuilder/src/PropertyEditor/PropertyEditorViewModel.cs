@@ -146,13 +146,46 @@ namespace ApplicationBuilder.PropertyEditor
         }
 
         /// <summary>
-        /// Records the edit against Object only, so an edit made while a list is shown is recorded
-        /// with a null target.
+        /// Records the edit against Object, or, while a list is shown, against each of Objects with
+        /// the value it had (the editor reports those in the list's order) as one step.
         /// </summary>
         private void HandlePropertyChange(PropertyValueChangedEventArgs e)
         {
-            var action = new UndoRedoPropertyAction(e.PropertyName, Object, e.NewValue, e.OldValue);
+            IUndoRedoAction action = new UndoRedoPropertyAction(e.PropertyName, Object, e.NewValue, e.OldValue);
+            if (Objects != null)
+            {
+                var oldValues = (object[])e.OldValue;
+                action = new UndoRedoPropertiesAction(Objects.Select((o, i) => new UndoRedoPropertyAction(e.PropertyName, o, e.NewValue, oldValues[i])).ToList());
+            }
             App.Current.UndoRedoManager.RecordAction(action);
+        }
+
+        /// <summary>
+        /// The edit of several objects: their property actions, undone and redone together.
+        /// </summary>
+        private class UndoRedoPropertiesAction : IUndoRedoAction
+        {
+            private readonly List<UndoRedoPropertyAction> actions;
+
+            public UndoRedoPropertiesAction(List<UndoRedoPropertyAction> actions)
+            {
+                this.actions = actions;
+            }
+
+            public string Name
+            {
+                get { return actions[0].Name; }
+            }
+
+            public void Execute()
+            {
+                actions.ForEach(action => action.Execute());
+            }
+
+            public void UnExecute()
+            {
+                actions.ForEach(action => action.UnExecute());
+            }
         }
 
         /// <summary>
