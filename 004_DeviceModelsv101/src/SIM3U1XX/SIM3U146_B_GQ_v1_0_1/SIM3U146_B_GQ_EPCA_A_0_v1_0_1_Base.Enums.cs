@@ -563,5 +563,74 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1 {
 			[System.ComponentModel.Description("None")]
 			None = 3,
 		}
+
+        /// <summary>
+        /// Initial output state of each channel: Low clears it and High sets it.
+        /// </summary>
+        public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH0")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH0")]
+            High = 1,
+        }
+
+        public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH1")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH1")]
+            High = 1,
+        }
+
+        public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH2")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH2")]
+            High = 1,
+        }
+
+        public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH3")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH3")]
+            High = 1,
+        }
+
+        public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH4")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH4")]
+            High = 1,
+        }
+
+        public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            [Description("Low")]
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
+            Low = 0,
+
+            [Description("High")]
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
+            High = 1,
+        }
   }
 }
