@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using ApplicationBuilder.Model;
+using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 {
@@ -33,6 +35,2183 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		    None = 3,
 	    }
 
+        
+        /// <summary>
+        /// Each interrupt has an Enable and a Handler property that share a category and the same
+        /// two attribute strings. Both strings must match across the pair, or the enable switch and
+        /// the handler name won't be joined up.
+        /// </summary>
+        [Category("Interrupts|Counter Flow/Limit Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Counter Flow/Limit Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool Counter_Flow_Limit_Interrupt_Enable
+        {
+            get
+            {
+                return this._Counter_Flow_Limit_Interrupt_Enable;
+            }
+            set
+            {
+                // Only a real change from true to false, or back, raises a notice. Repeated writes
+                // of the same flag are silent.
+                if ((this._Counter_Flow_Limit_Interrupt_Enable != value))
+                {
+                    // Store first, then notify. Reversing these two lines would let listeners read
+                    // the stale value.
+                    this._Counter_Flow_Limit_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The handler property pairs with the Enable property above through the identical "EPCA0"
+        /// and interrupt-name arguments.
+        /// </summary>
+        [Category("Interrupts|Counter Flow/Limit Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Counter Flow/Limit Interrupt")]
+        [SortOrder(1000)]
+        public virtual string Counter_Flow_Limit_Interrupt_Handler
+        {
+            get
+            {
+                return this._Counter_Flow_Limit_Interrupt_Handler;
+            }
+            set
+            {
+                // For strings, != compares the text, not the instance, so the same handler name in
+                // a new string raises nothing. Null and an empty string count as different, so
+                // switching between them does raise a notice.
+                if ((this._Counter_Flow_Limit_Interrupt_Handler != value))
+                {
+                    this._Counter_Flow_Limit_Interrupt_Handler = value;
+                    // The name passed here has to be this property's own name. A mismatch would
+                    // leave bound views and the code generator unaware of the change.
+                    this.RaisePropertyChanged(Counter_Flow_Limit_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The halt input interrupt belongs to the peripheral as a whole, not a channel, so its key
+        /// has no channel number.
+        /// </summary>
+        [Category("Interrupts|Halt Input Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Halt Input Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool Halt_Input_Interrupt_Enable
+        {
+            get
+            {
+                return this._Halt_Input_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._Halt_Input_Interrupt_Enable != value))
+                {
+                    this._Halt_Input_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(Halt_Input_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|Halt Input Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Halt Input Interrupt")]
+        [SortOrder(1000)]
+        public virtual string Halt_Input_Interrupt_Handler
+        {
+            get
+            {
+                return this._Halt_Input_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._Halt_Input_Interrupt_Handler != value))
+                {
+                    this._Halt_Input_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(Halt_Input_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The category text is what the grid shows, while the second attribute string is a
+        /// separate key, "Channel 0 ...". The two are not the same text, so renaming one does not
+        /// rename the other.
+        /// </summary>
+        [Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 0 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH0_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH0_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH0_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH0_Capture_Compare_Interrupt_Enable = value;
+                    // The name constant passed here must belong to this same interrupt. Reusing
+                    // another channel's constant would send the notice under the wrong property.
+                    this.RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH0 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 0 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH0_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH0_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH0_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH0_Capture_Compare_Interrupt_Handler = value;
+                    // The handler name is kept as typed. Nothing here checks that it is a valid
+                    // routine name or that it is unique across interrupts.
+                    this.RaisePropertyChanged(EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    // Assigning before raising holds in every setter in this class. A listener may
+                    // read any property during the notice and will see current values.
+                    this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH0 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 0 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Channels 1 through 5 use the same pattern as channel 0: a category "EPCA0_CHn - ..." and
+        /// an attribute key "Channel n ...". When copying a block, the channel number must change
+        /// in the category, both attribute strings and the property names.
+        /// </summary>
+        [Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 1 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH1_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH1_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH1_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH1_Capture_Compare_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH1 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 1 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH1_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH1_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH1_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH1_Capture_Compare_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH1 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 1 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 2 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH2_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH2_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH2_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH2_Capture_Compare_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH2 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 2 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH2_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH2_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH2_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH2_Capture_Compare_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH2 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 2 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 3 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH3_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH3_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH3_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH3_Capture_Compare_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH3 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 3 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH3_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH3_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH3_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH3_Capture_Compare_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH3 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 3 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 4 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH4_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH4_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH4_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH4_Capture_Compare_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH4 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 4 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH4_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH4_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH4_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH4_Capture_Compare_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH4 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 4 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 5 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH5_Capture_Compare_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH5_Capture_Compare_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH5_Capture_Compare_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH5_Capture_Compare_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH5 - Capture/Compare Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 5 Capture/Compare Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH5_Capture_Compare_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH5_Capture_Compare_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH5_Capture_Compare_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH5_Capture_Compare_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This is the last interrupt pair. Adding a channel means adding both an Enable and a
+        /// Handler property with matching attribute strings.
+        /// </summary>
+        [Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt")]
+        [DisplayName("Enable")]
+        [AppBuilderInterruptHandlerEnable("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual bool EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable
+        {
+            get
+            {
+                return this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
+            }
+            set
+            {
+                if ((this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable != value))
+                {
+                    this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable = value;
+                    this.RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name);
+                }
+            }
+        }
+        
+        [Category("Interrupts|EPCA0_CH5 - Intermediate Overflow Interrupt")]
+        [DisplayName("Handler")]
+        [AppBuilderInterruptHandlerFunction("EPCA0", "Channel 5 Intermediate Overflow Interrupt")]
+        [SortOrder(1000)]
+        public virtual string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler
+        {
+            get
+            {
+                return this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
+            }
+            set
+            {
+                if ((this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler != value))
+                {
+                    this._EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler = value;
+                    this.RaisePropertyChanged(EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This has no AppBuilder attribute, unlike the other channel 0 settings. Its link to
+        /// generated code therefore does not come from an attribute here.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Modes")]
+        [DisplayName("Output Function Select")]
+        [SortOrder(100)]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Modes_Output_Function_Select_Enum Ch0_Capture_Compare_Modes_Output_Function_Select
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Modes_Output_Function_Select;
+            }
+            set
+            {
+                // Enum values are compared by their underlying number. Two enum names that share a
+                // number would count as the same value, and no notice would be raised when
+                // switching between them.
+                if ((this._Ch0_Capture_Compare_Modes_Output_Function_Select != value))
+                {
+                    this._Ch0_Capture_Compare_Modes_Output_Function_Select = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Output_Function_Select_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The range attribute limits the width to 0 through 15 on the CH0 base pointer. The setter
+        /// itself does not clamp, so a value outside that span is stored as given.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Modes")]
+        [DisplayName("PWM N-Bit Mode Width")]
+        [AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0, 15, 0, false, BasePtr="SI32_EPCA_0_CH0")]
+        [SortOrder(100)]
+        public virtual long Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            }
+            set
+            {
+                // Like every setter here, this compares before storing, so setting the same width
+                // twice raises only one notice.
+                if ((this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value))
+                {
+                    // The width change is stored before the notice, so a code generator reacting
+                    // to it reads the new width.
+                    this._Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// True maps to the enable call and false to the disable call, both on the SI32_EPCA_0_CH0
+        /// base pointer. The two parameter-name arguments are empty, so neither call is given a
+        /// named value.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Modes")]
+        [DisplayName("Differential Signal Generator")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
+        [SortOrder(100)]
+        public virtual bool Ch0_Capture_Compare_Modes_Differential_Signal_Generator
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
+            }
+            set
+            {
+                // A toggle that ends on the value it started with raises no notice, so each call
+                // that actually changes the flag sends one.
+                if ((this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator != value))
+                {
+                    this._Ch0_Capture_Compare_Modes_Differential_Signal_Generator = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Like the output function, this is a nested enum with no AppBuilder attribute. It shares
+        /// the "Capture/Compare Modes" category with the width and the differential generator, so
+        /// all four appear together.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Modes")]
+        [DisplayName("Channel Operating Mode")]
+        [SortOrder(100)]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
+            }
+            set
+            {
+                // The operating mode changes only when the new enum value differs, so selecting
+                // the current mode again sends no notice.
+                if ((this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode != value))
+                {
+                    this._Ch0_Capture_Compare_Modes_Channel_Operating_Mode = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The positive-edge and negative-edge flags are separate properties with their own enable
+        /// and disable calls. Setting one never changes the other, and both can be on at once.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Control")]
+        [DisplayName("Positive Edge Input Capture")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
+        [SortOrder(100)]
+        public virtual bool Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            }
+            set
+            {
+                // This notifies only on an actual change, so the generated enable or disable call
+                // follows the last distinct value.
+                if ((this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture != value))
+                {
+                    this._Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This mirrors the positive-edge property on the same CH0 base pointer. Keep the two in
+        /// step when changing either attribute.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Control")]
+        [DisplayName("Negative Edge Input Capture")]
+        [AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH0", TrueParamName="", FalseParamName="")]
+        [SortOrder(100)]
+        public virtual bool Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            }
+            set
+            {
+                // The guard prevents a duplicate notice when the grid writes back the value it
+                // already shows.
+                if ((this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture != value))
+                {
+                    this._Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
+                    // The notice name must be the negative-edge constant, so that only this row
+                    // refreshes.
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The range attribute allows 0 through 4294967295, which is beyond int, so the field is a
+        /// long. The setter stores whatever long it is given, so any bound on this value comes from
+        /// readers of the attribute, not from this property.
+        /// </summary>
+        [Category("Ch0|Capture/Compare Control")]
+        [DisplayName("Capture/Compare Value")]
+        [AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0, 4294967295, 0, false, BasePtr="SI32_EPCA_0_CH0")]
+        [SortOrder(100)]
+        public virtual long Ch0_Capture_Compare_Control_Capture_Compare_Value
+        {
+            get
+            {
+                return this._Ch0_Capture_Compare_Control_Capture_Compare_Value;
+            }
+            set
+            {
+                // The guard keeps a rewrite of the current value from raising a notice. Without
+                // it, a two-way binding that writes the same value back would regenerate output
+                // for nothing, or could bounce between views.
+                if ((this._Ch0_Capture_Compare_Control_Capture_Compare_Value != value))
+                {
+                    // The field is assigned before the notice is raised, so a listener that reads
+                    // the property back sees the new value rather than the old one.
+                    this._Ch0_Capture_Compare_Control_Capture_Compare_Value = value;
+                    this.RaisePropertyChanged(Ch0_Capture_Compare_Control_Capture_Compare_Value_Name);
+                }
+            }
+        }
+
+/// <summary>
+/// The Category text before the bar names the channel group and the text after it names the section
+/// within that channel. Every channel's properties follow this pattern, so keep the channel prefix
+/// consistent with the property name.
+/// </summary>
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.DisplayName("Initial Y Phase State")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State
+	{
+		get { return _Ch0_Capture_Compare_Control_Initial_Y_Phase_State; }
+	
+		set
+		{
+			// The equality check means that assigning the current value again raises no
+			// notification, so bindings and listeners fire only on a real change.
+			if( _Ch0_Capture_Compare_Control_Initial_Y_Phase_State != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Initial_Y_Phase_State = value;
+				// The notification is raised after the field is stored, so a handler that reads
+				// the property back sees the new value.
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Every property here uses SortOrder 100, so none is placed before another by this attribute.
+/// Giving one property a different number moves it relative to all of them.
+/// </summary>
+[PropertyTools.Wpf.SortOrder(100)]
+[System.ComponentModel.DisplayName("Initial Active Channel")]
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum Ch0_Capture_Compare_Control_Initial_Active_Channel
+	{
+		// Enum properties in this class carry no AppBuilder attribute, so nothing on this property
+		// itself tags it for generated initialisation code.
+		get { return _Ch0_Capture_Compare_Control_Initial_Active_Channel; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Initial_Active_Channel != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Initial_Active_Channel = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Initial_Active_Channel_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.DisplayName("Initial X Phase State")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch0_Capture_Compare_Control_Initial_X_Phase_State
+	{
+		get { return _Ch0_Capture_Compare_Control_Initial_X_Phase_State; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Initial_X_Phase_State != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Initial_X_Phase_State = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Initial_X_Phase_State_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.DisplayName("Initial Channel Output State")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State
+	{
+		get { return _Ch0_Capture_Compare_Control_Initial_Channel_Output_State; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Initial_Channel_Output_State != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Initial_Channel_Output_State = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// BasePtr must name the same channel as the property prefix. This is SI32_EPCA_0_CH0 for a Ch0
+/// property; a copied attribute left pointing at another channel would emit calls for the wrong
+/// channel.
+/// </summary>
+[System.ComponentModel.DisplayName("Capture/Compare DMA Request")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH0", TrueParamName = "", FalseParamName = "")]
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	public virtual bool Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request
+	{
+		get { return _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request; }
+	
+		set
+		{
+			// Boolean settings select one of two generated calls: the enable name when true and
+			// the disable name when false. A change here switches which call is tagged, not just a
+			// flag.
+			if( _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// The DisplayName text is what the property grid shows, so editing it changes only the label and
+/// not the generated call names.
+/// </summary>
+[System.ComponentModel.DisplayName("Capture/Compare Sync Signal ")]
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH0", TrueParamName = "", FalseParamName = "")]
+	public virtual bool Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal
+	{
+		get { return _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Intermediate overflow DMA and sync signals are separate settings from the capture/compare DMA
+/// and sync settings above, each with its own enable/disable pair.
+/// </summary>
+[System.ComponentModel.DisplayName("Intermediate Overflow DMA Request")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH0", TrueParamName = "", FalseParamName = "")]
+[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	public virtual bool Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+	{
+		get { return _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Intermediate Overflow Sync Signal")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH0", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.Category("Ch0|Capture/Compare Control")]
+	public virtual bool Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+	{
+		get { return _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
+	
+		set
+		{
+			if( _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value ) 
+			{
+				_Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value;
+				RaisePropertyChanged( Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Ch1 starts here with a Capture/Compare Modes section. The Ch0 properties in this file are all
+/// under Capture/Compare Control.
+/// </summary>
+[PropertyTools.Wpf.SortOrder(100)]
+[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
+	[System.ComponentModel.DisplayName("Output Function Select")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Modes_Output_Function_Select_Enum Ch1_Capture_Compare_Modes_Output_Function_Select
+	{
+		get { return _Ch1_Capture_Compare_Modes_Output_Function_Select; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Modes_Output_Function_Select != value ) 
+			{
+				_Ch1_Capture_Compare_Modes_Output_Function_Select = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Modes_Output_Function_Select_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// The range attribute bounds the width to 0 through 15 for the generated width call.
+/// </summary>
+[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
+[PropertyTools.Wpf.SortOrder(100)]
+[System.ComponentModel.DisplayName("PWM N-Bit Mode Width")]
+[ApplicationBuilder.Model.AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EPCA_0_CH1")]
+	public virtual long Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+	{
+		get { return _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
+	
+		set
+		{
+			// The setter stores any long without checking it against the attribute's 0 to 15
+			// range. Values outside that range are only constrained wherever the range attribute
+			// is enforced.
+			if( _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value ) 
+			{
+				_Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Ch1 and Ch2 expose the differential signal generator as a boolean with its own enable/disable
+/// call pair, targeted at that channel's BasePtr.
+/// </summary>
+[System.ComponentModel.DisplayName("Differential Signal Generator")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
+	public virtual bool Ch1_Capture_Compare_Modes_Differential_Signal_Generator
+	{
+		get { return _Ch1_Capture_Compare_Modes_Differential_Signal_Generator; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Modes_Differential_Signal_Generator != value ) 
+			{
+				_Ch1_Capture_Compare_Modes_Differential_Signal_Generator = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Modes_Differential_Signal_Generator_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Channel operating mode is an enum with no generation attribute on the property, unlike the
+/// boolean and range settings beside it.
+/// </summary>
+[PropertyTools.Wpf.SortOrder(100)]
+[System.ComponentModel.Category("Ch1|Capture/Compare Modes")]
+	[System.ComponentModel.DisplayName("Channel Operating Mode")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode
+	{
+		get { return _Ch1_Capture_Compare_Modes_Channel_Operating_Mode; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Modes_Channel_Operating_Mode != value ) 
+			{
+				_Ch1_Capture_Compare_Modes_Channel_Operating_Mode = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Positive and negative edge capture are independent booleans, so both may be enabled at once, or
+/// neither.
+/// </summary>
+[System.ComponentModel.DisplayName("Positive Edge Input Capture")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	public virtual bool Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture
+	{
+		get { return _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture_Name );
+			}
+		}
+	}
+	
+[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.DisplayName("Negative Edge Input Capture")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual bool Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture
+	{
+		get { return _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// The upper bound 4294967295 is the largest 32-bit unsigned value (2^32 - 1). It does not fit in
+/// an int, which is why the property type is long.
+/// </summary>
+[System.ComponentModel.DisplayName("Capture/Compare Value")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[ApplicationBuilder.Model.AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr = "SI32_EPCA_0_CH1")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual long Ch1_Capture_Compare_Control_Capture_Compare_Value
+	{
+		get { return _Ch1_Capture_Compare_Control_Capture_Compare_Value; }
+	
+		set
+		{
+			// As with the width, the setter does no range check: a negative value or one above
+			// 4294967295 is stored and notified like any other.
+			if( _Ch1_Capture_Compare_Control_Capture_Compare_Value != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Capture_Compare_Value = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Capture_Compare_Value_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Ch1's initial Y phase, active channel, X phase and output state mirror the Ch0 set, each backed
+/// by a Ch1-specific enum type.
+/// </summary>
+[PropertyTools.Wpf.SortOrder(100)]
+[System.ComponentModel.DisplayName("Initial Y Phase State")]
+[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State
+	{
+		get { return _Ch1_Capture_Compare_Control_Initial_Y_Phase_State; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Initial_Y_Phase_State != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Initial_Y_Phase_State = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Initial Active Channel")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum Ch1_Capture_Compare_Control_Initial_Active_Channel
+	{
+		get { return _Ch1_Capture_Compare_Control_Initial_Active_Channel; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Initial_Active_Channel != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Initial_Active_Channel = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Initial_Active_Channel_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.DisplayName("Initial X Phase State")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch1_Capture_Compare_Control_Initial_X_Phase_State
+	{
+		get { return _Ch1_Capture_Compare_Control_Initial_X_Phase_State; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Initial_X_Phase_State != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Initial_X_Phase_State = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Initial_X_Phase_State_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Initial Channel Output State")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State
+	{
+		get { return _Ch1_Capture_Compare_Control_Initial_Channel_Output_State; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Initial_Channel_Output_State != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Initial_Channel_Output_State = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// This repeats the Ch0 DMA request setting with BasePtr SI32_EPCA_0_CH1. The call names are shared
+/// across channels and only the base pointer differs.
+/// </summary>
+[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.DisplayName("Capture/Compare DMA Request")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual bool Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request
+	{
+		get { return _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[System.ComponentModel.DisplayName("Capture/Compare Sync Signal ")]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual bool Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal
+	{
+		get { return _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	[System.ComponentModel.DisplayName("Intermediate Overflow DMA Request")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	public virtual bool Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+	{
+		get { return _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Intermediate Overflow Sync Signal")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH1", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.Category("Ch1|Capture/Compare Control")]
+	public virtual bool Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+	{
+		get { return _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
+	
+		set
+		{
+			if( _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value ) 
+			{
+				_Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value;
+				RaisePropertyChanged( Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Ch2 starts here and repeats Ch1's modes and control settings with BasePtr SI32_EPCA_0_CH2.
+/// </summary>
+[System.ComponentModel.DisplayName("Output Function Select")]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Modes_Output_Function_Select_Enum Ch2_Capture_Compare_Modes_Output_Function_Select
+	{
+		get { return _Ch2_Capture_Compare_Modes_Output_Function_Select; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Modes_Output_Function_Select != value ) 
+			{
+				_Ch2_Capture_Compare_Modes_Output_Function_Select = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Modes_Output_Function_Select_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// The PWM width range for Ch2 is the same 0 to 15 bound as Ch1.
+/// </summary>
+[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
+	[System.ComponentModel.DisplayName("PWM N-Bit Mode Width")]
+	[ApplicationBuilder.Model.AppBuilderRange("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EPCA_0_CH2")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual long Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+	{
+		get { return _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value ) 
+			{
+				_Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Differential Signal Generator")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
+	public virtual bool Ch2_Capture_Compare_Modes_Differential_Signal_Generator
+	{
+		get { return _Ch2_Capture_Compare_Modes_Differential_Signal_Generator; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Modes_Differential_Signal_Generator != value ) 
+			{
+				_Ch2_Capture_Compare_Modes_Differential_Signal_Generator = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Modes_Differential_Signal_Generator_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Channel Operating Mode")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Modes")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode
+	{
+		get { return _Ch2_Capture_Compare_Modes_Channel_Operating_Mode; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Modes_Channel_Operating_Mode != value ) 
+			{
+				_Ch2_Capture_Compare_Modes_Channel_Operating_Mode = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.DisplayName("Positive Edge Input Capture")]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
+	public virtual bool Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture
+	{
+		get { return _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture != value ) 
+			{
+				_Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderBool("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH2", TrueParamName = "", FalseParamName = "")]
+	[System.ComponentModel.DisplayName("Negative Edge Input Capture")]
+	public virtual bool Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture
+	{
+		get { return _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture != value ) 
+			{
+				_Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// The capture/compare value range for Ch2 is the same 0 to 4294967295 bound as Ch1, stored in a
+/// long for the same reason.
+/// </summary>
+[System.ComponentModel.DisplayName("Capture/Compare Value")]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[ApplicationBuilder.Model.AppBuilderRange("SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr = "SI32_EPCA_0_CH2")]
+	public virtual long Ch2_Capture_Compare_Control_Capture_Compare_Value
+	{
+		get { return _Ch2_Capture_Compare_Control_Capture_Compare_Value; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Control_Capture_Compare_Value != value ) 
+			{
+				_Ch2_Capture_Compare_Control_Capture_Compare_Value = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Control_Capture_Compare_Value_Name );
+			}
+		}
+	}
+	
+[System.ComponentModel.DisplayName("Initial Y Phase State")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State
+	{
+		get { return _Ch2_Capture_Compare_Control_Initial_Y_Phase_State; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Control_Initial_Y_Phase_State != value ) 
+			{
+				_Ch2_Capture_Compare_Control_Initial_Y_Phase_State = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Name );
+			}
+		}
+	}
+	
+/// <summary>
+/// Ch2's set in this class ends with the initial active channel. Its remaining initial-state and
+/// DMA/sync settings are not declared here.
+/// </summary>
+[System.ComponentModel.DisplayName("Initial Active Channel")]
+	[System.ComponentModel.Category("Ch2|Capture/Compare Control")]
+	[PropertyTools.Wpf.SortOrder(100)]
+	public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum Ch2_Capture_Compare_Control_Initial_Active_Channel
+	{
+		get { return _Ch2_Capture_Compare_Control_Initial_Active_Channel; }
+	
+		set
+		{
+			if( _Ch2_Capture_Compare_Control_Initial_Active_Channel != value ) 
+			{
+				_Ch2_Capture_Compare_Control_Initial_Active_Channel = value;
+				RaisePropertyChanged( Ch2_Capture_Compare_Control_Initial_Active_Channel_Name );
+			}
+		}
+	}
+
+		/// <summary>
+		/// Enum-typed properties in this block have no AppBuilder attribute, so no hardware call is
+		/// generated from them directly. SortOrder is 100 for every property, so ordering within a
+		/// category falls back to whatever the property grid does with ties.
+		/// </summary>
+		[DisplayName(@"Initial X Phase State"), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch2_Capture_Compare_Control_Initial_X_Phase_State
+		{
+			get { return _Ch2_Capture_Compare_Control_Initial_X_Phase_State; }
+			// The equality check keeps notifications to real changes only: assigning the current
+			// value again raises nothing, so bindings and dependent logic do not re-run. Every
+			// setter below follows this same pattern.
+			set { if (_Ch2_Capture_Compare_Control_Initial_X_Phase_State != value) { _Ch2_Capture_Compare_Control_Initial_X_Phase_State = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Initial_X_Phase_State_Name); } }
+		}
+
+		[DisplayName(@"Initial Channel Output State"), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State
+		{
+			get { return _Ch2_Capture_Compare_Control_Initial_Channel_Output_State; }
+			set { if (_Ch2_Capture_Compare_Control_Initial_Channel_Output_State != value) { _Ch2_Capture_Compare_Control_Initial_Channel_Output_State = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Name); } }
+		}
+
+		/// <summary>
+		/// Each bool here maps to a pair of calls: true emits the enable function, false the
+		/// disable function, both against SI32_EPCA_0_CH2. The -1 parameter positions and empty
+		/// TrueParamName/FalseParamName mean neither call takes the property value as an argument.
+		/// </summary>
+		[DisplayName(@"Capture/Compare DMA Request"), AppBuilderBool(@"SI32_EPCACH_A_enable_capture_compare_dma_request", -1, @"SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request
+		{
+			get { return _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request; }
+			set { if (_Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request != value) { _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request_Name); } }
+		}
+
+		/// <summary>
+		/// The display name carries a trailing space; it is kept as is because it is the text shown
+		/// in the grid, and the same trailing space appears on the Ch3 counterpart.
+		/// </summary>
+		[DisplayName(@"Capture/Compare Sync Signal "), AppBuilderBool(@"SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, @"SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual bool Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal
+		{
+			get { return _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
+			set { if (_Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal != value) { _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name); } }
+		}
+
+		[DisplayName(@"Intermediate Overflow DMA Request"), AppBuilderBool(@"SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, @"SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+		{
+			get { return _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
+			set { if (_Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value) { _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name); } }
+		}
+
+		[DisplayName(@"Intermediate Overflow Sync Signal"), AppBuilderBool(@"SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, @"SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH2", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch2|Capture/Compare Control")]
+		public virtual bool Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+		{
+			get { return _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
+			set { if (_Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value) { _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value; RaisePropertyChanged(Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name); } }
+		}
+
+		/// <summary>
+		/// The Category text uses "Ch3|Capture/Compare Modes"; the part before the bar groups the
+		/// property under the channel, so a typo in the prefix would file the property under a
+		/// different, possibly new, group.
+		/// </summary>
+		[SortOrder(100), Category(@"Ch3|Capture/Compare Modes"), DisplayName(@"Output Function Select")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Modes_Output_Function_Select_Enum Ch3_Capture_Compare_Modes_Output_Function_Select
+		{
+			get { return _Ch3_Capture_Compare_Modes_Output_Function_Select; }
+			set { if (_Ch3_Capture_Compare_Modes_Output_Function_Select != value) { _Ch3_Capture_Compare_Modes_Output_Function_Select = value; RaisePropertyChanged(Ch3_Capture_Compare_Modes_Output_Function_Select_Name); } }
+		}
+
+		/// <summary>
+		/// Range is 0 to 15 inclusive with default 0; the value is passed as parameter index 1 of
+		/// SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode against SI32_EPCA_0_CH3. Values
+		/// outside 0..15 are not rejected by this setter, so any bound check has to come from
+		/// whatever reads the AppBuilderRange attribute.
+		/// </summary>
+		[AppBuilderRange(@"SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr="SI32_EPCA_0_CH3"), SortOrder(100), DisplayName(@"PWM N-Bit Mode Width"), Category(@"Ch3|Capture/Compare Modes")]
+		public virtual long Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+		{
+			get { return _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
+			set { if (_Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value) { _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value; RaisePropertyChanged(Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name); } }
+		}
+
+		/// <summary>
+		/// Enabling emits SI32_EPCACH_A_enable_differential_signal_generator for SI32_EPCA_0_CH3;
+		/// disabling emits the matching disable call. The default argument is false, so an
+		/// unchanged property corresponds to the disabled state.
+		/// </summary>
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_differential_signal_generator", -1, @"SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), DisplayName(@"Differential Signal Generator"), SortOrder(100), Category(@"Ch3|Capture/Compare Modes")]
+		public virtual bool Ch3_Capture_Compare_Modes_Differential_Signal_Generator
+		{
+			get { return _Ch3_Capture_Compare_Modes_Differential_Signal_Generator; }
+			set { if (_Ch3_Capture_Compare_Modes_Differential_Signal_Generator != value) { _Ch3_Capture_Compare_Modes_Differential_Signal_Generator = value; RaisePropertyChanged(Ch3_Capture_Compare_Modes_Differential_Signal_Generator_Name); } }
+		}
+
+		[SortOrder(100), DisplayName(@"Channel Operating Mode"), Category(@"Ch3|Capture/Compare Modes")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode
+		{
+			get { return _Ch3_Capture_Compare_Modes_Channel_Operating_Mode; }
+			set { if (_Ch3_Capture_Compare_Modes_Channel_Operating_Mode != value) { _Ch3_Capture_Compare_Modes_Channel_Operating_Mode = value; RaisePropertyChanged(Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Name); } }
+		}
+
+		/// <summary>
+		/// Positive and negative edge captures are independent flags; setting both is allowed by
+		/// this model, and each emits its own enable or disable call on SI32_EPCA_0_CH3.
+		/// </summary>
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_positive_edge_input_capture", -1, @"SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), SortOrder(100), DisplayName(@"Positive Edge Input Capture"), Category(@"Ch3|Capture/Compare Control")]
+		public virtual bool Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture
+		{
+			get { return _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture; }
+			set { if (_Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture != value) { _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture_Name); } }
+		}
+
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_negative_edge_input_capture", -1, @"SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), DisplayName(@"Negative Edge Input Capture"), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual bool Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture
+		{
+			get { return _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture; }
+			set { if (_Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture != value) { _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture_Name); } }
+		}
+
+		/// <summary>
+		/// The 0 to 4294967295 range is the full unsigned 32-bit span, which is why the property is
+		/// a long rather than an int: an int tops out at 2147483647 and could not hold the upper
+		/// half. The setter itself does not clamp, so negative values or values above 4294967295
+		/// are only limited by whoever honours the attribute.
+		/// </summary>
+		[AppBuilderRange(@"SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr="SI32_EPCA_0_CH3"), DisplayName(@"Capture/Compare Value"), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual long Ch3_Capture_Compare_Control_Capture_Compare_Value
+		{
+			get { return _Ch3_Capture_Compare_Control_Capture_Compare_Value; }
+			set { if (_Ch3_Capture_Compare_Control_Capture_Compare_Value != value) { _Ch3_Capture_Compare_Control_Capture_Compare_Value = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Capture_Compare_Value_Name); } }
+		}
+
+		[SortOrder(100), Category(@"Ch3|Capture/Compare Control"), DisplayName(@"Initial Y Phase State")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State
+		{
+			get { return _Ch3_Capture_Compare_Control_Initial_Y_Phase_State; }
+			set { if (_Ch3_Capture_Compare_Control_Initial_Y_Phase_State != value) { _Ch3_Capture_Compare_Control_Initial_Y_Phase_State = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Name); } }
+		}
+
+		[DisplayName(@"Initial Active Channel"), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum Ch3_Capture_Compare_Control_Initial_Active_Channel
+		{
+			get { return _Ch3_Capture_Compare_Control_Initial_Active_Channel; }
+			set { if (_Ch3_Capture_Compare_Control_Initial_Active_Channel != value) { _Ch3_Capture_Compare_Control_Initial_Active_Channel = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Initial_Active_Channel_Name); } }
+		}
+
+		[DisplayName(@"Initial X Phase State"), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch3_Capture_Compare_Control_Initial_X_Phase_State
+		{
+			get { return _Ch3_Capture_Compare_Control_Initial_X_Phase_State; }
+			set { if (_Ch3_Capture_Compare_Control_Initial_X_Phase_State != value) { _Ch3_Capture_Compare_Control_Initial_X_Phase_State = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Initial_X_Phase_State_Name); } }
+		}
+
+		[SortOrder(100), DisplayName(@"Initial Channel Output State"), Category(@"Ch3|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State
+		{
+			get { return _Ch3_Capture_Compare_Control_Initial_Channel_Output_State; }
+			set { if (_Ch3_Capture_Compare_Control_Initial_Channel_Output_State != value) { _Ch3_Capture_Compare_Control_Initial_Channel_Output_State = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Name); } }
+		}
+
+		/// <summary>
+		/// Ch3 repeats the Ch2 DMA and sync flags with BasePtr switched to SI32_EPCA_0_CH3; the
+		/// function names stay the same because the channel is selected only by the base pointer.
+		/// </summary>
+		[DisplayName(@"Capture/Compare DMA Request"), AppBuilderBool(@"SI32_EPCACH_A_enable_capture_compare_dma_request", -1, @"SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request
+		{
+			get { return _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request; }
+			set { if (_Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request != value) { _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request_Name); } }
+		}
+
+		/// <summary>
+		/// Attribute order differs from neighbouring blocks, but attribute order has no effect on
+		/// behaviour; only the arguments matter.
+		/// </summary>
+		[DisplayName(@"Capture/Compare Sync Signal "), AppBuilderBool(@"SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, @"SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), Category(@"Ch3|Capture/Compare Control"), SortOrder(100)]
+		public virtual bool Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal
+		{
+			get { return _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal; }
+			set { if (_Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal != value) { _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name); } }
+		}
+
+		[DisplayName(@"Intermediate Overflow DMA Request"), AppBuilderBool(@"SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, @"SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), SortOrder(100), Category(@"Ch3|Capture/Compare Control")]
+		public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+		{
+			get { return _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request; }
+			set { if (_Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value) { _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name); } }
+		}
+
+		[DisplayName(@"Intermediate Overflow Sync Signal"), AppBuilderBool(@"SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, @"SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr="SI32_EPCA_0_CH3", TrueParamName="", FalseParamName=""), Category(@"Ch3|Capture/Compare Control"), SortOrder(100)]
+		public virtual bool Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+		{
+			get { return _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal; }
+			set { if (_Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value) { _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value; RaisePropertyChanged(Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name); } }
+		}
+
+		/// <summary>
+		/// Ch4 begins here and mirrors the Ch3 layout property for property, so the two channels
+		/// should be kept in step when one is edited.
+		/// </summary>
+		[SortOrder(100), DisplayName(@"Output Function Select"), Category(@"Ch4|Capture/Compare Modes")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Modes_Output_Function_Select_Enum Ch4_Capture_Compare_Modes_Output_Function_Select
+		{
+			get { return _Ch4_Capture_Compare_Modes_Output_Function_Select; }
+			set { if (_Ch4_Capture_Compare_Modes_Output_Function_Select != value) { _Ch4_Capture_Compare_Modes_Output_Function_Select = value; RaisePropertyChanged(Ch4_Capture_Compare_Modes_Output_Function_Select_Name); } }
+		}
+
+		/// <summary>
+		/// Same 0 to 15 width rule as Ch3, bound to SI32_EPCA_0_CH4. When copying these blocks
+		/// between channels, BasePtr is the only place the channel is named for code generation, so
+		/// it must be changed together with the Category prefix.
+		/// </summary>
+		[AppBuilderRange(@"SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr="SI32_EPCA_0_CH4"), DisplayName(@"PWM N-Bit Mode Width"), SortOrder(100), Category(@"Ch4|Capture/Compare Modes")]
+		public virtual long Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+		{
+			get { return _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width; }
+			set { if (_Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value) { _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value; RaisePropertyChanged(Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name); } }
+		}
+
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_differential_signal_generator", -1, @"SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName=""), SortOrder(100), DisplayName(@"Differential Signal Generator"), Category(@"Ch4|Capture/Compare Modes")]
+		public virtual bool Ch4_Capture_Compare_Modes_Differential_Signal_Generator
+		{
+			get { return _Ch4_Capture_Compare_Modes_Differential_Signal_Generator; }
+			set { if (_Ch4_Capture_Compare_Modes_Differential_Signal_Generator != value) { _Ch4_Capture_Compare_Modes_Differential_Signal_Generator = value; RaisePropertyChanged(Ch4_Capture_Compare_Modes_Differential_Signal_Generator_Name); } }
+		}
+
+		[DisplayName(@"Channel Operating Mode"), Category(@"Ch4|Capture/Compare Modes"), SortOrder(100)]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode
+		{
+			get { return _Ch4_Capture_Compare_Modes_Channel_Operating_Mode; }
+			set { if (_Ch4_Capture_Compare_Modes_Channel_Operating_Mode != value) { _Ch4_Capture_Compare_Modes_Channel_Operating_Mode = value; RaisePropertyChanged(Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Name); } }
+		}
+
+		/// <summary>
+		/// Edge capture flags for Ch4 emit calls against SI32_EPCA_0_CH4 only; they do not affect
+		/// the Ch3 settings of the same name.
+		/// </summary>
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_positive_edge_input_capture", -1, @"SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName=""), SortOrder(100), DisplayName(@"Positive Edge Input Capture"), Category(@"Ch4|Capture/Compare Control")]
+		public virtual bool Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture
+		{
+			get { return _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture; }
+			set { if (_Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture != value) { _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture_Name); } }
+		}
+
+		[AppBuilderBool(@"SI32_EPCACH_A_enable_negative_edge_input_capture", -1, @"SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr="SI32_EPCA_0_CH4", TrueParamName="", FalseParamName=""), SortOrder(100), DisplayName(@"Negative Edge Input Capture"), Category(@"Ch4|Capture/Compare Control")]
+		public virtual bool Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture
+		{
+			get { return _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture; }
+			set { if (_Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture != value) { _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture_Name); } }
+		}
+
+		/// <summary>
+		/// Same unsigned 32-bit range as the Ch3 compare value, written through
+		/// SI32_EPCACH_A_write_ccapv but against SI32_EPCA_0_CH4. Keep the long type; narrowing to
+		/// int would lose values above 2147483647.
+		/// </summary>
+		[AppBuilderRange(@"SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr="SI32_EPCA_0_CH4"), SortOrder(100), DisplayName(@"Capture/Compare Value"), Category(@"Ch4|Capture/Compare Control")]
+		public virtual long Ch4_Capture_Compare_Control_Capture_Compare_Value
+		{
+			get { return _Ch4_Capture_Compare_Control_Capture_Compare_Value; }
+			set { if (_Ch4_Capture_Compare_Control_Capture_Compare_Value != value) { _Ch4_Capture_Compare_Control_Capture_Compare_Value = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Capture_Compare_Value_Name); } }
+		}
+
+		[DisplayName(@"Initial Y Phase State"), SortOrder(100), Category(@"Ch4|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State
+		{
+			get { return _Ch4_Capture_Compare_Control_Initial_Y_Phase_State; }
+			set { if (_Ch4_Capture_Compare_Control_Initial_Y_Phase_State != value) { _Ch4_Capture_Compare_Control_Initial_Y_Phase_State = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Name); } }
+		}
+
+		/// <summary>
+		/// The Initial Active Channel choice is stored alongside the X and Y phase states but is
+		/// not cross-checked against them here; any consistency between these three enums is left
+		/// to code outside this class.
+		/// </summary>
+		[Category(@"Ch4|Capture/Compare Control"), DisplayName(@"Initial Active Channel"), SortOrder(100)]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum Ch4_Capture_Compare_Control_Initial_Active_Channel
+		{
+			get { return _Ch4_Capture_Compare_Control_Initial_Active_Channel; }
+			set { if (_Ch4_Capture_Compare_Control_Initial_Active_Channel != value) { _Ch4_Capture_Compare_Control_Initial_Active_Channel = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Initial_Active_Channel_Name); } }
+		}
+
+		[DisplayName(@"Initial X Phase State"), SortOrder(100), Category(@"Ch4|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch4_Capture_Compare_Control_Initial_X_Phase_State
+		{
+			get { return _Ch4_Capture_Compare_Control_Initial_X_Phase_State; }
+			set { if (_Ch4_Capture_Compare_Control_Initial_X_Phase_State != value) { _Ch4_Capture_Compare_Control_Initial_X_Phase_State = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Initial_X_Phase_State_Name); } }
+		}
+
+		[DisplayName(@"Initial Channel Output State"), SortOrder(100), Category(@"Ch4|Capture/Compare Control")]
+		public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State
+		{
+			get { return _Ch4_Capture_Compare_Control_Initial_Channel_Output_State; }
+			set { if (_Ch4_Capture_Compare_Control_Initial_Channel_Output_State != value) { _Ch4_Capture_Compare_Control_Initial_Channel_Output_State = value; RaisePropertyChanged(Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name); } }
+		}
+
+        /// <summary>
+        /// Every property here has sort order 100, so this value does not order the properties
+        /// among themselves. A different number would move only this one.
+        /// </summary>
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Capture/Compare DMA Request")]
+        [System.ComponentModel.Category("Ch4|Capture/Compare Control")]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
+        public virtual bool Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request
+        {
+            get
+            {
+                return _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            }
+            set
+            {
+                // The setter stores and notifies only on a real change. Assigning the current
+                // value is a no-op and raises no event, which keeps bound editors from re-entering
+                // on their own updates.
+                if (_Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request != value)
+                {
+                    _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request = value;
+                    // The notification uses the matching name constant from the base model rather
+                    // than a literal. If the property is renamed, that constant must change too,
+                    // or listeners will watch a name that no longer fires.
+                    base.RaisePropertyChanged(Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The text before the bar is the channel label, and the text after it is the group. Every
+        /// channel 4 property repeats this exact string to share a group, so a typo would split the
+        /// group.
+        /// </summary>
+        [System.ComponentModel.Category("Ch4|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Capture/Compare Sync Signal ")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
+        public virtual bool Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal
+        {
+            get
+            {
+                return _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            }
+            set
+            {
+                // The comparison guard matches the other setters. The event fires once per actual
+                // change.
+                if (_Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal != value)
+                {
+                    _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal = value;
+                    base.RaisePropertyChanged(Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch4|Capture/Compare Control")]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Intermediate Overflow DMA Request")]
+        public virtual bool Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+        {
+            get
+            {
+                return _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            }
+            set
+            {
+                if (_Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value)
+                {
+                    _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value;
+                    base.RaisePropertyChanged(Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch4|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Intermediate Overflow Sync Signal")]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH4", TrueParamName = "", FalseParamName = "")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual bool Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+        {
+            get
+            {
+                return _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            }
+            set
+            {
+                if (_Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value)
+                {
+                    _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value;
+                    base.RaisePropertyChanged(Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// This enum setting carries no code-generation attribute here. Only display and ordering
+        /// metadata is attached to it.
+        /// </summary>
+        [System.ComponentModel.Category("Ch5|Capture/Compare Modes")]
+        [System.ComponentModel.DisplayName("Output Function Select")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Modes_Output_Function_Select_Enum Ch5_Capture_Compare_Modes_Output_Function_Select
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Modes_Output_Function_Select;
+            }
+            set
+            {
+                // Enum values are compared by their underlying number. Assigning an undefined
+                // numeric value passes the guard and is stored as is.
+                if (_Ch5_Capture_Compare_Modes_Output_Function_Select != value)
+                {
+                    _Ch5_Capture_Compare_Modes_Output_Function_Select = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Modes_Output_Function_Select_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The range attribute limits the width to 0 through 15, with 0 as the default. Four bits
+        /// cover that span; for example, 15 is binary 1111.
+        /// </summary>
+        [System.ComponentModel.Category("Ch5|Capture/Compare Modes")]
+        [System.ComponentModel.DisplayName("PWM N-Bit Mode Width")]
+        [ApplicationBuilder.Model.AppBuilderRangeAttribute("SI32_EPCACH_A_set_width_for_n_bit_edge_aligned_pwm_mode", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EPCA_0_CH5")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual long Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+            }
+            set
+            {
+                // The setter itself does no range checking. Any long, such as 16 or -1, is stored
+                // and announced. Only the range metadata tells the editor the valid span.
+                if (_Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width != value)
+                {
+                    _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name);
+                }
+            }
+        }
+
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_differential_signal_generator", -1, "SI32_EPCACH_A_disable_differential_signal_generator", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [System.ComponentModel.DisplayName("Differential Signal Generator")]
+        [System.ComponentModel.Category("Ch5|Capture/Compare Modes")]
+        public virtual bool Ch5_Capture_Compare_Modes_Differential_Signal_Generator
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Modes_Differential_Signal_Generator != value)
+                {
+                    _Ch5_Capture_Compare_Modes_Differential_Signal_Generator = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.DisplayName("Channel Operating Mode")]
+        [System.ComponentModel.Category("Ch5|Capture/Compare Modes")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Modes_Channel_Operating_Mode != value)
+                {
+                    _Ch5_Capture_Compare_Modes_Channel_Operating_Mode = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Positive Edge Input Capture")]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_positive_edge_input_capture", -1, "SI32_EPCACH_A_disable_positive_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual bool Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture != value)
+                {
+                    _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_negative_edge_input_capture", -1, "SI32_EPCACH_A_disable_negative_edge_input_capture", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Negative Edge Input Capture")]
+        public virtual bool Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture != value)
+                {
+                    _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The range runs from 0 to 4294967295, which is 2^32 - 1, the largest 32-bit unsigned
+        /// value. That is why the property is a long: an int stops at 2147483647 and could not hold
+        /// the upper half of the range.
+        /// </summary>
+        [System.ComponentModel.DisplayName("Capture/Compare Value")]
+        [ApplicationBuilder.Model.AppBuilderRangeAttribute("SI32_EPCACH_A_write_ccapv", 1, 0L, 4294967295L, 0L, false, BasePtr = "SI32_EPCA_0_CH5")]
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual long Ch5_Capture_Compare_Control_Capture_Compare_Value
+        {
+            // The getter returns the stored long unchanged. Narrowing it to 32 bits is left to
+            // whoever consumes the value.
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Capture_Compare_Value;
+            }
+            set
+            {
+                // As with the width, values outside 0 to 4294967295 are not rejected here. For
+                // example, 4294967296 would be stored as given.
+                if (_Ch5_Capture_Compare_Control_Capture_Compare_Value != value)
+                {
+                    _Ch5_Capture_Compare_Control_Capture_Compare_Value = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Capture_Compare_Value_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The initial output-state enums for this channel have no code-generation attribute on
+        /// them. They appear in the Capture/Compare Control group only through the category string.
+        /// </summary>
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Initial Y Phase State")]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
+            }
+            set
+            {
+                // This is the same change-only guard as the other setters. Re-selecting the
+                // current enum entry raises nothing.
+                if (_Ch5_Capture_Compare_Control_Initial_Y_Phase_State != value)
+                {
+                    _Ch5_Capture_Compare_Control_Initial_Y_Phase_State = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Initial Active Channel")]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum Ch5_Capture_Compare_Control_Initial_Active_Channel
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Initial_Active_Channel;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Initial_Active_Channel != value)
+                {
+                    _Ch5_Capture_Compare_Control_Initial_Active_Channel = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Initial_Active_Channel_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Initial X Phase State")]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum Ch5_Capture_Compare_Control_Initial_X_Phase_State
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Initial_X_Phase_State != value)
+                {
+                    _Ch5_Capture_Compare_Control_Initial_X_Phase_State = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name);
+                }
+            }
+        }
+
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Initial Channel Output State")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual SIM3U164_B_GM_EPCA_A_0_v1_0_Base.Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Initial_Channel_Output_State != value)
+                {
+                    _Ch5_Capture_Compare_Control_Initial_Channel_Output_State = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// This mirrors the channel 4 DMA request property, with only BasePtr and the category
+        /// differing. The two must be kept in step when either is edited.
+        /// </summary>
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Capture/Compare DMA Request")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_capture_compare_dma_request", -1, "SI32_EPCACH_A_disable_capture_compare_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        public virtual bool Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
+            }
+            set
+            {
+                // The bool guard means toggling raises exactly one notification per flip. Repeated
+                // writes of the same state are silent.
+                if (_Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request != value)
+                {
+                    _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The attribute order differs from the neighbouring properties. Attribute order has no
+        /// effect on how the attributes are read, so it can be rearranged freely.
+        /// </summary>
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_capture_compare_sync_signal", -1, "SI32_EPCACH_A_disable_capture_compare_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [System.ComponentModel.DisplayName("Capture/Compare Sync Signal ")]
+        public virtual bool Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal != value)
+                {
+                    _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The enable name is paired with a matching disable name. True selects the first routine
+        /// and false the second, so the two names must stay in the same enable-then-disable order.
+        /// </summary>
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_intermediate_overflow_dma_request", -1, "SI32_EPCACH_A_disable_intermediate_overflow_dma_request", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [System.ComponentModel.DisplayName("Intermediate Overflow DMA Request")]
+        public virtual bool Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request != value)
+                {
+                    _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is the last channel 5 flag in the group. It follows the same pattern: the BasePtr
+        /// points at channel 5, the default is false, and a change notification fires only on an
+        /// actual change.
+        /// </summary>
+        [ApplicationBuilder.Model.AppBuilderBoolAttribute("SI32_EPCACH_A_enable_intermediate_overflow_sync_signal", -1, "SI32_EPCACH_A_disable_intermediate_overflow_sync_signal", -1, false, BasePtr = "SI32_EPCA_0_CH5", TrueParamName = "", FalseParamName = "")]
+        [System.ComponentModel.Category("Ch5|Capture/Compare Control")]
+        [System.ComponentModel.DisplayName("Intermediate Overflow Sync Signal")]
+        [PropertyTools.Wpf.SortOrderAttribute(100)]
+        public virtual bool Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal
+        {
+            get
+            {
+                return _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+            }
+            set
+            {
+                if (_Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal != value)
+                {
+                    _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = value;
+                    base.RaisePropertyChanged(Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name);
+                }
+            }
+        }
+
+	// ENUMERATIONS
+
+
+	// EPCA_A_Ch0_Capture_Compare_Control_simple
+
 	public enum Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
 		/// <summary>
@@ -49,7 +2228,21 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	/// <summary>
+	/// The initial output state defaults to Low, which maps to the clear call, so a channel that is
+	/// left unchanged starts with its output cleared.
+	/// </summary>
+	public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		/// <summary>
+		/// Choosing Low maps to the clear call and High to the set call, so the label and the
+		/// firmware function must be swapped together if either changes.
+		/// </summary>
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		/// <summary>
@@ -61,7 +2254,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
@@ -69,6 +2261,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch0_Capture_Compare_Modes_simple
 
 	public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -96,7 +2289,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
-
 	public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum
 	{
 		/// <summary>
@@ -112,6 +2304,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
 		[Description("None")]None = 3,
 	}
+	// EPCA_A_Ch1_Capture_Compare_Control_simple
 
 	public enum Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
@@ -124,7 +2317,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
@@ -132,7 +2331,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
@@ -140,6 +2338,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch1_Capture_Compare_Modes_simple
 
 	public enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -154,7 +2353,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
-
 	public enum Ch1_Capture_Compare_Modes_Output_Function_Select_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
@@ -166,6 +2364,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
 		[Description("None")]None = 3,
 	}
+	// EPCA_A_Ch2_Capture_Compare_Control_simple
 
 	public enum Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
@@ -177,7 +2376,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
@@ -185,7 +2390,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
@@ -193,6 +2397,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch2_Capture_Compare_Modes_simple
 
 	public enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -207,7 +2412,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
-
 	public enum Ch2_Capture_Compare_Modes_Output_Function_Select_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
@@ -219,6 +2423,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
 		[Description("None")]None = 3,
 	}
+	// EPCA_A_Ch3_Capture_Compare_Control_simple
 
 	public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
@@ -230,7 +2435,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
@@ -238,7 +2449,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
@@ -246,6 +2456,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch3_Capture_Compare_Modes_simple
 
 	public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -260,7 +2471,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
-
 	public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
@@ -272,6 +2482,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
 		[Description("None")]None = 3,
 	}
+	// EPCA_A_Ch4_Capture_Compare_Control_simple
 
 	public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
@@ -283,7 +2494,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
@@ -291,7 +2508,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
@@ -299,6 +2515,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch4_Capture_Compare_Modes_simple
 
 	public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -313,7 +2530,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
-
 	public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
@@ -325,6 +2541,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
 		[Description("None")]None = 3,
 	}
+	// EPCA_A_Ch5_Capture_Compare_Control_simple
 
 	public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum
 	{
@@ -336,7 +2553,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 		[Description("X Phase")]X_Phase = 1,
 	}
-
+	public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+	{
+		[AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+		[Description("Low")]Low = 0,
+		[AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+		[Description("High")]High = 1,
+	}
 	public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
@@ -344,7 +2567,6 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 		[Description("High")]High = 1,
 	}
-
 	public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum
 	{
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
@@ -352,6 +2574,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 		[Description("High")]High = 1,
 	}
+	// EPCA_A_Ch5_Capture_Compare_Modes_simple
 
 	public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum
 	{
@@ -366,5 +2589,318 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
 		[AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
 		[Description("N-Bit Edge-Aligned")]N_Bit_Edge_Aligned = 4,
 	}
+
+        /// <summary>
+        /// Every constant below holds the same text as its own name without the trailing "_Name",
+        /// and matches a backing field further down without its leading underscore. When a setting
+        /// is renamed or added, change the constant and the field together so that the string and
+        /// the field still match.
+        /// </summary>
+        public const string Counter_Flow_Limit_Interrupt_Enable_Name = "Counter_Flow_Limit_Interrupt_Enable";
+        public const string Counter_Flow_Limit_Interrupt_Handler_Name = "Counter_Flow_Limit_Interrupt_Handler";
+        public const string Halt_Input_Interrupt_Enable_Name = "Halt_Input_Interrupt_Enable";
+        public const string Halt_Input_Interrupt_Handler_Name = "Halt_Input_Interrupt_Handler";
+        /// <summary>
+        /// The per-channel interrupt names carry an "EPCA0_CH" prefix, while the per-channel mode
+        /// and control names below use "Ch0" to "Ch5". Keep each prefix style within its own group,
+        /// because the two styles are not interchangeable.
+        /// </summary>
+        public const string EPCA0_CH0_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH0_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH0_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH0_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler";
+        public const string EPCA0_CH1_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH1_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH1_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH1_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler";
+        public const string EPCA0_CH2_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH2_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH2_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH2_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler";
+        public const string EPCA0_CH3_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH3_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH3_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH3_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler";
+        public const string EPCA0_CH4_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH4_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH4_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH4_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler";
+        public const string EPCA0_CH5_Capture_Compare_Interrupt_Enable_Name = "EPCA0_CH5_Capture_Compare_Interrupt_Enable";
+        public const string EPCA0_CH5_Capture_Compare_Interrupt_Handler_Name = "EPCA0_CH5_Capture_Compare_Interrupt_Handler";
+        public const string EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Name = "EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable";
+        public const string EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler_Name = "EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler";
+        /// <summary>
+        /// Each channel has the same fourteen settings in the same order, for channels 0 through 5.
+        /// A setting added to one channel has to be repeated for all six channels, or the channels
+        /// will no longer line up.
+        /// </summary>
+        public const string Ch0_Capture_Compare_Modes_Output_Function_Select_Name = "Ch0_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch0_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch0_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch0_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch0_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch0_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch0_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch0_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch0_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch0_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch0_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch0_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+        public const string Ch1_Capture_Compare_Modes_Output_Function_Select_Name = "Ch1_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch1_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch1_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch1_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch1_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch1_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch1_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch1_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch1_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch1_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch1_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch1_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+        public const string Ch2_Capture_Compare_Modes_Output_Function_Select_Name = "Ch2_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch2_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch2_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch2_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch2_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch2_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch2_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch2_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch2_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch2_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch2_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch2_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+        public const string Ch3_Capture_Compare_Modes_Output_Function_Select_Name = "Ch3_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch3_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch3_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch3_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch3_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch3_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch3_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch3_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch3_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch3_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch3_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+        public const string Ch4_Capture_Compare_Modes_Output_Function_Select_Name = "Ch4_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch4_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch4_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch4_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch4_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch4_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch4_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch4_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch4_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch4_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+        public const string Ch5_Capture_Compare_Modes_Output_Function_Select_Name = "Ch5_Capture_Compare_Modes_Output_Function_Select";
+        public const string Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width_Name = "Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width";
+        public const string Ch5_Capture_Compare_Modes_Differential_Signal_Generator_Name = "Ch5_Capture_Compare_Modes_Differential_Signal_Generator";
+        public const string Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch5_Capture_Compare_Modes_Channel_Operating_Mode";
+        public const string Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture";
+        public const string Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture_Name = "Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture";
+        public const string Ch5_Capture_Compare_Control_Capture_Compare_Value_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Value";
+        public const string Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_Y_Phase_State";
+        public const string Ch5_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch5_Capture_Compare_Control_Initial_Active_Channel";
+        public const string Ch5_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch5_Capture_Compare_Control_Initial_X_Phase_State";
+        public const string Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch5_Capture_Compare_Control_Initial_Channel_Output_State";
+        public const string Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request_Name = "Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request";
+        public const string Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal";
+        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request";
+        public const string Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal_Name = "Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal";
+
+        /// <summary>
+        /// None of these fields has an initializer, so they start at the language defaults: bools
+        /// are false, handler strings are null, and Int64 values are 0. Code that builds output
+        /// from a handler name has to expect null until something assigns it.
+        /// </summary>
+        private bool _Counter_Flow_Limit_Interrupt_Enable;
+        /// <summary>
+        /// This holds a handler name as free text and is not checked here. Empty, duplicate or null
+        /// names reach callers unchanged.
+        /// </summary>
+        private string _Counter_Flow_Limit_Interrupt_Handler;
+        private bool _Halt_Input_Interrupt_Enable;
+        private string _Halt_Input_Interrupt_Handler;
+        /// <summary>
+        /// Each enable flag is paired with the handler-name field on the next line. The two are
+        /// stored independently, so a handler name can be set while its enable flag is false, and
+        /// the reverse.
+        /// </summary>
+        private bool _EPCA0_CH0_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH0_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH0_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH0_Intermediate_Overflow_Interrupt_Handler;
+        private bool _EPCA0_CH1_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH1_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH1_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH1_Intermediate_Overflow_Interrupt_Handler;
+        private bool _EPCA0_CH2_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH2_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH2_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH2_Intermediate_Overflow_Interrupt_Handler;
+        private bool _EPCA0_CH3_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH3_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH3_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH3_Intermediate_Overflow_Interrupt_Handler;
+        private bool _EPCA0_CH4_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH4_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH4_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH4_Intermediate_Overflow_Interrupt_Handler;
+        private bool _EPCA0_CH5_Capture_Compare_Interrupt_Enable;
+        private string _EPCA0_CH5_Capture_Compare_Interrupt_Handler;
+        private bool _EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable;
+        private string _EPCA0_CH5_Intermediate_Overflow_Interrupt_Handler;
+        /// <summary>
+        /// Each channel uses its own enum types, such as Ch0_..._Enum and Ch1_..._Enum, rather than
+        /// one shared type. A value cannot be copied from one channel's field to another's without
+        /// a cast. An enum field left unset holds its underlying zero value, which need not be a
+        /// named member of that enum.
+        /// </summary>
+        private Ch0_Capture_Compare_Modes_Output_Function_Select_Enum _Ch0_Capture_Compare_Modes_Output_Function_Select;
+        /// <summary>
+        /// The PWM width is an Int64 with no range check in this class. Any 64-bit value, including
+        /// zero or a negative number, can be stored here, and limits have to be enforced where the
+        /// value is set or used.
+        /// </summary>
+        private Int64 _Ch0_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch0_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
+        /// <summary>
+        /// Positive-edge and negative-edge capture are separate flags. Both can be true together,
+        /// or both false, and nothing here stops either combination.
+        /// </summary>
+        private bool _Ch0_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch0_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        /// <summary>
+        /// The capture/compare value is a plain Int64, with no bound tied to the PWM width field
+        /// above. A value larger than the configured width is still stored as given.
+        /// </summary>
+        private Int64 _Ch0_Capture_Compare_Control_Capture_Compare_Value;
+        /// <summary>
+        /// The initial Y phase state, active channel, X phase state and output state are four
+        /// separate fields. This class keeps them independent and applies no rule between them.
+        /// </summary>
+        private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State;
+        /// <summary>
+        /// The DMA request and sync signal flags for capture/compare events are kept apart from the
+        /// matching pair for intermediate-overflow events. All four flags can be set in any
+        /// combination.
+        /// </summary>
+        private bool _Ch0_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch0_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch0_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch0_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+        /// <summary>
+        /// Channel 1 repeats channel 0's field layout with its own enum types. The same defaults
+        /// and the lack of checks described for channel 0 apply here.
+        /// </summary>
+        private Ch1_Capture_Compare_Modes_Output_Function_Select_Enum _Ch1_Capture_Compare_Modes_Output_Function_Select;
+        private Int64 _Ch1_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch1_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch1_Capture_Compare_Modes_Channel_Operating_Mode;
+        private bool _Ch1_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch1_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        private Int64 _Ch1_Capture_Compare_Control_Capture_Compare_Value;
+        private Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch1_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch1_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch1_Capture_Compare_Control_Initial_Channel_Output_State;
+        private bool _Ch1_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch1_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch1_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch1_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+        /// <summary>
+        /// Channel 2 follows the same layout as channel 0.
+        /// </summary>
+        private Ch2_Capture_Compare_Modes_Output_Function_Select_Enum _Ch2_Capture_Compare_Modes_Output_Function_Select;
+        private Int64 _Ch2_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch2_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch2_Capture_Compare_Modes_Channel_Operating_Mode;
+        private bool _Ch2_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch2_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        private Int64 _Ch2_Capture_Compare_Control_Capture_Compare_Value;
+        private Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch2_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch2_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch2_Capture_Compare_Control_Initial_Channel_Output_State;
+        private bool _Ch2_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch2_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch2_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+        /// <summary>
+        /// Channel 3 follows the same layout as channel 0.
+        /// </summary>
+        private Ch3_Capture_Compare_Modes_Output_Function_Select_Enum _Ch3_Capture_Compare_Modes_Output_Function_Select;
+        private Int64 _Ch3_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch3_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch3_Capture_Compare_Modes_Channel_Operating_Mode;
+        private bool _Ch3_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch3_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        private Int64 _Ch3_Capture_Compare_Control_Capture_Compare_Value;
+        private Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch3_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch3_Capture_Compare_Control_Initial_Channel_Output_State;
+        private bool _Ch3_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch3_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch3_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+        /// <summary>
+        /// Channel 4 follows the same layout as channel 0.
+        /// </summary>
+        private Ch4_Capture_Compare_Modes_Output_Function_Select_Enum _Ch4_Capture_Compare_Modes_Output_Function_Select;
+        private Int64 _Ch4_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch4_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch4_Capture_Compare_Modes_Channel_Operating_Mode;
+        private bool _Ch4_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch4_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        private Int64 _Ch4_Capture_Compare_Control_Capture_Compare_Value;
+        private Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch4_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch4_Capture_Compare_Control_Initial_Channel_Output_State;
+        private bool _Ch4_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch4_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch4_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
+        /// <summary>
+        /// Channel 5 is the last of the six channels. Its fields follow the same layout as channel
+        /// 0.
+        /// </summary>
+        private Ch5_Capture_Compare_Modes_Output_Function_Select_Enum _Ch5_Capture_Compare_Modes_Output_Function_Select;
+        private Int64 _Ch5_Capture_Compare_Modes_PWM_N_Bit_Mode_Width;
+        private bool _Ch5_Capture_Compare_Modes_Differential_Signal_Generator;
+        private Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch5_Capture_Compare_Modes_Channel_Operating_Mode;
+        private bool _Ch5_Capture_Compare_Control_Positive_Edge_Input_Capture;
+        private bool _Ch5_Capture_Compare_Control_Negative_Edge_Input_Capture;
+        private Int64 _Ch5_Capture_Compare_Control_Capture_Compare_Value;
+        private Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_Y_Phase_State;
+        private Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch5_Capture_Compare_Control_Initial_Active_Channel;
+        private Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch5_Capture_Compare_Control_Initial_X_Phase_State;
+        private Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch5_Capture_Compare_Control_Initial_Channel_Output_State;
+        private bool _Ch5_Capture_Compare_Control_Capture_Compare_DMA_Request;
+        private bool _Ch5_Capture_Compare_Control_Capture_Compare_Sync_Signal;
+        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_DMA_Request;
+        private bool _Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal;
   }
 }
