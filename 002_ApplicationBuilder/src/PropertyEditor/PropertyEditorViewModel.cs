@@ -151,11 +151,15 @@ namespace ApplicationBuilder.PropertyEditor
         /// </summary>
         private void HandlePropertyChange(PropertyValueChangedEventArgs e)
         {
-            IUndoRedoAction action = new UndoRedoPropertyAction(e.PropertyName, Object, e.NewValue, e.OldValue);
+            IUndoRedoAction action;
             if (Objects != null)
             {
                 var oldValues = (object[])e.OldValue;
                 action = new UndoRedoPropertiesAction(Objects.Select((o, i) => new UndoRedoPropertyAction(e.PropertyName, o, e.NewValue, oldValues[i])).ToList());
+            }
+            else
+            {
+                action = new UndoRedoPropertyAction(e.PropertyName, Object, e.NewValue, e.OldValue);
             }
             App.Current.UndoRedoManager.RecordAction(action);
         }
