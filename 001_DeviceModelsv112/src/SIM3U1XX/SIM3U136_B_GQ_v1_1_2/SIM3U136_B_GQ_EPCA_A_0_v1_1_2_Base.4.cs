@@ -372,34 +372,23 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		}
 		#endregion
 		/// <summary>
-		/// The numeric value counts down as the phase label counts up: value = 7 - phase number.
-		/// For example, phase_5 is 2 and phase_0 is 7. Reordering members or renumbering them
-		/// changes what a stored number means.
+		/// Each member names the SI32_EPCACH_A routine for channel 3 through BasePtr. Reordering
+		/// members or renumbering them changes what a stored number means.
 		/// </summary>
 		public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum {
-			[Display(Name = "phase_7")]
-			phase_7 = 0,
-			[Display(Name = "phase_6")]
-			phase_6 = 1,
-			[Display(Name = "phase_5")]
-			phase_5 = 2,
-			[Display(Name = "phase_4")]
-			phase_4 = 3,
-			[Display(Name = "phase_3")]
-			phase_3 = 4,
-			[Display(Name = "phase_2")]
-			phase_2 = 5,
-			[Display(Name = "phase_1")]
-			phase_1 = 6,
-			[Display(Name = "phase_0")]
-			phase_0 = 7,
+			[Description("Y Phase")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+			Y_Phase = 0,
+			[Description("X Phase")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+			X_Phase = 1,
 		}
 		#region Ch3_Capture_Compare_Control_Initial_Active_Channel
 		public const string Ch3_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch3_Capture_Compare_Control_Initial_Active_Channel";
 		/// <summary>
-		/// The default is phase_5, whose stored number is 2, not 5.
+		/// The default is Y_Phase, stored as 0.
 		/// </summary>
-		Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel = Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum.phase_5;
+		Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch3_Capture_Compare_Control_Initial_Active_Channel = Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum.Y_Phase;
 		[Category(@"Ch3|Capture/Compare Control")]
 		[DisplayName(@"Initial Active Channel")]
 		[SortOrder(100)]
@@ -763,32 +752,22 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 		}
 		#endregion
 		/// <summary>
-		/// Uses the same reversed numbering as channel 3: phase_7 is 0 and phase_0 is 7.
+		/// Same members as channel 3, with BasePtr SI32_EPCA_0_CH4.
 		/// </summary>
 		public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum {
-			[Display(Name = "phase_7")]
-			phase_7 = 0,
-			[Display(Name = "phase_6")]
-			phase_6 = 1,
-			[Display(Name = "phase_5")]
-			phase_5 = 2,
-			[Display(Name = "phase_4")]
-			phase_4 = 3,
-			[Display(Name = "phase_3")]
-			phase_3 = 4,
-			[Display(Name = "phase_2")]
-			phase_2 = 5,
-			[Display(Name = "phase_1")]
-			phase_1 = 6,
-			[Display(Name = "phase_0")]
-			phase_0 = 7,
+			[Description("Y Phase")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+			Y_Phase = 0,
+			[Description("X Phase")]
+			[AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+			X_Phase = 1,
 		}
 		#region Ch4_Capture_Compare_Control_Initial_Active_Channel
 		public const string Ch4_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch4_Capture_Compare_Control_Initial_Active_Channel";
 		/// <summary>
-		/// The default is phase_5, stored as 2.
+		/// The default is Y_Phase, stored as 0.
 		/// </summary>
-		Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel = Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum.phase_5;
+		Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch4_Capture_Compare_Control_Initial_Active_Channel = Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum.Y_Phase;
 		[Category(@"Ch4|Capture/Compare Control")]
 		[DisplayName(@"Initial Active Channel")]
 		[SortOrder(100)]

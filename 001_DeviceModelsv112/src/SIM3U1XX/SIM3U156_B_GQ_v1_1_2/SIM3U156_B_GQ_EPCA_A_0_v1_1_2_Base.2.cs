@@ -685,8 +685,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
         }
         
         /// <summary>
-        /// The operating mode has no generator attribute in this class, unlike the width and
-        /// edge-capture settings beside it.
+        /// The operating mode has no generator attribute on the property, unlike the width and
+        /// edge-capture settings beside it; the chosen member's AppBuilderEnum names the call.
         /// </summary>
         [SortOrder(100)]
         [DisplayName("Channel Operating Mode")]

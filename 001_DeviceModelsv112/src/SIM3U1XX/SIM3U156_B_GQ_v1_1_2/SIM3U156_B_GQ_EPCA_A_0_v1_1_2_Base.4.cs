@@ -334,7 +334,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 
 		/// <summary>
 		/// The initial Y phase, active channel, X phase and output state settings for this channel
-		/// are enums without AppBuilder attributes, so this file records no driver call for them.
+		/// are enums whose members carry the AppBuilderEnum attributes, so this file records no
+		/// driver call for them.
 		/// </summary>
 		[SortOrder(100)]
 		[DisplayName("Initial Y Phase State")]
