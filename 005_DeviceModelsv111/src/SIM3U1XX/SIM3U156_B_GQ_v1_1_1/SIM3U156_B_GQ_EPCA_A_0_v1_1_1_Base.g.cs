@@ -745,8 +745,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
         }
         
         /// <summary>
-        /// The operating mode has no generator attribute in this class, unlike the width and
-        /// edge-capture settings beside it.
+        /// The operating mode has no generator attribute on the property, unlike the width and
+        /// edge-capture settings beside it. Its calls come from the members of its enum.
         /// </summary>
         [SortOrder(100)]
         [DisplayName("Channel Operating Mode")]
@@ -1256,8 +1256,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 		}
 
 		/// <summary>
-		/// This setting is an enum and carries no AppBuilder attribute. Any driver call it produces
-		/// is not declared here.
+		/// This setting is an enum and carries no AppBuilder attribute. The driver call it produces
+		/// is declared on the members of its enum.
 		/// </summary>
 		[SortOrder(100)]
 		[DisplayName("Output Function Select")]
@@ -1428,7 +1428,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 
 		/// <summary>
 		/// The initial Y phase, active channel, X phase and output state settings for this channel
-		/// are enums without AppBuilder attributes, so this file records no driver call for them.
+		/// are enums without AppBuilder attributes on the properties. Their driver calls are declared
+		/// on the members of their enums.
 		/// </summary>
 		[SortOrder(100)]
 		[DisplayName("Initial Y Phase State")]
@@ -2553,77 +2554,537 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
         public enum EPCA0_CH5_Intermediate_Overflow_Interrupt_Enable_Enum { Yes, No };
 
         //Property Enums for Group Ch0_Capture_Compare_Modes
-        public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum { APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, VPWM_Output_Function_An_8_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_8_Bits, APWM_Output_Function_An_11_Bit_Resolution_1, APWM_Output_Function_An_11_Bit_Resolution_2, APWM_Output_Function_An_11_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_CCAPn1_With_PCA_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3 };
+        public enum Ch0_Capture_Compare_Modes_Output_Function_Select_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Toggle")]
+            Toggle = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Set")]
+            Set = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Clear")]
+            Clear = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("None")]
+            None = 3,
+        }
         /// <summary>
-        /// Members take values 0 and 1 in declaration order, so Compare_Capture is the default for
-        /// a zero-initialised field. Adding a member before either one shifts the numeric value of
-        /// every member after it.
+        /// Members carry explicit values 0 to 4, so Edge_Aligned is the default for a
+        /// zero-initialised field.
         /// </summary>
-        public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch0_Capture_Compare_Control
-        public enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
+        public enum Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("High")]
+            High = 1,
+        }
         /// <summary>
         /// Each channel declares its own copy of this enum, so channel 0's value type differs from
         /// channel 1's even though the member lists match. Code that copies settings between
         /// channels has to cast or convert by name.
         /// </summary>
-        public enum Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
+        public enum Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("High")]
+            High = 1,
+        }
         /// <summary>
-        /// Active_Channel_Output_Pin_Low is member 0 and is therefore the default initial output
-        /// state for an unset field.
+        /// Low is member 0 and is therefore the default initial output state for an unset field.
         /// </summary>
-        public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH0")]
+            [Description("High")]
+            High = 1,
+        }
 
         //Property Enums for Group Ch1_Capture_Compare_Modes
-        public enum Ch1_Capture_Compare_Modes_Output_Function_Select_Enum { APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, VPWM_Output_Function_An_8_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_8_Bits, APWM_Output_Function_An_11_Bit_Resolution_1, APWM_Output_Function_An_11_Bit_Resolution_2, APWM_Output_Function_An_11_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_CCAPn1_With_PCA_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3 };
-        public enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch1_Capture_Compare_Modes_Output_Function_Select_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Toggle")]
+            Toggle = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Set")]
+            Set = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Clear")]
+            Clear = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("None")]
+            None = 3,
+        }
+        public enum Ch1_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch1_Capture_Compare_Control
-        public enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
-        public enum Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
-        public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch1_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch1_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch1_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch1_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH1")]
+            [Description("High")]
+            High = 1,
+        }
 
         //Property Enums for Group Ch2_Capture_Compare_Modes
-        public enum Ch2_Capture_Compare_Modes_Output_Function_Select_Enum { APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, VPWM_Output_Function_An_8_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_8_Bits, APWM_Output_Function_An_11_Bit_Resolution_1, APWM_Output_Function_An_11_Bit_Resolution_2, APWM_Output_Function_An_11_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_CCAPn1_With_PCA_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3 };
-        public enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch2_Capture_Compare_Modes_Output_Function_Select_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Toggle")]
+            Toggle = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Set")]
+            Set = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Clear")]
+            Clear = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("None")]
+            None = 3,
+        }
+        public enum Ch2_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch2_Capture_Compare_Control
-        public enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
-        public enum Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
-        public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch2_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch2_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch2_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch2_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH2")]
+            [Description("High")]
+            High = 1,
+        }
 
         //Property Enums for Group Ch3_Capture_Compare_Modes
-        public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum { APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, VPWM_Output_Function_An_8_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_8_Bits, APWM_Output_Function_An_11_Bit_Resolution_1, APWM_Output_Function_An_11_Bit_Resolution_2, APWM_Output_Function_An_11_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_CCAPn1_With_PCA_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3 };
-        public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch3_Capture_Compare_Modes_Output_Function_Select_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Toggle")]
+            Toggle = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Set")]
+            Set = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Clear")]
+            Clear = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("None")]
+            None = 3,
+        }
+        public enum Ch3_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch3_Capture_Compare_Control
-        public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
-        public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
-        public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch3_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch3_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch3_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch3_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH3")]
+            [Description("High")]
+            High = 1,
+        }
 
         //Property Enums for Group Ch4_Capture_Compare_Modes
-        public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum { APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, VPWM_Output_Function_An_8_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_8_Bits, APWM_Output_Function_An_11_Bit_Resolution_1, APWM_Output_Function_An_11_Bit_Resolution_2, APWM_Output_Function_An_11_Bit_Resolution_Variable_Frequency_PWM_Using_CCAPn0_CCAPn1_With_PCA_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_15_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_1, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_2, APWM_Output_Function_A_9_to_16_Bit_Resolution_PWM_Using_CCAPn0_CCAPn1_CCAPn2_Bits_With_EPCAn_Counter_Overflow_As_Load_Trigger_3 };
-        public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch4_Capture_Compare_Modes_Output_Function_Select_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Toggle")]
+            Toggle = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Set")]
+            Set = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Clear")]
+            Clear = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("None")]
+            None = 3,
+        }
+        public enum Ch4_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch4_Capture_Compare_Control
-        public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
-        public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
-        public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch4_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch4_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch4_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH4")]
+            [Description("High")]
+            High = 1,
+        }
 
         //Property Enums for Group Ch5_Capture_Compare_Modes
-        public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum { Compare_Capture, Compare_Capture_1 };
+        public enum Ch5_Capture_Compare_Modes_Channel_Operating_Mode_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Edge-Aligned")]
+            Edge_Aligned = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Center-Aligned")]
+            Center_Aligned = 1,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("High-Frequency/Square-Wave")]
+            High_Frequency_Square_Wave = 2,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Timer/Capture")]
+            Timer_Capture = 3,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("N-Bit Edge-Aligned")]
+            N_Bit_Edge_Aligned = 4,
+        }
 
         //Property Enums for Group Ch5_Capture_Compare_Control
-        public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum { Y_Phase_State_is_Low, Y_Phase_State_is_High };
-        public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum { Ch_0_Provides_Output_and_Ch_1_is_Masked, Ch_1_Provides_Output_and_Ch_0_is_Masked };
-        public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum { X_Phase_State_is_Low, X_Phase_State_is_High };
-        public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum { Active_Channel_Output_Pin_Low, Active_Channel_Output_Pin_High };
+        public enum Ch5_Capture_Compare_Control_Initial_Y_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_y_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch5_Capture_Compare_Control_Initial_Active_Channel_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_y_phase", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Y Phase")]
+            Y_Phase = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_active_x_phase", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("X Phase")]
+            X_Phase = 1,
+        }
+        public enum Ch5_Capture_Compare_Control_Initial_X_Phase_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_low", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_select_differential_x_phase_state_high", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("High")]
+            High = 1,
+        }
+        public enum Ch5_Capture_Compare_Control_Initial_Channel_Output_State_Enum
+        {
+            
+            [AppBuilderEnum("SI32_EPCACH_A_clear_output_state", "", -1, true, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("Low")]
+            Low = 0,
+            
+            [AppBuilderEnum("SI32_EPCACH_A_set_output_state", "", -1, false, false, BasePtr="SI32_EPCA_0_CH5")]
+            [Description("High")]
+            High = 1,
+        }
 
         
 
@@ -2751,9 +3212,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
         // Properties for Group Ch0_Capture_Compare_Modes
         public const string Ch0_Capture_Compare_Modes_Output_Function_Select_Name = "Ch0_Capture_Compare_Modes_Output_Function_Select";
         /// <summary>
-        /// An enum-typed field initialises to the member with value 0. Here that is
-        /// APWM_Output_Function_An_8_Bit_Resolution_PWM_Using_CCAPn0_8_Bits, the first listed.
-        /// Inserting a new output function anywhere but the end renumbers every later member.
+        /// An enum-typed field initialises to the member with value 0. Here that is Toggle, the
+        /// first listed.
         /// </summary>
         private Ch0_Capture_Compare_Modes_Output_Function_Select_Enum _Ch0_Capture_Compare_Modes_Output_Function_Select;
 
@@ -2772,7 +3232,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 
         public const string Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Name = "Ch0_Capture_Compare_Modes_Channel_Operating_Mode";
         /// <summary>
-        /// This defaults to Compare_Capture, the 0 member of the channel's own operating mode enum.
+        /// This defaults to Edge_Aligned, the 0 member of the channel's own operating mode enum.
         /// </summary>
         private Ch0_Capture_Compare_Modes_Channel_Operating_Mode_Enum _Ch0_Capture_Compare_Modes_Channel_Operating_Mode;
 
@@ -2796,25 +3256,25 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 
         public const string Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Name = "Ch0_Capture_Compare_Control_Initial_Y_Phase_State";
         /// <summary>
-        /// This defaults to Y_Phase_State_is_Low, the 0 member.
+        /// This defaults to Low, the 0 member.
         /// </summary>
         private Ch0_Capture_Compare_Control_Initial_Y_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_Y_Phase_State;
 
         public const string Ch0_Capture_Compare_Control_Initial_Active_Channel_Name = "Ch0_Capture_Compare_Control_Initial_Active_Channel";
         /// <summary>
-        /// This defaults to Ch_0_Provides_Output_and_Ch_1_is_Masked, the 0 member.
+        /// This defaults to Y_Phase, the 0 member.
         /// </summary>
         private Ch0_Capture_Compare_Control_Initial_Active_Channel_Enum _Ch0_Capture_Compare_Control_Initial_Active_Channel;
 
         public const string Ch0_Capture_Compare_Control_Initial_X_Phase_State_Name = "Ch0_Capture_Compare_Control_Initial_X_Phase_State";
         /// <summary>
-        /// This defaults to X_Phase_State_is_Low, the 0 member.
+        /// This defaults to Low, the 0 member.
         /// </summary>
         private Ch0_Capture_Compare_Control_Initial_X_Phase_State_Enum _Ch0_Capture_Compare_Control_Initial_X_Phase_State;
 
         public const string Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Name = "Ch0_Capture_Compare_Control_Initial_Channel_Output_State";
         /// <summary>
-        /// This defaults to Active_Channel_Output_Pin_Low.
+        /// This defaults to Low.
         /// </summary>
         private Ch0_Capture_Compare_Control_Initial_Channel_Output_State_Enum _Ch0_Capture_Compare_Control_Initial_Channel_Output_State;
 
