@@ -2223,27 +2223,30 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
         }
 
         /// <summary>
-        /// The numeric values are explicit and skip numbers (0, 3, 4, 7), so they must not be
-        /// renumbered or made sequential. Casting an integer that is not listed here, such as 5,
-        /// still yields an enum value, but it has no Description to show.
+        /// Each member's AppBuilderEnum attribute names the output-mode call on SI32_EPCA_0_CH5.
+        /// Toggle is the only member whose fourth AppBuilderEnum argument is true.
         /// </summary>
         public enum Ch5_Capture_Compare_Modes_Output_Function_Select_Enum
         {
-            [Description ("GPIO Control")]
-            GPIO_Control = 0,
+            [AppBuilderEnum ("SI32_EPCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_EPCA_0_CH5")]
+            [Description ("Toggle")]
+            Toggle = 0,
 
-            [Description ("Channel 4 Override")]
-            Channel_4_Override = 3,
+            [AppBuilderEnum ("SI32_EPCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
+            [Description ("Set")]
+            Set = 1,
 
-            [Description ("Channel 5 Waveform")]
-            Channel_5_Waveform = 4,
+            [AppBuilderEnum ("SI32_EPCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
+            [Description ("Clear")]
+            Clear = 2,
 
-            [Description ("Disabled")]
-            Disabled = 7
+            [AppBuilderEnum ("SI32_EPCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_EPCA_0_CH5")]
+            [Description ("None")]
+            None = 3
         }
         /// <summary>
-        /// This enum setting carries no AppBuilder attribute, so this class maps no driver call to
-        /// it. Its value only appears in the property grid and in change notifications.
+        /// This enum setting carries no AppBuilder attribute of its own; the driver call comes from
+        /// the AppBuilderEnum attribute of the chosen member.
         /// </summary>
         [DisplayName ("Output Function Select")]
         [SortOrder (100)]

@@ -709,13 +709,16 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       }
     }
     /// <summary>
-    /// Like the other string-backed enums, stored values are the member names EDGE and LEVEL, so
-    /// renaming either breaks existing stored values.
+    /// Like the other string-backed enums, stored values are the member names
+    /// Clock_both_rising_and_falling_edges and Clock_rising_edge_only, so renaming either breaks
+    /// existing stored values.
     /// </summary>
     public enum Other_Settings_External_Clock_Edge_Selection_Enum
     {
-      EDGE,
-      LEVEL,
+      [System.ComponentModel.Description("Clock both rising and falling edges"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_dual_edge", "", -1, true, false)]
+      Clock_both_rising_and_falling_edges = 0,
+      [System.ComponentModel.Description("Clock rising edge only"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_rising_edge", "", -1, false, false)]
+      Clock_rising_edge_only = 1,
     }
     public Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection
     {
@@ -737,8 +740,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
     }
     public enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum
     {
-      Enable_HFOSC,
-      Enable_LFOSC,
+      [System.ComponentModel.Description("Enable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_enter_fast_wake_mode", "", -1, false, false)]
+      Enable_core_clock_in_PM3 = 0,
+      [System.ComponentModel.Description("Disable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_exit_fast_wake_mode", "", -1, true, false)]
+      Disable_core_clock_in_PM3 = 1,
     }
     public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake
     {
@@ -761,8 +766,20 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 
     public enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum
     {
-      HFOSC,
-      LFOSC,
+      [System.ComponentModel.Description("Low-power oscillator (LPOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_power_oscillator", "", -1, true, false)]
+      Low_power_oscillator_LPOSC0 = 0,
+      [System.ComponentModel.Description("Low-frequency oscillator (LFOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_low_frequency_oscillator", "", -1, false, false)]
+      Low_frequency_oscillator_LFOSC0 = 1,
+      [System.ComponentModel.Description("RTC oscillator (RTC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_rtc_oscillator", "", -1, false, false)]
+      RTC_oscillator_RTC0 = 2,
+      [System.ComponentModel.Description("External oscillator (EXTOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_external_oscillator", "", -1, false, false)]
+      External_oscillator_EXTOSC0 = 3,
+      [System.ComponentModel.Description("USB oscillator (USBOSC0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_usb_oscillator", "", -1, false, false)]
+      USB_oscillator_USBOSC0 = 4,
+      [System.ComponentModel.Description("PLL (PLL0)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_pll", "", -1, false, false)]
+      PLL_PLL0 = 5,
+      [System.ComponentModel.Description("Divided Low-power oscillator (LPOSC0DIV)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_divided_low_power_oscillator", "", -1, false, false)]
+      Divided_Low_power_oscillator_LPOSC0DIV = 6,
     }
     public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source
     {

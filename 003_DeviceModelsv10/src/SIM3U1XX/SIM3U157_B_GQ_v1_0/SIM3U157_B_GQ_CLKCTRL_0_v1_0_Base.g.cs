@@ -333,9 +333,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 		private bool _apb_clock_gating_enable_clock_to_oscvldf_flag_extosc0 = false;
 		private bool _apb_clock_gating_enable_clock_to_wdtimer0_emif0_registers_and_dmaxbar0 = true;
 		private bool _apb_clock_gating_enable_clock_to_rstsrc0_lock0_vmon0_vreg0_ldo0_vref0_extosc0_lposc0_ivc0_and_rtc0 = false;
-		private string _other_settings_external_clock_edge_selection = nameof(Other_Settings_External_Clock_Edge_Selection_Enum.EDGE);
-		private string _power_mode_3_clock_control_power_mode_3_fast_wake = nameof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum.Enable_HFOSC);
-		private string _power_mode_3_clock_control_power_mode_3_fast_wake_clock_source = nameof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum.HFOSC);
+		private string _other_settings_external_clock_edge_selection = nameof(Other_Settings_External_Clock_Edge_Selection_Enum.Clock_both_rising_and_falling_edges);
+		private string _power_mode_3_clock_control_power_mode_3_fast_wake = nameof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum.Enable_core_clock_in_PM3);
+		private string _power_mode_3_clock_control_power_mode_3_fast_wake_clock_source = nameof(Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum.Low_power_oscillator_LPOSC0);
 
 		/// <summary>
 		/// Re-validates the instantiated peripherals after a clock gate changes, so their "clock must
