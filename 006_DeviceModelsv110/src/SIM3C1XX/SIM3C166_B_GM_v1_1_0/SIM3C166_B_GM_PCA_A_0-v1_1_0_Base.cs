@@ -11,87 +11,89 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         #region Public enums
         public enum Ch0_Settings_Output_Function_Enum
         {
-            [Description("PCA channel 0 Hardware controlled pin.")]
-            PCA_channel_0_Hardware_controlled_pin,
+            [Description("Toggle")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_PCA_0_CH0")]
+            Toggle = 0,
             
-            [Description("PCA channel 0 Software triggered.")]
-            PCA_channel_0_Software_triggered,
+            [Description("Set")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            Set = 1,
             
-            /// <summary>
-            /// Shares its display string with the entry above, so a list showing these strings
-            /// shows two identical choices.
-            /// </summary>
-            [Description("PCA channel 0 Software triggered.")]
-            PCA_channel_0_Software_triggered2,
+            [Description("Clear")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            Clear = 2,
             
-            [Description("16-bit PWM.")]
-            _16_bit_PWM,
-            
-            [Description("8-bit PWM.")]
-            _8_bit_PWM,
+            [Description("None")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            None = 3,
             
         }
         
         public enum Ch0_Settings_Channel_Operating_Mode_Enum
         {
-            [Description("Input Capture Mode.")]
-            Input_Capture_Mode,
+            [Description("Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_PCA_0_CH0")]
+            Edge_Aligned = 0,
             
-            [Description("Software Timer Mode.")]
-            Software_Timer_Mode,
+            [Description("Center Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            Center_Aligned = 1,
             
-            [Description("High Speed Output Mode.")]
-            High_Speed_Output_Mode,
+            [Description("High-Freq/Square-Wave")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            High_Freq_Square_Wave = 2,
             
-            [Description("Frequency Output Mode.")]
-            Frequency_Output_Mode,
+            [Description("Timer Capture")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            Timer_Capture = 3,
             
-            [Description("Watchdog Timer Mode.")]
-            Watchdog_Timer_Mode,
-            
-            [Description("N-Bit PWM Mode.")]
-            N_Bit_PWM_Mode,
+            [Description("N-Bit Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_PCA_0_CH0")]
+            N_Bit_Edge_Aligned = 4,
             
         }
         
         public enum Ch1_Settings_Output_Function_Enum
         {
-            [Description("PCA channel 1 Hardware controlled pin.")]
-            PCA_channel_1_Hardware_controlled_pin,
+            [Description("Toggle")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr = "SI32_PCA_0_CH1")]
+            Toggle = 0,
             
-            [Description("PCA channel 1 Software triggered1.")]
-            PCA_channel_1_Software_triggered1,
+            [Description("Set")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_set", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            Set = 1,
             
-            [Description("PCA channel 1 Software triggered2.")]
-            PCA_channel_1_Software_triggered2,
+            [Description("Clear")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            Clear = 2,
             
-            [Description("16-bit PWM.")]
-            _16_bit_PWM,
-            
-            [Description("8-bit PWM.")]
-            _8_bit_PWM,
+            [Description("None")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_none", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            None = 3,
             
         }
         
         public enum Ch1_Settings_Channel_Operating_Mode_Enum
         {
-            [Description("Input Capture Mode.")]
-            Input_Capture_Mode,
+            [Description("Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr = "SI32_PCA_0_CH1")]
+            Edge_Aligned = 0,
             
-            [Description("Software Timer Mode.")]
-            Software_Timer_Mode,
+            [Description("Center Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            Center_Aligned = 1,
             
-            [Description("High Speed Output Mode.")]
-            High_Speed_Output_Mode,
+            [Description("High-Freq/Square-Wave")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            High_Freq_Square_Wave = 2,
             
-            [Description("Frequency Output Mode.")]
-            Frequency_Output_Mode,
+            [Description("Timer Capture")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            Timer_Capture = 3,
             
-            [Description("Watchdog Timer Mode.")]
-            Watchdog_Timer_Mode,
-            
-            [Description("N-Bit PWM Mode.")]
-            N_Bit_PWM_Mode,
+            [Description("N-Bit Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr = "SI32_PCA_0_CH1")]
+            N_Bit_Edge_Aligned = 4,
             
         }
         #endregion

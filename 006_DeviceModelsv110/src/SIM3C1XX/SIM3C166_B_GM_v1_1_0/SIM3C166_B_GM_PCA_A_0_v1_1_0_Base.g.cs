@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         /// <summary>
         /// Starts at Toggle. LoadState leaves this value in place when no saved state exists.
         /// </summary>
-        private Ch0_Settings_Output_Function_Enum _Ch0_Settings_Output_Function = Ch0_Settings_Output_Function_Enum.PCA_channel_0_Hardware_controlled_pin;
+        private Ch0_Settings_Output_Function_Enum _Ch0_Settings_Output_Function = Ch0_Settings_Output_Function_Enum.Toggle;
         [DisplayName("Output Function")]
         [Category("Ch0|Settings")]
         [SortOrder(100)]
@@ -66,7 +66,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         }
 
         public const string Ch0_Settings_Channel_Operating_Mode_Name = "Ch0_Settings_Channel_Operating_Mode";
-        private Ch0_Settings_Channel_Operating_Mode_Enum _Ch0_Settings_Channel_Operating_Mode = Ch0_Settings_Channel_Operating_Mode_Enum.Input_Capture_Mode;
+        private Ch0_Settings_Channel_Operating_Mode_Enum _Ch0_Settings_Channel_Operating_Mode = Ch0_Settings_Channel_Operating_Mode_Enum.Edge_Aligned;
         [Category("Ch0|Settings")]
         [DisplayName("Channel Operating Mode")]
         [SortOrder(100)]
@@ -190,7 +190,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         }
 
         public const string Ch1_Settings_Output_Function_Name = "Ch1_Settings_Output_Function";
-        private Ch1_Settings_Output_Function_Enum _Ch1_Settings_Output_Function = Ch1_Settings_Output_Function_Enum.PCA_channel_1_Hardware_controlled_pin;
+        private Ch1_Settings_Output_Function_Enum _Ch1_Settings_Output_Function = Ch1_Settings_Output_Function_Enum.Toggle;
         [DisplayName("Output Function")]
         [Category("Ch1|Settings")]
         [SortOrder(100)]
@@ -236,7 +236,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         }
 
         public const string Ch1_Settings_Channel_Operating_Mode_Name = "Ch1_Settings_Channel_Operating_Mode";
-        private Ch1_Settings_Channel_Operating_Mode_Enum _Ch1_Settings_Channel_Operating_Mode = Ch1_Settings_Channel_Operating_Mode_Enum.Input_Capture_Mode;
+        private Ch1_Settings_Channel_Operating_Mode_Enum _Ch1_Settings_Channel_Operating_Mode = Ch1_Settings_Channel_Operating_Mode_Enum.Edge_Aligned;
         [SortOrder(100)]
         [Category("Ch1|Settings")]
         [DisplayName("Channel Operating Mode")]

@@ -24,8 +24,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
         //----------------------------------------------------------------------------------
 
         /// <summary>
-        /// 0 : EMIFIF0_Settings_Interface_Bus_Data_Width_8_bit
-        /// <br />1 : EMIFIF0_Settings_Interface_Bus_Data_Width_16_bit
+        /// 0 : _8_bits_wide
+        /// <br />1 : _16_bits_wide
         /// </summary>
         public enum EMIFIF0_Settings_Interface_Bus_Data_Width_Enum
         {
@@ -33,35 +33,39 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             /// The Description text is what the settings grid shows, so renaming it changes the
             /// visible label but not the stored value.
             /// </summary>
-            [Description("8_bit")]
-            EMIFIF0_Settings_Interface_Bus_Data_Width_8_bit = 0, 
+            [AppBuilderEnum("SI32_EMIFIF_A_select_8bit_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF0")]
+            [Description("8-bits wide")]
+            _8_bits_wide = 0, 
             /// <summary>
             /// Numeric value 1 is what gets saved; reordering or renumbering members would make old
             /// saved files load as the other width.
             /// </summary>
-            [Description("16_bit")]
-            EMIFIF0_Settings_Interface_Bus_Data_Width_16_bit = 1
+            [AppBuilderEnum("SI32_EMIFIF_A_select_16bit_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF0")]
+            [Description("16-bits wide")]
+            _16_bits_wide = 1
         }
 
         /// <summary>
-        /// 0 : EMIFIF0_Settings_Interface_Mux_Mode_Non_Multiplexed_EMIF
-        /// <br />1 : EMIFIF0_Settings_Interface_Mux_Mode_Multiplexed_EMIF
+        /// 0 : Muxed_Mode
+        /// <br />1 : Non_Muxed_Mode
         /// </summary>
         public enum EMIFIF0_Settings_Interface_Mux_Mode_Enum
         {
             /// <summary>
             /// Value 0 is the default for a fresh serializable object, so an unset mux mode reads
-            /// back as non multiplexed.
+            /// back as muxed.
             /// </summary>
-            [Description("Non_Multiplexed_EMIF")]
-            EMIFIF0_Settings_Interface_Mux_Mode_Non_Multiplexed_EMIF = 0, 
-            [Description("Multiplexed_EMIF")]
-            EMIFIF0_Settings_Interface_Mux_Mode_Multiplexed_EMIF = 1
+            [AppBuilderEnum("SI32_EMIFIF_A_select_muxed_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF0")]
+            [Description("Muxed Mode")]
+            Muxed_Mode = 0, 
+            [AppBuilderEnum("SI32_EMIFIF_A_select_nonmuxed_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF0")]
+            [Description("Non-Muxed Mode")]
+            Non_Muxed_Mode = 1
         }
 
         /// <summary>
-        /// 0 : EMIFIF1_Settings_Interface_Bus_Data_Width_8_bit
-        /// <br />1 : EMIFIF1_Settings_Interface_Bus_Data_Width_16_bit
+        /// 0 : _8_bits_wide
+        /// <br />1 : _16_bits_wide
         /// </summary>
         public enum EMIFIF1_Settings_Interface_Bus_Data_Width_Enum
         {
@@ -69,15 +73,17 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             /// Interface 1 has its own enum, matching interface 0 member by member, so each
             /// interface's saved type stays distinct.
             /// </summary>
-            [Description("8_bit")]
-            EMIFIF1_Settings_Interface_Bus_Data_Width_8_bit = 0, 
-            [Description("16_bit")]
-            EMIFIF1_Settings_Interface_Bus_Data_Width_16_bit = 1
+            [AppBuilderEnum("SI32_EMIFIF_A_select_8bit_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF1")]
+            [Description("8-bits wide")]
+            _8_bits_wide = 0, 
+            [AppBuilderEnum("SI32_EMIFIF_A_select_16bit_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF1")]
+            [Description("16-bits wide")]
+            _16_bits_wide = 1
         }
 
         /// <summary>
-        /// 0 : EMIFIF1_Settings_Interface_Mux_Mode_Non_Multiplexed_EMIF
-        /// <br />1 : EMIFIF1_Settings_Interface_Mux_Mode_Multiplexed_EMIF
+        /// 0 : Muxed_Mode
+        /// <br />1 : Non_Muxed_Mode
         /// </summary>
         public enum EMIFIF1_Settings_Interface_Mux_Mode_Enum
         {
@@ -85,10 +91,12 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             /// Keep these values equal to interface 0's so the two interfaces stay interchangeable
             /// in generated code.
             /// </summary>
-            [Description("Non_Multiplexed_EMIF")]
-            EMIFIF1_Settings_Interface_Mux_Mode_Non_Multiplexed_EMIF = 0, 
-            [Description("Multiplexed_EMIF")]
-            EMIFIF1_Settings_Interface_Mux_Mode_Multiplexed_EMIF = 1
+            [AppBuilderEnum("SI32_EMIFIF_A_select_muxed_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF1")]
+            [Description("Muxed Mode")]
+            Muxed_Mode = 0, 
+            [AppBuilderEnum("SI32_EMIFIF_A_select_nonmuxed_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF1")]
+            [Description("Non-Muxed Mode")]
+            Non_Muxed_Mode = 1
         }
     }
 

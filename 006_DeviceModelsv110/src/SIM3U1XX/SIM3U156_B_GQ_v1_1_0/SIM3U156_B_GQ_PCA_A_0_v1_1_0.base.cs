@@ -87,36 +87,64 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
     public abstract partial class SIM3U156_B_GQ_PCA_A_0_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.PCA_A_v1_1_0
     {
         /// <summary>
-        /// Members take the default values 0 through 3, in declared order.
+        /// Members take the values 0 through 3, in declared order. Toggle, the member marked as
+        /// default in its AppBuilderEnum attribute, is 0, so an unset field starts on it.
         /// </summary>
         public enum Ch0_Settings_Output_Function_Enum
         {
-            Disable,
-            PWM,
-            Synchronous,
-            Toggle
+            [System.ComponentModel.Description("Toggle")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_PCA_0_CH0")]
+            Toggle = 0,
+            [System.ComponentModel.Description("Set")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            Set = 1,
+            [System.ComponentModel.Description("Clear")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            Clear = 2,
+            [System.ComponentModel.Description("None")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            None = 3,
         }
         /// <summary>
-        /// Values after the first are powers of two: 0, 2, 4, 8, 16. Casting 1 or 3 to this type
-        /// yields no named member.
+        /// Members take the values 0 through 4, in declared order; each maps to its own
+        /// operating-mode call on SI32_PCA_0_CH0.
         /// </summary>
         public enum Ch0_Settings_Channel_Operating_Mode_Enum
         {
-            Edge_Triggered_Capture_Mode,
-            _16_bit_Software_Timer_Mode = 2,
-            High_Speed_Output_Mode = 4,
-            _8_bit_PWM_Mode = 8,
-            _16_bit_PWM_Mode = 16
+            [System.ComponentModel.Description("Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_PCA_0_CH0")]
+            Edge_Aligned = 0,
+            [System.ComponentModel.Description("Center Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            Center_Aligned = 1,
+            [System.ComponentModel.Description("High-Freq/Square-Wave")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            High_Freq_Square_Wave = 2,
+            [System.ComponentModel.Description("Timer Capture")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            Timer_Capture = 3,
+            [System.ComponentModel.Description("N-Bit Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_PCA_0_CH0")]
+            N_Bit_Edge_Aligned = 4,
         }
         /// <summary>
-        /// Duplicates the channel 0 output function enum; each channel record uses its own type.
+        /// Same members as the channel 0 output function enum, with the calls on SI32_PCA_0_CH1;
+        /// each channel record uses its own type.
         /// </summary>
         public enum Ch1_Settings_Output_Function_Enum
         {
-            Disable,
-            PWM,
-            Synchronous,
-            Toggle
+            [System.ComponentModel.Description("Toggle")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_toggle", "", -1, true, false, BasePtr="SI32_PCA_0_CH1")]
+            Toggle = 0,
+            [System.ComponentModel.Description("Set")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_set", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            Set = 1,
+            [System.ComponentModel.Description("Clear")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_clear", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            Clear = 2,
+            [System.ComponentModel.Description("None")]
+            [AppBuilderEnum("SI32_PCACH_A_select_output_mode_none", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            None = 3,
         }
         /// <summary>
         /// Kept value for value in line with the channel 0 enum, so both channels accept the same
@@ -124,11 +152,21 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
         /// </summary>
         public enum Ch1_Settings_Channel_Operating_Mode_Enum
         {
-            Edge_Triggered_Capture_Mode,
-            _16_bit_Software_Timer_Mode = 2,
-            High_Speed_Output_Mode = 4,
-            _8_bit_PWM_Mode = 8,
-            _16_bit_PWM_Mode = 16
+            [System.ComponentModel.Description("Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_edge_aligned_pwm", "", -1, true, false, BasePtr="SI32_PCA_0_CH1")]
+            Edge_Aligned = 0,
+            [System.ComponentModel.Description("Center Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_center_aligned_pwm", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            Center_Aligned = 1,
+            [System.ComponentModel.Description("High-Freq/Square-Wave")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_high_frequency_square_wave", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            High_Freq_Square_Wave = 2,
+            [System.ComponentModel.Description("Timer Capture")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_timer_capture", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            Timer_Capture = 3,
+            [System.ComponentModel.Description("N-Bit Edge Aligned")]
+            [AppBuilderEnum("SI32_PCACH_A_select_operating_mode_n_bit_edge_aligned_pwm", "", -1, false, false, BasePtr="SI32_PCA_0_CH1")]
+            N_Bit_Edge_Aligned = 4,
         }
     }
 }
