@@ -2,6 +2,8 @@ using ApplicationBuilder.Model;
 
 using SiLabsComponents.Infrastructure;
 using SiLabsComponents;
+using System.ComponentModel;
+using PropertyTools.Wpf;
 
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 	public partial class SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.EMIF_A_v1_0_1 {
@@ -11,7 +13,11 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 		/// reads or writes a different entry.
 		/// </summary>
 		public enum EMIFIF0_Settings_Interface_Bus_Data_Width_Enum {
+			[AppBuilderEnum("SI32_EMIFIF_A_select_8bit_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF0")]
+			[Description("8-bits wide")]
 			Eight_bit_data_width,
+			[AppBuilderEnum("SI32_EMIFIF_A_select_16bit_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF0")]
+			[Description("16-bits wide")]
 			Sixteen_bit_data_width
 		};
 		/// <summary>
@@ -19,13 +25,47 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 		/// reason as the data width enum.
 		/// </summary>
 		public enum EMIFIF0_Settings_Interface_Mux_Mode_Enum {
+			[AppBuilderEnum("SI32_EMIFIF_A_select_muxed_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF0")]
+			[Description("Muxed Mode")]
 			Multiplexed_mode,
+			[AppBuilderEnum("SI32_EMIFIF_A_select_nonmuxed_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF0")]
+			[Description("Non-Muxed Mode")]
 			Non_multiplexed_mode
 		};
 		/// <summary>
 		/// Each setter reads the current value first and calls Set only when the value differs, so
 		/// assigning the same value again never reaches Set and raises nothing from it.
 		/// </summary>
+		[DisplayName("Interface Bus Data Width")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		public EMIFIF0_Settings_Interface_Bus_Data_Width_Enum EMIFIF0_Settings_Interface_Bus_Data_Width {
+			get {
+				return Get<EMIFIF0_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF0_Settings_Interface_Bus_Data_Width");
+			}
+			set {
+				if (Get<EMIFIF0_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF0_Settings_Interface_Bus_Data_Width") != value) {
+					Set<EMIFIF0_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF0_Settings_Interface_Bus_Data_Width", value);
+				}
+			}
+		}
+		[DisplayName("Interface Mux Mode")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		public EMIFIF0_Settings_Interface_Mux_Mode_Enum EMIFIF0_Settings_Interface_Mux_Mode {
+			get {
+				return Get<EMIFIF0_Settings_Interface_Mux_Mode_Enum>("EMIFIF0_Settings_Interface_Mux_Mode");
+			}
+			set {
+				if (Get<EMIFIF0_Settings_Interface_Mux_Mode_Enum>("EMIFIF0_Settings_Interface_Mux_Mode") != value) {
+					Set<EMIFIF0_Settings_Interface_Mux_Mode_Enum>("EMIFIF0_Settings_Interface_Mux_Mode", value);
+				}
+			}
+		}
+		[DisplayName("IF Auto Address Shift Enable")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_address_shift", -1, "SI32_EMIFIF_A_disable_address_shift", -1, false, BasePtr = "SI32_EMIF_0_IF0", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF0_Settings_IF_Auto_Address_Shift_Enable {
 			get {
 				return Get<bool>("EMIFIF0_Settings_IF_Auto_Address_Shift_Enable");
@@ -36,6 +76,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("IF Read Only Enable")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_read_only", -1, "SI32_EMIFIF_A_disable_read_only", -1, false, BasePtr = "SI32_EMIF_0_IF0", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF0_Settings_IF_Read_Only_Enable {
 			get {
 				return Get<bool>("EMIFIF0_Settings_IF_Read_Only_Enable");
@@ -46,6 +90,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Write Data Hold State Inhibit")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_write_data_hold", -1, "SI32_EMIFIF_A_disable_write_data_hold", -1, false, BasePtr = "SI32_EMIF_0_IF0", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF0_Settings_Write_Data_Hold_State_Inhibit {
 			get {
 				return Get<bool>("EMIFIF0_Settings_Write_Data_Hold_State_Inhibit");
@@ -56,6 +104,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Output Enable Delay")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_oeb_delay", -1, "SI32_EMIFIF_A_disable_oeb_delay", -1, false, BasePtr = "SI32_EMIF_0_IF0", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF0_Settings_Output_Enable_Delay {
 			get {
 				return Get<bool>("EMIFIF0_Settings_Output_Enable_Delay");
@@ -66,6 +118,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Keep Last Read Enable")]
+		[Category("EMIFIF0|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_keep_value", -1, "SI32_EMIFIF_A_disable_keep_value", -1, false, BasePtr = "SI32_EMIF_0_IF0", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF0_Settings_Keep_Last_Read_Enable {
 			get {
 				return Get<bool>("EMIFIF0_Settings_Keep_Last_Read_Enable");
@@ -81,6 +137,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 		/// or very large values pass through unchanged; any limits must be applied elsewhere, such
 		/// as in Validate.
 		/// </summary>
+		[DisplayName("Address Setup Delay")]
+		[Category("EMIFIF0|IF Read Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Timing_Address_Setup_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Timing_Address_Setup_Delay");
@@ -91,6 +151,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Address Hold Delay")]
+		[Category("EMIFIF0|IF Read Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Timing_Address_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Timing_Address_Hold_Delay");
@@ -101,6 +165,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Data Hold Delay")]
+		[Category("EMIFIF0|IF Read Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Timing_Data_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Timing_Data_Hold_Delay");
@@ -111,6 +179,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Data Wait Delay")]
+		[Category("EMIFIF0|IF Read Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 4, 0L, 63L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Timing_Data_Wait_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Timing_Data_Wait_Delay");
@@ -121,6 +193,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Chip Select")]
+		[Category("EMIFIF0|IF Read Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Control_States_Chip_Select {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Control_States_Chip_Select");
@@ -131,6 +207,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Output Enable")]
+		[Category("EMIFIF0|IF Read Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Control_States_Output_Enable {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Control_States_Output_Enable");
@@ -141,6 +221,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Write Signal")]
+		[Category("EMIFIF0|IF Read Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Control_States_Write_Signal {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Control_States_Write_Signal");
@@ -151,6 +235,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Address Latch Enable")]
+		[Category("EMIFIF0|IF Read Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 4, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Read_Control_States_Address_Latch_Enable {
 			get {
 				return Get<long>("EMIFIF0_IF_Read_Control_States_Address_Latch_Enable");
@@ -165,6 +253,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 		/// The write timing keys mirror the read timing keys with Read replaced by Write; keep both
 		/// sets matched when adding or renaming a field.
 		/// </summary>
+		[DisplayName("Address Setup Delay")]
+		[Category("EMIFIF0|IF Write Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Timing_Address_Setup_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Timing_Address_Setup_Delay");
@@ -175,6 +267,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Address Hold Delay")]
+		[Category("EMIFIF0|IF Write Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Timing_Address_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Timing_Address_Hold_Delay");
@@ -185,6 +281,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Data Hold Delay")]
+		[Category("EMIFIF0|IF Write Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Timing_Data_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Timing_Data_Hold_Delay");
@@ -195,6 +295,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Data Wait Delay")]
+		[Category("EMIFIF0|IF Write Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 4, 0L, 63L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Timing_Data_Wait_Delay {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Timing_Data_Wait_Delay");
@@ -205,6 +309,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF0|IF Write Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
+		[DisplayName("Chip Select")]
 		public long EMIFIF0_IF_Write_Control_States_Chip_Select {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Control_States_Chip_Select");
@@ -215,6 +323,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Output Enable")]
+		[Category("EMIFIF0|IF Write Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Control_States_Output_Enable {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Control_States_Output_Enable");
@@ -225,6 +337,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Write Signal")]
+		[Category("EMIFIF0|IF Write Control States")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
 		public long EMIFIF0_IF_Write_Control_States_Write_Signal {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Control_States_Write_Signal");
@@ -235,6 +351,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 4, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF0")]
+		[Category("EMIFIF0|IF Write Control States")]
+		[SortOrder(100)]
+		[DisplayName("Address Latch Enable")]
 		public long EMIFIF0_IF_Write_Control_States_Address_Latch_Enable {
 			get {
 				return Get<long>("EMIFIF0_IF_Write_Control_States_Address_Latch_Enable");
@@ -250,17 +370,55 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 		/// They are separate types, so a value of one needs a cast to be assigned to the other.
 		/// </summary>
 		public enum EMIFIF1_Settings_Interface_Bus_Data_Width_Enum {
+			[AppBuilderEnum("SI32_EMIFIF_A_select_8bit_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF1")]
+			[Description("8-bits wide")]
 			Eight_bit_data_width,
+			[AppBuilderEnum("SI32_EMIFIF_A_select_16bit_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF1")]
+			[Description("16-bits wide")]
 			Sixteen_bit_data_width
 		};
 		public enum EMIFIF1_Settings_Interface_Mux_Mode_Enum {
+			[AppBuilderEnum("SI32_EMIFIF_A_select_muxed_mode", "", -1, false, false, BasePtr = "SI32_EMIF_0_IF1")]
+			[Description("Muxed Mode")]
 			Multiplexed_mode,
+			[AppBuilderEnum("SI32_EMIFIF_A_select_nonmuxed_mode", "", -1, true, false, BasePtr = "SI32_EMIF_0_IF1")]
+			[Description("Non-Muxed Mode")]
 			Non_multiplexed_mode
 		};
 		/// <summary>
 		/// The interface 1 properties repeat the interface 0 set key for key under the EMIFIF1
 		/// prefix; a change to one interface's settings usually needs the same change to the other.
 		/// </summary>
+		[SortOrder(100)]
+		[DisplayName("Interface Bus Data Width")]
+		[Category("EMIFIF1|Settings")]
+		public EMIFIF1_Settings_Interface_Bus_Data_Width_Enum EMIFIF1_Settings_Interface_Bus_Data_Width {
+			get {
+				return Get<EMIFIF1_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF1_Settings_Interface_Bus_Data_Width");
+			}
+			set {
+				if (Get<EMIFIF1_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF1_Settings_Interface_Bus_Data_Width") != value) {
+					Set<EMIFIF1_Settings_Interface_Bus_Data_Width_Enum>("EMIFIF1_Settings_Interface_Bus_Data_Width", value);
+				}
+			}
+		}
+		[SortOrder(100)]
+		[DisplayName("Interface Mux Mode")]
+		[Category("EMIFIF1|Settings")]
+		public EMIFIF1_Settings_Interface_Mux_Mode_Enum EMIFIF1_Settings_Interface_Mux_Mode {
+			get {
+				return Get<EMIFIF1_Settings_Interface_Mux_Mode_Enum>("EMIFIF1_Settings_Interface_Mux_Mode");
+			}
+			set {
+				if (Get<EMIFIF1_Settings_Interface_Mux_Mode_Enum>("EMIFIF1_Settings_Interface_Mux_Mode") != value) {
+					Set<EMIFIF1_Settings_Interface_Mux_Mode_Enum>("EMIFIF1_Settings_Interface_Mux_Mode", value);
+				}
+			}
+		}
+		[AppBuilderBool("SI32_EMIFIF_A_enable_address_shift", -1, "SI32_EMIFIF_A_disable_address_shift", -1, false, BasePtr = "SI32_EMIF_0_IF1", TrueParamName = @"", FalseParamName = @"")]
+		[Category("EMIFIF1|Settings")]
+		[SortOrder(100)]
+		[DisplayName("IF Auto Address Shift Enable")]
 		public bool EMIFIF1_Settings_IF_Auto_Address_Shift_Enable {
 			get {
 				return Get<bool>("EMIFIF1_Settings_IF_Auto_Address_Shift_Enable");
@@ -271,6 +429,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("IF Read Only Enable")]
+		[Category("EMIFIF1|Settings")]
+		[SortOrder(100)]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_read_only", -1, "SI32_EMIFIF_A_disable_read_only", -1, false, BasePtr = "SI32_EMIF_0_IF1", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF1_Settings_IF_Read_Only_Enable {
 			get {
 				return Get<bool>("EMIFIF1_Settings_IF_Read_Only_Enable");
@@ -281,6 +443,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[SortOrder(100)]
+		[DisplayName("Write Data Hold State Inhibit")]
+		[Category("EMIFIF1|Settings")]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_write_data_hold", -1, "SI32_EMIFIF_A_disable_write_data_hold", -1, false, BasePtr = "SI32_EMIF_0_IF1", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF1_Settings_Write_Data_Hold_State_Inhibit {
 			get {
 				return Get<bool>("EMIFIF1_Settings_Write_Data_Hold_State_Inhibit");
@@ -291,6 +457,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|Settings")]
+		[SortOrder(100)]
+		[DisplayName("Output Enable Delay")]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_oeb_delay", -1, "SI32_EMIFIF_A_disable_oeb_delay", -1, false, BasePtr = "SI32_EMIF_0_IF1", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF1_Settings_Output_Enable_Delay {
 			get {
 				return Get<bool>("EMIFIF1_Settings_Output_Enable_Delay");
@@ -301,6 +471,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[SortOrder(100)]
+		[DisplayName("Keep Last Read Enable")]
+		[Category("EMIFIF1|Settings")]
+		[AppBuilderBool("SI32_EMIFIF_A_enable_keep_value", -1, "SI32_EMIFIF_A_disable_keep_value", -1, false, BasePtr = "SI32_EMIF_0_IF1", TrueParamName = @"", FalseParamName = @"")]
 		public bool EMIFIF1_Settings_Keep_Last_Read_Enable {
 			get {
 				return Get<bool>("EMIFIF1_Settings_Keep_Last_Read_Enable");
@@ -311,6 +485,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[SortOrder(100)]
+		[DisplayName("Address Setup Delay")]
+		[Category("EMIFIF1|IF Read Timing")]
 		public long EMIFIF1_IF_Read_Timing_Address_Setup_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Timing_Address_Setup_Delay");
@@ -321,6 +499,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|IF Read Timing")]
+		[SortOrder(100)]
+		[DisplayName("Address Hold Delay")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
 		public long EMIFIF1_IF_Read_Timing_Address_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Timing_Address_Hold_Delay");
@@ -331,6 +513,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[Category("EMIFIF1|IF Read Timing")]
+		[SortOrder(100)]
+		[DisplayName("Data Hold Delay")]
 		public long EMIFIF1_IF_Read_Timing_Data_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Timing_Data_Hold_Delay");
@@ -341,6 +527,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_timing", 4, 0L, 63L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[SortOrder(100)]
+		[Category("EMIFIF1|IF Read Timing")]
+		[DisplayName("Data Wait Delay")]
 		public long EMIFIF1_IF_Read_Timing_Data_Wait_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Timing_Data_Wait_Delay");
@@ -351,6 +541,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[SortOrder(100)]
+		[DisplayName("Chip Select")]
+		[Category("EMIFIF1|IF Read Control States")]
 		public long EMIFIF1_IF_Read_Control_States_Chip_Select {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Control_States_Chip_Select");
@@ -361,6 +555,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[DisplayName("Output Enable")]
+		[Category("EMIFIF1|IF Read Control States")]
+		[SortOrder(100)]
 		public long EMIFIF1_IF_Read_Control_States_Output_Enable {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Control_States_Output_Enable");
@@ -371,6 +569,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|IF Read Control States")]
+		[SortOrder(100)]
+		[DisplayName("Write Signal")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
 		public long EMIFIF1_IF_Read_Control_States_Write_Signal {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Control_States_Write_Signal");
@@ -381,6 +583,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_read_control_states", 4, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[DisplayName("Address Latch Enable")]
+		[Category("EMIFIF1|IF Read Control States")]
+		[SortOrder(100)]
 		public long EMIFIF1_IF_Read_Control_States_Address_Latch_Enable {
 			get {
 				return Get<long>("EMIFIF1_IF_Read_Control_States_Address_Latch_Enable");
@@ -391,6 +597,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|IF Write Timing")]
+		[SortOrder(100)]
+		[DisplayName("Address Setup Delay")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
 		public long EMIFIF1_IF_Write_Timing_Address_Setup_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Timing_Address_Setup_Delay");
@@ -401,6 +611,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[Category("EMIFIF1|IF Write Timing")]
+		[SortOrder(100)]
+		[DisplayName("Address Hold Delay")]
 		public long EMIFIF1_IF_Write_Timing_Address_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Timing_Address_Hold_Delay");
@@ -411,6 +625,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[DisplayName("Data Hold Delay")]
+		[Category("EMIFIF1|IF Write Timing")]
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
 		public long EMIFIF1_IF_Write_Timing_Data_Hold_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Timing_Data_Hold_Delay");
@@ -421,6 +639,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|IF Write Timing")]
+		[SortOrder(100)]
+		[DisplayName("Data Wait Delay")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_timing", 4, 0L, 63L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
 		public long EMIFIF1_IF_Write_Timing_Data_Wait_Delay {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Timing_Data_Wait_Delay");
@@ -431,6 +653,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[Category("EMIFIF1|IF Write Control States")]
+		[DisplayName("Chip Select")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 1, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[SortOrder(100)]
 		public long EMIFIF1_IF_Write_Control_States_Chip_Select {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Control_States_Chip_Select");
@@ -441,6 +667,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[SortOrder(100)]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 2, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[DisplayName("Output Enable")]
+		[Category("EMIFIF1|IF Write Control States")]
 		public long EMIFIF1_IF_Write_Control_States_Output_Enable {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Control_States_Output_Enable");
@@ -451,6 +681,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 3, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[DisplayName("Write Signal")]
+		[Category("EMIFIF1|IF Write Control States")]
+		[SortOrder(100)]
 		public long EMIFIF1_IF_Write_Control_States_Write_Signal {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Control_States_Write_Signal");
@@ -461,6 +695,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		[SortOrder(100)]
+		[DisplayName("Address Latch Enable")]
+		[AppBuilderRange("SI32_EMIFIF_A_set_write_control_states", 4, 0L, 15L, 0L, false, BasePtr = "SI32_EMIF_0_IF1")]
+		[Category("EMIFIF1|IF Write Control States")]
 		public long EMIFIF1_IF_Write_Control_States_Address_Latch_Enable {
 			get {
 				return Get<long>("EMIFIF1_IF_Write_Control_States_Address_Latch_Enable");

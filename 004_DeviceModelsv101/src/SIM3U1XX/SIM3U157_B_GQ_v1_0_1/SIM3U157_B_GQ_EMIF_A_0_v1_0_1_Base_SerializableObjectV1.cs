@@ -35,9 +35,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 
 		#region Properties
 		/// <summary>
-		/// The data width and mux mode settings appear in the snapshot but have no typed property
-		/// in the Base class; their values move between the two only through whatever code fills
-		/// and reads this snapshot.
+		/// The data width and mux mode members hold the Base class's enum properties of the same
+		/// names, typed by the Base class's nested enums.
 		/// </summary>
 		[DataMember]
 		public SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base.EMIFIF0_Settings_Interface_Bus_Data_Width_Enum EMIFIF0_Settings_Interface_Bus_Data_Width { get; set; }

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
 
 		/// <summary>
 		/// Enum members are serialized by member name under DataContract rules, so renaming
-		/// BusWidth8bit or BusWidth16bit breaks loading of saved snapshots.
+		/// _8_bits_wide or _16_bits_wide breaks loading of saved snapshots.
 		/// </summary>
 		[DataMember] public SIM3U166_B_GM_EMIF_A_0_v1_0_1_Base.EMIFIF0_Settings_Interface_Bus_Data_Width_Enum EMIFIF0_Settings_Interface_Bus_Data_Width {get; set;}
 		[DataMember] public SIM3U166_B_GM_EMIF_A_0_v1_0_1_Base.EMIFIF0_Settings_Interface_Mux_Mode_Enum EMIFIF0_Settings_Interface_Mux_Mode {get; set;}
