@@ -8,6 +8,20 @@ using PropertyTools.Wpf;
 namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 	public partial class SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.EMIF_A_v1_0_1 {
 		/// <summary>
+		/// Registers the EMIFIF and PBCFG headers and sources that the generated calls use, and the
+		/// module's base pointer; the interface settings name SI32_EMIF_0_IF0 or SI32_EMIF_0_IF1 in
+		/// their own attributes.
+		/// </summary>
+		public SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base() : base() {
+			this.AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
+			this.AddSystemIncludeName("SI32_PBCFG_A_Type.h");
+			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
+			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
+			this.InitializationPriority = 0;
+			this.Revision = "A";
+			this.BasePtrAddress = "SI32_EMIF_0";
+		}
+		/// <summary>
 		/// The Base class holds no backing fields: every setting is stored by its string key
 		/// through Get and Set, so a key must match its property name exactly, and a mistyped key
 		/// reads or writes a different entry.
