@@ -723,5 +723,117 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1 {
 				}
 			}
 		}
+		/// <summary>
+		/// Every setting of both interfaces goes into the saved-state object under this type's full
+		/// name, read through its property, so the object holds what the key store holds.
+		/// </summary>
+		protected override void SaveState() {
+			base.SaveState();
+			SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base_SerializableObjectV1 s = new SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base_SerializableObjectV1();
+			s.EMIFIF0_Settings_Interface_Bus_Data_Width = EMIFIF0_Settings_Interface_Bus_Data_Width;
+			s.EMIFIF0_Settings_Interface_Mux_Mode = EMIFIF0_Settings_Interface_Mux_Mode;
+			s.EMIFIF0_Settings_IF_Auto_Address_Shift_Enable = EMIFIF0_Settings_IF_Auto_Address_Shift_Enable;
+			s.EMIFIF0_Settings_IF_Read_Only_Enable = EMIFIF0_Settings_IF_Read_Only_Enable;
+			s.EMIFIF0_Settings_Write_Data_Hold_State_Inhibit = EMIFIF0_Settings_Write_Data_Hold_State_Inhibit;
+			s.EMIFIF0_Settings_Output_Enable_Delay = EMIFIF0_Settings_Output_Enable_Delay;
+			s.EMIFIF0_Settings_Keep_Last_Read_Enable = EMIFIF0_Settings_Keep_Last_Read_Enable;
+			s.EMIFIF0_IF_Read_Timing_Address_Setup_Delay = EMIFIF0_IF_Read_Timing_Address_Setup_Delay;
+			s.EMIFIF0_IF_Read_Timing_Address_Hold_Delay = EMIFIF0_IF_Read_Timing_Address_Hold_Delay;
+			s.EMIFIF0_IF_Read_Timing_Data_Hold_Delay = EMIFIF0_IF_Read_Timing_Data_Hold_Delay;
+			s.EMIFIF0_IF_Read_Timing_Data_Wait_Delay = EMIFIF0_IF_Read_Timing_Data_Wait_Delay;
+			s.EMIFIF0_IF_Read_Control_States_Chip_Select = EMIFIF0_IF_Read_Control_States_Chip_Select;
+			s.EMIFIF0_IF_Read_Control_States_Output_Enable = EMIFIF0_IF_Read_Control_States_Output_Enable;
+			s.EMIFIF0_IF_Read_Control_States_Write_Signal = EMIFIF0_IF_Read_Control_States_Write_Signal;
+			s.EMIFIF0_IF_Read_Control_States_Address_Latch_Enable = EMIFIF0_IF_Read_Control_States_Address_Latch_Enable;
+			s.EMIFIF0_IF_Write_Timing_Address_Setup_Delay = EMIFIF0_IF_Write_Timing_Address_Setup_Delay;
+			s.EMIFIF0_IF_Write_Timing_Address_Hold_Delay = EMIFIF0_IF_Write_Timing_Address_Hold_Delay;
+			s.EMIFIF0_IF_Write_Timing_Data_Hold_Delay = EMIFIF0_IF_Write_Timing_Data_Hold_Delay;
+			s.EMIFIF0_IF_Write_Timing_Data_Wait_Delay = EMIFIF0_IF_Write_Timing_Data_Wait_Delay;
+			s.EMIFIF0_IF_Write_Control_States_Chip_Select = EMIFIF0_IF_Write_Control_States_Chip_Select;
+			s.EMIFIF0_IF_Write_Control_States_Output_Enable = EMIFIF0_IF_Write_Control_States_Output_Enable;
+			s.EMIFIF0_IF_Write_Control_States_Write_Signal = EMIFIF0_IF_Write_Control_States_Write_Signal;
+			s.EMIFIF0_IF_Write_Control_States_Address_Latch_Enable = EMIFIF0_IF_Write_Control_States_Address_Latch_Enable;
+			s.EMIFIF1_Settings_Interface_Bus_Data_Width = EMIFIF1_Settings_Interface_Bus_Data_Width;
+			s.EMIFIF1_Settings_Interface_Mux_Mode = EMIFIF1_Settings_Interface_Mux_Mode;
+			s.EMIFIF1_Settings_IF_Auto_Address_Shift_Enable = EMIFIF1_Settings_IF_Auto_Address_Shift_Enable;
+			s.EMIFIF1_Settings_IF_Read_Only_Enable = EMIFIF1_Settings_IF_Read_Only_Enable;
+			s.EMIFIF1_Settings_Write_Data_Hold_State_Inhibit = EMIFIF1_Settings_Write_Data_Hold_State_Inhibit;
+			s.EMIFIF1_Settings_Output_Enable_Delay = EMIFIF1_Settings_Output_Enable_Delay;
+			s.EMIFIF1_Settings_Keep_Last_Read_Enable = EMIFIF1_Settings_Keep_Last_Read_Enable;
+			s.EMIFIF1_IF_Read_Timing_Address_Setup_Delay = EMIFIF1_IF_Read_Timing_Address_Setup_Delay;
+			s.EMIFIF1_IF_Read_Timing_Address_Hold_Delay = EMIFIF1_IF_Read_Timing_Address_Hold_Delay;
+			s.EMIFIF1_IF_Read_Timing_Data_Hold_Delay = EMIFIF1_IF_Read_Timing_Data_Hold_Delay;
+			s.EMIFIF1_IF_Read_Timing_Data_Wait_Delay = EMIFIF1_IF_Read_Timing_Data_Wait_Delay;
+			s.EMIFIF1_IF_Read_Control_States_Chip_Select = EMIFIF1_IF_Read_Control_States_Chip_Select;
+			s.EMIFIF1_IF_Read_Control_States_Output_Enable = EMIFIF1_IF_Read_Control_States_Output_Enable;
+			s.EMIFIF1_IF_Read_Control_States_Write_Signal = EMIFIF1_IF_Read_Control_States_Write_Signal;
+			s.EMIFIF1_IF_Read_Control_States_Address_Latch_Enable = EMIFIF1_IF_Read_Control_States_Address_Latch_Enable;
+			s.EMIFIF1_IF_Write_Timing_Address_Setup_Delay = EMIFIF1_IF_Write_Timing_Address_Setup_Delay;
+			s.EMIFIF1_IF_Write_Timing_Address_Hold_Delay = EMIFIF1_IF_Write_Timing_Address_Hold_Delay;
+			s.EMIFIF1_IF_Write_Timing_Data_Hold_Delay = EMIFIF1_IF_Write_Timing_Data_Hold_Delay;
+			s.EMIFIF1_IF_Write_Timing_Data_Wait_Delay = EMIFIF1_IF_Write_Timing_Data_Wait_Delay;
+			s.EMIFIF1_IF_Write_Control_States_Chip_Select = EMIFIF1_IF_Write_Control_States_Chip_Select;
+			s.EMIFIF1_IF_Write_Control_States_Output_Enable = EMIFIF1_IF_Write_Control_States_Output_Enable;
+			s.EMIFIF1_IF_Write_Control_States_Write_Signal = EMIFIF1_IF_Write_Control_States_Write_Signal;
+			s.EMIFIF1_IF_Write_Control_States_Address_Latch_Enable = EMIFIF1_IF_Write_Control_States_Address_Latch_Enable;
+			AddStateObject(typeof(SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base).FullName, s);
+		}
+		/// <summary>
+		/// Restores the settings through their properties; with no saved-state object under this
+		/// type's name every setting keeps its value.
+		/// </summary>
+		protected override void LoadState() {
+			base.LoadState();
+			SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base_SerializableObjectV1 s = GetStateObject(typeof(SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base).FullName) as SIM3U157_B_GQ_EMIF_A_0_v1_0_1_Base_SerializableObjectV1;
+			if (s == null) {
+				return;
+			}
+			EMIFIF0_Settings_Interface_Bus_Data_Width = s.EMIFIF0_Settings_Interface_Bus_Data_Width;
+			EMIFIF0_Settings_Interface_Mux_Mode = s.EMIFIF0_Settings_Interface_Mux_Mode;
+			EMIFIF0_Settings_IF_Auto_Address_Shift_Enable = s.EMIFIF0_Settings_IF_Auto_Address_Shift_Enable;
+			EMIFIF0_Settings_IF_Read_Only_Enable = s.EMIFIF0_Settings_IF_Read_Only_Enable;
+			EMIFIF0_Settings_Write_Data_Hold_State_Inhibit = s.EMIFIF0_Settings_Write_Data_Hold_State_Inhibit;
+			EMIFIF0_Settings_Output_Enable_Delay = s.EMIFIF0_Settings_Output_Enable_Delay;
+			EMIFIF0_Settings_Keep_Last_Read_Enable = s.EMIFIF0_Settings_Keep_Last_Read_Enable;
+			EMIFIF0_IF_Read_Timing_Address_Setup_Delay = s.EMIFIF0_IF_Read_Timing_Address_Setup_Delay;
+			EMIFIF0_IF_Read_Timing_Address_Hold_Delay = s.EMIFIF0_IF_Read_Timing_Address_Hold_Delay;
+			EMIFIF0_IF_Read_Timing_Data_Hold_Delay = s.EMIFIF0_IF_Read_Timing_Data_Hold_Delay;
+			EMIFIF0_IF_Read_Timing_Data_Wait_Delay = s.EMIFIF0_IF_Read_Timing_Data_Wait_Delay;
+			EMIFIF0_IF_Read_Control_States_Chip_Select = s.EMIFIF0_IF_Read_Control_States_Chip_Select;
+			EMIFIF0_IF_Read_Control_States_Output_Enable = s.EMIFIF0_IF_Read_Control_States_Output_Enable;
+			EMIFIF0_IF_Read_Control_States_Write_Signal = s.EMIFIF0_IF_Read_Control_States_Write_Signal;
+			EMIFIF0_IF_Read_Control_States_Address_Latch_Enable = s.EMIFIF0_IF_Read_Control_States_Address_Latch_Enable;
+			EMIFIF0_IF_Write_Timing_Address_Setup_Delay = s.EMIFIF0_IF_Write_Timing_Address_Setup_Delay;
+			EMIFIF0_IF_Write_Timing_Address_Hold_Delay = s.EMIFIF0_IF_Write_Timing_Address_Hold_Delay;
+			EMIFIF0_IF_Write_Timing_Data_Hold_Delay = s.EMIFIF0_IF_Write_Timing_Data_Hold_Delay;
+			EMIFIF0_IF_Write_Timing_Data_Wait_Delay = s.EMIFIF0_IF_Write_Timing_Data_Wait_Delay;
+			EMIFIF0_IF_Write_Control_States_Chip_Select = s.EMIFIF0_IF_Write_Control_States_Chip_Select;
+			EMIFIF0_IF_Write_Control_States_Output_Enable = s.EMIFIF0_IF_Write_Control_States_Output_Enable;
+			EMIFIF0_IF_Write_Control_States_Write_Signal = s.EMIFIF0_IF_Write_Control_States_Write_Signal;
+			EMIFIF0_IF_Write_Control_States_Address_Latch_Enable = s.EMIFIF0_IF_Write_Control_States_Address_Latch_Enable;
+			EMIFIF1_Settings_Interface_Bus_Data_Width = s.EMIFIF1_Settings_Interface_Bus_Data_Width;
+			EMIFIF1_Settings_Interface_Mux_Mode = s.EMIFIF1_Settings_Interface_Mux_Mode;
+			EMIFIF1_Settings_IF_Auto_Address_Shift_Enable = s.EMIFIF1_Settings_IF_Auto_Address_Shift_Enable;
+			EMIFIF1_Settings_IF_Read_Only_Enable = s.EMIFIF1_Settings_IF_Read_Only_Enable;
+			EMIFIF1_Settings_Write_Data_Hold_State_Inhibit = s.EMIFIF1_Settings_Write_Data_Hold_State_Inhibit;
+			EMIFIF1_Settings_Output_Enable_Delay = s.EMIFIF1_Settings_Output_Enable_Delay;
+			EMIFIF1_Settings_Keep_Last_Read_Enable = s.EMIFIF1_Settings_Keep_Last_Read_Enable;
+			EMIFIF1_IF_Read_Timing_Address_Setup_Delay = s.EMIFIF1_IF_Read_Timing_Address_Setup_Delay;
+			EMIFIF1_IF_Read_Timing_Address_Hold_Delay = s.EMIFIF1_IF_Read_Timing_Address_Hold_Delay;
+			EMIFIF1_IF_Read_Timing_Data_Hold_Delay = s.EMIFIF1_IF_Read_Timing_Data_Hold_Delay;
+			EMIFIF1_IF_Read_Timing_Data_Wait_Delay = s.EMIFIF1_IF_Read_Timing_Data_Wait_Delay;
+			EMIFIF1_IF_Read_Control_States_Chip_Select = s.EMIFIF1_IF_Read_Control_States_Chip_Select;
+			EMIFIF1_IF_Read_Control_States_Output_Enable = s.EMIFIF1_IF_Read_Control_States_Output_Enable;
+			EMIFIF1_IF_Read_Control_States_Write_Signal = s.EMIFIF1_IF_Read_Control_States_Write_Signal;
+			EMIFIF1_IF_Read_Control_States_Address_Latch_Enable = s.EMIFIF1_IF_Read_Control_States_Address_Latch_Enable;
+			EMIFIF1_IF_Write_Timing_Address_Setup_Delay = s.EMIFIF1_IF_Write_Timing_Address_Setup_Delay;
+			EMIFIF1_IF_Write_Timing_Address_Hold_Delay = s.EMIFIF1_IF_Write_Timing_Address_Hold_Delay;
+			EMIFIF1_IF_Write_Timing_Data_Hold_Delay = s.EMIFIF1_IF_Write_Timing_Data_Hold_Delay;
+			EMIFIF1_IF_Write_Timing_Data_Wait_Delay = s.EMIFIF1_IF_Write_Timing_Data_Wait_Delay;
+			EMIFIF1_IF_Write_Control_States_Chip_Select = s.EMIFIF1_IF_Write_Control_States_Chip_Select;
+			EMIFIF1_IF_Write_Control_States_Output_Enable = s.EMIFIF1_IF_Write_Control_States_Output_Enable;
+			EMIFIF1_IF_Write_Control_States_Write_Signal = s.EMIFIF1_IF_Write_Control_States_Write_Signal;
+			EMIFIF1_IF_Write_Control_States_Address_Latch_Enable = s.EMIFIF1_IF_Write_Control_States_Address_Latch_Enable;
+		}
 	}
 }
