@@ -1812,6 +1812,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
         /// <summary>
         /// Defines the External_Interrupt_INT0_INT0_Pin_Enum.
         /// </summary>
+        [ApplicationBuilder.Model.PinEnum]
         public enum External_Interrupt_INT0_INT0_Pin_Enum
         {
             /// <summary>
@@ -1865,6 +1866,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
         /// <summary>
         /// Defines the External_Interrupt_INT1_INT1_Pin_Enum.
         /// </summary>
+        [ApplicationBuilder.Model.PinEnum]
         public enum External_Interrupt_INT1_INT1_Pin_Enum
         {
             [System.ComponentModel.Description("PB3.0")]

@@ -39,10 +39,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		Settings_Output_Update_Trigger_Enum _Settings_Output_Update_Trigger = Settings_Output_Update_Trigger_Enum.Timer_0_Low_Overflow;		
 		
 		/// <summary>
-		/// Unlike the edge source enum this one has no PinEnum attribute; every entry passes 1 to
-		/// AppBuilderPin although the comment above each says -1, and only Data_register has the
-		/// final flag set.
+		/// Like the edge source enum this one is a PinEnum; every entry passes 1 to AppBuilderPin
+		/// although the comment above each says -1, and only Data_register has the final flag set.
 		/// </summary>
+		[PinEnum]
 		public enum Settings_Output_Update_Trigger_Enum
 		{
 			// SI32_IDAC_A_set_output_update_trigger, SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE, -1, , False
