@@ -575,7 +575,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_0";
             {
-                // The one signal declared here must be driven as an input. PB1_6 in the
+                // The one signal declared here must be driven as an input. PB1_13 in the
                 // conversion-source list names the pin this signal is expected on.
                 Signal signal = new Signal(this, "SARADC0_T15");
                 signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
