@@ -12,12 +12,25 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
     /// DataContract serialization writes enum members by name, so renaming a member breaks reading
     /// older values.
     /// </summary>
+    [AhbInputSelect]
     public enum AHB_Source_AHB_Source_Select_Enum
     {
-      SYSCLK,
-      HFOSC_divided_by_1,
-      HFOSC_divided_by_2,
+      [System.ComponentModel.Description("LPOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_power_oscillator", "", -1, "LPOSC0", true)]
+      LPOSC0 = 0,
+      [System.ComponentModel.Description("LFOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_low_frequency_oscillator", "", -1, "LFOSC0", false)]
+      LFOSC0 = 1,
+      [System.ComponentModel.Description("RTC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_rtc_oscillator", "", -1, "RTC0", false)]
+      RTC0 = 2,
+      [System.ComponentModel.Description("EXTOSC0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_external_oscillator", "", -1, "EXTOSC0", false)]
+      EXTOSC0 = 3,
+      [System.ComponentModel.Description("USB0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_usb_oscillator", "", -1, "USB0", false)]
+      USB0 = 4,
+      [System.ComponentModel.Description("PLL0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_pll", "", -1, "PLL0", false)]
+      PLL0 = 5,
+      [System.ComponentModel.Description("LPOSCDIV0"), AhbInput("SI32_CLKCTRL_A_select_ahb_source_divided_low_power_oscillator", "", -1, "LPOSCDIV0", false)]
+      LPOSCDIV0 = 6,
     }
+    [AhbInputProperty, System.ComponentModel.Category("Properties|AHB Source"), System.ComponentModel.DisplayName("AHB Source Select"), SortOrder(100)]
     public AHB_Source_AHB_Source_Select_Enum AHB_Source_AHB_Source_Select
     {
       // Enum.Parse throws if the backing string is null or does not match a member name, so the
@@ -40,6 +53,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|AHB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to RAM"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_ahb_to_ram", -1, "SI32_CLKCTRL_A_disable_ahb_to_ram", -1, true, DestName = "RAM"), SortOrder(100)]
     public bool AHB_Clock_Gating_Enable_Clock_to_RAM
     {
       get
@@ -61,6 +75,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|AHB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to DMA Controller"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_ahb_to_dma_controller", -1, "SI32_CLKCTRL_A_disable_ahb_to_dma_controller", -1, false, DestName = "DMACTRL0"), SortOrder(100)]
     public bool AHB_Clock_Gating_Enable_Clock_to_DMA_Controller
     {
       get
@@ -78,6 +93,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|AHB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to Flash Controller"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_ahb_to_flash_controller", -1, "SI32_CLKCTRL_A_disable_ahb_to_flash_controller", -1, true, DestName = "Flash"), SortOrder(100)]
     public bool AHB_Clock_Gating_Enable_Clock_to_Flash_Controller
     {
       get
@@ -95,6 +111,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|AHB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to EMIF0"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_ahb_to_emif", -1, "SI32_CLKCTRL_A_disable_ahb_to_emif", -1, false, DestName = "EMIF0"), SortOrder(100)]
     public bool AHB_Clock_Gating_Enable_Clock_to_EMIF0
     {
       get
@@ -112,6 +129,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|AHB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to USB Buffer"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_ahb_to_usb_buffer", -1, "SI32_CLKCTRL_A_disable_ahb_to_usb_buffer", -1, false, DestName = "USB0 Buffer"), SortOrder(100)]
     public bool AHB_Clock_Gating_Enable_Clock_to_USB_Buffer
     {
       get
@@ -130,6 +148,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       }
     }
 
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to PLL0 Registers"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "PLL0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_PLL0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_PLL0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_PLL0_Registers
     {
       get
@@ -147,6 +166,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to PBCFG0 and PB0/1/2/3/4 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "PBCFG0,PBSTD0,PBSTD1,PBSTD2,PBSTD3,PBHD4", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_PB0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_PB0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4
     {
       get
@@ -164,6 +184,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to USART0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "USART0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_USART0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_USART0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_USART0
     {
       get
@@ -181,6 +202,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to USART1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "USART1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_USART1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_USART1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_USART1
     {
       get
@@ -198,6 +220,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to UART0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "UART0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_UART0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_UART0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_UART0
     {
       get
@@ -215,6 +238,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to UART1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "UART1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_UART1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_UART1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_UART1
     {
       get
@@ -232,6 +256,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SPI0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SPI0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SPI0
     {
       get
@@ -249,6 +274,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SPI1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SPI1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SPI1
     {
       get
@@ -266,6 +292,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SPI2 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SPI2", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI2", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SPI2"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SPI2
     {
       get
@@ -283,6 +310,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to I2C0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "I2C0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_I2C0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_I2C0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_I2C0
     {
       get
@@ -300,6 +328,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to I2C1"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "I2C1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_I2C1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_I2C1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_I2C1
     {
       get
@@ -317,6 +346,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to EPCA0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "EPCA0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_EPCA0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_EPCA0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_EPCA0
     {
       get
@@ -334,6 +364,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to PCA0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "PCA0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_PCA0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_PCA0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_PCA0
     {
       get
@@ -351,6 +382,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to PCA1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "PCA1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_PCA1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_PCA1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_PCA1
     {
       get
@@ -368,6 +400,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SSG0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SSG0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SSG0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SSG0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SSG0
     {
       get
@@ -385,6 +418,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to TIMER0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "TIMER0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_TIMER0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_TIMER0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_TIMER0
     {
       get
@@ -402,6 +436,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to TIMER1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "TIMER1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_TIMER1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_TIMER1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_TIMER1
     {
       get
@@ -419,6 +454,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SARADC0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SARADC0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SARADC0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SARADC0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SARADC0
     {
       get
@@ -436,6 +472,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to SARADC1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "SARADC1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_SARADC1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_SARADC1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_SARADC1
     {
       get
@@ -453,6 +490,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to CMP0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "CMP0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_CMP0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_CMP0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_CMP0
     {
       get
@@ -470,6 +508,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to CMP1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "CMP1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_CMP1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_CMP1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_CMP1
     {
       get
@@ -487,6 +526,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to CAPSENSE0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "CAPSENSE0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_CAPSENSE0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_CAPSENSE0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_CAPSENSE0
     {
       get
@@ -504,6 +544,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to AES0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "AES0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_AES0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_AES0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_AES0
     {
       get
@@ -521,6 +562,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to CRC0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "CRC0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_CRC0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_CRC0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_CRC0
     {
       get
@@ -538,6 +580,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to IDAC0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "IDAC0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_IDAC0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_IDAC0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_IDAC0
     {
       get
@@ -555,6 +598,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to IDAC1 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "IDAC1", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_IDAC1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_IDAC1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_IDAC1
     {
       get
@@ -572,6 +616,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to LPTIMER0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "LPTIMER0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_LPTIMER0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_LPTIMER0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_LPTIMER0
     {
       get
@@ -589,6 +634,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to I2S0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "I2S0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_I2S0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_I2S0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_I2S0
     {
       get
@@ -606,6 +652,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to USB0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "USB0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_USB0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_USB0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_USB0
     {
       get
@@ -623,6 +670,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to EXTVREG0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "EXTVREG0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_EXTVREG0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_EXTVREG0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_EXTVREG0
     {
       get
@@ -640,6 +688,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to FLASHCTRL0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_0", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_0", 1, false, DestName = "FLASHCTRL0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG0_FLASHCTRL0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG0_FLASHCTRL0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0
     {
       get
@@ -657,6 +706,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to OSCVLDF flag (EXTOSC0)"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_1", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_1", 1, false, DestName = "EXTOSC0 (OSCVLDF)", TrueParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC2", FalseParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC2"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0
     {
       get
@@ -674,6 +724,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to WDTIMER0, EMIF0 Registers, and DMAXBAR0 "), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_1", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_1", 1, true, DestName = "WDTIMER0, EMIF0 Registers, DMAXBAR0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC1", FalseParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC1"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0
     {
       get
@@ -691,6 +742,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         }
       }
     }
+    [System.ComponentModel.Category("Properties|APB Clock Gating"), System.ComponentModel.DisplayName("Enable Clock to RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0 and RTC0"), ClockDestinationEnable("SI32_CLKCTRL_A_enable_apb_to_modules_1", 1, "SI32_CLKCTRL_A_disable_apb_to_modules_1", 1, false, DestName = "RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0, RTC0", TrueParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC0", FalseParamName = "SI32_CLKCTRL_A_APBCLKG1_MISC0"), SortOrder(100)]
     public bool APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0
     {
       get
@@ -720,6 +772,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       [System.ComponentModel.Description("Clock rising edge only"), AppBuilderEnum("SI32_CLKCTRL_A_select_external_clock_rising_edge", "", -1, false, false)]
       Clock_rising_edge_only = 1,
     }
+    [System.ComponentModel.Category("Properties|Other Settings"), System.ComponentModel.DisplayName("External Clock Edge Selection"), SortOrder(100)]
     public Other_Settings_External_Clock_Edge_Selection_Enum Other_Settings_External_Clock_Edge_Selection
     {
       get
@@ -745,6 +798,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       [System.ComponentModel.Description("Disable core clock in PM3"), AppBuilderEnum("SI32_CLKCTRL_A_exit_fast_wake_mode", "", -1, true, false)]
       Disable_core_clock_in_PM3 = 1,
     }
+    [System.ComponentModel.Category("Properties|Power Mode 3 Clock Control"), System.ComponentModel.DisplayName("Power Mode 3 Fast-Wake"), SortOrder(100)]
     public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake
     {
       get
@@ -781,6 +835,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
       [System.ComponentModel.Description("Divided Low-power oscillator (LPOSC0DIV)"), AppBuilderEnum("SI32_CLKCTRL_A_select_fast_wake_clock_source_divided_low_power_oscillator", "", -1, false, false)]
       Divided_Low_power_oscillator_LPOSC0DIV = 6,
     }
+    [System.ComponentModel.Category("Properties|Power Mode 3 Clock Control"), System.ComponentModel.DisplayName("Power Mode 3 Fast-Wake Clock Source"), SortOrder(100)]
     public Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source_Enum Power_Mode_3_Clock_Control_Power_Mode_3_Fast_Wake_Clock_Source
     {
       get

@@ -242,58 +242,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			clockDest = new ClockDestination("RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0, RTC0", new string[]{"RSTSRC0", "LOCK0", "VMON0", "VREG0", "LDO0", "VREF0", "EXTOSC0", "LPOSC0", "IVC0", "RTC0"});		
 			clockDest.Provider = GetDivider("APB Clock Divider");		
 			this.AddDestination(clockDest);
-			
-			// The gating properties carry no ClockDestinationEnable attribute, so each is bound here
-			// to the destination it gates (property name, destination name).
-			string[,] gates = {
-				{ "AHB_Clock_Gating_Enable_Clock_to_RAM", "RAM" },
-				{ "AHB_Clock_Gating_Enable_Clock_to_DMA_Controller", "DMACTRL0" },
-				{ "AHB_Clock_Gating_Enable_Clock_to_Flash_Controller", "Flash" },
-				{ "AHB_Clock_Gating_Enable_Clock_to_EMIF0", "EMIF0" },
-				{ "AHB_Clock_Gating_Enable_Clock_to_USB_Buffer", "USB0 Buffer" },
-				{ "APB_Clock_Gating_Enable_Clock_to_PLL0_Registers", "PLL0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_PBCFG0_and_PB0_1_2_3_4", "PBCFG0,PBSTD0,PBSTD1,PBSTD2,PBSTD3,PBHD4" },
-				{ "APB_Clock_Gating_Enable_Clock_to_USART0", "USART0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_USART1", "USART1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_UART0", "UART0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_UART1", "UART1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SPI0", "SPI0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SPI1", "SPI1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SPI2", "SPI2" },
-				{ "APB_Clock_Gating_Enable_Clock_to_I2C0", "I2C0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_I2C1", "I2C1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_EPCA0", "EPCA0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_PCA0", "PCA0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_PCA1", "PCA1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SSG0", "SSG0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_TIMER0", "TIMER0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_TIMER1", "TIMER1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SARADC0", "SARADC0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_SARADC1", "SARADC1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_CMP0", "CMP0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_CMP1", "CMP1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_CAPSENSE0", "CAPSENSE0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_AES0", "AES0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_CRC0", "CRC0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_IDAC0", "IDAC0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_IDAC1", "IDAC1" },
-				{ "APB_Clock_Gating_Enable_Clock_to_LPTIMER0", "LPTIMER0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_I2S0", "I2S0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_USB0", "USB0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_EXTVREG0", "EXTVREG0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_FLASHCTRL0", "FLASHCTRL0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_OSCVLDF_flag_EXTOSC0", "EXTOSC0 (OSCVLDF)" },
-				{ "APB_Clock_Gating_Enable_Clock_to_WDTIMER0_EMIF0_Registers_and_DMAXBAR0", "WDTIMER0, EMIF0 Registers, DMAXBAR0" },
-				{ "APB_Clock_Gating_Enable_Clock_to_RSTSRC0_LOCK0_VMON0_VREG0_LDO0_VREF0_EXTOSC0_LPOSC0_IVC0_and_RTC0", "RSTSRC0, LOCK0, VMON0, VREG0, LDO0, VREF0, EXTOSC0, LPOSC0, IVC0, RTC0" },
-			};
-			for (int i = 0; i < gates.GetLength(0); i++)
-			{
-				SimpleTwoWayBinder.Bind(this, gates[i, 0], GetDestination(gates[i, 1]), "Enabled", true);
-			}
 		}
 
 		// Backing fields of the properties; the enum settings are stored as member names.
-		private string _ahb_source_ahb_source_select = nameof(AHB_Source_AHB_Source_Select_Enum.SYSCLK);
+		private string _ahb_source_ahb_source_select = nameof(AHB_Source_AHB_Source_Select_Enum.LPOSC0);
 		private bool _ahb_clock_gating_enable_clock_to_ram = true;
 		private bool _ahb_clock_gating_enable_clock_to_dma_controller = false;
 		private bool _ahb_clock_gating_enable_clock_to_flash_controller = true;
