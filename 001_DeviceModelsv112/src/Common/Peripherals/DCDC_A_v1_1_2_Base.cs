@@ -501,13 +501,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
 
         /// <summary>
-        /// True calls the enable function and false calls the disable function, even though the
-        /// property is named Disable. The shown mapping is kept as it stands.
+        /// True calls the disable function and false calls the enable function, matching the
+        /// property name Disable.
         /// </summary>
         [DisplayName("Oscillator Disable")]
         [Category("Properties|Control")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_DCDC_A_enable_dcdc_oscillator", -1, "SI32_DCDC_A_disable_dcdc_oscillator", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_DCDC_A_disable_dcdc_oscillator", -1, "SI32_DCDC_A_enable_dcdc_oscillator", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual bool Control_Oscillator_Disable
         {
             get
