@@ -134,15 +134,15 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         }
             
         /// <summary>
-        /// The call names read against the display text in the opposite sense: Writes_to_Peripheral
-        /// emits the snooping reads call, and Reads_from_Peripheral emits the writes call.
+        /// The call names match the display text: Writes_to_Peripheral
+        /// emits the snooping writes call, and Reads_from_Peripheral emits the reads call.
         /// </summary>
         public enum Bus_Snooping_Control_Snooping_Direction_Select_Enum
         {
-            [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, false, false)]
+            [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, false, false)]
             [Description("Writes to Peripheral")]
             Writes_to_Peripheral = 0,
-            [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, true, false)]
+            [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, true, false)]
             [Description("Reads from Peripheral")]
             Reads_from_Peripheral = 1,
         }
