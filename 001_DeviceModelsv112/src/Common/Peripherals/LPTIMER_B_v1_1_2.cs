@@ -16,8 +16,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		public const string TimerCountName = "TimerCount";
 
 		/// <summary>
-		/// Stays null until OnConfigured finds the device's part in the table; Validate indexes it
-		/// without a null check.
+		/// Stays null until OnConfigured finds the device's part in the table; Validate skips pin
+		/// selection while it is null.
 		/// </summary>
 		List<String> outputPins = null;
 
@@ -84,7 +84,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 			if (portIo != null)
 			{
 				AppBuilderPropertyInfo info = portIo.GetEnumInfo("Low_Power_Timer_LPTIMER_Output_Select");
-				if (info != null)
+				if (info != null && outputPins != null)
 				{
 					// Old claims are released first so that a changed output select does not leave
 					// the previously used pin reserved.
