@@ -458,11 +458,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             {
                 // Clock-mode and baud-mode changes can switch between APB and RTC, so both
                 // directions are recalculated. Nothing is calculated until Mode exists.
-                if (propertyName == Receiver_Settings_IrDA_Mode_Name || propertyName == Receiver_Settings_Baud_Rate_Name || propertyName == Receiver_Settings_Target_Baud_Rate_Name || propertyName == Modes_RTC_Clock_Mode_Name || propertyName == Modes_RTC_Baud_Rate_Mode_Name)
+                if (propertyName == Receiver_Settings_IrDA_Mode_Name || propertyName == Receiver_Settings_Baud_Rate_Name || propertyName == Receiver_Settings_Target_Baud_Rate_Name || propertyName == Modes_RTC_Clock_Mode_Name || propertyName == Modes_RTC_Baud_Rate_Mode_Name || propertyName == Modes_Input_Clock_Divider_Name)
                 {
                     CalculateReceiverBaudRate();
                 }
-                if (propertyName == Transmitter_Settings_IrDA_Mode_Name || propertyName == Transmitter_Settings_Baud_Rate_Name || propertyName == Transmitter_Settings_Target_Baud_Rate_Name || propertyName == Modes_RTC_Clock_Mode_Name || propertyName == Modes_RTC_Baud_Rate_Mode_Name)
+                if (propertyName == Transmitter_Settings_IrDA_Mode_Name || propertyName == Transmitter_Settings_Baud_Rate_Name || propertyName == Transmitter_Settings_Target_Baud_Rate_Name || propertyName == Modes_RTC_Clock_Mode_Name || propertyName == Modes_RTC_Baud_Rate_Mode_Name || propertyName == Modes_Input_Clock_Divider_Name)
                 {
                     CalculateTransmitterBaudRate();
                 }
@@ -502,6 +502,10 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             if (IsClockSourceApb)
             {
                 long clockIn = (long)(this.ClockSource.Frequency);
+                if (Modes_Input_Clock_Divider == Modes_Input_Clock_Divider_Enum.Divide_by_2)
+                    clockIn /= 2;
+                else if (Modes_Input_Clock_Divider == Modes_Input_Clock_Divider_Enum.Divide_by_4)
+                    clockIn /= 4;
                 long oversampling = (irda ? 16 : 2);
                 long calculatedActualBaud;
 
