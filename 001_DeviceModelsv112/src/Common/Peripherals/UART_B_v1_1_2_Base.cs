@@ -1022,7 +1022,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
         [SortOrder(100)]
         [DisplayName("Force Clock On")]
         [Category("Properties|Modes")]
-        [AppBuilderBool("SI32_UART_B_select_internal_clock_on_demand", -1, "SI32_UART_B_select_internal_clock_always_on", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_UART_B_select_internal_clock_always_on", -1, "SI32_UART_B_select_internal_clock_on_demand", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual Boolean Modes_Force_Clock_On
         {
             get { return _Modes_Force_Clock_On; }
