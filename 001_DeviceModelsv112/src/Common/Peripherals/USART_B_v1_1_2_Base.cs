@@ -1304,13 +1304,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             #region  Synchronous_Comm_Settings_Tristate
 
     /// <summary>
-    /// The mapping is inverted. True calls the disable-idle-tristate function and false calls the
-    /// enable function, so the meaning of this flag is the opposite of the function names.
+    /// True calls the enable-idle-tristate function and false calls the disable function, so the
+    /// meaning of this flag matches the function names.
     /// </summary>
     [Category("Properties|Synchronous Comm Settings")]
     [DisplayName("Tristate")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_USART_B_disable_idle_tristate", -1, "SI32_USART_B_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_USART_B_enable_idle_tristate", -1, "SI32_USART_B_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
     public virtual bool Synchronous_Comm_Settings_Tristate {
       get { return _Synchronous_Comm_Settings_Tristate; }
       set {
