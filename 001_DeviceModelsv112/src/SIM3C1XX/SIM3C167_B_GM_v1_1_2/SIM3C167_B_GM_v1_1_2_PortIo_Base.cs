@@ -971,7 +971,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
 			crossbar1.PortBanks[1].CrossbarPins[11].Functions.Add(new PinFunction() { Name = "GPIO" });
 
 			// Crossbar1 ranges run from bank 2 up to bank 3 pin 11. Some signals start later. For
-			// example, SPI1 begins at bank 2 pin 2 and RTC0 at bank 2 pin 6.
+			// example, SPI1 begins at bank 2 pin 2 and RTC0 at bank 2 pin 5.
 			IndependentSignalGroup ssG0_PulseOutputs;
 			peripheralSignalGroup = new PeripheralSignalGroup(crossbar1, "SSG0");
 
