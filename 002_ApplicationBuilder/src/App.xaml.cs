@@ -144,9 +144,10 @@ namespace ApplicationBuilder
             AggregateCatalog catalog = new AggregateCatalog();
             AssemblyCatalog assemblyCatalog = new AssemblyCatalog(Assembly.GetExecutingAssembly());
             catalog.Catalogs.Add(assemblyCatalog);
-            // Any assembly in the working directory can add parts, so the set of exports depends
-            // on the directory the program is started from.
-            DirectoryCatalog directoryCatalog = new DirectoryCatalog(".");
+            // Any assembly in the program's own folder can add parts, so the set of exports does
+            // not depend on the directory the program is started from.
+            DirectoryCatalog directoryCatalog = new DirectoryCatalog(
+                Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
             catalog.Catalogs.Add(directoryCatalog);
             App.Container = new CompositionContainer(catalog);
 
