@@ -441,7 +441,10 @@ namespace ApplicationBuilder.ClockControl
         public override ISerializableObject Save()
         {
             var obj = new ClockControlViewModelSerializableObjectV1();
-            obj.ModeName = this.ClockControl.Mode.Name;
+            if (this.ClockControl != null)
+            {
+                obj.ModeName = this.ClockControl.Mode.Name;
+            }
             return obj;
         }
     }
