@@ -54,10 +54,19 @@ namespace ApplicationBuilder.Code
             get { return file; }
             private set
             {
-                // A new file's handlers are attached, but the old file's handlers are not removed,
-                // so setting null in Cleanup leaves them attached.
+                // The old file's handlers are removed before a new file's handlers are attached,
+                // so setting null in Cleanup detaches them.
                 if (file != value)
                 {
+                    if (file != null)
+                    {
+                        file.PropertyChanged -= FilePropertyChanged;
+                        if (file.Parent != null && file.Parent is GeneratedDirectory)
+                        {
+                            var oldParent = (GeneratedDirectory)file.Parent;
+                            ((INotifyCollectionChanged)oldParent.Children).CollectionChanged -= DirectoryCollectionChanged;
+                        }
+                    }
                     file = value;
                     if (file != null)
                     {
