@@ -68,9 +68,9 @@ namespace ApplicationBuilder.Common.Converters
                 if (str != null)
                 {
                     // Accepts an unsigned number and an optional lower-case unit, e.g. "5 us"
-                    // gives 5e-6. An upper-case unit does not match and fails, and a leading minus
-                    // sign is not matched.
-                    Regex r = new Regex("([0-9]*\\.?[0-9]+)\\s*([a-z]*)", RegexOptions.Compiled);
+                    // gives 5e-6. An upper-case unit is no known unit and fails, and a leading
+                    // minus sign is not matched.
+                    Regex r = new Regex("([0-9]*\\.?[0-9]+)\\s*([a-zA-Z]*)", RegexOptions.Compiled);
                     MatchCollection matches = r.Matches(str);
 
                     // Input holding more than one number is rejected rather than guessed at.
