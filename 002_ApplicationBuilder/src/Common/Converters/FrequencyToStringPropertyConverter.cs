@@ -79,7 +79,7 @@ namespace ApplicationBuilder.Common.Converters
             decimal number = 0m;
             // Parsing uses the current culture. Input that does not parse becomes 0, as does any
             // input that is not a string.
-            if (decimal.TryParse(trimmed, out number))
+            if (decimal.TryParse(trimmed, out number) && number >= 0m)
             {
                 // Rounds to the nearest whole hertz, e.g. "1.5 kHz" gives 1500. Parsing as decimal
                 // keeps fractions exact.
