@@ -390,7 +390,7 @@ namespace ApplicationBuilder.Crossbar
             }
 
             // Check if the pin is already the only selected pin, if so do nothing
-            if (FirstSelectedPin == pin && LastSelectedPin == pin)
+            if (pin != null && FirstSelectedPin == pin && LastSelectedPin == pin)
             {
                 return;
             }
