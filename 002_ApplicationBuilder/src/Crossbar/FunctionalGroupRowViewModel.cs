@@ -104,7 +104,6 @@ namespace ApplicationBuilder.Crossbar
                         vm.HighlightedSecondary = true;
                         // Check all sub-dependencies
                         vm.HighlightAffectedFunctionalGroups();
-                        break;
                     }
                 }
             }
