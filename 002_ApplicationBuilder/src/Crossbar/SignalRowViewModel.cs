@@ -45,6 +45,7 @@ namespace ApplicationBuilder.Crossbar
                 {
                     IsToolTipEnabled = false;
                 }
+                RaisePropertyChanged(ToolTipTextName);
             });
         }
 
