@@ -414,7 +414,7 @@ namespace ApplicationBuilder.Model {
                 dest.AddPropertyNotificationSilently(destinationNamesAndPropertyInfos[dest.Name].Name, message, level);
             }
             else {
-                dest.AddPropertyNotification(destinationNamesAndPropertyInfos[dest.Name].Name, message, level);
+                dest.AddPropertyNotification("Enabled", message, level);
             }
         }
 
