@@ -70,9 +70,9 @@ namespace ApplicationBuilder.Model {
 				Contents += "\n#endif //" + IncludeGuardText;
 
 			} else {
-				// This include uses different letter case from the generated file name gCLKCTRL.h,
-				// so it only resolves on a file system that ignores case.
-				Contents += "#include \"gClkCtrl.h\"\n";
+				// This include uses the same letter case as the generated file name gCLKCTRL.h,
+				// so it resolves on any file system.
+				Contents += "#include \"gCLKCTRL.h\"\n";
 				Contents += "#include \"gCPU.h\"\n";
 
 				// Add group headers.
