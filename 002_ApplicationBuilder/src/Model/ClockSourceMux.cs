@@ -125,11 +125,11 @@ namespace ApplicationBuilder.Model
 
         /// <summary>
         /// Matches by name on the target device; a null from GetClockSource leaves the mux
-        /// unselected and its Frequency 0. A null Provider on sourceMux throws here.
+        /// unselected and its Frequency 0. A null Provider on sourceMux does the same.
         /// </summary>
         public void MigrateFrom(IClockSourceMux sourceMux)
         {
-            var newProvider = clockControl.GetClockSource(sourceMux.Provider.Name);
+            var newProvider = sourceMux.Provider == null ? null : clockControl.GetClockSource(sourceMux.Provider.Name);
             Provider = newProvider;
         }
 
