@@ -235,14 +235,14 @@ namespace ApplicationBuilder.Model
                     continue;
                 }
                 // Every rule is checked on every pin. If PropertyName does not exist on the pin's
-                // type, or the property is null, this throws instead of reporting a notification.
+                // type, this throws instead of reporting a notification.
                 foreach (ValidationInfo info in pinValidationInfos)
                 {
                     // get value
                     value = cpin.GetType().GetProperty(info.PropertyName).GetValue(cpin, null);
 
                     // check it against validation info
-                    if (!value.Equals(info.Value))
+                    if (!object.Equals(value, info.Value))
                     {
                         // add a notification for the pin on fail
                         cpin.AddPropertyNotification(info.PropertyName, info.Text, info.Level);
