@@ -197,6 +197,8 @@ namespace ApplicationBuilder.Model
                 {
                     this.isResetMode = value;
 
+                    bool rewireReflector = this.PropertiesReflector != null && this.power != null;
+
                     // Cleanup device instantiation (and properties)
                     // and create the device settings from the defauts
                     this.Cleanup();
@@ -221,6 +223,11 @@ namespace ApplicationBuilder.Model
                                 available.NumAvailable--;
                             }
                         }
+                    }
+
+                    if (rewireReflector)
+                    {
+                        this.PropertiesReflector = new DeviceProperties(this, true);
                     }
 
                     this.RaisePropertyChanged(IsResetModeName);
@@ -533,8 +540,11 @@ namespace ApplicationBuilder.Model
             this.RemoveAllPeripherals();
 
             //avoid by-ref bug that keeps object alive in singleton?
-            this.PropertiesReflector.Device = null;
-            this.PropertiesReflector = null;
+            if (this.PropertiesReflector != null)
+            {
+                this.PropertiesReflector.Device = null;
+                this.PropertiesReflector = null;
+            }
         }
 
         /// <summary>
@@ -774,9 +784,12 @@ namespace ApplicationBuilder.Model
                 else
                 {
                     var newPeripheral = this.AddPeripheral(available.Info);
-                    // This assumes AddPeripheral succeeds. A target type that is listed but has
-                    // NumAvailable at zero returns null here.
-                    newPeripheral.MigrateFrom(oldPeripheral);
+                    // A target type that is listed but has NumAvailable at zero returns null
+                    // here and is skipped.
+                    if (newPeripheral != null)
+                    {
+                        newPeripheral.MigrateFrom(oldPeripheral);
+                    }
                 }
             }
 
