@@ -161,12 +161,13 @@ namespace ApplicationBuilder.Model
 			if (device != null)
 				CollectionChangedEventManager.RemoveListener(device.InstantiatedPeripherals, this);
 
-			// The loop ends only when the count reaches 0, but nothing here removes items from
+			// The loop ends when the count reaches 0; each pass removes the first item from
 			// listenedAbos.
 			while (listenedAbos.Count > 0)
 			{
 				IAppBuilderObject abo = listenedAbos[0];
 				PropertyChangedEventManager.RemoveListener(abo, this, string.Empty);
+				listenedAbos.RemoveAt(0);
 			}
         }
 
@@ -305,7 +306,10 @@ namespace ApplicationBuilder.Model
         {
             // First add event listening
             if (KeepSynchronized)
+            {
                 PropertyChangedEventManager.AddListener(abo, this, string.Empty);
+                listenedAbos.Add(abo);
+            }
 
             // Now go through and add each property from the object
             PropertyInfo[] info = abo.GetType().GetProperties();
@@ -344,7 +348,10 @@ namespace ApplicationBuilder.Model
         private void RemoveAppBuilderObject(IAppBuilderObject abo)
         {
 			if (KeepSynchronized)
+			{
 				PropertyChangedEventManager.RemoveListener(abo, this, string.Empty);
+				listenedAbos.Remove(abo);
+			}
 
             List<string> keys = Properties.Keys.ToList();
             foreach (string key in keys)
@@ -372,9 +379,9 @@ namespace ApplicationBuilder.Model
 				{
                     PropertyInfo propInfo = abo.GetType().GetProperty(propertyName);
                     object newVal = propInfo.GetValue(abo, null);
-                    // A stored null is never replaced, so a property that started as null is not
-                    // tracked after that.
-                    if ((properties[key] != null) && (!properties[key].Equals(newVal)))
+                    // Null values are compared safely, so a property that started as null is
+                    // still tracked.
+                    if (!object.Equals(properties[key], newVal))
 					{
                         properties[key] = newVal;
 
