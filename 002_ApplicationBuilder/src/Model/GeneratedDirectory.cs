@@ -239,6 +239,7 @@ namespace ApplicationBuilder.Model
         private void Reset()
         {
             clockSourceFilesGenerated = false;
+            clockSourceFiles.Clear();
 
             // The peripheral table is keyed by instance collections of the old factory, so it must
             // be cleared together with the children.
