@@ -209,8 +209,8 @@ namespace ApplicationBuilder.Model
         {
             ModeTransitionSerializableObjectV1 componentSerializableObject = new ModeTransitionSerializableObjectV1();
 
-            componentSerializableObject.ModeFromName = ModeFrom.Name;
-            componentSerializableObject.ModeToName = ModeTo.Name;
+            componentSerializableObject.ModeFromName = ModeFrom != null ? ModeFrom.Name : null;
+            componentSerializableObject.ModeToName = ModeTo != null ? ModeTo.Name : null;
             return componentSerializableObject;
         }
     }
