@@ -516,13 +516,11 @@ namespace ApplicationBuilder.Model
                 else
                 {
                     // The first function for a property creates its enum property info, which
-                    // replaces nothing because GetEnumInfo returned null. If a plain
-                    // AppBuilderPropertyInfo is already stored under this name, Add throws on the
-                    // duplicate key.
+                    // replaces any plain AppBuilderPropertyInfo already stored under this name.
                     propInfo = new AppBuilderEnumPropertyInfo(this, propertyName, null, false,  
                         new Dictionary<object, FunctionInfo>());
                     propInfo.AddFunctionInfo(value, info);
-                    this.PropertyInfo.Add(propertyName, propInfo);
+                    this.PropertyInfo[propertyName] = propInfo;
                 }
 
                 // set as the default function?  Conversion is required here since PropertyInfo value is of
