@@ -59,16 +59,16 @@ namespace ApplicationBuilder.Model
             foreach (string fullPropertyName in instance.ConstituentProperties.Distinct())
             {
                 //Look for property in instantiated peripherals
-                IModalAppBuilderObject obj = instance.Mode.InstantiatedPeripherals.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name));
+                IModalAppBuilderObject obj = instance.Mode.InstantiatedPeripherals.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name + "_"));
 
                 //Look for property in reset pins
                 //Do not look for resources because these do not have generic prefixes
                 if (obj == null)
-                    obj = instance.Mode.Project.ResetMode.InstantiatedPeripherals.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name));
+                    obj = instance.Mode.Project.ResetMode.InstantiatedPeripherals.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name + "_"));
 
                 //Look for property in clocks
                 if (obj == null)
-                    obj = instance.Mode.ClockControl.SourceGroups.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name));
+                    obj = instance.Mode.ClockControl.SourceGroups.FirstOrDefault(p => fullPropertyName.StartsWith(p.Name + "_"));
 
                 //Look for clock control properties
                 if (obj == null && fullPropertyName.StartsWith(instance.Mode.ClockControl.Name))
