@@ -279,17 +279,21 @@ namespace ApplicationBuilder.Model
 
 
             List<GroupFile> existingFiles = new List<GroupFile>();
+            List<string> otherLinks = new List<string>();
             foreach (XmlNode child in linkedResourceNode.SelectNodes("link"))
             {
-                // Only links whose locationURI lacks "SI32_PATH" are carried over. Links this
-                // class generated earlier all use SI32_PATH and are rebuilt from the current
-                // system source files instead. This throws if a link has no locationURI child.
-                if (!child.SelectSingleNode("locationURI").InnerText.Contains("SI32_PATH"))
+                // Links whose locationURI contains "SI32_PATH" are rebuilt together with the
+                // current system source files; other links are kept as they are. This throws if a
+                // link has no locationURI child.
+                if (child.SelectSingleNode("locationURI").InnerText.Contains("SI32_PATH"))
                 {
-                    // The replace has no effect here, because this branch only runs when
-                    // "SI32_PATH" is absent from the text.
+                    // The replace strips the "SI32_PATH/" prefix, leaving the relative path.
                     string filename = child.SelectSingleNode("locationURI").InnerText.Replace("SI32_PATH/", string.Empty);
                     existingFiles.Add(new GroupFile(string.Empty, filename, AssociatedToolchain.All));
+                }
+                else
+                {
+                    otherLinks.Add("\t\t" + child.OuterXml);
                 }
             }
             existingFiles.AddRange(GetSystemSourceFiles());
@@ -299,7 +303,7 @@ namespace ApplicationBuilder.Model
 
             // Leading and trailing newlines keep the opening and closing tags on their own lines.
             // The saved document preserves whitespace exactly as it is written here.
-            linkedResourceNode.InnerXml = "\n" + string.Join("\n", CreateLinkNodes(existingFiles)) + "\n";
+            linkedResourceNode.InnerXml = "\n" + string.Join("\n", otherLinks.Concat(CreateLinkNodes(existingFiles))) + "\n";
             // Same backup rule as the cproject merge: the previous ".old" is replaced with a copy
             // of the file as it stood before this save.
             File.Delete(existingFile + ".old");
