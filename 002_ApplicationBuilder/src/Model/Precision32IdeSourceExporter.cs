@@ -537,8 +537,8 @@ namespace ApplicationBuilder.Model
 							{
 								// Preference files escape colons, so "C\:\\sdk" is read back as
 								// "C:\\sdk".
-								string p = m.Groups[1].Value.Replace( "\\:", ":" ) ;
-								workspaceSdkPath = Path.GetFullPath(  p.Trim() ).TrimEnd( '\\' ) ;
+								string p = m.Groups[1].Value.Replace( "\\:", ":" ).Trim() ;
+								workspaceSdkPath = p.Length == 0 ? string.Empty : Path.GetFullPath( p ).TrimEnd( '\\' ) ;
 							}
 						}
 
