@@ -247,7 +247,7 @@ namespace ApplicationBuilder.Model
             }
 
             // Verify that the clock is enabled
-            if (this.Enable && !String.IsNullOrEmpty(this.ModuleName) && !this.Mode.ClockControl.IsClockEnabledToModule(this.ModuleName))
+            if (this.Enable && !String.IsNullOrEmpty(this.ModuleName) && this.Mode.ClockControl != null && !this.Mode.ClockControl.IsClockEnabledToModule(this.ModuleName))
             {
                 this.Mode.ClockControl.AddPropertyNotificationForModule(this.ModuleName, "Clock must be enabled to " + this.ModuleName + ".", NotificationLevel.Error);
             }
