@@ -29,8 +29,8 @@ namespace ApplicationBuilder.Model
         public StandardCrossbarPortBank(ICrossbar crossbar, int index, int pinCount)
             : this(crossbar, index)
         {
-            // Pins made here are not added to pinPositionToPins, so FindPinByPosition returns null
-            // for them.
+            // Pins made here are added to pinPositionToPins, so FindPinByPosition finds
+            // them.
             for (int i = 0; i < pinCount; i++)
             {
                 var position = new PinPosition((uint)index, (uint)i);
@@ -38,6 +38,7 @@ namespace ApplicationBuilder.Model
                 PinsInternal.Add(pin);
                 crossbarPins.Add(pin);
                 standardCrossbarPins.Add(pin);
+                pinPositionToPins.Add((uint)i, pin);
             }
         }
 
