@@ -204,8 +204,11 @@ namespace ApplicationBuilder.Model
             var groupNode = root.SelectSingleNode("/Project/Targets/Target[TargetName=" + ToXPathLiteral(project.Name) + "]/Groups");
             // All group children are replaced together; the CRLF and trailing indent keep the
             // layout that PreserveWhitespace keeps for the rest of the file.
-            groupNode.RemoveAll();
-            groupNode.InnerXml = "\r\n" + string.Join("\r\n", CreateXmlGroupNode(allFiles)) + "\r\n      ";
+            if (groupNode != null)
+            {
+                groupNode.RemoveAll();
+                groupNode.InnerXml = "\r\n" + string.Join("\r\n", CreateXmlGroupNode(allFiles)) + "\r\n      ";
+            }
 
             // The previous backup is replaced. File.Delete does nothing if the backup is missing,
             // so Copy will not fail on an existing target.
@@ -232,9 +235,9 @@ namespace ApplicationBuilder.Model
                 document.PreserveWhitespace = true;
 
                 // This object writer will emit the XML exactly as the string that is passed to it.
-                var writer = new XmlTextWriter(existingFile, Encoding.ASCII);
+                var writer = new XmlTextWriter(existingFile, new UTF8Encoding(false));
                 // WriteRaw writes the string as it is, with no escaping and no byte order mark.
-                // Characters outside ASCII will not survive the ASCII encoding.
+                // Characters are written as UTF-8, matching the header.
                 writer.WriteRaw(data);
                 writer.Close();
             }
