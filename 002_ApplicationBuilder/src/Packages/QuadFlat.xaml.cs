@@ -605,7 +605,7 @@ namespace ApplicationBuilder.Packages
                     // Each pin is selected through its associated pin, so a pin without one throws
                     // NullReferenceException here.
                     AddPinToSelection(candidate.PackagePin.AssociatedPin);
-                    if (rangeComplete)
+                    if (rangeComplete || model == anchor)
                     {
                         break;
                     }
