@@ -216,6 +216,14 @@ namespace ApplicationBuilder.Power
 			// Replaced rather than cleared, so bindings always receive a new collection instance.
 			DomainStatsCollection = new ObservableCollection<PowerDomainStatsViewModel>();
 
+			if (selectedPowerDomain != null && SelectedItem != null)
+			{
+				foreach (IPowerDomain subDomain in SelectedItem.SubDomains)
+				{
+					DomainStatsCollection.Add(new PowerDomainStatsViewModel(subDomain));
+				}
+			}
+
 			if(selectedPowerDomain != null)
 			{
 				PowerDomainCollection = selectedPowerDomain.SubDomains;
