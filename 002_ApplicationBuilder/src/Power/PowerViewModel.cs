@@ -365,8 +365,9 @@ namespace ApplicationBuilder.Power
 					RaisePropertyChanged(ShowPowerName);
 
 					// Every change is written to the manager so the format persists per mode. This
-					// needs Power to be set.
-					PowerDisplayManager.SetDisplayFormat(Power.Mode, showPower ? Shell.ModePowerDisplayManager.DisplayFormat.Power : Shell.ModePowerDisplayManager.DisplayFormat.Current);
+					// is skipped while Power is not set.
+					if (Power != null)
+						PowerDisplayManager.SetDisplayFormat(Power.Mode, showPower ? Shell.ModePowerDisplayManager.DisplayFormat.Power : Shell.ModePowerDisplayManager.DisplayFormat.Current);
 				}
 			}
 		}
@@ -589,7 +590,7 @@ namespace ApplicationBuilder.Power
 
         /// <summary>
         /// Power is resolved by mode name. If no mode matches, Power stays null and the ShowPower
-        /// setter below then dereferences it. Heights are parsed with GridLengthConverter, the
+        /// setter below then writes no format. Heights are parsed with GridLengthConverter, the
         /// inverse of GridLength.ToString in Save, for example "1*" or "0*".
         /// </summary>
         public override void Load(ISerializableObject obj)
@@ -622,7 +623,7 @@ namespace ApplicationBuilder.Power
         public override ISerializableObject Save()
         {
             var po = new PowerViewModelSerializableObjectV1();
-            po.ModeName = Power.Mode.Name;
+            po.ModeName = Power != null ? Power.Mode.Name : null;
 			po.IsPreviousViewVisible = IsPreviousViewVisible;
 			po.ShowPower = ShowPower;
 			po.ShowEmptyItems = ShowEmptyItems;
