@@ -25,7 +25,7 @@ namespace ApplicationBuilder.PropertyEditor
 
         /// <summary>
         /// Refills the compiler list whenever the toolset changes and selects the first entry as
-        /// the project compiler; an empty list makes this[0] throw.
+        /// the project compiler when the current one is not offered; an empty list selects nothing.
         /// </summary>
         private void Update()
         {
@@ -34,7 +34,10 @@ namespace ApplicationBuilder.PropertyEditor
             {
                 Add(compiler);
             }
-            this.project.Compiler = this[0];
+            if (Count > 0 && !Contains(this.project.Compiler))
+            {
+                this.project.Compiler = this[0];
+            }
         }
     }
 }
