@@ -457,7 +457,7 @@ namespace ApplicationBuilder.Shell
 
         private void UpdatePowerStatus()
         {
-            if (ActiveMode == null || ActiveMode.Power.PowerModel == null)
+            if (ActiveMode == null || ActiveMode.Power == null || ActiveMode.Power.PowerModel == null)
             {
                 PowerConsumptionText = string.Empty;
                 return;
@@ -965,11 +965,26 @@ namespace ApplicationBuilder.Shell
 
                 MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(serded));
                
-                App.Current.SaveLoadService.Load(ms);
-
-                // clear the busy cursor
-                DispatcherHelper.CheckBeginInvokeOnUI(
-                        () => Messenger.Default.Send<ShowWaitCursorMessage>(new ShowWaitCursorMessage() { ShowCursor = false }));
+                try
+                {
+                    App.Current.SaveLoadService.Load(ms);
+                }
+                catch (Exception)
+                {
+                    DialogMessage dm = new DialogMessage("Unable to load project from " + dlg.FileName, null)
+                    {
+                        Button = MessageBoxButton.OK,
+                        Caption = "Load Error"
+                    };
+                    Messenger.Default.Send<DialogMessage>(dm);
+                    return;
+                }
+                finally
+                {
+                    // clear the busy cursor
+                    DispatcherHelper.CheckBeginInvokeOnUI(
+                            () => Messenger.Default.Send<ShowWaitCursorMessage>(new ShowWaitCursorMessage() { ShowCursor = false }));
+                }
 
                 SaveFileName = dlg.FileName;
 
