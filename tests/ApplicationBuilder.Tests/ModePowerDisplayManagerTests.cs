@@ -93,5 +93,24 @@ namespace ApplicationBuilder.Tests
             ModePowerDisplayManagerSerializableObjectV1 saved = (ModePowerDisplayManagerSerializableObjectV1)manager.Save();
             Assert.Equal(ModePowerDisplayManager.DisplayFormat.Power, Assert.Single(saved.DisplayFormats).Value);
         }
+
+        /// <summary>
+        /// A mode may be renamed to the name of another: the project only flags it.
+        /// </summary>
+        [Fact]
+        public void SavesTwoModesOfOneName()
+        {
+            ModesProject project = new ModesProject();
+            ModePowerDisplayManager manager = Manager(project);
+            IDevice first = Mode("Mode 1");
+            IDevice second = Mode("Mode 1");
+            project.List.Add(first);
+            project.List.Add(second);
+            manager.SetDisplayFormat(first, ModePowerDisplayManager.DisplayFormat.Current);
+            manager.SetDisplayFormat(second, ModePowerDisplayManager.DisplayFormat.Power);
+
+            ModePowerDisplayManagerSerializableObjectV1 saved = (ModePowerDisplayManagerSerializableObjectV1)manager.Save();
+            Assert.Equal("Mode 1", Assert.Single(saved.DisplayFormats).Key);
+        }
     }
 }

@@ -132,8 +132,8 @@ namespace ApplicationBuilder.Shell
             foreach (var key in displayFormats.Keys)
             {
                 // Saved by mode name, because mode objects do not survive reload. Two modes
-                // sharing one name would make Add throw ArgumentException.
-                obj.DisplayFormats.Add(key.Name, displayFormats[key]);
+                // sharing one name keep only the last format written.
+                obj.DisplayFormats[key.Name] = displayFormats[key];
             }
             return obj;
         }
