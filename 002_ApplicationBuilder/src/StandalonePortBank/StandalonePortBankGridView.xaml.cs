@@ -125,6 +125,10 @@ namespace ApplicationBuilder.StandalonePortBank
         // Uses the first signal row's cell to measure each column's screen position and width.
         var cellInfo = new DataGridCellInfo(vm.SignalRows[0], column);
         DataGridCell cell = GetDataGridCell(cellInfo);
+        if (cell == null)
+        {
+          continue;
+        }
 
         double x1 = cell.PointToScreen(new Point(0, 0)).X;
 
