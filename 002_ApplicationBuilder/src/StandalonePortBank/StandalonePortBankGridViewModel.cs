@@ -184,6 +184,7 @@ namespace ApplicationBuilder.StandalonePortBank
       }
 
       SignalRows.Clear();
+      ClearSelectedPins();
       PinColumns.Clear();
 
       foreach (StandalonePin pin in portBank.StandalonePins)
