@@ -133,8 +133,7 @@ namespace DeviceModels.v1_0.Common.Clocks
       contents += tabString + tabString + "}\n\n";
 
       contents += tabString + tabString + "// Poll until the range saturates or the PLL locks\n";
-      // These names differ from the ones registered in the constructor, so the saturation entries
-      // may not match a registered poll function.
+      // These names are the poll functions registered in the PLL_A_v1_0_Base constructor.
       contents += GeneratePollingCode(base.BasePtrAddress, level + 1, new string[] { "Is Locked", 
                                                                                      "Is Saturation Low Pending", 
                                                                                      "Is Saturation High Pending" });
@@ -276,13 +275,13 @@ namespace DeviceModels.v1_0.Common.Clocks
         return;
       }
 
-      // A negative setting is clamped to 0, so the output becomes 0 Hz instead of wrapping to a
-      // huge unsigned value.
+      // The settings hold the ratios N + 1 and M + 1 themselves. A negative multiplier is clamped
+      // to 0 instead of wrapping to a huge unsigned value, and a divider below 1 to 1.
       var n = (uint)Math.Max(0, Settings_Ref_Clock_Multiplier_N_1);
-      var m = (uint)Math.Max(0, Settings_Ref_Clock_Divider_M_1);
+      var m = (uint)Math.Max(1, Settings_Ref_Clock_Divider_M_1);
       var freq = GetReferenceFrequency();
       // Output is reference * N / M in floating point. For example, a 20 MHz reference with N=4
-      // and M=1 gives 80 MHz. If M is 0, the division gives infinity or NaN before the uint cast.
+      // and M=1 gives 80 MHz. M is always at least 1.
       pllCs.Frequency = (uint)(freq * ((double)n / (double)m));
     }
 
