@@ -184,7 +184,7 @@ namespace DeviceModels.v1_0.Common.Clocks
         [PropertyTools.Wpf.SortOrder(5)]
         [DisplayName("High Speed Mode")]
         [Category("Properties|Group")]
-        [AppBuilderBool("cmu_rtcce_enable", -1, "cmu_rtcce_disable", 1, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("cmu_rtcce_enable", -1, "cmu_rtcce_disable", -1, TrueParamName = "", FalseParamName = "")]
         public bool RTC_Timer_Settings_High_Speed_Mode
         {
             get { return _RTC_Timer_Settings_High_Speed_Mode; }
