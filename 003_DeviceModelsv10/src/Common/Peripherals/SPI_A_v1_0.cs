@@ -175,6 +175,8 @@ namespace DeviceModels.v1_0.Common.Peripherals
         // Each Configured event adds another subscription. Nothing in this class removes one.
         destination.InputFrequencyChanged += this.OnInputFrequencyChanged;
       }
+
+      this.UpdateActualFrequency();
     }
 
     private void OnInputFrequencyChanged(object sender, EventArgs e)
