@@ -94,6 +94,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         if (this.highTimerClockFrequency != value)
         {
           this.highTimerClockFrequency = value;
+          UpdateHighTimerOverflowFrequency();
           this.RaisePropertyChanged(HighTimerClockFrequencyName);
         }
       }
@@ -274,7 +275,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         {
           // Checked only while the module clock is enabled: an external oscillator source may run
           // at no more than half the module (APB) frequency.
-          if (extOsc.Frequency > Mode.ClockControl.GetModuleFrequency(this.Name) / 2)
+          if (extOsc != null && extOsc.Frequency > Mode.ClockControl.GetModuleFrequency(this.Name) / 2)
           {
             String text = "External oscillator frequency must be less than or equal to one-half the APB clock (";
             text += (Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString();
@@ -287,7 +288,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
         if (High_Timer_High_Clock_Source == High_Timer_High_Clock_Source_Enum.EXT_Osc)
         {
-          if (extOsc.Frequency > Mode.ClockControl.GetModuleFrequency(this.Name) / 2)
+          if (extOsc != null && extOsc.Frequency > Mode.ClockControl.GetModuleFrequency(this.Name) / 2)
           {
             String text = "External oscillator frequency must be less than or equal to one-half the APB clock (";
             text += (Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString();
