@@ -6,7 +6,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 {
     /// <summary>
     /// Settings, interrupt wiring and state handling for the first IDAC instance. It differs from
-    /// the second instance's base only in the record type and in BasePtrAddress.
+    /// the second instance's base only in the record type, BasePtrAddress and interrupt names.
     /// </summary>
     public abstract class SIM3C144_B_GM_IDAC_A_0_v1_0_Base : DeviceModels.v1_0.Common.Peripherals.IDAC_A_v1_0
     {
@@ -53,10 +53,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             Timer_0_Low_Overflow,
 
             /// <summary>
-            /// Two members share the "Timer 1 High Overflow" caption and map to different
-            /// constants, which is why their names end in 1 and 2.
+            /// Two high overflow members map to different constants, and their names end in
+            /// 1 and 2.
             /// </summary>
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1,
 
@@ -140,14 +140,14 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
         public const String FIFO_Overrun_Enable_Name = "FIFO_Overrun_Enable";
         public const String FIFO_Overrun_Handler_Name = "FIFO_Overrun_Handler";
         /// <summary>
-        /// The enable and handler properties tie to the interrupt by the pair ("IDAC1", "FIFO
+        /// The enable and handler properties tie to the interrupt by the pair ("IDAC0", "FIFO
         /// Overrun"). That pair must match the Name of the first-level handler and the second-level
         /// handler built in the constructor.
         /// </summary>
         [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFO Overrun")]
         [DisplayName("Enable")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Overrun")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Overrun")]
         public virtual Boolean FIFO_Overrun_Enable
         {
             get
@@ -167,7 +167,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
                 [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFO Overrun")]
         [DisplayName("Handler")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Overrun")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Overrun")]
         public virtual String FIFO_Overrun_Handler
         {
             get
@@ -189,7 +189,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
         [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFO Underrun")]
         [DisplayName("Enable")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Underrun")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Underrun")]
         public virtual Boolean FIFO_Underrun_Enable
         {
             get
@@ -209,7 +209,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
                 [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFO Underrun")]
         [DisplayName("Handler")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Underrun")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Underrun")]
         public virtual String FIFO_Underrun_Handler
         {
             get
@@ -235,7 +235,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
         [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFI Empty")]
         [DisplayName("Enable")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFI Empty")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFI Empty")]
         public virtual Boolean FIFI_Empty_Enable
         {
             get
@@ -255,7 +255,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
                 [PropertyTools.Wpf.SortOrder(1000)]
         [Category("Interrupts|FIFI Empty")]
         [DisplayName("Handler")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFI Empty")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFI Empty")]
         public virtual String FIFI_Empty_Handler
         {
             get
@@ -318,7 +318,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
         }
         #endregion State Save/Load
                  /// <summary>
-                 /// The handler Name set here, "IDAC1", is the key that the interrupt attributes on
+                 /// The handler Name set here, "IDAC0", is the key that the interrupt attributes on
                  /// the properties use.
                  /// </summary>
                  public SIM3C144_B_GM_IDAC_A_0_v1_0_Base()
@@ -332,25 +332,25 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             // each handler's pending-check function decides which of them runs.
             FirstLevelInterruptHandler IRQHandler = new FirstLevelInterruptHandler(this) 
             { 
-                Name = "IDAC1", 
-                Function = "IDAC1_IRQHandler",
+                Name = "IDAC0", 
+                Function = "IDAC0_IRQHandler",
             };
 
 			// The first argument must equal the category label used in the matching property
 			// attributes. The second is the name of the handler function that gets generated.
-			InterruptHandler overrun_handler = new InterruptHandler("FIFO Overrun", "IDAC1_overrun_handler",  false);
+			InterruptHandler overrun_handler = new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler",  false);
 			overrun_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_pending", "");
 			overrun_handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_overrun_interrupt";
 			overrun_handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_overrun_interrupt";
 			IRQHandler.AddSecondLevelHandlers(overrun_handler);
 										
-			InterruptHandler underrun_handler = new InterruptHandler("FIFO Underrun", "IDAC1_underrun_handler",  false);
+			InterruptHandler underrun_handler = new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler",  false);
 			underrun_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending", "");
 			underrun_handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt";
 			underrun_handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt";
 			IRQHandler.AddSecondLevelHandlers(underrun_handler);
 										
-			InterruptHandler empty_handler = new InterruptHandler("FIFI Empty", "IDAC1_empty_handler",  false);
+			InterruptHandler empty_handler = new InterruptHandler("FIFI Empty", "IDAC0_empty_handler",  false);
 			empty_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending", "");
 			empty_handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt";
 			empty_handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt";
