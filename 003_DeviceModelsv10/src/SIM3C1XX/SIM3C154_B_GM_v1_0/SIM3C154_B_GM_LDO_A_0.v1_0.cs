@@ -109,8 +109,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0{
 			AddSystemIncludeName("si32_device.h");
 			
 
-			// A verbatim string, so the doubled backslashes stay doubled in the path.
-			AddSystemSourceName("SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_LDO_A_Type.c", AssociatedToolchain.All);
+			// A verbatim string, so each backslash is taken literally in the path.
+			AddSystemSourceName("SIM3C1XX", @"si32Hal\sim3c1xx\SI32_LDO_A_Type.c", AssociatedToolchain.All);
 			
 			InitializationPriority = 0;
 			Revision = "A";
