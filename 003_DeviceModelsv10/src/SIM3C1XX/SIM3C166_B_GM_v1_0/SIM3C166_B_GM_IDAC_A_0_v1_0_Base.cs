@@ -72,11 +72,11 @@ ih.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending",
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
 			/// <summary>
-			/// Two members share the description "Timer 1 High Overflow", so the grid shows two
-			/// identical entries. They differ only in the value macro.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
 			[AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			Timer_1_High_Overflow1,
 			[AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger","SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
