@@ -567,7 +567,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         /// </summary>
         [PropertyTools.Wpf.SortOrder(100)]
         [DisplayName("Oscillator Disable")]
-        [AppBuilderBool("SI32_DCDC_A_enable_dcdc_oscillator", -1, "SI32_DCDC_A_disable_dcdc_oscillator", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_DCDC_A_disable_dcdc_oscillator", -1, "SI32_DCDC_A_enable_dcdc_oscillator", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Control")]
         public virtual bool Control_Oscillator_Disable
         {
