@@ -210,16 +210,16 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     {
     
     /// <summary>
-    /// The call names here are crossed relative to the member names: Writes_to_Peripheral maps to
-    /// the reads-mode call and Reads_from_Peripheral to the writes-mode call, and
+    /// The call names here match the member names: Writes_to_Peripheral maps to
+    /// the writes-mode call and Reads_from_Peripheral to the reads-mode call, and
     /// Reads_from_Peripheral is the default.
     /// </summary>
     [Description("Writes to Peripheral")]
-    [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, false, false)]
+    [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, false, false)]
     Writes_to_Peripheral,
     
     [Description("Reads from Peripheral")]
-    [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, true, false)]
+    [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, true, false)]
     Reads_from_Peripheral
     }
 ////</Enumerations>
