@@ -157,8 +157,9 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             [Description("Ch 4-5 Differential")]
 	    Ch_4_5_Differential = 2,
             /// <summary>
-            /// Here the marked entry is Ch_3_5_Differential (3), while the field still starts at
-            /// No_Differential (0), so a new object does not hold the marked value.
+            /// Here the marked entry is Ch_3_5_Differential (3). The field starts at No_Differential
+            /// (0), but construction resets each property to its marked default, so a new object
+            /// holds Ch_3_5_Differential.
             /// </summary>
             [AppBuilderEnum("SI32_EPCA_A_select_high_drive_port_3_differential", "", -1, true)]
             [Description("Ch 3-5 Differential ")]
