@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     /// Stored control settings for PVTOSC_A_v1_1_1_Base.
     /// </summary>
     [DataContract]
-    public class PVTOSC_A_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
+    public partial class PVTOSC_A_v1_1_1_Base_SerializableObjectV1 : ISerializableObject
     {
         /// <summary>
         /// The getter is constant and the setter is a no-op. Stored data can never change this
