@@ -1036,8 +1036,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         [Category("Properties|Modes")]
         [DisplayName("Force Clock On")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_UART_B_select_internal_clock_on_demand", -1, 
-            "SI32_UART_B_select_internal_clock_always_on", -1, 
+        [AppBuilderBool("SI32_UART_B_select_internal_clock_always_on", -1, 
+            "SI32_UART_B_select_internal_clock_on_demand", -1, 
             false, TrueParamName = "", FalseParamName = "")]
         public virtual bool Modes_Force_Clock_On
         {
