@@ -1574,10 +1574,10 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         
         
         /// <summary>
-        /// The true call is the one whose name begins with disable, and the false call the one
-        /// beginning with enable.
+        /// The true call is the one whose name begins with enable, and the false call the one
+        /// beginning with disable.
         /// </summary>
-        [AppBuilderBool("SI32_USART_A_disable_idle_tristate", -1, "SI32_USART_A_enable_idle_tristate", -1, false, TrueParamName="", FalseParamName="")]
+        [AppBuilderBool("SI32_USART_A_enable_idle_tristate", -1, "SI32_USART_A_disable_idle_tristate", -1, false, TrueParamName="", FalseParamName="")]
         [Category("Properties|Synchronous Comm Settings")]
         [DisplayName("Tristate")]
         [SortOrder(100)]
