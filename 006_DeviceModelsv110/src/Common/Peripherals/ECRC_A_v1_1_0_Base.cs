@@ -441,10 +441,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         /// </summary>
         public enum Bus_Snooping_Control_Snooping_Direction_Select_Enum
         {
-            [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, false, false)]
+            [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, false, false)]
 			[Description("Writes to Peripheral")]
             Writes_to_Peripheral,
-            [AppBuilderEnum("SI32_ECRC_A_select_snooping_writes_mode", "", -1, true, false)]
+            [AppBuilderEnum("SI32_ECRC_A_select_snooping_reads_mode", "", -1, true, false)]
 			[Description("Reads from Peripheral")]
             Reads_from_Peripheral,
         }
