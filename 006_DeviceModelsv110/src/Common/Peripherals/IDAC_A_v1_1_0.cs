@@ -154,6 +154,12 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         OutputPinPosition = new PinPosition(0, 5); // P0.5
                     }
                 }
+
+                if (OutputPinPosition != null)
+                {
+                    // Claim output pin
+                    pinClaimer.ClaimPin(this.Mode.PortIo.GetPin(OutputPinPosition), this.Name + " Output");
+                }
             }
             else if (string.Equals(deviceFamily, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -175,8 +181,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     OutputPinPosition = new PinPosition(0, 3); // P0.3
                 }
 
-                // Only the sim3l1 branch reserves the pin; the sim3u1 and sim3c1 branches set the
-                // position without claiming it.
+                // Each family branch reserves the pin once its position is set.
                 if (OutputPinPosition != null)
                 {
                     // Claim output pin
