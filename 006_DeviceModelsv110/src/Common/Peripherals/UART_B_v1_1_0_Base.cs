@@ -1656,8 +1656,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		/// Gets or sets the UART_B.Modes_Force_Clock_On property. 
 		/// This property appears in the AppBuilder's Property window.
 		/// </summary>
-		[AppBuilderBool("SI32_UART_B_select_internal_clock_on_demand", 
-		  -1, "SI32_UART_B_select_internal_clock_always_on", 
+		[AppBuilderBool("SI32_UART_B_select_internal_clock_always_on", 
+		  -1, "SI32_UART_B_select_internal_clock_on_demand", 
 		  -1, 
 		  false, TrueParamName = "", FalseParamName = "")]
 		[DisplayName("Force Clock On")]
