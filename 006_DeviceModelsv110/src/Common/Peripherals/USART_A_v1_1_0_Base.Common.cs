@@ -1051,11 +1051,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         }
 
         /// <summary>
-        /// Here the true value is paired with the disable_idle_tristate call and false with the
-        /// enable call. The pairing of the first and third attribute arguments decides which call
+        /// Here the true value is paired with the enable_idle_tristate call and false with the
+        /// disable call. The pairing of the first and third attribute arguments decides which call
         /// each state emits.
         /// </summary>
-        [AppBuilderBool("SI32_USART_A_disable_idle_tristate", -1, "SI32_USART_A_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_USART_A_enable_idle_tristate", -1, "SI32_USART_A_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
         [Category("Properties|Synchronous Comm Settings")]
         [DisplayName("Tristate")]
         [SortOrder(100)]
