@@ -1140,11 +1140,11 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         }
 
         /// <summary>
-        /// This mapping is written with true emitting the disable_idle_tristate call and false
-        /// emitting the enable_idle_tristate call. Check this order before copying the pattern to
+        /// This mapping is written with true emitting the enable_idle_tristate call and false
+        /// emitting the disable_idle_tristate call. Check this order before copying the pattern to
         /// another option.
         /// </summary>
-        [AppBuilderBool("SI32_USART_B_disable_idle_tristate", -1, "SI32_USART_B_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_USART_B_enable_idle_tristate", -1, "SI32_USART_B_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
         [DisplayName("Tristate"), Category("Properties|Synchronous Comm Settings")]
         [SortOrder(100)]
         public virtual bool Synchronous_Comm_Settings_Tristate
