@@ -300,7 +300,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U164_B_GM_v1_1_0
             // of the model.
             this.InitializationPriority = 0;
             this.Revision = "A";
-            this.BasePtrAddress = "SI32_PCA_0";
+            this.BasePtrAddress = "SI32_EPCA_0";
         }
     }
     
