@@ -237,9 +237,9 @@ namespace JaltaNex.PieChart
         /// </summary>
         public PieChartControl()
         {
-            DependencyPropertyDescriptor.FromProperty(SliceFillsProperty, typeof(PieChartControl)).AddValueChanged(this, (s, e) => ConstructPiePieces());
-            DependencyPropertyDescriptor.FromProperty(HoleSizeProperty, typeof(PieChartControl)).AddValueChanged(this, (s, e) => ConstructPiePieces());
-            DependencyPropertyDescriptor.FromProperty(PushoutProperty, typeof(PieChartControl)).AddValueChanged(this, (s, e) => ConstructPiePieces());
+            DependencyPropertyDescriptor.FromProperty(SliceFillsProperty, typeof(PieChartControl)).AddValueChanged(this, DescriptorValueChanged);
+            DependencyPropertyDescriptor.FromProperty(HoleSizeProperty, typeof(PieChartControl)).AddValueChanged(this, DescriptorValueChanged);
+            DependencyPropertyDescriptor.FromProperty(PushoutProperty, typeof(PieChartControl)).AddValueChanged(this, DescriptorValueChanged);
 
             PropertyChanged += PieChartControlPropertyChanged;
             PiePieces.ItemChanged += PiePiecesItemChanged;
@@ -249,7 +249,7 @@ namespace JaltaNex.PieChart
 
         /// <summary>
         /// Removes the handlers this control added to its pieces, its source list and itself. The
-        /// descriptor value-changed handlers added in the constructor are not removed here.
+        /// descriptor value-changed handlers added in the constructor are removed here too.
         /// </summary>
         public void Dispose()
         {
@@ -258,6 +258,15 @@ namespace JaltaNex.PieChart
 
             PiePieces.ItemChanged -= PiePiecesItemChanged;
             PropertyChanged -= PieChartControlPropertyChanged;
+
+            DependencyPropertyDescriptor.FromProperty(SliceFillsProperty, typeof(PieChartControl)).RemoveValueChanged(this, DescriptorValueChanged);
+            DependencyPropertyDescriptor.FromProperty(HoleSizeProperty, typeof(PieChartControl)).RemoveValueChanged(this, DescriptorValueChanged);
+            DependencyPropertyDescriptor.FromProperty(PushoutProperty, typeof(PieChartControl)).RemoveValueChanged(this, DescriptorValueChanged);
+        }
+
+        private void DescriptorValueChanged(object sender, EventArgs e)
+        {
+            ConstructPiePieces();
         }
 
         /// <summary>
