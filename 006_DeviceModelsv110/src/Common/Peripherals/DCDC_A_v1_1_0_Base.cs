@@ -327,10 +327,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         }
         
         /// <summary>
-        /// Inverted sense: true (disable) maps to the enable-oscillator call and false to the
-        /// disable call, as written in the attribute.
+        /// True (disable) maps to the disable-oscillator call and false to the enable call, as
+        /// written in the attribute.
         /// </summary>
-        [AppBuilderBool("SI32_DCDC_A_enable_dcdc_oscillator", -1, "SI32_DCDC_A_disable_dcdc_oscillator", -1, false)]
+        [AppBuilderBool("SI32_DCDC_A_disable_dcdc_oscillator", -1, "SI32_DCDC_A_enable_dcdc_oscillator", -1, false)]
         [Category("Properties|Control")]
         [DisplayName("Oscillator Disable")]
         [SortOrder(100)]
