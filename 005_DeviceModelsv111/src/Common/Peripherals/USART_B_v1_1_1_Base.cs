@@ -1365,14 +1365,13 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 		}
 
 		/// <summary>
-		/// Here true maps to the disable_idle_tristate call and false to the enable call. This is
-		/// the reverse of the pairing used by the other flags, so keep it in mind when reading
-		/// generated code.
+		/// Here true maps to the enable_idle_tristate call and false to the disable call, the same
+		/// pairing as the other flags.
 		/// </summary>
 		[PropertyTools.Wpf.SortOrder(100)]
 		[System.ComponentModel.Category("Properties|Synchronous Comm Settings")]
 		[System.ComponentModel.DisplayName("Tristate")]
-		[ApplicationBuilder.Model.AppBuilderBool("SI32_USART_B_disable_idle_tristate", -1, "SI32_USART_B_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+		[ApplicationBuilder.Model.AppBuilderBool("SI32_USART_B_enable_idle_tristate", -1, "SI32_USART_B_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
 		public virtual bool Synchronous_Comm_Settings_Tristate
 		{
 			get
