@@ -276,13 +276,13 @@ namespace DeviceModels.v1_0_1.Common.Clocks
         return;
       }
 
-      // A negative setting is clamped to 0, so the output becomes 0 Hz instead of wrapping to a
-      // huge unsigned value.
+      // The settings hold the ratios N + 1 and M + 1 themselves. A negative multiplier is clamped
+      // to 0 instead of wrapping to a huge unsigned value, and a divider below 1 to 1.
       var n = (uint)Math.Max(0, Settings_Ref_Clock_Multiplier_N_1);
-      var m = (uint)Math.Max(0, Settings_Ref_Clock_Divider_M_1);
+      var m = (uint)Math.Max(1, Settings_Ref_Clock_Divider_M_1);
       var freq = GetReferenceFrequency();
       // Output is reference * N / M in floating point. For example, a 20 MHz reference with N=4
-      // and M=1 gives 80 MHz. If M is 0, the division gives infinity or NaN before the uint cast.
+      // and M=1 gives 80 MHz. M is always at least 1.
       pllCs.Frequency = (uint)(freq * ((double)n / (double)m));
     }
 
