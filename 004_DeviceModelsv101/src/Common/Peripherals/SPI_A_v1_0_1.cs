@@ -149,6 +149,8 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             {
                 clockDestination.InputFrequencyChanged += OnInputFrequencyChanged;
             }
+
+            UpdateActualFrequency();
         }
 
         private void OnInputFrequencyChanged(object sender, EventArgs e)
