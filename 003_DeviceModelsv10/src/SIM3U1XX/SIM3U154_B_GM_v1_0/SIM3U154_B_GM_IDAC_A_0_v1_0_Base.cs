@@ -128,10 +128,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		// FIFO_Overrun: Enable
 		bool _FIFO_Overrun_Enable = false; 
 		/// <summary>
-		/// The "IDAC1" key and the event name "FIFO Overrun" must match the names given to the
+		/// The "IDAC0" key and the event name "FIFO Overrun" must match the names given to the
 		/// handler chain in the constructor, or the property won't link to its event.
 		/// </summary>
-		[AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Overrun")]
+		[AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Overrun")]
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
 		[Category("Interrupts|FIFO Overrun")]
@@ -141,15 +141,15 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		  set { if( _FIFO_Overrun_Enable != value) 
 		  		{ _FIFO_Overrun_Enable = value; RaisePropertyChanged(FIFO_Overrun_Enable_Name); } }
 		}
-		// IDAC1: Handler
-		string _FIFO_Overrun_Handler = "IDAC1_overrun_handler"; 
+		// IDAC0: Handler
+		string _FIFO_Overrun_Handler = "IDAC0_overrun_handler"; 
 		/// <summary>
 		/// The default name equals the function name given to the matching InterruptHandler in the
 		/// constructor; keep the two in step.
 		/// </summary>
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
-		[AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Overrun")]
+		[AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Overrun")]
 		[Category("Interrupts|FIFO Overrun")]
 		public virtual string FIFO_Overrun_Handler
 		{ 
@@ -159,7 +159,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		}
 		// FIFO_Underrun: Enable
 		bool _FIFO_Underrun_Enable = false; 
-		[AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Underrun")]
+		[AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Underrun")]
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
 		[Category("Interrupts|FIFO Underrun")]
@@ -169,11 +169,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		  set { if( _FIFO_Underrun_Enable != value) 
 		  		{ _FIFO_Underrun_Enable = value; RaisePropertyChanged(FIFO_Underrun_Enable_Name); } }
 		}
-		// IDAC1: Handler
-		string _FIFO_Underrun_Handler = "IDAC1_underrun_handler"; 
+		// IDAC0: Handler
+		string _FIFO_Underrun_Handler = "IDAC0_underrun_handler"; 
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
-		[AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Underrun")]
+		[AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Underrun")]
 		[Category("Interrupts|FIFO Underrun")]
 		public virtual string FIFO_Underrun_Handler
 		{ 
@@ -187,7 +187,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		/// "FIFI Empty" is spelled the same way here, in the category and in the constructor, so
 		/// the names must match as written.
 		/// </summary>
-		[AppBuilderInterruptHandlerEnable("IDAC1", "FIFI Empty")]
+		[AppBuilderInterruptHandlerEnable("IDAC0", "FIFI Empty")]
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
 		[Category("Interrupts|FIFI Empty")]
@@ -197,11 +197,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 		  set { if( _FIFI_Empty_Enable != value) 
 		  		{ _FIFI_Empty_Enable = value; RaisePropertyChanged(FIFI_Empty_Enable_Name); } }
 		}
-		// IDAC1: Handler
-		string _FIFI_Empty_Handler = "IDAC1_empty_handler"; 
+		// IDAC0: Handler
+		string _FIFI_Empty_Handler = "IDAC0_empty_handler"; 
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
-		[AppBuilderInterruptHandlerFunction("IDAC1", "FIFI Empty")]
+		[AppBuilderInterruptHandlerFunction("IDAC0", "FIFI Empty")]
 		[Category("Interrupts|FIFI Empty")]
 		public virtual string FIFI_Empty_Handler
 		{ 
@@ -272,10 +272,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 
 			// ===== Interrupts ===== // 
 			// The overall first-level interrupt handler
-			 var FIFO_Overrun_group = new FirstLevelInterruptHandler(this) 	{ Name = "IDAC1", Function = "IDAC1_IRQHandler" };	
+			 var FIFO_Overrun_group = new FirstLevelInterruptHandler(this) 	{ Name = "IDAC0", Function = "IDAC0_IRQHandler" };	
 			{
 				// The first level interrupt break-dow into individual events
-				InterruptHandler FIFO_Overrun_FIFO_Overrun_event_handler = new InterruptHandler("FIFO Overrun", "IDAC1_overrun_handler", false);
+				InterruptHandler FIFO_Overrun_FIFO_Overrun_event_handler = new InterruptHandler("FIFO Overrun", "IDAC0_overrun_handler", false);
 				// The pending-check function decides in generated code whether this event is the
 				// one that fired.
 				FIFO_Overrun_FIFO_Overrun_event_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_overrun_interrupt_pending");
@@ -287,7 +287,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 			}
 			{
 				// The first level interrupt break-dow into individual events
-				InterruptHandler FIFO_Underrun_FIFO_Underrun_event_handler = new InterruptHandler("FIFO Underrun", "IDAC1_underrun_handler", false);
+				InterruptHandler FIFO_Underrun_FIFO_Underrun_event_handler = new InterruptHandler("FIFO Underrun", "IDAC0_underrun_handler", false);
 				FIFO_Underrun_FIFO_Underrun_event_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_underrun_interrupt_pending");
 				FIFO_Underrun_FIFO_Underrun_event_handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_underrun_interrupt";
 				FIFO_Underrun_FIFO_Underrun_event_handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_underrun_interrupt";
@@ -295,7 +295,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
 			}
 			{
 				// The first level interrupt break-dow into individual events
-				InterruptHandler FIFI_Empty_FIFI_Empty_event_handler = new InterruptHandler("FIFI Empty", "IDAC1_empty_handler", false);
+				InterruptHandler FIFI_Empty_FIFI_Empty_event_handler = new InterruptHandler("FIFI Empty", "IDAC0_empty_handler", false);
 				FIFI_Empty_FIFI_Empty_event_handler.AddPendingCheckFunction("SI32_IDAC_A_is_buffer_went_empty_interrupt_pending");
 				FIFI_Empty_FIFI_Empty_event_handler.DisabledFunctionName = "SI32_IDAC_A_disable_buffer_went_empty_interrupt";
 				FIFI_Empty_FIFI_Empty_event_handler.EnabledFunctionName = "SI32_IDAC_A_enable_buffer_went_empty_interrupt";
