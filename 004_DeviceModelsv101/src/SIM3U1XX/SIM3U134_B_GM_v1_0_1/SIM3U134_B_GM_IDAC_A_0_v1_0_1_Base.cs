@@ -167,7 +167,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
         [Category("Interrupts|FIFO Overrun")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Overrun")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Overrun")]
 		public virtual bool FIFO_Overrun_Enable
 		{
 			get { return _FIFO_Overrun_Enable; }
@@ -193,7 +193,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
         [Category("Interrupts|FIFO Overrun")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Overrun")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Overrun")]
 		public virtual string FIFO_Overrun_Handler
 		{
 			get { return _FIFO_Overrun_Handler; }
@@ -219,7 +219,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
         [Category("Interrupts|FIFO Underrun")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFO Underrun")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFO Underrun")]
 		public virtual bool FIFO_Underrun_Enable
 		{
 			get { return _FIFO_Underrun_Enable; }
@@ -242,7 +242,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
         [Category("Interrupts|FIFO Underrun")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFO Underrun")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFO Underrun")]
 		public virtual string FIFO_Underrun_Handler
 		{
 			get { return _FIFO_Underrun_Handler; }
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Enable")]
         [Category("Interrupts|FIFI Empty")]
-        [AppBuilderInterruptHandlerEnable("IDAC1", "FIFI Empty")]
+        [AppBuilderInterruptHandlerEnable("IDAC0", "FIFI Empty")]
 		public virtual bool FIFI_Empty_Enable
 		{
 			get { return _FIFI_Empty_Enable; }
@@ -291,7 +291,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 		[SortOrder(1000)]
 		[DisplayName("Handler")]
         [Category("Interrupts|FIFI Empty")]
-        [AppBuilderInterruptHandlerFunction("IDAC1", "FIFI Empty")]
+        [AppBuilderInterruptHandlerFunction("IDAC0", "FIFI Empty")]
 		public virtual string FIFI_Empty_Handler
 		{
 			get { return _FIFI_Empty_Handler; }
