@@ -246,7 +246,10 @@ namespace ApplicationBuilder.Canvas
         public override ISerializableObject Save()
         {
             var obj = new CanvasViewModelSerializableObjectV1();
-            obj.ModeName = Mode.Name;
+            if (Mode != null)
+            {
+                obj.ModeName = Mode.Name;
+            }
             return obj;
         }
 
