@@ -1158,17 +1158,17 @@ namespace ApplicationBuilder.PortIo
         {
             PortIoViewModelSerializableObjectV1 serializableDocument = new PortIoViewModelSerializableObjectV1();
             serializableDocument.DisplayMode = displayMode;
-            if (displayMode == PortIoViewModelMode.Crossbar)
+            if (displayMode == PortIoViewModelMode.Crossbar && this.Crossbar != null)
             {
                 serializableDocument.ModeName = this.Crossbar.Mode.Name;
                 serializableDocument.CrossbarName = this.Crossbar.Name;
             }
-            else if (displayMode == PortIoViewModelMode.PortBank)
+            else if (displayMode == PortIoViewModelMode.PortBank && PortBank != null)
             {
                 serializableDocument.ModeName = PortBank.Mode.Name;
                 serializableDocument.PortBankName = PortBank.Name;
             }
-            else if (displayMode == PortIoViewModelMode.Layout)
+            else if (displayMode == PortIoViewModelMode.Layout && this.PortIo != null)
             {
                 serializableDocument.ModeName = this.PortIo.Mode.Name;
             }
