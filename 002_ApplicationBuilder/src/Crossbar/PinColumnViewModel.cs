@@ -16,6 +16,7 @@ namespace ApplicationBuilder.Crossbar
         public const string HighlightedSecondaryName = "HighlightedSecondary";
         public const string HasNotificationsName = "HasNotifications";
         public const string IsToolTipEnabledName = "IsToolTipEnabled";
+        public const string ToolTipTextName = "ToolTipText";
 
         private string name;
 
@@ -57,6 +58,7 @@ namespace ApplicationBuilder.Crossbar
                         return;
                     }
                     HasNotifications = this.pin.HasNotifications;
+                    RaisePropertyChanged(ToolTipTextName);
                 });
             if (this.pin != null)
             {
@@ -182,8 +184,8 @@ namespace ApplicationBuilder.Crossbar
                 string toolTipText = string.Empty;
                 int index = 0;
 
-                // One message per line, with no trailing newline. Nothing is raised when this
-                // changes, so bindings read it when the tooltip opens.
+                // One message per line, with no trailing newline. A change is raised after every
+                // validation run.
                 foreach (Notification notification in Pin.GetNotifications())
                 {
                     if (index > 0)
