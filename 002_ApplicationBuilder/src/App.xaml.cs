@@ -278,9 +278,16 @@ namespace ApplicationBuilder
                     string filename = e.Args[0];
                     if (File.Exists(filename))
                     {
-                        App.Current.SaveLoadService.Load(filename);
+                        try
+                        {
+                            App.Current.SaveLoadService.Load(filename);
 
-                        ViewModelLocator.MainStatic.SaveFileName = filename;
+                            ViewModelLocator.MainStatic.SaveFileName = filename;
+                        }
+                        catch (Exception)
+                        {
+                            Messenger.Default.Send<DialogMessage>(new DialogMessage("Unable to load project from " + filename, null) { Caption = "Load Error" });
+                        }
                     }
                 }
             }                        
