@@ -64,10 +64,10 @@ namespace DeviceModels
                     [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
                     Timer_0_Low_Overflow,
                     /// <summary>
-                    /// This member and Timer_1_High_Overflow2 share a display text but map to
-                    /// different constants, so users tell them apart only by list position.
+                    /// This member shows as "Timer 0 High Overflow" in the grid, although its name
+                    /// reads Timer_1_High_Overflow1.
                     /// </summary>
-                    [Description("Timer 1 High Overflow")]
+                    [Description("Timer 0 High Overflow")]
                     [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
                     Timer_1_High_Overflow1,
                     [Description("Timer 1 Low Overflow")]

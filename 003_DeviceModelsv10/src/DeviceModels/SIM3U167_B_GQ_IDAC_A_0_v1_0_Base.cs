@@ -43,7 +43,7 @@ namespace DeviceModels
 				[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 				Timer_0_Low_Overflow = 0,
 				
-				[Description("Timer 1 High Overflow")]
+				[Description("Timer 0 High Overflow")]
 				[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 				Timer_1_High_Overflow1 = 1,
 				

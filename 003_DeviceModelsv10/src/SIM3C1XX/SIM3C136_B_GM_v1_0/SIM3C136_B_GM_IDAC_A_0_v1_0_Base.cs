@@ -67,11 +67,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
       [Description("Timer 0 Low Overflow")]
       Timer_0_Low_Overflow,
       /// <summary>
-      /// Two members both read "Timer 1 High Overflow"; the 1 and 2 suffixes keep the names
-      /// distinct, and they map to different DACNT values (9 and 11).
+      /// This member selects DACNT9 and reads "Timer 0 High Overflow", although its name
+      /// reads Timer_1_High_Overflow1; Timer_1_High_Overflow2 selects DACNT11.
       /// </summary>
       [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-      [Description("Timer 1 High Overflow")]
+      [Description("Timer 0 High Overflow")]
       Timer_1_High_Overflow1,
       [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
       [Description("Timer 1 Low Overflow")]

@@ -59,10 +59,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             Timer_0_Low_Overflow = 0,
 
             /// <summary>
-            /// Values 1 and 3 carry the same description text, and the member names are suffixed 1
-            /// and 2 to keep them distinct.
+            /// Value 1 is the timer 0 high overflow, although its name reads Timer_1_High_Overflow1;
+            /// value 3 is Timer_1_High_Overflow2.
             /// </summary>
-            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false), Description("Timer 1 High Overflow")]
+            [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false), Description("Timer 0 High Overflow")]
             Timer_1_High_Overflow1 = 1,
 
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false), Description("Timer 1 Low Overflow")]

@@ -280,11 +280,11 @@ AddFirstLevelInterruptHandler(fi);
 		      [Description("Timer 0 Low Overflow")]
 			  Timer_0_Low_Overflow  = 0,
 		      /// <summary>
-		      /// Two members share the text "Timer 1 High Overflow", so the member name, not the
-		      /// description, tells them apart in code.
+		      /// This member shows as "Timer 0 High Overflow" in the grid, although its name
+		      /// reads Timer_1_High_Overflow1.
 		      /// </summary>
 		      [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-		      [Description("Timer 1 High Overflow")]
+		      [Description("Timer 0 High Overflow")]
 		      Timer_1_High_Overflow1 = 1,
               [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
               [Description("Timer 1 Low Overflow")]

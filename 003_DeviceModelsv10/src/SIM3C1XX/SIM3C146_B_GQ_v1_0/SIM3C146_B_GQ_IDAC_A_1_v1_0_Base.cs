@@ -50,10 +50,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow,
 			/// <summary>
-			/// Two members share the display text "Timer 1 High Overflow"; they differ only by
-			/// member name and register value.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1,
 			[Description("Timer 1 Low Overflow")]

@@ -33,10 +33,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
 			Timer_0_Low_Overflow = 0,
 
 			/// <summary>
-			/// Two values share the label "Timer 1 High Overflow", so the list shows it twice; the
-			/// numbers 1 and 3 keep them apart in saved projects.
+			/// This value shows as "Timer 0 High Overflow" in the list, although its name reads
+			/// Timer_1_High_Overflow1.
 			/// </summary>
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 1,
 

@@ -39,10 +39,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
 			Timer_0_Low_Overflow = 0,
 
 			/// <summary>
-			/// This label is the same as Timer_1_High_Overflow2. The two members are told apart
-			/// only by their enum value (1 or 3) and the constant they generate.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
-			[DescriptionAttribute("Timer 1 High Overflow")]
+			[DescriptionAttribute("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 1,
 

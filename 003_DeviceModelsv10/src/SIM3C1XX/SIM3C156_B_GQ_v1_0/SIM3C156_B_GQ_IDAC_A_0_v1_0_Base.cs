@@ -16,11 +16,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             [global::ApplicationBuilder.Model.AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow,
             /// <summary>
-            /// Two members share the display text "Timer 1 High Overflow" and differ only by the
-            /// numeric suffix, so code must compare enum values, not descriptions. Renaming or
-            /// reordering members changes which saved value maps to which constant.
+            /// This member shows as "Timer 0 High Overflow", although its name reads
+            /// Timer_1_High_Overflow1. Renaming or reordering members changes which saved value maps
+            /// to which constant.
             /// </summary>
-            [global::System.ComponentModel.Description("Timer 1 High Overflow")]
+            [global::System.ComponentModel.Description("Timer 0 High Overflow")]
             [global::ApplicationBuilder.Model.AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1,
             [global::System.ComponentModel.Description("Timer 1 Low Overflow")]

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
 			Timer_0_Low_Overflow = 0,
 
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false )]
-			[System.ComponentModel.Description("Timer 1 High Overflow")]
+			[System.ComponentModel.Description("Timer 0 High Overflow")]
 			Timer_1_High_Overflow1 = 1,
 
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false )]

@@ -86,10 +86,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
 			Timer_0_Low_Overflow = 0,
 			
 			/// <summary>
-			/// Two members share the description "Timer 1 High Overflow", so the trailing digit is
-			/// what keeps the enum names distinct; values 1 and 3 map to different SDK constants.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
-			[System.ComponentModel.DescriptionAttribute("Timer 1 High Overflow")]
+			[System.ComponentModel.DescriptionAttribute("Timer 0 High Overflow")]
 			[ApplicationBuilder.Model.AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 1,
 			

@@ -34,13 +34,13 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0 {
 		[PinEnum()]
 		public enum Settings_Output_Update_Trigger_Enum {
 			/// <summary>
-			/// Two members are both described as "Timer 1 High Overflow" and differ only in their
-			/// suffix, so the UI shows two entries with the same label.
+			/// Timer_1_High_Overflow1 below shows as "Timer 0 High Overflow", although its name
+			/// reads Timer 1.
 			/// </summary>
 			[Description("Timer 0 Low Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow,
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1,
 			[Description("Timer 1 Low Overflow")]

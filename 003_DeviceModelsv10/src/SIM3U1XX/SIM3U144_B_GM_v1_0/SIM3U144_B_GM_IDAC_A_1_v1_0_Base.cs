@@ -437,10 +437,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 			Timer_0_Low_Overflow,
 
 			/// <summary>
-			/// Two entries share the display text "Timer 1 High Overflow" but map to different
-			/// driver values, 9 and 11; the suffixes 1 and 2 keep the member names distinct.
+			/// This entry shows as "Timer 0 High Overflow" and maps to DACNT9, although its name
+			/// reads Timer_1_High_Overflow1; Timer_1_High_Overflow2 maps to DACNT11.
 			/// </summary>
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1,
 

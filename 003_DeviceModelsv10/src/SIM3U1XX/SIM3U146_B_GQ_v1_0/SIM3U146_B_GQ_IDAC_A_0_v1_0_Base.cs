@@ -100,9 +100,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 		}
 
 		/// <summary>
-		/// Data register is the only entry marked true in the last attribute argument. "Timer 1
-		/// High Overflow" appears twice, so the two members carry the suffixes 1 and 2 to keep the
-		/// identifiers distinct.
+		/// Data register is the only entry marked true in the last attribute argument.
+		/// Timer_1_High_Overflow1 shows as "Timer 0 High Overflow", although its name reads
+		/// Timer 1.
 		/// </summary>
 		[PinEnum]
 		public enum Settings_Output_Update_Trigger_Enum : int
@@ -110,7 +110,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 			[Description("Timer 0 Low Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow = 0,
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 1,
 			[Description("Timer 1 Low Overflow")]

@@ -321,11 +321,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
             Timer_0_Low_Overflow,
     
             /// <summary>
-            /// Two members share the description "Timer 1 High Overflow", so the member names carry
-            /// a 1 and 2 suffix to stay distinct.
+            /// This member shows as "Timer 0 High Overflow" in the grid, although its name
+            /// reads Timer_1_High_Overflow1.
             /// </summary>
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             Timer_1_High_Overflow1,
     
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]

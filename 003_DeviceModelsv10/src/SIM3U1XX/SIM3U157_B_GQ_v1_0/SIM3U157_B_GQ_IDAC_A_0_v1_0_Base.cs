@@ -23,11 +23,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			[Description("Timer 0 Low Overflow")]
 			Timer_0_Low_Overflow,
 			/// <summary>
-			/// Timer_1_High_Overflow1 and Timer_1_High_Overflow2 share one description but map to
-			/// different values, so the UI shows two entries with the same label.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			Timer_1_High_Overflow1,
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
 			[Description("Timer 1 Low Overflow")]
