@@ -242,11 +242,11 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             Timer_0_Low_Overflow = 0,
 
             /// <summary>
-            /// Two members share the description "Timer 1 High Overflow" and are told apart only by
-            /// the suffixes 1 and 2, so users see the same text for both.
+            /// This member shows as "Timer 0 High Overflow" in the grid, although its name
+            /// reads Timer_1_High_Overflow1.
             /// </summary>
             [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             Timer_1_High_Overflow1 = 1,
 
             [AppBuilderPinAttribute("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]

@@ -35,11 +35,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow = 0x00,
             /// <summary>
-            /// The description "Timer 1 High Overflow" appears twice, on values 0x01 and 0x03, so
-            /// the member names carry suffixes 1 and 2 to stay distinct; the displayed text alone
-            /// cannot tell them apart.
+            /// Value 0x01 shows as "Timer 0 High Overflow", although its name reads
+            /// Timer_1_High_Overflow1; value 0x03 is Timer_1_High_Overflow2.
             /// </summary>
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1 = 0x01,
             [Description("Timer 1 Low Overflow")]

@@ -261,14 +261,13 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
         #endregion
 
         /// <summary>
-        /// Two members both show the text "Timer 1 High Overflow" and differ only in their value
-        /// constant. A description-based lookup cannot tell them apart, so they are distinguished
-        /// by member name.
+        /// Timer_1_High_Overflow1 shows as "Timer 0 High Overflow" (DACNT9), although its name
+        /// reads Timer 1; Timer_1_High_Overflow2 is the timer 1 high overflow (DACNT11).
         /// </summary>
         [ApplicationBuilder.Model.PinEnum]
         public enum Settings_Output_Update_Trigger_Enum
         {  [System.ComponentModel.Description("Timer 0 Low Overflow")]  [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "")] Timer_0_Low_Overflow,
-           [System.ComponentModel.Description("Timer 1 High Overflow")]  [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")] Timer_1_High_Overflow1,
+           [System.ComponentModel.Description("Timer 0 High Overflow")]  [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "")] Timer_1_High_Overflow1,
            [System.ComponentModel.Description("Timer 1 Low Overflow")]   [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "")]Timer_1_Low_Overflow,
            [System.ComponentModel.Description("Timer 1 High Overflow")] [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT11_VALUE", 1, "")]Timer_1_High_Overflow2,
            [System.ComponentModel.Description("Rising Edge")] [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT12_VALUE", 1, "")] Rising_Edge,

@@ -345,7 +345,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GM_v1_0_1
             [Description("Timer 0 Low Overflow")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
             Timer_0_Low_Overflow,            
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1,            
             [Description("Timer 1 Low Overflow")]

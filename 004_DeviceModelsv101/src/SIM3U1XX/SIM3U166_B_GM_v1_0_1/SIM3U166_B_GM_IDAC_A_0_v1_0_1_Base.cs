@@ -296,10 +296,10 @@ private string _FIFI_Empty_Handler = "IDAC0_empty_handler";
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT8_VALUE", 1, "", false)]
 			Timer_0_Low_Overflow = 0x00,
 			/// <summary>
-			/// Two members share the text "Timer 1 High Overflow" but map to different constants,
-			/// so their display names alone cannot tell them apart.
+			/// This member shows as "Timer 0 High Overflow" in the grid, although its name
+			/// reads Timer_1_High_Overflow1.
 			/// </summary>
-			[Description("Timer 1 High Overflow")]
+			[Description("Timer 0 High Overflow")]
 			[AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
 			Timer_1_High_Overflow1 = 0x01,
 			[Description("Timer 1 Low Overflow")]

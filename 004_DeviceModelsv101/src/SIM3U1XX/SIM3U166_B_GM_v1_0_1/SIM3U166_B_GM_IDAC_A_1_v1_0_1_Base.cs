@@ -227,7 +227,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
             Timer_0_Low_Overflow,
 
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1,"",false)]
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             Timer_1_High_Overflow1,
 
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1,"",false)]

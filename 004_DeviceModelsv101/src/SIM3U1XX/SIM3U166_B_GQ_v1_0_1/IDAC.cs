@@ -49,11 +49,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
             Timer_0_Low_Overflow = 0,
 
             /// <summary>
-            /// Two members share the display text "Timer 1 High Overflow"; the numeric suffix in
-            /// their names keeps the identifiers distinct while both descriptions appear identical
-            /// in the list.
+            /// This member shows as "Timer 0 High Overflow" in the grid, although its name
+            /// reads Timer_1_High_Overflow1.
             /// </summary>
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
             Timer_1_High_Overflow1 = 1,
 

@@ -31,12 +31,11 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
             Timer_0_Low_Overflow = 0,
             
             /// <summary>
-            /// This member and Timer_1_High_Overflow2 share the description "Timer 1 High Overflow"
-            /// but map to different register values, so the two are told apart only by their names
-            /// and numbers.
+            /// This member's register value selects the timer 0 high overflow, as its description
+            /// says, although its name reads Timer_1_High_Overflow1.
             /// </summary>
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT9_VALUE", 1, "", false)]
-            [Description("Timer 1 High Overflow")]
+            [Description("Timer 0 High Overflow")]
             Timer_1_High_Overflow1 = 1,
             
             [AppBuilderPin("SI32_IDAC_A_set_output_update_trigger", "SI32_IDAC_A_CONTROL_OUPDT_DACNT10_VALUE", 1, "", false)]
