@@ -1088,14 +1088,13 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 
         private bool _Synchronous_Comm_Settings_Tristate = false;
         /// <summary>
-        /// True selects the call named disable_idle_tristate, and false selects
-        /// enable_idle_tristate. This is the reverse of the pairing used by every other flag in
-        /// this class.
+        /// True selects the call named enable_idle_tristate, and false selects
+        /// disable_idle_tristate, the same pairing as every other flag in this class.
         /// </summary>
         [SortOrder(100)]
         [DisplayName("Tristate")]
         [Category("Properties|Synchronous Comm Settings")]
-        [AppBuilderBool("SI32_USART_A_disable_idle_tristate", -1, "SI32_USART_A_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_USART_A_enable_idle_tristate", -1, "SI32_USART_A_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual bool Synchronous_Comm_Settings_Tristate
         {
             get { return _Synchronous_Comm_Settings_Tristate; }
