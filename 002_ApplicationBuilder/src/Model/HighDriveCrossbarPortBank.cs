@@ -25,10 +25,6 @@ namespace ApplicationBuilder.Model
          Name = "PB" + index;
       }
 
-      /// <summary>
-      /// Pins built here are not added to pinPositionToPins, so FindPinByPosition returns null for
-      /// them. Only AddPin registers a position.
-      /// </summary>
       public HighDriveCrossbarPortBank(ICrossbar crossbar, int index, int pinCount)
             : this(crossbar, index)
       {
@@ -43,6 +39,7 @@ namespace ApplicationBuilder.Model
             PinsInternal.Add(pin);
             crossbarPins.Add(pin);
             highDriveCrossbarPins.Add(pin);
+            pinPositionToPins.Add((uint)i, pin);
          }
       }
 
