@@ -72,7 +72,7 @@ namespace ApplicationBuilder.Model
         public override void Validate()
         {
             base.Validate();
-            if (HasPropertyCodeToGenerate && !string.IsNullOrEmpty(ModuleName) &&!Mode.ClockControl.IsClockEnabledToModule(ModuleName))
+            if (HasPropertyCodeToGenerate && !string.IsNullOrEmpty(ModuleName) && Mode.ClockControl != null &&!Mode.ClockControl.IsClockEnabledToModule(ModuleName))
             {
                 const string clockEnabledMessage = "Clock must be enabled to {0}.";
                 Mode.ClockControl.AddPropertyNotificationForModule(ModuleName, string.Format(clockEnabledMessage, ModuleName), NotificationLevel.Error);
