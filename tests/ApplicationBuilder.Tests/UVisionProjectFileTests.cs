@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Text;
 using System.Text.RegularExpressions;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.Model.DesignTimeModel;
@@ -57,6 +58,39 @@ namespace ApplicationBuilder.Tests
             Assert.Single(Regex.Matches(File.ReadAllText(file), "<FilePath>main.c</FilePath>").Cast<Match>());
             File.Delete(file);
             File.Delete(file + ".old");
+        }
+
+        [Fact]
+        public void MergeKeepsNonAsciiCharacters()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".uvproj");
+            File.WriteAllText(file, "<Project><Targets><Target><TargetName>DesignTimeProject</TargetName><Groups><Group><GroupName>Bibliothèque</GroupName>"
+                + "<Files><File><FileName>café.c</FileName><FileType>1</FileType><FilePath>lib\\café.c</FilePath></File></Files></Group></Groups></Target></Targets></Project>");
+            UVisionProjectFile projectFile = new UVisionProjectFile(null, new ExportedProject());
+
+            projectFile.Merge(file);
+
+            string merged = File.ReadAllText(file, Encoding.UTF8);
+            File.Delete(file);
+            File.Delete(file + ".old");
+            Assert.Contains("<GroupName>Bibliothèque</GroupName>", merged);
+            Assert.Contains("<FilePath>lib\\café.c</FilePath>", merged);
+        }
+
+        [Fact]
+        public void MergeIntoProjectWithOtherTargetNameKeepsItsGroups()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".uvproj");
+            File.WriteAllText(file, "<Project><Targets><Target><TargetName>Other</TargetName><Groups><Group><GroupName>App</GroupName>"
+                + "<Files><File><FileName>app.c</FileName><FileType>1</FileType><FilePath>app.c</FilePath></File></Files></Group></Groups></Target></Targets></Project>");
+            UVisionProjectFile projectFile = new UVisionProjectFile(null, new ExportedProject());
+
+            projectFile.Merge(file);
+
+            string merged = File.ReadAllText(file);
+            File.Delete(file);
+            File.Delete(file + ".old");
+            Assert.Contains("<FilePath>app.c</FilePath>", merged);
         }
     }
 }
