@@ -258,6 +258,8 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
             foreach (ChannelMode channelMode in channelModePropertyInfos)
             {
+                if (channelMode.Signal == null) continue;
+
                 // The property value comes back boxed, so Equals compares the enum values rather
                 // than the references. Capture channels are validated as open-drain and all other
                 // modes as push-pull outputs.
