@@ -190,7 +190,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 					double maxDividerVal = ((double)apbFrequency / (double)this.TargetFrequency / 2) - 1;
 					uint dividerVal = 0;
 					// A negative value means the target exceeds APB/2; the divider then stays 0,
-					// giving the fastest rate, APB/2.
+					// which is applied as 1, giving the fastest rate, APB/4.
 					if (maxDividerVal >= 0)
 					{
 						// Convert.ToUInt32 rounds to nearest, so the achieved rate may land above
@@ -199,10 +199,10 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 					}
 
 					// With the example above, 48 MHz / (2 * 24) = 1 MHz exactly.
-					this.ActualFrequency = apbFrequency / (2 * (dividerVal + 1));
+					this.ActualFrequency = apbFrequency / (2 * (Math.Max(1u, dividerVal) + 1));
 
-					// A computed divider of 0 is stored as 1, so the stored register value can
-					// differ from the one used for ActualFrequency.
+					// A computed divider of 0 is stored as 1, the same value used for
+					// ActualFrequency.
 					this.Settings_Clock_Divider = (uint)Math.Max(1, dividerVal);
 				}
 				else
