@@ -234,9 +234,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 		{
 			if (propInfo == null) { return string.Empty; }
 			// Emits a C expression so the firmware works out the reload from its own clock at run
-			// time, using the same divisor as CalculateReceiverBaudRate (16 in IrDA mode,
-			// otherwise 2).
-			string oldBaudRateValue = "SystemPeripheralClock/" + (isIrdaMode ? "16" : "2") + "/" + targetBaudRate.ToString() + " - 1";
+			// time, using the same integer formula and divisor as CalculateReceiverBaudRate (16 in
+			// IrDA mode, otherwise 2).
+			string oldBaudRateValue = "(SystemPeripheralClock/" + targetBaudRate.ToString() + " - " + (isIrdaMode ? "8" : "1") + ")/" + (isIrdaMode ? "16" : "2");
 			return GeneratePropertyCode(BasePtrAddress, propInfo, oldBaudRateValue, 0);
 		}
 
