@@ -281,9 +281,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
       if (propInfo == null) return string.Empty;
 
       // Produces a C expression for the divider, which the generated firmware evaluates at its own
-      // clock. For example, a target of 115200 without IrDA mode gives
-      // "SystemPeripheralClock/2/115200 - 1".
-      string accessValue = "SystemPeripheralClock/" + (isIrdaMode ? "16" : "2") + "/" + targetBaudRate + " - 1";
+      // clock with the same integer formula as CalculateReceiverBaudRate. For example, a target of
+      // 115200 without IrDA mode gives "(SystemPeripheralClock/115200 - 1)/2".
+      string accessValue = "(SystemPeripheralClock/" + targetBaudRate + " - " + (isIrdaMode ? "8" : "1") + ")/" + (isIrdaMode ? "16" : "2");
 
       return GeneratePropertyCode(BasePtrAddress, propInfo, accessValue, 1u);
     }
