@@ -149,6 +149,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
                     }
                 }
             }
+
+            UpdateActualFrequency();
         }
 
         private void OnInputFrequencyChanged(Object sender, EventArgs e)
