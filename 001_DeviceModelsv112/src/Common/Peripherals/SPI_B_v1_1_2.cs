@@ -138,6 +138,8 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 					this.pinClaimer.ClaimPin(this.Mode.PortIo.GetPin(new PinPosition(portIndex: 2, pinIndex: 7)), "SPI1_NSS");
 				}
 			}
+
+			this.UpdateActualFrequency();
 		}
 
 		private void OnInputFrequencyChanged(object sender, EventArgs e)
