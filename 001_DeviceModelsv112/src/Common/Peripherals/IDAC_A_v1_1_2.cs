@@ -173,6 +173,11 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 
                     }
                 }
+
+                if (OutputPinPosition != null)
+                {
+                    pinClaimer.ClaimPin(Mode.PortIo.GetPin(OutputPinPosition), this.Name + " Output");
+                }
             }
             else if (string.Equals(deviceFamily, "sim3l1", StringComparison.InvariantCultureIgnoreCase))
             {
@@ -190,8 +195,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
                 {
                     OutputPinPosition = new PinPosition(0, 3);
                 }
-                // Only this family reserves the pin here; on the other families the position is
-                // set but no claim is made.
+                // Each family branch reserves the pin once its position is set.
                 if (OutputPinPosition != null)
                 {
                     // The claim is labelled with the peripheral name plus " Output" so the pin's
