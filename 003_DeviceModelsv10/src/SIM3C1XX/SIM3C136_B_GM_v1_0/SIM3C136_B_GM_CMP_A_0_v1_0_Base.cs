@@ -38,11 +38,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 			PB3_4,
 			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false), Description("PB3.6")]
 			PB3_6,
-			/// <summary>
-			/// The pin label here is written "PB.3.8", unlike the others, and is kept as it stands
-			/// since it is passed through as data.
-			/// </summary>
-			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false), Description("PB.3.8")]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false), Description("PB3.8")]
 			PB_3_8,
 			/// <summary>
 			/// Internal sources from here on carry an empty pin label, so they map to no port pin.
