@@ -41,12 +41,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             PB3_4,
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false), Description("PB3.6")]
             PB3_6,
-            /// <summary>
-            /// The display text here differs in form from its neighbours; it is passed to
-            /// AppBuilderPin and Description unchanged, so edit both together if it is ever
-            /// changed.
-            /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false), Description("PB.3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false), Description("PB3.8")]
             PB_3_8,
             /// <summary>
             /// Internal sources carry an empty pin string, unlike the port pins above; the mux
