@@ -264,13 +264,9 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
       [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
       PB3_6 = 4, // "PB3.6"
 
-      /// <summary>
-      /// The description, the pin string and the member name all use this spelling, and saved files
-      /// store the member name, so the three must change together.
-      /// </summary>
-      [Description("PB.3.8")]
-      [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-      PB_3_8 = 5, // "PB.3.8"
+      [Description("PB3.8")]
+      [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+      PB_3_8 = 5, // "PB3.8"
 
       /// <summary>
       /// Enum values stay consecutive up to 12 while the mux constants jump from CMPNP5 to CMPNP8.
