@@ -282,12 +282,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
             [Description("PB3.6")]
             PB3_6 = 4,
-            /// <summary>
-            /// The name "PB.3.8" is used in both the description and the pin attribute, so any pin
-            /// lookup must match that exact string.
-            /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-            [Description("PB.3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+            [Description("PB3.8")]
             PB_3_8 = 5,
             /// <summary>
             /// From here on the inputs are internal sources with empty pin names. Their mux
