@@ -48,11 +48,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
             PB3_6,
             
             /// <summary>
-            /// The label text contains an extra dot, and the pin name given to the code generator
-            /// uses the same text.
+            /// The label text and the pin name given to the code generator use the same text.
             /// </summary>
-            [DescriptionAttribute("PB.3.8")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
+            [DescriptionAttribute("PB3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
             PB_3_8,
             
             /// <summary>
