@@ -54,12 +54,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
             [Description("PB3.6")]
             PB3_6,
 
-            /// <summary>
-            /// The pin text "PB.3.8" is written differently from the other port pins; the name
-            /// PB_3_8 follows it.
-            /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-            [Description("PB.3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+            [Description("PB3.8")]
             PB_3_8,
 
             /// <summary>
