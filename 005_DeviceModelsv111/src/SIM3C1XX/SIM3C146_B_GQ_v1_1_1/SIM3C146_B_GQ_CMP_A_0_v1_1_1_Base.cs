@@ -42,12 +42,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
             [Description("PB3.6")]
             PB3_6 = 4,
-            /// <summary>
-            /// The name and description spell this pin "PB.3.8", unlike the other "PBx.y" entries;
-            /// pin lookups that match on this text see it as written.
-            /// </summary>
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-            [Description("PB.3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+            [Description("PB3.8")]
             PB_3_8 = 5,
             /// <summary>
             /// Internal sources carry an empty pin name, so choosing one ties no package pin to the
