@@ -75,12 +75,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
       [Description("PB3.6")]
       PB3_6,
 
-      /// <summary>
-      /// The pin name and description here keep the spelling "PB.3.8" as given, unlike the other
-      /// port pins.
-      /// </summary>
-      [AppBuilderPinAttribute("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8")]
-      [Description("PB.3.8")]
+      [AppBuilderPinAttribute("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8")]
+      [Description("PB3.8")]
       PB_3_8,
 
       /// <summary>
