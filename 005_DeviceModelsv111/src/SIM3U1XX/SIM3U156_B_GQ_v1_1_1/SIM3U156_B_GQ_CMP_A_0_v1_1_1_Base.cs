@@ -70,12 +70,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
             [Description("PB3.6")]
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
             PB3_6,
-            /// <summary>
-            /// The display text and pin text both read "PB.3.8", unlike the other port pins.
-            /// Generated output uses the text exactly as given.
-            /// </summary>
-            [Description("PB.3.8")]
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
+            [Description("PB3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
             PB_3_8,
             /// <summary>
             /// Internal sources give an empty pin name because they use no package pin.
