@@ -300,12 +300,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
       [Description("PB3.6")]
       PB3_6 = 4,
 
-      /// <summary>
-      /// The pin name is "PB.3.8" in this form, which differs from the "PBx.y" form the other
-      /// entries use.
-      /// </summary>
-      [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-      [Description("PB.3.8")]
+      [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+      [Description("PB3.8")]
       PB_3_8 = 5,
 
       /// <summary>
