@@ -88,13 +88,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_positive_input",
                 "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
             PB3_6,
-            /// <summary>
-            /// The description and the pin label are "PB.3.8", with an extra dot, unlike "PB3.x" on
-            /// the other members. Tools that match on these strings see that text as written.
-            /// </summary>
-            [System.ComponentModel.Description("PB.3.8")]
+            [System.ComponentModel.Description("PB3.8")]
             [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_positive_input",
-                "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
+                "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
             PB_3_8,
 
             /// <summary>
