@@ -314,12 +314,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
 			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
 			[System.ComponentModel.Description("PB3.6")]
 			PB3_6,
-			/// <summary>
-			/// The text "PB.3.8" and the member name differ in form from the other pins; any code
-			/// that matches on this text must use it exactly as written.
-			/// </summary>
-			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-			[System.ComponentModel.Description("PB.3.8")]
+			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+			[System.ComponentModel.Description("PB3.8")]
 			PB_3_8,
 			/// <summary>
 			/// PMUX values 6 and 7 are not offered, so from this point the member index is not the
