@@ -182,13 +182,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
         1, "PB3.6", false)]
       [Description("PB3.6")]
       PB3_6,
-      /// <summary>
-      /// The pin name and description here are written as "PB.3.8", unlike the "PBx.y" form of the
-      /// other members.
-      /// </summary>
       [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE",
-        1, "PB.3.8", false)]
-      [Description("PB.3.8")]
+        1, "PB3.8", false)]
+      [Description("PB3.8")]
       PB_3_8,
       /// <summary>
       /// Internal sources carry an empty pin name. The numbering jumps from NP5 to NP8.
