@@ -92,8 +92,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP4_VALUE", 1, "PB3.6", false)]
             [Description("PB3.6")]
             PB3_6 = 4,
-            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-            [Description("PB.3.8")]
+            [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+            [Description("PB3.8")]
             PB_3_8 = 5,
             /// <summary>
             /// The mux constants skip from CMPNP5 to CMPNP8, so enum values 6 to 12 are not the mux
