@@ -49,13 +49,9 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0
             [Description("PB3.6")]
             PB3_6,
 
-            /// <summary>
-            /// The label is written "PB.3.8", unlike its neighbours; a pin lookup by label sees it
-            /// as it is written.
-            /// </summary>
             [AppBuilderPin("SI32_CMP_A_select_positive_input",
-                "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB.3.8", false)]
-            [Description("PB.3.8")]
+                "SI32_CMP_A_MODE_PMUX_CMPNP5_VALUE", 1, "PB3.8", false)]
+            [Description("PB3.8")]
             PB_3_8,
 
             /// <summary>
