@@ -595,7 +595,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             // Each side holds 16 pins, for a total of 64. The left and bottom sides count up from
             // 1 to 32. The right and top sides are added in descending order (48 to 33, then 64 to
             // 49), so the list order follows the drawing, not the pin number.
-            qf.FirstPinIndicatorPosition = PinPackageCorner.TopRight;
+            qf.FirstPinIndicatorPosition = PinPackageCorner.TopLeft;
             qf.LeftPins.Add(new PackagePin() { AssociatedPin = GetPin(new PinPosition(0, 2)), Description = "PB0.2", Name = "1" });
             qf.LeftPins.Add(new PackagePin() { AssociatedPin = GetPin(new PinPosition(0, 1)), Description = "PB0.1", Name = "2" });
             qf.LeftPins.Add(new PackagePin() { AssociatedPin = GetPin(new PinPosition(0, 0)), Description = "PB0.0", Name = "3" });
