@@ -418,10 +418,9 @@ namespace DeviceModels.v1_1_0.Common.Clocks
                 else
                 {
                     uint multiplier = (uint)Math.Max(0, Settings_Ref_Clock_Multiplier_N_1);
-                    uint divisor = (uint)Math.Max(0, Settings_Ref_Clock_Divider_M_1);
+                    uint divisor = (uint)Math.Max(1, Settings_Ref_Clock_Divider_M_1);
                     // Output is reference × N / M, truncated to uint. For example, 20 MHz × 4 / 2
-                    // gives 40 MHz. A divisor of 0 gives an infinite or NaN double, and the result
-                    // of that cast is unspecified.
+                    // gives 40 MHz. A divisor below 1 is taken as 1, so there is no division by zero.
                     pll.Frequency = (uint)(GetReferenceFrequency() * ((double)multiplier / (double)divisor));
                 }
             }
