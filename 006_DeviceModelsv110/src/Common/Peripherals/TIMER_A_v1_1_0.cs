@@ -555,9 +555,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 // external clock source cannot by > 1/2 APB frequency
                 if (this.Low_Timer_Clock_Source == Low_Timer_Clock_Source_Enum.EXT_Osc)
                 {
-                    // extOsc is dereferenced here without a null check, so this depends on EXTOSC0
-                    // being found during configuration.
-                    if (this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
+                    if (this.extOsc != null && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
                     {
                         string message = "External oscillator frequency must be less than or equal to one-half the APB clock (";
                         message += (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString() + ").";
@@ -567,7 +565,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
                 if (this.High_Timer_Clock_Source == High_Timer_Clock_Source_Enum.EXT_Osc)
                 {
-                    if (this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
+                    if (this.extOsc != null && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
                     {
                         string message = "External oscillator frequency must be less than or equal to one-half the APB clock (";
                         message += (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString() + ").";
