@@ -127,6 +127,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                 destination.InputFrequencyChanged += OnInputFrequencyChanged;
             }
 
+            UpdateActualFrequency();
+
             // Set up SPI1 default routing.
             string deviceName = Project.ActiveDeviceFactory.DeviceName;
             string familyLetter = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.Family);
