@@ -1198,13 +1198,13 @@ namespace DeviceModels.v1_0.Common.Peripherals
         }
 
         /// <summary>
-        /// For this setting, true maps to the disable_idle_tristate call and false to
-        /// enable_idle_tristate. This is the reverse of the order used by the other bool settings.
+        /// For this setting, true maps to the enable_idle_tristate call and false to
+        /// disable_idle_tristate, the same order as the other bool settings.
         /// </summary>
         [DisplayName("Tristate")]
         [Category("Properties|Synchronous Comm Settings")]
         [SortOrder(100)]
-        [AppBuilderBool("SI32_USART_A_disable_idle_tristate", -1, "SI32_USART_A_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [AppBuilderBool("SI32_USART_A_enable_idle_tristate", -1, "SI32_USART_A_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
         public virtual bool Synchronous_Comm_Settings_Tristate
         {
             get { return _Synchronous_Comm_Settings_Tristate; }
