@@ -1259,10 +1259,9 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
         private bool _Synchronous_Comm_Settings_Tristate;
         /// <summary>
-        /// The mapping is inverted here: true emits disable_idle_tristate and false emits
-        /// enable_idle_tristate.
+        /// True emits enable_idle_tristate and false emits disable_idle_tristate.
         /// </summary>
-        [ApplicationBuilder.Model.AppBuilderBool("SI32_USART_A_disable_idle_tristate", -1, "SI32_USART_A_enable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
+        [ApplicationBuilder.Model.AppBuilderBool("SI32_USART_A_enable_idle_tristate", -1, "SI32_USART_A_disable_idle_tristate", -1, false, TrueParamName = "", FalseParamName = "")]
         [System.ComponentModel.Category("Properties|Synchronous Comm Settings")]
         [PropertyTools.Wpf.SortOrder(100)]
         [System.ComponentModel.DisplayName("Tristate")]
