@@ -218,8 +218,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                     // 100000.
                     Double divider = (double)apbFreq / this.TargetFrequency / 2 - 1;
                     UInt32 actualDivider = 0;
-                    // A target above APB/2 makes the divider negative; it is left at 0 here, so
-                    // the actual frequency is capped at APB/2.
+                    // A target above APB/2 makes the divider negative; it is left at 0 here
+                    // and applied as 1, so the actual frequency is capped at APB/4.
                     if (divider >= 0)
                     {
                         // Convert.ToUInt32 rounds to the nearest integer rather than truncating,
@@ -228,9 +228,9 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
                         actualDivider = Math.Min(Convert.ToUInt32(divider), (UInt32)0xFFFF);
                     }
 
-                    this.ActualFrequency = apbFreq / ((UInt32)2 * (actualDivider + 1));
-                    // The stored register divider is never below 1, even when ActualFrequency was
-                    // computed with a divider of 0, so at APB/2 the two values disagree.
+                    this.ActualFrequency = apbFreq / ((UInt32)2 * (Math.Max(1, actualDivider) + 1));
+                    // The stored register divider is never below 1, the same value used for
+                    // ActualFrequency.
                     this.Settings_Clock_Divider = Math.Max(1, actualDivider);
                 }
                 else
