@@ -43,17 +43,17 @@ namespace ApplicationBuilder.ClockControl
             else if (frequency < 1000000)
             {
                 unitStr = "kHz";
-                dispFrequency = (double)frequency / 1000.0;
+                dispFrequency = frequency / 1000.0;
             }
             else if (frequency < 1000000000)
             {
                 unitStr = "MHz";
-                dispFrequency = (double)frequency / 1000000.0;
+                dispFrequency = frequency / 1000000.0;
             }
             else
             {
                 unitStr = "GHz";
-                dispFrequency = (double)frequency / 1000000000.0;
+                dispFrequency = frequency / 1000000000.0;
             }
             // The "0.###" format drops trailing zeros, so 1500 shows as "1.5 kHz".
             return String.Format("{0:0.###}", dispFrequency) + " " + unitStr;

@@ -516,14 +516,14 @@ namespace ApplicationBuilder.Model {
                 code = code + "\n" + indent + "// Set system clock to AHB divider frequency\n";
                 // The frequency is fixed when the code is generated. For example, a divider at
                 // 24000000 gives "SystemCoreClock = 24000000;".
-                code = code + indent + "SystemCoreClock = " + ((IFrequencyProvider)system).Frequency.ToString() + ";\n";
+                code = code + indent + "SystemCoreClock = " + system.Frequency.ToString() + ";\n";
             }
             // As above, if no divider is named "APB Clock Divider", SystemPeripheralClock is not
             // written.
             IClockDivider peripheral = Dividers.FirstOrDefault(s => s.Name == "APB Clock Divider");
             if (peripheral != null) {
                 code = code + "\n" + indent + "// Set system peripheral clock to APB divider frequency\n";
-                code = code + indent + "SystemPeripheralClock = " + ((IFrequencyProvider)peripheral).Frequency.ToString() + ";\n";
+                code = code + indent + "SystemPeripheralClock = " + peripheral.Frequency.ToString() + ";\n";
             }
             code += "}\n";
             return code;

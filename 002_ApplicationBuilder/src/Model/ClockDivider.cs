@@ -313,7 +313,7 @@ namespace ApplicationBuilder.Model
 
         public override string Location
         {
-            get { return ((IAppBuilderObject) ClockControl).Location + " Clock Control"; }
+            get { return ClockControl.Location + " Clock Control"; }
         }
 
         #endregion //IDataErrorInfo

@@ -64,7 +64,7 @@ namespace ApplicationBuilder.Model {
                 Contents += "#include \"" + ClockSourceUserFile.CreateFileName( GeneratedFileType.Header, this.group ) + "\"\n";
 
                 // Add include files for component.
-				foreach(string systemInclude in ((IAppBuilderObject)this.group).SystemIncludeNames) {
+				foreach(string systemInclude in this.group.SystemIncludeNames) {
 					Contents += "#include <" + systemInclude + ">\n";
 				}
 

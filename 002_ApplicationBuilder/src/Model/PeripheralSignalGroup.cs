@@ -105,7 +105,7 @@ namespace ApplicationBuilder.Model
                 serializableObject.SerializedFsgs.Add(fsg.Name, fsg.Save());
             }
 
-            return serializableObject as ISerializableObject;
+            return serializableObject;
         }
     }
 

@@ -295,7 +295,7 @@ namespace ApplicationBuilder.Model
 
                if (prop.GetValue(pin, null).Equals(pSetting.Value) && !isDefault)
                {
-                  uint bit = (uint)0x1;
+                  uint bit = 0x1;
                   // The bit position is the pin index. A uint holds indices 0 to 31.
                   bit <<= (int)pin.Position.PinIndex;
 

@@ -403,7 +403,7 @@ namespace ApplicationBuilder.Model
                         {
                             while (availability.NumAvailable > 0)
                             {
-                                Modes[0].AddPeripheral((IPeripheralInfo)availability.Info);
+                                Modes[0].AddPeripheral(availability.Info);
                             }
                         }
                     }
