@@ -507,7 +507,7 @@ namespace ApplicationBuilder.Model
         #region Public Properties
 
         [Category("Properties|HAL Info")]
-        [SortOrder(900)]
+        [SortOrder(InfoSortOrder)]
         public string Revision
         {
             get;
