@@ -12,16 +12,16 @@ namespace ApplicationBuilder.ProjectExplorer
     {
         private IStandalonePortBank pb;
 
-        public StandalonePortBankNodeViewModel(TreeNodeViewModel parent, IStandalonePortBank hdpb)
+        public StandalonePortBankNodeViewModel(TreeNodeViewModel parent, IStandalonePortBank portBank)
             : base(parent)
         {
-            Name       = hdpb.Name;
-            this.pb = hdpb;
-            if (hdpb is HighDriveStandalonePortBank)
+            Name       = portBank.Name;
+            this.pb = portBank;
+            if (portBank is HighDriveStandalonePortBank)
             {
                 ImageUrl   = "../Resources/highdrive.png";    
             }
-            else if (hdpb is StandardStandalonePortBank)
+            else if (portBank is StandardStandalonePortBank)
             {
                 ImageUrl = "../Resources/table.png";
             }
