@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
                 // The CT signal is built separately so its pin can be given a required IO mode
                 // before it is registered.
                 var sig = new Signal(this, "TIMER1_CT");
-                sig.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO;
+                sig.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
                 AddSignal(sig);
             }
 

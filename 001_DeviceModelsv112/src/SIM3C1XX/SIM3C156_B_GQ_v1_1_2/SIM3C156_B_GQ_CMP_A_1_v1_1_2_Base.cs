@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// Member order is significant: the serialized state stores these enum values, so
         /// reordering or inserting members changes what older saved projects restore to.
         /// </summary>
-        [PinEnum(IsSkipped=true,ValidateIsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIOMode=true)]
+        [PinEnum(IsSkipped=true,ValidateIsSkipped=true,IOMode=PinIOMode.AnalogIO,ValidateIOMode=true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -236,7 +236,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
         /// The same ordering rule applies here. The CMPNP numbering jumps from 5 to 8, so enum
         /// position does not equal the mux index.
         /// </summary>
-        [PinEnum(IsSkipped=true,ValidateIsSkipped=true,IOMode=PinIOMode.DigitalOpenDrainIO,ValidateIOMode=true)]
+        [PinEnum(IsSkipped=true,ValidateIsSkipped=true,IOMode=PinIOMode.AnalogIO,ValidateIOMode=true)]
         public enum Inputs_Positive_Input_Enum
         {
             [Description("PB2.3")]
@@ -311,8 +311,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             this.BasePtrAddress = "SI32_CMP_1";
 
             // Both comparator signals require input mode.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             #region First Level Interrupt Handlers
 
             #region First level interrupt handler for CMP1 Interrupt

@@ -138,7 +138,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         /// The trigger source picks an input pin, or the comparator; PinEnum carries the IO mode
         /// and skip settings for the chosen pin.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalPushPullOutput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum : int
         {
             /// <summary>
