@@ -27,16 +27,16 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
         private void ValidateSignalModes()
         {
             // Keys are base signal names without the instance prefix, so the same table serves any
-            // I2S instance. Note that the TX data line allows only open-drain and the RX data line
-            // only push-pull.
+            // I2S instance. The TX data line drives (push-pull) and the RX data line
+            // receives (open-drain).
             foreach (var p in new Dictionary<string, List<PinIOMode>>()
             {
                 { "TX_WS", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
                 { "TX_SCK", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
-                { "TX_SD", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO} },
+                { "TX_SD", new List<PinIOMode>(){PinIOMode.DigitalPushPullOutput} },
                 { "RX_WS", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
                 { "RX_SCK", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO, PinIOMode.DigitalPushPullOutput} },
-                { "RX_SD", new List<PinIOMode>(){PinIOMode.DigitalPushPullOutput} },
+                { "RX_SD", new List<PinIOMode>(){PinIOMode.DigitalOpenDrainIO} },
                 })
             {
                 string baseName = p.Key;
