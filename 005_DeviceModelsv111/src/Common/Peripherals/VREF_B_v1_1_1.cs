@@ -29,8 +29,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             {
                 string deviceNamePart = DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
-                // The flash-size part is compared exactly and case-sensitively; sizes other than
-                // 7, 6 and 4 leave no pin assigned. Example: a size part of "6" gives P0.9.
+                // The pin-count part is compared exactly and case-sensitively; codes other than
+                // 7, 6 and 4 leave no pin assigned. Example: a pin-count part of "6" gives P0.9.
                 if (String.Equals(deviceNamePart, "7"))
                 {
                     VrefPinPosition = new PinPosition(0, 12); // P0.12
@@ -48,7 +48,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             {
                 DeviceStringParser.GetDeviceNamePart(deviceName, DeviceStringPart.PinCount);
 
-                // On this family the reference is always on P0.0 whatever the flash size.
+                // On this family the reference is always on P0.0 whatever the pin count.
                 VrefPinPosition = new PinPosition(0, 0); // P0.0
             }
         }
