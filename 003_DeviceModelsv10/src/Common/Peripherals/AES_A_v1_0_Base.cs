@@ -20,7 +20,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
         /// <summary>
         /// Registers the headers and driver source that generated code for this block compiles
-        /// against; the source file is tied to the 8051 Keil toolchain only.
+        /// against; the source file is built by every toolchain.
         /// </summary>
         public AES_A_v1_0_Base()
             : base()

@@ -369,7 +369,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
         
 		/// <summary>
 		/// These headers and the HAL source file are registered for every device that derives from
-		/// this class; the source is tied to the IAR, Keil and 8051 toolchains shown.
+		/// this class; the source is built by every toolchain.
 		/// </summary>
 		public SSG_A_v1_0_Base()
 		{

@@ -963,7 +963,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 		
 		/// <summary>
 		/// The constructor registers driver-call priorities, the header names to include, and the
-		/// source file to compile for the Keil 8051 toolchain; Revision is set to "A".
+		/// source file to compile for every toolchain; Revision is set to "A".
 		/// </summary>
 		public I2C_A_v1_1_1_Base()
 		{
