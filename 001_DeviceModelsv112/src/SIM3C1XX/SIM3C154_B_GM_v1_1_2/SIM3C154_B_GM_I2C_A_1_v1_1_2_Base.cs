@@ -554,11 +554,11 @@ using DeviceModels.v1_1_2.Common.Peripherals;
 
 			// Signal Definition
 			AddSignal(new Signal(this, "I2C1_SDA"){
-						RequiredIOMode = PinIOMode.AnalogIO});
+						RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 			// Both I2C1 signals are registered with the same required pin mode.
 			AddSignal(new Signal(this, "I2C1_SCL"){
-						RequiredIOMode = PinIOMode.AnalogIO});
+						RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 
 			// Interrupt Definition

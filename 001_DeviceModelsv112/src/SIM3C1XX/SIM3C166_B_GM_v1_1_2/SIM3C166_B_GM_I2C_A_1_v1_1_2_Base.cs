@@ -495,8 +495,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 			
 			// Both I2C lines are registered as digital inputs. The names carry the "I2C1" prefix
 			// used by the interrupt and attributes.
-			AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});		
-			AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});		
+			AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});		
+			AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});		
 
                         // One first-level handler serves the whole peripheral vector. The
                         // second-level handlers below are its sub-sources.

@@ -15,8 +15,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_I2C_0";
             // Both bus pins are registered with push-pull as their required IO mode.
-            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
-            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             // One first-level vector serves the whole peripheral; the second-level handlers added
             // below share it and are told apart by their pending and enabled checks.
             FirstLevelInterruptHandler SIM3L136_C_GM_I2C_A_0_v1_1_2_Base_i = new FirstLevelInterruptHandler(this);

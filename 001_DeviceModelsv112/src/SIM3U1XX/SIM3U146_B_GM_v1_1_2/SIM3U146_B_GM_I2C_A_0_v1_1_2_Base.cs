@@ -498,12 +498,12 @@ using ApplicationBuilder.Model;
 			    // Each pin sits in its own block so the variable name can be reused; both pins
 			    // require push-pull mode.
 			    var inst_Signal = new Signal(this, "I2C0_SDA");
-				inst_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);
 			}
 			 {
 			    var inst_Signal = new Signal(this, "I2C0_SCL");
-				inst_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);
 			}
 			// One top-level handler stands for the peripheral's single interrupt line; each source

@@ -408,8 +408,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 
             // Both bus lines are registered with the same required pin mode; the pin assigned to
             // each must support it.
-            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
             // A single top-level handler serves the whole peripheral. Its sub-handlers below are
             // told apart at run time by the pending and enabled check functions given to each.

@@ -434,8 +434,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 			this.BasePtrAddress = "SI32_I2C_0";
 
 			// Both I2C signals are registered with Analog as the required IO mode.
-			this.AddSignal(new Signal(this, "I2C0_SDA"){RequiredIOMode = PinIOMode.AnalogIO});
-			this.AddSignal(new Signal(this, "I2C0_SCL"){RequiredIOMode = PinIOMode.AnalogIO});
+			this.AddSignal(new Signal(this, "I2C0_SDA"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+			this.AddSignal(new Signal(this, "I2C0_SCL"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 			// One first-level handler named I2C0 covers the whole peripheral; each interrupt
 			// source below becomes a second-level handler under it, added in the order written.

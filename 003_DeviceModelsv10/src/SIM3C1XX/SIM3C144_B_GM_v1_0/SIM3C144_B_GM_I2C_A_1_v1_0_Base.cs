@@ -34,8 +34,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
     
             // Both bus lines ask for the same IO mode; a pin assignment in any other mode would
             // conflict with this requirement.
-            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             
             // The one vector for the whole peripheral; the ten sources below all hang off it, so
             // they share "I2C1_IRQHandler".

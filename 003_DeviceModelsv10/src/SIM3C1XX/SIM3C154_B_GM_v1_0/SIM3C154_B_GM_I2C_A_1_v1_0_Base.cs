@@ -545,11 +545,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
 
 			// Signal Definition
 			AddSignal(new Signal(this, "I2C1_SDA"){
-						RequiredIOMode = PinIOMode.AnalogIO});
+						RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 			// Both I2C1 signals are registered with the same required pin mode.
 			AddSignal(new Signal(this, "I2C1_SCL"){
-						RequiredIOMode = PinIOMode.AnalogIO});
+						RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
 
 			// Interrupt Definition

@@ -132,10 +132,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
       BasePtrAddress = "SI32_I2C_1";
     
       // Signals Information.
-      AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
       // Both pins ask for push-pull output mode. The pin assignment logic reads RequiredIOMode
       // from these signals.
-      AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+      AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
     
       // First Level Interrupts Information.
       FirstLevelInterruptHandler firstLevel = new FirstLevelInterruptHandler(this);

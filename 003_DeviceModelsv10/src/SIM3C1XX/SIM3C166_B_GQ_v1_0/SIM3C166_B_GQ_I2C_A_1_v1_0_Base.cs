@@ -565,11 +565,11 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GQ_v1_0
 			// Both bus lines need push-pull mode for whatever consumes RequiredIOMode.
 			AddSignal(new Signal(this, "I2C1_SDA")
 			{
-				RequiredIOMode = PinIOMode.DigitalPushPullOutput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 			AddSignal(new Signal(this, "I2C1_SCL")
 			{
-				RequiredIOMode = PinIOMode.DigitalPushPullOutput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 			});
 
 

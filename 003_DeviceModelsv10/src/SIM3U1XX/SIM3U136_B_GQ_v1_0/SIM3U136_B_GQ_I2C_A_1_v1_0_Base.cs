@@ -520,8 +520,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
       // SI32_I2C_A_ functions, and only this pointer selects channel 1.
       this.BasePtrAddress = "SI32_I2C_1";
       // Both bus lines are added with the Output pin mode required.
-      this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-      this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+      this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
       #region I2C1_IRQHandler
 

@@ -34,11 +34,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 			////Signals
 			AddSignal(new Signal(this, "I2C0_SDA")
 			{
-				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 			});
 			AddSignal(new Signal(this, "I2C0_SCL")
 			{
-				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
 			});
 			
 			////Interrupts

@@ -571,10 +571,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
       // Both bus pins are declared with a required push-pull mode. A subclass turns them into
       // concrete signals through ExpandBaseSignals.
       signal = new Signal(this, "I2C1_SDA");
-      signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+      signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
       this.AddSignal(signal);
       signal = new Signal(this, "I2C1_SCL");
-      signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+      signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
       this.AddSignal(signal);
       // One first-level entry, named "I2C1" with vector function I2C1_IRQHandler, owns all ten
       // sources as second-level handlers.

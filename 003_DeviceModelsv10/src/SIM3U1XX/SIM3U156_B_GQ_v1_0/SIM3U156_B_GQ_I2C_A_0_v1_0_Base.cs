@@ -683,11 +683,11 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 			// push-pull mode as declared here.
 			AddSignal(new Signal(this, "I2C0_SDA")
 				{
-					RequiredIOMode = PinIOMode.DigitalPushPullOutput
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 				});
 			AddSignal(new Signal(this, "I2C0_SCL")
 				{
-					RequiredIOMode = PinIOMode.DigitalPushPullOutput
+					RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 				});
 			#region Interrupt Handlers
 			// A single vector function, I2C0_IRQHandler, is shared by all ten sources below. Each

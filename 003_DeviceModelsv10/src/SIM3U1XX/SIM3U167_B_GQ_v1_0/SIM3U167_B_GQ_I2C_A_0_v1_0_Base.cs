@@ -310,12 +310,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
 			{
 			   // SDA and SCL are both declared with a PushPull pin mode requirement.
 			   Signal signal = new Signal(this, "I2C0_SDA");
-			   signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+			   signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			   this.AddSignal( signal );
 			}
 			{
 			   Signal signal = new Signal(this, "I2C0_SCL");
-			   signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+			   signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			   this.AddSignal( signal );
 			}
 			// One first-level handler, I2C0_IRQHandler, fans out to the ten second-level sources

@@ -505,12 +505,12 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 			    // Each pin sits in its own block so the variable name can be reused; both pins
 			    // require push-pull mode.
 			    var inst_Signal = new Signal(this, "I2C0_SDA");
-				inst_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);
 			}
 			 {
 			    var inst_Signal = new Signal(this, "I2C0_SCL");
-				inst_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);
 			}
 			// One top-level handler stands for the peripheral's single interrupt line; each source

@@ -424,8 +424,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 			BasePtrAddress = "SI32_I2C_0";
 			// Both I2C pins are registered as input-only signals under the names the pin
 			// configuration looks up.
-			AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-			AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			
 			// One first-level handler, the I2C0 vector, dispatches to the second-level handlers
 			// added below.

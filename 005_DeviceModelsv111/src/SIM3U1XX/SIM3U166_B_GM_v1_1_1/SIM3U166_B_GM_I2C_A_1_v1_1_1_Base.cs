@@ -626,11 +626,11 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
             // constructor has run.
             AddSignal(new Signal(this, "I2C1_SDA")
                 {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
                 });
             AddSignal(new Signal(this, "I2C1_SCL")
                 {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
                 });
 
 	    // A single first-level handler, I2C1_IRQHandler, serves all ten sources. It dispatches to

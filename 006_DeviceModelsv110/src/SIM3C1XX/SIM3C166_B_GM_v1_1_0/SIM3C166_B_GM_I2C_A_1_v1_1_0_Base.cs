@@ -626,11 +626,11 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             // constructor has run.
             AddSignal(new Signal(this, "I2C1_SDA")
                 {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
                 });
             AddSignal(new Signal(this, "I2C1_SCL")
                 {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
                 });
 
 	    // A single first-level handler, I2C1_IRQHandler, serves all ten sources. It dispatches to

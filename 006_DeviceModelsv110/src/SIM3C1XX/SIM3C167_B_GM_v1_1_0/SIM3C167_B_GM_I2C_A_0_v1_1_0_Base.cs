@@ -308,12 +308,12 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 			{
 			   // SDA and SCL are both declared with a PushPull pin mode requirement.
 			   Signal signal = new Signal(this, "I2C0_SDA");
-			   signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+			   signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			   this.AddSignal( signal );
 			}
 			{
 			   Signal signal = new Signal(this, "I2C0_SCL");
-			   signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+			   signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			   this.AddSignal( signal );
 			}
 			// One first-level handler, I2C0_IRQHandler, fans out to the ten second-level sources

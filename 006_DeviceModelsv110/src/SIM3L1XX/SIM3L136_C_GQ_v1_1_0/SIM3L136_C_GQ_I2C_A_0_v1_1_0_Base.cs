@@ -506,8 +506,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 			BasePtrAddress = "SI32_I2C_0";
 			
 			//Signals.
-            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "I2C0_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "I2C0_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             
 			//Interrupt Handles.
             var firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
