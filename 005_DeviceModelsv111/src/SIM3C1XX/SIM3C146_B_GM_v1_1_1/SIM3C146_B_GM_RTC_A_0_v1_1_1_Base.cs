@@ -194,7 +194,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
 			Priority = 0;
 			Revision = "A";
 			// The RTC0_OUT pin must be in analog mode.
-			AddSignal(new Signal(this, "RTC0_OUT"){RequiredIOMode = PinIOMode.AnalogIO});
+			AddSignal(new Signal(this, "RTC0_OUT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			FirstLevelInterruptHandler handler_0 = new FirstLevelInterruptHandler(this)
 			{
 				Name = "RTC0ALRM",
