@@ -39,7 +39,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
                 // The CT signal is built separately only so its pin can be given a required IO
                 // mode before it is registered.
                 var sig = new Signal(this, "TIMER0_CT");
-                sig.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO;
+                sig.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
                 AddSignal(sig);
             }
 

@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             BasePtrAddress = "SI32_TIMER_1";
             AddSignal(new Signal(this, "TIMER1_EX"));
             // TIMER1_CT requires analog-input pin mode; TIMER1_EX sets no mode requirement here.
-            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             FirstLevelInterruptHandler fli_0 = new FirstLevelInterruptHandler(this);
             fli_0.Name = "TIMER1L";
