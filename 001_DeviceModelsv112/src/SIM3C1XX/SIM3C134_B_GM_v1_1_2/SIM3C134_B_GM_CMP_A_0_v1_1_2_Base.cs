@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		/// Both pin enums are marked as inputs with IO-mode validation. IsSkipped is set, so the
 		/// pin is probably left out unless a member's attribute overrides it.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{	
 			/// <summary>
@@ -72,7 +72,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			Voltage_at_VIOHD_4	
 		};
 	
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{	
 			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB1.3", true)]

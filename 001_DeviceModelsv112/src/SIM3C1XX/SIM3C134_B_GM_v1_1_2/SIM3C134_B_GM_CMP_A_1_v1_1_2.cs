@@ -442,11 +442,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             // assignment to a pin in another mode.
             AddSignal(new Signal(this, "CMP1_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "CMP1_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             FirstLevelInterruptHandler _intHandler = new FirstLevelInterruptHandler(this);
             _intHandler.Name = "CMP1";

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
         private string _Falling_Edge_Interrupt_Handler;
         private bool _Rising_Edge_Interrupt_Enable;
         private string _Rising_Edge_Interrupt_Handler;
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum {
             /// <summary>
             /// Only the first member of each input enum has the final flag set to true, and as the
@@ -93,7 +93,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
         
         
         
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.2", true)]
             [Description("PB2.2")]
@@ -283,8 +283,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
             
             this.BasePtrAddress = "SI32_CMP_0";
             // Both comparator signals require ADC input/output mode on the pin they are routed to.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             // A single CMP0 IRQ entry point dispatches to the falling- and rising-edge
             // second-level handlers registered below.

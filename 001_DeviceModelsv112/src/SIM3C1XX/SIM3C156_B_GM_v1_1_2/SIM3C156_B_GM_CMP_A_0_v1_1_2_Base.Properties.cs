@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
     /// <summary>
     /// Entries with an empty pin string select internal sources and name no package pin.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Negative_Input_Enum
     {
       /// <summary>
@@ -237,7 +237,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
       VREF = 7, // "VREF"
     }
 
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Positive_Input_Enum
     {
       /// <summary>

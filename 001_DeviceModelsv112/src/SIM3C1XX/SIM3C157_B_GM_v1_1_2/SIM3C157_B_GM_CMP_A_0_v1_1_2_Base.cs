@@ -386,10 +386,10 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_0";
 
             // This peripheral can use these pins and signals.
-            AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // Both signals require analog mode, which matches the analog role declared in the
             // peripheral info.
-            AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
             // ============================================================================
             // CMP_A First-Level Interrupt Handlers

@@ -220,12 +220,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             // set to analog.
             this.AddSignal(new Signal(this, "CMP1_A")
                 {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
 
             this.AddSignal(new Signal(this, "CMP1_S")
                 {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
 
             // One first-level handler, CMP1_IRQHandler, serves both edges; the second-level

@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 				/// emitted for it; only the first member passes true as the last argument, and
 				/// members with an empty pin name select internal sources with no package pin.
 				/// </summary>
-				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 									[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.11", true)]
@@ -93,7 +93,7 @@ Voltage_at_VIOHD_4
 				/// Same layout as the positive mux: eight port pins, then internal sources with an
 				/// empty pin name.
 				/// </summary>
-				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+				[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 									[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true)]
@@ -310,8 +310,8 @@ VREF
 			BasePtrAddress = "SI32_CMP_0";
 													// Both comparator signals require analog IO mode on
 													// whatever pin they are routed to.
-													AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.AnalogIO});
-									AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.AnalogIO});
+													AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+									AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
 			// A single first-level handler, CMP0_IRQHandler, serves both edge interrupts; the
 			// second-level handlers are told apart by their pending and enabled check functions.

@@ -150,7 +150,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
 
         #region Enums
 
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             VBAT,
         };
 
-        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true, IOMode=PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -213,8 +213,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             // Both comparator signals require Input mode. The derived constructor expands them
             // after this constructor has run.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // The name "CMP1" must match the first argument of the
             // AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attributes

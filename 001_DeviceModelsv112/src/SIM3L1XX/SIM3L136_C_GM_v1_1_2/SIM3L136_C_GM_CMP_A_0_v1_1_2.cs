@@ -140,7 +140,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
         /// and the pin. The first member is flagged true and is the default value of the enum
         /// field.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.0", true)]
@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             Analog_LDO_Output,
         }
 
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.1", true)]
@@ -333,10 +333,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
             // Signals
 
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Both comparator signals require an analog input mode on whatever pin they are routed
             // to.
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // First level interrupt handlers
 
             var isr = new FirstLevelInterruptHandler(this) { Name = "CMP0", Function = "CMP0_IRQHandler"};

@@ -210,7 +210,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 		/// Input pins are validated against input mode; the flags mark these selections as ones
 		/// that are skipped.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 
@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 
 		}
 
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 

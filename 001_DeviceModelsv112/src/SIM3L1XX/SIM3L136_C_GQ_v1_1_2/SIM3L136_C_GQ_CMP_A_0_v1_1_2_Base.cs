@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
     public abstract class SIM3L136_C_GQ_CMP_A_0_v1_1_2_Base : CMP_A_v1_1_2
     {
         #region Enumeration Definition
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,IsSkipped=true,ValidateIsSkipped=true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO,ValidateIOMode=true,IsSkipped=true,ValidateIsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.1", true)]
@@ -54,7 +54,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             [Description("VBAT")]
             VBAT,
         }
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput,ValidateIOMode=true,IsSkipped=true,ValidateIsSkipped=true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO,ValidateIOMode=true,IsSkipped=true,ValidateIsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.0", true)]
@@ -260,8 +260,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this) { Name = @"CMP0", Function = @"CMP0_IRQHandler" };
             InterruptHandler handler = new InterruptHandler(@"Falling Edge Interrupt", @"CMP0_falling_edge_handler", false);
             handler.AddPendingCheckFunction("SI32_CMP_A_is_falling_edge_interrupt_pending");

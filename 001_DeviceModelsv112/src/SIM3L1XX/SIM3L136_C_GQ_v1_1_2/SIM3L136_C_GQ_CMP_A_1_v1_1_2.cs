@@ -29,7 +29,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		/// IsSkipped with ValidateIsSkipped means a chosen pin must be marked skipped in the pin
 		/// setup, and ValidateIOMode checks the pin's mode against Input.
 		/// </summary>
-		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
+		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
 										 ValidateIOMode = true,
 										 ValidateIsSkipped = true,
 										 IsSkipped = true)]
@@ -104,7 +104,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 			  isDefault: false)]
 			Analog_LDO_Output
 		};
-		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
+		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
 										 ValidateIOMode = true,
 										 ValidateIsSkipped = true,
 										 IsSkipped = true)]
@@ -365,11 +365,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 			// up as analog.
 			AddSignal(new Signal( this, "CMP1_A" )
 			{				
-				RequiredIOMode = PinIOMode.AnalogIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal( this, "CMP1_S" )
 			{				
-				RequiredIOMode = PinIOMode.AnalogIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			
 			// The top-level handler is the CMP1 vector; the falling and rising edge handlers below

@@ -323,8 +323,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			BasePtrAddress = "SI32_CMP_0";
 			// Both comparator signals require analog I/O mode. A pin routed to them in any other
 			// mode fails validation.
-			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
             // There is one first-level handler, CMP0_IRQHandler. It dispatches to both edge
             // handlers below through their pending and enabled checks.

@@ -40,7 +40,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         /// The pin enum marks the choice as analog-disabled and skipped for digital IO and asks the
         /// tool to check both.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum {
             /// <summary>
             /// Only the first member passes true as the last argument; it is also the default value
@@ -140,7 +140,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         /// <summary>
         /// Same pin rules as the positive input, applied to the negative multiplexer.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum {
             [Description("PB0.1")]
             [AppBuilderPin("SI32_CMP_A_select_negative_input",
@@ -271,9 +271,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
             //==============================
             // Signal Creation
             //==============================
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Both signals require analog IO mode, matching the analog pin selections above.
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             //==============================
             // Interrupt Creation

@@ -13,7 +13,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 				/// Each member maps one choice to a select function, a mux value constant and a pin
 				/// label; internal sources have an empty label and so claim no package pin.
 				/// </summary>
-				[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+				[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -63,7 +63,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 			VBAT
 		}
 		
-		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>
@@ -354,10 +354,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
 			// Both comparator signals need an analog-mode pin.
 			Signal _CMP0_A_Signal = new Signal(this, "CMP0_A");
-			_CMP0_A_Signal.RequiredIOMode = PinIOMode.AnalogIO;
+			_CMP0_A_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			AddSignal(_CMP0_A_Signal);
 			Signal _CMP0_S_Signal = new Signal(this, "CMP0_S");
-			_CMP0_S_Signal.RequiredIOMode = PinIOMode.AnalogIO;
+			_CMP0_S_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			AddSignal(_CMP0_S_Signal);
 			// A single CMP0_IRQHandler vector services both edge interrupts, and each second-level
 			// handler is picked out by its pending and enabled check functions.

@@ -69,7 +69,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 		/// inputs carry a port pin label; the VREF Pin and VBAT members have none. Only PB0.2
 		/// passes true as the last argument.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -123,7 +123,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 			}
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>

@@ -145,7 +145,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
         /// IsSkipped with validation set means pins picked here are expected to be skipped by the
         /// port configuration rather than driven digitally.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -187,7 +187,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             Analog_LDO_Output,            
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -281,11 +281,11 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
             // Both comparator signals need the pin in input mode.
             Signal Input_Signal0 = new Signal(this, "CMP0_A");
-            Input_Signal0.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+            Input_Signal0.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(Input_Signal0);
 
             Signal Input_Signal1 = new Signal(this, "CMP0_S");
-            Input_Signal1.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+            Input_Signal1.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(Input_Signal1);
 
             #endregion

@@ -324,8 +324,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             FirstLevelInterruptHandler flih;
             InterruptHandler ih;

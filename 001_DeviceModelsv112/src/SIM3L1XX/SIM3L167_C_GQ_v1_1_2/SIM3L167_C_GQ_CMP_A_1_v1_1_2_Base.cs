@@ -42,7 +42,7 @@ private string _Rising_Edge_Interrupt_Handler;
         /// Choices are validated as input pins; the attribute also sets IsSkipped, so a rename or
         /// value change here affects pin checks.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -166,7 +166,7 @@ private string _Rising_Edge_Interrupt_Handler;
         /// <summary>
         /// Same validation as the positive input list, applied to the negative input choices.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -437,8 +437,8 @@ Rising_Edge_Interrupt_Handler = stateObject.Rising_Edge_Interrupt_Handler;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
 			// Both comparator signals need analog pin mode.
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
-			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			// CMP1_IRQHandler is the single vector for CMP1. The edge handlers below are attached
 			// to it as second-level handlers.
 			ApplicationBuilder.Model.FirstLevelInterruptHandler firstLevelInterruptHandler = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

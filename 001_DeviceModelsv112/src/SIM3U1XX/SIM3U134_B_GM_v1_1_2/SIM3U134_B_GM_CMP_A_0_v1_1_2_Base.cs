@@ -333,11 +333,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
             // on the input enums.
             this.AddSignal(new Signal(this, "CMP0_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             this.AddSignal(new Signal(this, "CMP0_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
 
             // The first-level handler named "CMP0" groups the edge handlers; the "CMP0" argument

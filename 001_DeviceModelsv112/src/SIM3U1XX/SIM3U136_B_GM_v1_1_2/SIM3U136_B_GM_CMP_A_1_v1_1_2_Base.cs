@@ -18,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 
         // Positive Input Selection
         #region Positive Input Enum
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -98,7 +98,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
         // Negative Input Selection
         #region Negative Input Enum
 
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -318,7 +318,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             // One signal needs an analog pin and the other a digital pin; the pin checks use these
             // modes.
-            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this) { Name = "CMP1", Function = "CMP1_IRQHandler" };
             // The false argument is the same for both edge handlers, so they start alike.

@@ -47,7 +47,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// Relevant to all peripherals that have IO connections.
         /// Specifies which pins can currently be selected for each IO connection.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -100,7 +100,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         /// Relevant to all peripherals that have IO connections.
         /// Specifies which pins can currently be selected for each IO connection.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -377,11 +377,11 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             // analog.
             AddSignal(new Signal(this, "CMP1_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "CMP1_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             #endregion

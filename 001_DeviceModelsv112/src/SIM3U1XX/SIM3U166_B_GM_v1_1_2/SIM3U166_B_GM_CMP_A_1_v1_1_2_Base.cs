@@ -360,7 +360,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// IsSkipped and ValidateIsSkipped are set, and IOMode is Disabled, so pin IO-mode checks
         /// for these input selections are set up differently from the signals' push-pull mode.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -397,7 +397,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             VREF,
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>

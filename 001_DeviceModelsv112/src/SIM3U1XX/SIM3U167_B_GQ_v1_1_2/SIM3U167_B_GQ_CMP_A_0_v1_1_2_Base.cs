@@ -64,7 +64,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         /// Voltage_at_VIOHD_4 = 14. Saved settings hold these numbers, so reordering or renumbering
         /// members changes what an existing project loads.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
             public enum Inputs_Positive_Input_Enum
             {
                 /// <summary>
@@ -109,7 +109,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             /// Same layout as the positive list: PB2_12 = 0 up to VREF = 9, with 8 and 9 internal
             /// and tied to no pin.
             /// </summary>
-            [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+            [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
             public enum Inputs_Negative_Input_Enum
             {
                 [AppBuilderPin("SI32_CMP_A_select_negative_input","SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true), Description("PB2.12")]

@@ -21,7 +21,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
         /// The attribute marks these choices as needing no pin IO mode and as skipped, so picking
         /// an input does not itself claim a pin here.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
 			/// <summary>
@@ -82,7 +82,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             }
         }
         
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
 			[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.2", true), Description("PB2.2")]
@@ -264,8 +264,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             // Names the peripheral instance that generated calls act on.
             this.BasePtrAddress = "SI32_CMP_0";
             // Add signals
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Define interrupt handlers
             FirstLevelInterruptHandler handler;
             InterruptHandler sec_handler;

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
         /// passes the I/O mode and skip checks; the signals added in the constructor are the ones
         /// that demand analog mode.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -64,7 +64,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             Voltage_at_VIOHD_4,
         }
 
-        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -296,8 +296,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             this.BasePtrAddress = "SI32_CMP_0";
             
             // Both comparator signals require analog I/O mode on whatever pin they are routed to.
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One first-level handler, CMP0_IRQHandler, dispatches to two second-level handlers;
             // each second-level handler names its pending, enabled, enable and disable functions.

@@ -52,7 +52,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -132,7 +132,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             }
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -310,8 +310,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             BasePtrAddress = "SI32_CMP_0";
             
             // Both comparator signals require analog IO mode on whatever pin they are mapped to.
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             // The name "CMP0" ties this vector to the interrupt attributes on the enable and
             // handler properties.

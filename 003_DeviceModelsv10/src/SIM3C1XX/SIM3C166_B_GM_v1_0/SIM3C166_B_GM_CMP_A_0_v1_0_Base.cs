@@ -231,7 +231,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// constant, a count of 1, the pin name and a default flag. Here only PB2_2 is flagged
         /// true.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB2.2")]
@@ -268,7 +268,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
         /// In this enum only PB2_3 carries the true default flag. The enum value is an index, not
         /// the mux setting, which comes from the constant name.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]

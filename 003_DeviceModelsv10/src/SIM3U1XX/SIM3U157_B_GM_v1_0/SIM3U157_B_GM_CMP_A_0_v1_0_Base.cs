@@ -302,8 +302,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
 
             // This name is used as the peripheral base pointer when code is generated.
             BasePtrAddress = "SI32_CMP_0";
-            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO});
-            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             #endregion
 
             #region Add First Level Interrupt Handlers

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         
         // Enums
         
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum : int
         {
             /// <summary>
@@ -92,7 +92,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
         /// <summary>
         /// The negative input uses the same pin validation flags as the positive one.
         /// </summary>
-        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIsSkipped=true,IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true,IOMode=PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum : int
         {
             /// <summary>
@@ -333,12 +333,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             // Both comparator signals require analog mode.
             this.AddSignal(new Signal(this, "CMP1_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO 
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput 
             });
 
             this.AddSignal(new Signal(this, "CMP1_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO 
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput 
             });
 
             FirstLevelInterruptHandler interruptHandler;

@@ -22,7 +22,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
         /// The pin enum attribute tells the pin checker how to treat these inputs; entries with an
         /// empty pin name select internal sources rather than package pins.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Negative_Input_Enum
         {
             /// <summary>
@@ -45,7 +45,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN9_VALUE", 1, "")]
             VREF = 4,
         }
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>

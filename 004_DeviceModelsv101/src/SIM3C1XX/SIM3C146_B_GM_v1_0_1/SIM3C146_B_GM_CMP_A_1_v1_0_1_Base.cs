@@ -38,7 +38,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
         /// Each member maps to a mux value passed to the select function; the enum's integer values
         /// are persisted, so they must not be renumbered.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode= PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode= PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum 
         {
             /// <summary>
@@ -119,7 +119,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
             }
         }
 
-        [PinEnum(ValidateIOMode=true, IOMode= PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode= PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum 
         {
             /// <summary>
@@ -301,9 +301,9 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
             
             // Both comparator signals require analog pin mode; the pin enums below skip IO-mode
             // checks for their own selections.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A" ){RequiredIOMode= PinIOMode.AnalogIO});
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A" ){RequiredIOMode= PinIOMode.DigitalPushPullOutput});
             
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S" ){RequiredIOMode= PinIOMode.AnalogIO});
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S" ){RequiredIOMode= PinIOMode.DigitalPushPullOutput});
             FirstLevelInterruptHandler firstLevelInterruptHandler;
             firstLevelInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelInterruptHandler.Name = "CMP1";

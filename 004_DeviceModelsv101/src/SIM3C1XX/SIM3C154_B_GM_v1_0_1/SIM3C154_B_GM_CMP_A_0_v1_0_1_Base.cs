@@ -28,7 +28,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
         /// <summary>
         /// Every choice in this enum is checked against a pin that is disabled and skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
 			/// <summary>
@@ -92,7 +92,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             }
         }
 
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
 			/// <summary>
@@ -261,10 +261,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             BasePtrAddress = "SI32_CMP_0";
 			// Both comparator signals need their pins in analog mode.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") {
-				RequiredIOMode = PinIOMode.AnalogIO,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") {
-				RequiredIOMode = PinIOMode.AnalogIO,
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});
 
 			// A single first-level handler, CMP0_IRQHandler, dispatches to both edge handlers

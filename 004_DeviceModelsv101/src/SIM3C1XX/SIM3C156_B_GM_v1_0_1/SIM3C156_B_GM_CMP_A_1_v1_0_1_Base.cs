@@ -18,8 +18,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 			this.BasePtrAddress = "SI32_CMP_1";
 			// Both comparator signals require analog pin mode, so a pin routed to them must be
 			// configured as analog.
-			this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
-			this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO });
+			this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler h;
 			InterruptHandler sh;
 			// One first-level handler, CMP1_IRQHandler, dispatches to the falling and rising edge

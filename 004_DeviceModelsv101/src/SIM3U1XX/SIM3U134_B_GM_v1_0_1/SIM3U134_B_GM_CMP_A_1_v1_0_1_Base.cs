@@ -28,10 +28,10 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
             BasePtrAddress = "SI32_CMP_1";
 
             // Add All Signals
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Both comparator pins must run in analog mode. The pin enums check the same mode
             // through PinEnum.
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO }); 
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput }); 
 
             // Add First Level Interrupt Handler
             FirstLevelInterruptHandler fli0 = new FirstLevelInterruptHandler(this);

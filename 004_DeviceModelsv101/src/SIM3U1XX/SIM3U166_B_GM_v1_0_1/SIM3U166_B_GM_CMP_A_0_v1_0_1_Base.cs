@@ -71,7 +71,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
         /// </summary>
         [PinEnum(
             ValidateIOMode= true,
-            IOMode= PinIOMode.DigitalOpenDrainInput,
+            IOMode= PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
@@ -134,7 +134,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
         /// </summary>
         [PinEnum(
             ValidateIOMode = true,
-            IOMode = PinIOMode.DigitalOpenDrainInput,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum

@@ -271,9 +271,9 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
             this.BasePtrAddress = "SI32_CMP_1";
             // Both comparator signals must be routed in analog IO mode.
             this.AddSignal(new Signal(this, "CMP1_A") {
-                        RequiredIOMode = PinIOMode.AnalogIO});
+                        RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "CMP1_S") {
-                        RequiredIOMode = PinIOMode.AnalogIO});
+                        RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             // One first-level vector, CMP1_IRQHandler, serves both edges. The generated handler
             // checks each second-level source with its pending and enabled functions before
             // dispatching it.

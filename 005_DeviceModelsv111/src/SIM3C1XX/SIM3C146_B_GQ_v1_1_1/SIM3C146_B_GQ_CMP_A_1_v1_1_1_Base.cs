@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
         /// selecting the member emits. Members with an empty pin string are internal sources that
         /// claim no package pin.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -149,7 +149,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
         /// The negative-input list follows the same scheme as the positive one. Its first member,
         /// PB2_2, is the default and the only one marked true.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [ApplicationBuilder.Model.AppBuilderPin("SI32_CMP_A_select_negative_input",
@@ -524,8 +524,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             #region Create signals
             // Both comparator signals require analog IO mode. The input enums, by contrast, are
             // marked for digital mode validation.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 
             #endregion
 

@@ -59,8 +59,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 			base.BasePtrAddress = "SI32_CMP_1";
 // Both comparator signals require analog input mode, so any pin they are routed to is held to that
 // mode.
-base.AddSignal(new Signal(this, "CMP1_A") {RequiredIOMode = PinIOMode.AnalogIO});
-base.AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.AnalogIO});
+base.AddSignal(new Signal(this, "CMP1_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+base.AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			#region First Level Interrupt Handler: CMP1
 										// One first level handler, CMP1_IRQHandler, is shared by
 										// two second level handlers, one per edge. The names
@@ -120,7 +120,7 @@ base.AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.AnalogIO})
 		/// The enum values are saved as numbers in the state object. Renumbering or reordering
 		/// members changes how existing saved configurations load.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 		[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]
@@ -185,7 +185,7 @@ base.AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.AnalogIO})
 			}
 		}
 
-		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 		[AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.2", true)]

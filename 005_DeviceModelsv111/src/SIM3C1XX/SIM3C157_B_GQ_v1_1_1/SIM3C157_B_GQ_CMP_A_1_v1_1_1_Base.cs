@@ -29,7 +29,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
         /// Both input enums are persisted by member name through the data contract, so renaming or
         /// removing a member breaks loading saved projects that used it.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum {
             /// <summary>
             /// Each member maps to one mux value; the last argument is true only for the first
@@ -84,7 +84,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
             [System.ComponentModel.Description("Voltage at VIOHD / 4")]
             Voltage_at_VIOHD_4,
         }
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum {
             [AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB2.12", true)]
             [System.ComponentModel.Description("PB2.12")]
@@ -279,8 +279,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GQ_v1_1_1
             
             // Both comparator signals require input mode, matching the pins selectable in the
             // input enums.
-            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             
             

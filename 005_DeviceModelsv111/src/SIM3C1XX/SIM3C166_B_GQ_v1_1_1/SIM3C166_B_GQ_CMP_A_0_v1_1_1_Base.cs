@@ -48,7 +48,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
     /// Each member maps to a value of one positive-input selection call; the pin attribute checks
     /// the routed pin is configured as an input.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Positive_Input_Enum
     {
       /// <summary>
@@ -111,7 +111,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
       Voltage_at_VIOHD_4
     }
 
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Negative_Input_Enum
     {
       /// <summary>
@@ -352,8 +352,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
           this.BasePtrAddress = "SI32_CMP_0";
           // Both comparator signals require analog pin mode, while the input enums validate the
           // input mode.
-          this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-          this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+          this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+          this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
           // One first-level vector "CMP0_IRQHandler" dispatches to the two edge handlers added
           // below.
           FirstLevelInterruptHandler firstLevelInterrupt0 = new FirstLevelInterruptHandler(this) 

@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 		/// Each member names the selection function, the mode value passed to it and the pin it
 		/// claims; the last argument is true only on the first member.
 		/// </summary>
-		[PinEnum(IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
+		[PinEnum(IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
 		public enum Inputs_Positive_Input_Enum {
 			/// <summary>
 			/// PB0.0
@@ -102,7 +102,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 				RaisePropertyChanged(Inputs_Negative_Input_Name);
 			}}
 		}
-		[PinEnum(IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
+		[PinEnum(IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
 		public enum Inputs_Negative_Input_Enum {
 			/// <summary>
 			/// PB0.1
@@ -263,8 +263,8 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_CMP_0";
 			// Both comparator signals must be on input pins.
-			this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-			this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// One top-level handler, CMP0_IRQHandler, serves both edge interrupts; the pending and
 			// enabled check functions decide which edge handler runs.
 			FirstLevelInterruptHandler firstLevelInterruptHandler_CMP0_IRQHandler = new FirstLevelInterruptHandler(this);

@@ -180,7 +180,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 		/// Values 0 to 6 are stored in saved projects, so reordering or renumbering members would
 		/// change what older projects load.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]public enum Inputs_Negative_Input_Enum		{
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]public enum Inputs_Negative_Input_Enum		{
 			[Description("PB0.2")][AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN0_VALUE", 1, "PB0.2", true)] PB0_2 = 0 ,
 			[Description("PB1.3")][AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN2_VALUE", 1, "PB1.3", false)] PB1_3 = 1 ,
 			[Description("PB1.10")][AppBuilderPin("SI32_CMP_A_select_negative_input", "SI32_CMP_A_MODE_NMUX_CMPNN3_VALUE", 1, "PB1.10", false)] PB1_10 = 2 ,
@@ -197,7 +197,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 		/// PB0_1 is the only member whose last AppBuilderPin argument is true, and being 0 it is
 		/// also what a new instance starts with.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]public enum Inputs_Positive_Input_Enum		{
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]public enum Inputs_Positive_Input_Enum		{
 			[Description("PB0.1")][AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB0.1", true)] PB0_1 = 0 ,
 			[Description("PB0.9")][AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP1_VALUE", 1, "PB0.9", false)] PB0_9 = 1 ,
 			[Description("PB1.2")][AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP2_VALUE", 1, "PB1.2", false)] PB1_2 = 2 ,

@@ -221,7 +221,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 		/// Only pin-backed choices are validated as inputs; entries with an empty pin name are
 		/// internal sources and occupy no package pin.
 		/// </summary>
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			/// <summary>
@@ -263,7 +263,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 		}
 		#endregion // Inputs_Positive_Input_Enum
 		#region Inputs_Negative_Input_Enum
-		[PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>

@@ -259,7 +259,7 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_1_Base : DeviceModels.v1_1_1.Co
         this.BasePtrAddress = "SI32_CMP_0";
         // The analog signal carries the comparator input; the digital one must sit on a pin in
         // digital mode.
-        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
+        this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
         // One top-level CMP0_IRQHandler serves both edges; it dispatches to the second-level

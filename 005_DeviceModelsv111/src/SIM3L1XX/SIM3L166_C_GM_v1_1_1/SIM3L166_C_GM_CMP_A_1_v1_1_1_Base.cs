@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
         /// Choices that name a pin carry that pin string in the attribute. VREF Pin and VBAT pass
         /// an empty pin string, so they select an internal source with no package pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum : int
         {
             /// <summary>
@@ -57,7 +57,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
             VBAT = 6,
         }
         
-        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum : int
         {
             /// <summary>
@@ -359,12 +359,12 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
             // configured as analog.
             this.AddSignal(new Signal(this, "CMP1_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             
             this.AddSignal(new Signal(this, "CMP1_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             #endregion
             

@@ -212,11 +212,11 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 			// Both comparator signals ask for their pin as a digital input.
 			AddSignal(new Signal(this, "CMP0_A")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,
 			});
 			AddSignal(new Signal(this, "CMP0_S")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,
 			});
 			
 			// One first-level vector, CMP0_IRQHandler, shared by two second-level handlers; the
@@ -256,7 +256,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 		/// PinEnum settings are applied to every member; members whose pin text is empty pick an
 		/// internal source rather than a pin.
 		/// </summary>
-		[ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+		[ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Negative_Input_Enum
 		{
 			/// <summary>
@@ -296,7 +296,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 		/// The order of members sets the stored numeric value, so adding or moving one changes what
 		/// old saved settings load as.
 		/// </summary>
-		[ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+		[ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
 		{
 			[AppBuilderPin("SI32_CMP_A_select_positive_input", "SI32_CMP_A_MODE_PMUX_CMPNP0_VALUE", 1, "PB2.3", true)]

@@ -48,7 +48,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
         /// ordinal 6 but selects CMPNP8. Generated code must use the AppBuilderPin value name,
         /// never the integer. Reordering or inserting members changes those integers.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             /// <summary>
@@ -125,7 +125,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
         /// <summary>
         /// The negative mux also skips codes: PB3_9 is CMPNN5, then VDD jumps to CMPNN8.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB2.2")]
@@ -331,10 +331,10 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 		    BasePtrAddress = "SI32_CMP_0";
 		    
 		    // Add signals that are required by this peripheral
-		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.AnalogIO});
+		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		    // Both signals require analog pins, which matches the PinIOMode.DigitalOpenDrainIO pin enums that
 		    // skip IO-mode checks.
-		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.AnalogIO});
+		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		    
 		    // Add first level interrupt handlers
             FirstLevelInterruptHandler level_1__1 = new FirstLevelInterruptHandler(this);

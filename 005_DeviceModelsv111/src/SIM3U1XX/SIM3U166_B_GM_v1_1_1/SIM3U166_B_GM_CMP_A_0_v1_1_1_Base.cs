@@ -67,7 +67,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
         /// </summary>
         [PinEnum(
             ValidateIOMode= true,
-            IOMode= PinIOMode.DigitalOpenDrainInput,
+            IOMode= PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
@@ -130,7 +130,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
         /// </summary>
         [PinEnum(
             ValidateIOMode = true,
-            IOMode = PinIOMode.DigitalOpenDrainInput,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum

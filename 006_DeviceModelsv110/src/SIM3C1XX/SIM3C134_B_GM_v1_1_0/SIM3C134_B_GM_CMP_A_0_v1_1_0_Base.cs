@@ -290,11 +290,11 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
 			// Both comparator signals need analog I/O mode on whatever pin they are routed to.
 			AddSignal(new Signal(this, "CMP0_A")
 			{
-				RequiredIOMode = PinIOMode.AnalogIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			AddSignal(new Signal(this, "CMP0_S")
 			{
-				RequiredIOMode = PinIOMode.AnalogIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			// One first-level vector, CMP0_IRQHandler, dispatches to the edge handlers by checking
 			// each one's pending function.

@@ -39,7 +39,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
       /// Internal voltage members carry an empty pin name, so only the port-pin members name a
       /// package pin.
       /// </summary>
-      [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Positive_Input_Enum
       {
          /// <summary>
@@ -92,7 +92,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
          [Description("Voltage at VIOHD / 4")]
          Voltage_at_VIOHD_4,
       }
-      [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Negative_Input_Enum
       {
          /// <summary>
@@ -297,8 +297,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
          Revision = "A";
          BasePtrAddress = "SI32_CMP_0";
          // Both comparator signals need pins in analog mode.
-         AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO });
-         AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO });
+         AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          var first = new FirstLevelInterruptHandler(this);
          first.Name = "CMP0";
          first.Function = "CMP0_IRQHandler";

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
       /// Every member of this enum inherits the pin rules given here; the selected pin is checked
       /// to be disabled for I/O and skipped, since the comparator reads it as an analog input.
       /// </summary>
-      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Positive_Input_Enum
       {
         /// <summary>
@@ -145,7 +145,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
       /// The negative mux follows the same pin rules as the positive one, but has only ten choices,
       /// numbered 0 to 9.
       /// </summary>
-      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+      [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Negative_Input_Enum
       {
         /// <summary>

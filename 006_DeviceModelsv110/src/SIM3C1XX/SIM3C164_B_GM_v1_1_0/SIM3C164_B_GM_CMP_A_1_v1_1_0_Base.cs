@@ -325,8 +325,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
             BasePtrAddress = "SI32_CMP_1";
 
             // Both comparator signals need analog pins, as the input enums require.
-            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO });
-            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // One first-level handler, CMP1_IRQHandler, serves both edges; their second-level
             // handlers are told apart by their pending and enabled checks.

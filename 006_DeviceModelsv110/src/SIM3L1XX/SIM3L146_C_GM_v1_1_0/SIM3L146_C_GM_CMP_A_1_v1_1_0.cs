@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
         /// PB0.1 as the default choice, and members with an empty pin name route an internal source
         /// rather than a package pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
         {
             [Description("PB0.1")]
@@ -101,7 +101,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
         /// The negative mux also skips values (1, 4, 6), so the same rule applies: the register
         /// value comes only from the attribute.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Negative_Input_Enum
         {
             [Description("PB0.2")]
@@ -241,11 +241,11 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
             // Create signals
             AddSignal(new Signal(this, "CMP1_A")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "CMP1_S")
             {
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
 
             // Create Interrupts

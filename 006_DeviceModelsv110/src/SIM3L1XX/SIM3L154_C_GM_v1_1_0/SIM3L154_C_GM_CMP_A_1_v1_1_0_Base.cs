@@ -28,10 +28,10 @@ public abstract class SIM3L154_C_GM_CMP_A_1_v1_1_0_Base : DeviceModels.v1_1_0.Co
         this.BasePtrAddress = "SI32_CMP_1";
 
         //  Signals
-        this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.AnalogIO}) ;
+        this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
         // Both signals demand analog pin mode. A pin routed to them in another mode should fail
         // the base class pin checks.
-        this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.AnalogIO}) ;
+        this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
 
         //  First Level Handler Base
         FirstLevelInterruptHandler firstLevelHandler = new FirstLevelInterruptHandler(this)

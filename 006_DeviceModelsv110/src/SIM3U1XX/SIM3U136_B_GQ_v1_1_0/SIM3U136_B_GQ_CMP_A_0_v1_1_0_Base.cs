@@ -280,10 +280,10 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
             this.BasePtrAddress = "SI32_CMP_0";
 
             // Add the signals        
-            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // Both comparator signals require digital input mode, even though the selectable
             // inputs are validated as analog.
-            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Add First Level Interrupt Handler
             FirstLevelInterruptHandler rootHandler7 = new FirstLevelInterruptHandler(this);

@@ -255,8 +255,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
       this.Revision = "A";
       this.BasePtrAddress = "SI32_CMP_0";
       // Both comparator signals need analog pins.
-      this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.AnalogIO } );
-      this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.AnalogIO } );
+      this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+      this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
       FirstLevelInterruptHandler intHandler;
       // One first-level handler named CMP0 dispatches to the two edge handlers, each with its own
       // pending, enabled, enable and disable functions.

@@ -258,7 +258,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 /// No physical pin is reserved with a fixed IO mode for these choices; ValidateIOMode and IsSkipped
 /// are set for the whole enum.
 /// </summary>
-[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 public enum Inputs_Negative_Input_Enum
 {
 	/// <summary>
@@ -309,7 +309,7 @@ public enum Inputs_Negative_Input_Enum
 	VREF,
 }
 
-[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 public enum Inputs_Positive_Input_Enum
 {
 	/// <summary>
