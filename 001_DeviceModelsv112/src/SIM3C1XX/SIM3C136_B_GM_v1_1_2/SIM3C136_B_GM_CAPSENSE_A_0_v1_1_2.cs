@@ -140,7 +140,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
         /// + 1 to SI32_CAPSENSE_A_write_mux, for example PB0_0 = 0 writes "1", PB1_2 = 7 writes
         /// "8", and PB1_11 = 14 writes "15".
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainIO, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.AnalogIO, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

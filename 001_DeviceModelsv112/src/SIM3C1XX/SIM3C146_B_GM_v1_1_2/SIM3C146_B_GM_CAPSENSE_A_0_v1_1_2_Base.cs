@@ -49,7 +49,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
         /// PB1.4 and PB1.5. The mux values run from 1 to 15, while the enum ordinals run from 0 to
         /// 14, so the mux value is not the ordinal.
         /// </summary>
-        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIOMode = true)]
+        [PinEnum(IsSkipped = true, ValidateIsSkipped = true, IOMode = PinIOMode.AnalogIO, ValidateIOMode = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum{
             /// <summary>
             /// The default field value is PB0_0, because it is ordinal 0, which writes mux value 1.

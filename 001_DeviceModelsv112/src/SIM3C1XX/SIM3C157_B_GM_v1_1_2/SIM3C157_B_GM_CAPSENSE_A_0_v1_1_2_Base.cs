@@ -81,7 +81,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
         /// The mux choices are pins. Pin checking is switched on here, with these pins marked as
         /// skipped in IO mode.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

@@ -91,7 +91,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         /// The attribute asks the pin checks to expect the chosen pin with IO mode disabled and
         /// skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
 			/// <summary>

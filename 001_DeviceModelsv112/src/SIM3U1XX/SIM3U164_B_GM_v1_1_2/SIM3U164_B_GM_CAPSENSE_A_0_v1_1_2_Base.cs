@@ -105,7 +105,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         /// <summary>
         /// The values of the Channel_Config_Mux_Channel_Select property.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalPushPullOutput,ValidateIsSkipped=true,IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true,IOMode=PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum : int
         {
             /// <summary>

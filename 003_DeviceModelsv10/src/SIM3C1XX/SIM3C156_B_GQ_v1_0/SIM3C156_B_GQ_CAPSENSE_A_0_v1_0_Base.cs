@@ -255,7 +255,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
     /// For whatever pin is chosen, the attribute asks validation to check push-pull I/O mode and
     /// that the pin is skipped.
     /// </summary>
-    [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, ValidateIsSkipped=true, IsSkipped=true)]
+    [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Channel_Config_Mux_Channel_Select_Enum
     {
       /// <summary>

@@ -311,7 +311,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
         /// which can differ from the enum number. For example, PB0_0 = 5 writes "7" and PB1_1 = 11
         /// writes "15".
         /// </summary>
-        [PinEnum(IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
+        [PinEnum(IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true, ValidateIOMode=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GQ_v1_0
         /// The mux selects a physical pin, so each value maps to a pin the tool requests and
         /// validates; the pin list is not contiguous, as in PB0.6 followed by PB1.2.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

@@ -47,7 +47,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
         /// </summary>
         [PinEnum(
             ValidateIOMode = true, 
-            IOMode = PinIOMode.DigitalOpenDrainIO,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum {	

@@ -18,7 +18,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GM_v1_0
     /// The picker offers only pins whose IO mode is unassigned and which are skipped, as these
     /// validation flags require.
     /// </summary>
-    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+    [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
     public enum Channel_Config_Mux_Channel_Select_Enum
     {
       /// <summary>

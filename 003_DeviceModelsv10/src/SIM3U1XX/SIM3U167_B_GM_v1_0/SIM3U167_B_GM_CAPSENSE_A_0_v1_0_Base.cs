@@ -253,7 +253,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
         /// Mux selections are not validated against I/O mode or skip state. The pin name in each
         /// attribute names the port pin that the channel selects.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

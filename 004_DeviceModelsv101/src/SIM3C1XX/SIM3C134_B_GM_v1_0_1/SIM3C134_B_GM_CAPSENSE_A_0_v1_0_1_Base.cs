@@ -298,7 +298,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
         /// IsSkipped with validation and an undefined IO mode lets the pin checks leave this
         /// channel pin's mode unchecked.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             /// <summary>

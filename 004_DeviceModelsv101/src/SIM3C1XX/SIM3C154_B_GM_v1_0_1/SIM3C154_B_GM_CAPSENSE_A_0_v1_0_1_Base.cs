@@ -58,7 +58,7 @@ public abstract class SIM3C154_B_GM_CAPSENSE_A_0_v1_0_1_Base : CAPSENSE_A_v1_0_1
     /// The mux options are not routed through pin validation, so picking a pin here does not
     /// reserve it in the pin assignment.
     /// </summary>
-    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped = true, IsSkipped = true)]
+    [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Channel_Config_Mux_Channel_Select_Enum
     {
         [AppBuilderPin("SI32_CAPSENSE_A_write_mux", "0", 1, "PB0.2", true)]

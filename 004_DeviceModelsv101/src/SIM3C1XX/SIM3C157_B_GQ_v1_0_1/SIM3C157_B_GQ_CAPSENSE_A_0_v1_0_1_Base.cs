@@ -55,7 +55,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
         /// Members are stored by name in saved state, and the pin text in each attribute links the
         /// choice to a package pin, so a rename or reordering changes both.
         /// </summary>
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum {
             /// <summary>
             /// The mux value is the member's position, from 0 to 15; for example PB1_7 writes value

@@ -81,7 +81,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
         /// of AppBuilderPin rather than casting the enum. For example, PB0_0 has ordinal 0 but
         /// writes "1", and PB1_2 has ordinal 7 but writes "8".
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalPushPullOutput,ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             [AppBuilderPin("SI32_CAPSENSE_A_write_mux","1",1,"PB0.0",false)]

@@ -40,7 +40,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1
 		/// Every mux choice claims its pin in open-drain mode and marks it skipped, so pin
 		/// validation checks both for the chosen pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.DigitalOpenDrainIO)]
+		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.AnalogIO)]
 		public enum Channel_Config_Mux_Channel_Select_Enum : int
 		{
 			/// <summary>

@@ -150,7 +150,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
         /// port pin the choice uses; the numbering skips pins absent from this list, such as PB1.0
         /// and PB1.1.
         /// </summary>
-        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainIO)]
+        [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             

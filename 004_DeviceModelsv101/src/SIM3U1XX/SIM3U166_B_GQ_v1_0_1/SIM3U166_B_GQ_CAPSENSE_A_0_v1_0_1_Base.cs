@@ -71,7 +71,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
 
         #region Channel Config Mux Channel Select - 
         // --------------------------------------------
-        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
+        [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Channel_Config_Mux_Channel_Select_Enum
         {
             [Description("PB0.0"), AppBuilderPin("SI32_CAPSENSE_A_write_mux", "1", 1, "PB0.0", false)]

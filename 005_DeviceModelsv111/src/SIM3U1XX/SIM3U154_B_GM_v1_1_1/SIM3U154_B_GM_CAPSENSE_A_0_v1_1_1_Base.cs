@@ -42,7 +42,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
         /// </summary>
         [PinEnum(
             ValidateIOMode = true, 
-            IOMode = PinIOMode.DigitalOpenDrainIO,
+            IOMode = PinIOMode.AnalogIO,
             ValidateIsSkipped = true,
             IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum {	
