@@ -101,7 +101,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
         /// Pin choices are checked for output mode and skip state; Comparator 0 Output has an empty
         /// pin name, so it claims no port pin.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalPushPullOutput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum {
             /// <summary>
             /// PB3.2 is the only entry whose last flag is true; the other sources pass false.

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
         /// Trigger pins are checked as analog inputs and expected to be skipped in the crossbar;
         /// Comparator_0_Output names no pin.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2 {
         /// <summary>
         /// The pin members are checked for push-pull mode and for being skipped in the pin map.
         /// </summary>
-        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput, ValidateIsSkipped=true, IsSkipped=true)]
+        [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum {
             /// <summary>
             /// Pin members pass the select value "0" to "3" to the same HAL call; PB3.0 is the one

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         /// <summary>
         /// Trigger choices are treated as pins whose IO mode is checked as analog when validated.
         /// </summary>
-        [PinEnum(IsSkipped = true,ValidateIsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
+        [PinEnum(IsSkipped = true,ValidateIsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

@@ -20,7 +20,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
         /// The pin attribute marks trigger pins as push-pull and skipped, and asks for both
         /// settings to be validated.
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalPushPullOutput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>

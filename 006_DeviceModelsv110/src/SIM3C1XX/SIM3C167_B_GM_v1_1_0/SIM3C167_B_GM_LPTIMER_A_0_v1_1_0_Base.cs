@@ -18,7 +18,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 		/// The pin attribute applies to the listed pins; Comparator_0_Output gives an empty pin
 		/// name, so it is the one choice tied to no pin.
 		/// </summary>
-		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
+		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Settings_EXT_Trigger_Source_Enum {
 			/// <summary>
 			/// The second attribute argument is the value passed to

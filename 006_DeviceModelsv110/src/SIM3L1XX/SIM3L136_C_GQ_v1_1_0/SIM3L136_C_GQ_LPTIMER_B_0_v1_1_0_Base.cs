@@ -103,7 +103,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
         /// member, so the enum ordinal does not equal the selector value. For example PB1_0 is
         /// ordinal 3 but selector "4".
         /// </summary>
-        [PinEnum(IOMode = PinIOMode.DigitalPushPullOutput, ValidateIOMode = true,
+        [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true,
             ValidateIsSkipped = true, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         /// The pin attribute asks for validation that the chosen pin is in push-pull mode and is
         /// skipped.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalPushPullOutput, IsSkipped = true)]
+        [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainInput, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
