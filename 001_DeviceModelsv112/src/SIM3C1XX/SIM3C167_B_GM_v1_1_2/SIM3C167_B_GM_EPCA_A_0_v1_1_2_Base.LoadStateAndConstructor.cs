@@ -209,7 +209,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             // signals leave it at the Signal default.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
                 });
             {
                 // Add interrupt handlers

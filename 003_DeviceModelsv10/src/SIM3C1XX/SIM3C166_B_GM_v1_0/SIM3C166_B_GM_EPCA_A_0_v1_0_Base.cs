@@ -3591,7 +3591,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             // ECI is the only signal declared with a required push-pull pin mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
                         {
-                            RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput),
+                            RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput),
                         });
             // This one EPCA0 first-level handler collects every source in the module: two
             // module-wide sources plus two per channel for six channels, 14 second-level handlers

@@ -3441,7 +3441,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 			// above leave the IO mode unset.
 			base.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput
 			});
 			// One first-level handler owns the whole vector; each condition below becomes a
 			// second-level handler under it.
