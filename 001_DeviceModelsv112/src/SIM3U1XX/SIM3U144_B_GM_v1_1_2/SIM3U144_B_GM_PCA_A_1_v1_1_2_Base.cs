@@ -765,7 +765,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			AddSignal(new Signal(this, "PCA1_CEX1"));
 			// Only the ECI signal sets RequiredIOMode, and it sets it to Analog. The CEX signals
 			// leave it unset.
-			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// PCA1_IRQHandler is the single entry point. It checks the pending function of each
 			// second-level handler added below.
 			var firstLevelHandler0 = new FirstLevelInterruptHandler(this) { Name = "PCA1", Function = "PCA1_IRQHandler" };

@@ -647,7 +647,7 @@ bool _Counter_Overflow_Limit_Enable = default(bool);
 			BasePtrAddress = @"SI32_PCA_0";
 			AddSignal(new Signal(this, "PCA0_CEX0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			AddSignal(new Signal(this, "PCA0_CEX1") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "PCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			
 		
 			// One first-level handler, PCA0_IRQHandler, owns all five second-level handlers. Each

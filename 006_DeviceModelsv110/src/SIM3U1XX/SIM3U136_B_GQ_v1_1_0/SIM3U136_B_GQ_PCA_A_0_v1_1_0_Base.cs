@@ -33,7 +33,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GQ_v1_1_0
 			// Only the ECI signal carries a required pin mode. The two CEX signals leave it unset.
 			this.AddSignal(new Signal(this, "PCA0_ECI")
                     {
-                        RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                     });
 			// One first-level handler named PCA0 with the vector function PCA0_IRQHandler. It owns
 			// five second-level handlers, one for the counter and two for each channel, all added
