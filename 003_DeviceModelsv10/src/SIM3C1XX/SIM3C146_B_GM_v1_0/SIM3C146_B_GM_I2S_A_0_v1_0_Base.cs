@@ -263,7 +263,7 @@ namespace DeviceModels
 
 						AddSignal(new Signal(this, "I2S0_TX_SD")
 						{
-							RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+							RequiredIOMode = PinIOMode.DigitalPushPullOutput
 						});
 
 						AddSignal(new Signal(this, "I2S0_RX_WS")
@@ -278,7 +278,7 @@ namespace DeviceModels
 
 						AddSignal(new Signal(this, "I2S0_RX_SD")
 						{
-							RequiredIOMode = PinIOMode.DigitalPushPullOutput
+							RequiredIOMode = PinIOMode.DigitalOpenDrainIO
 						});
 
 						// Two first-level handlers are built, one per vector, and each has two

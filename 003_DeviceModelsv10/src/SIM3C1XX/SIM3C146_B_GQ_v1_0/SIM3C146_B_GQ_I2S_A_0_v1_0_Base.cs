@@ -302,7 +302,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
             });
             AddSignal(new Signal(this, "I2S0_TX_SD")
             {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "I2S0_RX_WS")
             {
@@ -314,7 +314,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GQ_v1_0
             });
             AddSignal(new Signal(this, "I2S0_RX_SD")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
             });
 
             // Create first level interrupt handlers

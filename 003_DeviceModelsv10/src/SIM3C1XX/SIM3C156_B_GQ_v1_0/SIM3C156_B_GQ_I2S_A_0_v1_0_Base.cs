@@ -252,10 +252,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GQ_v1_0
             // makes the value nullable, because RequiredIOMode is nullable.
             AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
-            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
-            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = (PinIOMode?)PinIOMode.DigitalOpenDrainIO });
 
             // Name is the key the property attributes refer to. Function is the first-level
             // interrupt handler name.

@@ -116,12 +116,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GM_v1_0
       AddSignal(new Signal(this, "I2S0_TX_WS")   { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
       // Each signal records the pin mode it needs, so pin assignment can check it.
       AddSignal(new Signal(this, "I2S0_TX_SCK")  { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-      AddSignal(new Signal(this, "I2S0_TX_SD")   { RequiredIOMode = PinIOMode.DigitalOpenDrainIO  });
+      AddSignal(new Signal(this, "I2S0_TX_SD")   { RequiredIOMode = PinIOMode.DigitalPushPullOutput  });
 
       // RX SIGNALS
       AddSignal(new Signal(this, "I2S0_RX_WS")   { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
       AddSignal(new Signal(this, "I2S0_RX_SCK")  { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-      AddSignal(new Signal(this, "I2S0_RX_SD")   { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+      AddSignal(new Signal(this, "I2S0_RX_SD")   { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
       // Tx Interrupts
       FirstLevelInterruptHandler i2s0tx = new FirstLevelInterruptHandler(this) { Name = "I2S0TX", Function = "I2S0TX_IRQHandler" };

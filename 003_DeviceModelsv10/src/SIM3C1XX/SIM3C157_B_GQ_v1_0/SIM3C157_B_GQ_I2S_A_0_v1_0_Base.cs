@@ -31,7 +31,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
             });
             this.AddSignal(new Signal(this, "I2S0_TX_SD")
             {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             });
             this.AddSignal(new Signal(this, "I2S0_RX_WS")
             {
@@ -43,7 +43,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C157_B_GQ_v1_0
             });
             this.AddSignal(new Signal(this, "I2S0_RX_SD")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput 
+                RequiredIOMode = PinIOMode.DigitalOpenDrainIO 
             });
 
             // These two locals are reused for every handler. Each instance must be attached before

@@ -235,12 +235,12 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
 			this.BasePtrAddress = "SI32_I2S_0";
 			// Each signal states the pin I/O mode it requires. Only TX_SD is tristated; the other
 			// five are declared as inputs.
-			this.AddSignal(new Signal(this, "I2S0_TX_WS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
-			this.AddSignal(new Signal(this, "I2S0_TX_SCK") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
-			this.AddSignal(new Signal(this, "I2S0_TX_SD") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
-			this.AddSignal(new Signal(this, "I2S0_RX_WS") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
-			this.AddSignal(new Signal(this, "I2S0_RX_SCK") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
-			this.AddSignal(new Signal(this, "I2S0_RX_SD") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
+			this.AddSignal(new Signal(this, "I2S0_TX_WS") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
+			this.AddSignal(new Signal(this, "I2S0_TX_SCK") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
+			this.AddSignal(new Signal(this, "I2S0_TX_SD") {RequiredIOMode = PinIOMode.DigitalPushPullOutput} );
+			this.AddSignal(new Signal(this, "I2S0_RX_WS") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
+			this.AddSignal(new Signal(this, "I2S0_RX_SCK") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
+			this.AddSignal(new Signal(this, "I2S0_RX_SD") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 
 			// This handler becomes I2S0TX_IRQHandler. Each second-level handler added to it
 			// supplies a pending-check routine and its own enable and disable routines.

@@ -262,10 +262,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
          // Each signal fixes the pin I/O mode that any pin assigned to it must use.
          AddSignal( new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          AddSignal( new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-         AddSignal( new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+         AddSignal( new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          AddSignal( new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          AddSignal( new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-         AddSignal( new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+         AddSignal( new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
          // Each first-level handler groups the second-level handlers that share one interrupt
          // vector; the transmit handlers go under I2S0TX and the receive handlers under I2S0RX.
          FirstLevelInterruptHandler flih = new FirstLevelInterruptHandler(this);

@@ -252,10 +252,10 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			// Transmit data is the only signal declared open-drain; the other five are push-pull.
-			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode  = PinIOMode.DigitalOpenDrainIO});
+			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
-			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode  = PinIOMode.DigitalOpenDrainIO});
 			
 			FirstLevelInterruptHandler firstLevelInterruptHandler;
 			

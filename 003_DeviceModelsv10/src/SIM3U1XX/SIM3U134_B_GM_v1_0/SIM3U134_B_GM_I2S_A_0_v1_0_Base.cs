@@ -237,12 +237,12 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
 
             // The word-select and clock lines on both the transmit and receive sides are inputs;
             // only the transmit data line is an output.
-            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
-            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
+            this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
             this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});
-            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
-            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
-            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput});
+            this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
 
             // One first-level handler per direction; each second-level handler added to it is
             // identified by a pending-check function plus enable and disable function names.

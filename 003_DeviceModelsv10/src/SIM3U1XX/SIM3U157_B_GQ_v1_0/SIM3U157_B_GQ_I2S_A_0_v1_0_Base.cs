@@ -259,10 +259,10 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			// other signal is push-pull.
 			AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 			AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
-			AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
+			AddSignal( new Signal( this, "I2S0_TX_SD" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 			AddSignal( new Signal( this, "I2S0_RX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 			AddSignal( new Signal( this, "I2S0_RX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
-			AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+			AddSignal( new Signal( this, "I2S0_RX_SD" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 
 			// Transmit interrupts go through one shared vector. Each second-level handler lists
 			// the pending-check function that decides whether it should run, and the functions

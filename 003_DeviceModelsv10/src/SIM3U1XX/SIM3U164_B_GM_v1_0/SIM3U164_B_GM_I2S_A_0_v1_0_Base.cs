@@ -305,10 +305,10 @@ public abstract class SIM3U164_B_GM_I2S_A_0_v1_0_Base : DeviceModels.v1_0.Common
             this.BasePtrAddress = "SI32_I2S_0";
             this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            this.AddSignal(new Signal(this, "I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
             // The TX handler's Name must equal the first argument of the
             // AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attributes
             // on the Tx properties. That first argument is "I2S0TX".

@@ -33,7 +33,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_TX_SD")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_RX_WS")
       {
@@ -45,7 +45,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
       });
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_RX_SD")
       {
-        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
+        RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
       });
       // The TX first-level handler names the vector function "I2S0TX_IRQHandler". Its Name
       // "I2S0TX" must match the first argument of the interrupt attributes on the Tx properties

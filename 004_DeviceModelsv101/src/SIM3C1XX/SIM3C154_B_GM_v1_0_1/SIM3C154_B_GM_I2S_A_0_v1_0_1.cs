@@ -175,10 +175,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             // Add all signals
             this.AddSignal(new Signal(this,"I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this,"I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            this.AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this,"I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this,"I2S0_RX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this,"I2S0_RX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            this.AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this,"I2S0_RX_SD") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             // Add all FL interrupts
             FirstLevelInterruptHandler tI2S0TX = new FirstLevelInterruptHandler(this) {Name="I2S0TX", Function="I2S0TX_IRQHandler" };
             InterruptHandler tI2S0TX_tx_underflow_handler = new InterruptHandler("Tx Underflow", "I2S0_tx_underflow_handler", false);
