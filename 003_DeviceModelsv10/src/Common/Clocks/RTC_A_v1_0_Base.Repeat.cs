@@ -79,8 +79,8 @@ namespace DeviceModels.v1_0.Common.Clocks
             base.AddSystemIncludeName("SI32_RTC_A_Type.h");
             base.AddSystemIncludeName("si32_device.h");
 
-            // The first argument selects the device family. The SiM3 HAL file is tied to one
-            // toolchain and the EFM32 file to five.
+            // The first argument selects the device family. The SiM3 HAL file is tied to all
+            // toolchains and the EFM32 file to five.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
             base.AddSystemSourceName("SiEFM32xx", @"EFM32_Source_code\\efm32_def\\bsp_stk_efm32gg_rtc.c", AssociatedToolchain.Gcc, AssociatedToolchain.Gcc, AssociatedToolchain.Gcc, AssociatedToolchain.Iar, AssociatedToolchain.Keil);
 

@@ -527,7 +527,7 @@ namespace DeviceModels.v1_0.Common.Clocks
       //Add System Files
       AddSystemIncludeName("SI32_RTC_A_Type.h");
       AddSystemIncludeName("si32_device.h");
-      // The driver source is registered only for the KeilPro toolchain. The path is a verbatim
+      // The driver source is registered for every toolchain. The path is a verbatim
       // string, so each doubled backslash stays doubled in the stored text.
       AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
 

@@ -695,7 +695,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
         /// <summary>
         /// Registers the headers and HAL source this block needs in generated projects. The source
-        /// file is tied to the ARM toolchain only.
+        /// file is built by every toolchain.
         /// </summary>
         public CAPSENSE_A_v1_0_Base ()
         {

@@ -573,8 +573,8 @@ namespace DeviceModels.v1_0.Common.Peripherals
             AddSystemIncludeName ( "SI32_EPCA_A_Type.h" );
             AddSystemIncludeName ( "si32_device.h" );
             // In a regular C# string "\\\\" becomes two backslash characters, so each separator in
-            // the stored path is a doubled backslash. The source file is added only for the IAR
-            // ARM toolchain.
+            // the stored path is a doubled backslash. The source file is added for every
+            // toolchain.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
             // The revision letter matches the A suffix in the peripheral and header names.
             Revision = "A";

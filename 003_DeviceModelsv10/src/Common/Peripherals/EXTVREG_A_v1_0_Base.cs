@@ -743,7 +743,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
             AddSystemIncludeName("si32_device.h");
 
             // In a normal C# string, "\\\\" yields two backslash characters, so the stored path
-            // contains doubled separators. The source file is tied to the Keil toolchain only.
+            // contains doubled separators. The source file is built by every toolchain.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EXTVREG_A_Type.c", AssociatedToolchain.All);
             // This sets the revision letter to "A", matching the _A in the type and driver names.
             Revision = "A";

@@ -157,8 +157,8 @@ namespace DeviceModels.v1_0.Common.Peripherals
         public IVC_A_v1_0_Base()
             : base()
         {
-            // These headers and the Keil source are added for every IVC model derived from this
-            // class.
+            // These headers and the all-toolchain source are added for every IVC model derived from
+            // this class.
             AddSystemIncludeName("SI32_IVC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_IVC_A_Type.c", AssociatedToolchain.All);

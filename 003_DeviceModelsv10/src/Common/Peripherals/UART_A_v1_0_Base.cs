@@ -285,8 +285,8 @@ namespace DeviceModels.v1_0.Common.Peripherals
 			AddSystemIncludeName("SI32_UART_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// The C# literal "\\\\" yields two backslash characters in the string, so the stored
-			// path reads si32Hal\\SI32_Modules\\SI32_UART_A_Type.c. The source is added only for
-			// the IarArm toolchain.
+			// path reads si32Hal\\SI32_Modules\\SI32_UART_A_Type.c. The source is added for
+			// every toolchain.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_UART_A_Type.c", toolchain: AssociatedToolchain.All
 			                    );
 			Revision = "A";

@@ -467,7 +467,7 @@ namespace DeviceModels.v1_0.Common.Peripherals
 
         /// <summary>
         /// The include names, source path and revision are fixed for every subclass. The source
-        /// file is tied to the Keil toolchain only.
+        /// file is built by every toolchain.
         /// </summary>
         public USART_A_v1_0_Base()
         {

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             AddSystemIncludeName("sim3c1xx_Types.h");
 
 			// Each source is tied to the toolchains whose flags it carries. Keil gets the retarget
-			// file and the ARM assembler startup, XC32 a C startup, IAR its own assembler startup.
+			// file and the ARM assembler startup, GCC a C startup, IAR its own assembler startup.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);

@@ -1533,7 +1533,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             #region Add Sources
 			
             // In a regular C# literal, "\\\\" yields two backslash characters in the stored path.
-            // The toolchain flags are OR-ed, so one entry covers IAR and both Keil variants.
+            // The toolchain flags are OR-ed, so one entry covers Keil, GCC and IAR.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
 			
             // This source is registered under the device family group, while the one above is

@@ -2881,7 +2881,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
 			// adds, because the channel interrupt functions below come from the channel module.
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The regular string literal has each doubled pair unescape to two backslash
-			// characters at runtime, not one. This source file is tied to the Keil toolchain only.
+			// characters at runtime, not one. This source file is built by every toolchain.
 			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			// Zero is the initialization priority given to this peripheral relative to others in
 			// generated code.

@@ -2766,7 +2766,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             // base adds, because the channel handlers below call SI32_EPCACH_A functions.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The doubled backslashes in the C# literal produce a double-backslash path string.
-            // The source file is tied to the Keil_v510 toolchain only.
+            // The source file is built by every toolchain.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             // Initialization priority 0 for this peripheral; how it orders against other
             // peripherals is decided by the code that reads it.

@@ -17,9 +17,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GQ_v1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_I2S_0";
 
-            // Each pin signal carries the I/O mode it needs. The three transmit pins are driven
-            // outputs (two push-pull, one open-drain), and the three receive pins are plain
-            // digital inputs.
+            // Each pin signal carries the I/O mode it needs. The three transmit pins are push-pull
+            // outputs, and the three receive pins are open-drain digital I/O.
             this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });

@@ -23,8 +23,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             this.BasePtrAddress = "SI32_I2S_0";
             
             // Each signal's required IO mode constrains how the pin it is routed to can be
-            // configured. Only the two serial data lines differ: transmit data drives its pin as
-            // push-pull, and receive data reads its pin as an input.
+            // configured. Only transmit data differs: it drives its pin as push-pull, and the
+            // other five are open-drain I/O.
             AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });

@@ -100,7 +100,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
         #endregion State Save/Load
                  public SIM3C144_B_GM_LDO_A_0_v1_0_Base()
         {
-			// The headers and the Keil-only source file are added to the generated project
+			// The headers and the all-toolchain source file are added to the generated project
 			// whenever this peripheral model is built.
 			AddSystemIncludeName( "SI32_LDO_A_Type.h" );
 			AddSystemIncludeName( "si32_device.h" );

@@ -886,7 +886,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In a regular C# literal, "\\\\" yields two backslash characters in the stored path.
-			// The file is tied to the KEIL toolchain only.
+			// The file is built by every toolchain.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";

@@ -248,7 +248,7 @@ namespace DeviceModels
 						Revision = "A";
 						BasePtrAddress = "SI32_I2S_0";
 
-						// Each signal declares the pin I/O mode the peripheral needs. The TX data
+						// Each signal declares the pin I/O mode the peripheral needs. The RX data
 						// line alone is declared open-drain, and the other five are declared
 						// push-pull.
 						AddSignal(new Signal(this, "I2S0_TX_WS")

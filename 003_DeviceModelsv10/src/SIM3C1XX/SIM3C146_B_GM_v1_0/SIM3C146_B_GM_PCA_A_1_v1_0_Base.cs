@@ -740,8 +740,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
         {
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             // The doubled backslashes in this verbatim-free string produce two literal backslashes
-            // in the stored path. The path is registered only for the toolchain named in the last
-            // argument.
+            // in the stored path. The path is registered for every toolchain.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // Initialization priority zero places this module's generated init code according to
             // however the builder orders priorities. Changing it moves where the counter setup

@@ -398,7 +398,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C146_B_GM_v1_0
         }
         /// <summary>
         /// Registers the headers and the HAL source file the generated code needs; the source is
-        /// tied only to the ARM GNU toolchain.
+        /// built by every toolchain.
         /// </summary>
         public SIM3C146_B_GM_PMU_A_0_v1_0_Base() {
             AddSystemIncludeName("SI32_PMU_A_Type.h");

@@ -308,7 +308,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
         Revision = "A";
         BasePtrAddress = "SI32_CMP_0";
 
-        // Both signals require push-pull mode; the pin enums below ask for pins set to Disabled,
+        // Both signals require push-pull mode; the pin enums below ask for pins set to Analog I/O,
         // so the two kinds of pin are validated differently.
         AddSignal(new Signal(this, "CMP0_A")
         {

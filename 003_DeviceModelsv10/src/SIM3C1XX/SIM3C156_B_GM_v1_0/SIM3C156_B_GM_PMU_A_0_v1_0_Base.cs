@@ -374,7 +374,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C156_B_GM_v1_0
             Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select   = ss.Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select;
         }
         /// <summary>
-        /// Adds the register headers and the IAR toolchain source needed by the generated PMU code,
+        /// Adds the register headers and the all-toolchain source needed by the generated PMU code,
         /// and gives this peripheral the initialization priority 0.
         /// </summary>
         public SIM3C156_B_GM_PMU_A_0_v1_0_Base() : base()

@@ -3153,7 +3153,7 @@ Ch5_Capture_Compare_Control_Intermediate_Overflow_Sync_Signal = readVariable.Ch5
             // the same channel type.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 
-            // The source is attached only for the toolchain named here and is grouped under the
+            // The source is attached for every toolchain and is grouped under the
             // "SiM3xxxx" family key.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 

@@ -233,8 +233,8 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_I2S_0";
-			// Each signal states the pin I/O mode it requires. Only TX_SD is tristated; the other
-			// five are declared as inputs.
+			// Each signal states the pin I/O mode it requires. Only TX_SD is push-pull; the other
+			// five are open-drain I/O.
 			this.AddSignal(new Signal(this, "I2S0_TX_WS") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 			this.AddSignal(new Signal(this, "I2S0_TX_SCK") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO} );
 			this.AddSignal(new Signal(this, "I2S0_TX_SD") {RequiredIOMode = PinIOMode.DigitalPushPullOutput} );

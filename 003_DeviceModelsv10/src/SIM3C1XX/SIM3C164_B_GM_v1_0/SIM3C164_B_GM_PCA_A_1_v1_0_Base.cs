@@ -28,7 +28,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
         {
             // Object Properties
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
-            // This HAL source file is registered only for the KEIL toolchain.
+            // This HAL source file is registered for every toolchain.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";

@@ -3574,7 +3574,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             // which calls the SI32_EPCACH_A functions below can compile.
             base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // This is a verbatim string, so the doubled backslashes stay as two characters each in
-            // the stored path. The source is tied only to the SiliconLabsIDE toolchain.
+            // the stored path. The source is built by every toolchain.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";
@@ -3588,7 +3588,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX3"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
-            // ECI is the only signal declared with a required push-pull pin mode.
+            // ECI is the only signal declared with a required open-drain input pin mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
                         {
                             RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput),

@@ -29,7 +29,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C166_B_GM_v1_0
 
             AddSystemIncludeName("sim3c1xx_Types.h");
 
-            // Retargeting source is added only for the ArmGcc toolchain.
+            // Retargeting source is added only for the Keil toolchain.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c",                  AssociatedToolchain.Keil);
 
             // Each toolchain gets its own startup file in its own format; exactly one startup file

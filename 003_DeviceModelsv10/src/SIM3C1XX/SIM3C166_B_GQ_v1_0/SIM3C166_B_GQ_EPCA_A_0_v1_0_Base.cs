@@ -2452,8 +2452,8 @@ public virtual Ch4_Capture_Compare_Control_Initial_Channel_Output_State_Enum Ch4
         {
             this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // In C#, each "\\\\" in this literal stores two backslash characters, so the stored
-            // path has double backslashes between its parts. The file is tied to the KEIL
-            // toolchain only.
+            // path has double backslashes between its parts. The file is built by every
+            // toolchain.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is the value this peripheral passes to the base class. How it ranks
             // against other peripherals depends on code that reads InitializationPriority.

@@ -827,7 +827,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GM_v1_0
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
             // Each doubled backslash in the literal leaves two backslash characters in the runtime
-            // string, not one. The path is tied to the Keil C51 toolchain only.
+            // string, not one. The path is registered for every toolchain.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             
             InitializationPriority = 0;

@@ -251,7 +251,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
 			//Signals
 			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
-			// Transmit data is the only signal declared open-drain; the other five are push-pull.
+			// Receive data is the only signal declared open-drain; the other five are push-pull.
 			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_RX_WS") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "I2S0_RX_SCK") { RequiredIOMode  = PinIOMode.DigitalPushPullOutput});

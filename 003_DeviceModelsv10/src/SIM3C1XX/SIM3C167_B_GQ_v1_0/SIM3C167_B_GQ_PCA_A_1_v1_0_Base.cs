@@ -28,8 +28,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C167_B_GQ_v1_0
         {
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
 
-            // The source file is tied to the KEIL toolchain only. Other toolchains get no source
-            // entry from this call.
+            // The source file is built by every toolchain.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             InitializationPriority = 0;
             base.Revision = "A";
