@@ -691,8 +691,7 @@ namespace DeviceModels.v1_1_1.Common.Clocks
         AddSystemIncludeName("SI32_RTC_B_Type.h");
         AddSystemIncludeName("si32_device.h");
         // The doubled backslashes in this verbatim-free string yield two literal backslashes per
-        // separator; the path is registered only for the SiM3xxxx family with the fSiM3L1xx
-        // toolchain.
+        // separator; the path is registered for the SiM3xxxx family and every toolchain.
         AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_B_Type.c", (AssociatedToolchain)AssociatedToolchain.All);
         Revision = "B";
 

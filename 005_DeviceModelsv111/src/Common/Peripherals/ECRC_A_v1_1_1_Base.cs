@@ -229,8 +229,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
     {
 ////<InitBody>
     this.AddSystemIncludeName("SI32_ECRC_A_Type.h");
-    // The header and the HAL source are added for every instance; the source is tied to the Arm
-    // toolchain only.
+    // The header and the HAL source are added for every instance; the source is added for every
+    // toolchain.
     this.AddSystemIncludeName("si32_device.h");
     this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ECRC_A_Type.c", AssociatedToolchain.All);
     Revision = "A";

@@ -242,7 +242,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			base.AddSystemIncludeName("SI32_ENCDEC_A_Type.h");
 			base.AddSystemIncludeName("si32_device.h");
 			// The doubled backslashes stay literal in this verbatim-free string as two backslashes
-			// each, and the source is registered only for the Keil v5 toolchain.
+			// each, and the source is registered for every toolchain.
 			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_ENCDEC_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A";
 		}

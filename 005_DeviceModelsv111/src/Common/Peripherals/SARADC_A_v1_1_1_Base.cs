@@ -1302,7 +1302,7 @@ public abstract class SARADC_A_v1_1_1_Base : PeripheralBase
 
 		// The Windows-style path is written with doubled backslashes inside a verbatim string, so
 		// the stored string keeps both backslashes at every separator. The source is tied to the
-		// SiM3xxxx family and to the Simplicity Studio toolchain only.
+		// SiM3xxxx family and to every toolchain.
 		AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SARADC_A_Type.c", AssociatedToolchain.All);
 		// This revision letter identifies this peripheral model's revision to the base class.
 		Revision = "A";

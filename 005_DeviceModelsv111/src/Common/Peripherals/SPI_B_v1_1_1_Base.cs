@@ -701,7 +701,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
          AddSystemIncludeName("SI32_SPI_B_Type.h");
          AddSystemIncludeName("si32_device.h");
          // The doubled backslashes in this verbatim-free literal give two backslash characters per
-         // separator in the resulting string. The source file is tied to the KEIL toolchain only.
+         // separator in the resulting string. The source file is added for every toolchain.
          AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_SPI_B_Type.c", AssociatedToolchain.All);
          // Identifies the peripheral revision, which matches the B in the SPI_B type and driver
          // names.

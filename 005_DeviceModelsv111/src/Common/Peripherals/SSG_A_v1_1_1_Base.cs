@@ -83,8 +83,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
         #region Constructors
 
         /// <summary>
-        /// Registers the SSG type header, the device header and the type source (for KEIL only) so
-        /// that generated projects compile against this module.
+        /// Registers the SSG type header, the device header and the type source (for every
+        /// toolchain) so that generated projects compile against this module.
         /// </summary>
         public SSG_A_v1_1_1_Base()
         {

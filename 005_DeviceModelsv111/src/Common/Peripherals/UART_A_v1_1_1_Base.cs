@@ -1355,8 +1355,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             // These name the peripheral type header and the device header for generated code.
             AddSystemIncludeName("SI32_UART_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source file is tied to one device family string and one toolchain value. Other
-            // toolchains do not get this file through this registration.
+            // The source file is tied to one device family string and added for every toolchain.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_UART_A_Type.c", AssociatedToolchain.All);
 
             // The revision is set after the base constructor runs, so any value the base class

@@ -486,7 +486,7 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
             // Add includes 
             AddSystemIncludeName("SI32_USART_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source file is added only for the listed toolchain.
+            // The source file is added for every toolchain.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USART_A_Type.c", AssociatedToolchain.All);
             
             

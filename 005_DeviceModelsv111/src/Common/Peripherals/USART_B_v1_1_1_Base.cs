@@ -21,8 +21,8 @@ namespace DeviceModels.v1_1_1.Common.Peripherals
 			this.AddSystemIncludeName("SI32_USART_B_Type.h");
 			this.AddSystemIncludeName("si32_device.h");
 			// The path keeps doubled backslashes after C# unescaping, so the string holds two
-			// backslash characters per separator. That source file is added only for the toolchain
-			// named in the last argument.
+			// backslash characters per separator. That source file is added for every
+			// toolchain.
 			this.AddSystemSourceName("SiM3xxxx","si32Hal\\\\SI32_Modules\\\\SI32_USART_B_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Revision letter reported for this block. It should agree with the B-type header and
 			// source added above.

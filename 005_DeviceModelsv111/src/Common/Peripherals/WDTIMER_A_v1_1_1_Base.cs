@@ -45,7 +45,7 @@ public abstract class WDTIMER_A_v1_1_1_Base : PeripheralBase
 			// Associated include files
 			AddSystemIncludeName("SI32_WDTIMER_A_Type.h");
 			// Both headers are registered for any device built on this model. The source file
-			// after them is added only for the IAR Cortex-M toolchain.
+			// after them is added for every toolchain.
 			AddSystemIncludeName("si32_device.h");
 			
 			// Associated source files

@@ -393,7 +393,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
         }
         /// <summary>
         /// Registers the headers and the HAL source file the generated code needs; the source is
-        /// tied only to the ARM GNU toolchain.
+        /// added for every toolchain.
         /// </summary>
         public SIM3C146_B_GM_PMU_A_0_v1_1_1_Base() {
             AddSystemIncludeName("SI32_PMU_A_Type.h");

@@ -49,9 +49,9 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
             StandardRamSize = 0x0000000000003000;
 
             AddSystemIncludeName("sim3c1xx_Types.h");
-            // Each source file is tied to one toolchain. KEIL gets both a retarget file and an
-            // assembly startup file, SDCC and IAR each get one startup file, and GNU_ARM gets only
-            // the system file.
+            // Each startup file is tied to one toolchain. KEIL gets both a retarget file and an
+            // assembly startup file, GCC and IAR each get one startup file, and all get the
+            // system file.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);

@@ -76,7 +76,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
 		}
 
 		/// <summary>
-		/// The attribute asks for checks that the chosen pin is a digital input and is skipped.
+		/// The attribute asks for checks that the chosen pin is an analog input and is skipped.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Channel_Config_Mux_Channel_Select_Enum

@@ -175,8 +175,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
         {
             base.AddSystemIncludeName(@"SI32_RSTSRC_A_Type.h");
             base.AddSystemIncludeName(@"si32_device.h");
-            // The source path is tied to the SIM3C1XX family and to both the Keil and IAR
-            // toolchains.
+            // The source path is tied to the SIM3C1XX family and to every toolchain.
             base.AddSystemSourceName(@"SIM3C1XX", @"si32Hal\\sim3c1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Initialization priority 0 is set here for this peripheral.
             base.InitializationPriority = 0;

@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 			StandardRamSize = 12288;
 			AddSystemIncludeName("sim3l1xx_Types.h");
 			// Each startup or retarget file is tied to one toolchain. Only the system source,
-			// tagged AssociatedToolchain.Any, is shared by every toolchain.
+			// tagged AssociatedToolchain.All, is shared by every toolchain.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);

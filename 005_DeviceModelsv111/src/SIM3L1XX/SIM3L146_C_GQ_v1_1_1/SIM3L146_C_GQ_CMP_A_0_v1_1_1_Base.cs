@@ -218,8 +218,8 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 
 		#region Inputs_Positive_Input_Enum
 		/// <summary>
-		/// Only pin-backed choices are validated as inputs; entries with an empty pin name are
-		/// internal sources and occupy no package pin.
+		/// Only pin-backed choices are validated as analog inputs; entries with an empty pin name
+		/// are internal sources and occupy no package pin.
 		/// </summary>
 		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum

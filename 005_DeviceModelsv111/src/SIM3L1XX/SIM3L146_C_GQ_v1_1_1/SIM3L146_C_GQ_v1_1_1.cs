@@ -75,7 +75,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 
             AddSystemIncludeName(@"sim3l1xx_Types.h");
             // Each startup file is registered for a single toolchain. The shared system source is
-            // registered for the combined ArmgccKeilIar value, so changing a toolchain tag moves
+            // registered for the combined All value, so changing a toolchain tag moves
             // the file into or out of that toolchain's build.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);

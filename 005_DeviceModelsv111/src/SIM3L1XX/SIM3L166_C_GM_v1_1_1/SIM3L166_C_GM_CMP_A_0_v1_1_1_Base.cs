@@ -257,7 +257,7 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_1_Base : DeviceModels.v1_1_1.Co
         this.InitializationPriority = 0;
         this.Revision = "A";
         this.BasePtrAddress = "SI32_CMP_0";
-        // The analog signal carries the comparator input; the digital one must sit on a pin in
+        // CMP0_A must sit on a pin in push-pull output mode; CMP0_S must sit on a pin in
         // digital mode.
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );

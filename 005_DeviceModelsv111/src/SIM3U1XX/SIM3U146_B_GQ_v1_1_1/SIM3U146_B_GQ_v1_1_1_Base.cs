@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
             base.UsbFifoSize = 1 * 2048;
             
             AddSystemIncludeName("sim3u1xx_Types.h");
-            // Each startup or system source is tied to one toolchain, so a generated project only
+            // Each startup source is tied to one toolchain, so a generated project only
             // picks up the files for the toolchain it uses; Keil gets both a retarget file and an
             // assembly startup file.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);

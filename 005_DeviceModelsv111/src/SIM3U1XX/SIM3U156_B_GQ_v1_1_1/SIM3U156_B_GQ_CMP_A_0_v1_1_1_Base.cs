@@ -332,8 +332,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 		    
 		    // Add signals that are required by this peripheral
 		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-		    // Both signals require analog pins, which matches the PinIOMode.DigitalOpenDrainIO pin enums that
-		    // skip IO-mode checks.
+		    // Both signals require push-pull output pins, unlike the PinIOMode.AnalogIO pin enums.
 		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		    
 		    // Add first level interrupt handlers

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
           base.UsbFifoStart = 0x20010000;
           base.UsbFifoSize = 2048;
             base.AddSystemIncludeName("sim3u1xx_Types.h");
-                // Each startup and system source is tied to one toolchain. Keil gets a retarget
+                // Each startup source is tied to one toolchain. Keil gets a retarget
                 // file and an assembly startup, Precision32 gets a C startup, IAR gets its own
                 // assembly startup, and the system source is shared by all.
                 base.AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);

@@ -1294,7 +1294,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
         
         /// <summary>
         /// Registers the driver files that code generation needs for this peripheral. The two
-        /// sources are tied to the ARM GCC toolchain only.
+        /// sources are added for every toolchain.
         /// </summary>
         public SIM3U166_B_GQ_EMIF_A_0_v1_1_1_Base()
         {
