@@ -655,7 +655,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals {
       this.AddSystemIncludeName("SI32_CAPSENSE_A_Type.h");
       this.AddSystemIncludeName("si32_device.h");
       // In a regular C# string, "\\\\" becomes two backslash characters, so the stored path
-      // contains doubled separators. The source file is bound to the compiler toolchain under the
+      // contains doubled separators. The source file is bound to all toolchains under the
       // SiM3xxxx key.
       this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_CAPSENSE_A_Type.c", AssociatedToolchain.All);
       // Marks this model as revision A of the peripheral.

@@ -244,7 +244,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
         /// <summary>
         /// The constructor registers the build dependencies: function priorities, headers and a
-        /// source file for the Keil toolchain.
+        /// source file for all toolchains.
         /// </summary>
         public EMIF_A_v1_1_0_Base() : base()
         {

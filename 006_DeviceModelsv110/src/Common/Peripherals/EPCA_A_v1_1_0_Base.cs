@@ -676,8 +676,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
             this.AddSystemIncludeName("SI32_EPCA_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in this verbatim-free string leave two literal backslashes
-            // between each path segment. The source file is tied to the Code Composer Studio
-            // toolchain only.
+            // between each path segment. The source file is for all toolchains.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCA_A_Type.c", AssociatedToolchain.All);
 			this.Revision = "A";
 		}

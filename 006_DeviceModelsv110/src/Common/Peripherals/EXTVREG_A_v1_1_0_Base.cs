@@ -751,8 +751,7 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
 
         /// <summary>
         /// Registers the header and source files that generated code for this block needs. The
-        /// source file is tied to the Keil 5 toolchain only, so other toolchains do not get it from
-        /// this call.
+        /// source file is for all toolchains.
         /// </summary>
         public EXTVREG_A_v1_1_0_Base()
             : base()

@@ -14,8 +14,8 @@ namespace DeviceModels.v1_1_0.Common.Peripherals
     public  abstract class IDAC_A_v1_1_0_Base : PeripheralBase
     {
         /// <summary>
-        /// Registers the power tip, the HAL headers and the Keil-only HAL source that every IDAC_A
-        /// instance needs in the generated project.
+        /// Registers the power tip, the HAL headers and the all-toolchain HAL source that every
+        /// IDAC_A instance needs in the generated project.
         /// </summary>
         public IDAC_A_v1_1_0_Base()
         {

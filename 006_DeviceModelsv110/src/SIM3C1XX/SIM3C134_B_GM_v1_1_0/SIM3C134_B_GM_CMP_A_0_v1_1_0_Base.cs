@@ -287,7 +287,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C134_B_GM_v1_1_0
 			// Name of the base pointer the generated code passes to every CMP_A call for this
 			// instance.
 			BasePtrAddress = "SI32_CMP_0";
-			// Both comparator signals need analog I/O mode on whatever pin they are routed to.
+			// Both comparator signals need push-pull mode on whatever pin they are routed to.
 			AddSignal(new Signal(this, "CMP0_A")
 			{
 				RequiredIOMode = PinIOMode.DigitalPushPullOutput

@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
 			}
 		}
 		/// <summary>
-		/// Every mux choice claims its pin in open-drain mode and marks it skipped, so pin
+		/// Every mux choice claims its pin in analog mode and marks it skipped, so pin
 		/// validation checks both for the chosen pin.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.AnalogIO)]

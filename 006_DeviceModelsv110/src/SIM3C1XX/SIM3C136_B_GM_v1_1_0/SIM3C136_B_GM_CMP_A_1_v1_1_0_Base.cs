@@ -335,7 +335,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
         }
 
         /// <summary>
-        /// The constructor wires this part's comparator 1 instance: its base pointer, its analog
+        /// The constructor wires this part's comparator 1 instance: its base pointer, its output
         /// signals and its interrupt tree.
         /// </summary>
         public SIM3C136_B_GM_CMP_A_1_v1_1_0_Base() : base()
@@ -344,8 +344,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
 
-            // Both signals require analog IO mode, which matches the IOMode validation on the
-            // input enums.
+            // Both signals require push-pull output mode, unlike the analog IOMode validation on
+            // the input enums.
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -35,8 +35,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
 
       AddSystemIncludeName( "sim3c1xx_Types.h" );
 
-      // Each startup or support source is tied to the toolchain flags passed with it. Arm gets the
-      // assembly startup plus retarget_arm.c, SiStudio gets a C startup, and Iar gets its own
+      // Each startup or support source is tied to the toolchain flags passed with it. Keil gets the
+      // assembly startup plus retarget_arm.c, Gcc gets a C startup, and Iar gets its own
       // assembly startup.
       AddSystemSourceName( "SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil );
       AddSystemSourceName( "SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil );

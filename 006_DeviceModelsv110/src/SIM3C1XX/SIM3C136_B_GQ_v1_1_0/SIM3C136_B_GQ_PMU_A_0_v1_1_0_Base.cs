@@ -143,7 +143,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
 
 			this.AddSystemIncludeName("si32_device.h");
 
-			// This source file is added only for the SiLabsIDE toolchain.
+			// This source file is added for all toolchains.
 			this.AddSystemSourceName("SIM3C1XX", "si32Hal\\\\sim3c1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			
 			// Initialisation order among the peripherals, given as 0.

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
 
             AddSystemIncludeName("sim3c1xx_Types.h");
 
-            // Each system source is tagged with one toolchain. Only the ARMGccEclipse toolchain
+            // Each source but the system file is tagged with one toolchain. Only the Keil toolchain
             // gets two files here: the retarget source and the startup assembly.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);

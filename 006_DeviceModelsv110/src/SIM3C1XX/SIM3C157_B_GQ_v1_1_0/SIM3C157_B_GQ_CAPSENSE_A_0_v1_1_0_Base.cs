@@ -381,7 +381,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 		}
 
 		/// <summary>
-		/// The channel must be a GPIO input-only pin; the attribute also asks validation to check
+		/// The channel must be an analog pin; the attribute also asks validation to check
 		/// that the pin is skipped.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]

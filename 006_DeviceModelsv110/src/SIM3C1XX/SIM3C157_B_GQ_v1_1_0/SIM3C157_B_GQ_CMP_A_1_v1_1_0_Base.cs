@@ -22,7 +22,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 
       /// <summary>
       /// Every member of this enum inherits the pin rules given here; the selected pin is checked
-      /// to be disabled for I/O and skipped, since the comparator reads it as an analog input.
+      /// to be in analog I/O mode and skipped, since the comparator reads it as an analog input.
       /// </summary>
       [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Positive_Input_Enum

@@ -140,7 +140,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
             StandardRamSize = 0x00007000;
             AddSystemIncludeName("sim3c1xx_Types.h");
             // Each system source is tied to one toolchain, so a project pulls only the startup
-            // file for the compiler it targets. The system file is marked Generic and applies to
+            // file for the compiler it targets. The system file is marked All and applies to
             // every toolchain. The doubled backslashes inside the C# literal leave two backslash
             // characters in each stored path.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);

@@ -324,7 +324,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
 
-            // Both comparator signals need analog pins, as the input enums require.
+            // Both comparator signals need push-pull output pins, unlike the analog input enums.
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -122,7 +122,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
 
         /// <summary>
         /// This peripheral declares no signals, interrupts or resources; it contributes only
-        /// support headers and a GNU source file to generated firmware.
+        /// support headers and a source file for all toolchains to generated firmware.
         /// </summary>
         public SIM3C164_B_GM_LOCK_A_0_v1_1_0_Base() : base()
         {

@@ -47,7 +47,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
          // System files
          AddSystemIncludeName("sim3c1xx_Types.h");
          // Each source is tied to one toolchain. KEIL gets the retarget file and an assembly
-         // startup, GCC gets a C startup, and IAR gets its own assembly startup. ANY marks a file
+         // startup, GCC gets a C startup, and IAR gets its own assembly startup. All marks a file
          // used by every toolchain.
          AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
          AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);

@@ -51,8 +51,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 
             
-            // This C startup file is tied to the Compiler toolchain value, while the assembly
-            // startup files go to Generic and Assembler.
+            // This C startup file is tied to the Gcc toolchain value, while the assembly
+            // startup files go to Keil and Iar.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
 
             

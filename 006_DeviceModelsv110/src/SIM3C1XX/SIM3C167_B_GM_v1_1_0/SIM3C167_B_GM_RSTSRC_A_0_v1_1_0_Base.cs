@@ -201,8 +201,8 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
          		Settings_RTC0_Reset  = serializableVersion.Settings_RTC0_Reset;
                }
       /// <summary>
-      /// Registers the header and source files the generated code needs; the source file is tied to
-      /// the Keil toolchain only.
+      /// Registers the header and source files the generated code needs; the source file is for
+      /// all toolchains.
       /// </summary>
       public SIM3C167_B_GM_RSTSRC_A_0_v1_1_0_Base():base()
       {

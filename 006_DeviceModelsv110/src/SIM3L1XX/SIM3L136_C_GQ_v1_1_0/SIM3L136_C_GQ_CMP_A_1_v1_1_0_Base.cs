@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 
 		/// <summary>
 		/// IsSkipped with ValidateIsSkipped means a chosen pin must be marked skipped in the pin
-		/// setup, and ValidateIOMode checks the pin's mode against Input.
+		/// setup, and ValidateIOMode checks the pin's mode against Analog I/O.
 		/// </summary>
 		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
 										 ValidateIOMode = true,
@@ -352,8 +352,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_1";
 			
-			// Both comparator signals require analog mode, so any pin routed to them must be set
-			// up as analog.
+			// Both comparator signals require push-pull mode, so any pin routed to them must be set
+			// up as push-pull.
 			AddSignal(new Signal( this, "CMP1_A" )
 			{				
 				RequiredIOMode = PinIOMode.DigitalPushPullOutput

@@ -226,7 +226,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GM_v1_1_0
         }
 
         /// <summary>
-        /// The constructor sets instance identity, registers the two analog signals and builds the
+        /// The constructor sets instance identity, registers the two output signals and builds the
         /// interrupt tree; signals and handlers must exist before ExpandBaseSignals runs in the
         /// derived constructor.
         /// </summary>

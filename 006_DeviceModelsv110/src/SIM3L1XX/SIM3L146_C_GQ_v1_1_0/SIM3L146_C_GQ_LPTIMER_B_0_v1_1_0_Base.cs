@@ -14,7 +14,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
 	{
 		#region Enums
 		/// <summary>
-		/// Pins offered as the external trigger are checked to be in analog/digital mode and to be
+		/// Pins offered as the external trigger are checked to be in digital input mode and to be
 		/// skipped by the crossbar, as the attribute's validation flags require.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true,IOMode=PinIOMode.DigitalOpenDrainInput,ValidateIsSkipped=true,IsSkipped=true)]

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0 {
         }
 
         /// <summary>
-        /// The pin enum marks the choice as analog-disabled and skipped for digital IO and asks the
+        /// The pin enum marks the choice as analog and skipped and asks the
         /// tool to check both.
         /// </summary>
         [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
@@ -256,7 +256,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0 {
 
         #region Constructor
         /// <summary>
-        /// Builds the fixed hardware description: register base, two analog signals, and one CMP0
+        /// Builds the fixed hardware description: register base, two output signals, and one CMP0
         /// vector split into falling and rising edge handlers.
         /// </summary>
         public SIM3L154_C_GM_CMP_A_0_v1_1_0_Base() {
@@ -272,7 +272,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0 {
             // Signal Creation
             //==============================
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both signals require analog IO mode, matching the analog pin selections above.
+            // Both signals require push-pull output mode, unlike the analog pin selections above.
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             //==============================

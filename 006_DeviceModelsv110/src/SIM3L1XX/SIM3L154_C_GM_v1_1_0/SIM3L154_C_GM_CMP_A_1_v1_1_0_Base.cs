@@ -11,7 +11,7 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_0.Common.Peripherals;
 
 /// <summary>
-/// Comparator 1 model. The constructor fixes the register base name, the two analog pins and the
+/// Comparator 1 model. The constructor fixes the register base name, the two output pins and the
 /// interrupt tree that code generation reads.
 /// </summary>
 public abstract class SIM3L154_C_GM_CMP_A_1_v1_1_0_Base : DeviceModels.v1_1_0.Common.Peripherals.CMP_A_v1_1_0
@@ -29,7 +29,7 @@ public abstract class SIM3L154_C_GM_CMP_A_1_v1_1_0_Base : DeviceModels.v1_1_0.Co
 
         //  Signals
         this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
-        // Both signals demand analog pin mode. A pin routed to them in another mode should fail
+        // Both signals demand push-pull pin mode. A pin routed to them in another mode should fail
         // the base class pin checks.
         this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
 

@@ -47,7 +47,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 			// Each toolchain gets its own startup file. A source is included only for the
 			// toolchain flags passed with it.
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
-			// IAR_P32 uses a C startup file where the other toolchains use assembly.
+			// Gcc uses a C startup file where the other toolchains use assembly.
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_iar.s", AssociatedToolchain.Iar);
 			// The system file is common to all three toolchains, so the flags are OR-ed together.

@@ -20,8 +20,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
         #region Enumerations
 
         /// <summary>
-        /// The pin attribute asks for validation that the chosen pin is in push-pull mode and is
-        /// skipped.
+        /// The pin attribute asks for validation that the chosen pin is in digital input mode and
+        /// is skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.DigitalOpenDrainInput, IsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum

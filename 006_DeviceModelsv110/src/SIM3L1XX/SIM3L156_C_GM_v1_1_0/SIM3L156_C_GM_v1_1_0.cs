@@ -43,7 +43,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
 			
 			AddSystemIncludeName("sim3l1xx_Types.h");
 			// Verbatim strings keep both backslashes, so each path holds a doubled separator as
-			// written. Each toolchain gets its own startup file, and ARM_STUDIO also gets a
+			// written. Each toolchain gets its own startup file, and Keil also gets a
 			// retarget source.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);

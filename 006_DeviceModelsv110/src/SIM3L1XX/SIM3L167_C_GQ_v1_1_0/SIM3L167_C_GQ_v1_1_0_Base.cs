@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
             
 			AddSystemIncludeName("sim3l1xx_Types.h");
 			
-			// Each source is tied to one toolchain; the ARM toolchain gets both a retarget file
+			// Each source is tied to one toolchain; the Keil toolchain gets both a retarget file
 			// and an assembly startup file.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3l1xx\\\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);

@@ -301,7 +301,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
         #endregion
 
         /// <summary>
-        /// Registers two analog-input signals and one first-level interrupt, CMP0, with two
+        /// Registers two push-pull output signals and one first-level interrupt, CMP0, with two
         /// second-level handlers, falling edge then rising edge. The names given to the handlers
         /// match the category names used by the interrupt attributes on the Enable and Handler
         /// properties.
@@ -314,7 +314,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
                 this.Revision = "A";
                 this.BasePtrAddress = "SI32_CMP_0";
 
-            // Both signals require analog input mode, matching the PinIOMode validation requested
+            // Both signals require push-pull output mode, unlike the PinIOMode validation requested
             // on the input enums.
             this.AddSignal(new Signal(this, "CMP0_A")
             {

@@ -100,7 +100,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
 
         public SIM3U136_B_GM_LDO_A_0_v1_1_0_Base()
         {
-			// Adds the LDO type header, the device header and an ARM-toolchain source file to
+			// Adds the LDO type header, the device header and a source file for all toolchains to
 			// generated projects.
 			this.AddSystemIncludeName("SI32_LDO_A_Type.h");
 			this.AddSystemIncludeName("si32_device.h");

@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
             AddSystemSourceName(@"SiM3xxxx",@"si32Hal\\CPU\\retarget_arm.c",AssociatedToolchain.Keil);
 
             // Each toolchain gets its own startup file: an assembly file for Keil and IAR, a C
-            // file for SilabsGcc.
+            // file for Gcc.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
 
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);

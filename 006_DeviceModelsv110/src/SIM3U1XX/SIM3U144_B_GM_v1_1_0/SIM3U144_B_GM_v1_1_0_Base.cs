@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
 
             AddSystemIncludeName("sim3u1xx_Types.h");
 
-            // Each startup or system source is tied to one toolchain, so only the file for the
+            // Each startup or retarget source is tied to one toolchain, so only the file for the
             // selected compiler is added to a generated project; Keil needs both the retarget and
             // the assembly startup file.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);

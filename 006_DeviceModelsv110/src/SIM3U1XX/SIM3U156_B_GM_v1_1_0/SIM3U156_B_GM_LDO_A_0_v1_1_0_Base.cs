@@ -109,7 +109,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
         public SIM3U156_B_GM_LDO_A_0_v1_1_0_Base()
         {
             // These headers and the HAL source are added for every LDO instance. The source is
-            // tied to the SIM3U1XX family and the GNU ARM toolchain.
+            // tied to the SIM3U1XX family and all toolchains.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The doubled backslashes inside the C# literal give two backslash characters in the

@@ -17,7 +17,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
         {
             this.AddSystemIncludeName("SI32_PCACH_A_Type.h");
             
-            // The ARM toolchain association limits this source file to builds with that toolchain.
+            // The All toolchain association puts this source file in every toolchain's build.
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             
             // Priority 0 and revision "A" are fixed for this peripheral instance; the base pointer

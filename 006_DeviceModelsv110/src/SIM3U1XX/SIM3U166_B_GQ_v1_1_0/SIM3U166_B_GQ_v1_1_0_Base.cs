@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GQ_v1_1_0
             // doubled backslash exactly as written.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
             // Each toolchain gets its own startup file. Keil and IAR use assembly startups, and
-            // Simplicity uses a C startup.
+            // Gcc uses a C startup.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", global::ApplicationBuilder.Model.AssociatedToolchain.Keil);
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", global::ApplicationBuilder.Model.AssociatedToolchain.Iar);

@@ -23,8 +23,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 	    public SIM3U167_B_GQ_PCA_A_0_v1_1_0_Base()
 	    {
 		AddSystemIncludeName("SI32_PCACH_A_Type.h");
-		// The source file is registered for the Atollic TrueSTUDIO toolchain only. Other
-		// toolchains get nothing from this call.
+		// The source file is registered for all toolchains.
 		AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 		InitializationPriority = 0;
             Revision = "A";

@@ -226,8 +226,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
          		Settings_RTC0_Reset  = serializableVersion.Settings_RTC0_Reset;
                }
       /// <summary>
-      /// Registers the header and source files the generated code needs; the source file is tied to
-      /// the Keil toolchain only.
+      /// Registers the header and source files the generated code needs; the source file is for
+      /// all toolchains.
       /// </summary>
       public SIM3U167_B_GQ_RSTSRC_A_0_v1_1_0_Base():base()
       {
