@@ -235,8 +235,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             Revision = "A";
             BasePtrAddress = "SI32_I2S_0";
 
-            // The word-select and clock lines on both the transmit and receive sides are inputs;
-            // only the transmit data line is an output.
+            // The word-select and clock lines on both the transmit and receive sides are open-drain
+            // I/O, as is the receive data line; only the transmit data line is an output.
             this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
             this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO});
             this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput});

@@ -63,8 +63,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
-            // The flags are OR-ed, so this single system source is included for GCC_Arm,
-            // Simplicity_IDE and IAR alike. A toolchain left out of the mask would get no system
+            // The flags are OR-ed, so this single system source is included for Keil,
+            // GCC and IAR alike. A toolchain left out of the mask would get no system
             // source.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3u1xx\\system_sim3u1xx.c", AssociatedToolchain.All);
 

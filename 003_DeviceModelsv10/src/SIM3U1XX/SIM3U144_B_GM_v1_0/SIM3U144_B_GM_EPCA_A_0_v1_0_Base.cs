@@ -3277,8 +3277,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
             // enable and disable calls below use SI32_EPCACH_A functions rather than SI32_EPCA_A
             // ones.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-            // The source file is tied only to the SimplicityStudio toolchain, so other toolchains
-            // do not receive it through this call.
+            // The source file is added for all toolchains.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";

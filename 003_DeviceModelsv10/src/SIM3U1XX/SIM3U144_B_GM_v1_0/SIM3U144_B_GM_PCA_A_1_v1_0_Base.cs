@@ -760,7 +760,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 		public SIM3U144_B_GM_PCA_A_1_v1_0_Base()
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			// The source file is tied to the Keil C toolchain only.
+			// The source file is added for all toolchains.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 
 			InitializationPriority = 0;
@@ -770,8 +770,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U144_B_GM_v1_0
 			BasePtrAddress = "SI32_PCA_1";
 			AddSignal(new Signal(this, "PCA1_CEX0"));
 			AddSignal(new Signal(this, "PCA1_CEX1"));
-			// Only the ECI signal sets RequiredIOMode, and it sets it to Analog. The CEX signals
-			// leave it unset.
+			// Only the ECI signal sets RequiredIOMode, and it sets it to open-drain input. The CEX
+			// signals leave it unset.
 			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// PCA1_IRQHandler is the single entry point. It checks the pending function of each
 			// second-level handler added below.

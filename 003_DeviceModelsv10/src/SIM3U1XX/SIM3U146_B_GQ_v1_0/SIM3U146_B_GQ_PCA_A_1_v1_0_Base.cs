@@ -985,7 +985,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U146_B_GQ_v1_0
 		public SIM3U146_B_GQ_PCA_A_1_v1_0_Base()
         {
             // The type header and source are registered per model. The source path keeps doubled
-            // backslashes as written, and it is tied to the Simplicity toolchain only.
+            // backslashes as written, and it is added for all toolchains.
             AddSystemIncludeName("SI32_PCACH_A_Type.h");
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             // All settings of this model share one initialization priority value.

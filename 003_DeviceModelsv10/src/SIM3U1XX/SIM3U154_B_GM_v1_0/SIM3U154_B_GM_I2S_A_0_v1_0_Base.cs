@@ -32,7 +32,7 @@ namespace DeviceModels
                     // renaming one breaks routing for projects that already use it.
                     this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
                     this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-                    // The data line keeps a different IO mode from the other transmit signals;
+                    // The data line has the same IO mode as the other transmit signals;
                     // change modes here only together with the pin routing logic that reads them.
                     this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

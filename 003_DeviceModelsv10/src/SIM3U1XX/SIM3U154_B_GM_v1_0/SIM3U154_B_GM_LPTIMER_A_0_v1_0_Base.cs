@@ -17,7 +17,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U154_B_GM_v1_0
         #region PROPERTY BACKER FIELDS
 
         /// <summary>
-        /// The pin attribute marks trigger pins as push-pull and skipped, and asks for both
+        /// The pin attribute marks trigger pins as open-drain input and skipped, and asks for both
         /// settings to be validated.
         /// </summary>
         [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, IsSkipped = true, ValidateIOMode = true, ValidateIsSkipped = true)]

@@ -90,7 +90,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
         }
 
         /// <summary>
-        /// The attribute asks the pin checks to expect the chosen pin with IO mode disabled and
+        /// The attribute asks the pin checks to expect the chosen pin in analog IO mode and
         /// skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped=true)]

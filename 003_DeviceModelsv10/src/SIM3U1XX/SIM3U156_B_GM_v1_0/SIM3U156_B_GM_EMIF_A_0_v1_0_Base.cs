@@ -1228,7 +1228,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             // this peripheral.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            // Each source is tied to the Ride toolchain through AssociatedToolchain.All.
+            // Each source is tied to all toolchains through AssociatedToolchain.All.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
             AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is stored for the generator to order initialization against other

@@ -14,7 +14,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 {
 	/// <summary>
 	/// Comparator settings for CMP0: input mux choices, falling- and rising-edge interrupt enables
-	/// and their handler names. It also registers the analog signals and the two-level interrupt
+	/// and their handler names. It also registers the output signals and the two-level interrupt
 	/// handlers used by code generation.
 	/// </summary>
 	public abstract class SIM3U156_B_GQ_CMP_A_0_v1_0_Base : CMP_A_v1_0
@@ -336,8 +336,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 		    
 		    // Add signals that are required by this peripheral
 		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-		    // Both signals require analog pins, which matches the PinIOMode.DigitalOpenDrainIO pin enums that
-		    // skip IO-mode checks.
+		    // Both signals require push-pull output pins; the pin enums check PinIOMode.AnalogIO.
 		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		    
 		    // Add first level interrupt handlers

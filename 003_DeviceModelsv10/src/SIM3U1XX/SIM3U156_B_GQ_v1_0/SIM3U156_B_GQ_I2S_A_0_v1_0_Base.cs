@@ -269,7 +269,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 			this.BasePtrAddress = "SI32_I2S_0";
 
 // Transmit word-select and clock pins need open-drain with pull-up, transmit data needs push-pull,
-// and all receive pins are inputs.
+// and all receive pins are open-drain I/O.
 this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GQ_v1_0
 
          AddSystemIncludeName("sim3u1xx_Types.h");
 
-         // Only the Arm toolchain gets this retarget source.
+         // Only the Keil toolchain gets this retarget source.
          AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
 
          // Start up

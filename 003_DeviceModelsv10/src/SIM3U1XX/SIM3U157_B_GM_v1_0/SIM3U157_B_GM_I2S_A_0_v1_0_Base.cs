@@ -233,7 +233,7 @@ public abstract class SIM3U157_B_GM_I2S_A_0_v1_0_Base : I2S_A_v1_0
         #region Peripheral Signals
 
         // Each signal fixes the pin mode the pin assignment must provide; only the transmit data
-        // line is an open-drain output.
+        // line is a push-pull output.
         AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
         AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });

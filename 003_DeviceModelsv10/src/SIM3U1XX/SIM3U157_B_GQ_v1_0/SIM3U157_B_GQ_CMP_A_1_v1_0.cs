@@ -330,7 +330,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
             
-            // Both comparator signals require analog mode.
+            // Both comparator signals require push-pull output mode.
             this.AddSignal(new Signal(this, "CMP1_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput 

@@ -2880,7 +2880,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX3"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
-            // ECI is the only signal given a fixed pin mode, push-pull output. The CEX pins leave
+            // ECI is the only signal given a fixed pin mode, open-drain input. The CEX pins leave
             // the IO mode to be chosen elsewhere.
             this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

@@ -255,7 +255,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 			Revision = "A";
 			BasePtrAddress = "SI32_I2S_0";
 
-			// Pin I/O modes are fixed here. Only the transmit data line is open-drain, and every
+			// Pin I/O modes are fixed here. Only the receive data line is open-drain, and every
 			// other signal is push-pull.
 			AddSignal( new Signal( this, "I2S0_TX_WS" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 			AddSignal( new Signal( this, "I2S0_TX_SCK" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );

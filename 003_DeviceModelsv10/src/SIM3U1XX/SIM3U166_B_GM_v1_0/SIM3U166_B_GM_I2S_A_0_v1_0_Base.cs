@@ -248,7 +248,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GM_v1_0
 
 			#region Signals
 
-			// Each signal is a pin that must be configured in the named drive mode; transmit data
+			// Each signal is a pin that must be configured in the named drive mode; receive data
 			// is open-drain while the other five are push-pull.
 			AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });

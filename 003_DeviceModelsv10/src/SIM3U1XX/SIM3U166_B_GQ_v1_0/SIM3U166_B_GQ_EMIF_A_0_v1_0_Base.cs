@@ -1302,7 +1302,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
         
         /// <summary>
         /// Registers the driver files that code generation needs for this peripheral. The two
-        /// sources are tied to the ARM GCC toolchain only.
+        /// sources are added for all toolchains.
         /// </summary>
         public SIM3U166_B_GQ_EMIF_A_0_v1_0_Base()
         {

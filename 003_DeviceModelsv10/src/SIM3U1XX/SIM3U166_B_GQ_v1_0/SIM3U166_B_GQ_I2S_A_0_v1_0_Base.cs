@@ -21,7 +21,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
       this.InitializationPriority = 0;
       this.Revision = "A";
       this.BasePtrAddress = "SI32_I2S_0";
-      // Each signal carries the pin mode it requires. TX_SD is the only signal here marked
+      // Each signal carries the pin mode it requires. RX_SD is the only signal here marked
       // open-drain; all the others are push-pull outputs.
       this.AddSignal(new ApplicationBuilder.Model.Signal(this, "I2S0_TX_WS")
       {

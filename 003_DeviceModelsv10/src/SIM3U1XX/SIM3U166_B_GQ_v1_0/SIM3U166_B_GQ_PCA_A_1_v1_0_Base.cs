@@ -833,7 +833,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
 		
 		#region Constructor
 		/// <summary>
-		/// The constructor declares what generated code needs: the header, the Keil source file,
+		/// The constructor declares what generated code needs: the header, the source file,
 		/// three pins and one first-level interrupt handler that dispatches to five second-level
 		/// handlers. Nothing here depends on saved state, because LoadState runs separately.
 		/// </summary>
@@ -842,7 +842,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U166_B_GQ_v1_0
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			// In this regular string literal each pair of backslashes becomes one backslash. The
 			// path therefore keeps two backslashes between segments, which is the form the
-			// consumer receives. The file is registered only for the Keil toolchain.
+			// consumer receives. The file is registered for all toolchains.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";

@@ -3424,7 +3424,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 		{
 			base.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The path string holds two backslash characters at each separator, and this source
-			// file is registered only for the IAR toolchain, not for any other.
+			// file is registered for all toolchains.
 			base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Priority, revision and base pointer name are fixed for this block and not read from
 			// saved state.

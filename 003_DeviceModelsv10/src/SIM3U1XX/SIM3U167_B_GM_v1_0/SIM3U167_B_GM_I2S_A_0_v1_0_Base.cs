@@ -26,8 +26,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 			// Signals
 			//
 			this.AddSignal(new Signal(this, "I2S0_TX_WS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
-			// Clock and word-select are inputs on both sides; only the transmit data line is an
-			// output.
+			// Clock and word-select are open-drain I/O on both sides, as is receive data; only the
+			// transmit data line is an output.
 			this.AddSignal(new Signal(this, "I2S0_TX_SCK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			this.AddSignal(new Signal(this, "I2S0_TX_SD") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 	

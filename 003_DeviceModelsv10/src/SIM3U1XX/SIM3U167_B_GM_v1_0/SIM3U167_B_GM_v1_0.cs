@@ -54,8 +54,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GM_v1_0
 
             AddSystemIncludeName("sim3u1xx_Types.h");
 			
-			// Each source is tied to one toolchain, so only the entries whose toolchain matches
-			// the selected one apply.
+			// Each source is tied to one toolchain or All, so only the entries whose toolchain
+			// matches the selected one apply.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);

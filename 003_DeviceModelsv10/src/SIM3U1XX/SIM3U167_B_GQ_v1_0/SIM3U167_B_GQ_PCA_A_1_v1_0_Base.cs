@@ -587,8 +587,8 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
             : base()
         {
             // Registering the PCACH header and its source with the system lists makes the
-            // generated project include the channel module's type definitions. The source is tied
-            // to the KEIL51 toolchain only, so other toolchains do not get it from this call.
+            // generated project include the channel module's type definitions. The source is added
+            // for all toolchains.
             this.AddSystemIncludeName(@"SI32_PCACH_A_Type.h");
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
