@@ -171,7 +171,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             Settings_Input_1_Range = stateObject.Settings_Input_1_Range;
         }
         /// <summary>
-        /// The C source is registered only for the ARM GCC toolchain; the doubled backslashes are
+        /// The C source is registered for all toolchains; the doubled backslashes are
         /// kept as given.
         /// </summary>
         public IVC_A_v1_1_2_Base()

@@ -107,7 +107,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
             this.AddSystemIncludeName("SI32_LCD_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             // The C# literal uses "\\\\", so the stored path contains two backslash characters
-            // between each part, not one. The source is tied to the STUDIO toolchain only.
+            // between each part, not one. The source is added for all toolchains.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_LCD_A_Type.c",AssociatedToolchain.All);
             this.Revision = "A";
         }

@@ -474,7 +474,7 @@ namespace DeviceModels.v1_1_2.Common.Peripherals
 		/// <summary>
 		/// The constructor registers the code-generation hooks that this block always needs,
 		/// whatever the user selects: the module enable and disable priority entries, two headers,
-		/// and one source file bound to the KEIL toolchain.
+		/// and one source file bound to all toolchains.
 		/// </summary>
 		public SPI_B_v1_1_2_Base()
 		{

@@ -292,8 +292,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
         }
         
         /// <summary>
-        /// IsSkipped with validation and an undefined IO mode lets the pin checks leave this
-        /// channel pin's mode unchecked.
+        /// IsSkipped with validation and the analog IO mode make the pin checks require this
+        /// channel pin to be analog.
         /// </summary>
         [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum

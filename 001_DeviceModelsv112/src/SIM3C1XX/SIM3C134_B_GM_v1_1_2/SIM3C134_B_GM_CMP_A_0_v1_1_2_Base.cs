@@ -27,8 +27,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		public const string Rising_Edge_Interrupt_Handler_Name = "Rising_Edge_Interrupt_Handler";
 
 		/// <summary>
-		/// Both pin enums are marked as inputs with IO-mode validation. IsSkipped is set, so the
-		/// pin is probably left out unless a member's attribute overrides it.
+		/// Both pin enums are marked as analog inputs with IO-mode validation. IsSkipped is set, so
+		/// the pin is probably left out unless a member's attribute overrides it.
 		/// </summary>
 		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Inputs_Positive_Input_Enum
@@ -263,7 +263,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			Revision = "A";
 			// Generated calls use SI32_CMP_0 as the base pointer for this instance.
 			BasePtrAddress = "SI32_CMP_0";
-			// Both signals require a bidirectional IO mode, which differs from the input-only mode
+			// Both signals require a bidirectional IO mode, which differs from the analog mode
 			// set on the pin enums.
 			AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});

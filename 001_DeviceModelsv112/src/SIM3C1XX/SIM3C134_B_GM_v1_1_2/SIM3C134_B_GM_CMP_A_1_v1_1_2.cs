@@ -429,8 +429,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
         #endregion Internal Serialization Functions
 
         /// <summary>
-        /// Registers the two analog signals and one first-level handler, "CMP1_IRQHandler", that
-        /// dispatches to the falling and rising edge handlers.
+        /// Registers the two push-pull output signals and one first-level handler,
+        /// "CMP1_IRQHandler", that dispatches to the falling and rising edge handlers.
         /// </summary>
         public SIM3C134_B_GM_CMP_A_1_v1_1_2_Base()
         {
@@ -438,8 +438,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
 
-            // Both comparator signals require analog IO mode, so pin validation rejects any
-            // assignment to a pin in another mode.
+            // Both comparator signals require push-pull output IO mode, so pin validation rejects
+            // any assignment to a pin in another mode.
             AddSignal(new Signal(this, "CMP1_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput

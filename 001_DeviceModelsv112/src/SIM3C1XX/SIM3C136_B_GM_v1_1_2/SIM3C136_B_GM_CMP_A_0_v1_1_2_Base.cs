@@ -16,8 +16,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
     public abstract class SIM3C136_B_GM_CMP_A_0_v1_1_2_Base : CMP_A_v1_1_2
     {
         /// <summary>
-        /// The attribute marks these choices as needing no pin IO mode and as skipped, so picking
-        /// an input does not itself claim a pin here.
+        /// The attribute marks these choices as needing analog pin IO mode and as skipped, so
+        /// picking an input does not itself claim a pin here.
         /// </summary>
         [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum

@@ -429,7 +429,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_I2C_0";
 
-			// Both I2C signals are registered with Analog as the required IO mode.
+			// Both I2C signals are registered with open-drain I/O as the required IO mode.
 			this.AddSignal(new Signal(this, "I2C0_SDA"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			this.AddSignal(new Signal(this, "I2C0_SCL"){RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 

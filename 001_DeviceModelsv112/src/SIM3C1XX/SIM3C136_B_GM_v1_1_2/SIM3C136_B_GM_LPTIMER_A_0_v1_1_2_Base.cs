@@ -98,8 +98,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2 {
 
 
         /// <summary>
-        /// Pin choices are checked for output mode and skip state; Comparator 0 Output has an empty
-        /// pin name, so it claims no port pin.
+        /// Pin choices are checked for digital input mode and skip state; Comparator 0 Output has
+        /// an empty pin name, so it claims no port pin.
         /// </summary>
         [PinEnum(IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]
         public enum Settings_EXT_Trigger_Source_Enum {

@@ -192,7 +192,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GM_v1_1_2
 			BasePtrAddress = "SI32_RTC_0";
 			Priority = 0;
 			Revision = "A";
-			// The RTC0_OUT pin must be in analog mode.
+			// The RTC0_OUT pin must be in push-pull output mode.
 			AddSignal(new Signal(this, "RTC0_OUT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			FirstLevelInterruptHandler handler_0 = new FirstLevelInterruptHandler(this)
 			{

@@ -77,7 +77,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 		}
 
 		/// <summary>
-		/// The attribute asks for checks that the chosen pin is a digital input and is skipped.
+		/// The attribute asks for checks that the chosen pin is analog and is skipped.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 		public enum Channel_Config_Mux_Channel_Select_Enum

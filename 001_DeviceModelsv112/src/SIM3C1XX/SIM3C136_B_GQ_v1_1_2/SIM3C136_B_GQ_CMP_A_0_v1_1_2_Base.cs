@@ -17,9 +17,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
         #region Class properties
 
         /// <summary>
-        /// Both input enums carry PinEnum with IOMode Any and IsSkipped set, so any choice here
-        /// passes the I/O mode and skip checks; the signals added in the constructor are the ones
-        /// that demand analog mode.
+        /// Both input enums carry PinEnum with IOMode AnalogIO and IsSkipped set, so a chosen pin
+        /// must be analog and skipped; the signals added in the constructor demand push-pull output
+        /// mode.
         /// </summary>
         [PinEnum(ValidateIOMode = true, ValidateIsSkipped = true, IOMode = PinIOMode.AnalogIO, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
@@ -293,7 +293,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_0";
             
-            // Both comparator signals require analog I/O mode on whatever pin they are routed to.
+            // Both comparator signals require push-pull output mode on whatever pin they are routed
+            // to.
             this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

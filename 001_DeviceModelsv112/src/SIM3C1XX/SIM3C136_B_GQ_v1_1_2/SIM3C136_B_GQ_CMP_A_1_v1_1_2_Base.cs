@@ -58,8 +58,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			base.InitializationPriority = 0;
 			base.Revision = "A";
 			base.BasePtrAddress = "SI32_CMP_1";
-// Both comparator signals require analog input mode, so any pin they are routed to is held to that
-// mode.
+// Both comparator signals require push-pull output mode, so any pin they are routed to is held to
+// that mode.
 base.AddSignal(new Signal(this, "CMP1_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 base.AddSignal(new Signal(this, "CMP1_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			#region First Level Interrupt Handler: CMP1

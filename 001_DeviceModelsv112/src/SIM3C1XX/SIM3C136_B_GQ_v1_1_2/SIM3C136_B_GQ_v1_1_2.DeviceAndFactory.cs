@@ -38,13 +38,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
         this.StandardRamStart = 0x20001000;
         this.StandardRamSize = 4096;
         this.AddSystemIncludeName("sim3c1xx_Types.h");
-        // The retarget source and the ARM startup file go to any toolchain covered by IarAndUv4.
+        // The retarget source and the ARM startup file go to Keil only.
         // The P32 and Iar entries below add toolchain-specific startup files.
         this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
         this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
-        // P32 gets a C startup file instead of an assembly one.
+        // GCC gets a C startup file instead of an assembly one.
         this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
-        // This file is tied to Iar alone, on top of what IarAndUv4 already assigns.
+        // This file is tied to Iar alone.
         this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
         // The system source is the only one assigned to every toolchain.
         this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\system_sim3c1xx.c", AssociatedToolchain.All);

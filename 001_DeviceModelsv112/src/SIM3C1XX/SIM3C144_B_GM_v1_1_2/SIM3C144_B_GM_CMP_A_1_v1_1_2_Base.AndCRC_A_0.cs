@@ -268,7 +268,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2 {
             // This name is the peripheral instance the generated code passes to the SI32_CMP_A
             // calls.
             this.BasePtrAddress = "SI32_CMP_1";
-            // Both comparator signals must be routed in analog IO mode.
+            // Both comparator signals must be routed in push-pull output mode.
             this.AddSignal(new Signal(this, "CMP1_A") {
                         RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             this.AddSignal(new Signal(this, "CMP1_S") {

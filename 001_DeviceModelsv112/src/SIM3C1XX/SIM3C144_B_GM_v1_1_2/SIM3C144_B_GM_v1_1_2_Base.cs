@@ -26,11 +26,11 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C144_B_GM_v1_1_2
             this.StandardRamStart = 0x20001000;
             this.StandardRamSize = 12288;
 
-            // The type header is added for every toolchain. The sources below are each tied to a
-            // single toolchain.
+            // The type header is added for every toolchain. The sources below, except the system
+            // source, are each tied to a single toolchain.
             this.AddSystemIncludeName("sim3c1xx_Types.h");
             // ARM is the only toolchain with two sources, a retarget file and an assembly startup.
-            // The other toolchains get one file each.
+            // The other toolchains get one startup file each.
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);

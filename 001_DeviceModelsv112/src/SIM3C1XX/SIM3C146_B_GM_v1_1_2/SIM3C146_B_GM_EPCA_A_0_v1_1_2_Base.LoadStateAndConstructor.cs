@@ -164,7 +164,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
       // Add unconditional includes.
       //
       this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
-      // The channel type source is tied to the Si32 toolchain only, while the header above is
+      // The channel type source is added for all toolchains, like the header above, which is
       // added with no toolchain condition.
       this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 

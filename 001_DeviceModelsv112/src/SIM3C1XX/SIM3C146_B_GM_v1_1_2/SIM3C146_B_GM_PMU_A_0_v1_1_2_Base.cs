@@ -392,7 +392,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2 {
         }
         /// <summary>
         /// Registers the headers and the HAL source file the generated code needs; the source is
-        /// tied only to the ARM GNU toolchain.
+        /// tied to all toolchains.
         /// </summary>
         public SIM3C146_B_GM_PMU_A_0_v1_1_2_Base() {
             AddSystemIncludeName("SI32_PMU_A_Type.h");

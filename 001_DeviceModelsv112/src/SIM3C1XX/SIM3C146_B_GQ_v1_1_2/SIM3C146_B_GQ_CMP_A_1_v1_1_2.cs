@@ -522,8 +522,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
 
             #region Create signals
-            // Both comparator signals require analog IO mode. The input enums, by contrast, are
-            // marked for digital mode validation.
+            // Both comparator signals require push-pull output IO mode. The input enums, by
+            // contrast, are marked for analog mode validation.
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 

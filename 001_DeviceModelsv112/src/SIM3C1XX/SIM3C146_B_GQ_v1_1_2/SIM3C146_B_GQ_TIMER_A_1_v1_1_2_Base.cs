@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_TIMER_1";
             AddSignal(new Signal(this, "TIMER1_EX"));
-            // TIMER1_CT requires analog-input pin mode; TIMER1_EX sets no mode requirement here.
+            // TIMER1_CT requires push-pull output mode; TIMER1_EX sets no mode requirement here.
             AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             FirstLevelInterruptHandler fli_0 = new FirstLevelInterruptHandler(this);

@@ -55,8 +55,8 @@ public abstract class SIM3C154_B_GM_CAPSENSE_A_0_v1_1_2_Base : CAPSENSE_A_v1_1_2
     #region EnumType Channel_Config_Mux_Channel_Select_Enum
 
     /// <summary>
-    /// The mux options are not routed through pin validation, so picking a pin here does not
-    /// reserve it in the pin assignment.
+    /// The mux options are checked for analog mode and skip state, but picking a pin here does
+    /// not reserve it in the pin assignment.
     /// </summary>
     [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Channel_Config_Mux_Channel_Select_Enum

@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
         public const string Rising_Edge_Interrupt_Handler_Name = "Rising_Edge_Interrupt_Handler";
 
         /// <summary>
-        /// Every choice in this enum is checked against a pin that is disabled and skipped.
+        /// Every choice in this enum is checked against a pin that is analog and skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum
@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
-			// Both comparator signals need their pins in analog mode.
+			// Both comparator signals need their pins in push-pull output mode.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") {
 				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});

@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2 {
 
 
         /// <summary>
-        /// The pin members are checked for push-pull mode and for being skipped in the pin map.
+        /// The pin members are checked for digital input mode and for being skipped in the pin map.
         /// </summary>
         [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Settings_EXT_Trigger_Source_Enum {

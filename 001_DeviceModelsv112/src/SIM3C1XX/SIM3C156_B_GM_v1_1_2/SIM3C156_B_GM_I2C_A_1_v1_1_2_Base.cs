@@ -134,7 +134,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
     
       // Signals Information.
       AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
-      // Both pins ask for push-pull output mode. The pin assignment logic reads RequiredIOMode
+      // Both pins ask for open-drain I/O mode. The pin assignment logic reads RequiredIOMode
       // from these signals.
       AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
     

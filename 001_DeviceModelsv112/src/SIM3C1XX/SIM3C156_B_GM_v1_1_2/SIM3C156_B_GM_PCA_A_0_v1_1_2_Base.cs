@@ -769,7 +769,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
 			: base()
 		{
 			// The header and HAL source are registered once per instance, and the source is tied
-			// to both IAR and Keil toolchains.
+			// to all toolchains.
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// Initialization priority 0 and revision "A" are fixed for this device model. The

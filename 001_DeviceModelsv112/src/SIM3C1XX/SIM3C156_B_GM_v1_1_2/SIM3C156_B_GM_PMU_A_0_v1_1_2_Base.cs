@@ -370,8 +370,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GM_v1_1_2
             Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select   = ss.Wake_Event_Enable_Pin_Wake_Pin_Polarity_Select;
         }
         /// <summary>
-        /// Adds the register headers and the IAR toolchain source needed by the generated PMU code,
-        /// and gives this peripheral the initialization priority 0.
+        /// Adds the register headers and the source for all toolchains needed by the generated PMU
+        /// code, and gives this peripheral the initialization priority 0.
         /// </summary>
         public SIM3C156_B_GM_PMU_A_0_v1_1_2_Base() : base()
         {

@@ -249,7 +249,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
     }
 
     /// <summary>
-    /// For whatever pin is chosen, the attribute asks validation to check push-pull I/O mode and
+    /// For whatever pin is chosen, the attribute asks validation to check analog I/O mode and
     /// that the pin is skipped.
     /// </summary>
     [ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]

@@ -304,7 +304,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
             
-            // Both comparator signals require analog IO mode on whatever pin they are mapped to.
+            // Both comparator signals require push-pull output mode on whatever pin they are mapped
+            // to.
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             

@@ -310,7 +310,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
             // This names the CMP1 instance; the CRC model uses SI32_CRC_0 in the same way.
             this.BasePtrAddress = "SI32_CMP_1";
 
-            // Both comparator signals require input mode.
+            // Both comparator signals require push-pull output mode.
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             #region First Level Interrupt Handlers

@@ -421,7 +421,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2 {
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_I2C_0";
-			// Both I2C pins are registered as input-only signals under the names the pin
+			// Both I2C pins are registered as open-drain I/O signals under the names the pin
 			// configuration looks up.
 			AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 			AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });

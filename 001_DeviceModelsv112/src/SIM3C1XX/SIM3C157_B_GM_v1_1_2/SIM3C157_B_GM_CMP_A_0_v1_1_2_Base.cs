@@ -387,8 +387,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
 
             // This peripheral can use these pins and signals.
             AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-            // Both signals require analog mode, which matches the analog role declared in the
-            // peripheral info.
+            // Both signals require push-pull output mode.
             AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
             // ============================================================================

@@ -32,12 +32,12 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GM_v1_1_2
             StandardRamSize = 28672;
 
             AddSystemIncludeName("sim3c1xx_Types.h");
-            // The retarget source is added for KEIL only. PE and IAR projects do not get it.
+            // The retarget source is added for KEIL only. GCC and IAR projects do not get it.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);
-            // The flags are combined, so this one system file goes into KEIL, PE and IAR projects
+            // The flags are combined, so this one system file goes into KEIL, GCC and IAR projects
             // alike.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\system_sim3c1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.Gcc | AssociatedToolchain.Iar);
             

@@ -27,9 +27,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C157_B_GQ_v1_1_2
 			this.StandardRamStart = 0x0000000020001000;
 			this.StandardRamSize = 28672;
 			AddSystemIncludeName("sim3c1xx_Types.h");
-			// Each system source is tied to one toolchain, so only the files for the selected
-			// toolchain are picked up; the Keil entry needs both the retarget file and the
-			// assembly startup file.
+			// Each system source but the system file is tied to one toolchain, so only the files
+			// for the selected toolchain are picked up; the Keil entry needs both the retarget file
+			// and the assembly startup file.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);

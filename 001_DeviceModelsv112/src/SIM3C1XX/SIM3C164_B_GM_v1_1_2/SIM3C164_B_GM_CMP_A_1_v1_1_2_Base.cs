@@ -216,8 +216,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
 
-            // Both comparator signals require analog IO mode, so any pin routed to them must be
-            // set to analog.
+            // Both comparator signals require push-pull output IO mode, so any pin routed to them
+            // must be set to push-pull output.
             this.AddSignal(new Signal(this, "CMP1_A")
                 {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput

@@ -174,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX3"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
-            // ECI is the only signal declared with a required push-pull pin mode.
+            // ECI is the only signal declared with a required digital input pin mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
                         {
                             RequiredIOMode = new PinIOMode?(ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput),

@@ -493,7 +493,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             // below.
             this.BasePtrAddress = "SI32_I2C_1";
 			
-			// Both I2C lines are registered as digital inputs. The names carry the "I2C1" prefix
+			// Both I2C lines are registered as open-drain I/O. The names carry the "I2C1" prefix
 			// used by the interrupt and attributes.
 			AddSignal(new Signal(this, "I2C1_SDA") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});		
 			AddSignal(new Signal(this, "I2C1_SCL") {RequiredIOMode = PinIOMode.DigitalOpenDrainIO});		

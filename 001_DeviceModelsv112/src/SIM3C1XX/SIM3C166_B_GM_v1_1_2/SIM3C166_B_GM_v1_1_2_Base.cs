@@ -28,8 +28,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
             StandardRamSize = Convert.ToInt64("0x00007000", 16);
 
             AddSystemIncludeName(@"sim3c1xx_Types.h");
-            // Each system source is tagged with one toolchain, so Keil gets both the retarget file
-            // and its own start-up file while other toolchains get only their listed file.
+            // Each system source but the system file is tagged with one toolchain, so Keil gets
+            // both the retarget file and its own start-up file while other toolchains get only
+            // their listed file.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);

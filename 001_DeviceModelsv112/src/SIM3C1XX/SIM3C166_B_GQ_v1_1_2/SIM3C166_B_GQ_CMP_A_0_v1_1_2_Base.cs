@@ -46,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 
     /// <summary>
     /// Each member maps to a value of one positive-input selection call; the pin attribute checks
-    /// the routed pin is configured as an input.
+    /// the routed pin is configured as analog.
     /// </summary>
     [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
     public enum Inputs_Positive_Input_Enum
@@ -350,8 +350,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
           this.InitializationPriority = 0;
           this.Revision = "A";
           this.BasePtrAddress = "SI32_CMP_0";
-          // Both comparator signals require analog pin mode, while the input enums validate the
-          // input mode.
+          // Both comparator signals require push-pull output pin mode, while the input enums
+          // validate the analog mode.
           this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
           this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
           // One first-level vector "CMP0_IRQHandler" dispatches to the two edge handlers added

@@ -654,7 +654,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			// every generated call for this peripheral.
 			this.BasePtrAddress = "SI32_I2C_1";
 
-			// Both bus lines need push-pull mode for whatever consumes RequiredIOMode.
+			// Both bus lines need open-drain I/O mode for whatever consumes RequiredIOMode.
 			AddSignal(new Signal(this, "I2C1_SDA")
 			{
 				RequiredIOMode = PinIOMode.DigitalOpenDrainIO

@@ -14,7 +14,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 {
     /// <summary>
     /// LDO0 model built directly on PeripheralBase; the constructor adds the LDO driver header and
-    /// source for the IAR, Keil and Simplicity Studio toolchains.
+    /// source for all toolchains.
     /// </summary>
     public abstract class SIM3C166_B_GQ_LDO_A_0_v1_1_2_Base : PeripheralBase
     {

@@ -28,13 +28,13 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 
 			
 			// Each source is tagged with the toolchain it belongs to, so only the matching startup
-			// file is added to a project. ARM, Rowley and IAR each get their own startup file; the
+			// file is added to a project. ARM, GCC and IAR each get their own startup file; the
 			// system file below is shared by all.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
 			
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
 			
-			// The Rowley startup file is C rather than assembly, unlike the ARM and IAR ones.
+			// The GCC startup file is C rather than assembly, unlike the ARM and IAR ones.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
 			
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3c1xx\\\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);

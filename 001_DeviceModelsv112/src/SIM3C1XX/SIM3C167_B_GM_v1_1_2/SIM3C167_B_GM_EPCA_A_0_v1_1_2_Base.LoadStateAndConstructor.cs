@@ -205,7 +205,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GM_v1_1_2
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX3"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
-            // Only the EPCA0_ECI signal sets a required pin I/O mode, push-pull. The six CEX
+            // Only the EPCA0_ECI signal sets a required pin I/O mode, digital input. The six CEX
             // signals leave it at the Signal default.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI")
             {

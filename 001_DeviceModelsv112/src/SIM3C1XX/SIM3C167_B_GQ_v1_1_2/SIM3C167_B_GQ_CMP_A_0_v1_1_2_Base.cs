@@ -308,8 +308,8 @@ VREF
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_0";
-													// Both comparator signals require analog IO mode on
-													// whatever pin they are routed to.
+													// Both comparator signals require push-pull output
+													// mode on whatever pin they are routed to.
 													AddSignal(new Signal(this, "CMP0_A") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 									AddSignal(new Signal(this, "CMP0_S") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 

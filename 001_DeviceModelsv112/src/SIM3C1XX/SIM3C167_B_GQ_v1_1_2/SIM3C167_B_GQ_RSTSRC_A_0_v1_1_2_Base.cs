@@ -214,7 +214,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
         }
         /// <summary>
         /// Registers the driver header and source the generated project needs; the source is tied
-        /// to a single toolchain.
+        /// to all toolchains.
         /// </summary>
         public SIM3C167_B_GQ_RSTSRC_A_0_v1_1_2_Base()
             : base()

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2 {
             // filter.
             AddSystemIncludeName(@"sim3c1xx_Types.h");
             // Each system source carries the toolchains it belongs to. The retarget file and the
-            // assembly startup are Arm-only. P32 gets a C startup and IAR gets its own assembly
+            // assembly startup are Arm-only. GCC gets a C startup and IAR gets its own assembly
             // startup.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);

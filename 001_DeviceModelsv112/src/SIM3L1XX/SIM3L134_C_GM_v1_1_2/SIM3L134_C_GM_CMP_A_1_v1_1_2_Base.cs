@@ -211,8 +211,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L134_C_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
-            // Both comparator signals require Input mode. The derived constructor expands them
-            // after this constructor has run.
+            // Both comparator signals require push-pull output mode. The derived constructor
+            // expands them after this constructor has run.
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -334,8 +334,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             // Signals
 
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both comparator signals require an analog input mode on whatever pin they are routed
-            // to.
+            // Both comparator signals require a push-pull output mode on whatever pin they are
+            // routed to.
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // First level interrupt handlers
 

@@ -207,7 +207,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
 		}
 
 		/// <summary>
-		/// Input pins are validated against input mode; the flags mark these selections as ones
+		/// Input pins are validated against analog mode; the flags mark these selections as ones
 		/// that are skipped.
 		/// </summary>
 		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]

@@ -14,7 +14,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_I2C_0";
-            // Both bus pins are registered with push-pull as their required IO mode.
+            // Both bus pins are registered with open-drain I/O as their required IO mode.
             this.AddSignal(new Signal(this, "I2C0_SDA") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             this.AddSignal(new Signal(this, "I2C0_SCL") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO });
             // One first-level vector serves the whole peripheral; the second-level handlers added

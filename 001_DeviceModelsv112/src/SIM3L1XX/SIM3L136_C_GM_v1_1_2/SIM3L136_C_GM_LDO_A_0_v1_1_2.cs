@@ -372,7 +372,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
         {
             
             // Headers and the driver source added here are emitted into generated projects; the
-            // source path is tied to the SimplicityV2 toolchain.
+            // source path is tied to all toolchains.
             this.AddSystemIncludeName("SI32_LDO_A_Type.h");
             this.AddSystemIncludeName("si32_device.h");
             this.AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_LDO_A_Type.c", AssociatedToolchain.All);

@@ -22,8 +22,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
         {
             this.AddSystemIncludeName(@"SI32_PMU_A_Type.h");
             this.AddSystemIncludeName(@"si32_device.h");
-            // The source file is tied to a single toolchain value, so it is associated only with
-            // that toolchain.
+            // The source file is tied to AssociatedToolchain.All, so it is associated with every
+            // toolchain.
             this.AddSystemSourceName(@"SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = @"A";

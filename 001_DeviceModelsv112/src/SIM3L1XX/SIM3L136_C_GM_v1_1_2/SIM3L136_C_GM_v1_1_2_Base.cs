@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             StandardRamSize = 4096L;
             AddSystemIncludeName(@"sim3l1xx_Types.h");
             // Each toolchain gets its own startup file. The Keil entries add a retarget source,
-            // and the Pk51 entry uses a C startup file instead of assembly.
+            // and the GCC entry uses a C startup file instead of assembly.
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             AddSystemSourceName(@"SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", ApplicationBuilder.Model.AssociatedToolchain.Gcc);

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 		
 		/// <summary>
 		/// IsSkipped with ValidateIsSkipped means a chosen pin must be marked skipped in the pin
-		/// setup, and ValidateIOMode checks the pin's mode against Input.
+		/// setup, and ValidateIOMode checks the pin's mode against Analog.
 		/// </summary>
 		[ApplicationBuilder.Model.PinEnum(IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
 										 ValidateIOMode = true,
@@ -361,8 +361,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_1";
 			
-			// Both comparator signals require analog mode, so any pin routed to them must be set
-			// up as analog.
+			// Both comparator signals require push-pull output mode, so any pin routed to them must
+			// be set up as push-pull output.
 			AddSignal(new Signal( this, "CMP1_A" )
 			{				
 				RequiredIOMode = PinIOMode.DigitalPushPullOutput

@@ -831,9 +831,9 @@ power if these RAM locations do not need to be retained.")]
         {
             this.AddSystemIncludeName(@"SI32_PMU_A_Type.h");
             this.AddSystemIncludeName(@"si32_device.h");
-            // The source file is tied to the "SIM3L1XX" family and to the IAR toolchain, so other
-            // toolchains get only the two include names. The doubled backslashes sit inside a
-            // verbatim string, so they stay in the path as two characters each.
+            // The source file is tied to the "SIM3L1XX" family and to all toolchains. The doubled
+            // backslashes sit inside a verbatim string, so they stay in the path as two characters
+            // each.
             this.AddSystemSourceName(@"SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.InitializationPriority = 0;
             this.Revision = "A";

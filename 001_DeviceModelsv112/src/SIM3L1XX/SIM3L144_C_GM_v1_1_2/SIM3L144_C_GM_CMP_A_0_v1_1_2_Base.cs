@@ -297,7 +297,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2 {
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_CMP_0";
-			// Both comparator signals must be on input pins.
+			// Both comparator signals must be on push-pull output pins.
 			this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			// One top-level handler, CMP0_IRQHandler, serves both edge interrupts; the pending and

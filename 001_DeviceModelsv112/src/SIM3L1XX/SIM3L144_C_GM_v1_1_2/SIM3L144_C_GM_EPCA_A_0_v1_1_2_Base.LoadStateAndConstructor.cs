@@ -173,7 +173,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
             this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The doubled escapes in this C# literal put two backslash characters between each
             // path part. The string holds si32Hal, then two backslashes, then SI32_Modules, then
-            // two backslashes, then the file name. The source is tied to the KEIL toolchain only.
+            // two backslashes, then the file name. The source is added for all toolchains.
             this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             // The initialization priority is set to 0 for this peripheral.
             this.InitializationPriority = 0;

@@ -216,7 +216,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L144_C_GM_v1_1_2
 		public SIM3L144_C_GM_RSTSRC_A_0_v1_1_2_Base()
 		{
 			// Registers the headers and the HAL source file for generated projects. The source is
-			// tied to the IAR toolchain only. The C# literal "\\\\" yields two backslash
+			// added for all toolchains. The C# literal "\\\\" yields two backslash
 			// characters, so the stored path reads si32Hal\\sim3l1xx\\SI32_RSTSRC_A_Type.c.
 			this.AddSystemIncludeName( "SI32_RSTSRC_A_Type.h");this.AddSystemIncludeName( "si32_device.h");this.AddSystemSourceName( "SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All );InitializationPriority = 0;
 			this.Revision = "A";

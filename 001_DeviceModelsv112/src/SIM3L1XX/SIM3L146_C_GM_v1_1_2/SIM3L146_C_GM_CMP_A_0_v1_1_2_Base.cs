@@ -321,8 +321,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			// comparator instance 0.
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_0";
-			// Both comparator signals require analog I/O mode. A pin routed to them in any other
-			// mode fails validation.
+			// Both comparator signals require push-pull output mode. A pin routed to them in any
+			// other mode fails validation.
 			AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			

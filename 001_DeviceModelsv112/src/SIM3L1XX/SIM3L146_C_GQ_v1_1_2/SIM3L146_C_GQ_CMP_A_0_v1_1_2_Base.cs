@@ -219,7 +219,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 
 		#region Inputs_Positive_Input_Enum
 		/// <summary>
-		/// Only pin-backed choices are validated as inputs; entries with an empty pin name are
+		/// Only pin-backed choices are validated as analog; entries with an empty pin name are
 		/// internal sources and occupy no package pin.
 		/// </summary>
 		[PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true)]

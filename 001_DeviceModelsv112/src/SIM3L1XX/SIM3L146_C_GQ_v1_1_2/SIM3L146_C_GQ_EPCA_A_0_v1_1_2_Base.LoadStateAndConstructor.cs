@@ -174,7 +174,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
 				this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 				// The four-backslash literal becomes two backslash characters between each path
 				// part at runtime. Any change to this path has to keep the same escaping depth.
-				// The file is tied to both the IAR and Keil toolchains.
+				// The file is tied to all toolchains.
 				this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
          // Priority 0 is used for this model's initialization order among the other models.
          this.InitializationPriority = 0;

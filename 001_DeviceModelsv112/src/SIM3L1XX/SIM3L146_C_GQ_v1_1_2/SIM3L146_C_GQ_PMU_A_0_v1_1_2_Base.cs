@@ -660,7 +660,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
             AddSystemIncludeName("SI32_PMU_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The C# literal "\\\\" yields two backslash characters in the stored path. The source
-            // is tied to one toolchain.
+            // is tied to all toolchains.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All); 
             // The initialization priority is set to 0. How it is compared with other peripherals
             // is decided outside this class.

@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GQ_v1_1_2
     {
       AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
       AddSystemIncludeName("si32_device.h");
-      // This HAL source is added only for the IAR toolchain.
+      // This HAL source is added for all toolchains.
       AddSystemSourceName("SIM3L1XX", @"si32Hal\\sim3l1xx\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
       InitializationPriority = 0;
       Revision = "A";

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
         }
 
         /// <summary>
-        /// The pin enum marks the choice as analog-disabled and skipped for digital IO and asks the
+        /// The pin enum marks the choice as analog and skipped for digital IO and asks the
         /// tool to check both.
         /// </summary>
         [PinEnum(IOMode = PinIOMode.AnalogIO, ValidateIOMode = true, ValidateIsSkipped = true, IsSkipped = true)]
@@ -256,8 +256,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
 
         #region Constructor
         /// <summary>
-        /// Builds the fixed hardware description: register base, two analog signals, and one CMP0
-        /// vector split into falling and rising edge handlers.
+        /// Builds the fixed hardware description: register base, two push-pull output signals, and
+        /// one CMP0 vector split into falling and rising edge handlers.
         /// </summary>
         public SIM3L154_C_GM_CMP_A_0_v1_1_2_Base() {
             InitializationPriority = 0;
@@ -272,7 +272,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2 {
             // Signal Creation
             //==============================
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both signals require analog IO mode, matching the analog pin selections above.
+            // Both signals require push-pull output IO mode.
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             //==============================

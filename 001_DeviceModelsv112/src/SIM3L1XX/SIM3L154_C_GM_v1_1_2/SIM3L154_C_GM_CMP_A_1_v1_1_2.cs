@@ -11,8 +11,8 @@ using ApplicationBuilder.Model;
 using DeviceModels.v1_1_2.Common.Peripherals;
 
 /// <summary>
-/// Comparator 1 model. The constructor fixes the register base name, the two analog pins and the
-/// interrupt tree that code generation reads.
+/// Comparator 1 model. The constructor fixes the register base name, the two push-pull output
+/// pins and the interrupt tree that code generation reads.
 /// </summary>
 public abstract class SIM3L154_C_GM_CMP_A_1_v1_1_2_Base : DeviceModels.v1_1_2.Common.Peripherals.CMP_A_v1_1_2
 {
@@ -29,8 +29,8 @@ public abstract class SIM3L154_C_GM_CMP_A_1_v1_1_2_Base : DeviceModels.v1_1_2.Co
 
         //  Signals
         this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
-        // Both signals demand analog pin mode. A pin routed to them in another mode should fail
-        // the base class pin checks.
+        // Both signals demand push-pull output pin mode. A pin routed to them in another mode
+        // should fail the base class pin checks.
         this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput}) ;
 
         //  First Level Handler Base

@@ -158,8 +158,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
         {
 			AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // In a regular C# literal "\\\\" is two backslash characters, so each separator in the
-            // stored path is a doubled backslash. The file is tied to the SimplicityStudio
-            // toolchain only.
+            // stored path is a doubled backslash. The file is tied to all toolchains.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             // Sets the peripheral's initialization priority value. Revision "A" matches the EPCA_A

@@ -276,7 +276,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             // driver calls compile.
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The source file is added only for the listed toolchain; the doubled backslashes are
+            // The source file is added for all toolchains; the doubled backslashes are
             // literal in the stored path.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             // Priority 0 puts reset configuration among the first peripherals to initialize.

@@ -20,8 +20,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             this.StandardRamStart = 0x20000000 +4096;
             this.StandardRamSize = 28672;
             this.AddSystemIncludeName("sim3l1xx_Types.h");
-            // Each startup or support source is tagged with the toolchains that get it. Rowley,
-            // Raisonance and IAR each have their own startup file, but all three share
+            // Each startup or support source is tagged with the toolchains that get it. Keil,
+            // GCC and IAR each have their own startup file, but all three share
             // system_sim3l1xx.c through the combined flags.
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);

@@ -164,7 +164,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GM_v1_1_2
          // The source entry below belongs with this header.
          AddSystemIncludeName("SI32_EPCACH_A_Type.h");
          // The C# literal gives two backslash characters at each separator in the resulting
-         // string. The path is registered only for the SiMCU toolchain.
+         // string. The path is registered for all toolchains.
          AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
          InitializationPriority = 0;
          Revision = "A";

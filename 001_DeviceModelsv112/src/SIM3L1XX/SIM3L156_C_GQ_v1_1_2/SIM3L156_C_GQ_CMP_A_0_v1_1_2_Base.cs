@@ -352,7 +352,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             // Set base pointer address
             this.BasePtrAddress = "SI32_CMP_0";
 
-			// Both comparator signals need an analog-mode pin.
+			// Both comparator signals need a push-pull output pin.
 			Signal _CMP0_A_Signal = new Signal(this, "CMP0_A");
 			_CMP0_A_Signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
 			AddSignal(_CMP0_A_Signal);

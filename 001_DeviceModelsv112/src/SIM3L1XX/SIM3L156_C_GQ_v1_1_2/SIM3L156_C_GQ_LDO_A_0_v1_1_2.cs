@@ -418,7 +418,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
         /// <summary>
         /// Registers the HAL header, the device header and the LDO source file needed by the
-        /// generated code for the SIM3L1XX family under the Silicon Labs toolchain.
+        /// generated code for the SIM3L1XX family under all toolchains.
         /// </summary>
         public SIM3L156_C_GQ_LDO_A_0_v1_1_2_Base() : base()
         {

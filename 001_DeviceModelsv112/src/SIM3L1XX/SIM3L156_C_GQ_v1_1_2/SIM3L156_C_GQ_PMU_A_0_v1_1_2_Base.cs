@@ -13,8 +13,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
     {
 
         /// <summary>
-        /// Registers the headers and GCC source the generated code depends on, and fixes the
-        /// revision and base pointer name that generated calls use.
+        /// Registers the headers and the source (for all toolchains) the generated code depends
+        /// on, and fixes the revision and base pointer name that generated calls use.
         /// </summary>
         public SIM3L156_C_GQ_PMU_A_0_v1_1_2_Base()
             : base()

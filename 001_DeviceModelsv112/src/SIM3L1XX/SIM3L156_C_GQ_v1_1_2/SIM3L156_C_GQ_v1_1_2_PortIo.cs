@@ -58,10 +58,10 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             this.StandardRamSize = 0x8000 - 0x1000;
 
             this.AddSystemIncludeName("sim3l1xx_Types.h");
-            // Each system source is tied to one toolchain, and each toolchain gets its own startup
-            // file. The MDK standard toolchain also gets a retarget file, while the GNU ARM
-            // toolchain gets only the system file. Paths are verbatim strings, so each doubled
-            // backslash stays doubled in the stored path.
+            // Each startup source is tied to one toolchain, and each toolchain gets its own startup
+            // file. The MDK standard toolchain also gets a retarget file, and every toolchain gets the
+            // system file. Paths are verbatim strings, so each doubled backslash stays doubled in
+            // the stored path.
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_arm.s", AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3l1xx\\startup_sim3l1xx_p32.c", AssociatedToolchain.Gcc);

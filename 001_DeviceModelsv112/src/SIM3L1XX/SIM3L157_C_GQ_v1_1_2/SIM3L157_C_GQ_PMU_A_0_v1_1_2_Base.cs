@@ -769,8 +769,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
 			AddSystemIncludeName("SI32_PMU_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
 			// In a regular C# string, each "\\\\" produces two backslash characters, so the stored
-			// path contains doubled separators. This source is registered only for the IAR ARM
-			// toolchain.
+			// path contains doubled separators. This source is registered for all toolchains.
 			AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			// The initialization priority is 0 here. Subclasses may overwrite it after this
 			// constructor runs.

@@ -293,7 +293,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // In a normal string literal, "\\\\" yields two backslash characters in the stored
-            // path. This source file is added only for the IAR toolchain.
+            // path. This source file is added for all toolchains.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";

@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 
             #region Signals
 
-            // Both comparator signals need the pin in input mode.
+            // Both comparator signals need the pin in push-pull output mode.
             Signal Input_Signal0 = new Signal(this, "CMP0_A");
             Input_Signal0.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(Input_Signal0);

@@ -315,9 +315,9 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
         #endregion
 
         /// <summary>
-        /// The constructor declares two analog signals and one first-level interrupt handler,
-        /// "CMP1_IRQHandler". Under it sit two second-level handlers, one for each edge, each with
-        /// pending and enabled checks and enable and disable calls.
+        /// The constructor declares two push-pull output signals and one first-level interrupt
+        /// handler, "CMP1_IRQHandler". Under it sit two second-level handlers, one for each edge,
+        /// each with pending and enabled checks and enable and disable calls.
         /// </summary>
         public SIM3L164_C_GM_CMP_A_1_v1_1_2_Base()
         {

@@ -308,8 +308,8 @@ public abstract class SIM3L166_C_GM_CMP_A_0_v1_1_2_Base : DeviceModels.v1_1_2.Co
         this.InitializationPriority = 0;
         this.Revision = "A";
         this.BasePtrAddress = "SI32_CMP_0";
-        // The analog signal carries the comparator input; the digital one must sit on a pin in
-        // digital mode.
+        // CMP0_A must sit on a push-pull output pin; CMP0_S must sit on a pin in digital
+        // mode.
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
         this.AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO } );
 

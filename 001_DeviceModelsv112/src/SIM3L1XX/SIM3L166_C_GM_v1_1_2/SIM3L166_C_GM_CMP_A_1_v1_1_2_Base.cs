@@ -359,8 +359,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2
             
             #region Signal Creation
             
-            // Both comparator signals require analog IO mode. A pin carrying either signal must be
-            // configured as analog.
+            // Both comparator signals require push-pull output IO mode. A pin carrying either
+            // signal must be configured as push-pull output.
             this.AddSignal(new Signal(this, "CMP1_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,

@@ -111,7 +111,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 
         /// <summary>
         /// Both enums carry the same pin validation flags, so every choice is checked as a pin used
-        /// for input.
+        /// for analog input.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             AddSystemIncludeName("SI32_PMU_A_Type.h");
             AddSystemIncludeName("si32_device.h");
 
-            // This HAL source file is tied to the SIM3L1XX family and to the AC6 toolchain only.
+            // This HAL source file is tied to the SIM3L1XX family and to all toolchains.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\sim3l1xx\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 
             // The initialization priority is set to zero here and is not changed anywhere else in

@@ -193,7 +193,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
 // These headers are added to the generated project's includes for this peripheral.
 AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
 AddSystemIncludeName("si32_device.h");
-// This source file is attached only for the toolchain given here. The doubled backslashes are
+// This source file is attached for all toolchains. The doubled backslashes are
 // passed through exactly as written.
 AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", AssociatedToolchain.All);
 

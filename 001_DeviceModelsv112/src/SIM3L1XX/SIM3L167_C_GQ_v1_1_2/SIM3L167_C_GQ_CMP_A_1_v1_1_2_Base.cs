@@ -39,7 +39,7 @@ private string _Rising_Edge_Interrupt_Handler;
         
         
         /// <summary>
-        /// Choices are validated as input pins; the attribute also sets IsSkipped, so a rename or
+        /// Choices are validated as analog pins; the attribute also sets IsSkipped, so a rename or
         /// value change here affects pin checks.
         /// </summary>
         [ApplicationBuilder.Model.PinEnum(ValidateIOMode = true, IOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
@@ -436,7 +436,7 @@ Rising_Edge_Interrupt_Handler = stateObject.Rising_Edge_Interrupt_Handler;
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
-			// Both comparator signals need analog pin mode.
+			// Both comparator signals need push-pull output pin mode.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S"){ RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
 			// CMP1_IRQHandler is the single vector for CMP1. The edge handlers below are attached

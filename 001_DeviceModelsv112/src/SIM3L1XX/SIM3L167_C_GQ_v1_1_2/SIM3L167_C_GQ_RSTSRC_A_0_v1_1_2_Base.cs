@@ -166,8 +166,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2 {
             // compiles against the RSTSRC types.
             AddSystemIncludeName("SI32_RSTSRC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // Doubled backslashes are kept as written; the source is tied to the IAR toolchain
-            // only.
+            // Doubled backslashes are kept as written; the source is tied to all toolchains.
             AddSystemSourceName("SIM3L1XX", "si32Hal\\\\sim3l1xx\\\\SI32_RSTSRC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             InitializationPriority = 0;
             Revision = "A";

@@ -316,7 +316,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
         #endregion
 
         /// <summary>
-        /// Registers two analog-input signals and one first-level interrupt, CMP0, with two
+        /// Registers two push-pull output signals and one first-level interrupt, CMP0, with two
         /// second-level handlers, falling edge then rising edge. The names given to the handlers
         /// match the category names used by the interrupt attributes on the Enable and Handler
         /// properties.
@@ -329,8 +329,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
                 this.Revision = "A";
                 this.BasePtrAddress = "SI32_CMP_0";
 
-            // Both signals require analog input mode, matching the PinIOMode validation requested
-            // on the input enums.
+            // Both signals require push-pull output mode.
             this.AddSignal(new Signal(this, "CMP0_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,

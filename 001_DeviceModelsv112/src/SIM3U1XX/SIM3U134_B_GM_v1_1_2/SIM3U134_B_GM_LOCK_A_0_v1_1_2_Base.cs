@@ -6,8 +6,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 
     /// <summary>
     /// Base model for the register-lock block. It holds two lock settings and saves or reloads them
-    /// with the project. It also declares the header and Keil source that generated code for this
-    /// block needs.
+    /// with the project. It also declares the header and the source, for all toolchains, that
+    /// generated code for this block needs.
     /// </summary>
     public abstract class SIM3U134_B_GM_LOCK_A_0_v1_1_2_Base : PeripheralBase
     {

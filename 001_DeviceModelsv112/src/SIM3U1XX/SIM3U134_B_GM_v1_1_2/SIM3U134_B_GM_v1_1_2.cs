@@ -38,8 +38,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U134_B_GM_v1_1_2
 			// holds two backslashes per separator. Keep this form consistent across all source
 			// names.
 			AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c" ,AssociatedToolchain.Keil );
-			// Each toolchain gets its own startup file: an assembly file for tc_arm_61 and tc_iar,
-			// and a C file for tc_sidekick.
+			// Each toolchain gets its own startup file: an assembly file for Keil and IAR,
+			// and a C file for GCC.
 			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s" ,AssociatedToolchain.Keil);
 			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.Gcc);
 			AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s",AssociatedToolchain.Iar);

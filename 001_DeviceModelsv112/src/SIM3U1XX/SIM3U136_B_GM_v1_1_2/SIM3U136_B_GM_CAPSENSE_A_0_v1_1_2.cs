@@ -36,7 +36,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
 			}
 		}
 		/// <summary>
-		/// Every mux choice claims its pin in open-drain mode and marks it skipped, so pin
+		/// Every mux choice claims its pin in analog mode and marks it skipped, so pin
 		/// validation checks both for the chosen pin.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.AnalogIO)]

@@ -316,8 +316,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_1";
-            // One signal needs an analog pin and the other a digital pin; the pin checks use these
-            // modes.
+            // One signal needs a push-pull output pin and the other an open-drain pin; the pin
+            // checks use these modes.
             this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
             FirstLevelInterruptHandler handler0 = new FirstLevelInterruptHandler(this) { Name = "CMP1", Function = "CMP1_IRQHandler" };

@@ -327,8 +327,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 
             // Add the signals        
             this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both comparator signals require digital input mode, even though the selectable
-            // inputs are validated as analog.
+            // Both comparator signals require push-pull output mode, while the selectable inputs
+            // are validated as analog.
             this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Add First Level Interrupt Handler

@@ -610,7 +610,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
       // Identifies the register base for this channel. Every handler below reuses the shared
       // SI32_I2C_A_ functions, and only this pointer selects channel 1.
       this.BasePtrAddress = "SI32_I2C_1";
-      // Both bus lines are added with the Output pin mode required.
+      // Both bus lines are added with the open-drain I/O pin mode required.
       this.AddSignal(new Signal(this, "I2C1_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
       this.AddSignal(new Signal(this, "I2C1_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 

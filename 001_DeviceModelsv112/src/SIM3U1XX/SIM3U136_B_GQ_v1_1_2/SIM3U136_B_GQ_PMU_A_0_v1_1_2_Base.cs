@@ -143,7 +143,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U136_B_GQ_v1_1_2
 
 			this.AddSystemIncludeName("si32_device.h");
 
-			// This source file is added only for the SiLabsIDE toolchain.
+			// This source file is added for all toolchains.
 			this.AddSystemSourceName("SIM3U1XX", "si32Hal\\\\sim3u1xx\\\\SI32_PMU_A_Type.c", AssociatedToolchain.All);
 			
 			// Initialisation order among the peripherals, given as 0.

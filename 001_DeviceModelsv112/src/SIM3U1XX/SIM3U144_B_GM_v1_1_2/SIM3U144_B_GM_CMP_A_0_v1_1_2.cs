@@ -254,7 +254,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
       this.InitializationPriority = 0;
       this.Revision = "A";
       this.BasePtrAddress = "SI32_CMP_0";
-      // Both comparator signals need analog pins.
+      // Both comparator signals need push-pull output pins.
       this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
       this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
       FirstLevelInterruptHandler intHandler;

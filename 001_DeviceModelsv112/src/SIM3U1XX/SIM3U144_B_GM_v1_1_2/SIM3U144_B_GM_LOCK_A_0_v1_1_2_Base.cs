@@ -129,7 +129,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 
         /// <summary>
         /// This peripheral declares no signals, interrupts or resources; it contributes only
-        /// support headers and a GNU source file to generated firmware.
+        /// support headers and a source file for all toolchains to generated firmware.
         /// </summary>
         public SIM3U144_B_GM_LOCK_A_0_v1_1_2_Base() : base()
         {

@@ -763,8 +763,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U144_B_GM_v1_1_2
 			BasePtrAddress = "SI32_PCA_1";
 			AddSignal(new Signal(this, "PCA1_CEX0"));
 			AddSignal(new Signal(this, "PCA1_CEX1"));
-			// Only the ECI signal sets RequiredIOMode, and it sets it to Analog. The CEX signals
-			// leave it unset.
+			// Only the ECI signal sets RequiredIOMode, and it sets it to digital input. The CEX
+			// signals leave it unset.
 			AddSignal(new Signal(this, "PCA1_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// PCA1_IRQHandler is the single entry point. It checks the pending function of each
 			// second-level handler added below.

@@ -363,8 +363,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
         #endregion
 
         /// <summary>
-        /// Fixed identity of comparator 1: peripheral pointer SI32_CMP_1, revision A, two analog
-        /// signals and one CMP1 vector.
+        /// Fixed identity of comparator 1: peripheral pointer SI32_CMP_1, revision A, two push-pull
+        /// output signals and one CMP1 vector.
         /// </summary>
         public SIM3U146_B_GM_CMP_A_1_v1_1_2_Base()
         {
@@ -373,8 +373,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
             BasePtrAddress = "SI32_CMP_1";
             #region Signals
 
-            // Both signals require analog IO mode, so any pin routed to them must be set to
-            // analog.
+            // Both signals require push-pull output IO mode, so any pin routed to them must be set
+            // to push-pull output.
             AddSignal(new Signal(this, "CMP1_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput

@@ -183,7 +183,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX4"));
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_STD_CEX5"));
 			// Of the seven signals, only the external clock input fixes a required pin mode,
-			// push-pull.
+			// digital input.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "EPCA0_ECI") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 			// A single first-level handler, EPCA0_IRQHandler, serves the whole peripheral. The
 			// fourteen second-level handlers attached below are distinguished only by their

@@ -496,7 +496,7 @@ using ApplicationBuilder.Model;
 				BasePtrAddress = "SI32_I2C_0";
 			 {
 			    // Each pin sits in its own block so the variable name can be reused; both pins
-			    // require push-pull mode.
+			    // require open-drain I/O mode.
 			    var inst_Signal = new Signal(this, "I2C0_SDA");
 				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
         /// Enum values are list positions 0 to 11. The second AppBuilderPin argument is the mux
         /// value written, and it skips values: PB0_0 = 5 writes "7" and PB0_12 = 6 writes "10".
         /// Never assume an enum value equals the written value. Every pin here is checked for
-        /// open-drain mode and skipped state.
+        /// analog mode and skipped state.
         /// </summary>
         [PinEnum(
             ValidateIOMode = true, 

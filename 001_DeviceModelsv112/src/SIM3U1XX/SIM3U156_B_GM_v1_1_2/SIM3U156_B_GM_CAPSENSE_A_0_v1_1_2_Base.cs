@@ -88,7 +88,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
         }
 
         /// <summary>
-        /// The attribute asks the pin checks to expect the chosen pin with IO mode disabled and
+        /// The attribute asks the pin checks to expect the chosen pin with IO mode analog and
         /// skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped=true)]

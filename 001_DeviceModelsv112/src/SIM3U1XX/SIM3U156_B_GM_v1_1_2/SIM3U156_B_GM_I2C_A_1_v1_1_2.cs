@@ -566,7 +566,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
       // string, not resolved here.
       BasePtrAddress = "SI32_I2C_1";
       Signal signal;
-      // Both bus pins are declared with a required push-pull mode. A subclass turns them into
+      // Both bus pins are declared with a required open-drain I/O mode. A subclass turns them into
       // concrete signals through ExpandBaseSignals.
       signal = new Signal(this, "I2C1_SDA");
       signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;

@@ -682,7 +682,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_I2C_0";
 			// The signal names must match the names the pin model uses. Both signals require
-			// push-pull mode as declared here.
+			// open-drain I/O mode as declared here.
 			AddSignal(new Signal(this, "I2C0_SDA")
 				{
 					RequiredIOMode = PinIOMode.DigitalOpenDrainIO

@@ -56,12 +56,12 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GQ_v1_1_2
             // Static Generated Device System Source Files
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
             // Each toolchain gets its own startup file: KEIL takes the .s file with
-            // retarget_arm.c, SDCC the _p32.c file, and IAR the _iar.s file.
+            // retarget_arm.c, GCC the _p32.c file, and IAR the _iar.s file.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc);
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar);
             // One entry carries the OR of three toolchain flags, so system_sim3u1xx.c goes into
-            // KEIL, SDCC and IAR builds alike, while each startup file above is tied to a single
+            // KEIL, GCC and IAR builds alike, while each startup file above is tied to a single
             // toolchain.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c", AssociatedToolchain.Keil | AssociatedToolchain.All | AssociatedToolchain.Iar);
     

@@ -39,7 +39,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
   {
 
     /// <summary>
-    /// The picker offers only pins whose IO mode is unassigned and which are skipped, as these
+    /// The picker offers only pins whose IO mode is analog and which are skipped, as these
     /// validation flags require.
     /// </summary>
     [PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]

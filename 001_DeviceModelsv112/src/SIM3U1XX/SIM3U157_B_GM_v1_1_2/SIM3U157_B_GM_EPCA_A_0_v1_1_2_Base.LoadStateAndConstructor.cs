@@ -184,7 +184,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX3"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX4"));
             this.AddSignal(new Signal(this, "EPCA0_STD_CEX5"));
-            // ECI is the only signal given a fixed pin mode, push-pull output. The CEX pins leave
+            // ECI is the only signal given a fixed pin mode, digital input. The CEX pins leave
             // the IO mode to be chosen elsewhere.
             this.AddSignal(new Signal(this, "EPCA0_ECI") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

@@ -206,8 +206,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 
 
 		/// <summary>
-		/// The pin attribute sets the pin options that apply to every choice: push-pull I/O mode,
-		/// checked, and pin marked skipped, each with validation on.
+		/// The pin attribute sets the pin options that apply to every choice: digital input I/O
+		/// mode, checked, and pin marked skipped, each with validation on.
 		/// </summary>
 		[PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)] 
 		public enum Settings_EXT_Trigger_Source_Enum

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GQ_v1_1_2
 
       /// <summary>
       /// Every member of this enum inherits the pin rules given here; the selected pin is checked
-      /// to be disabled for I/O and skipped, since the comparator reads it as an analog input.
+      /// to be analog and skipped, since the comparator reads it as an analog input.
       /// </summary>
       [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
       public enum Inputs_Positive_Input_Enum

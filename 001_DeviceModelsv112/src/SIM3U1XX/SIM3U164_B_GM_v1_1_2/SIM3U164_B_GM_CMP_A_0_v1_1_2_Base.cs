@@ -18,7 +18,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         #region Inner Classes
 
         /// <summary>
-        /// PinEnum marks selected pins as inputs and checks that they are not skipped.
+        /// PinEnum marks selected pins as analog and checks that they are not skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Inputs_Positive_Input_Enum

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         #region <<< Enum Types >>>
 
         /// <summary>
-        /// Both input enums are declared as pin sources that must be inputs and skipped pins.
+        /// Both input enums are declared as pin sources that must be analog and skipped pins.
         /// Members with an empty pin name select an internal node, so no package pin is claimed.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
@@ -287,8 +287,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         #endregion
 
         /// <summary>
-        /// The CMP1 interrupt and analog signals are set up here. The derived class's constructor
-        /// then calls ExpandBaseSignals on them.
+        /// The CMP1 interrupt and push-pull output signals are set up here. The derived class's
+        /// constructor then calls ExpandBaseSignals on them.
         /// </summary>
         public SIM3U164_B_GM_CMP_A_1_v1_1_2_Base()
             : base()
@@ -299,7 +299,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 
 
 
-            // Both comparator signals require the analog pin mode.
+            // Both comparator signals require the push-pull output pin mode.
             base.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             base.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -153,7 +153,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			// generated code can use the per-channel functions named in the handlers below.
 			AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// The C# literal "\\\\" yields two backslash characters, so the stored path reads
-			// si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c. The file is registered for both
+			// si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c. The file is registered for all
 			// toolchains.
 			AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 			// These three values identify this peripheral instance to the model. The class is

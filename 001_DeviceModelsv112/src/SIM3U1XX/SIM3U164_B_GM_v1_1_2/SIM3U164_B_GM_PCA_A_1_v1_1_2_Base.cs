@@ -22,8 +22,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			: base()
 		{
 			AddSystemIncludeName("SI32_PCACH_A_Type.h");
-			// The HAL channel source is tied to one toolchain, so the file is only added for
-			// builds that use that toolchain.
+			// The HAL channel source is tied to all toolchains, so the file is added for every
+			// build.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";

@@ -62,7 +62,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         public const String Inputs_Positive_Input_Name = "Inputs_Positive_Input";
 
         /// <summary>
-        /// Every choice must be usable as an input pin. The IsSkipped validation flags are applied
+        /// Every choice must be usable as an analog pin. The IsSkipped validation flags are applied
         /// to the chosen pin as well.
         /// </summary>
         [PinEnum(
@@ -126,7 +126,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         public const String Inputs_Negative_Input_Name = "Inputs_Negative_Input";
 
         /// <summary>
-        /// Same input-pin rules as the positive input.
+        /// Same analog-pin rules as the positive input.
         /// </summary>
         [PinEnum(
             ValidateIOMode = true,

@@ -357,7 +357,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         #region Enumerations
 
         /// <summary>
-        /// IsSkipped and ValidateIsSkipped are set, and IOMode is Disabled, so pin IO-mode checks
+        /// IsSkipped and ValidateIsSkipped are set, and IOMode is AnalogIO, so pin IO-mode checks
         /// for these input selections are set up differently from the signals' push-pull mode.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO,ValidateIsSkipped=true,IsSkipped=true)]

@@ -1222,7 +1222,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             // this peripheral.
             AddSystemIncludeName("SI32_EMIFIF_A_Type.h");
             AddSystemIncludeName("SI32_PBCFG_A_Type.h");
-            // Each source is tied to the Ride toolchain through AssociatedToolchain.All.
+            // Each source is tied to every toolchain through AssociatedToolchain.All.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EMIFIF_A_Type.c", AssociatedToolchain.All);
             AddSystemSourceName("SIM3U1XX", @"si32Hal\\sim3u1xx\\SI32_PBCFG_A_Type.c", AssociatedToolchain.All);
             // Priority 0 is stored for the generator to order initialization against other

@@ -622,8 +622,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_I2C_1";
             
-            // Both bus lines require push-pull mode. Subclasses expand these signals after this
-            // constructor has run.
+            // Both bus lines require open-drain I/O mode. Subclasses expand these signals after
+            // this constructor has run.
             AddSignal(new Signal(this, "I2C1_SDA")
                 {
                     RequiredIOMode = PinIOMode.DigitalOpenDrainIO,

@@ -22,7 +22,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
         
         #region Enums
         /// <summary>
-        /// Trigger choices are treated as pins whose IO mode is checked as analog when validated.
+        /// Trigger choices are treated as pins whose IO mode is checked as digital input when
+        /// validated.
         /// </summary>
         [PinEnum(IsSkipped = true,ValidateIsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput)]
         public enum Settings_EXT_Trigger_Source_Enum

@@ -32,8 +32,9 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GM_v1_1_2
 
 			// Generate system Associated Artifacts.
 			this.AddSystemIncludeName("sim3u1xx_Types.h");
-			// Each source is tied to one toolchain, so a generated project only pulls the files
-			// for the compiler it targets. Keil gets a retarget file and its own startup assembly.
+			// Each source but the system file is tied to one toolchain, so a generated project only
+			// pulls the files for the compiler it targets. Keil gets a retarget file and its own
+			// startup assembly.
 			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 			this.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);
 			// GCC gets its startup as a C file, not assembly.

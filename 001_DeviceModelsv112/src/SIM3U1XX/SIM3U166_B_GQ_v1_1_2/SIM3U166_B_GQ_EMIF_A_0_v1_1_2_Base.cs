@@ -1295,7 +1295,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
         
         /// <summary>
         /// Registers the driver files that code generation needs for this peripheral. The two
-        /// sources are tied to the ARM GCC toolchain only.
+        /// sources are tied to all toolchains.
         /// </summary>
         public SIM3U166_B_GQ_EMIF_A_0_v1_1_2_Base()
         {

@@ -828,7 +828,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U166_B_GQ_v1_1_2
 		
 		#region Constructor
 		/// <summary>
-		/// The constructor declares what generated code needs: the header, the Keil source file,
+		/// The constructor declares what generated code needs: the header, the all-toolchain source,
 		/// three pins and one first-level interrupt handler that dispatches to five second-level
 		/// handlers. Nothing here depends on saved state, because LoadState runs separately.
 		/// </summary>

@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2 {
 
       AddSystemIncludeName("sim3u1xx_Types.h");
       // Each startup source is tagged with the toolchains it is built for. ARM gets the retarget
-      // file and its own assembly startup, Raisonance gets a C startup, and IAR gets its own
+      // file and its own assembly startup, GCC gets a C startup, and IAR gets its own
       // assembly startup.
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
       AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);

@@ -255,8 +255,8 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         #region Enums
 
 /// <summary>
-/// No physical pin is reserved with a fixed IO mode for these choices; ValidateIOMode and IsSkipped
-/// are set for the whole enum.
+/// Chosen pins are checked for analog IO mode; ValidateIOMode and IsSkipped are set for the whole
+/// enum.
 /// </summary>
 [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
 public enum Inputs_Negative_Input_Enum

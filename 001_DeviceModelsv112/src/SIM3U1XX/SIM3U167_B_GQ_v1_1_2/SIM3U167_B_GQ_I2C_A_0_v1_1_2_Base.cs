@@ -306,7 +306,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_I2C_0";
 			{
-			   // SDA and SCL are both declared with a PushPull pin mode requirement.
+			   // SDA and SCL are both declared with an open-drain I/O pin mode requirement.
 			   Signal signal = new Signal(this, "I2C0_SDA");
 			   signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 			   this.AddSignal( signal );

@@ -388,7 +388,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
                }
       /// <summary>
       /// Registers the header and source files the generated code needs; the source file is tied to
-      /// the Keil toolchain only.
+      /// all toolchains.
       /// </summary>
       public SIM3U167_B_GQ_RSTSRC_A_0_v1_1_2_Base():base()
       {
