@@ -566,8 +566,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             BasePtrAddress = @"SI32_I2C_0";
             
             /* Signal Registration */
-			AddSignal(new Signal(this, @"I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-			AddSignal(new Signal(this, @"I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, @"I2C0_SDA") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, @"I2C0_SCL") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
 
 			#region Interrupts 
 

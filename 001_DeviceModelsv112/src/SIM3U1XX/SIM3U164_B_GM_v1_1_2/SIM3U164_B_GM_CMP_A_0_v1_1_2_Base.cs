@@ -94,17 +94,18 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
 
-            // Both comparator signals require analog I/O mode on whatever pin they are routed to.
+            // Both comparator signals require push-pull output mode on whatever pin they are routed
+            // to.
             AddSignal(
                 new Signal((IAppBuilderObject) this, "CMP0_A")
                 {
-                    RequiredIOMode = PinIOMode.AnalogIO
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
 
             AddSignal(
                 new Signal((IAppBuilderObject) this, "CMP0_S")
                 {
-                    RequiredIOMode = PinIOMode.AnalogIO
+                    RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 });
             var irqHandler =
                 new FirstLevelInterruptHandler((IAppBuilderObject)this)
