@@ -34,33 +34,32 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.UsbFifoStart = 0x20010000;
             this.UsbFifoSize = 2048;
             this.AddSystemIncludeName("sim3u1xx_Types.h");
-            // Each system source is tagged with the toolchains that use it. Arm and Keil share the
+            // Each system source is tagged with the toolchains that use it. Keil gets the
             // assembler startup file and the retarget file.
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\CPU\\\\retarget_arm.c"),
-                AssociatedToolchain.All | AssociatedToolchain.Keil);
+                AssociatedToolchain.Keil);
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s"),
-                AssociatedToolchain.All | AssociatedToolchain.Keil);
-            // Raisonance uses a C startup file instead of an assembler one.
+                AssociatedToolchain.Keil);
+            // GCC uses a C startup file instead of an assembler one.
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format(
                     "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c"),
-                AssociatedToolchain.All);
+                AssociatedToolchain.Gcc);
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format(
                     "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_iar.s"),
                 AssociatedToolchain.Iar);
-            // Only GccArm gets system_sim3u1xx.c here; no startup file is listed for that
-            // toolchain.
+            // Every toolchain gets system_sim3u1xx.c.
             this.AddSystemSourceName(
                 "SiM3xxxx",
                 string.Format("si32Hal\\\\sim3u1xx\\\\system_sim3u1xx.c"),
-                AssociatedToolchain.Gcc);
+                AssociatedToolchain.All);
 
             #endregion
 
