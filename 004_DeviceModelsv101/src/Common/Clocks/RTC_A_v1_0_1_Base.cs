@@ -569,8 +569,8 @@ namespace DeviceModels.v1_0_1.Common.Clocks
             AddSystemIncludeName("si32_device.h");
 
             // In C#, each "\\\\" in a regular string literal yields two backslash characters, so
-            // the stored path holds doubled separators. The source is registered only for the
-            // named toolchain.
+            // the stored path holds doubled separators. The source is registered for all
+            // toolchains.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_RTC_A_Type.c", AssociatedToolchain.All);
 
             //Revision

@@ -71,7 +71,7 @@ namespace DeviceModels.v1_0_1.Common.Clocks
             base.AddSystemIncludeName("SI32_USB_A_Type.h");
             base.AddSystemIncludeName("si32_device.h");
 
-            // Only the SiM3 HAL source is registered, with the Si32ARM toolchain.
+            // Only the SiM3 HAL source is registered, for all toolchains.
             base.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_USB_A_Type.c", AssociatedToolchain.All);
 
             base.Revision = "A";

@@ -21,7 +21,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 		{
 			AddSystemIncludeName("SI32_AES_A_Type.h");
 			AddSystemIncludeName("si32_device.h");
-			// This source is registered only for the KEIL toolchain.
+			// This source is registered for all toolchains.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_AES_A_Type.c", AssociatedToolchain.All);
 			
 			Revision = "A";

@@ -300,8 +300,8 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
         }
 
         /// <summary>
-        /// Registers the driver header and source the generated project needs, tied to the Silabs
-        /// toolchain.
+        /// Registers the driver header and source the generated project needs, for all
+        /// toolchains.
         /// </summary>
         public CMP_A_v1_0_1_Base()
             : base()

@@ -1895,7 +1895,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("SI32_I2S_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The verbatim backslashes are escaped twice, so the stored path holds two backslash
-            // characters at each separator. The file is tied to the ARM toolchain only.
+            // characters at each separator. The file is for all toolchains.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_I2S_A_Type.c", AssociatedToolchain.All);
             // The revision letter matches the "_A" suffix used in every driver call and type name
             // in this class.

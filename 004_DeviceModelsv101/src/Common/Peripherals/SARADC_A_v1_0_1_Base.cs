@@ -2046,7 +2046,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             // peripheral.
             AddSystemIncludeName("SI32_SARADC_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The driver source is registered only for the KEIL toolchain value.
+            // The driver source is registered for all toolchains.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_SARADC_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
 
             // The letter "A" matches the _A in the driver function names used above.

@@ -336,7 +336,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
 
 		/// <summary>
 		/// Registers the headers and the driver source file the generated project needs; the source
-		/// is tied to the Keil toolchain only.
+		/// is for all toolchains.
 		/// </summary>
 		public SSG_A_v1_0_1_Base()
 		{

@@ -25,7 +25,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddFunctionPriority("SI32_TIMER_A_start_low_timer", -1);
             AddSystemIncludeName("SI32_TIMER_A_Type.h");
             AddSystemIncludeName("si32_device.h");
-            // The C source is registered only for the IAR and Keil toolchains; the string holds
+            // The C source is registered for all toolchains; the string holds
             // doubled backslashes as written.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_TIMER_A_Type.c", AssociatedToolchain.All);
             Revision = "A";

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
       AddSystemIncludeName("si32_device.h");
 
       // The path is a verbatim string, so each backslash is kept exactly as written. The source is
-      // registered only for the named family and toolchain.
+      // registered for the named family and all toolchains.
       AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_UART_A_Type.c",AssociatedToolchain.All);
 
       Revision = "A";

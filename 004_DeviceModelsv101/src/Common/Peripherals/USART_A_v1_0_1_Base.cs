@@ -1613,7 +1613,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             AddSystemIncludeName("SI32_USART_A_Type.h");
             AddSystemIncludeName("si32_device.h");
             // The doubled backslashes in the verbatim-free literal give two backslash characters
-            // at run time between each path segment, for the IAR toolchain only.
+            // at run time between each path segment, for all toolchains.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_USART_A_Type.c", ApplicationBuilder.Model.AssociatedToolchain.All);
             this.Revision = "A";
         }

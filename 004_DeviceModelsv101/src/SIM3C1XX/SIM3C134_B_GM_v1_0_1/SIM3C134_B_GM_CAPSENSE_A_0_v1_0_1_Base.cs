@@ -295,8 +295,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
         }
         
         /// <summary>
-        /// IsSkipped with validation and an undefined IO mode lets the pin checks leave this
-        /// channel pin's mode unchecked.
+        /// IsSkipped with validation and the AnalogIO mode let the pin checks require this
+        /// channel pin to be skipped and in analog mode.
         /// </summary>
         [PinEnum(ValidateIsSkipped = true, IsSkipped = true, ValidateIOMode = true, IOMode = PinIOMode.AnalogIO)]
         public enum Channel_Config_Mux_Channel_Select_Enum

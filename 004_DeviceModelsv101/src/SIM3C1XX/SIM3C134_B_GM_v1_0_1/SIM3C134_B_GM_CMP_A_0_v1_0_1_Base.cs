@@ -221,8 +221,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C134_B_GM_v1_0_1
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
-            // Both comparator signals ask for input pins; the analog requirement comes from the
-            // pin enums.
+            // Both comparator signals ask for push-pull output pins; the analog requirement comes
+            // from the pin enums.
             AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // One CMP0 vector dispatches to two second-level handlers, each checking its own

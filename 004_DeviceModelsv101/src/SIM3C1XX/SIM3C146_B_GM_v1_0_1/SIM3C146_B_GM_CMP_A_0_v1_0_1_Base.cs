@@ -282,7 +282,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1 {
             Revision = "A";
             
             this.BasePtrAddress = "SI32_CMP_0";
-            // Both comparator signals require ADC input/output mode on the pin they are routed to.
+            // Both comparator signals require push-pull output mode on the pin they are routed to.
             this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             

@@ -299,8 +299,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
             
-            // Both comparator signals require analog pin mode; the pin enums below skip IO-mode
-            // checks for their own selections.
+            // Both comparator signals require push-pull output pin mode; the pin enums below
+            // check analog mode for their own selections.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_A" ){RequiredIOMode= PinIOMode.DigitalPushPullOutput});
             
             AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP1_S" ){RequiredIOMode= PinIOMode.DigitalPushPullOutput});

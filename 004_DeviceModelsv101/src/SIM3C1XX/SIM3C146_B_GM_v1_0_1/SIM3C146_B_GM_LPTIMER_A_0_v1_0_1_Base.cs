@@ -16,7 +16,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C146_B_GM_v1_0_1
     public abstract class SIM3C146_B_GM_LPTIMER_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.LPTIMER_A_v1_0_1
     {
         /// <summary>
-        /// Trigger pins are checked as analog inputs and expected to be skipped in the crossbar;
+        /// Trigger pins are checked as digital inputs and expected to be skipped in the crossbar;
         /// Comparator_0_Output names no pin.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.DigitalOpenDrainInput, ValidateIsSkipped = true, IsSkipped = true)]

@@ -55,7 +55,7 @@ public abstract class SIM3C154_B_GM_CAPSENSE_A_0_v1_0_1_Base : CAPSENSE_A_v1_0_1
     #region EnumType Channel_Config_Mux_Channel_Select_Enum
 
     /// <summary>
-    /// The mux options are not routed through pin validation, so picking a pin here does not
+    /// The mux options are validated as skipped analog pins, but picking a pin here does not
     /// reserve it in the pin assignment.
     /// </summary>
     [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]

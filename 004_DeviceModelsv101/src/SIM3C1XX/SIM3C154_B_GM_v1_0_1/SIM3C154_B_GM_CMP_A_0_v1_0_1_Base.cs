@@ -259,7 +259,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_CMP_0";
-			// Both comparator signals need their pins in analog mode.
+			// Both comparator signals need their pins in push-pull output mode.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "CMP0_A") {
 				RequiredIOMode = PinIOMode.DigitalPushPullOutput,
 			});

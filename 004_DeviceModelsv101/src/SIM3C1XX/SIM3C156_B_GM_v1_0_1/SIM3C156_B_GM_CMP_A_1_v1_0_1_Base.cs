@@ -6,7 +6,7 @@ using PropertyTools.Wpf;
 namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 {
 	/// <summary>
-	/// Comparator 1 model for this device; adds its two analog signals and the CMP1 interrupt tree
+	/// Comparator 1 model for this device; adds its two output signals and the CMP1 interrupt tree
 	/// on top of the shared CMP_A peripheral.
 	/// </summary>
 	public abstract class SIM3C156_B_GM_CMP_A_1_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.CMP_A_v1_0_1
@@ -16,8 +16,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_CMP_1";
-			// Both comparator signals require analog pin mode, so a pin routed to them must be
-			// configured as analog.
+			// Both comparator signals require push-pull output pin mode, so a pin routed to them
+			// must be configured as push-pull output.
 			this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			FirstLevelInterruptHandler h;

@@ -279,8 +279,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
             this.Revision = "A";
              this.BasePtrAddress = "SI32_CMP_1";
             
-            // Both comparator signals require input mode, matching the pins selectable in the
-            // input enums.
+            // Both comparator signals require push-pull output mode; the pins selectable in the
+            // input enums are checked as analog.
             this.AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             

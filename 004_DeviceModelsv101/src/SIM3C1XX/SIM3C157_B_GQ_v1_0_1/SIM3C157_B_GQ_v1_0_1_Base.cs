@@ -25,10 +25,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
             this.StandardRamSize = 0x00007000;
 
             this.AddSystemIncludeName("sim3c1xx_Types.h");
-            //ARM_Small
+            //Keil
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
             // Each toolchain gets its own start-up file, so exactly one is chosen per build.
-            // ARM_Small uses the assembly file, Pro32 a C file, and IAR_ARM its own assembly file.
+            // Keil uses the assembly file, GCC a C file, and IAR its own assembly file.
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_arm.s", AssociatedToolchain.Keil);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_p32.c", AssociatedToolchain.Gcc);
             this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3c1xx\\startup_sim3c1xx_iar.s", AssociatedToolchain.Iar);

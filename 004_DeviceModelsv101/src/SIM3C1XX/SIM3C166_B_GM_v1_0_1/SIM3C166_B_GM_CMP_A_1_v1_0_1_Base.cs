@@ -221,7 +221,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
 
 
         /// <summary>
-        /// Every member of this enum shares the pin rules set here, with Push_Pull mode and the pin
+        /// Every member of this enum shares the pin rules set here, with Analog mode and the pin
         /// marked skipped.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]

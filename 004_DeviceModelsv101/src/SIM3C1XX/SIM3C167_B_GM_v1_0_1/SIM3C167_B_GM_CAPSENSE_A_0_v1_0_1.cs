@@ -51,7 +51,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
     public abstract class SIM3C167_B_GM_CAPSENSE_A_0_v1_0_1_Base : CAPSENSE_A_v1_0_1
     {
         /// <summary>
-        /// Every mux choice is checked as an input pin and required to be a skipped pin, so the
+        /// Every mux choice is checked as an analog pin and required to be a skipped pin, so the
         /// selected pin is kept out of other pin assignments.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]

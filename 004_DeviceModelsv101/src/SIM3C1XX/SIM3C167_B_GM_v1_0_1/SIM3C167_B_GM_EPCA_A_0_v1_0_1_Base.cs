@@ -2270,7 +2270,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
 			// the next line.
 			this.AddSystemIncludeName("SI32_EPCACH_A_Type.h");
 			// With the verbatim string, each doubled backslash stays as two backslash characters
-			// in the stored path. This source file is tied to the KEIL toolchain only.
+			// in the stored path. This source file is for all toolchains.
 			this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 			this.InitializationPriority = 0;
 			this.Revision = "A";

@@ -29,8 +29,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
 
             // Add All Signals
             AddSignal(new Signal(this, "CMP1_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both comparator pins must run in analog mode. The pin enums check the same mode
-            // through PinEnum.
+            // Both comparator pins must run in push-pull output mode. The pin enums check analog
+            // mode through PinEnum.
             AddSignal(new Signal(this, "CMP1_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput }); 
 
             // Add First Level Interrupt Handler

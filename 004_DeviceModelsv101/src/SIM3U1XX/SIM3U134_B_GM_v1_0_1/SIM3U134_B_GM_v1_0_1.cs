@@ -49,8 +49,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U134_B_GM_v1_0_1
             // These are verbatim strings, so every backslash pair is kept as two characters in the
             // stored path.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil );
-            // Each toolchain gets its own startup file: an assembly file for MksArm and IarArm,
-            // and a C file for Proteus.
+            // Each toolchain gets its own startup file: an assembly file for Keil and IAR,
+            // and a C file for GCC.
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil );
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_p32.c", AssociatedToolchain.Gcc );
             AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_iar.s", AssociatedToolchain.Iar );

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1
 			}
 		}
 		/// <summary>
-		/// Every mux choice claims its pin in open-drain mode and marks it skipped, so pin
+		/// Every mux choice claims its pin in analog mode and marks it skipped, so pin
 		/// validation checks both for the chosen pin.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, ValidateIsSkipped=true, IsSkipped=true, IOMode=PinIOMode.AnalogIO)]

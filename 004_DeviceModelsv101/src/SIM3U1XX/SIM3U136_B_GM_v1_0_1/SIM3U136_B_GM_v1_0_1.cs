@@ -28,8 +28,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GM_v1_0_1
             this.UsbFifoStart = 0x20010000L;
             this.UsbFifoSize = 0x800L;
             AddSystemIncludeName("sim3u1xx_Types.h");
-            // Each source is tied to one toolchain; a project built with a given toolchain gets
-            // only the files tagged for it.
+            // Each source is tied to one toolchain, except the system source (All); a project built
+            // with a given toolchain gets only the files tagged for it.
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\CPU\\\\retarget_arm.c",AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s",AssociatedToolchain.Keil);
             AddSystemSourceName("SiM3xxxx","si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_p32.c",AssociatedToolchain.Gcc);

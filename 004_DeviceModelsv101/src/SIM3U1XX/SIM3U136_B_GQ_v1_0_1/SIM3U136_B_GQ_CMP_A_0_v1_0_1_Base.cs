@@ -283,7 +283,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U136_B_GQ_v1_0_1
 
             // Add the signals        
             this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // Both comparator signals require digital input mode, even though the selectable
+            // Both comparator signals require push-pull output mode, even though the selectable
             // inputs are validated as analog.
             this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

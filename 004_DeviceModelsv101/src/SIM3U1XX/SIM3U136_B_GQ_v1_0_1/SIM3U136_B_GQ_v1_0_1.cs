@@ -65,9 +65,9 @@ namespace DeviceModels.v1_0_1.SIM3U1XX {
 				
 				base.AddSystemIncludeName("sim3u1xx_Types.h");
 				
-				// Each startup and system source is tied to one toolchain. Keil uses the .s
-				// startup and the retarget file, SLStudio uses the .c startup, and IAR uses its
-				// own .s startup. system_sim3u1xx.c is shared by every toolchain through AllTools.
+				// Each startup source is tied to one toolchain. Keil uses the .s
+				// startup and the retarget file, GCC uses the .c startup, and IAR uses its
+				// own .s startup. system_sim3u1xx.c is shared by every toolchain through All.
 				// The doubled backslashes in the path are literal characters in the string.
 				base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\CPU\\\\retarget_arm.c", AssociatedToolchain.Keil);
 				base.AddSystemSourceName("SiM3xxxx", "si32Hal\\\\sim3u1xx\\\\startup_sim3u1xx_arm.s", AssociatedToolchain.Keil);

@@ -503,7 +503,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GM_v1_0_1
 				BasePtrAddress = "SI32_I2C_0";
 			 {
 			    // Each pin sits in its own block so the variable name can be reused; both pins
-			    // require push-pull mode.
+			    // require open-drain I/O mode.
 			    var inst_Signal = new Signal(this, "I2C0_SDA");
 				inst_Signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
 				this.AddSignal(inst_Signal);

@@ -640,7 +640,7 @@ bool _Counter_Overflow_Limit_Enable = default(bool);
 			AddSystemIncludeName(@"SI32_PCACH_A_Type.h");
 			
 			// This is a verbatim string, so each \\ stays as two backslash characters in the
-			// stored path. The source is tied to the KeilARM toolchain only.
+			// stored path. The source is for all toolchains.
 			AddSystemSourceName("SiM3xxxx", @"si32Hal\\SI32_Modules\\SI32_PCACH_A_Type.c", AssociatedToolchain.All);
 			InitializationPriority = 0;
 			Revision = "A";

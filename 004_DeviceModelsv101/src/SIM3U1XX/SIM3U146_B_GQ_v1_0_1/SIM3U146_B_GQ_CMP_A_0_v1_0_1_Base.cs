@@ -279,7 +279,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1
 			Revision = "A";
 			BasePtrAddress = "SI32_CMP_0";
 			
-			// Both comparator signals ask for their pin as a digital input.
+			// Both comparator signals ask for their pin as a push-pull output.
 			AddSignal(new Signal(this, "CMP0_A")
 			{
 				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput,

@@ -110,7 +110,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 		#region Channel_Config_Mux_Channel_Select Enumeration
 		/// <summary>
 		/// Each member maps a pin name to a mux value from 1 to 15. The PinEnum settings mark the
-		/// chosen pin as skipped with undefined I/O mode. The pin list is not contiguous: after
+		/// chosen pin as skipped with analog I/O mode. The pin list is not contiguous: after
 		/// PB0.6 it goes to PB1.2, PB1.3 and then PB1.6.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]

@@ -11,7 +11,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 
 	/// <summary>
 	/// Comparator settings for CMP0: input mux choices, falling- and rising-edge interrupt enables
-	/// and their handler names. It also registers the analog signals and the two-level interrupt
+	/// and their handler names. It also registers the output signals and the two-level interrupt
 	/// handlers used by code generation.
 	/// </summary>
 	public abstract class SIM3U156_B_GQ_CMP_A_0_v1_0_1_Base : CMP_A_v1_0_1
@@ -333,8 +333,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 		    
 		    // Add signals that are required by this peripheral
 		    AddSignal(new Signal(this, "CMP0_A"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
-		    // Both signals require analog pins, which matches the PinIOMode.DigitalOpenDrainIO pin enums that
-		    // skip IO-mode checks.
+		    // Both signals require push-pull output pins, while the PinIOMode.AnalogIO pin enums
+		    // check the inputs as analog.
 		    AddSignal(new Signal(this, "CMP0_S"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 		    
 		    // Add first level interrupt handlers

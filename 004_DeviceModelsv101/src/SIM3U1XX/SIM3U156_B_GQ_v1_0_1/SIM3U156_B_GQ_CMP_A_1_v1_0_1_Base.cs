@@ -226,7 +226,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 
         #region Enumerations
         /// <summary>
-        /// ValidateIOMode expects the selected pin in input mode, and IsSkipped asks that it be
+        /// ValidateIOMode expects the selected pin in analog mode, and IsSkipped asks that it be
         /// skipped by the crossbar. The true on the first member marks it as the default pin entry.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]

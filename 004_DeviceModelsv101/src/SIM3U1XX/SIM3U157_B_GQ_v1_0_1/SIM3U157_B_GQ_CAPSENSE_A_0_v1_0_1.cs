@@ -383,7 +383,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1
 		}
 
 		/// <summary>
-		/// The channel must be a GPIO input-only pin; the attribute also asks validation to check
+		/// The channel must be an analog pin; the attribute also asks validation to check
 		/// that the pin is skipped.
 		/// </summary>
 		[PinEnum(ValidateIOMode=true, IOMode=PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]

@@ -297,7 +297,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1
          InitializationPriority = 0;
          Revision = "A";
          BasePtrAddress = "SI32_CMP_0";
-         // Both comparator signals need pins in analog mode.
+         // Both comparator signals need pins in push-pull output mode.
          AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
          var first = new FirstLevelInterruptHandler(this);

@@ -19,7 +19,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
 	public abstract class SIM3U166_B_GM_CAPSENSE_A_0_v1_0_1_Base : DeviceModels.v1_0_1.Common.Peripherals.CAPSENSE_A_v1_0_1
     {
         /// <summary>
-        /// Every listed pin is checked to be in push-pull mode and to be skipped, so the pin can be
+        /// Every listed pin is checked to be in analog mode and to be skipped, so the pin can be
         /// used by this unit.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]

@@ -66,8 +66,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
         public const String Inputs_Positive_Input_Name = "Inputs_Positive_Input";
 
         /// <summary>
-        /// Every choice must be usable as an input pin. The IsSkipped validation flags are applied
-        /// to the chosen pin as well.
+        /// Every choice must be usable as an analog input pin. The IsSkipped validation flags are
+        /// applied to the chosen pin as well.
         /// </summary>
         [PinEnum(
             ValidateIOMode= true,

@@ -41,7 +41,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GM_v1_0_1
       this.UsbFifoStart = 0x20010000;
       this.UsbFifoSize = 0x800;
       this.AddSystemIncludeName("sim3u1xx_Types.h");
-      // Each source is tagged with a toolchain. Arm, Precision32 and Iar each get their own
+      // Each source is tagged with a toolchain. Keil, Gcc and Iar each get their own
       // startup file, while the system source is tagged All and is used by every toolchain.
       this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\CPU\\retarget_arm.c", AssociatedToolchain.Keil);
       this.AddSystemSourceName("SiM3xxxx", @"si32Hal\\sim3u1xx\\startup_sim3u1xx_arm.s", ApplicationBuilder.Model.AssociatedToolchain.Keil);

@@ -250,8 +250,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
         } // Control_Start_of_Conversion_Mode_Enum
 
         /// <summary>
-        /// Mux selections are not validated against I/O mode or skip state. The pin name in each
-        /// attribute names the port pin that the channel selects.
+        /// Mux selections are validated against analog I/O mode and skip state. The pin name in
+        /// each attribute names the port pin that the channel selects.
         /// </summary>
         [PinEnum(ValidateIOMode = true, IOMode = PinIOMode.AnalogIO, ValidateIsSkipped = true, IsSkipped = true)]
         public enum Channel_Config_Mux_Channel_Select_Enum

@@ -346,8 +346,8 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
 
 			#region Add Signal(s)
 
-            // Both comparator signals need analog pins, in line with the PinEnum rules on the
-            // input enums.
+            // Both comparator signals need push-pull output pins, unlike the analog PinEnum rules
+            // on the input enums.
             this.AddSignal(new Signal(this, "CMP0_A") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "CMP0_S") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

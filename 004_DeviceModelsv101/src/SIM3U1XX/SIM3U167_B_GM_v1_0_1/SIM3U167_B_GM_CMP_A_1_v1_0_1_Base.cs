@@ -332,7 +332,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
             this.Revision = "A";
             this.BasePtrAddress = "SI32_CMP_1";
             
-            // Both comparator signals require analog mode.
+            // Both comparator signals require push-pull output mode.
             this.AddSignal(new Signal(this, "CMP1_A")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput 

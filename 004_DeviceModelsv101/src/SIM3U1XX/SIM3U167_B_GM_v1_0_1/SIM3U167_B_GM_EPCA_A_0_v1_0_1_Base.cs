@@ -2548,8 +2548,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
             // call SI32_EPCACH_A functions on the per-channel base addresses.
             AddSystemIncludeName("SI32_EPCACH_A_Type.h");
             // The doubled escapes in the literal give two backslash characters between each path
-            // part in the stored string. This source file is registered only for the Keil_4078
-            // toolchain.
+            // part in the stored string. This source file is registered for all toolchains.
             AddSystemSourceName("SiM3xxxx", "si32Hal\\\\SI32_Modules\\\\SI32_EPCACH_A_Type.c", AssociatedToolchain.All);
 
             InitializationPriority = 0x0;
