@@ -19,7 +19,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U167_B_GM_v1_0_1
         /// <summary>
         /// This enum defines the 'Settings_EXT_Trigger_Source' property.
         /// </summary>
-        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput)]
+        [PinEnum(ValidateIOMode = true, IsSkipped = true, ValidateIsSkipped = true, IOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput)]
         public enum Settings_EXT_Trigger_Source_Enum
         {
             /// <summary>
