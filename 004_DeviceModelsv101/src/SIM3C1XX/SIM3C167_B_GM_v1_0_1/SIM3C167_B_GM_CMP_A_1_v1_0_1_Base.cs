@@ -29,10 +29,10 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
         public const string Rising_Edge_Interrupt_Handler_Name = "Rising_Edge_Interrupt_Handler";
         
         /// <summary>
-        /// Input choices are checked as pins that must be in the Disabled IO mode and skipped, so a
+        /// Input choices are checked as pins that must be in the Analog IO mode and skipped, so a
         /// port pin routed to the comparator is not also used as digital IO.
         /// </summary>
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Positive_Input_Enum
         {
             
@@ -106,7 +106,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
             Voltage_at_VIOHD_4 = 14,
         }
         
-        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO, ValidateIsSkipped=true, IsSkipped=true)]
+        [global::ApplicationBuilder.Model.PinEnum(ValidateIOMode=true, IOMode=global::ApplicationBuilder.Model.PinIOMode.AnalogIO, ValidateIsSkipped=true, IsSkipped=true)]
         public enum Inputs_Negative_Input_Enum
         {
             
