@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_0";
-			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler, IDAC0_IRQHandler, dispatches to three second-level
 			// handlers; each names its pending, enabled, enable and disable functions.
 			FirstLevelInterruptHandler handler = new FirstLevelInterruptHandler(this);

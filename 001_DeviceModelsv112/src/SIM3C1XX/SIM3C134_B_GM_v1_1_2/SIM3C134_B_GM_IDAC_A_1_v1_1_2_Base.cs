@@ -321,7 +321,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             AddSignal(new Signal(this, "IDAC1_T0")
             {
                 
-                RequiredIOMode = PinIOMode.AnalogIO
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                 
             });
             

@@ -1117,7 +1117,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             this.BasePtrAddress = "SI32_SARADC_0";
 
             // The SARADC0_T15 signal requires push-pull mode on whatever pin it is routed to.
-            AddSignal(new Signal(this, @"SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, @"SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, SARADC0_IRQHandler, dispatches to the second-level handlers
             // below, which are added in this order.

@@ -1180,7 +1180,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 
 
             // Initialize pin resource signals.
-            AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode = PinIOMode.AnalogIO});
+            AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // Initialize first-level interrupt handlers and associated second-level handlers.
 			FirstLevelInterruptHandler irqHandler;

@@ -287,7 +287,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
                 });
             
             AddSignal(new Signal(this, "TIMER0_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             
                 });
         

@@ -283,7 +283,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
                 });
             
             AddSignal(new Signal(this, "TIMER1_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             
                 });
         

@@ -344,7 +344,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			// The IDAC0_T0 output signal needs its pin in analog mode.
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
-				RequiredIOMode = PinIOMode.AnalogIO,
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
 			});
 			#endregion
 			#endregion

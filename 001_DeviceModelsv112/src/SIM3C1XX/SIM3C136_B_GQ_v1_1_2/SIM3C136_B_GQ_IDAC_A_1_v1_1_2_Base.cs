@@ -283,7 +283,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             base.BasePtrAddress = "SI32_IDAC_1";
             // This signal must be driven as an output, so the pin it is assigned to is limited to
             // output mode.
-            base.AddSignal(new Signal(this,"IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            base.AddSignal(new Signal(this,"IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All three FIFO interrupts share the single IDAC1_IRQHandler entry; each is added
             // below as a second-level handler that checks its own pending and enabled functions.

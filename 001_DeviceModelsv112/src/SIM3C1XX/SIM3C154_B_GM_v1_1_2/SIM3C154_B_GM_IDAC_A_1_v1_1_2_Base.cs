@@ -353,7 +353,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
             this.InitializationPriority = configurationPriority;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
-            Signal signalIDAC1_T0 = new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.AnalogIO };
+            Signal signalIDAC1_T0 = new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput };
             this.AddSignal(signalIDAC1_T0);
 
             #region First Level Interrupt Handlers

@@ -944,7 +944,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C156_B_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_SARADC_0";
 
 			//Signals
-			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO});
+			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
 			//"First-level" InterruptHandlers
 			FirstLevelInterruptHandler firstLevelInterrupt = new FirstLevelInterruptHandler( this );

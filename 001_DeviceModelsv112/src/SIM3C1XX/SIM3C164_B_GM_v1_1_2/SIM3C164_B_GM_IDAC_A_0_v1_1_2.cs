@@ -331,7 +331,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
             // The output signal needs the pin in push-pull output mode.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level routine, IDAC0_IRQHandler, dispatches to the three second-level
             // handlers added below; each has its own pending and enabled check functions.

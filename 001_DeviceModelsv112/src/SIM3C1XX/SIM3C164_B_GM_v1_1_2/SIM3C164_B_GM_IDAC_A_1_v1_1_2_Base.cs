@@ -325,7 +325,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 			// The single signal needs its pin in analog mode.
 			AddSignal(new Signal(this, "IDAC1_T0")
 			{
-				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
+				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
 			});
 			
 

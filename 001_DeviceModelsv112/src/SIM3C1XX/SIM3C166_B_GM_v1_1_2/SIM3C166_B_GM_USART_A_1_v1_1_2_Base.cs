@@ -322,7 +322,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
                 var signal = new Signal(this, "USART1_TX");
                 // Outputs accept open-drain or push-pull pins; inputs below accept open-drain or
                 // digital input.
-                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
 
@@ -334,7 +334,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
 
             {
                 var signal = new Signal(this, "USART1_RTS");
-                signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
+                signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }
 

@@ -803,7 +803,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			
 			// This signal is declared as an output. Its name must match what the pin model expects
 			// for this peripheral.
-			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
 			// The first-level handler name SARADC0 is the same text used in every interrupt
 			// attribute above. The function name is the single dispatch entry from which the

@@ -1260,7 +1260,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // The signal must use push-pull mode wherever it is routed.
             this.AddSignal(new Signal(this, "SARADC1_T15")
                         {
-                            RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                         });
             // One first level handler, SARADC1_IRQHandler, serves the whole unit, and the five
             // interrupt sources below are attached to it as second level handlers.

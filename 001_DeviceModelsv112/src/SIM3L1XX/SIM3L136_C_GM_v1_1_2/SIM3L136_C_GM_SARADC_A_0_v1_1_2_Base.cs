@@ -1338,7 +1338,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             // choice "ADCnT15 routed through crossbar".
             base.AddSignal(new Signal(this, "SARADC0_T15")
                         {
-                            RequiredIOMode = PinIOMode.AnalogIO,
+                            RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                         });
             // One first-level handler, "SARADC0_IRQHandler", serves the whole converter; each
             // interrupt source below is added to it as a second-level handler with its own pending

@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			
             // T0 is the single external connection of this peripheral and may only be routed to a
             // pin able to drive an output.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, IDAC0_IRQHandler, is shared by three sources; each
             // second-level entry names the pending and enabled checks used to pick the source and

@@ -587,7 +587,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
 
             // The T15 signal requires analog pin mode. It corresponds to the ADCnT15 crossbar
             // choice in the conversion-source list.
-            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All five second-level handlers below hang off this single first-level handler, named
             // SARADC0. That name must match the first argument of the AppBuilderInterruptHandler

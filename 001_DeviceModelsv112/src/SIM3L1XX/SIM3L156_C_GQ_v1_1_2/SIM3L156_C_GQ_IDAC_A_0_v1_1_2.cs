@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 			BasePtrAddress = "SI32_IDAC_0";
 			
 			// Do Signals
-			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 			// Do Interrupts
 			FirstLevelInterruptHandler IDAC0_FirstLevelInterruptHandler = new FirstLevelInterruptHandler(this);

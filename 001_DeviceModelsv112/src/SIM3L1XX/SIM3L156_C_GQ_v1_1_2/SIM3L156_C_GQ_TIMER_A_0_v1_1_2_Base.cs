@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // Only the CT signal needs a digital input mode; EX keeps whatever the Signal default
             // is.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 
         FirstLevelInterruptHandler irq;

@@ -431,7 +431,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
       AddSignal(_TIMER2_EX);
 
       Signal _TIMER2_CT= new Signal(this, "TIMER2_CT");
-      _TIMER2_CT.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+      _TIMER2_CT.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
       AddSignal(_TIMER2_CT);
       // The low and high halves of this timer each get their own first-level handler, named
       // TIMER2L and TIMER2H; these names match the first argument of the interrupt attributes on

@@ -305,7 +305,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "TIMER2_CT")
             {
                 
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 
             });
 

@@ -292,7 +292,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_TX")
             {
                 
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 
             });
            
@@ -309,7 +309,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             AddSignal(new Signal(this, "UART0_RTS")
             {
                 
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
                 
             });
            

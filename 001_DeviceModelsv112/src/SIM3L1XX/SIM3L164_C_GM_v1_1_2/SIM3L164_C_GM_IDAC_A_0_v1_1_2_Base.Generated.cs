@@ -80,7 +80,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			BasePtrAddress="SI32_IDAC_0";
 	
 			// The IDAC0_T0 signal needs the pin in external mode.
-			AddSignal(new Signal(this, "IDAC0_T0") {	RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			AddSignal(new Signal(this, "IDAC0_T0") {	RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			#region FirstLevelInterruptHandler
 			// A single first-level handler is shared by all three buffer interrupts.
 			FirstLevelInterruptHandler firstLevelInterruptHandler;

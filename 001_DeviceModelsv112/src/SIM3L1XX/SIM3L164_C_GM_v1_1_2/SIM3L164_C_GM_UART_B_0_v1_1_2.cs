@@ -275,13 +275,13 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			
 			// The transmit and RTS pins require open-drain mode, while the receive and CTS pins
 			// require push-pull mode.
-			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
-			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
-			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+			AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
-			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			
 			{
 				var topLevel = new FirstLevelInterruptHandler(this)

@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GQ_v1_1_2
             Revision = "A";
 			BasePtrAddress ="SI32_IDAC_0";
             // IDAC0_T0 must be driven as an output pin.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, IDAC0_IRQHandler, dispatches to the three second-level FIFO
             // handlers below.

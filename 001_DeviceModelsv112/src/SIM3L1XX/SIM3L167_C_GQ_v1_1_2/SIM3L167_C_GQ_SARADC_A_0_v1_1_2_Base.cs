@@ -1370,7 +1370,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 			this.BasePtrAddress = "SI32_SARADC_0";
 			// The SARADC0_T15 signal requires its pin to be in analog mode. This is the same input
 			// that start-of-conversion source entry 7 names as routed through the crossbar.
-			this.AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.AnalogIO});
+			this.AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			// All five interrupt sources share this one first-level handler and its single entry
 			// function. The second-level handlers tell the sources apart through their pending and
 			// enabled checks.

@@ -1027,7 +1027,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             // The peripheral declares one signal, and its pin must be in output mode.
             this.AddSignal(new Signal(this, @"SARADC0_T15")
                 {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                 });
 
             // The Name set here is the "SARADC0" that every interrupt attribute above refers to.

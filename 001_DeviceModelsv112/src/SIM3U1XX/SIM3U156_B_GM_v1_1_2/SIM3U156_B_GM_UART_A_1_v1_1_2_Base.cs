@@ -38,7 +38,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
 
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
@@ -46,7 +46,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U156_B_GM_v1_1_2
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {

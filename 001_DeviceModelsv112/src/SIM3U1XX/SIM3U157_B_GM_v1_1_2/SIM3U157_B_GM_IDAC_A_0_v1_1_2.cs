@@ -354,7 +354,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
 			// The signal needs its pin in analog mode.
-			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// The Name "IDAC0" matches the first argument of the interrupt attributes on the
 			// enable and handler properties.
 			FirstLevelInterruptHandler fl_tmp = new FirstLevelInterruptHandler((IAppBuilderObject)this)

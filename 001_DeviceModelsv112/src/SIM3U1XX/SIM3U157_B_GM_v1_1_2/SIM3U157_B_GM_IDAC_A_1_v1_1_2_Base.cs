@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             // The pin that takes this signal must be able to work as a push-pull output.
             Signal t0 = new Signal(this, "IDAC1_T0")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             };
             this.AddSignal(t0);
 

@@ -1179,7 +1179,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			BasePtrAddress = "SI32_SARADC_1";
 			// The only signal declared here is SARADC1_T15 and it requires analog pin mode; it is
 			// the pin used by the PB1.14 start-of-conversion choice.
-			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			var fli = new FirstLevelInterruptHandler(this) {Name = "SARADC1", Function="SARADC1_IRQHandler"};
 			// Conversion Complete, FIFO Overrun, FIFO Underrun and Window Compare are created with
 			// Priority -1, while Scan Complete gets 1; changing one value changes how this handler

@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // The only signal of this peripheral; it needs its pin in output mode.
             this.AddSignal(new Signal(this, "IDAC0_T0")
             {
-			    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+			    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             #endregion
             #region First level interrupt handlers definition

@@ -336,7 +336,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // The IDAC1_T0 signal demands push-pull output mode from whatever pin it is routed to.
             this.AddSignal(
                 new Signal(this, "IDAC1_T0") {
-                    RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
                 }
                 );
             // FirstLevelInterruptHandler

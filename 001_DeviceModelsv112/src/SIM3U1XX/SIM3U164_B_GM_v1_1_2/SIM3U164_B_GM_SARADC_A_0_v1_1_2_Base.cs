@@ -72,7 +72,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			// The only pin signal this model registers, and it demands analog mode from whichever
 			// pin it is routed to. Timeslot channels that name port pins are described separately
 			// in the enums below.
-			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler for the whole converter. The five second-level handlers
 			// added below share it, each gated by its own pending and enabled checks.
 			FirstLevelInterruptHandler flih0 = new FirstLevelInterruptHandler(this)

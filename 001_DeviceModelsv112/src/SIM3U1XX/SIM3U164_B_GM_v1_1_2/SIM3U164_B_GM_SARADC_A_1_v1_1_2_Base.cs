@@ -1360,7 +1360,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             // Claims one signal that needs its pin in analog mode.
             this.AddSignal(new Signal(this, "SARADC1_T15")
                 {
-                    RequiredIOMode =  PinIOMode.AnalogIO,
+                    RequiredIOMode =  PinIOMode.DigitalOpenDrainInput,
                 });
             // One first-level handler named SARADC1 collects all second-level handlers below; the
             // name matches the first argument of every interrupt attribute on the properties,

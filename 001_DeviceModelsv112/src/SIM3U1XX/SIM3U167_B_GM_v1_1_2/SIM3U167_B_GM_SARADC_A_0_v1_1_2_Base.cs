@@ -32,7 +32,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
         this.InitializationPriority = -2;
         this.Revision = "A";
         this.BasePtrAddress = "SI32_SARADC_0";
-AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
         FirstLevelInterruptHandler firstLevelInterruptHandler0 = new FirstLevelInterruptHandler(this) { Name = "SARADC0", Function = "SARADC0_IRQHandler" };
         InterruptHandler interruptHandler0 = new InterruptHandler("Conversion Complete", "SARADC0_conv_complete_handler",false) { Priority = -1};
         interruptHandler0.AddPendingCheckFunction("SI32_SARADC_A_is_single_conversion_complete_interrupt_pending", "", -1);

@@ -576,7 +576,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // generated code as text. No check here confirms that they exist.
             this.BasePtrAddress = "SI32_SARADC_0";
             // Declares one signal, which is required to be in analog pin mode.
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // All five second-level handlers below hang off this single first-level handler. Its
             // Name, "SARADC0", is the key used in the interrupt attributes on the properties.
