@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
             // reconfigures any other mode on IDAC1_T0.
             AddSignal(new Signal(this, "IDAC1_T0")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
 
             // One first-level vector, IDAC1_IRQHandler, dispatches to the three second-level

@@ -388,7 +388,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
             // The output signal asks for a push-pull output mode on whatever pin it is routed to.
             this.AddSignal(new Signal(this, "IDAC0_T0")
                            {
-                               RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                               RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                            });
 
             // One vector, IDAC0_IRQHandler, serves all three buffer interrupts; the second-level

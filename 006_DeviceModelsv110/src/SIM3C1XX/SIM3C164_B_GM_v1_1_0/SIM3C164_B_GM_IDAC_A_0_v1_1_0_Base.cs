@@ -391,7 +391,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C164_B_GM_v1_1_0
             // The base pointer name is used as given.
             this.BasePtrAddress = "SI32_IDAC_0";
             // The IDAC0_T0 signal requires push-pull output mode on whatever pin it is routed to.
-            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "IDAC0_T0") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "IDAC0_T0") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // One first-level IRQ function serves all three buffer interrupts. The generated code
             // picks the handler to run from each handler's pending and enabled check functions.
             global::ApplicationBuilder.Model.FirstLevelInterruptHandler irqMap_36 = new global::ApplicationBuilder.Model.FirstLevelInterruptHandler(this) { Name = "IDAC0", Function = "IDAC0_IRQHandler" };

@@ -1647,7 +1647,7 @@ public abstract class SIM3C164_B_GM_SARADC_A_1_v1_1_0_Base : SARADC_A_v1_1_0
          signal = new Signal(this, "SARADC1_T15");
          // This signal needs its pin in push-pull mode. The setting is made before AddSignal, so
          // the signal is registered with the requirement already in place.
-         signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+         signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
          this.AddSignal(signal);
          signal = null;
       }                        

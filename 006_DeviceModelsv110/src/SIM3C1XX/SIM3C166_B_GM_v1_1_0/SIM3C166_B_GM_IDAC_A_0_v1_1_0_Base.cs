@@ -358,7 +358,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC0_T0") {
-                        RequiredIOMode = PinIOMode.AnalogIO});
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);
             irq.Name = "IDAC0";
             irq.Function = "IDAC0_IRQHandler";

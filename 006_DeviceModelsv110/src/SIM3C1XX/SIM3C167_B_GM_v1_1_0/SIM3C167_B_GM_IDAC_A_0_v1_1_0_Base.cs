@@ -279,7 +279,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             FirstLevelInterruptHandler interruptHandler_IDAC0 = new FirstLevelInterruptHandler(this);
             interruptHandler_IDAC0.Name = "IDAC0";
             interruptHandler_IDAC0.Function = "IDAC0_IRQHandler";

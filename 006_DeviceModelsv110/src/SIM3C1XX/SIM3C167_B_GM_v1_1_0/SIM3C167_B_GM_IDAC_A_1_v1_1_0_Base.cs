@@ -350,7 +350,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_1";
 			// The IDAC1_T0 signal needs a push-pull pin.
-			this.AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);
 			irq.Name = "IDAC1";
 			irq.Function = "IDAC1_IRQHandler";

@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             this.AddSignal(new Signal(this, "TIMER0_EX"));
             // TIMER0_CT is declared with a required input mode; TIMER0_EX carries no such
             // requirement.
-            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             FirstLevelInterruptHandler firstLevelLowInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelLowInterruptHandler.Name = "TIMER0L";

@@ -247,7 +247,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             this.BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new Signal(this, "TIMER1_EX"));
             // Only the CT pin is marked as requiring input mode.
-            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             
             FirstLevelInterruptHandler firstLevelLowInterruptHandler = new FirstLevelInterruptHandler(this);
             firstLevelLowInterruptHandler.Name = "TIMER1L";

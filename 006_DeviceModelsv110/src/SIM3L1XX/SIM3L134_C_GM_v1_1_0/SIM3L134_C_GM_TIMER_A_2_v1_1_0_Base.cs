@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             AddSignal(new Signal(this, "TIMER2_EX"));
             // Only the counter input carries a required pin mode; the external signal leaves the
             // pin mode unconstrained.
-            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Interrupt Handlers
             FirstLevelInterruptHandler ilVectorLow = new FirstLevelInterruptHandler(this);

@@ -1339,7 +1339,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GM_v1_1_0
 			// Registers the T15 signal and requires a push-pull output mode on whatever pin it is
 			// routed to. It pairs with the trigger source option that is routed through the
 			// crossbar.
-			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, named "SARADC0", serves all five interrupt sources. Its
             // Name must match the first argument of every AppBuilderInterruptHandlerEnable and
             // AppBuilderInterruptHandlerFunction attribute above, or those properties will not

@@ -1708,7 +1708,7 @@ using System.ComponentModel.Composition;
             this.BasePtrAddress = "SI32_SARADC_0";
             // Declares the T15 signal as an output. This corresponds to the "ADCnT15 routed
             // through crossbar" start source.
-            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
 			// The single hardware vector for this block. The five second-level handlers below are

@@ -39,7 +39,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             Signal clockTableInput = new Signal(this, "TIMER2_CT")
             {
                 
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput
             }; 
             AddSignal(clockTableInput);
             

@@ -649,7 +649,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L146_C_GQ_v1_1_0
             this.BasePtrAddress = "SI32_SARADC_0";
 
             // Add Signals
-            this.AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode=PinIOMode.AnalogIO});
+            this.AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
 
             // Add FirstLevelHandlers
             FirstLevelInterruptHandler firstlevelhandlerSARADC0 = new FirstLevelInterruptHandler(this) {Name = "SARADC0", Function = "SARADC0_IRQHandler"};

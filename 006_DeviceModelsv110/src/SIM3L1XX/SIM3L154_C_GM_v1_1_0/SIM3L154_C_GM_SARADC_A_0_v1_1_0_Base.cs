@@ -491,7 +491,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 			BasePtrAddress = "SI32_SARADC_0";
 
             //Adding the required pins
-            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             //Add the Interrupts
             //This SARADC has 1 FirstLevel interrupts

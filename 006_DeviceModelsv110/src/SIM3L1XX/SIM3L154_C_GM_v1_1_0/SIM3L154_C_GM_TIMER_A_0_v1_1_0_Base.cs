@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             // TIMER0_EX has no required IO mode, but TIMER0_CT is pinned to input. Changing that
             // mode changes how the pin can be routed.
             AddSignal(new Signal(this, "TIMER0_EX"));
-            AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             
             // The low half of the timer gets its own vector. Its Name must match the first
             // argument of the AppBuilderInterruptHandlerEnable and

@@ -268,7 +268,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             this.BasePtrAddress = "SI32_TIMER_2";
             AddSignal(new Signal(this, "TIMER2_EX"));
             // TIMER2_CT must be on a pin in input mode; TIMER2_EX sets no mode.
-            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+            AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             FirstLevelInterruptHandler first = new FirstLevelInterruptHandler(this);
             first.Name = "TIMER2L";
             first.Function = "TIMER2L_IRQHandler";

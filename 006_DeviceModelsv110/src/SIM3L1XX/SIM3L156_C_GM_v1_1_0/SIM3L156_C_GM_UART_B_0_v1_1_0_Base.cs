@@ -252,9 +252,9 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             this.Revision = "B";
             this.BasePtrAddress = "SI32_UART_0";
             // TX and RTS require open-drain output mode; RX and CTS require input.
-            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
-            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
+            AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             AddSignal(new Signal(this, "UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             FirstLevelInterruptHandler first = new FirstLevelInterruptHandler(this);
             first.Name = "UART0";

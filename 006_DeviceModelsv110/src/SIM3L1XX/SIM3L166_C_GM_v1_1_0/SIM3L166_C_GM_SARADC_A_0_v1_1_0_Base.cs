@@ -501,7 +501,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0 {
             /* Add all signals */
             signal = new Signal(this, "SARADC0_T15");
             // The signal requires push-pull mode on whichever pin it is assigned to.
-            signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
 
             // One first-level handler, SARADC0_IRQHandler, serves all five interrupt sources

@@ -1675,7 +1675,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			// The SARADC0_T15 signal is registered with a push-pull IO mode requirement.
 			AddSignal(new Signal(this, "SARADC0_T15")
 			{
-				RequiredIOMode = PinIOMode.DigitalPushPullOutput
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 			// The cast sets Name through the AppBuilderObject type. That name must be "SARADC0" to
 			// match the interrupt property attributes.

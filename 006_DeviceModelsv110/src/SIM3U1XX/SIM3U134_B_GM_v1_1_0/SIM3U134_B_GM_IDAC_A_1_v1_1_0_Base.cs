@@ -256,7 +256,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
             BasePtrAddress = "SI32_IDAC_1";
 
             // The output signal needs a pin in analog mode.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.AnalogIO  });
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput  });
 
             // One first level handler for the peripheral vector sends work to a second level
             // handler for each flag.
