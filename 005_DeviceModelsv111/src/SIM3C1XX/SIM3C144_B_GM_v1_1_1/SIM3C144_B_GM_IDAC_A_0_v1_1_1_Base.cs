@@ -199,7 +199,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
             //==================================================
             // IO Signal Assignment
 
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             //==================================================
             // Interrupt Initialization

@@ -39,7 +39,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 			// Add peripheral specific signals and interuupts objects
 			
 			// Add signals
-			this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 		
 			// Add interrupts
 			FirstLevelInterruptHandler asgInterrupt1;

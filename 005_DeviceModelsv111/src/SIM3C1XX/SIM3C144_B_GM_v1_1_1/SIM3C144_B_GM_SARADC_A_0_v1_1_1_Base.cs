@@ -844,7 +844,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
             this.BasePtrAddress =  "SI32_SARADC_0" ;
             // The T15 signal is required in analog IO mode. Its name matches trigger value 15, the
             // only trigger choice that names a pin.
-            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region First Level Interrupt Handlers
 

@@ -347,7 +347,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
             AddSignal(
                 new ApplicationBuilder.Model.Signal(this, "TIMER1_CT")
                 {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput 
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput 
                 }
             );
             

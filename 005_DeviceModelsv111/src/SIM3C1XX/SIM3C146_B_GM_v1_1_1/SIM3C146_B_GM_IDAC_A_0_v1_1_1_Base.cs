@@ -305,7 +305,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_0";
-			this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			FirstLevelInterruptHandler firstLevelHandler0 = new FirstLevelInterruptHandler(this);
 			firstLevelHandler0.Name = "IDAC0";
 			firstLevelHandler0.Function = "IDAC0_IRQHandler";

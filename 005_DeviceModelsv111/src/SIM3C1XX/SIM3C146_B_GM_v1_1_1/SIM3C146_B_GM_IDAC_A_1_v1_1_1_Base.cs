@@ -311,7 +311,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
 			(
 				new Signal(this, "IDAC1_T0")
 				{
-					RequiredIOMode = PinIOMode.DigitalPushPullOutput
+					RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 				}
 			);
 			

@@ -392,7 +392,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             #region Signal Declarations
             // This is the block's only declared signal, and it requires push-pull mode on whatever
             // pin it is assigned to.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             #endregion // Signal Declarations 
 
             #region Interrupt Handler Declarations

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             // Add Signals
             AddSignal(new Signal(this, "SARADC1_T15") 
                       { 
-                          RequiredIOMode = PinIOMode.AnalogIO
+                          RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                       });
 
 

@@ -474,7 +474,7 @@ false)]
             #region Signals
 
             // The IDAC1_T0 output asks its pin to be set to push-pull.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #endregion // Signals
 

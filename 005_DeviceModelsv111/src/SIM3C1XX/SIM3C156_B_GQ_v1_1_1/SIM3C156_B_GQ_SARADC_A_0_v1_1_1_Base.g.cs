@@ -1097,7 +1097,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
 			// The signal is registered with RequiredIOMode Analog_essential. Its name carries
 			// "T15", and value "15" of the start-of-conversion enum is the PB1_6 entry, the only
 			// trigger source that names a pin.
-			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
+			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
 			// The variable si is reused for each second-level handler; each instance is created
 			// fresh and handed to fi before the variable is reassigned.

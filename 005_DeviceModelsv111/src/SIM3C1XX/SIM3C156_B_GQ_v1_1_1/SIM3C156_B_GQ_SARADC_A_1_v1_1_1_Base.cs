@@ -1155,7 +1155,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
             #region Pin Signal Elements
             // This signal requires analog I/O mode. Whatever pin it is routed to must therefore be
             // configured as analog, not digital.
-            AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC1_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO });
+            AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC1_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             #endregion
             #region First Level Interrupt Handlers
             // One first-level handler covers the whole peripheral. Its Function name is the vector

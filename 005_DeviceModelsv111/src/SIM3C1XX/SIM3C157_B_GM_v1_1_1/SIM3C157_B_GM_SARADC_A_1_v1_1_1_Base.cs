@@ -1194,7 +1194,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 			BasePtrAddress = "SI32_SARADC_1";
 			
 			// The only signal this class declares. It requires analog mode on its pin.
-			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.AnalogIO} );
+			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
 			
 			// One first-level handler stands for the single SARADC1 vector. The five interrupt
 			// sources below hang off it as second-level handlers, so they share that one vector

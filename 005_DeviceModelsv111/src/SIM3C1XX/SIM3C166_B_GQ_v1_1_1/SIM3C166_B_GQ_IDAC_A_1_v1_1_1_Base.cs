@@ -342,7 +342,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
             BasePtrAddress = "SI32_IDAC_1";
 
             // Declares the IDAC1_T0 signal, which needs a pin in output mode.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Interrupts
             FirstLevelInterruptHandler fliIDAC1 = new FirstLevelInterruptHandler(this)

@@ -290,7 +290,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			
 			// The IDAC0_T0 signal requires push-pull output mode on whatever pin it is assigned
 			// to.
-			AddSignal(new Signal(this, @"IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, });
+			AddSignal(new Signal(this, @"IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput, });
 
 
 			/* Add Interrupt Handlers */

@@ -235,7 +235,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			BasePtrAddress = "SI32_TIMER_0";
 			// The CT signal requires a digital input pin, while the EX signal sets no IO mode.
 			AddSignal( new Signal( this, "TIMER0_EX" ) );
-			AddSignal( new Signal( this, "TIMER0_CT" ) { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
+			AddSignal( new Signal( this, "TIMER0_CT" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 
 			FirstLevelInterruptHandler firstLevel = new FirstLevelInterruptHandler( this );
 			((AppBuilderObject)firstLevel).Name = "TIMER0L";

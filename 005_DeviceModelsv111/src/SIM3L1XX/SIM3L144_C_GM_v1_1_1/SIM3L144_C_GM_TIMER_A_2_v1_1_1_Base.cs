@@ -243,7 +243,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			this.AddSignal(new Signal(this, "TIMER2_EX"));
 			// TIMER2_EX has no IO mode requirement. Only TIMER2_CT must be assigned to an input
 			// pin.
-			this.AddSignal(new Signal(this, "TIMER2_CT"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
+			this.AddSignal(new Signal(this, "TIMER2_CT"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			// One first-level vector is shared by both low-timer sources. The second-level
 			// handlers added to it tell the sources apart through their pending-check functions.
 			var Low_Timer_Handler = new FirstLevelInterruptHandler(this) {Name = "TIMER2L", Function="TIMER2L_IRQHandler"};

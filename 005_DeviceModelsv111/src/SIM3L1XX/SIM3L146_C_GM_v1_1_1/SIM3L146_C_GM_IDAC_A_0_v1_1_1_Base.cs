@@ -26,7 +26,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 			// Add signal used by GUI Filter
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
-				RequiredIOMode = PinIOMode.AnalogIO
+				RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 			});
 
 			// "IDAC0" must match the first string in every AppBuilderInterruptHandlerEnable and

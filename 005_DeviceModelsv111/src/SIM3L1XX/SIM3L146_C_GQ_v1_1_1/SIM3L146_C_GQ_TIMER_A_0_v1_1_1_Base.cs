@@ -296,7 +296,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 			AddSignal(new Signal(this, "TIMER0_EX"));
 			// The counter input pin is marked input only, while the external signal leaves its I/O
 			// mode unset.
-			AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
+			AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
 			FirstLevelInterruptHandler firstLevelInterruptHandler;
 			InterruptHandler interruptHandler;

@@ -274,7 +274,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 			this.BasePtrAddress="SI32_TIMER_2";
 			// TIMER2_EX sets no RequiredIOMode, while TIMER2_CT requires a push-pull input.
 			AddSignal(new Signal(this, "TIMER2_EX"));
-			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode=PinIOMode.DigitalOpenDrainInput });
+			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
 
 			// One first-level handler per vector. Function is the name of the vector entry point
 			// in generated code, and the second-level handlers added below are dispatched from it.

@@ -1578,7 +1578,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
 			// The only signal this model declares is "SARADC0_T15", and it requires analog IO
 			// mode. ADCnT15_routed_through_crossbar is the one start-of-conversion choice whose
 			// description mentions the crossbar.
-			this.AddSignal(new Signal(this, "SARADC0_T15"){RequiredIOMode = PinIOMode.AnalogIO});
+			this.AddSignal(new Signal(this, "SARADC0_T15"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			// One first-level handler named "SARADC0" groups all five interrupt sources. The
 			// interrupt properties point their Enable and Handler attributes at this name, so it
 			// must stay exactly "SARADC0" in both places.

@@ -278,7 +278,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
             Revision = "A";
 			BasePtrAddress ="SI32_IDAC_0";
             // IDAC0_T0 must be driven as an output pin.
-            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, IDAC0_IRQHandler, dispatches to the three second-level FIFO
             // handlers below.

@@ -1159,7 +1159,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
     // last start-of-conversion source member, whose description mentions the crossbar route.
     this.AddSignal(new Signal(this, "SARADC0_T15")
     {
-        RequiredIOMode = PinIOMode.AnalogIO,
+        RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
     });
 
 // These are locals of the constructor. Each handler stays reachable only through the first-level

@@ -289,7 +289,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
             this.AddSignal(new Signal(this, "TIMER2_EX"));
             // TIMER2_CT is declared as an input. TIMER2_EX has no required IO mode set.
             this.AddSignal(new Signal(this, "TIMER2_CT")
-            { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 
             // Main irq handler

@@ -274,12 +274,12 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
 
             // Signals
             this.AddSignal(new Signal(this, "UART0_TX")
-            { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // RX and CTS are inputs. TX and RTS are declared as open drain with pull-up.
             this.AddSignal(new Signal(this, "UART0_RX")
             { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             this.AddSignal(new Signal(this, "UART0_RTS")
-            { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             this.AddSignal(new Signal(this, "UART0_CTS")
             { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

@@ -1199,7 +1199,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
             this.BasePtrAddress = "SI32_SARADC_1";
             // The converter's signal is registered as needing the output IO mode on whatever pin
             // it is routed to.
-            this.AddSignal(new Signal(this,"SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            this.AddSignal(new Signal(this,"SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // One first-level handler, SARADC1_IRQHandler, dispatches to the five second-level
             // handlers added below.
             FirstLevelInterruptHandler entrypoint_entry = new FirstLevelInterruptHandler(this);

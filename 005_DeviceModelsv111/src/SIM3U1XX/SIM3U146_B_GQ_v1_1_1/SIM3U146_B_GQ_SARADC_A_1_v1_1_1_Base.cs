@@ -1339,7 +1339,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U146_B_GQ_v1_1_1
 
       // The signal requires analog I/O mode, so the pin it is routed to must be set up for analog
       // use.
-      AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+      AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       // One first-level handler, named SARADC1 and bound to SARADC1_IRQHandler, dispatches to five
       // second-level handlers. Its name is the one used in the interrupt attributes on the

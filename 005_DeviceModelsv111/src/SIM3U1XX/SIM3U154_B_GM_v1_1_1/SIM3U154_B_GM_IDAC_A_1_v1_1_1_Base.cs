@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
             // whose IO mode differs.
             this.AddSignal(new Signal(this, "IDAC1_T0")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput
             });
             
             // One first-level handler named "IDAC1" fans out to three second-level handlers; the

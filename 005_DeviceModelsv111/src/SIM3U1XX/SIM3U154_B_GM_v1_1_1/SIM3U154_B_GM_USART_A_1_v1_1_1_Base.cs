@@ -374,10 +374,10 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
                 BasePtrAddress = "SI32_USART_1";
             // Each signal carries the pin IO mode it requires, and pin assignment is expected to
             // honour that mode.
-            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
+            AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             // This is one first-level vector, USART1_IRQHandler. The second-level handlers under
             // it are added in the order shown.

@@ -27,7 +27,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
 
             // The signal requires analog pin mode, so a pin routed to it cannot also be given a
             // digital mode.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler owns the single SARADC1 vector, and the five handlers below
             // are dispatched from it.

@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
 
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
@@ -43,7 +43,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {

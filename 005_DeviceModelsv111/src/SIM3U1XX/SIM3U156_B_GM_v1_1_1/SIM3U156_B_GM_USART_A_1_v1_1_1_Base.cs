@@ -308,7 +308,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
 			// require digital-input mode.
 			this.AddSignal(new Signal(this, "USART1_TX")
 			{
-				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			this.AddSignal(new Signal(this, "USART1_RX")
 			{
@@ -316,7 +316,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GM_v1_1_1
 			});
 			this.AddSignal(new Signal(this, "USART1_RTS")
 			{
-				RequiredIOMode = PinIOMode.DigitalOpenDrainIO
+				RequiredIOMode = PinIOMode.DigitalPushPullOutput
 			});
 			this.AddSignal(new Signal(this, "USART1_CTS")
 			{

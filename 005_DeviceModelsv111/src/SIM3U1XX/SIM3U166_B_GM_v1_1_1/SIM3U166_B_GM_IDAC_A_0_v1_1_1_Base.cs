@@ -358,7 +358,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GM_v1_1_1
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "IDAC0_T0") {
-                        RequiredIOMode = PinIOMode.AnalogIO});
+                        RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);
             irq.Name = "IDAC0";
             irq.Function = "IDAC0_IRQHandler";

@@ -291,9 +291,9 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U166_B_GQ_v1_1_1
 			BasePtrAddress = "SI32_USART_1";
 			// TX and RTS are driven by the port and need open-drain pins; RX, CTS and UCLK are
 			// inputs.
-			AddSignal(new Signal(this,"USART1_TX"){RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
+			AddSignal(new Signal(this,"USART1_TX"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			AddSignal(new Signal(this,"USART1_RX"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
-			AddSignal(new Signal(this,"USART1_RTS"){RequiredIOMode=PinIOMode.DigitalOpenDrainIO});
+			AddSignal(new Signal(this,"USART1_RTS"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			AddSignal(new Signal(this,"USART1_CTS"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
 			AddSignal(new Signal(this,"USART1_UCLK"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
 			// All five sources share one first-level vector, USART1_IRQHandler, which runs each
