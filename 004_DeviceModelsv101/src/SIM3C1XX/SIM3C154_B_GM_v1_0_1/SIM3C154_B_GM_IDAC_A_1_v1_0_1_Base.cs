@@ -344,7 +344,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             BasePtrAddress = "SI32_IDAC_1";
 
             // The IDAC1_T0 signal requires push-pull output mode on whatever pin it is routed to.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // One first-level handler, IDAC1_IRQHandler, fans out to three second-level handlers.
             // The Name "IDAC1" must equal the first argument of the interrupt attributes on the

@@ -812,7 +812,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1 {
 				// The signal is created with this peripheral as its owner and is added only after
 				// its IO mode is set, so it is registered already configured.
 				Signal signal = new Signal(this, @"SARADC0_T15");
-				signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
+				signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 				AddSignal(signal);
 			}
 			{

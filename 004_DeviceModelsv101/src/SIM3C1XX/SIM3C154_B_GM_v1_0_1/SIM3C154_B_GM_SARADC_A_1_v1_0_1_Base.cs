@@ -740,7 +740,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
 
             // The signal is registered with an analog I/O mode, so the pin it is routed to is
             // required to be analog.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.AnalogIO });
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler serves every ADC interrupt source. Each source below is
             // attached to it as a second-level handler, and each one carries its own functions for

@@ -311,7 +311,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 			(
 				new Signal(this, "IDAC1_T0")
 				{
-					RequiredIOMode = PinIOMode.DigitalPushPullOutput
+					RequiredIOMode = PinIOMode.DigitalOpenDrainInput
 				}
 			);
 			

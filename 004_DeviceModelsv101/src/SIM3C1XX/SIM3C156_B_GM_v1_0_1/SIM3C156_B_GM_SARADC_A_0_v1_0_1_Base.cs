@@ -1094,7 +1094,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
             // The single signal requires the analog IO mode on whatever pin it is routed to.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.AnalogIO,
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,
             });
             
             // One first-level handler named SARADC0 dispatches to the five second-level handlers

@@ -285,7 +285,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C157_B_GQ_v1_0_1
                 });
             
             AddSignal(new Signal(this, "TIMER1_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             
                 });
         

@@ -335,7 +335,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
             // The IDAC0_T0 signal must be routed to a pin configured in analog mode.
             this.AddSignal(new Signal(this, "IDAC0_T0")
             {
-                RequiredIOMode = PinIOMode.AnalogIO,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
 
             // One top-level vector, IDAC0_IRQHandler, is shared by all three buffer interrupts.

@@ -281,7 +281,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
 			BasePtrAddress = "SI32_IDAC_0";
 			
 			// The trigger output signal requires push-pull mode on whichever pin it is routed to.
-			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// All three FIFO sources share the one IDAC0 vector. The generated IRQHandler checks
 			// each second-level handler in the order it is added here.
 			var firstLevelHandler = new FirstLevelInterruptHandler(this);

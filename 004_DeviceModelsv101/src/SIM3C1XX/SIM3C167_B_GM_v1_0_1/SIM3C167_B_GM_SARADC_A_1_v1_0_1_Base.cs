@@ -1005,7 +1005,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C167_B_GM_v1_0_1
             this.BasePtrAddress = "SI32_SARADC_1";
             // The signal SARADC1_T15 is registered with push-pull mode required on whatever pin it
             // is routed to.
-            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
+            AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
             FirstLevelInterruptHandler first_level = new FirstLevelInterruptHandler(this);
             first_level.Name = "SARADC1";
             // SARADC1_IRQHandler is the single top-level entry point. All five second-level

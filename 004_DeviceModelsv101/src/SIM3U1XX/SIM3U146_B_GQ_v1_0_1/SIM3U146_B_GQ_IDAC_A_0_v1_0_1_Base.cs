@@ -22,7 +22,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1
             this.BasePtrAddress = "SI32_IDAC_0";
 
             // The signal's pin must be put in analog output mode for this peripheral to use it.
-            this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.AnalogIO });
+            this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, "IDAC0", owns the three FIFO conditions below. Each is
             // reached through its own pending and enabled checks.
             FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);

@@ -295,7 +295,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U146_B_GQ_v1_0_1
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_1";
 
-            AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalPushPullOutput});
+            AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // One IDAC1_IRQHandler serves three FIFO sources; each second-level handler names the
             // pending and enabled checks used to dispatch to it.

@@ -23,7 +23,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
 			this.BasePtrAddress = "SI32_IDAC_0";
 
 			// Add Signals
-			Signal s1 = new Signal(this, "IDAC0_T0"){ RequiredIOMode = PinIOMode.DigitalPushPullOutput };
+			Signal s1 = new Signal(this, "IDAC0_T0"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput };
 			// The signal requires output mode, so any pin it is routed to must be configurable as
 			// an output.
 			this.AddSignal(s1);

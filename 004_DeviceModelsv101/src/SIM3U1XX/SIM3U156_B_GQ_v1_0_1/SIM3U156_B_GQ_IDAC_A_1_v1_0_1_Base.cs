@@ -265,7 +265,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
             // mode.
             this.AddSignal(new Signal(this, "IDAC1_T0")
             {
-                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
+                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
             });
             // One first-level handler, IDAC1_IRQHandler, dispatches to the three FIFO handlers
             // below by checking each one's pending and enabled functions.

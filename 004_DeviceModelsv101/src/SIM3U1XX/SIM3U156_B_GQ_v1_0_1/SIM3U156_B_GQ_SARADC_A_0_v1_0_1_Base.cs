@@ -1058,7 +1058,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U156_B_GQ_v1_0_1
             this.InitializationPriority = -2;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_0";
-            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput });
+            this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             ApplicationBuilder.Model.FirstLevelInterruptHandler handlers0 = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             handlers0.Name = "SARADC0";
             handlers0.Function = "SARADC0_IRQHandler";

@@ -424,7 +424,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U157_B_GQ_v1_0_1
             // The output signal asks for a push-pull output mode on whatever pin it is routed to.
             this.AddSignal(new Signal(this, "IDAC0_T0")
                            {
-                               RequiredIOMode = PinIOMode.DigitalPushPullOutput
+                               RequiredIOMode = PinIOMode.DigitalOpenDrainInput
                            });
 
             // One vector, IDAC0_IRQHandler, serves all three buffer interrupts; the second-level

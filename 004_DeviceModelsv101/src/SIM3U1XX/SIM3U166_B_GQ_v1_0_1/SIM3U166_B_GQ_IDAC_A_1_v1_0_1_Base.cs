@@ -230,7 +230,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
 
 
             // This trigger signal requires its pin to be in output mode.
-            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
+            AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 
 			// One first-level handler, IDAC1_IRQHandler, fans out to the three FIFO sub-handlers
