@@ -289,7 +289,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
                 });
             
             AddSignal(new Signal(this, "TIMER0_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             
                 });
         

@@ -285,7 +285,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
                 });
             
             AddSignal(new Signal(this, "TIMER1_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             
                 });
         

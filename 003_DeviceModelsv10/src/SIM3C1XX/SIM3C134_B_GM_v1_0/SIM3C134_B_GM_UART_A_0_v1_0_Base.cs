@@ -339,7 +339,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             // TX and RTS need open-drain mode, while RX and CTS are push-pull inputs.
             AddSignal(new Signal(this, "UART0_TX")
             {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_RX")
             {
@@ -347,7 +347,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C134_B_GM_v1_0
             });
             AddSignal(new Signal(this, "UART0_RTS")
             {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainIO,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             AddSignal(new Signal(this, "UART0_CTS")
             {

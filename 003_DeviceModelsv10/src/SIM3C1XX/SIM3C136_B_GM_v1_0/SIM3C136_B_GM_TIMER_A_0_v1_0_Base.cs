@@ -275,7 +275,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             // to input.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
             ApplicationBuilder.Model.Signal tmpSignal = new ApplicationBuilder.Model.Signal(this, "TIMER0_CT");
-            tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput;
+            tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
             this.AddSignal(tmpSignal);
             // One first-level handler per timer half; each dispatches to second-level handlers by
             // checking their pending functions.

@@ -259,7 +259,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             ApplicationBuilder.Model.Signal tmpSignal = new ApplicationBuilder.Model.Signal(this, "TIMER1_CT");
             // Only the CT signal requires input mode.
-            tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput;
+            tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
             this.AddSignal(tmpSignal);
             ApplicationBuilder.Model.FirstLevelInterruptHandler first = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);
             first.Name = "TIMER1L";

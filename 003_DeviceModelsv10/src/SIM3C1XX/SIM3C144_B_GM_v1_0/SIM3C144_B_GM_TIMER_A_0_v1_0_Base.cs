@@ -355,7 +355,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C144_B_GM_v1_0
             AddSignal(
                 new ApplicationBuilder.Model.Signal(this, "TIMER0_CT")
                 {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput 
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput 
                 }
             );
             

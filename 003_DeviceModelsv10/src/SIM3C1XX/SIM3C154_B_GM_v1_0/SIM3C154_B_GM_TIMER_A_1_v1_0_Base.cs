@@ -281,7 +281,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             AddSignal(NewSignal_EX);
             Signal NewSignal_CT = new Signal(this, "TIMER1_CT");
             // The CT signal is forced to a digital GPIO input; EX has no required mode.
-            NewSignal_CT.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
+            NewSignal_CT.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(NewSignal_CT);
             // Interrupt Handlers
             FirstLevelInterruptHandler NewFirstLevelInterruptHandler_TIMER1L = new FirstLevelInterruptHandler(this);

@@ -320,7 +320,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
             signal = new Signal(this, "UART1_TX");
             // TX and RTS are outputs and are given open-drain mode. RX and CTS are inputs and are
             // given digital-input mode.
-            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
+            signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_RX");
@@ -328,7 +328,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_RTS");
-            signal.RequiredIOMode = PinIOMode.DigitalOpenDrainIO;
+            signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(signal);
             
             signal = new Signal(this, "UART1_CTS");

@@ -313,9 +313,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U136_B_GM_v1_0
             this.BasePtrAddress = "SI32_UART_0";
             // Output pins are required to be open drain and input pins digital inputs; the pin
             // setup uses these modes when the signals are placed.
-            AddSignal(new Signal(this,"UART0_TX") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this,"UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this,"UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
-            AddSignal(new Signal(this,"UART0_RTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO });
+            AddSignal(new Signal(this,"UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this,"UART0_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, UART0_IRQHandler, dispatches to the second-level handlers

@@ -266,7 +266,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             });
             // The CT pin must be an input, while EX carries no mode requirement here.
             AddSignal(new Signal(this, "TIMER0_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             
             // Add first-level interrupt handler

@@ -253,7 +253,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             });
             // The CT pin must be an input; EX has no mode requirement.
             AddSignal(new Signal(this, "TIMER1_CT") {
-                RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
+                RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });
             
             // Add first-level interrupt handler

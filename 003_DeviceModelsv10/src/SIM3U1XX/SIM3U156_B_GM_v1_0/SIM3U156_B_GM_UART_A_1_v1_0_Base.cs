@@ -37,7 +37,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
 
             AddSignal(new Signal(this, "UART1_TX")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_RX")
             {
@@ -45,7 +45,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U156_B_GM_v1_0
             });
             AddSignal(new Signal(this, "UART1_RTS")
             {
-                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainIO
+                RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput
             });
             AddSignal(new Signal(this, "UART1_CTS")
             {
