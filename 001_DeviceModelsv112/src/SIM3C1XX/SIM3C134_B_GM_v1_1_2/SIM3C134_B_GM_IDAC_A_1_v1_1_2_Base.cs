@@ -310,8 +310,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             FIFO_Empty_Handler = stateObject.FIFO_Empty_Handler;
         }
         /// <summary>
-        /// Registers one analog signal and one first-level interrupt that dispatches to three
-        /// second-level sources.
+        /// Registers one digital input signal and one first-level interrupt that dispatches to
+        /// three second-level sources.
         /// </summary>
         public SIM3C134_B_GM_IDAC_A_1_v1_1_2_Base()
         {

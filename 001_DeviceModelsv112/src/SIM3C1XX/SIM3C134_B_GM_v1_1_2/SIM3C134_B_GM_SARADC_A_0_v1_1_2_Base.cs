@@ -1116,7 +1116,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_0";
 
-            // The SARADC0_T15 signal requires push-pull mode on whatever pin it is routed to.
+            // The SARADC0_T15 signal requires digital input mode on whatever pin it is routed to.
             AddSignal(new Signal(this, @"SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler, SARADC0_IRQHandler, dispatches to the second-level handlers

@@ -1164,7 +1164,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C134_B_GM_v1_1_2
 		}
 
 		/// <summary>
-		/// The constructor sets identity, declares the analog pin signal, and builds one
+		/// The constructor sets identity, declares the digital input pin signal, and builds one
 		/// first-level interrupt ("SARADC1") with five second-level handlers. The names given here
 		/// must match the interrupt attributes on the properties.
 		/// </summary>

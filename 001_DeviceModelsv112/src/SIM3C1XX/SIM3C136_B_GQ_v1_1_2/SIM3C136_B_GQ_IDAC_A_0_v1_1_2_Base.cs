@@ -341,7 +341,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
 			
 			#region Exports
 			#region Signals
-			// The IDAC0_T0 output signal needs its pin in analog mode.
+			// The IDAC0_T0 signal needs its pin in digital input mode.
 			AddSignal(new Signal(this, "IDAC0_T0")
 			{
 				RequiredIOMode = PinIOMode.DigitalOpenDrainInput,

@@ -281,8 +281,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2
             base.InitializationPriority = 0;
             base.Revision = "A";
             base.BasePtrAddress = "SI32_IDAC_1";
-            // This signal must be driven as an output, so the pin it is assigned to is limited to
-            // output mode.
+            // This signal must be received as an input, so the pin it is assigned to is limited to
+            // digital input mode.
             base.AddSignal(new Signal(this,"IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // All three FIFO interrupts share the single IDAC1_IRQHandler entry; each is added

@@ -312,7 +312,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2 {
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_USART_1";
 			#region basesignals
-			// Output-type pins (TX, RTS) accept either open-drain or push-pull, combined as flags.
+			// Output-type pins (TX, RTS) accept only push-pull.
 			// Input-type pins only need digital mode.
 			this.AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput|PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "USART1_RX"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO});

@@ -292,7 +292,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             #region Adding a signal
-            // The output signal requires analog mode on whatever pin it is routed to.
+            // The trigger signal requires digital input mode on whatever pin it is routed to.
             Signal idacOutputSignal = new Signal(this, "IDAC0_T0"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput};
             AddSignal(idacOutputSignal);
             #endregion

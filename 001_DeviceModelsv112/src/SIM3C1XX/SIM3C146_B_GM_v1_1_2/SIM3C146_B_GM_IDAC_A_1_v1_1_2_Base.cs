@@ -332,7 +332,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
 
-            // The IDAC1_T0 signal requires push-pull pin mode wherever it is routed.
+            // The IDAC1_T0 signal requires digital input pin mode wherever it is routed.
             this.AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             {
                 // One first-level vector, IDAC1_IRQHandler, dispatches to the three FIFO

@@ -1256,7 +1256,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C146_B_GM_v1_1_2
 			// Generated firmware refers to this instance of the peripheral through this base
 			// pointer name.
 			this.BasePtrAddress = "SI32_SARADC_1";
-            // This signal requires the pin to be in Analog I/O mode. Pin assignment will expect
+            // This signal requires the pin to be in digital input mode. Pin assignment will expect
             // that mode for it.
             this.AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			FirstLevelInterruptHandler interruptHandler_SARADC1 = new FirstLevelInterruptHandler(this);

@@ -343,8 +343,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C154_B_GM_v1_1_2
 
 
         /// <summary>
-        /// Registers the analog signal IDAC1_T0 and one IDAC1 first-level interrupt with three
-        /// second-level sources: overrun, underrun and went-empty.
+        /// Registers the digital input signal IDAC1_T0 and one IDAC1 first-level interrupt with
+        /// three second-level sources: overrun, underrun and went-empty.
         /// </summary>
         public SIM3C154_B_GM_IDAC_A_1_v1_1_2_Base()
         {

@@ -348,8 +348,7 @@ public abstract class SIM3C154_B_GM_USART_A_1_v1_1_2_Base : DeviceModels.v1_1_2.
 		InitializationPriority = 0;
 		Revision = "A";
 		BasePtrAddress = "SI32_USART_1";
-		// TX and RTS are outputs and ask for open-drain with pull-up; RX, CTS and UCLK ask for
-		// digital input.
+		// TX and RTS are outputs and ask for push-pull; RX, CTS and UCLK ask for digital input.
 		AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 		AddSignal(new Signal(this, "USART1_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 		AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });

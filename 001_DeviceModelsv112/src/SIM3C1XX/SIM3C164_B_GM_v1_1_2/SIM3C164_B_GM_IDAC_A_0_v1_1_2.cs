@@ -322,7 +322,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
         }
 
         /// <summary>
-        /// Sets up the instance: revision, base pointer name, the output signal and the IDAC0
+        /// Sets up the instance: revision, base pointer name, the trigger signal and the IDAC0
         /// interrupt tree.
         /// </summary>
         public SIM3C164_B_GM_IDAC_A_0_v1_1_2_Base()
@@ -330,7 +330,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
-            // The output signal needs the pin in push-pull output mode.
+            // The trigger signal needs the pin in digital input mode.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level routine, IDAC0_IRQHandler, dispatches to the three second-level

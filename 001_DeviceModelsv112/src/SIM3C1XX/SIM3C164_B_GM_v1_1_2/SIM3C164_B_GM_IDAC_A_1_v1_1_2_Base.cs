@@ -322,7 +322,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C164_B_GM_v1_1_2
 
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_1";
-			// The single signal needs its pin in analog mode.
+			// The single signal needs its pin in digital input mode.
 			AddSignal(new Signal(this, "IDAC1_T0")
 			{
 				RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,

@@ -320,8 +320,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GM_v1_1_2
                 // Signal names carry the instance prefix USART1, matching the handler name used
                 // below.
                 var signal = new Signal(this, "USART1_TX");
-                // Outputs accept open-drain or push-pull pins; inputs below accept open-drain or
-                // digital input.
+                // Outputs require push-pull pins; inputs below accept open-drain or digital input.
                 signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
                 AddSignal(signal);
             }

@@ -801,8 +801,8 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C166_B_GQ_v1_1_2
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_SARADC_0";
 			
-			// This signal is declared as an output. Its name must match what the pin model expects
-			// for this peripheral.
+			// This signal is declared as a digital input. Its name must match what the pin model
+			// expects for this peripheral.
 			this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 
 			// The first-level handler name SARADC0 is the same text used in every interrupt

@@ -224,7 +224,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
 
-            // The trigger input pin has to be in analog mode for this peripheral to claim it.
+            // The trigger input pin has to be in digital input mode for this peripheral to claim it.
             AddSignal( new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
 
             {

@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
 			Revision                                     = @"A";
 			BasePtrAddress                               = @"SI32_IDAC_1";
 			
-            // The trigger pin is requested as push-pull; the pin assignment uses RequiredIOMode
+            // The trigger pin is requested as digital input; the pin assignment uses RequiredIOMode
             // when routing IDAC1_T0.
             base.AddSignal(new Signal (this, @"IDAC1_T0") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 			// One first-level handler, IDAC1_IRQHandler, dispatches to the three second-level

@@ -1257,7 +1257,7 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C167_B_GQ_v1_1_2
             // model is for the unit numbered 1.
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_1";
-            // The signal must use push-pull mode wherever it is routed.
+            // The signal must use digital input mode wherever it is routed.
             this.AddSignal(new Signal(this, "SARADC1_T15")
                         {
                             RequiredIOMode = PinIOMode.DigitalOpenDrainInput
