@@ -1319,8 +1319,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
         }
         
         /// <summary>
-        /// Constructor: sets the fixed identity of this instance, then adds its analog signal and
-        /// builds its interrupt handlers.
+        /// Constructor: sets the fixed identity of this instance, then adds its digital input signal
+        /// and builds its interrupt handlers.
         /// </summary>
         public SIM3L136_C_GM_SARADC_A_0_v1_1_2_Base()
         {
@@ -1334,7 +1334,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GM_v1_1_2
             // This name is the base pointer for the generated calls, and the first-level handler
             // below is named "SARADC0" to match it, so the two should be changed together.
             this.BasePtrAddress = "SI32_SARADC_0";
-            // The T15 signal must be in analog I/O mode; it pairs with the start-of-conversion
+            // The T15 signal must be in digital input mode; it pairs with the start-of-conversion
             // choice "ADCnT15 routed through crossbar".
             base.AddSignal(new Signal(this, "SARADC0_T15")
                         {

@@ -280,7 +280,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L136_C_GQ_v1_1_2
                   // Signals
                   
                   AddSignal(new Signal(this, "TIMER1_EX") { });
-                  // CT must be an input. EX carries no IO mode requirement.
+                  // CT must be a push-pull output. EX carries no IO mode requirement.
                   AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 

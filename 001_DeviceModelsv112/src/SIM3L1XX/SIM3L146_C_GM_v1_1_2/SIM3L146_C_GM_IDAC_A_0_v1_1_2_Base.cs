@@ -31,7 +31,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L146_C_GM_v1_1_2
 			BasePtrAddress = "SI32_IDAC_0";
 			
             // T0 is the single external connection of this peripheral and may only be routed to a
-            // pin able to drive an output.
+            // pin in digital input mode.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, IDAC0_IRQHandler, is shared by three sources; each

@@ -585,7 +585,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L154_C_GM_v1_1_2
             // on.
             BasePtrAddress = "SI32_SARADC_0";
 
-            // The T15 signal requires analog pin mode. It corresponds to the ADCnT15 crossbar
+            // The T15 signal requires digital input pin mode. It corresponds to the ADCnT15 crossbar
             // choice in the conversion-source list.
             AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

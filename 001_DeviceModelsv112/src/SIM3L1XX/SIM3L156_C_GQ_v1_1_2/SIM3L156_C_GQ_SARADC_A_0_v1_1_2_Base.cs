@@ -1324,7 +1324,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_0";
-            // The external trigger signal, required to use push-pull mode. It relates to the
+            // The external trigger signal, required to use digital input mode. It relates to the
             // ADCnT15 choice of the start-of-conversion source.
             AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

@@ -286,7 +286,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             // differs only in the 0/1 in names.
             this.BasePtrAddress = "SI32_TIMER_0";
             this.AddSignal(new Signal(this, "TIMER0_EX"));
-            // Only the CT signal needs a digital input mode; EX keeps whatever the Signal default
+            // Only the CT signal needs a push-pull output mode; EX keeps whatever the Signal default
             // is.
             this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -270,7 +270,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
             // "SI32_TIMER_1" sets this class apart from timer 0.
             this.BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new Signal(this, "TIMER1_EX"));
-            // Only the CT signal needs a digital input mode; EX keeps whatever the Signal default
+            // Only the CT signal needs a push-pull output mode; EX keeps whatever the Signal default
             // is.
             this.AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

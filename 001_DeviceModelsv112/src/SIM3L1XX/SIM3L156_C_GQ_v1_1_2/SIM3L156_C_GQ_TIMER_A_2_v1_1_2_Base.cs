@@ -426,7 +426,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L156_C_GQ_v1_1_2
 
 
       // This signal is given no required IO mode, unlike the counter signal below, which must be
-      // an input.
+      // a push-pull output.
       Signal _TIMER2_EX= new Signal(this, "TIMER2_EX");
       AddSignal(_TIMER2_EX);
 

@@ -248,7 +248,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
-            // The IDAC0_T0 signal asks for a push-pull pin mode.
+            // The IDAC0_T0 signal asks for a digital input pin mode.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, IDAC0_IRQHandler, dispatches to the three FIFO sources;
             // each second-level handler gets its pending and enabled checks and its enable and

@@ -296,7 +296,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             BasePtrAddress = "SI32_TIMER_2";
           
 
-            // TIMER2_EX sets no required pin mode, while TIMER2_CT must be an input.
+            // TIMER2_EX sets no required pin mode, while TIMER2_CT must be a push-pull output.
             AddSignal(new Signal(this, "TIMER2_EX")
             {
                 

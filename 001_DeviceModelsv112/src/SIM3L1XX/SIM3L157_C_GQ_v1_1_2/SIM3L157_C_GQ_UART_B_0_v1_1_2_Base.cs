@@ -287,7 +287,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L157_C_GQ_v1_1_2
             BasePtrAddress = "SI32_UART_0";
           
 
-            // The outputs TX and RTS require open-drain-high mode, and the inputs RX and CTS
+            // The outputs TX and RTS require push-pull output mode, and the inputs RX and CTS
             // require input mode.
             AddSignal(new Signal(this, "UART0_TX")
             {

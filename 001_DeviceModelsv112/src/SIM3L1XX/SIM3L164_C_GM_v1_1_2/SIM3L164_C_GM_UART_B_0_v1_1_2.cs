@@ -273,8 +273,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L164_C_GM_v1_1_2
 			Revision = "B";
 			BasePtrAddress = "SI32_UART_0";
 			
-			// The transmit and RTS pins require open-drain mode, while the receive and CTS pins
-			// require push-pull mode.
+			// The transmit and RTS pins require push-pull output mode, while the receive and CTS
+			// pins require digital input mode.
 			AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 			
 			AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

@@ -11,7 +11,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 	/// <summary>
 	/// Abstract per-device base for SARADC block 0. It holds the user's choices for the conversion
 	/// trigger, the eight timeslot channels and five interrupts, saves and restores them, and
-	/// registers the block's interrupt handlers and its analog signal.
+	/// registers the block's interrupt handlers and its digital input signal.
 	/// </summary>
 	public abstract class SIM3L167_C_GQ_SARADC_A_0_v1_1_2_Base : SARADC_A_v1_1_2
 	{
@@ -1358,7 +1358,7 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 			Window_Compare_Handler = stateObject.Window_Compare_Handler;
 		}
 		/// <summary>
-		/// Sets the block's identity, registers its analog input signal, and builds one first-level
+		/// Sets the block's identity, registers its digital input signal, and builds one first-level
 		/// interrupt handler that fans out to five second-level handlers.
 		/// </summary>
 		public SIM3L167_C_GQ_SARADC_A_0_v1_1_2_Base()
@@ -1368,8 +1368,8 @@ namespace DeviceModels.v1_1_2.SIM3L1XX.SIM3L167_C_GQ_v1_1_2
 			this.InitializationPriority = -2;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_SARADC_0";
-			// The SARADC0_T15 signal requires its pin to be in analog mode. This is the same input
-			// that start-of-conversion source entry 7 names as routed through the crossbar.
+			// The SARADC0_T15 signal requires its pin to be in digital input mode. This is the same
+			// input that start-of-conversion source entry 7 names as routed through the crossbar.
 			this.AddSignal(new Signal(this, "SARADC0_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			// All five interrupt sources share this one first-level handler and its single entry
 			// function. The second-level handlers tell the sources apart through their pending and
