@@ -645,7 +645,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U146_B_GM_v1_1_2
 			
 			// Initialize signal entries
 			Signal signalSARADC0_T15 = new Signal(this, "SARADC0_T15");
-			// The only pin signal this converter registers, and it requires push-pull mode from
+			// The only pin signal this converter registers, and it requires digital input mode from
 			// the pin assignment.
 			signalSARADC0_T15.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
 			this.AddSignal(signalSARADC0_T15);

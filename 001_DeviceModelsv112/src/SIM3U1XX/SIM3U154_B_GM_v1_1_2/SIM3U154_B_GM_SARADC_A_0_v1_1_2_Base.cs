@@ -1014,7 +1014,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
 
         /// <summary>
         /// Sets up the instance: initialization priority, revision and base pointer name. It then
-        /// declares the output signal and builds the interrupt tree, one first-level handler with
+        /// declares the input signal and builds the interrupt tree, one first-level handler with
         /// five second-level handlers.
         /// </summary>
         public SIM3U154_B_GM_SARADC_A_0_v1_1_2_Base()
@@ -1024,7 +1024,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U154_B_GM_v1_1_2
             this.Revision = @"A";
             this.BasePtrAddress = @"SI32_SARADC_0";
 
-            // The peripheral declares one signal, and its pin must be in output mode.
+            // The peripheral declares one signal, and its pin must be in digital input mode.
             this.AddSignal(new Signal(this, @"SARADC0_T15")
                 {
                     RequiredIOMode = PinIOMode.DigitalOpenDrainInput,

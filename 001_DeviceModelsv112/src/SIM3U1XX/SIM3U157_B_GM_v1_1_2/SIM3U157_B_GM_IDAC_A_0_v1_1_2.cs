@@ -344,7 +344,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 		}
 
 		/// <summary>
-		/// Registers the IDAC0 analog signal and one first-level IRQ handler with three
+		/// Registers the IDAC0 digital input signal and one first-level IRQ handler with three
 		/// second-level handlers, one per buffer interrupt.
 		/// </summary>
 		public SIM3U157_B_GM_IDAC_A_0_v1_1_2_Base()
@@ -353,7 +353,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
-			// The signal needs its pin in analog mode.
+			// The signal needs its pin in digital input mode.
 			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// The Name "IDAC0" matches the first argument of the interrupt attributes on the
 			// enable and handler properties.

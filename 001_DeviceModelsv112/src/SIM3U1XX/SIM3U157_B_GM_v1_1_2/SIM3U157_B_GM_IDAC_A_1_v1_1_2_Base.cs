@@ -9,7 +9,7 @@ using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 {
     /// <summary>
-    /// Model of the current-output converter instance bound to "SI32_IDAC_1": one output signal,
+    /// Model of the current-output converter instance bound to "SI32_IDAC_1": one input signal,
     /// one first-level interrupt with three FIFO sub-handlers, and the settings that are saved with
     /// the project.
     /// </summary>
@@ -25,7 +25,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
 
-            // The pin that takes this signal must be able to work as a push-pull output.
+            // The pin that takes this signal must be able to work as a digital input.
             Signal t0 = new Signal(this, "IDAC1_T0")
             {
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput

@@ -1177,7 +1177,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 			// BasePtrAddress names the peripheral instance that the generated SI32_SARADC_A_*
 			// calls operate on.
 			BasePtrAddress = "SI32_SARADC_1";
-			// The only signal declared here is SARADC1_T15 and it requires analog pin mode; it is
+			// The only signal declared here is SARADC1_T15 and it requires digital input pin mode; it is
 			// the pin used by the PB1.14 start-of-conversion choice.
 			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			var fli = new FirstLevelInterruptHandler(this) {Name = "SARADC1", Function="SARADC1_IRQHandler"};

@@ -385,7 +385,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U157_B_GM_v1_1_2
 
             AddSignal(new Signal(this, "TIMER0_EX"));
 
-            // The CT pin is required to be an input; the EX pin has no mode requirement.
+            // The CT pin is required to be a push-pull output; the EX pin has no mode requirement.
             AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
            

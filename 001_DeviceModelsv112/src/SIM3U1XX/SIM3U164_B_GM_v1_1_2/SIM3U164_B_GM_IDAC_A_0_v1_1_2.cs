@@ -28,7 +28,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
             #region Signal Definitions
-            // The only signal of this peripheral; it needs its pin in output mode.
+            // The only signal of this peripheral; it needs its pin in digital input mode.
             this.AddSignal(new Signal(this, "IDAC0_T0")
             {
 			    RequiredIOMode = PinIOMode.DigitalOpenDrainInput,

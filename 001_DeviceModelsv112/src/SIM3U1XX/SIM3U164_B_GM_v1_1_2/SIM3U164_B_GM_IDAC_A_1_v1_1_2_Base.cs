@@ -322,7 +322,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
         #region Constructor
 
         /// <summary>
-        /// Registers the output signal and one first-level IDAC1 interrupt holding three
+        /// Registers the input signal and one first-level IDAC1 interrupt holding three
         /// second-level handlers.
         /// </summary>
         public SIM3U164_B_GM_IDAC_A_1_v1_1_2_Base() : base()
@@ -333,7 +333,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 
             this.BasePtrAddress = "SI32_IDAC_1";
 
-            // The IDAC1_T0 signal demands push-pull output mode from whatever pin it is routed to.
+            // The IDAC1_T0 signal demands digital input mode from whatever pin it is routed to.
             this.AddSignal(
                 new Signal(this, "IDAC1_T0") {
                     RequiredIOMode = PinIOMode.DigitalOpenDrainInput,

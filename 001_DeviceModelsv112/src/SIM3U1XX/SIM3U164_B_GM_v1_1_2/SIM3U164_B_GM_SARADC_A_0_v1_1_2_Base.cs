@@ -9,9 +9,9 @@ using PropertyTools.Wpf;
 namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 {
 	/// <summary>
-	/// Abstract model of SARADC0 on this device. It fixes the register base, the single analog pin
-	/// signal, the interrupt tree and the choices offered for the trigger source and each timeslot.
-	/// All user-editable state lives in the private fields and goes through SaveState and
+	/// Abstract model of SARADC0 on this device. It fixes the register base, the single digital
+	/// input pin signal, the interrupt tree and the choices offered for the trigger source and each
+	/// timeslot. All user-editable state lives in the private fields and goes through SaveState and
 	/// LoadState.
 	/// </summary>
 	public abstract partial class SIM3U164_B_GM_SARADC_A_0_v1_1_2_Base : SARADC_A_v1_1_2
@@ -69,7 +69,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
 			Revision = "A";
 			// Symbol name for the register block, used as text, not a numeric address.
 			BasePtrAddress = "SI32_SARADC_0";
-			// The only pin signal this model registers, and it demands analog mode from whichever
+			// The only pin signal this model registers, and it demands digital input mode from whichever
 			// pin it is routed to. Timeslot channels that name port pins are described separately
 			// in the enums below.
 			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

@@ -1357,7 +1357,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U164_B_GM_v1_1_2
             this.Revision = "A";
             // Register base name passed on for generated code.
             this.BasePtrAddress = "SI32_SARADC_1";
-            // Claims one signal that needs its pin in analog mode.
+            // Claims one signal that needs its pin in digital input mode.
             this.AddSignal(new Signal(this, "SARADC1_T15")
                 {
                     RequiredIOMode =  PinIOMode.DigitalOpenDrainInput,

@@ -730,7 +730,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2
             this.InitializationPriority = -2;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_1";
-            // The conversion input signal requires the pin to be in analog IO mode.
+            // The conversion input signal requires the pin to be in digital input mode.
             this.AddSignal(new Signal(this, "SARADC1_T15") {RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
             // "SARADC1" must equal the first argument of every interrupt attribute in this class.
             // Otherwise those properties attach to no handler.

@@ -561,7 +561,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
         #region Constructors
         
         /// <summary>
-        /// Sets up the identity, the analog signal, and the interrupt tree for SARADC instance 0.
+        /// Sets up the identity, the digital input signal, and the interrupt tree for SARADC instance 0.
         /// The base constructor runs first.
         /// </summary>
         public SIM3U167_B_GQ_SARADC_A_0_v1_1_2_Base()
@@ -575,7 +575,7 @@ namespace DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GQ_v1_1_2
             // The base-pointer name and the SI32_SARADC_A_* function names below are emitted into
             // generated code as text. No check here confirms that they exist.
             this.BasePtrAddress = "SI32_SARADC_0";
-            // Declares one signal, which is required to be in analog pin mode.
+            // Declares one signal, which is required to be in digital input pin mode.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // All five second-level handlers below hang off this single first-level handler. Its
