@@ -272,7 +272,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_TIMER_0";
             // The EX signal is added without an IO mode; only the CT signal below is constrained
-            // to input.
+            // to push-pull output.
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER0_EX"));
             ApplicationBuilder.Model.Signal tmpSignal = new ApplicationBuilder.Model.Signal(this, "TIMER0_CT");
             tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;

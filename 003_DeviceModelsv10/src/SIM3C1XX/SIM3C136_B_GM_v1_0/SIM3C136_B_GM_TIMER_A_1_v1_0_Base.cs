@@ -258,7 +258,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C136_B_GM_v1_0
             this.BasePtrAddress = "SI32_TIMER_1";
             this.AddSignal(new ApplicationBuilder.Model.Signal(this, "TIMER1_EX"));
             ApplicationBuilder.Model.Signal tmpSignal = new ApplicationBuilder.Model.Signal(this, "TIMER1_CT");
-            // Only the CT signal requires input mode.
+            // Only the CT signal requires push-pull output mode.
             tmpSignal.RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput;
             this.AddSignal(tmpSignal);
             ApplicationBuilder.Model.FirstLevelInterruptHandler first = new ApplicationBuilder.Model.FirstLevelInterruptHandler(this);

@@ -280,7 +280,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C154_B_GM_v1_0
             Signal NewSignal_EX = new Signal(this, "TIMER0_EX");
             AddSignal(NewSignal_EX);
             Signal NewSignal_CT = new Signal(this, "TIMER0_CT");
-            // The CT signal is forced to a digital GPIO input; EX has no required mode.
+            // The CT signal is forced to a push-pull output; EX has no required mode.
             NewSignal_CT.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(NewSignal_CT);
             // Interrupt Handlers

@@ -318,7 +318,7 @@ namespace DeviceModels.v1_0.SIM3C1XX.SIM3C164_B_GM_v1_0
             // Each signal is created, given the pin mode it needs, and registered in turn. The
             // single "signal" variable is reused, so AddSignal must run before the next "new".
             signal = new Signal(this, "UART1_TX");
-            // TX and RTS are outputs and are given open-drain mode. RX and CTS are inputs and are
+            // TX and RTS are outputs and are given push-pull mode. RX and CTS are inputs and are
             // given digital-input mode.
             signal.RequiredIOMode = PinIOMode.DigitalPushPullOutput;
             AddSignal(signal);

@@ -382,7 +382,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
 
             AddSignal(new Signal(this, "TIMER1_EX"));
 
-            // The CT pin is required to be an input; the EX pin has no mode requirement.
+            // The CT pin is required to be a push-pull output; the EX pin has no mode requirement.
             AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
            
