@@ -335,7 +335,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
 
         /// <summary>
         /// Sets the fixed identity of the IDAC1 instance: revision, base pointer "SI32_IDAC_1", its
-        /// one output signal, and its interrupt tree.
+        /// one input signal, and its interrupt tree.
         /// </summary>
         public SIM3C154_B_GM_IDAC_A_1_v1_0_1_Base()
         {
@@ -343,7 +343,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_1";
 
-            // The IDAC1_T0 signal requires push-pull output mode on whatever pin it is routed to.
+            // The IDAC1_T0 signal requires digital input mode on whatever pin it is routed to.
             AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 
             // One first-level handler, IDAC1_IRQHandler, fans out to three second-level handlers.

@@ -738,8 +738,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
             // symbol known to the generated code, so it cannot be changed on its own.
             BasePtrAddress = "SI32_SARADC_1";
 
-            // The signal is registered with an analog I/O mode, so the pin it is routed to is
-            // required to be analog.
+            // The signal is registered with a digital input mode, so the pin it is routed to is
+            // required to be a digital input.
             AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler serves every ADC interrupt source. Each source below is

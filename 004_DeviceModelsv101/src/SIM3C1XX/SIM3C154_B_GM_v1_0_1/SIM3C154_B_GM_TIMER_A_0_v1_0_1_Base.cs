@@ -283,7 +283,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C154_B_GM_v1_0_1
 
 
         
-            // The EX signal sets no required IO mode, while the CT signal below must be an input.
+            // The EX signal sets no required IO mode, while the CT signal below must be a push-pull
+            // output.
             AddSignal(new Signal(this, "TIMER0_EX") {
             
                 });

@@ -333,7 +333,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
       InitializationPriority = 0;
       Revision = "A";
       BasePtrAddress = "SI32_IDAC_0";
-      // Push-pull output mode is required on the pin that carries IDAC0_T0.
+      // Digital input mode is required on the pin that carries IDAC0_T0.
       AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       // Add Interrupt Handler
       var ih = new FirstLevelInterruptHandler(this);

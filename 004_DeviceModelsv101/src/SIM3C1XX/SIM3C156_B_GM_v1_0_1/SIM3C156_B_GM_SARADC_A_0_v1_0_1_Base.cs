@@ -1091,7 +1091,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
             // The peripheral is bound to instance 0 here, matching the "SARADC0" name used in the
             // interrupt attributes and handler names below.
             BasePtrAddress = "SI32_SARADC_0";
-            // The single signal requires the analog IO mode on whatever pin it is routed to.
+            // The single signal requires the digital input mode on whatever pin it is routed to.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15")
             {
                 RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput,

@@ -1321,7 +1321,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 
 			#region Signals
 
-			// The signal requires analog IO mode, matching the PinMode.Analog that every option in
+			// The signal requires digital input mode, unlike the PinMode.Analog that every option in
 			// the enums declares.
 			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

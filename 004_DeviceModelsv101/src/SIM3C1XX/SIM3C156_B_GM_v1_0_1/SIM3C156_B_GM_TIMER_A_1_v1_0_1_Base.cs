@@ -279,7 +279,8 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 
 
         
-            // No IO mode is required of the EX signal, but the CT signal below must be an input.
+            // No IO mode is required of the EX signal, but the CT signal below must be a push-pull
+            // output.
             AddSignal(new Signal(this, "TIMER1_EX") {
             
                 });

@@ -336,7 +336,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
             Revision = "A";
             BasePtrAddress = "SI32_UART_0";
             
-            // TX and RTS need open-drain mode, while RX and CTS are push-pull inputs.
+            // TX and RTS need push-pull mode, while RX and CTS are digital inputs.
             AddSignal(new Signal(this, "UART0_TX")
             {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,

@@ -323,7 +323,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
         }
 
         /// <summary>
-        /// Sets up identity, the single analog signal, and the IDAC0 interrupt tree. Each
+        /// Sets up identity, the single digital input signal, and the IDAC0 interrupt tree. Each
         /// second-level handler below is registered under the same name the interrupt property
         /// attributes use.
         /// </summary>
@@ -332,7 +332,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C166_B_GM_v1_0_1
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
-            // The IDAC0_T0 signal must be routed to a pin configured in analog mode.
+            // The IDAC0_T0 signal must be routed to a pin configured in digital input mode.
             this.AddSignal(new Signal(this, "IDAC0_T0")
             {
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
