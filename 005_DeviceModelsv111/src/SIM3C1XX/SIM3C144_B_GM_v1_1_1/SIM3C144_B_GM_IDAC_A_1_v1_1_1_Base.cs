@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 		#region Constructor
 		
 		/// <summary>
-		/// Registers the IDAC1 trigger-output signal and its interrupt tree with the base model.
+		/// Registers the IDAC1 trigger-input signal and its interrupt tree with the base model.
 		/// The names used here must match the strings in the interrupt property attributes below.
 		/// </summary>
 		public

@@ -842,8 +842,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
             // The register base name is given as a symbol string for use in generated code, not as
             // a numeric address.
             this.BasePtrAddress =  "SI32_SARADC_0" ;
-            // The T15 signal is required in analog IO mode. Its name matches trigger value 15, the
-            // only trigger choice that names a pin.
+            // The T15 signal is required in digital input mode. Its name matches trigger value 15,
+            // the only trigger choice that names a pin.
             this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region First Level Interrupt Handlers

@@ -342,8 +342,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C144_B_GM_v1_1_1
 
             AddSignal( new ApplicationBuilder.Model.Signal( this, "TIMER1_EX" ));
 
-            // Only TIMER1_CT is constrained to input mode. TIMER1_EX is registered without any
-            // required IO mode.
+            // Only TIMER1_CT is constrained to push-pull output mode. TIMER1_EX is registered
+            // without any required IO mode.
             AddSignal(
                 new ApplicationBuilder.Model.Signal(this, "TIMER1_CT")
                 {

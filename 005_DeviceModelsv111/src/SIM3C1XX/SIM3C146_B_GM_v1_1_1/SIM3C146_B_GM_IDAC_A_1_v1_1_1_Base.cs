@@ -306,7 +306,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_1";
 			
-			// This is the IDAC1_T0 signal, which needs its pin in output mode.
+			// This is the IDAC1_T0 signal, which needs its pin in digital input mode.
 			AddSignal
 			(
 				new Signal(this, "IDAC1_T0")

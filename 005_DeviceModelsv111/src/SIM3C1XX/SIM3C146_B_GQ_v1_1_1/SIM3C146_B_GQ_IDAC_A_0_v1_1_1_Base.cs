@@ -11,7 +11,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
 
     /// <summary>
     /// Base model of IDAC0 on this device. It holds the trigger settings, three buffer interrupts,
-    /// one output signal and the save and load code for its own settings.
+    /// one input signal and the save and load code for its own settings.
     /// </summary>
     public abstract class SIM3C146_B_GQ_IDAC_A_0_v1_1_1_Base : IDAC_A_v1_1_1
     {
@@ -390,8 +390,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
             this.BasePtrAddress = "SI32_IDAC_0";
 
             #region Signal Declarations
-            // This is the block's only declared signal, and it requires push-pull mode on whatever
-            // pin it is assigned to.
+            // This is the block's only declared signal, and it requires digital input mode on
+            // whatever pin it is assigned to.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             #endregion // Signal Declarations 
 

@@ -1085,7 +1085,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
 	    /// <summary>
 	    /// The constructor fixes the peripheral identity and wiring before any state is loaded: an
 	    /// initialization priority of -2, revision "A", the base pointer name "SI32_SARADC_0", one
-	    /// analog signal and one first-level interrupt with five second-level handlers.
+	    /// digital input signal and one first-level interrupt with five second-level handlers.
 	    /// </summary>
 	    public SIM3C146_B_GQ_SARADC_A_0_v1_1_1_Base() : base()
 	    {
@@ -1093,7 +1093,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C146_B_GQ_v1_1_1
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_SARADC_0";
 
-			// The signal is registered with RequiredIOMode Analog_essential. Its name carries
+			// The signal is registered with RequiredIOMode DigitalOpenDrainInput. Its name carries
 			// "T15", and value "15" of the start-of-conversion enum is the PB1_6 entry, the only
 			// trigger source that names a pin.
 			this.AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });

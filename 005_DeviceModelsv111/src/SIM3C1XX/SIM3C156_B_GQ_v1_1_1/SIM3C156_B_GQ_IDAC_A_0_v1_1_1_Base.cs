@@ -272,8 +272,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
-            // Registers one output signal. RequiredIOMode makes sure any pin assigned to it is set
-            // as an output.
+            // Registers one input signal. RequiredIOMode makes sure any pin assigned to it is set
+            // as a digital input.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Register the interrupt handlers for IDAC_A_0

@@ -473,7 +473,7 @@ false)]
 
             #region Signals
 
-            // The IDAC1_T0 output asks its pin to be set to push-pull.
+            // The IDAC1_T0 input asks its pin to be set to digital input.
             AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #endregion // Signals

@@ -3,7 +3,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
     /// <summary>
     /// Abstract model of SARADC instance 1 on this device. The enums below map each choice to a
     /// register code and an optional pin, the properties hold the user's settings, and the
-    /// constructor registers the analog signal and the interrupt dispatch tree.
+    /// constructor registers the digital input signal and the interrupt dispatch tree.
     /// </summary>
     public abstract class SIM3C156_B_GQ_SARADC_A_1_v1_1_1_Base : DeviceModels.v1_1_1.Common.Peripherals.SARADC_A_v1_1_1
     {
@@ -1137,8 +1137,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
         #endregion
         #region Constructor
         /// <summary>
-        /// Sets the fixed identity of instance 1, its analog signal, and one first-level interrupt
-        /// handler with five second-level handlers.
+        /// Sets the fixed identity of instance 1, its digital input signal, and one first-level
+        /// interrupt handler with five second-level handlers.
         /// </summary>
         public SIM3C156_B_GQ_SARADC_A_1_v1_1_1_Base()
             : base()
@@ -1153,8 +1153,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C156_B_GQ_v1_1_1
             BasePtrAddress = "SI32_SARADC_1";
             #endregion
             #region Pin Signal Elements
-            // This signal requires analog I/O mode. Whatever pin it is routed to must therefore be
-            // configured as analog, not digital.
+            // This signal requires digital input mode. Whatever pin it is routed to must therefore
+            // be configured as a digital input, not analog.
             AddSignal(new ApplicationBuilder.Model.Signal(this, "SARADC1_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             #endregion
             #region First Level Interrupt Handlers

@@ -343,7 +343,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
 
-			// IDAC0_T0 must be routed to a pin set to analog IO mode.
+			// IDAC0_T0 must be routed to a pin set to digital input mode.
 			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			// One first-level handler (IDAC0_IRQHandler) fans out to three second-level handlers,

@@ -1179,8 +1179,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 		#endregion
 		/// <summary>
 		/// Constructor for the second SARADC instance: sets identity fields, declares the one
-		/// analog signal and builds the interrupt tree. Every string here must match names the
-		/// generated code and the interrupt attributes above use.
+		/// digital input signal and builds the interrupt tree. Every string here must match names
+		/// the generated code and the interrupt attributes above use.
 		/// </summary>
 		public SIM3C157_B_GM_SARADC_A_1_v1_1_1_Base()
 			: base()
@@ -1193,7 +1193,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C157_B_GM_v1_1_1
 			// call is expected to act on this instance.
 			BasePtrAddress = "SI32_SARADC_1";
 			
-			// The only signal this class declares. It requires analog mode on its pin.
+			// The only signal this class declares. It requires digital input mode on its pin.
 			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput} );
 			
 			// One first-level handler stands for the single SARADC1 vector. The five interrupt

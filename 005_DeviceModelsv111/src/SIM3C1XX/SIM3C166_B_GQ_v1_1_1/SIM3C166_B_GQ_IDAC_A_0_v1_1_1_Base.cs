@@ -134,7 +134,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
             base.Revision = "A";
             base.BasePtrAddress = "SI32_IDAC_0";
             
-            // The single output signal requires push-pull mode on whatever pin it is routed to.
+            // The single input signal requires digital input mode on whatever pin it is routed to.
             base.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             #region First-level interrupt handlers

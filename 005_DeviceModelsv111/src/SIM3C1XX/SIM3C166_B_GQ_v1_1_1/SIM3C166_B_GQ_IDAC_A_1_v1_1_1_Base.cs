@@ -341,7 +341,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
 
             BasePtrAddress = "SI32_IDAC_1";
 
-            // Declares the IDAC1_T0 signal, which needs a pin in output mode.
+            // Declares the IDAC1_T0 signal, which needs a pin in digital input mode.
             AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // Interrupts

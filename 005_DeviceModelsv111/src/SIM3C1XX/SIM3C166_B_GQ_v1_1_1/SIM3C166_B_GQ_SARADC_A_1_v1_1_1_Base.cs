@@ -1141,7 +1141,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_SARADC_1";
 			// The signal name ends in T15, the same number as the string value of the PB1_7
-			// trigger option. It is registered with push-pull IO mode.
+			// trigger option. It is registered with digital input mode.
 			this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput}); // SARADC: start of conversion source
 			// The Name "SARADC1" must match the first argument of every
 			// AppBuilderInterruptHandlerEnable and AppBuilderInterruptHandlerFunction attribute in

@@ -265,7 +265,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
 
 			// Add signals
 			AddSignal(new Signal(this, "TIMER0_EX"));
-			// The CT signal must be an input pin, while EX carries no IO-mode requirement.
+			// The CT signal must be a push-pull output pin, while EX carries no IO-mode
+			// requirement.
 			AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput }); 
             // The low and high halves each get their own first-level handler, TIMER0L and TIMER0H,
             // and each dispatches to two second-level handlers.

@@ -252,7 +252,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C166_B_GQ_v1_1_1
 
 			// Add signals
 			AddSignal(new Signal(this, "TIMER1_EX"));
-			// The CT signal must be an input pin.
+			// The CT signal must be a push-pull output pin.
 			AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalPushPullOutput }); 
             // The low and high halves each get their own first-level handler, TIMER1L and TIMER1H,
             // and each dispatches to two second-level handlers.

@@ -269,7 +269,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 		#endregion
 		
 		/// <summary>
-		/// Registers the single output signal and the interrupt structure that code generation
+		/// Registers the single input signal and the interrupt structure that code generation
 		/// uses.
 		/// </summary>
 		public SIM3C167_B_GM_IDAC_A_0_v1_1_1_Base() : base()
@@ -278,7 +278,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
 			
-			// The trigger output signal requires push-pull mode on whichever pin it is routed to.
+			// The trigger input signal requires digital input mode on whichever pin it is routed
+			// to.
 			AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			// All three FIFO sources share the one IDAC0 vector. The generated IRQHandler checks
 			// each second-level handler in the order it is added here.

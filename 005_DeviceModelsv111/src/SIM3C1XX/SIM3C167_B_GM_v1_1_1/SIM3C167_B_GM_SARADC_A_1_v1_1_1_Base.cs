@@ -1003,8 +1003,8 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
             // BasePtrAddress names the SI32_SARADC_1 peripheral instance used by the generated
             // code. The "SARADC1" strings below refer to the same block.
             this.BasePtrAddress = "SI32_SARADC_1";
-            // The signal SARADC1_T15 is registered with push-pull mode required on whatever pin it
-            // is routed to.
+            // The signal SARADC1_T15 is registered with digital input mode required on whatever
+            // pin it is routed to.
             AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput } );
             FirstLevelInterruptHandler first_level = new FirstLevelInterruptHandler(this);
             first_level.Name = "SARADC1";

@@ -241,7 +241,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_TIMER_0";
 			AddSignal( new Signal(this, "TIMER0_EX"));
-			// Only the CT signal requires digital input. EX has no mode requirement.
+			// Only the CT signal requires push-pull output. EX has no mode requirement.
 			AddSignal( new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, } );
 			
 			FirstLevelInterruptHandler tIMER0LHandler = new FirstLevelInterruptHandler(this);

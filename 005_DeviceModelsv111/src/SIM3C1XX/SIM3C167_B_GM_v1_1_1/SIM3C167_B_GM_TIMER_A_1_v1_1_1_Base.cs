@@ -235,7 +235,7 @@ namespace DeviceModels.v1_1_1.SIM3C1XX.SIM3C167_B_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_TIMER_1";
 			AddSignal( new Signal(this, "TIMER1_EX"));
-			// The CT signal is constrained to digital input. EX carries no IO mode requirement.
+			// The CT signal is constrained to push-pull output. EX carries no IO mode requirement.
 			AddSignal( new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput, } );
 			
 			FirstLevelInterruptHandler tIMER1LHandler = new FirstLevelInterruptHandler(this);
