@@ -288,7 +288,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			Revision = @"A";
 			BasePtrAddress = "SI32_IDAC_0";
 			
-			// The IDAC0_T0 signal requires push-pull output mode on whatever pin it is assigned
+			// The IDAC0_T0 signal requires digital input mode on whatever pin it is assigned
 			// to.
 			AddSignal(new Signal(this, @"IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput, });
 

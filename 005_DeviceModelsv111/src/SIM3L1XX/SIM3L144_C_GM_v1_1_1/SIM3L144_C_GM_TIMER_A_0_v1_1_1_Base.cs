@@ -233,7 +233,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_TIMER_0";
-			// The CT signal requires a digital input pin, while the EX signal sets no IO mode.
+			// The CT signal requires a push-pull output pin, while the EX signal sets no IO mode.
 			AddSignal( new Signal( this, "TIMER0_EX" ) );
 			AddSignal( new Signal( this, "TIMER0_CT" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 

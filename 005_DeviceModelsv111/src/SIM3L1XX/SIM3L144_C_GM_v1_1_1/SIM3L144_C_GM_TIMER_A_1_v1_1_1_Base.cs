@@ -230,7 +230,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			Revision = "A";
 			BasePtrAddress = "SI32_TIMER_1";
 			AddSignal( new Signal( this, "TIMER1_EX" ) );
-			// The CT signal requires a digital input pin, while the EX signal sets no IO mode.
+			// The CT signal requires a push-pull output pin, while the EX signal sets no IO mode.
 			AddSignal( new Signal( this, "TIMER1_CT" ) { RequiredIOMode = PinIOMode.DigitalPushPullOutput } );
 
 			FirstLevelInterruptHandler firstLevel = new FirstLevelInterruptHandler( this );

@@ -241,8 +241,8 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_TIMER_2";
 			this.AddSignal(new Signal(this, "TIMER2_EX"));
-			// TIMER2_EX has no IO mode requirement. Only TIMER2_CT must be assigned to an input
-			// pin.
+			// TIMER2_EX has no IO mode requirement. Only TIMER2_CT must be assigned to a push-pull
+			// output pin.
 			this.AddSignal(new Signal(this, "TIMER2_CT"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			// One first-level vector is shared by both low-timer sources. The second-level
 			// handlers added to it tell the sources apart through their pending-check functions.

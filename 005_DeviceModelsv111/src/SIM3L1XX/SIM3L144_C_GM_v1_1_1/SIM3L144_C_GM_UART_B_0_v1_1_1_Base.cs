@@ -231,7 +231,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L144_C_GM_v1_1_1
 			this.InitializationPriority = 0;
 			this.Revision = "B";
 			this.BasePtrAddress = "SI32_UART_0";
-			// TX and RTS require open-drain pins, while RX and CTS require input pins.
+			// TX and RTS require push-pull pins, while RX and CTS require input pins.
 			this.AddSignal(new Signal(this, "UART0_TX"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "UART0_RX"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});
 			this.AddSignal(new Signal(this, "UART0_RTS"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});

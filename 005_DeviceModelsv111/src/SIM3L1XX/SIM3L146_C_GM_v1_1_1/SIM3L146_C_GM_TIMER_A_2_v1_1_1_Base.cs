@@ -149,8 +149,8 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GM_v1_1_1
 
             // Initialize signals
             AddSignal(new Signal(this,"TIMER2_EX"));
-            // The count signal is marked as an input. The external signal sets no IO mode, so its
-            // pin mode is left unconstrained here.
+            // The count signal is marked as a push-pull output. The external signal sets no IO
+            // mode, so its pin mode is left unconstrained here.
             AddSignal(new Signal(this,"TIMER2_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 
 

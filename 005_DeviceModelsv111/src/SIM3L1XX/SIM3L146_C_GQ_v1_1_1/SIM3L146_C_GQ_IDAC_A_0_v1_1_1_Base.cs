@@ -307,7 +307,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
             InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_IDAC_0";
-            // The output signal requires push-pull mode on whatever pin it is routed to.
+            // The input signal requires digital input mode on whatever pin it is routed to.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level vector "IDAC0_IRQHandler" dispatches to three second-level handlers,
             // each with its own pending, enabled, enable and disable function names.

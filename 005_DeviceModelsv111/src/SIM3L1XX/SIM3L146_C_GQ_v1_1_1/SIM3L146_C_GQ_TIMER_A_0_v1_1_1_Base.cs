@@ -294,7 +294,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 			BasePtrAddress = "SI32_TIMER_0";
 
 			AddSignal(new Signal(this, "TIMER0_EX"));
-			// The counter input pin is marked input only, while the external signal leaves its I/O
+			// The counter pin is marked push-pull output, while the external signal leaves its I/O
 			// mode unset.
 			AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 

@@ -272,7 +272,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L146_C_GQ_v1_1_1
 			this.InitializationPriority = 0;
 			this.Revision="A";
 			this.BasePtrAddress="SI32_TIMER_2";
-			// TIMER2_EX sets no RequiredIOMode, while TIMER2_CT requires a push-pull input.
+			// TIMER2_EX sets no RequiredIOMode, while TIMER2_CT requires a push-pull output.
 			AddSignal(new Signal(this, "TIMER2_EX"));
 			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode=PinIOMode.DigitalPushPullOutput });
 

@@ -282,7 +282,7 @@ public abstract class SIM3L166_C_GM_IDAC_A_0_v1_1_1_Base : IDAC_A_v1_1_1
         this.InitializationPriority = 0;
         this.Revision = "A";
         this.BasePtrAddress = "SI32_IDAC_0";
-        // The trigger signal must be placed on a pin in analog mode.
+        // The trigger signal must be placed on a pin in digital input mode.
         this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
         // One first-level IRQ entry fans out to three second-level handlers, each with pending and
         // enabled checks plus enable and disable calls.

@@ -1575,7 +1575,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GM_v1_1_1
 			// The base class takes this string as the peripheral's base pointer. It names instance
 			// 0, which matches the "SARADC0" interrupt names below.
 			this.BasePtrAddress = "SI32_SARADC_0";
-			// The only signal this model declares is "SARADC0_T15", and it requires analog IO
+			// The only signal this model declares is "SARADC0_T15", and it requires digital input
 			// mode. ADCnT15_routed_through_crossbar is the one start-of-conversion choice whose
 			// description mentions the crossbar.
 			this.AddSignal(new Signal(this, "SARADC0_T15"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});

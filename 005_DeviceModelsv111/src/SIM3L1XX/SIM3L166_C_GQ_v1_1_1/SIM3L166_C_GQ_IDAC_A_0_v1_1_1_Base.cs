@@ -8,7 +8,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
 {
     /// <summary>
     /// Abstract model of the IDAC0 peripheral on this device: holds the trigger settings and three
-    /// FIFO interrupt options, persists them, and registers the output signal and interrupt
+    /// FIFO interrupt options, persists them, and registers the input signal and interrupt
     /// handlers.
     /// </summary>
     public abstract class SIM3L166_C_GQ_IDAC_A_0_v1_1_1_Base : DeviceModels.v1_1_1.Common.Peripherals.IDAC_A_v1_1_1
@@ -277,7 +277,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
 			InitializationPriority = 0;
             Revision = "A";
 			BasePtrAddress ="SI32_IDAC_0";
-            // IDAC0_T0 must be driven as an output pin.
+            // IDAC0_T0 must be routed to a digital input pin.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level vector, IDAC0_IRQHandler, dispatches to the three second-level FIFO

@@ -1155,8 +1155,8 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
         Revision = "A";
         this.BasePtrAddress = "SI32_SARADC_0";
 
-    // This signal requires the pin to be in analog mode. It belongs to the block alongside the
-    // last start-of-conversion source member, whose description mentions the crossbar route.
+    // This signal requires the pin to be in digital input mode. It belongs to the block alongside
+    // the last start-of-conversion source member, whose description mentions the crossbar route.
     this.AddSignal(new Signal(this, "SARADC0_T15")
     {
         RequiredIOMode = PinIOMode.DigitalOpenDrainInput,

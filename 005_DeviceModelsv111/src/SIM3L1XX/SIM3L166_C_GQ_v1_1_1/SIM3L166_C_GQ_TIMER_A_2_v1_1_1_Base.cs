@@ -287,7 +287,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
 
             // Signals
             this.AddSignal(new Signal(this, "TIMER2_EX"));
-            // TIMER2_CT is declared as an input. TIMER2_EX has no required IO mode set.
+            // TIMER2_CT is declared as a push-pull output. TIMER2_EX has no required IO mode set.
             this.AddSignal(new Signal(this, "TIMER2_CT")
             { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

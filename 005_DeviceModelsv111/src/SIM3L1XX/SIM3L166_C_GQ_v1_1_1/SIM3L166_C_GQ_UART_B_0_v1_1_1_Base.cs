@@ -275,7 +275,7 @@ namespace DeviceModels.v1_1_1.SIM3L1XX.SIM3L166_C_GQ_v1_1_1
             // Signals
             this.AddSignal(new Signal(this, "UART0_TX")
             { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
-            // RX and CTS are inputs. TX and RTS are declared as open drain with pull-up.
+            // RX and CTS are inputs. TX and RTS are declared as push-pull outputs.
             this.AddSignal(new Signal(this, "UART0_RX")
             { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             this.AddSignal(new Signal(this, "UART0_RTS")
