@@ -10,7 +10,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
     using SiLabsComponents.Infrastructure;
 
     /// <summary>
-    /// Chip-specific model of the IDAC1 peripheral: fixes its base pointer, output signal and
+    /// Chip-specific model of the IDAC1 peripheral: fixes its base pointer, input signal and
     /// interrupt table, and holds the editable settings that are saved with the project.
     /// </summary>
     public abstract class SIM3U154_B_GM_IDAC_A_1_v1_1_1_Base : IDAC_A_v1_1_1
@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_1";
-            // The output pin must be push-pull, so pin assignment rejects or reconfigures any pin
+            // The pin must be a digital input, so pin assignment rejects or reconfigures any pin
             // whose IO mode differs.
             this.AddSignal(new Signal(this, "IDAC1_T0")
             {

@@ -308,7 +308,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U154_B_GM_v1_1_1
             this.InitializationPriority = 0;
             Revision = "A";
             this.BasePtrAddress = "SI32_UART_0";
-            // TX and RTS are outputs and take open-drain or push-pull; RX and CTS are inputs.
+            // TX and RTS are outputs and need push-pull; RX and CTS are inputs.
             AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});

@@ -20,8 +20,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
 
 			// Add Signals
 			Signal s1 = new Signal(this, "IDAC0_T0"){ RequiredIOMode = PinIOMode.DigitalOpenDrainInput };
-			// The signal requires output mode, so any pin it is routed to must be configurable as
-			// an output.
+			// The signal requires digital input mode, so any pin it is routed to must be
+			// configurable as a digital input.
 			this.AddSignal(s1);
 
 

@@ -258,8 +258,8 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_1";
-            // The one output signal of this peripheral, which must sit on a pin set to output
-            // mode.
+            // The one input signal of this peripheral, which must sit on a pin set to digital
+            // input mode.
             this.AddSignal(new Signal(this, "IDAC1_T0")
             {
                 RequiredIOMode = PinIOMode.DigitalOpenDrainInput,
