@@ -326,7 +326,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GM_v1_1_0
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_0";
-			// The IDAC0_T0 signal must be driven as a push-pull output.
+			// The IDAC0_T0 signal must be a digital input.
 			this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 			{
 				// Builds a single IDAC0 first-level handler that dispatches to the three buffer

@@ -1185,7 +1185,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
             Window_Compare_Handler = stateObject.Window_Compare_Handler;
         }
         /// <summary>
-        /// Sets fixed device data and registers one output signal and the interrupt dispatch table
+        /// Sets fixed device data and registers one input signal and the interrupt dispatch table
         /// for converter 1.
         /// </summary>
         public SIM3C136_B_GQ_SARADC_A_1_v1_1_0_Base() : base()
@@ -1197,7 +1197,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
             // Generated code addresses this converter through the SI32_SARADC_1 base pointer,
             // which matches the "SARADC1" names used for the interrupts.
             this.BasePtrAddress = "SI32_SARADC_1";
-            // The converter's signal is registered as needing the output IO mode on whatever pin
+            // The converter's signal is registered as needing the input IO mode on whatever pin
             // it is routed to.
             this.AddSignal(new Signal(this,"SARADC1_T15") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             // One first-level handler, SARADC1_IRQHandler, dispatches to the five second-level

@@ -24,7 +24,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C136_B_GQ_v1_1_0
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_USART_0";
-            // Outputs are declared open-drain and inputs digital-input-only; the pin checks use
+            // Outputs are declared push-pull and inputs digital-input-only; the pin checks use
             // RequiredIOMode to match each signal against how its pin is set up.
             AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

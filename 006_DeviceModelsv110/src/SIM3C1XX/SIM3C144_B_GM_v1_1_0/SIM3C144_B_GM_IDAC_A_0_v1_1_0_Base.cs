@@ -380,7 +380,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
 
         }
         /// <summary>
-        /// Sets fixed device data and registers one output signal and the IDAC0 interrupt with
+        /// Sets fixed device data and registers one input signal and the IDAC0 interrupt with
         /// three second-level handlers.
         /// </summary>
         public SIM3C144_B_GM_IDAC_A_0_v1_1_0_Base()
@@ -390,7 +390,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
             this.Revision = "A";
             // The base pointer name is used as given.
             this.BasePtrAddress = "SI32_IDAC_0";
-            // The IDAC0_T0 signal requires push-pull output mode on whatever pin it is routed to.
+            // The IDAC0_T0 signal requires digital input mode on whatever pin it is routed to.
             this.AddSignal(new global::ApplicationBuilder.Model.Signal(this, "IDAC0_T0") { RequiredIOMode = global::ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
             // One first-level IRQ function serves all three buffer interrupts. The generated code
             // picks the handler to run from each handler's pending and enabled check functions.

@@ -324,7 +324,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C144_B_GM_v1_1_0
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_USART_0";
-            // Transmit and request-to-send pins require open-drain mode; receive, clear-to-send
+            // Transmit and request-to-send pins require push-pull mode; receive, clear-to-send
             // and clock pins require input mode.
             AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

@@ -308,7 +308,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C146_B_GM_v1_1_0
             this.InitializationPriority = 0;
             this.Revision = "A";
             this.BasePtrAddress = "SI32_UART_0";
-            // Output pins are required to be open drain and input pins digital inputs; the pin
+            // Output pins are required to be push-pull and input pins digital inputs; the pin
             // setup uses these modes when the signals are placed.
             AddSignal(new Signal(this,"UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this,"UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

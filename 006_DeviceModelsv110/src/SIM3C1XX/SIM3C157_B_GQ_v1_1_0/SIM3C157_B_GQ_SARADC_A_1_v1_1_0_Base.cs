@@ -1185,7 +1185,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C157_B_GQ_v1_1_0
 
         /// <summary>
         /// Sets the fixed identity of this converter instance. Every name it registers carries the
-        /// suffix 1: the register base, the output signal and the interrupt names.
+        /// suffix 1: the register base, the input signal and the interrupt names.
         /// </summary>
         public SIM3C157_B_GQ_SARADC_A_1_v1_1_0_Base() : base()
 		{

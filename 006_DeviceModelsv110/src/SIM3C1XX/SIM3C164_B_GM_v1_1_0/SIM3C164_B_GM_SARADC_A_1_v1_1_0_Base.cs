@@ -1623,7 +1623,7 @@ public abstract class SIM3C164_B_GM_SARADC_A_1_v1_1_0_Base : SARADC_A_v1_1_0
    }
    
    /// <summary>
-   /// The constructor registers the output signal and the interrupt handler tree that this block
+   /// The constructor registers the input signal and the interrupt handler tree that this block
    /// exposes. Any change to the names used here changes the identifiers that other parts of the
    /// builder look up by string.
    /// </summary>
@@ -1645,7 +1645,7 @@ public abstract class SIM3C164_B_GM_SARADC_A_1_v1_1_0_Base : SARADC_A_v1_1_0
          // The signal name carries the instance number 1, in line with the "SARADC1" names used by
          // the interrupt attributes and handlers below.
          signal = new Signal(this, "SARADC1_T15");
-         // This signal needs its pin in push-pull mode. The setting is made before AddSignal, so
+         // This signal needs its pin in digital input mode. The setting is made before AddSignal, so
          // the signal is registered with the requirement already in place.
          signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
          this.AddSignal(signal);

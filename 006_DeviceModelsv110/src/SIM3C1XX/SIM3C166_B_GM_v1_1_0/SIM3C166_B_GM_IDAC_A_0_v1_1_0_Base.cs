@@ -348,7 +348,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C166_B_GM_v1_1_0
         }
 
         /// <summary>
-        /// One analog signal is registered, plus one first-level IRQ whose second-level handlers
+        /// One input signal is registered, plus one first-level IRQ whose second-level handlers
         /// each wire a pending check, an enabled check and enable/disable calls.
         /// </summary>
         public SIM3C166_B_GM_IDAC_A_0_v1_1_0_Base() : 

@@ -341,7 +341,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 
         #region Constructor
         /// <summary>
-        /// Registers the output signal and one IDAC1 interrupt vector with three second-level
+        /// Registers the input signal and one IDAC1 interrupt vector with three second-level
         /// handlers for the FIFO events.
         /// </summary>
         public SIM3C167_B_GM_IDAC_A_1_v1_1_0_Base() : base()
@@ -349,7 +349,7 @@ namespace DeviceModels.v1_1_0.SIM3C1XX.SIM3C167_B_GM_v1_1_0
 			this.InitializationPriority = 0;
 			this.Revision = "A";
 			this.BasePtrAddress = "SI32_IDAC_1";
-			// The IDAC1_T0 signal needs a push-pull pin.
+			// The IDAC1_T0 signal needs a digital input pin.
 			this.AddSignal(new Signal(this, "IDAC1_T0") {RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			FirstLevelInterruptHandler irq = new FirstLevelInterruptHandler(this);
 			irq.Name = "IDAC1";

@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_TIMER_0";
             this.AddSignal(new Signal(this, "TIMER0_EX"));
-            // TIMER0_CT is declared with a required input mode; TIMER0_EX carries no such
+            // TIMER0_CT is declared with a required push-pull output mode; TIMER0_EX carries no such
             // requirement.
             this.AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             

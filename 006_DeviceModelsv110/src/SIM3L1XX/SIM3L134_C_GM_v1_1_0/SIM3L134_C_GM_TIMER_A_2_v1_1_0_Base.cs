@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L134_C_GM_v1_1_0
 
             // Signals
             AddSignal(new Signal(this, "TIMER2_EX"));
-            // Only the counter input carries a required pin mode; the external signal leaves the
+            // Only the CT output carries a required pin mode; the external signal leaves the
             // pin mode unconstrained.
             AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

@@ -1336,7 +1336,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GM_v1_1_0
             // Names the peripheral base pointer used in generated calls. It is "SI32_SARADC_0",
             // and it matches the "SARADC0" instance name used for the interrupt handlers.
             BasePtrAddress = "SI32_SARADC_0";
-			// Registers the T15 signal and requires a push-pull output mode on whatever pin it is
+			// Registers the T15 signal and requires a digital input mode on whatever pin it is
 			// routed to. It pairs with the trigger source option that is routed through the
 			// crossbar.
 			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

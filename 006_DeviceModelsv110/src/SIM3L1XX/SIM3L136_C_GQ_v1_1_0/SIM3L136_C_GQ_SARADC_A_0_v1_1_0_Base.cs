@@ -1706,7 +1706,7 @@ using System.ComponentModel.Composition;
             this.Revision = "A";
             // The register-block name that the generated calls are made against.
             this.BasePtrAddress = "SI32_SARADC_0";
-            // Declares the T15 signal as an output. This corresponds to the "ADCnT15 routed
+            // Declares the T15 signal as a digital input. This corresponds to the "ADCnT15 routed
             // through crossbar" start source.
             this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 

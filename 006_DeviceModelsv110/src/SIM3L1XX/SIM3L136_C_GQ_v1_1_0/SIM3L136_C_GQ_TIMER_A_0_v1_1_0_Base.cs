@@ -283,7 +283,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                   // Signals
                   
                   AddSignal(new Signal(this, "TIMER0_EX") { });
-                  // Only the CT pin needs input mode. The EX pin is added without any IO
+                  // Only the CT pin needs push-pull output mode. The EX pin is added without any IO
                   // requirement.
                   AddSignal(new Signal(this, "TIMER0_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 

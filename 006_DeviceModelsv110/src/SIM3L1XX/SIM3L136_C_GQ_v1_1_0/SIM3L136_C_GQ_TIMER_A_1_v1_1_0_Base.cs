@@ -278,7 +278,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
                   // Signals
                   
                   AddSignal(new Signal(this, "TIMER1_EX") { });
-                  // CT must be an input. EX carries no IO mode requirement.
+                  // CT must be a push-pull output. EX carries no IO mode requirement.
                   AddSignal(new Signal(this, "TIMER1_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
             // Add Interrupt Handler

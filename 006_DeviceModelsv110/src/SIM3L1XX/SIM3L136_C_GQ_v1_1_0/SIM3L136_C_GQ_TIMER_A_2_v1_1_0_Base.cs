@@ -35,7 +35,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L136_C_GQ_v1_1_0
             }; 
             AddSignal(externalStartSignal);
             
-            // Unlike the external-start signal, this signal requires a digital input pin mode.
+            // Unlike the external-start signal, this signal requires a push-pull output pin mode.
             Signal clockTableInput = new Signal(this, "TIMER2_CT")
             {
                 

@@ -477,7 +477,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
 		#region Constructor
 
 		/// <summary>
-		/// Sets the fixed identity of this converter instance, its analog trigger pin and its
+		/// Sets the fixed identity of this converter instance, its digital trigger pin and its
 		/// interrupt tree. Saved state is applied later, in LoadState.
 		/// </summary>
 		public SIM3L154_C_GM_SARADC_A_0_v1_1_0_Base()

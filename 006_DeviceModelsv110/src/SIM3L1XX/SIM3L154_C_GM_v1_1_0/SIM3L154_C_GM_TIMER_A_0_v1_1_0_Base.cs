@@ -23,8 +23,8 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             Revision = "A";
             BasePtrAddress = "SI32_TIMER_0";
             
-            // TIMER0_EX has no required IO mode, but TIMER0_CT is pinned to input. Changing that
-            // mode changes how the pin can be routed.
+            // TIMER0_EX has no required IO mode, but TIMER0_CT is pinned to push-pull output.
+            // Changing that mode changes how the pin can be routed.
             AddSignal(new Signal(this, "TIMER0_EX"));
             AddSignal(new Signal(this, "TIMER0_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             

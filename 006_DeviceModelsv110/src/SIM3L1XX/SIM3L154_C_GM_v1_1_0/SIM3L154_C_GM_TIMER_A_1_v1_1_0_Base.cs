@@ -23,7 +23,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
             BasePtrAddress = "SI32_TIMER_1";
             
             AddSignal(new Signal(this, "TIMER1_EX"));
-            // The CT pin must be an input. The EX pin carries no IO-mode requirement.
+            // The CT pin must be a push-pull output. The EX pin carries no IO-mode requirement.
             AddSignal(new Signal(this, "TIMER1_CT"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             
             // The vector Name TIMER1L must match the first argument of the interrupt attributes on

@@ -257,7 +257,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L154_C_GM_v1_1_0
       BasePtrAddress = "SI32_TIMER_2";
 
       AddSignal(new Signal(this, "TIMER2_EX"));
-      // The CT signal is constrained to input mode, while EX has no mode requirement here.
+      // The CT signal is constrained to push-pull output mode, while EX has no mode requirement here.
       AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
       //########## Generate the FirstLevelInterruptHandler TIMER2L ##########//

@@ -267,7 +267,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_TIMER_2";
             AddSignal(new Signal(this, "TIMER2_EX"));
-            // TIMER2_CT must be on a pin in input mode; TIMER2_EX sets no mode.
+            // TIMER2_CT must be on a pin in push-pull output mode; TIMER2_EX sets no mode.
             AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             FirstLevelInterruptHandler first = new FirstLevelInterruptHandler(this);
             first.Name = "TIMER2L";

@@ -251,7 +251,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GM_v1_1_0
             this.InitializationPriority = 0;
             this.Revision = "B";
             this.BasePtrAddress = "SI32_UART_0";
-            // TX and RTS require open-drain output mode; RX and CTS require input.
+            // TX and RTS require push-pull output mode; RX and CTS require input.
             AddSignal(new Signal(this, "UART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
             AddSignal(new Signal(this, "UART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
             AddSignal(new Signal(this, "UART0_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});

@@ -1324,7 +1324,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L156_C_GQ_v1_1_0
 			// the firmware side expects, because nothing here checks them.
 			BasePtrAddress = "SI32_SARADC_0";
 
-			// The signal is registered with push-pull as its required IO mode, so any pin routed
+			// The signal is registered with digital input as its required IO mode, so any pin routed
 			// to SARADC0_T15 is expected in that mode.
 			AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = ApplicationBuilder.Model.PinIOMode.DigitalOpenDrainInput });
 			// A single first-level handler, SARADC0_IRQHandler, serves all five ADC interrupt

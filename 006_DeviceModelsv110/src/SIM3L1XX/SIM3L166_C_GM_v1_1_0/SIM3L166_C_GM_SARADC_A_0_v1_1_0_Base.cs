@@ -500,7 +500,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L166_C_GM_v1_1_0 {
 
             /* Add all signals */
             signal = new Signal(this, "SARADC0_T15");
-            // The signal requires push-pull mode on whichever pin it is assigned to.
+            // The signal requires digital input mode on whichever pin it is assigned to.
             signal.RequiredIOMode = PinIOMode.DigitalOpenDrainInput;
             AddSignal(signal);
 

@@ -281,7 +281,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
       this.InitializationPriority = 0;
       this.Revision = "A";
       this.BasePtrAddress = "SI32_IDAC_0";
-      // The IDAC0_T0 signal requires analog push-pull mode on whatever pin it is assigned to.
+      // The IDAC0_T0 signal requires digital input mode on whatever pin it is assigned to.
       AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
       // One first-level handler, IDAC0_IRQHandler, serves all three buffer interrupts. Each
       // second-level handler adds a pending check, an enabled check and enable/disable functions

@@ -1672,7 +1672,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			InitializationPriority = -2;
 			Revision = "A";
 			BasePtrAddress = "SI32_SARADC_0";
-			// The SARADC0_T15 signal is registered with a push-pull IO mode requirement.
+			// The SARADC0_T15 signal is registered with a digital input IO mode requirement.
 			AddSignal(new Signal(this, "SARADC0_T15")
 			{
 				RequiredIOMode = PinIOMode.DigitalOpenDrainInput

@@ -285,7 +285,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
 			BasePtrAddress = "SI32_TIMER_2";
 
 			AddSignal(new Signal(this, "TIMER2_EX"));
-			// Only the TIMER2_CT signal requires a digital input pin; TIMER2_EX sets no IO mode.
+			// Only the TIMER2_CT signal requires a push-pull output pin; TIMER2_EX sets no IO mode.
 			AddSignal(new Signal(this, "TIMER2_CT") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
 
 			FirstLevelInterruptHandler ret1;

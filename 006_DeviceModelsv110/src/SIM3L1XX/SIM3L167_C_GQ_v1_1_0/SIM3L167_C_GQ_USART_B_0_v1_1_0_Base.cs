@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_0.SIM3L1XX.SIM3L167_C_GQ_v1_1_0
             this.Revision = "B";
             this.BasePtrAddress = "SI32_USART_0";
 
-            // Transmit and RTS require open-drain mode, while receive, CTS and clock require
+            // Transmit and RTS require push-pull mode, while receive, CTS and clock require
             // digital input.
             AddSignal(new Signal(this, "USART0_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput });
             AddSignal(new Signal(this, "USART0_RX") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });

@@ -248,14 +248,14 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
 
         /// <summary>
         /// Sets the fixed identity of this block: instance 1 at the given base pointer, then adds
-        /// its analog signal and interrupt tree.
+        /// its input signal and interrupt tree.
         /// </summary>
         public SIM3U134_B_GM_IDAC_A_1_v1_1_0_Base() {
             InitializationPriority = 0;
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_1";
 
-            // The output signal needs a pin in analog mode.
+            // The trigger signal needs a pin in digital input mode.
             AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput  });
 
             // One first level handler for the peripheral vector sends work to a second level

@@ -34,7 +34,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U134_B_GM_v1_1_0
             // generated code will mix up two converter instances.
             this.BasePtrAddress = "SI32_SARADC_1";
 
-            // The trigger pin is registered as a signal that needs analog input mode.
+            // The trigger pin is registered as a signal that needs digital input mode.
             // Start_of_Conversion_Source member PB0_13 names the pin "PB0.13" in its attribute, so
             // the two describe the same physical input.
             this.AddSignal(new Signal(this, "SARADC1_T15"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});

@@ -1337,8 +1337,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U136_B_GM_v1_1_0
       Revision = "A";
       BasePtrAddress = "SI32_SARADC_1";
 
-      // The signal requires analog I/O mode, so the pin it is routed to must be set up for analog
-      // use.
+      // The signal requires digital input mode, so the pin it is routed to must be set up for
+      // digital input.
       AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
       // One first-level handler, named SARADC1 and bound to SARADC1_IRQHandler, dispatches to five

@@ -20,7 +20,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U144_B_GM_v1_1_0
             Revision = "A";
 
             BasePtrAddress = "SI32_IDAC_1";
-            // The single output pin must be driven push-pull, so pin planning rejects or
+            // The single trigger pin must be a digital input, so pin planning rejects or
             // reconfigures any other mode on IDAC1_T0.
             AddSignal(new Signal(this, "IDAC1_T0")
             {

@@ -7,7 +7,7 @@ using SiLabsComponents.Infrastructure;
 namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
 {
     /// <summary>
-    /// Device model for IDAC0 on this part: it registers the analog output signal and one interrupt
+    /// Device model for IDAC0 on this part: it registers the digital input signal and one interrupt
     /// with three FIFO sub-handlers, and adds the trigger settings and interrupt fields that are
     /// saved with the project.
     /// </summary>
@@ -21,7 +21,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
 
-            // The signal's pin must be put in analog output mode for this peripheral to use it.
+            // The signal's pin must be put in digital input mode for this peripheral to use it.
             this.AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler, "IDAC0", owns the three FIFO conditions below. Each is
             // reached through its own pending and enabled checks.

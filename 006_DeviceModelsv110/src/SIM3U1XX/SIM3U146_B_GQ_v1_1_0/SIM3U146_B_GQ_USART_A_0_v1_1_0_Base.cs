@@ -396,7 +396,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U146_B_GQ_v1_1_0
 			// Initialize peripheral-specific Signals
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_TX"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			// Each signal states the pin mode it needs: the transmit and request-to-send lines are
-			// open-drain outputs, the others digital inputs.
+			// push-pull outputs, the others digital inputs.
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RX"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_RTS"){RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			AddSignal(new ApplicationBuilder.Model.Signal(this, "USART0_CTS"){RequiredIOMode = PinIOMode.DigitalOpenDrainInput});

@@ -211,7 +211,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
             Revision = "A";
             BasePtrAddress = "SI32_IDAC_0";
 
-            // The trigger signal is declared as analog so its pin is configured for analog mode.
+            // The trigger signal is declared as digital input so its pin is configured for input mode.
             AddSignal(new Signal(this, "IDAC0_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             {
             // One first-level vector serves all three buffer interrupts; each second-level handler

@@ -25,8 +25,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
             // converter 1, or the calls would configure another instance.
             BasePtrAddress = "SI32_SARADC_1";
 
-            // The signal requires analog pin mode, so a pin routed to it cannot also be given a
-            // digital mode.
+            // The signal requires digital input pin mode, so a pin routed to it cannot also be given an
+            // analog mode.
             AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
             // One first-level handler owns the single SARADC1 vector, and the five handlers below

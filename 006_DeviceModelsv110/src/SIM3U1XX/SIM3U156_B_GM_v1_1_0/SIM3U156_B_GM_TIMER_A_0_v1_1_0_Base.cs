@@ -259,7 +259,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
             // Add signal objects
             AddSignal(new Signal(this, "TIMER0_EX") {
             });
-            // The CT pin must be an input, while EX carries no mode requirement here.
+            // The CT pin must be a push-pull output, while EX carries no mode requirement here.
             AddSignal(new Signal(this, "TIMER0_CT") {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });

@@ -246,7 +246,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
             // Add signal objects
             AddSignal(new Signal(this, "TIMER1_EX") {
             });
-            // The CT pin must be an input; EX has no mode requirement.
+            // The CT pin must be a push-pull output; EX has no mode requirement.
             AddSignal(new Signal(this, "TIMER1_CT") {
                 RequiredIOMode = PinIOMode.DigitalPushPullOutput,
             });

@@ -304,7 +304,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GM_v1_1_0
 			// Names the device-level register block this instance drives.
 			BasePtrAddress = "SI32_USART_1";
 			
-			// TX and RTS are outputs and require open-drain mode; RX, CTS and UCLK are inputs and
+			// TX and RTS are outputs and require push-pull mode; RX, CTS and UCLK are inputs and
 			// require digital-input mode.
 			this.AddSignal(new Signal(this, "USART1_TX")
 			{

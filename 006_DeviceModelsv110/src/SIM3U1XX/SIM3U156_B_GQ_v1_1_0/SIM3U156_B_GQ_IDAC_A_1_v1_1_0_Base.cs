@@ -229,7 +229,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
 			BasePtrAddress = "SI32_IDAC_1";
 
 
-            // This trigger signal requires its pin to be in output mode.
+            // This trigger signal requires its pin to be in digital input mode.
             AddSignal(new Signal(this, "IDAC1_T0") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 

@@ -289,7 +289,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U156_B_GQ_v1_1_0
 			InitializationPriority = 0;
 			Revision = "A";
 			BasePtrAddress = "SI32_USART_1";
-			// TX and RTS are driven by the port and need open-drain pins; RX, CTS and UCLK are
+			// TX and RTS are driven by the port and need push-pull pins; RX, CTS and UCLK are
 			// inputs.
 			AddSignal(new Signal(this,"USART1_TX"){RequiredIOMode=PinIOMode.DigitalPushPullOutput});
 			AddSignal(new Signal(this,"USART1_RX"){RequiredIOMode=PinIOMode.DigitalOpenDrainInput});

@@ -385,7 +385,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.Revision = "A";
             this.BasePtrAddress = "SI32_IDAC_0";
 
-            // The output signal asks for a push-pull output mode on whatever pin it is routed to.
+            // The trigger signal asks for a digital input mode on whatever pin it is routed to.
             this.AddSignal(new Signal(this, "IDAC0_T0")
                            {
                                RequiredIOMode = PinIOMode.DigitalOpenDrainInput

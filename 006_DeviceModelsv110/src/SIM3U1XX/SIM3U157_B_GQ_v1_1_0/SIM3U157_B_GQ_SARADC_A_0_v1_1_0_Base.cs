@@ -1447,8 +1447,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U157_B_GQ_v1_1_0
             this.InitializationPriority = (-2);
             this.Revision = "A";
             this.BasePtrAddress = "SI32_SARADC_0";
-            // Only timeslot 15's signal is registered here, and it requires the pin to be in ADC
-            // mode; the timeslot channels below pick pins through their enum attributes instead.
+            // Only timeslot 15's signal is registered here, and it requires the pin to be in digital
+            // input mode; the timeslot channels below pick pins through their enum attributes instead.
             this.AddSignal(new Signal(this, "SARADC0_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             // One first-level handler named "SARADC0" owns all five second-level handlers added
             // below; its Name has to match the first argument of the interrupt enable and handler

@@ -474,7 +474,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
             // Names the peripheral instance used in generated code. It must stay consistent with
             // the "SARADC1" names below.
             this.BasePtrAddress = "SI32_SARADC_1";
-            // Adds the SARADC1_T15 signal and requires its pin to be in analog mode.
+            // Adds the SARADC1_T15 signal and requires its pin to be in digital input mode.
             this.AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
             
             // One first-level handler, SARADC1_IRQHandler, carries the five second-level handlers

@@ -9,7 +9,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 {
     /// <summary>
     /// Abstract base that holds the converter's trigger and buffer interrupt settings and registers
-    /// its output signal and interrupt handlers. State is stored under this class's full type name,
+    /// its input signal and interrupt handlers. State is stored under this class's full type name,
     /// so SaveState and LoadState must keep using the same key.
     /// </summary>
     public abstract class SIM3U167_B_GQ_IDAC_A_0_v1_1_0_Base : IDAC_A_v1_1_0
