@@ -314,9 +314,9 @@ namespace DeviceModels.v1_1_2.SIM3C1XX.SIM3C136_B_GQ_v1_1_2 {
 			#region basesignals
 			// Output-type pins (TX, RTS) accept only push-pull.
 			// Input-type pins only need digital mode.
-			this.AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput|PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "USART1_TX") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "USART1_RX"){ RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
-			this.AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput|PinIOMode.DigitalPushPullOutput});
+			this.AddSignal(new Signal(this, "USART1_RTS") { RequiredIOMode = PinIOMode.DigitalPushPullOutput});
 			this.AddSignal(new Signal(this, "USART1_CTS") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 			this.AddSignal(new Signal(this, "USART1_UCLK") { RequiredIOMode = PinIOMode.DigitalOpenDrainIO});
 
