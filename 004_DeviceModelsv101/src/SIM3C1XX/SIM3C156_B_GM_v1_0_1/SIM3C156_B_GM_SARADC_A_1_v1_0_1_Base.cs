@@ -1321,8 +1321,7 @@ namespace DeviceModels.v1_0_1.SIM3C1XX.SIM3C156_B_GM_v1_0_1
 
 			#region Signals
 
-			// The signal requires digital input mode, unlike the PinMode.Analog that every option in
-			// the enums declares.
+			// The signal requires digital input mode.
 			AddSignal(new Signal(this, "SARADC1_T15") { RequiredIOMode = PinIOMode.DigitalOpenDrainInput });
 
 			#endregion
