@@ -336,10 +336,10 @@ namespace ApplicationBuilder.Model
             // function is chosen last, so its settings are applied again on top of the values just
             // loaded.
             base.Load(cpinObj.PinProperties);
-            this.Skipped = cpinObj.Skipped;
-            // Skipped is set before Available, so a saved pin that is available and not skipped
+            // Available is set before Skipped, so a saved pin that is available and not skipped
             // still comes back un-skipped when Available was false before loading.
             this.Available = cpinObj.Available;
+            this.Skipped = cpinObj.Skipped;
             // If the saved function name is not found, the pin stays on "Custom".
             foreach (PinFunction f in this.Functions)
             {
