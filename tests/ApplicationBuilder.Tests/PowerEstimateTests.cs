@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using ApplicationBuilder.Common.Messages;
 using ApplicationBuilder.Model;
 using ApplicationBuilder.PowerTips;
+using DeviceModels.v1_1_2.SIM3L1XX.SIM3L166_C_GM_v1_1_2;
 using DeviceModels.v1_1_2.SIM3U1XX.SIM3U167_B_GM_v1_1_2;
 using GalaSoft.MvvmLight.Messaging;
 using IronPython.Hosting;
@@ -71,6 +72,14 @@ namespace ApplicationBuilder.Tests
             RetrievedPowerDomain divided = power.RetrieveUpdatedModel();
 
             Assert.True(divided.Current < undivided.Current);
+
+            // A mode of another family, set after construction, is estimated by that family's module.
+            SIM3L166_C_GM_v1_1_2 otherMode = New<SIM3L166_C_GM_v1_1_2>();
+            Set(otherMode, typeof(DeviceBase), "deviceName", "SIM3L166-C-GM");
+            Set(otherMode, typeof(DeviceBase), "<ClockControl>k__BackingField", clockControl);
+            Set(otherMode, typeof(DeviceBase), "readOnlyInstantiatedPeripherals", new ReadOnlyObservableCollection<IPeripheral>(new ObservableCollection<IPeripheral>()));
+            power.Mode = otherMode;
+            Assert.Equal("VBAT", power.RetrieveUpdatedModel().Name);
         }
 
         /// <summary>

@@ -105,6 +105,9 @@ namespace ApplicationBuilder.Model
 						// The script path is resolved next to the executing assembly, not the
 						// working directory, so it stays valid however the tool is launched.
 						ScriptLocation = Path.Combine(runningFolder, string.Format(@"PowerModels{0}{1}.py", Path.DirectorySeparatorChar, moduleName));
+						// A change after construction imports the new device's module into the engine that
+						// the constructor made; the constructor imports the first one itself.
+						if (engine != null) scope = Python.ImportModule(engine, moduleName);
 					}
 				}
 			}
