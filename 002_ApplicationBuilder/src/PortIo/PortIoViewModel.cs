@@ -149,7 +149,7 @@ namespace ApplicationBuilder.PortIo
         /// Opens on the crossbar that contains the signal. If none does, no mode and no object are
         /// set.
         /// </summary>
-        public PortIoViewModel(Signal signal)
+        public PortIoViewModel(Signal signal) : this()
         {
             foreach (IDevice d in Project.Modes)
             {
