@@ -42,8 +42,8 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U167_B_GQ_v1_1_0
 		}
 
 		/// <summary>
-		/// true calls SI32_LDO_A_enable_bias and false calls SI32_LDO_A_disable_bias; the field
-		/// starts false for a new model.
+		/// true calls SI32_LDO_A_enable_bias and false calls SI32_LDO_A_disable_bias; a new model
+		/// starts true, the default declared here, which the AppBuilderObject constructor sets.
 		/// </summary>
 		[AppBuilderBool("SI32_LDO_A_enable_bias", -1, "SI32_LDO_A_disable_bias", -1, true, TrueParamName = "", FalseParamName = "")]
 		[Category("Properties|Settings")]
