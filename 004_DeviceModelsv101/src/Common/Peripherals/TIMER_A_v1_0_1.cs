@@ -472,10 +472,10 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
             if (this.Mode.ClockControl.IsClockEnabledToModule(this.Name))
             {
                 // The oscillator limit is half the APB clock and the external pin limit is a
-                // quarter. Each is checked only while the module clock is enabled. These checks
-                // read extOsc without a null check, unlike Update.
+                // quarter. Each is checked only while the module clock is enabled. extOsc is null
+                // when the device has no EXTOSC0, and then the oscillator checks are skipped.
                 if (this.Low_Timer_Clock_Source == Low_Timer_Clock_Source_Enum.EXT_Osc
-                    && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
+                    && this.extOsc != null && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
                 {
                     string message = "External oscillator frequency must be less than or equal to one-half the APB clock (";
                     message += (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString() + ").";
@@ -483,7 +483,7 @@ namespace DeviceModels.v1_0_1.Common.Peripherals
                 }
 
                 if (this.High_Timer_Clock_Source == High_Timer_Clock_Source_Enum.EXT_Osc
-                    && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
+                    && this.extOsc != null && this.extOsc.Frequency > (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2))
                 {
                     string message = "External oscillator frequency must be less than or equal to one-half the APB clock (";
                     message += (this.Mode.ClockControl.GetModuleFrequency(this.Name) / 2).ToString() + ").";
