@@ -62,9 +62,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U134_B_GM_v1_0
             StandardRamStart = (System.Int64)0x20001000;
             StandardRamSize = (System.Int64)4096;
 
-            // The USB FIFO starts at 0x20008000, past the end of the 8192-byte RAM at 0x20002000,
+            // The USB FIFO starts at 0x20010000, past the end of the 8192-byte RAM at 0x20002000,
             // so it is a separate 2048-byte region rather than part of RamSize.
-            UsbFifoStart = (System.Int64)0x20008000;
+            UsbFifoStart = (System.Int64)0x20010000;
             UsbFifoSize = (System.Int64)2048;
 
 

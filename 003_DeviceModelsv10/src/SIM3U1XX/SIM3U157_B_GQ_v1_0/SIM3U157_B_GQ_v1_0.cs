@@ -29,9 +29,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U157_B_GQ_v1_0
             RetentionRamSize =  4096;
             StandardRamStart = 0x20001000;
             StandardRamSize =  28672;
-            // The 2048-byte USB FIFO sits directly after RAM at 0x20000000 + 32768 = 0x20008000
+            // The 2048-byte USB FIFO sits at 0x20010000, past the end of RAM (0x20000000 + 32768)
             // and is not counted in RamSize.
-            UsbFifoStart = 0x20008000;
+            UsbFifoStart = 0x20010000;
             UsbFifoSize =  2048;
 			AddSystemIncludeName("sim3u1xx_Types.h");
 			// The path strings are verbatim, so each doubled backslash stays as two characters in

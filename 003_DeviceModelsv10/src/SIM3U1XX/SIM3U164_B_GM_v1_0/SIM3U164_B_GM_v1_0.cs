@@ -21,9 +21,9 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U164_B_GM_v1_0
             this.RetentionRamSize = 0x00001000;
             this.StandardRamStart = 0x20001000;
             this.StandardRamSize = 0x00007000;
-            // The USB FIFO starts at 0x20008000, right after RAM ends, so it does not overlap
+            // The USB FIFO starts at 0x20010000, past the end of RAM, so it does not overlap
             // either RAM region.
-            this.UsbFifoStart = 0x20008000;
+            this.UsbFifoStart = 0x20010000;
             this.UsbFifoSize = 0x00000800;
 
             this.AddSystemIncludeName("sim3u1xx_Types.h");

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_0.SIM3U1XX.SIM3U167_B_GQ_v1_0
 			StandardRamSize = 0x7000L;
 			// The USB FIFO sits past the end of main RAM (0x20000000 + 0x8000 = 0x20008000), so it
 			// is a separate region and not part of RamSize.
-			UsbFifoStart = 0x20011000L;
+			UsbFifoStart = 0x20010000L;
 			UsbFifoSize = 0x800L;
 			
 			AddSystemIncludeName("sim3u1xx_Types.h");

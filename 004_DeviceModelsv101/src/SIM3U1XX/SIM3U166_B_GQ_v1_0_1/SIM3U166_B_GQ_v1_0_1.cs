@@ -36,7 +36,7 @@ namespace DeviceModels.v1_0_1.SIM3U1XX.SIM3U166_B_GQ_v1_0_1
 
             // The USB FIFO sits at its own address outside the RamStart..RamSize range, so it is
             // not counted in RamSize.
-            UsbFifoStart = 0x20080000;
+            UsbFifoStart = 0x20010000;
             UsbFifoSize = 0x0800;
 
             AddSystemIncludeName("sim3u1xx_Types.h");

@@ -30,7 +30,7 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U136_B_GQ_v1_1_1
 
             // The USB FIFO lies outside the 0x20000000..0x20001FFF RAM range, so it is not counted
             // in RamSize.
-            UsbFifoStart = 0x20008000;
+            UsbFifoStart = 0x20010000;
             UsbFifoSize  = 0x00000800;
 
             // General files to include ----------------------------------------

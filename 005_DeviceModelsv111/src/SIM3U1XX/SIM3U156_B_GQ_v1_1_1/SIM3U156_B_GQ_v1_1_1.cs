@@ -32,9 +32,9 @@ namespace DeviceModels.v1_1_1.SIM3U1XX.SIM3U156_B_GQ_v1_1_1
             this.RetentionRamSize = 0x00001000;
             this.StandardRamStart = 0x20001000;
             this.StandardRamSize = 0x00007000;
-            // The 2 KB USB FIFO at 0x200F0000 is separate from the RAM range, which ends at
+            // The 2 KB USB FIFO at 0x20010000 is separate from the RAM range, which ends at
             // 0x20008000, so it is not counted in RamSize.
-            this.UsbFifoStart = 0x200F0000;
+            this.UsbFifoStart = 0x20010000;
             this.UsbFifoSize = 0x00000800;
 
             this.AddSystemIncludeName("sim3u1xx_Types.h");

@@ -37,7 +37,7 @@ namespace DeviceModels.v1_1_0.SIM3U1XX.SIM3U166_B_GM_v1_1_0
             base.StandardRamStart = 0x20001000;
             base.StandardRamSize = 28672;
 
-            base.UsbFifoStart = 0x200f0000;
+            base.UsbFifoStart = 0x20010000;
             base.UsbFifoSize = 2048;
 
             base.AddSystemIncludeName("sim3u1xx_Types.h");
